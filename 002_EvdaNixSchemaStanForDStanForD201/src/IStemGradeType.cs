@@ -1,0 +1,10 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010 {
+    
+    public partial interface IStemGradeType {
+        
+        IGradeValueType GradeValue {
+            get;
+            set;
+        }
+    }
+}

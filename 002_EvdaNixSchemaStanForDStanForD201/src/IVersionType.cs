@@ -1,0 +1,18 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010 {
+    
+    public partial interface IVersionType {
+        
+        /// <summary>
+        /// Without a Specified flag, false means both "not restricted" and "never set".
+        /// </summary>
+        bool modificationRestricted {
+            get;
+            set;
+        }
+        
+        string Value {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlType(Namespace="urn:skogforsk:stanford2010")]
+    public partial class ManufacturerCodeType : IManufacturerCodeType, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string codeField;
+        
+        private string codeDescriptionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=0)]
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+                this.RaisePropertyChanged("Code");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodeDescription
+        {
+            get
+            {
+                return this.codeDescriptionField;
+            }
+            set
+            {
+                this.codeDescriptionField = value;
+                this.RaisePropertyChanged("CodeDescription");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

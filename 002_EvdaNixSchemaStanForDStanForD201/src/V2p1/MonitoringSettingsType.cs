@@ -1,0 +1,88 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlType(Namespace="urn:skogforsk:stanford2010")]
+    public partial class MonitoringSettingsType : IMonitoringSettingsType, IHasMonitoringSettingsKey, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string monitoringFilterTimeDownField;
+        
+        private string monitoringFilterTimeRunField;
+        
+        private string monitoringFilterTimeMinimumField;
+        
+        private string monitoringSettingsKeyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string MonitoringFilterTimeDown
+        {
+            get
+            {
+                return this.monitoringFilterTimeDownField;
+            }
+            set
+            {
+                this.monitoringFilterTimeDownField = value;
+                this.RaisePropertyChanged("MonitoringFilterTimeDown");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string MonitoringFilterTimeRun
+        {
+            get
+            {
+                return this.monitoringFilterTimeRunField;
+            }
+            set
+            {
+                this.monitoringFilterTimeRunField = value;
+                this.RaisePropertyChanged("MonitoringFilterTimeRun");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string MonitoringFilterTimeMinimum
+        {
+            get
+            {
+                return this.monitoringFilterTimeMinimumField;
+            }
+            set
+            {
+                this.monitoringFilterTimeMinimumField = value;
+                this.RaisePropertyChanged("MonitoringFilterTimeMinimum");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=3)]
+        public string MonitoringSettingsKey
+        {
+            get
+            {
+                return this.monitoringSettingsKeyField;
+            }
+            set
+            {
+                this.monitoringSettingsKeyField = value;
+                this.RaisePropertyChanged("MonitoringSettingsKey");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

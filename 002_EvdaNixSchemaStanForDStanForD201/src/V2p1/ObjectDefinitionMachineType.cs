@@ -1,0 +1,118 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class ObjectDefinitionMachineType : ObjectDefinitionType, IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType, ICommonObjectDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectKey, ICommonObjectDefinitionBase, IHasObjectUserID, IHasRealEstateIDObject, IHasObjectKey
+    {
+        EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType.SubObject
+        { get => SubObject; set => SubObject = (value as SubObjectDefinitionMachineType[]); }
+
+        private string objectKeyField;
+
+        private string textFromMachineField;
+
+        private System.DateTime startDateField;
+
+        private System.DateTime endDateField;
+
+        private bool endDateFieldSpecified;
+
+        private SubObjectDefinitionMachineType[] subObjectField;
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 0)]
+        public string ObjectKey
+        {
+            get
+            {
+                return this.objectKeyField;
+            }
+            set
+            {
+                this.objectKeyField = value;
+                RaisePropertyChanged("ObjectKey");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string TextFromMachine
+        {
+            get
+            {
+                return this.textFromMachineField;
+            }
+            set
+            {
+                this.textFromMachineField = value;
+                RaisePropertyChanged("TextFromMachine");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public System.DateTime StartDate
+        {
+            get
+            {
+                return this.startDateField;
+            }
+            set
+            {
+                this.startDateField = value;
+                RaisePropertyChanged("StartDate");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public System.DateTime EndDate
+        {
+            get
+            {
+                return this.endDateField;
+            }
+            set
+            {
+                this.endDateField = value;
+                RaisePropertyChanged("EndDate");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndDateSpecified
+        {
+            get
+            {
+                return this.endDateFieldSpecified;
+            }
+            set
+            {
+                this.endDateFieldSpecified = value;
+                RaisePropertyChanged("EndDateSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SubObject", Order = 4)]
+        public SubObjectDefinitionMachineType[] SubObject
+        {
+            get
+            {
+                return this.subObjectField;
+            }
+            set
+            {
+                this.subObjectField = value;
+                RaisePropertyChanged("SubObject");
+            }
+        }
+    }
+}

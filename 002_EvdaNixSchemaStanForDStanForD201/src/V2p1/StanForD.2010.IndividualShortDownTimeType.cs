@@ -1,0 +1,39 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class IndividualShortDownTimeType : ShortDownTimeType {
+        private System.DateTime monitoringStartTimeField;
+        private string monitoringTimeLengthField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime MonitoringStartTime {
+            get {
+                return this.monitoringStartTimeField;
+            }
+            set {
+                this.monitoringStartTimeField = value;
+                this.RaisePropertyChanged("MonitoringStartTime");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string MonitoringTimeLength {
+            get {
+                return this.monitoringTimeLengthField;
+            }
+            set {
+                this.monitoringTimeLengthField = value;
+                this.RaisePropertyChanged("MonitoringTimeLength");
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class SubObjectDefinitionMachineType : SubObjectDefinitionType {
+        
+        private string subObjectKeyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string SubObjectKey {
+            get {
+                return this.subObjectKeyField;
+            }
+            set {
+                this.subObjectKeyField = value;
+                this.RaisePropertyChanged("SubObjectKey");
+            }
+        }
+    }
+}

@@ -1,0 +1,120 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
+
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class DiameterCalibrationType : CommonCalibrationValuesType {
+        
+        private CalibrationReasonType diameterCalibrationReasonField;
+        
+        private string diameterCalibrationDescriptionField;
+        
+        private DiameterCalibrationAdjustmentType[] diameterCalibrationAdjustmentField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CalibrationReasonType DiameterCalibrationReason {
+            get {
+                return this.diameterCalibrationReasonField;
+            }
+            set {
+                this.diameterCalibrationReasonField = value;
+                this.RaisePropertyChanged("DiameterCalibrationReason");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DiameterCalibrationDescription {
+            get {
+                return this.diameterCalibrationDescriptionField;
+            }
+            set {
+                this.diameterCalibrationDescriptionField = value;
+                this.RaisePropertyChanged("DiameterCalibrationDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DiameterCalibrationAdjustment", Order=2)]
+        public DiameterCalibrationAdjustmentType[] DiameterCalibrationAdjustment {
+            get {
+                return this.diameterCalibrationAdjustmentField;
+            }
+            set {
+                this.diameterCalibrationAdjustmentField = value;
+                this.RaisePropertyChanged("DiameterCalibrationAdjustment");
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class LengthCalibrationType : CommonCalibrationValuesType {
+        
+        private CalibrationReasonType lengthCalibrationReasonField;
+        
+        private string lengthCalibrationDescriptionField;
+        
+        private LengthCalibrationAdjustmentType[] lengthCalibrationAdjustmentField;
+        
+        private LengthCalibrationAdjustmentButtLogType lengthCalibrationAdjustmentButtLogField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CalibrationReasonType LengthCalibrationReason {
+            get {
+                return this.lengthCalibrationReasonField;
+            }
+            set {
+                this.lengthCalibrationReasonField = value;
+                this.RaisePropertyChanged("LengthCalibrationReason");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string LengthCalibrationDescription {
+            get {
+                return this.lengthCalibrationDescriptionField;
+            }
+            set {
+                this.lengthCalibrationDescriptionField = value;
+                this.RaisePropertyChanged("LengthCalibrationDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("LengthCalibrationAdjustment", Order=2)]
+        public LengthCalibrationAdjustmentType[] LengthCalibrationAdjustment {
+            get {
+                return this.lengthCalibrationAdjustmentField;
+            }
+            set {
+                this.lengthCalibrationAdjustmentField = value;
+                this.RaisePropertyChanged("LengthCalibrationAdjustment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public LengthCalibrationAdjustmentButtLogType LengthCalibrationAdjustmentButtLog {
+            get {
+                return this.lengthCalibrationAdjustmentButtLogField;
+            }
+            set {
+                this.lengthCalibrationAdjustmentButtLogField = value;
+                this.RaisePropertyChanged("LengthCalibrationAdjustmentButtLog");
+            }
+        }
+    }
+}

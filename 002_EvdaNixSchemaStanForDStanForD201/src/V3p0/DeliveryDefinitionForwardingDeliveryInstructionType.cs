@@ -1,0 +1,35 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DeliveryDefinitionForwardingDeliveryInstructionType : CommonDeliveryDefinitionType, IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs, IHasProductUserIDs
+    {
+        private UserIDType[] productUserIDField;
+
+        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs.ProductUserID
+        {
+            get {
+                return this.ProductUserID;
+            }
+            set {
+                this.ProductUserID = value as UserIDType[];
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ProductUserID", Order=0)]
+        public UserIDType[] ProductUserID
+        {
+            get {
+                return this.productUserIDField;
+            }
+            set {
+                this.productUserIDField = value;
+                this.RaisePropertyChanged("ProductUserID");
+            }
+        }
+    }
+}

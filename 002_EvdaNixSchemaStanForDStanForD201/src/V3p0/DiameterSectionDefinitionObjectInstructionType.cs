@@ -1,0 +1,29 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlType(Namespace="urn:skogforsk:stanford2010")]
+    public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
+        
+        private UserIDType speciesGroupUserIDField;
+        
+        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public UserIDType SpeciesGroupUserID {
+            get {
+                return this.speciesGroupUserIDField;
+            }
+            set {
+                this.speciesGroupUserIDField = value;
+                this.RaisePropertyChanged("SpeciesGroupUserID");
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, IObjectDefinitionForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase, IObjectDefinitionForwardingObjectInstructionBase
+    {
+        private UserIDType[] deliveryUserIDField;
+        private UserIDType[] locationUserIDField;
+
+        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID
+        {
+            get {
+                return this.DeliveryUserID;
+            }
+            set {
+                this.DeliveryUserID = value as UserIDType[];
+            }
+        }
+
+        IUserIDType[] IObjectDefinitionForwardingObjectInstructionBase.LocationUserID
+        {
+            get {
+                return this.LocationUserID;
+            }
+            set {
+                this.LocationUserID = value as UserIDType[];
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DeliveryUserID", Order=0)]
+        public UserIDType[] DeliveryUserID
+        {
+            get {
+                return this.deliveryUserIDField;
+            }
+            set {
+                this.deliveryUserIDField = value;
+                this.RaisePropertyChanged("DeliveryUserID");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("LocationUserID", Order=1)]
+        public UserIDType[] LocationUserID
+        {
+            get {
+                return this.locationUserIDField;
+            }
+            set {
+                this.locationUserIDField = value;
+                this.RaisePropertyChanged("LocationUserID");
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IProductDefinitionForwardingDeliveryInstructionType, IProductDefinitionForwardingDeliveryInstructionType, IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID, System.ComponentModel.INotifyPropertyChanged
+    {
+        private UserIDType productUserIDField;
+        private ClassifiedProductDefinitionForwardingDeliveryInstructionType itemField;
+
+        EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType IProductDefinitionForwardingDeliveryInstructionType.Item
+        {
+            get {
+                return this.Item;
+            }
+            set {
+                this.Item = value as ClassifiedProductDefinitionForwardingDeliveryInstructionType;
+            }
+        }
+
+        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID
+        {
+            get {
+                return this.ProductUserID;
+            }
+            set {
+                this.ProductUserID = value as UserIDType;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType ProductUserID
+        {
+            get {
+                return this.productUserIDField;
+            }
+            set {
+                this.productUserIDField = value;
+                this.RaisePropertyChanged("ProductUserID");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ClassifiedProductDefinition", Order=1)]
+        public ClassifiedProductDefinitionForwardingDeliveryInstructionType Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

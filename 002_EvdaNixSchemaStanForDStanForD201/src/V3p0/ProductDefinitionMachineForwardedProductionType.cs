@@ -1,0 +1,67 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IProductDefinitionMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductKey, IHasProductKey, IProductDefinitionMachineForwardedProductionType, IProductDefinitionType, System.ComponentModel.INotifyPropertyChanged
+    {
+        private string productKeyField;
+        private object itemField;
+
+        EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineForwardedProductionItemType IProductDefinitionMachineForwardedProductionType.Item
+        {
+            get
+            {
+                return this.Item as IProductDefinitionMachineForwardedProductionItemType;
+            }
+            set
+            {
+                this.Item = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
+        public string ProductKey
+        {
+            get
+            {
+                return this.productKeyField;
+            }
+            set
+            {
+                this.productKeyField = value;
+                this.RaisePropertyChanged("ProductKey");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ClassifiedProductDefinition", typeof(ClassifiedProductDefinitionMachineForwardedProductionType), Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("UnclassifiedProductDefinition", typeof(UnclassifiedProductDefinitionMachineType), Order=1)]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

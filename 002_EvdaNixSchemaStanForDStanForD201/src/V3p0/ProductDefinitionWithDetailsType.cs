@@ -1,0 +1,212 @@
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlType( Namespace = "urn:skogforsk:stanford2010" )]
+    [XmlInclude( typeof( ClassifiedProductDefinitionProductInstructionType ) )]
+    [XmlInclude( typeof( ClassifiedProductDefinitionMachineHarvestedProductionType ) )]
+    public partial class ProductDefinitionWithDetailsType : ProductDefinitionWithCommonDetailsType, IProductDefinitionWithDetailsType
+    {
+
+        private System.DateTime productCreationDateField;
+
+        private bool productCreationDateFieldSpecified;
+
+        private bool manualFreeBuckField;
+
+        private bool topLogFreeBuckField;
+
+        private ProductConditionType productConditionField;
+
+        private CuttingWindowDefinitionType cuttingWindowDefinitionField;
+
+        private PermittedGradesDefinitionType permittedGradesDefinitionField;
+
+        private LengthDistributionDefinitionType lengthDistributionDefinitionField;
+
+        private LimitationDefinitionType limitationDefinitionField;
+
+        private ProductMatrixType productMatrixesField;
+
+        private string longLogButtHeightField;
+
+        #region IProductDefinitionWithDetailsType
+        IProductConditionType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType.ProductCondition { get => Transform.To( ProductCondition ); set => ProductCondition = Transform.To( value ); }
+        ICuttingWindowDefinitionType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType.CuttingWindowDefinition { get => CuttingWindowDefinition; set => CuttingWindowDefinition = value as CuttingWindowDefinitionType; }
+        IPermittedGradesDefinitionType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType.PermittedGradesDefinition { get => PermittedGradesDefinition; set => PermittedGradesDefinition = value as PermittedGradesDefinitionType; }
+        ILengthDistributionDefinitionType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType.LengthDistributionDefinition { get => LengthDistributionDefinition; set => LengthDistributionDefinition = value as LengthDistributionDefinitionType; }
+        ILimitationDefinitionType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType.LimitationDefinition { get => LimitationDefinition; set => LimitationDefinition = value as LimitationDefinitionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IProductMatrixType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType.ProductMatrixes { get => ProductMatrixes; set => ProductMatrixes = value as ProductMatrixType; }
+        #endregion
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public System.DateTime ProductCreationDate
+        {
+            get
+            {
+                return this.productCreationDateField;
+            }
+            set
+            {
+                this.productCreationDateField = value;
+                this.RaisePropertyChanged("ProductCreationDate");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ProductCreationDateSpecified
+        {
+            get
+            {
+                return this.productCreationDateFieldSpecified;
+            }
+            set
+            {
+                this.productCreationDateFieldSpecified = value;
+                this.RaisePropertyChanged("ProductCreationDateSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public bool ManualFreeBuck
+        {
+            get
+            {
+                return this.manualFreeBuckField;
+            }
+            set
+            {
+                this.manualFreeBuckField = value;
+                this.RaisePropertyChanged("ManualFreeBuck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public bool TopLogFreeBuck
+        {
+            get
+            {
+                return this.topLogFreeBuckField;
+            }
+            set
+            {
+                this.topLogFreeBuckField = value;
+                this.RaisePropertyChanged("TopLogFreeBuck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public ProductConditionType ProductCondition
+        {
+            get
+            {
+                return this.productConditionField;
+            }
+            set
+            {
+                this.productConditionField = value;
+                this.RaisePropertyChanged("ProductCondition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public CuttingWindowDefinitionType CuttingWindowDefinition
+        {
+            get
+            {
+                return this.cuttingWindowDefinitionField;
+            }
+            set
+            {
+                this.cuttingWindowDefinitionField = value;
+                this.RaisePropertyChanged("CuttingWindowDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        public PermittedGradesDefinitionType PermittedGradesDefinition
+        {
+            get
+            {
+                return this.permittedGradesDefinitionField;
+            }
+            set
+            {
+                this.permittedGradesDefinitionField = value;
+                this.RaisePropertyChanged("PermittedGradesDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        public LengthDistributionDefinitionType LengthDistributionDefinition
+        {
+            get
+            {
+                return this.lengthDistributionDefinitionField;
+            }
+            set
+            {
+                this.lengthDistributionDefinitionField = value;
+                this.RaisePropertyChanged("LengthDistributionDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+        public LimitationDefinitionType LimitationDefinition
+        {
+            get
+            {
+                return this.limitationDefinitionField;
+            }
+            set
+            {
+                this.limitationDefinitionField = value;
+                this.RaisePropertyChanged("LimitationDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+        public ProductMatrixType ProductMatrixes
+        {
+            get
+            {
+                return this.productMatrixesField;
+            }
+            set
+            {
+                this.productMatrixesField = value;
+                this.RaisePropertyChanged("ProductMatrixes");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "nonNegativeInteger", Order = 9)]
+        public string LongLogButtHeight
+        {
+            get
+            {
+                return this.longLogButtHeightField;
+            }
+            set
+            {
+                this.longLogButtHeightField = value;
+                this.RaisePropertyChanged("LongLogButtHeight");
+            }
+        }
+    }
+}

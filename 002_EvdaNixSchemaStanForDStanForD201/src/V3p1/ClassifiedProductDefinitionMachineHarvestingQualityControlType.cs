@@ -1,0 +1,51 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
+{
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class ClassifiedProductDefinitionMachineHarvestingQualityControlType : ProductDefinitionWithCommonDetailsType, IClassifiedProductDefinitionMachineHarvestingQualityControlType, V3p0.IClassifiedProductDefinitionMachineBase
+    {
+        private UserIDType productUserIDField;
+        
+        private string speciesGroupKeyField;
+
+        IDiameterDefinitionType IProductDefinitionWithCommonDetailsType.DiameterDefinition { get => DiameterDefinition; set => DiameterDefinition = value as DiameterDefinitionType; }
+
+        ILengthDefinitionType IProductDefinitionWithCommonDetailsType.LengthDefinition { get => LengthDefinition; set => LengthDefinition = value as LengthDefinitionType; }
+
+        IPriceDefinitionType IProductDefinitionWithCommonDetailsType.PriceDefinition { get => PriceDefinition; set => PriceDefinition = value as PriceDefinitionType; }
+
+        IUserIDType V3p0.IClassifiedProductDefinitionMachineBase.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType ProductUserID {
+            get {
+                return this.productUserIDField;
+            }
+            set {
+                this.productUserIDField = value;
+                this.RaisePropertyChanged("ProductUserID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, DataType="positiveInteger")]
+        public string SpeciesGroupKey {
+            get {
+                return this.speciesGroupKeyField;
+            }
+            set {
+                this.speciesGroupKeyField = value;
+                this.RaisePropertyChanged("SpeciesGroupKey");
+            }
+        }
+    }
+}

@@ -1,0 +1,255 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionMachineType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalReportType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionForwardingObjectInstructionType))]
+    public class CommonObjectDefinitionType : object, V3p0.ICommonObjectDefinitionType, ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, V2p1.ICommonObjectDefinitionBase, V2p1.IHasObjectUserID, V2p1.IHasRealEstateIDObject, V2p1.IObjectDefinitionBase, V3p0.ICommonObjectDefinitionBase, System.ComponentModel.INotifyPropertyChanged {
+        
+        private UserIDType objectUserIDField;
+        
+        private string objectNameField;
+        
+        private ModificationDateType objectModificationDateField;
+        
+        private ForestCertificationType[] forestCertificationField;
+        
+        private LoggingFormType loggingFormField;
+        
+        private decimal objectAreaField;
+
+        private bool objectAreaFieldSpecified;
+
+        private LoggingOrganisationType loggingOrganisationField;
+        
+        private ContactInformationType forestOwnerField;
+        
+        private ContractNumberType contractNumberField;
+        
+        private RealEstateIDObjectType realEstateIDObjectField;
+        
+        private ContactInformationType auditingOrganisationField;
+
+        private ExtensionType extensionField;
+
+        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase.ObjectModificationDate
+        {
+            get => ObjectModificationDate;
+            set => ObjectModificationDate = value as ModificationDateType;
+        }
+
+        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
+        {
+            get => ObjectUserID;
+            set => ObjectUserID = value as UserIDType;
+        }
+
+        IForestCertificationType[] ICommonObjectDefinitionType.ForestCertification
+        {
+            get => Transform.To(ForestCertification);
+            set => ForestCertification = Transform.To(value);
+        }
+
+        ILoggingFormType ICommonObjectDefinitionType.LoggingForm
+        {
+            get => LoggingForm;
+            set => LoggingForm = value as LoggingFormType;
+        }
+
+        ILoggingOrganisationType ICommonObjectDefinitionType.LoggingOrganisation
+        {
+            get => LoggingOrganisation;
+            set => LoggingOrganisation = value as LoggingOrganisationType;
+        }
+
+        IContactInformationType ICommonObjectDefinitionType.ForestOwner
+        {
+            get => ForestOwner;
+            set => ForestOwner = value as ContactInformationType;
+        }
+
+        IContractNumberType ICommonObjectDefinitionType.ContractNumber
+        {
+            get => ContractNumber;
+            set => ContractNumber = value as ContractNumberType;
+        }
+
+        IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
+        {
+            get => RealEstateIDObject;
+            set => RealEstateIDObject = value as RealEstateIDObjectType;
+        }
+
+        IContactInformationType ICommonObjectDefinitionType.AuditingOrganisation
+        {
+            get => AuditingOrganisation;
+            set => AuditingOrganisation = value as ContactInformationType;
+        }
+
+        IExtensionType IHasExtension.Extension
+        {
+            get => Extension;
+            set => Extension = value as ExtensionType;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType ObjectUserID {
+            get {
+                return this.objectUserIDField;
+            }
+            set {
+                this.objectUserIDField = value;
+                this.RaisePropertyChanged("ObjectUserID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ObjectName {
+            get {
+                return this.objectNameField;
+            }
+            set {
+                this.objectNameField = value;
+                this.RaisePropertyChanged("ObjectName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ModificationDateType ObjectModificationDate {
+            get {
+                return this.objectModificationDateField;
+            }
+            set {
+                this.objectModificationDateField = value;
+                this.RaisePropertyChanged("ObjectModificationDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ForestCertification", Order=3)]
+        public ForestCertificationType[] ForestCertification {
+            get {
+                return this.forestCertificationField;
+            }
+            set {
+                this.forestCertificationField = value;
+                this.RaisePropertyChanged("ForestCertification");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public LoggingFormType LoggingForm {
+            get {
+                return this.loggingFormField;
+            }
+            set {
+                this.loggingFormField = value;
+                this.RaisePropertyChanged("LoggingForm");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal ObjectArea {
+            get {
+                return this.objectAreaField;
+            }
+            set {
+                this.objectAreaField = value;
+                this.RaisePropertyChanged("ObjectArea");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectAreaSpecified {
+            get {
+                return this.objectAreaFieldSpecified;
+            }
+            set {
+                this.objectAreaFieldSpecified = value;
+                this.RaisePropertyChanged("ObjectAreaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public LoggingOrganisationType LoggingOrganisation {
+            get {
+                return this.loggingOrganisationField;
+            }
+            set {
+                this.loggingOrganisationField = value;
+                this.RaisePropertyChanged("LoggingOrganisation");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public ContactInformationType ForestOwner {
+            get {
+                return this.forestOwnerField;
+            }
+            set {
+                this.forestOwnerField = value;
+                this.RaisePropertyChanged("ForestOwner");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public ContractNumberType ContractNumber {
+            get {
+                return this.contractNumberField;
+            }
+            set {
+                this.contractNumberField = value;
+                this.RaisePropertyChanged("ContractNumber");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public RealEstateIDObjectType RealEstateIDObject {
+            get {
+                return this.realEstateIDObjectField;
+            }
+            set {
+                this.realEstateIDObjectField = value;
+                this.RaisePropertyChanged("RealEstateIDObject");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public ContactInformationType AuditingOrganisation {
+            get {
+                return this.auditingOrganisationField;
+            }
+            set {
+                this.auditingOrganisationField = value;
+                this.RaisePropertyChanged("AuditingOrganisation");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,728 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class MachineOperationalMonitoringType : MachineWithHeadType, V3p0.IMachineOperationalMonitoringType, V3p0.IMachineType, V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, V2p1.IHasMachineUserID, V3p0.IMachineBase, V2p1.IMachineOperationalMonitoringType, V2p1.IMachineWithHeadType, IMachineWithHeadType, IMachineOperationalMonitoringType, IHasObjectDefinitionMachineType
+    {
+
+        private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
+
+        private ObjectDefinitionMachineType[] objectDefinitionField;
+
+        private object[] itemsField;
+
+        private OperatorLoginTimeType[] operatorLoginTimeField;
+
+        private OperatorShiftDefinitionType[] operatorShiftDefinitionField;
+
+        private OperatorWorkTimeType[] operatorWorkTimeField;
+
+        private ReportIntervalType reportIntervalField;
+
+        private MonitoringSettingsType[] monitoringSettingsField;
+
+        private string machineEngineTimeField;
+
+        private string machineDrivenDistanceField;
+
+        private string machineFuelConsumptionField;
+
+        private ShortDownTimeType[] items1Field;
+
+        private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
+
+        OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items {
+            get => Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
+            set => Transform.To(value, x => x.Value);
+        }
+
+        IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1 {
+            get
+            {
+                object[] as1 = this.Items1;
+                return Transform.As<IShortDownTimeType>(as1);
+            }
+            set => this.Items1 = value as ShortDownTimeType[];
+        }
+        IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime {
+            get => this.OperatorLoginTime;
+            set => this.OperatorLoginTime = value as OperatorLoginTimeType[];
+        }
+
+        ISpeciesGroupDefinitionOperationalMonitoringType[] IMachineOperationalMonitoringType.SpeciesGroupDefinition {
+            get => this.SpeciesGroupDefinition;
+            set => this.SpeciesGroupDefinition = value as SpeciesGroupDefinitionOperationalMonitoringType[];
+        }
+
+        IOperatorShiftDefinitionType[] IMachineOperationalMonitoringType.OperatorShiftDefinition {
+            get => this.OperatorShiftDefinition;
+            set => this.OperatorShiftDefinition = value as OperatorShiftDefinitionType[];
+        }
+
+        IOperatorWorkTimeType[] IMachineOperationalMonitoringType.OperatorWorkTime {
+            get => this.OperatorWorkTime;
+            set => this.OperatorWorkTime = value as OperatorWorkTimeType[];
+        }
+
+        IReportIntervalType IMachineOperationalMonitoringType.ReportInterval {
+            get => this.ReportInterval;
+            set => this.ReportInterval = value as ReportIntervalType;
+        }
+        IMonitoringSettingsType[] IMachineOperationalMonitoringType.MonitoringSettings {
+            get => this.MonitoringSettings;
+            set => this.MonitoringSettings = value as MonitoringSettingsType[];
+        }
+
+        IDataTableGroupOperationalMonitoringType[] IMachineOperationalMonitoringType.UserDefinedData {
+            get => this.UserDefinedData;
+            set => this.UserDefinedData = value as DataTableGroupOperationalMonitoringType[];
+        }
+
+        IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition {
+            get => this.ObjectDefinition;
+            set => this.ObjectDefinition = value as ObjectDefinitionMachineType[];
+        }
+
+        public MachineOperationalMonitoringType() { }
+        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, IModificationDateType modificationDate) : base((V2p1.IMachineWithHeadType)x)
+        {
+            if (Transform.IsDefault(x)) return;
+            this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            this.ObjectDefinition = Transform.To(x.ObjectDefinition, modificationDate);
+            this.Items = Transform.To(x.Items);
+            this.OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            this.OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            this.OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            this.ReportInterval = Transform.To(x.ReportInterval);
+            this.MonitoringSettings = Transform.To(x.MonitoringSettings);
+            this.MachineEngineTime = x.MachineEngineTime;
+            this.MachineDrivenDistance = x.MachineDrivenDistance;
+            this.MachineFuelConsumption = x.MachineFuelConsumption;
+            this.Items1 = Transform.To(x.Items1);
+            this.UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p0.IMachineOperationalMonitoringType x) : base(x as V3p0.IMachineWithHeadType)
+        {
+            if (Transform.IsDefault(x)) return;
+            this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            this.ObjectDefinition = Transform.To(x.ObjectDefinition);
+            this.Items = Transform.To(x.Items);
+            this.OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            this.OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            this.OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            this.ReportInterval = Transform.To(x.ReportInterval);
+            this.MonitoringSettings = Transform.To(x.MonitoringSettings);
+            this.MachineEngineTime = x.MachineEngineTime;
+            this.MachineDrivenDistance = x.MachineDrivenDistance;
+            this.MachineFuelConsumption = x.MachineFuelConsumption;
+            this.Items1 = Transform.To(x.Items1);
+            this.UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p3.IMachineOperationalMonitoringType x) : base(x as V3p3.IMachineWithHeadType)
+        {
+            this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            this.ObjectDefinition = Transform.To(x.ObjectDefinition);
+            this.Items = Transform.To(x.Items);
+            this.OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            this.OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            this.OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            this.ReportInterval = Transform.To(x.ReportInterval);
+            this.MonitoringSettings = Transform.To(x.MonitoringSettings);
+            this.MachineEngineTime = x.MachineEngineTime;
+            this.MachineDrivenDistance = x.MachineDrivenDistance;
+            this.MachineFuelConsumption = x.MachineFuelConsumption;
+            this.Items1 = Transform.To(x.Items1);
+            this.UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p4.IMachineOperationalMonitoringType x) : base(x as V3p4.IMachineWithHeadType)
+        {
+            this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            this.ObjectDefinition = Transform.To(x.ObjectDefinition);
+            this.Items = Transform.To(x.Items);
+            this.OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            this.OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            this.OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            this.ReportInterval = Transform.To(x.ReportInterval);
+            this.MonitoringSettings = Transform.To(x.MonitoringSettings);
+            this.MachineEngineTime = x.MachineEngineTime;
+            this.MachineDrivenDistance = x.MachineDrivenDistance;
+            this.MachineFuelConsumption = x.MachineFuelConsumption;
+            this.Items1 = Transform.To(x.Items1);
+            this.UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V4p0.IMachineOperationalMonitoringType x) : base(x as V4p0.IMachineWithAttachmentType, x.TrackCoordinates)
+        {
+            this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            this.ObjectDefinition = Transform.To(x.ObjectDefinition);
+            this.Items = Transform.To(x.IndividualMachineWorkTime);
+            this.OperatorLoginTime = Transform.To(x.OperatorLoginEvent);
+            this.OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            this.OperatorWorkTime = Transform.To(x.OperatorWorkTime, x.IndividualMachineWorkTime);
+            this.ReportInterval = Transform.To(x.ReportInterval);
+            this.MonitoringSettings = Transform.To(x.MonitoringSettings);
+            this.MachineEngineTime = x.MachineEngineTime;
+            this.MachineDrivenDistance = x.MachineDrivenDistance;
+            this.MachineFuelConsumption = x.MachineFuelConsumption;
+            IShortDownTimeType[] as1 = x.IndividualShortDownTime;
+            this.Items1 = Transform.To(as1);
+            this.UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
+        public SpeciesGroupDefinitionOperationalMonitoringType[] SpeciesGroupDefinition {
+            get {
+                return this.speciesGroupDefinitionField;
+            }
+            set {
+                this.speciesGroupDefinitionField = value;
+                this.RaisePropertyChanged("SpeciesGroupDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order=1)]
+        public ObjectDefinitionMachineType[] ObjectDefinition {
+            get {
+                return this.objectDefinitionField;
+            }
+            set {
+                this.objectDefinitionField = value;
+                this.RaisePropertyChanged("ObjectDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("CombinedMachineWorkTime", typeof(CombinedMachineWorkTimeType), Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("IndividualMachineWorkTime", typeof(IndividualMachineWorkTimeType), Order=2)]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+                this.RaisePropertyChanged("Items");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("OperatorLoginTime", Order=3)]
+        public OperatorLoginTimeType[] OperatorLoginTime {
+            get {
+                return this.operatorLoginTimeField;
+            }
+            set {
+                this.operatorLoginTimeField = value;
+                this.RaisePropertyChanged("OperatorLoginTime");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("OperatorShiftDefinition", Order=4)]
+        public OperatorShiftDefinitionType[] OperatorShiftDefinition {
+            get {
+                return this.operatorShiftDefinitionField;
+            }
+            set {
+                this.operatorShiftDefinitionField = value;
+                this.RaisePropertyChanged("OperatorShiftDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("OperatorWorkTime", Order=5)]
+        public OperatorWorkTimeType[] OperatorWorkTime {
+            get {
+                return this.operatorWorkTimeField;
+            }
+            set {
+                this.operatorWorkTimeField = value;
+                this.RaisePropertyChanged("OperatorWorkTime");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public ReportIntervalType ReportInterval {
+            get {
+                return this.reportIntervalField;
+            }
+            set {
+                this.reportIntervalField = value;
+                this.RaisePropertyChanged("ReportInterval");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("MonitoringSettings", Order=7)]
+        public MonitoringSettingsType[] MonitoringSettings {
+            get {
+                return this.monitoringSettingsField;
+            }
+            set {
+                this.monitoringSettingsField = value;
+                this.RaisePropertyChanged("MonitoringSettings");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=8)]
+        public string MachineEngineTime {
+            get {
+                return this.machineEngineTimeField;
+            }
+            set {
+                this.machineEngineTimeField = value;
+                this.RaisePropertyChanged("MachineEngineTime");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=9)]
+        public string MachineDrivenDistance {
+            get {
+                return this.machineDrivenDistanceField;
+            }
+            set {
+                this.machineDrivenDistanceField = value;
+                this.RaisePropertyChanged("MachineDrivenDistance");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=10)]
+        public string MachineFuelConsumption {
+            get {
+                return this.machineFuelConsumptionField;
+            }
+            set {
+                this.machineFuelConsumptionField = value;
+                this.RaisePropertyChanged("MachineFuelConsumption");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("FrequencyShortDownTimes", typeof(FrequencyShortDownTimesType), Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute("IndividualShortDownTime", typeof(IndividualShortDownTimeType), Order=11)]
+        public ShortDownTimeType[] Items1 {
+            get {
+                return this.items1Field;
+            }
+            set {
+                this.items1Field = value;
+                this.RaisePropertyChanged("Items1");
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order=12)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DataTableGroup", IsNullable=false)]
+        public DataTableGroupOperationalMonitoringType[] UserDefinedData {
+            get {
+                return this.userDefinedDataField;
+            }
+            set {
+                this.userDefinedDataField = value;
+                this.RaisePropertyChanged("UserDefinedData");
+            }
+        }
+
+    }
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class MachineRunTimeCategoryType : V2p1.IMachineRunTimeCategoryType, IMachineRunTimeCategoryType, System.ComponentModel.INotifyPropertyChanged
+    {
+        private OtherWorkCategoryType otherWorkCategoryField;
+        IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory {
+            get => Transform.To(this.otherWorkCategory);
+            set => Transform.To(this.otherWorkCategory);
+        }
+
+        private bool otherWorkCategoryFieldSpecified;
+
+        private MachineRunTimeCategoryListType valueField;
+
+        IMachineRunTimeCategoryListType IMachineRunTimeCategoryType.Value {
+            get => Transform.To(this.Value);
+            set => this.Value = Transform.To(value);
+        }
+
+        public static MachineRunTimeCategoryType GetDefault()
+        {
+            return new MachineRunTimeCategoryType();
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public OtherWorkCategoryType otherWorkCategory {
+            get {
+                return this.otherWorkCategoryField;
+            }
+            set {
+                this.otherWorkCategoryField = value;
+                this.RaisePropertyChanged("otherWorkCategory");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool otherWorkCategorySpecified {
+            get {
+                return this.otherWorkCategoryFieldSpecified;
+            }
+            set {
+                this.otherWorkCategoryFieldSpecified = value;
+                this.RaisePropertyChanged("otherWorkCategorySpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public MachineRunTimeCategoryListType Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class MaintenanceType : V2p1.IMaintenanceType, IMaintenanceType, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private MaintenanceCodeType maintenanceStandardCodeField;
+
+        private ManufacturerCodeType maintenanceManufacturerCodeField;
+
+        IMaintenanceCodeType V2p1.IMaintenanceType.MaintenanceStandardCode {
+            get => Transform.To(this.MaintenanceStandardCode);
+            set => this.MaintenanceStandardCode = Transform.To(value);
+        }
+
+        IManufacturerCodeType IMaintenanceType.MaintenanceManufacturerCode {
+            get => this.MaintenanceManufacturerCode;
+            set => this.MaintenanceManufacturerCode = value as ManufacturerCodeType;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public MaintenanceCodeType MaintenanceStandardCode {
+            get {
+                return this.maintenanceStandardCodeField;
+            }
+            set {
+                this.maintenanceStandardCodeField = value;
+                this.RaisePropertyChanged("MaintenanceStandardCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ManufacturerCodeType MaintenanceManufacturerCode {
+            get {
+                return this.maintenanceManufacturerCodeField;
+            }
+            set {
+                this.maintenanceManufacturerCodeField = value;
+                this.RaisePropertyChanged("MaintenanceManufacturerCode");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ManufacturerCodeType : IManufacturerCodeType, System.ComponentModel.INotifyPropertyChanged {
+
+        private string codeField;
+
+        private string codeDescriptionField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=0)]
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+                this.RaisePropertyChanged("Code");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodeDescription {
+            get {
+                return this.codeDescriptionField;
+            }
+            set {
+                this.codeDescriptionField = value;
+                this.RaisePropertyChanged("CodeDescription");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class MonitoringSettingsType : V2p1.IMonitoringSettingsType, IMonitoringSettingsType, IHasMonitoringSettingsKey, V2p1.IHasMonitoringSettingsKey, System.ComponentModel.INotifyPropertyChanged {
+        private string monitoringFilterTimeDownField;
+        private string monitoringFilterTimeRunField;
+        private string monitoringFilterTimeMinimumField;
+        private string monitoringSettingsKeyField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string MonitoringFilterTimeDown {
+            get {
+                return this.monitoringFilterTimeDownField;
+            }
+            set {
+                this.monitoringFilterTimeDownField = value;
+                this.RaisePropertyChanged("MonitoringFilterTimeDown");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string MonitoringFilterTimeRun {
+            get {
+                return this.monitoringFilterTimeRunField;
+            }
+            set {
+                this.monitoringFilterTimeRunField = value;
+                this.RaisePropertyChanged("MonitoringFilterTimeRun");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string MonitoringFilterTimeMinimum {
+            get {
+                return this.monitoringFilterTimeMinimumField;
+            }
+            set {
+                this.monitoringFilterTimeMinimumField = value;
+                this.RaisePropertyChanged("MonitoringFilterTimeMinimum");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=3)]
+        public string MonitoringSettingsKey {
+            get {
+                return this.monitoringSettingsKeyField;
+            }
+            set {
+                this.monitoringSettingsKeyField = value;
+                this.RaisePropertyChanged("MonitoringSettingsKey");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OperatorWorkTimeType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndividualMachineWorkTimeType))]
+    public class MonitoringTimeType : V2p1.IMonitoringTimeType, IMonitoringTimeType, IHasExtension, V2p1.IHasOperatorKey, IHasOperatorKey, V2p1.IHasObjectKey, IHasObjectKey, V2p1.IHasSubObjectKey, IHasSubObjectKey, System.ComponentModel.INotifyPropertyChanged {
+
+        private string operatorKeyField;
+
+        private string objectKeyField;
+
+        private string subObjectKeyField;
+
+        private System.DateTime monitoringStartTimeField;
+
+        private string monitoringTimeLengthField;
+
+        private ExtensionType extensionField;
+
+        IExtensionType IHasExtension.Extension {
+            get => this.Extension;
+            set => this.Extension = value as ExtensionType;
+        }
+
+        public MonitoringTimeType() { }
+        public MonitoringTimeType(V2p1.IMonitoringTimeType x)
+        {
+            if (x == null) return;
+            this.OperatorKey = x.OperatorKey;
+            this.ObjectKey = x.ObjectKey;
+            this.SubObjectKey = x.SubObjectKey;
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+            this.Extension = Transform.To(x.Extension);
+        }
+
+        public MonitoringTimeType(V3p3.IMonitoringTimeType x)
+        {
+            if (x == null) return;
+            this.OperatorKey = x.OperatorKey;
+            this.ObjectKey = x.ObjectKey;
+            this.SubObjectKey = x.SubObjectKey;
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+            this.Extension = Transform.To(x.Extension);
+        }
+
+        public MonitoringTimeType(V4p0.IMonitoringTimeType x)
+        {
+            if (x == null) return;
+            this.OperatorKey = Transform.ToStr(x.OperatorKey);
+            this.ObjectKey = x.ObjectKeySpecified ? Transform.ToStr(x.ObjectKey) : null;
+            this.SubObjectKey = x.SubObjectKeySpecified ? Transform.ToStr(x.SubObjectKey) : null;
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+            this.Extension = Transform.To(x.Extension);
+        }
+
+        public MonitoringTimeType(V4p0.IOperatorWorkTimeType x, V4p0.IIndividualMachineWorkTimeType[] ys)
+        {
+            if (x == null) return;
+            this.OperatorKey = Transform.ToStr(x.OperatorKey);
+            if (x.Item.IsT0)
+            {
+                if (Transform.IsNullOrEmpty(ys)) return;
+                var k = x.Item.AsT0;
+                foreach (var y in ys)
+                {
+                    if (y.IndividualMachineWorkTimeKey == k)
+                    {
+                        this.ObjectKey = Transform.ToStr(y.ObjectKey);
+                        this.SubObjectKey = Transform.ToStr(y.SubObjectKey);
+                        this.MonitoringStartTime = y.MonitoringStartTime;
+                        this.MonitoringTimeLength = y.MonitoringTimeLength;
+                        this.Extension = Transform.To(y.Extension);
+                        return;
+                    }
+                }
+            }
+            if (x.Item.IsT1)
+            {
+                var i = x.Item.AsT1;
+                this.ObjectKey = Transform.ToStr(i.ObjectKey);
+                this.SubObjectKey = Transform.ToStr(i.SubObjectKey);
+                this.MonitoringStartTime = i.MonitoringStartTime;
+                this.MonitoringTimeLength = i.MonitoringTimeLength;
+                this.Extension = Transform.To(i.Extension);
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string ObjectKey {
+            get {
+                return this.objectKeyField;
+            }
+            set {
+                this.objectKeyField = value;
+                this.RaisePropertyChanged("ObjectKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string SubObjectKey {
+            get {
+                return this.subObjectKeyField;
+            }
+            set {
+                this.subObjectKeyField = value;
+                this.RaisePropertyChanged("SubObjectKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime MonitoringStartTime {
+            get {
+                return this.monitoringStartTimeField;
+            }
+            set {
+                this.monitoringStartTimeField = value;
+                this.RaisePropertyChanged("MonitoringStartTime");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=4)]
+        public string MonitoringTimeLength {
+            get {
+                return this.monitoringTimeLengthField;
+            }
+            set {
+                this.monitoringTimeLengthField = value;
+                this.RaisePropertyChanged("MonitoringTimeLength");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

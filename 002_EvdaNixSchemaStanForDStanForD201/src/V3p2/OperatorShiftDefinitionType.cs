@@ -1,0 +1,225 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class OperatorShiftDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IOperatorShiftDefinitionType, IOperatorShiftDefinitionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged
+    {
+        private string shifKeyField;
+
+        private string operatorKeyField;
+
+        private string objectKeyField;
+
+        private string subObjectKeyField;
+
+        private string shiftOrderField;
+
+        private ShiftCategoryType shiftCategoryField;
+
+        private bool shiftCategoryFieldSpecified;
+
+        private string shiftDescriptionField;
+
+        private System.DateTime shiftStartTimeField;
+
+        private System.DateTime shiftEndTimeField;
+
+        private bool shiftEndTimeFieldSpecified;
+
+        private ExtensionType extensionField;
+
+        IShiftCategoryType IOperatorShiftDefinitionType.ShiftCategory { get => Transform.To(ShiftCategory); set => ShiftCategory = Transform.To(value); }
+
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 0)]
+        public string ShifKey
+        {
+            get
+            {
+                return this.shifKeyField;
+            }
+            set
+            {
+                this.shifKeyField = value;
+                this.RaisePropertyChanged("ShifKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 1)]
+        public string OperatorKey
+        {
+            get
+            {
+                return this.operatorKeyField;
+            }
+            set
+            {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 2)]
+        public string ObjectKey
+        {
+            get
+            {
+                return this.objectKeyField;
+            }
+            set
+            {
+                this.objectKeyField = value;
+                this.RaisePropertyChanged("ObjectKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 3)]
+        public string SubObjectKey
+        {
+            get
+            {
+                return this.subObjectKeyField;
+            }
+            set
+            {
+                this.subObjectKeyField = value;
+                this.RaisePropertyChanged("SubObjectKey");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 4)]
+        public string ShiftOrder
+        {
+            get
+            {
+                return this.shiftOrderField;
+            }
+            set
+            {
+                this.shiftOrderField = value;
+                this.RaisePropertyChanged("ShiftOrder");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        public ShiftCategoryType ShiftCategory
+        {
+            get
+            {
+                return this.shiftCategoryField;
+            }
+            set
+            {
+                this.shiftCategoryField = value;
+                this.RaisePropertyChanged("ShiftCategory");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ShiftCategorySpecified
+        {
+            get
+            {
+                return this.shiftCategoryFieldSpecified;
+            }
+            set
+            {
+                this.shiftCategoryFieldSpecified = value;
+                this.RaisePropertyChanged("ShiftCategorySpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        public string ShiftDescription
+        {
+            get
+            {
+                return this.shiftDescriptionField;
+            }
+            set
+            {
+                this.shiftDescriptionField = value;
+                this.RaisePropertyChanged("ShiftDescription");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+        public System.DateTime ShiftStartTime
+        {
+            get
+            {
+                return this.shiftStartTimeField;
+            }
+            set
+            {
+                this.shiftStartTimeField = value;
+                this.RaisePropertyChanged("ShiftStartTime");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+        public System.DateTime ShiftEndTime
+        {
+            get
+            {
+                return this.shiftEndTimeField;
+            }
+            set
+            {
+                this.shiftEndTimeField = value;
+                this.RaisePropertyChanged("ShiftEndTime");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ShiftEndTimeSpecified
+        {
+            get
+            {
+                return this.shiftEndTimeFieldSpecified;
+            }
+            set
+            {
+                this.shiftEndTimeFieldSpecified = value;
+                this.RaisePropertyChanged("ShiftEndTimeSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+        public ExtensionType Extension
+        {
+            get
+            {
+                return this.extensionField;
+            }
+            set
+            {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

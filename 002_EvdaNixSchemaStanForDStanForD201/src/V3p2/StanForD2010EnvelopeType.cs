@@ -1,0 +1,179 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlRootAttribute("StanForD2010Envelope", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
+    public class StanForD2010EnvelopeType : Serializer<StanForD2010EnvelopeType> , System.ComponentModel.INotifyPropertyChanged , IMessageDocumentType , ISerializeableMessageDocumentType , IStanForD2010EnvelopeType , IHasExtension {
+        
+        private StanForD2010EnvelopeHeaderType stanForD2010EnvelopeHeaderField;
+        
+        private StanForD2010MessageType[] stanForD2010MessageField;
+        
+        private ExtensionType extensionField;
+        
+        private MessageCategoryType messageTypeField;
+        
+        public static StanForD2010EnvelopeType Deserialize(string path, bool doTransform = true, string version = null) {
+            return doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(path);
+        }
+        
+        public static StanForD2010EnvelopeType Deserialize(byte[] data, bool doTransform = true, string version = null) {
+            return doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(data);
+        }
+        
+        public static StanForD2010EnvelopeType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) {
+            return doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream);
+        }
+        
+        public static StanForD2010EnvelopeType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) {
+            return doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(xmlElement);
+        }
+        
+        public static StanForD2010EnvelopeType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) {
+            return doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<StanForD2010EnvelopeType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
+        }
+        
+        internal static StanForD2010EnvelopeType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
+            version = version ?? Serializer.GetVersion(stream);
+            return ((version == "3.2"))
+                        ? BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream)
+                        : Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.StanForD2010EnvelopeType.Deserialize(stream, version));
+        }
+        
+        IStanForD2010EnvelopeHeaderType IStanForD2010EnvelopeType.StanForD2010EnvelopeHeader {
+            get {
+                return StanForD2010EnvelopeHeader;
+            }
+            set {
+                StanForD2010EnvelopeHeader = value as StanForD2010EnvelopeHeaderType;
+            }
+        }
+        
+        IStanForD2010MessageType[] IStanForD2010EnvelopeType.StanForD2010Message {
+            get {
+                return StanForD2010Message;
+            }
+            set {
+                StanForD2010Message = value as StanForD2010MessageType[];
+            }
+        }
+        
+        IExtensionType IHasExtension.Extension {
+            get {
+                return Extension;
+            }
+            set {
+                Extension = value as ExtensionType;
+            }
+        }
+        
+        IMessageCategoryType IMessageDocumentType.messageType {
+            get {
+                return Transform.To(messageType);
+            }
+            set {
+                messageType = Transform.To(value);
+            }
+        }
+        
+        IStanForD2010EnvelopeType IStanForD2010EnvelopeType.Add(IMessageDocumentType message, string documentName) {
+            return Add(message, documentName);
+        }
+        
+        public StanForD2010EnvelopeType Add(IMessageDocumentType message, string documentName = null) {
+            StanForD2010Message = EvdaNix.Schema.StanForD.StanForD2010.Transform.Add(this.StanForD2010Message, new StanForD2010MessageType(message, documentName));
+            return this;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
+        public string @schemaLocation = "urn:skogforsk:stanford2010 StanForD2010Envelope_V3p2.xsd";
+        
+        private string versionField = "3.2";
+        
+        private System.DateTime versionDateField = new System.DateTime(2016, 2, 4);
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public StanForD2010EnvelopeHeaderType StanForD2010EnvelopeHeader {
+            get {
+                return this.stanForD2010EnvelopeHeaderField;
+            }
+            set {
+                this.stanForD2010EnvelopeHeaderField = value;
+                this.RaisePropertyChanged("StanForD2010EnvelopeHeader");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("StanForD2010Message", Order=1)]
+        public StanForD2010MessageType[] StanForD2010Message {
+            get {
+                return this.stanForD2010MessageField;
+            }
+            set {
+                this.stanForD2010MessageField = value;
+                this.RaisePropertyChanged("StanForD2010Message");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        public StanForD2010EnvelopeType() {
+            this.messageTypeField = MessageCategoryType.env;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MessageCategoryType messageType {
+            get {
+                return this.messageTypeField;
+            }
+            set {
+                this.messageTypeField = value;
+                this.RaisePropertyChanged("messageType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+                this.RaisePropertyChanged("version");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
+        public System.DateTime versionDate {
+            get {
+                return this.versionDateField;
+            }
+            set {
+                this.versionDateField = value;
+                this.RaisePropertyChanged("versionDate");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

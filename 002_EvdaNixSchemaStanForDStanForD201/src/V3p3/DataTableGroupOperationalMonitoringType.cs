@@ -1,0 +1,60 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class DataTableGroupOperationalMonitoringType : DataTableGroupType, V2p1.IDataTableGroupOperationalMonitoringType, IDataTableGroupOperationalMonitoringType
+    {
+
+        private string itemField;
+
+        private ItemChoiceType1 itemElementNameField;
+        IItemChoiceType1 IDataTableGroupOperationalMonitoringType.ItemElementName { get => Transform.To(ItemElementName); set => ItemElementName = Transform.To(value); }
+        public DataTableGroupOperationalMonitoringType()
+        {
+        }
+        public DataTableGroupOperationalMonitoringType(V2p1.IDataTableGroupOperationalMonitoringType x) : base(x)
+        {
+            Item = Transform.To(x.Item);
+            ItemElementName = Transform.To(x.ItemElementName);
+        }
+        public DataTableGroupOperationalMonitoringType(V4p0.IDataTableGroupOperationalMonitoringType x) : base(x)
+        {
+            Item = Transform.ToStr(x.Item);
+            ItemElementName = Transform.To(x.ItemElementName);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("ObjectKey", typeof(string), DataType = "positiveInteger", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("ShifKey", typeof(string), DataType = "positiveInteger", Order = 0)]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType1 ItemElementName
+        {
+            get
+            {
+                return this.itemElementNameField;
+            }
+            set
+            {
+                this.itemElementNameField = value;
+                this.RaisePropertyChanged("ItemElementName");
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class LocationDefinitionType : CommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ILocationDefinitionType, ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID {
+        
+        private ModificationDateType modificationDateField;
+
+        IModificationDateType ILocationDefinitionType.ModificationDate {
+            get {
+                return this.ModificationDate;
+            }
+            set {
+                this.ModificationDate = value as ModificationDateType;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ModificationDateType ModificationDate {
+            get {
+                return this.modificationDateField;
+            }
+            set {
+                this.modificationDateField = value;
+                this.RaisePropertyChanged("ModificationDate");
+            }
+        }
+    }
+}

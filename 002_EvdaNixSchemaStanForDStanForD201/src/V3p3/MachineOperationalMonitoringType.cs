@@ -1,0 +1,400 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using OneOf;
+    using V4p0;
+
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class MachineOperationalMonitoringType : MachineWithHeadType, IMachineOperationalMonitoringType, V2p1.IMachineOperationalMonitoringType, StanForD2010.IMachineOperationalMonitoringType, IHasObjectDefinitionMachineType
+    {
+        private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
+
+        private ObjectDefinitionMachineType[] objectDefinitionField;
+
+        private object[] itemsField;
+
+        private OperatorLoginTimeType[] operatorLoginTimeField;
+
+        private OperatorShiftDefinitionType[] operatorShiftDefinitionField;
+
+        private OperatorWorkTimeType[] operatorWorkTimeField;
+
+        private ReportIntervalType reportIntervalField;
+
+        private MonitoringSettingsType[] monitoringSettingsField;
+
+        private string machineEngineTimeField;
+
+        private string machineDrivenDistanceField;
+
+        private string machineFuelConsumptionField;
+
+        private ShortDownTimeType[] items1Field;
+
+        private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
+
+        OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
+        {
+            get => StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>(Items);
+            set => StanForD2010.Transform.To(value, x =>x.Value);
+        }
+
+        IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1
+        {
+            get
+            {
+                var x = Items1;
+                return StanForD2010.Transform.As<IShortDownTimeType>(x);
+            }
+            set => Items1 = value as ShortDownTimeType[];
+        }
+
+        IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
+        {
+            get => OperatorLoginTime;
+            set => OperatorLoginTime = value as OperatorLoginTimeType[];
+        }
+
+        ISpeciesGroupDefinitionOperationalMonitoringType[] StanForD2010.IMachineOperationalMonitoringType.SpeciesGroupDefinition
+        {
+            get => SpeciesGroupDefinition;
+            set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionOperationalMonitoringType[];
+        }
+
+        IOperatorShiftDefinitionType[] StanForD2010.IMachineOperationalMonitoringType.OperatorShiftDefinition
+        {
+            get => OperatorShiftDefinition;
+            set => OperatorShiftDefinition = value as OperatorShiftDefinitionType[];
+        }
+
+        StanForD2010.IOperatorWorkTimeType[] StanForD2010.IMachineOperationalMonitoringType.OperatorWorkTime
+        {
+            get => OperatorWorkTime;
+            set => OperatorWorkTime = value as OperatorWorkTimeType[];
+        }
+
+        IReportIntervalType StanForD2010.IMachineOperationalMonitoringType.ReportInterval
+        {
+            get => ReportInterval;
+            set => ReportInterval = value as ReportIntervalType;
+        }
+
+        IMonitoringSettingsType[] StanForD2010.IMachineOperationalMonitoringType.MonitoringSettings
+        {
+            get => MonitoringSettings;
+            set => MonitoringSettings = value as MonitoringSettingsType[];
+        }
+
+        IDataTableGroupOperationalMonitoringType[] StanForD2010.IMachineOperationalMonitoringType.UserDefinedData
+        {
+            get => UserDefinedData;
+            set => UserDefinedData = value as DataTableGroupOperationalMonitoringType[];
+        }
+
+        IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
+        {
+            get => ObjectDefinition;
+            set => ObjectDefinition = value as ObjectDefinitionMachineType[];
+        }
+
+        public MachineOperationalMonitoringType()
+        {
+        }
+
+        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, IModificationDateType modificationDate): base(x)
+        {
+            if (x.IsDefault()) return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, modificationDate);
+            Items = Transform.To(x.Items);
+            OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            Items1 = Transform.To(x.Items1);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p0.IMachineOperationalMonitoringType x): base(x as V3p0.IMachineWithHeadType)
+        {
+            if (x.IsDefault()) return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition);
+            Items = Transform.To(x.Items);
+            OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            Items1 = Transform.To(x.Items1);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(IMachineOperationalMonitoringType x) : base(x as IMachineWithHeadType)
+        {
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition);
+            Items = Transform.To(x.Items);
+            OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            Items1 = Transform.To(x.Items1);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p4.IMachineOperationalMonitoringType x) : base(x as V3p4.IMachineWithHeadType)
+        {
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition);
+            Items = Transform.To(x.Items);
+            OperatorLoginTime = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            Items1 = Transform.To(x.Items1);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V4p0.IMachineOperationalMonitoringType x): base(x, x.TrackCoordinates)
+        {
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition);
+            Items = Transform.To(x.IndividualMachineWorkTime);
+            OperatorLoginTime = Transform.To(x.OperatorLoginEvent);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime, x.IndividualMachineWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            var individualShortDownTimes = x.IndividualShortDownTime;
+            Items1 = Transform.To(individualShortDownTimes);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order = 0)]
+        public SpeciesGroupDefinitionOperationalMonitoringType[] SpeciesGroupDefinition
+        {
+            get
+            {
+                return this.speciesGroupDefinitionField;
+            }
+            set
+            {
+                this.speciesGroupDefinitionField = value;
+                this.RaisePropertyChanged("SpeciesGroupDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order = 1)]
+        public ObjectDefinitionMachineType[] ObjectDefinition
+        {
+            get
+            {
+                return this.objectDefinitionField;
+            }
+            set
+            {
+                this.objectDefinitionField = value;
+                this.RaisePropertyChanged("ObjectDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CombinedMachineWorkTime", typeof(CombinedMachineWorkTimeType), Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute("IndividualMachineWorkTime", typeof(IndividualMachineWorkTimeType), Order = 2)]
+        public object[] Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+                this.RaisePropertyChanged("Items");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OperatorLoginTime", Order = 3)]
+        public OperatorLoginTimeType[] OperatorLoginTime
+        {
+            get
+            {
+                return this.operatorLoginTimeField;
+            }
+            set
+            {
+                this.operatorLoginTimeField = value;
+                this.RaisePropertyChanged("OperatorLoginTime");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OperatorShiftDefinition", Order = 4)]
+        public OperatorShiftDefinitionType[] OperatorShiftDefinition
+        {
+            get
+            {
+                return this.operatorShiftDefinitionField;
+            }
+            set
+            {
+                this.operatorShiftDefinitionField = value;
+                this.RaisePropertyChanged("OperatorShiftDefinition");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OperatorWorkTime", Order = 5)]
+        public OperatorWorkTimeType[] OperatorWorkTime
+        {
+            get
+            {
+                return this.operatorWorkTimeField;
+            }
+            set
+            {
+                this.operatorWorkTimeField = value;
+                this.RaisePropertyChanged("OperatorWorkTime");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        public ReportIntervalType ReportInterval
+        {
+            get
+            {
+                return this.reportIntervalField;
+            }
+            set
+            {
+                this.reportIntervalField = value;
+                this.RaisePropertyChanged("ReportInterval");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("MonitoringSettings", Order = 7)]
+        public MonitoringSettingsType[] MonitoringSettings
+        {
+            get
+            {
+                return this.monitoringSettingsField;
+            }
+            set
+            {
+                this.monitoringSettingsField = value;
+                this.RaisePropertyChanged("MonitoringSettings");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "nonNegativeInteger", Order = 8)]
+        public string MachineEngineTime
+        {
+            get
+            {
+                return this.machineEngineTimeField;
+            }
+            set
+            {
+                this.machineEngineTimeField = value;
+                this.RaisePropertyChanged("MachineEngineTime");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "nonNegativeInteger", Order = 9)]
+        public string MachineDrivenDistance
+        {
+            get
+            {
+                return this.machineDrivenDistanceField;
+            }
+            set
+            {
+                this.machineDrivenDistanceField = value;
+                this.RaisePropertyChanged("MachineDrivenDistance");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "nonNegativeInteger", Order = 10)]
+        public string MachineFuelConsumption
+        {
+            get
+            {
+                return this.machineFuelConsumptionField;
+            }
+            set
+            {
+                this.machineFuelConsumptionField = value;
+                this.RaisePropertyChanged("MachineFuelConsumption");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FrequencyShortDownTimes", typeof(FrequencyShortDownTimesType), Order = 11)]
+        [System.Xml.Serialization.XmlElementAttribute("IndividualShortDownTime", typeof(IndividualShortDownTimeType), Order = 11)]
+        public ShortDownTimeType[] Items1
+        {
+            get
+            {
+                return this.items1Field;
+            }
+            set
+            {
+                this.items1Field = value;
+                this.RaisePropertyChanged("Items1");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 12)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DataTableGroup", IsNullable = false)]
+        public DataTableGroupOperationalMonitoringType[] UserDefinedData
+        {
+            get
+            {
+                return this.userDefinedDataField;
+            }
+            set
+            {
+                this.userDefinedDataField = value;
+                this.RaisePropertyChanged("UserDefinedData");
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionForwardingObjectInstructionType, IObjectDefinitionForwardingObjectInstructionType, IObjectDefinitionType, ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionForwardingObjectInstructionBase {
+        
+        private UserIDType[] deliveryUserIDField;
+        
+        private UserIDType[] locationUserIDField;
+
+        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID {
+            get {
+                return this.DeliveryUserID;
+            }
+            set {
+                this.DeliveryUserID = value as UserIDType[];
+            }
+        }
+        
+        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionForwardingObjectInstructionBase.LocationUserID {
+            get {
+                return this.LocationUserID;
+            }
+            set {
+                this.LocationUserID = value as UserIDType[];
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("DeliveryUserID", Order=0)]
+        public UserIDType[] DeliveryUserID {
+            get {
+                return this.deliveryUserIDField;
+            }
+            set {
+                this.deliveryUserIDField = value;
+                this.RaisePropertyChanged("DeliveryUserID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("LocationUserID", Order=1)]
+        public UserIDType[] LocationUserID {
+            get {
+                return this.locationUserIDField;
+            }
+            set {
+                this.locationUserIDField = value;
+                this.RaisePropertyChanged("LocationUserID");
+            }
+        }
+    }
+}

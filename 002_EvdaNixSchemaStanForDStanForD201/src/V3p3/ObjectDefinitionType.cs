@@ -1,0 +1,43 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionForwardingObjectInstructionType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ObjectDefinitionType : CommonObjectDefinitionType, V3p0.IObjectDefinitionType, IObjectDefinitionType {
+        
+        private string textToMachineField;
+        
+        private SubObjectDefinitionType[] subObjectField;
+
+        ISubObjectDefinitionType[] IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[]; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string TextToMachine {
+            get {
+                return this.textToMachineField;
+            }
+            set {
+                this.textToMachineField = value;
+                this.RaisePropertyChanged("TextToMachine");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SubObject", Order=1)]
+        public SubObjectDefinitionType[] SubObject {
+            get {
+                return this.subObjectField;
+            }
+            set {
+                this.subObjectField = value;
+                this.RaisePropertyChanged("SubObject");
+            }
+        }
+    }
+}

@@ -1,0 +1,190 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class ScaleControlType : System.ComponentModel.INotifyPropertyChanged {
+        
+        private string scaleControlKeyField;
+        
+        private string scaleKeyField;
+        
+        private string operatorKeyField;
+        
+        private string deliveryKeyField;
+        
+        private string objectKeyField;
+        
+        private string subObjectKeyField;
+        
+        private System.DateTime scaleControlDateField;
+        
+        private string controlReferenceMassField;
+        
+        private ScaleDataType[] scaleDataField;
+        
+        private OrientationType orientationField;
+        
+        private bool orientationFieldSpecified;
+        
+        private ScaleWorkCategoryType scaleWorkCategoryField;
+        
+        private ScaleControlCategoryType scaleControlCategoryField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string ScaleControlKey {
+            get {
+                return this.scaleControlKeyField;
+            }
+            set {
+                this.scaleControlKeyField = value;
+                this.RaisePropertyChanged("ScaleControlKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string ScaleKey {
+            get {
+                return this.scaleKeyField;
+            }
+            set {
+                this.scaleKeyField = value;
+                this.RaisePropertyChanged("ScaleKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=3)]
+        public string DeliveryKey {
+            get {
+                return this.deliveryKeyField;
+            }
+            set {
+                this.deliveryKeyField = value;
+                this.RaisePropertyChanged("DeliveryKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=4)]
+        public string ObjectKey {
+            get {
+                return this.objectKeyField;
+            }
+            set {
+                this.objectKeyField = value;
+                this.RaisePropertyChanged("ObjectKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=5)]
+        public string SubObjectKey {
+            get {
+                return this.subObjectKeyField;
+            }
+            set {
+                this.subObjectKeyField = value;
+                this.RaisePropertyChanged("SubObjectKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public System.DateTime ScaleControlDate {
+            get {
+                return this.scaleControlDateField;
+            }
+            set {
+                this.scaleControlDateField = value;
+                this.RaisePropertyChanged("ScaleControlDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=7)]
+        public string ControlReferenceMass {
+            get {
+                return this.controlReferenceMassField;
+            }
+            set {
+                this.controlReferenceMassField = value;
+                this.RaisePropertyChanged("ControlReferenceMass");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ScaleData", Order=8)]
+        public ScaleDataType[] ScaleData {
+            get {
+                return this.scaleDataField;
+            }
+            set {
+                this.scaleDataField = value;
+                this.RaisePropertyChanged("ScaleData");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public OrientationType Orientation {
+            get {
+                return this.orientationField;
+            }
+            set {
+                this.orientationField = value;
+                this.RaisePropertyChanged("Orientation");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OrientationSpecified {
+            get {
+                return this.orientationFieldSpecified;
+            }
+            set {
+                this.orientationFieldSpecified = value;
+                this.RaisePropertyChanged("OrientationSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ScaleWorkCategoryType scaleWorkCategory {
+            get {
+                return this.scaleWorkCategoryField;
+            }
+            set {
+                this.scaleWorkCategoryField = value;
+                this.RaisePropertyChanged("scaleWorkCategory");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ScaleControlCategoryType scaleControlCategory {
+            get {
+                return this.scaleControlCategoryField;
+            }
+            set {
+                this.scaleControlCategoryField = value;
+                this.RaisePropertyChanged("scaleControlCategory");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,800 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class ReportIntervalType : IReportIntervalType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime reportStartTimeField;
+        
+        private System.DateTime reportEndTimeField;
+        
+        private ReportFilterCategoryType reportFilterCategoryField;
+
+        IReportFilterCategoryType IReportIntervalType.ReportFilterCategory
+        {
+            get => Transform.To(this.ReportFilterCategory);
+            set => this.ReportFilterCategory = Transform.To(value);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime ReportStartTime {
+            get {
+                return this.reportStartTimeField;
+            }
+            set {
+                this.reportStartTimeField = value;
+                this.RaisePropertyChanged("ReportStartTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime ReportEndTime {
+            get {
+                return this.reportEndTimeField;
+            }
+            set {
+                this.reportEndTimeField = value;
+                this.RaisePropertyChanged("ReportEndTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ReportFilterCategoryType ReportFilterCategory {
+            get {
+                return this.reportFilterCategoryField;
+            }
+            set {
+                this.reportFilterCategoryField = value;
+                this.RaisePropertyChanged("ReportFilterCategory");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndividualShortDownTimeType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrequencyShortDownTimesType))]
+    public partial class ShortDownTimeType : V3p2.IShortDownTimeType, V2p1.IShortDownTimeType, IShortDownTimeType, IHasOperatorKey, IHasObjectKey, IHasSubObjectKey, V2p1.IHasOperatorKey, V2p1.IHasObjectKey, V2p1.IHasSubObjectKey, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string operatorKeyField;
+        
+        private string objectKeyField;
+        
+        private string subObjectKeyField;
+        
+        private ExtensionType extensionField;
+
+        IExtensionType IHasExtension.Extension
+        {
+            get => this.Extension;
+            set => this.Extension = value as ExtensionType;
+        }
+
+        public ShortDownTimeType()
+        {
+        }
+
+        public ShortDownTimeType(V2p1.IShortDownTimeType x)
+        {
+            this.OperatorKey = x.OperatorKey;
+            this.ObjectKey = x.ObjectKey;
+            this.SubObjectKey = x.SubObjectKey;
+        }
+
+        public ShortDownTimeType(V3p2.IShortDownTimeType x)
+        {
+            this.OperatorKey = x.OperatorKey;
+            this.ObjectKey = x.ObjectKey;
+            this.SubObjectKey = x.SubObjectKey;
+            this.Extension = Transform.To(x.Extension);
+        }
+
+        public ShortDownTimeType(V4p0.IShortDownTimeType x)
+        {
+            this.OperatorKey = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToStr(x.OperatorKey);
+            this.ObjectKey = x.ObjectKeySpecified ? EvdaNix.Schema.StanForD.StanForD2010.Transform.ToStr(x.ObjectKey) : null;
+            this.SubObjectKey = x.SubObjectKeySpecified ? EvdaNix.Schema.StanForD.StanForD2010.Transform.ToStr(x.SubObjectKey) : null;
+            this.Extension = V4p0.MonitoringTimeTypeExtension.Remove<ExtensionType>(Transform.To(x.Extension), "FrequencyShortDownTimesExtension");
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string ObjectKey {
+            get {
+                return this.objectKeyField;
+            }
+            set {
+                this.objectKeyField = value;
+                this.RaisePropertyChanged("ObjectKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string SubObjectKey {
+            get {
+                return this.subObjectKeyField;
+            }
+            set {
+                this.subObjectKeyField = value;
+                this.RaisePropertyChanged("SubObjectKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class SparePartsType : ISparePartsType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string sparePartIdentityField;
+        
+        private string sparePartDescriptionField;
+        
+        private string sparePartsNoOfItemsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string SparePartIdentity {
+            get {
+                return this.sparePartIdentityField;
+            }
+            set {
+                this.sparePartIdentityField = value;
+                this.RaisePropertyChanged("SparePartIdentity");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string SparePartDescription {
+            get {
+                return this.sparePartDescriptionField;
+            }
+            set {
+                this.sparePartDescriptionField = value;
+                this.RaisePropertyChanged("SparePartDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string SparePartsNoOfItems {
+            get {
+                return this.sparePartsNoOfItemsField;
+            }
+            set {
+                this.sparePartsNoOfItemsField = value;
+                this.RaisePropertyChanged("SparePartsNoOfItems");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class SpeciesGroupDefinitionOperationalMonitoringType : CommonSpeciesGroupDefinitionType, V3p0.ISpeciesGroupDefinitionOperationalMonitoringType, ISpeciesGroupDefinitionOperationalMonitoringType, ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, ISpeciesGroupDefinitionOperationalMonitoringBase, IHasSpeciesGroupKey, V3p0.ICommonSpeciesGroupDefinitionType, V2p1.ICommonSpeciesGroupDefinitionBase, V3p0.ICommonSpeciesGroupDefinitionBase, V3p0.IHasSpeciesGroupInfo, V3p0.IHasSpeciesGroupVersion, V2p1.ISpeciesGroupDefinitionBase, V2p1.IHasSpeciesGroupUserID, V2p1.IHasSpeciesGroupKey
+    {
+        
+        private DBHHeightType dBHHeightField;
+        
+        private GradesType gradesField;
+        
+        private BarkFunctionType barkFunctionField;
+        
+        private SoundKnotFunctionType soundKnotFunctionField;
+        
+        private ButtEndProfileExtrapolationType buttEndProfileExtrapolationField;
+        
+        private EstonianVolumeParametersType estonianVolumeParametersField;
+        
+        private StemCodeType[] stemCodeField;
+        
+        private string speciesGroupKeyField;
+
+        IStemCodeType[] V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode
+        {
+            get => StemCode;
+            set => StemCode = value as StemCodeType[];
+        }
+
+        IDBHHeightType ISpeciesGroupDefinitionOperationalMonitoringType.DBHHeight
+        {
+            get => DBHHeight;
+            set => DBHHeight = value as DBHHeightType;
+        }
+
+        IGradesType ISpeciesGroupDefinitionOperationalMonitoringType.Grades
+        {
+            get => Grades;
+            set => Grades = value as GradesType;
+        }
+
+        IBarkFunctionType ISpeciesGroupDefinitionOperationalMonitoringType.BarkFunction
+        {
+            get => BarkFunction;
+            set => BarkFunction = value as BarkFunctionType;
+        }
+
+        ISoundKnotFunctionType ISpeciesGroupDefinitionOperationalMonitoringType.SoundKnotFunction
+        {
+            get => SoundKnotFunction;
+            set => SoundKnotFunction = value as SoundKnotFunctionType;
+        }
+
+        IButtEndProfileExtrapolationType ISpeciesGroupDefinitionOperationalMonitoringType.ButtEndProfileExtrapolation
+        {
+            get => ButtEndProfileExtrapolation;
+            set => ButtEndProfileExtrapolation = value as ButtEndProfileExtrapolationType;
+        }
+
+        IEstonianVolumeParametersType ISpeciesGroupDefinitionOperationalMonitoringType.EstonianVolumeParameters
+        {
+            get => EstonianVolumeParameters;
+            set => EstonianVolumeParameters = value as EstonianVolumeParametersType;
+        }
+
+        public SpeciesGroupDefinitionOperationalMonitoringType()
+        {
+        }
+
+        public SpeciesGroupDefinitionOperationalMonitoringType(V2p1.ISpeciesGroupDefinitionWithDetailsAndKeyType x)
+        {
+            this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+            this.SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, false);
+            this.SpeciesGroupName = x.SpeciesGroupName;
+            this.SpeciesGroupInfo = Transform.To<InfoType>(x.SpeciesGroupInfo);
+            this.SpeciesGroupVersion = Transform.To<VersionType>(x.SpeciesGroupVersion);
+            this.DBHHeight = Transform.To(x.DBHHeight);
+            this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+            this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+            this.Extension = Transform.To(x.Extension);
+
+            this.SpeciesGroupKey = x.SpeciesGroupKey;
+            this.Grades = Transform.To(x.Grades);
+            this.BarkFunction = Transform.To(x.BarkFunction);
+            this.SoundKnotFunction = Transform.To(x.SoundKnotFunction);
+            this.ButtEndProfileExtrapolation = Transform.To(x.ButtEndProfileExtrapolation);
+            this.EstonianVolumeParameters = Transform.To(x.EstonianVolumeParameters);
+        }
+
+        public SpeciesGroupDefinitionOperationalMonitoringType(V3p0.ISpeciesGroupDefinitionOperationalMonitoringType x)
+            : base((V3p0.ICommonSpeciesGroupDefinitionType)x)
+        {
+            this.DBHHeight = Transform.To(x.DBHHeight);
+            this.Grades = Transform.To(x.Grades);
+            this.BarkFunction = Transform.To(x.BarkFunction);
+            this.SoundKnotFunction = Transform.To(x.SoundKnotFunction);
+            this.ButtEndProfileExtrapolation = Transform.To(x.ButtEndProfileExtrapolation);
+            this.EstonianVolumeParameters = Transform.To(x.EstonianVolumeParameters);
+            this.StemCode = Transform.To(x.StemCode);
+            this.SpeciesGroupKey = x.SpeciesGroupKey;
+        }
+
+        public SpeciesGroupDefinitionOperationalMonitoringType(V4p0.ISpeciesGroupDefinitionOperationalMonitoringType x)
+            : base((V4p0.ICommonSpeciesGroupDefinitionType)x)
+        {
+            this.DBHHeight = Transform.To(x.DBHHeight);
+            this.Grades = Transform.To(x.Grades);
+            this.BarkFunction = Transform.To((V4p0.IBarkFunctionType)x.BarkFunction);
+            this.SoundKnotFunction = Transform.To(x.SoundKnotFunction);
+            this.ButtEndProfileExtrapolation = Transform.To(x.ButtEndProfileExtrapolation);
+            this.EstonianVolumeParameters = Transform.To(x.EstonianVolumeParameters);
+            this.StemCode = Transform.To(x.StemCodes);
+            this.SpeciesGroupKey = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToStr(x.SpeciesGroupKey);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DBHHeightType DBHHeight {
+            get {
+                return this.dBHHeightField;
+            }
+            set {
+                this.dBHHeightField = value;
+                this.RaisePropertyChanged("DBHHeight");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public GradesType Grades {
+            get {
+                return this.gradesField;
+            }
+            set {
+                this.gradesField = value;
+                this.RaisePropertyChanged("Grades");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public BarkFunctionType BarkFunction {
+            get {
+                return this.barkFunctionField;
+            }
+            set {
+                this.barkFunctionField = value;
+                this.RaisePropertyChanged("BarkFunction");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public SoundKnotFunctionType SoundKnotFunction {
+            get {
+                return this.soundKnotFunctionField;
+            }
+            set {
+                this.soundKnotFunctionField = value;
+                this.RaisePropertyChanged("SoundKnotFunction");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public ButtEndProfileExtrapolationType ButtEndProfileExtrapolation {
+            get {
+                return this.buttEndProfileExtrapolationField;
+            }
+            set {
+                this.buttEndProfileExtrapolationField = value;
+                this.RaisePropertyChanged("ButtEndProfileExtrapolation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public EstonianVolumeParametersType EstonianVolumeParameters {
+            get {
+                return this.estonianVolumeParametersField;
+            }
+            set {
+                this.estonianVolumeParametersField = value;
+                this.RaisePropertyChanged("EstonianVolumeParameters");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("StemCode", Order=6)]
+        public StemCodeType[] StemCode {
+            get {
+                return this.stemCodeField;
+            }
+            set {
+                this.stemCodeField = value;
+                this.RaisePropertyChanged("StemCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=7)]
+        public string SpeciesGroupKey {
+            get {
+                return this.speciesGroupKeyField;
+            }
+            set {
+                this.speciesGroupKeyField = value;
+                this.RaisePropertyChanged("SpeciesGroupKey");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class TotalForwardedVolumeType : ITotalForwardedVolumeType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ForwardedVolumeCategoryType forwardedVolumeCategoryField;
+        
+        private decimal valueField;
+
+        IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory
+        {
+            get => Transform.To(this.forwardedVolumeCategory);
+            set => Transform.To(this.forwardedVolumeCategory);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ForwardedVolumeCategoryType forwardedVolumeCategory {
+            get {
+                return this.forwardedVolumeCategoryField;
+            }
+            set {
+                this.forwardedVolumeCategoryField = value;
+                this.RaisePropertyChanged("forwardedVolumeCategory");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class TotalVolumeOfHarvestedLogsType : ITotalVolumeOfHarvestedLogsType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private HarvestedLogsVolumeCategoryType harvestedLogsVolumeCategoryField;
+        
+        private decimal valueField;
+
+        IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory
+        {
+            get => Transform.To(this.harvestedLogsVolumeCategory);
+            set => Transform.To(this.harvestedLogsVolumeCategory);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public HarvestedLogsVolumeCategoryType harvestedLogsVolumeCategory {
+            get {
+                return this.harvestedLogsVolumeCategoryField;
+            }
+            set {
+                this.harvestedLogsVolumeCategoryField = value;
+                this.RaisePropertyChanged("harvestedLogsVolumeCategory");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class ClassifiedProductDefinitionProductInstructionType : ProductDefinitionWithDetailsType, V3p1.IClassifiedProductDefinitionProductInstructionType, IClassifiedProductDefinitionProductInstructionType, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, IProductDefinitionItemType, IHasExtension, IHasProductInfo, IHasProductVersion, IHasSpeciesGroupUserID, V3p0.IClassifiedProductDefinitionProductInstructionType, V2p1.IClassifiedProductDefinitionProductInstructionBase, V2p1.IHasSpeciesGroupUserID, V3p0.ICommonProductDefinitionType, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.ICommonProductDefinitionBase, V3p0.IProductDefinitionWithDetailsType, V3p0.IProductDefinitionWithCommonDetailsType, V3p1.ICommonProductDefinitionType
+    {
+        
+        private UserIDType speciesGroupUserIDField;
+
+        ICuttingWindowDefinitionType IProductDefinitionWithDetailsType.CuttingWindowDefinition
+        {
+            get => this.CuttingWindowDefinition;
+            set => this.CuttingWindowDefinition = value as CuttingWindowDefinitionType;
+        }
+
+        IDiameterDefinitionType IProductDefinitionWithCommonDetailsType.DiameterDefinition
+        {
+            get => this.DiameterDefinition;
+            set => this.DiameterDefinition = value as DiameterDefinitionType;
+        }
+
+        IExtensionType IHasExtension.Extension
+        {
+            get => this.Extension;
+            set => this.Extension = value as ExtensionType;
+        }
+
+        ILengthDefinitionType IProductDefinitionWithCommonDetailsType.LengthDefinition
+        {
+            get => this.LengthDefinition;
+            set => this.LengthDefinition = value as LengthDefinitionType;
+        }
+
+        ILengthDistributionDefinitionType IProductDefinitionWithDetailsType.LengthDistributionDefinition
+        {
+            get => this.LengthDistributionDefinition;
+            set => this.LengthDistributionDefinition = value as LengthDistributionDefinitionType;
+        }
+
+        ILimitationDefinitionType IProductDefinitionWithDetailsType.LimitationDefinition
+        {
+            get => this.LimitationDefinition;
+            set => this.LimitationDefinition = value as LimitationDefinitionType;
+        }
+
+        ILoggingOrganisationType ICommonProductDefinitionType.LoggingOrganisation
+        {
+            get => this.LoggingOrganisation;
+            set => this.LoggingOrganisation = value as LoggingOrganisationType;
+        }
+
+        IModificationDateType IProductDefinitionItemType.ModificationDate
+        {
+            get => this.ModificationDate;
+            set => this.ModificationDate = value as ModificationDateType;
+        }
+
+        IPermittedGradesDefinitionType IProductDefinitionWithDetailsType.PermittedGradesDefinition
+        {
+            get => this.PermittedGradesDefinition;
+            set => this.PermittedGradesDefinition = value as PermittedGradesDefinitionType;
+        }
+
+        IPriceDefinitionType IProductDefinitionWithCommonDetailsType.PriceDefinition
+        {
+            get => this.PriceDefinition;
+            set => this.PriceDefinition = value as PriceDefinitionType;
+        }
+
+        IContactInformationType ICommonProductDefinitionType.ProductBuyer
+        {
+            get => this.ProductBuyer;
+            set => this.ProductBuyer = value as ContactInformationType;
+        }
+
+        IProductConditionType IProductDefinitionWithDetailsType.ProductCondition
+        {
+            get => Transform.To(this.ProductCondition);
+            set => this.ProductCondition = Transform.To(value);
+        }
+
+        IContactInformationType[] ICommonProductDefinitionType.ProductDestination
+        {
+            get => this.ProductDestination;
+            set => this.ProductDestination = value as ContactInformationType[];
+        }
+
+        IInfoType V3p0.IHasProductInfo.ProductInfo
+        {
+            get => this.ProductInfo;
+            set => this.ProductInfo = value as InfoType;
+        }
+
+        IProductMatrixType IProductDefinitionWithDetailsType.ProductMatrixes
+        {
+            get => this.ProductMatrixes;
+            set => this.ProductMatrixes = value as ProductMatrixType;
+        }
+
+        IVersionType V3p0.IHasProductVersion.ProductVersion
+        {
+            get => this.ProductVersion;
+            set => this.ProductVersion = value as VersionType;
+        }
+
+        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        {
+            get => this.SpeciesGroupUserID;
+            set => this.SpeciesGroupUserID = value as UserIDType;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType SpeciesGroupUserID {
+            get {
+                return this.speciesGroupUserIDField;
+            }
+            set {
+                this.speciesGroupUserIDField = value;
+                this.RaisePropertyChanged("SpeciesGroupUserID");
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class ProductDefinitionProductInstructionType : V2p1.IProductDefinitionProductInstructionType, IProductDefinitionProductInstructionType, IHasProductUserID, V2p1.IHasProductUserID, System.ComponentModel.INotifyPropertyChanged {
+        
+        private UserIDType productUserIDField;
+        
+        private ClassifiedProductDefinitionProductInstructionType itemField;
+
+        IClassifiedProductDefinitionProductInstructionType IProductDefinitionProductInstructionType.Item
+        {
+            get => this.Item;
+            set => this.Item = value as ClassifiedProductDefinitionProductInstructionType;
+        }
+
+        IUserIDType V2p1.IHasProductUserID.ProductUserID
+        {
+            get => this.ProductUserID;
+            set => this.ProductUserID = value as UserIDType;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType ProductUserID {
+            get {
+                return this.productUserIDField;
+            }
+            set {
+                this.productUserIDField = value;
+                this.RaisePropertyChanged("ProductUserID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ClassifiedProductDefinition", Order=1)]
+        public ClassifiedProductDefinitionProductInstructionType Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class SpeciesDefinitionType : ISpeciesDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string speciesNameField;
+        
+        private string speciesUserIDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string SpeciesName {
+            get {
+                return this.speciesNameField;
+            }
+            set {
+                this.speciesNameField = value;
+                this.RaisePropertyChanged("SpeciesName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string SpeciesUserID {
+            get {
+                return this.speciesUserIDField;
+            }
+            set {
+                this.speciesUserIDField = value;
+                this.RaisePropertyChanged("SpeciesUserID");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

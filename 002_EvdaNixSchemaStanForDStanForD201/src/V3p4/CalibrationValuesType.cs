@@ -1,0 +1,57 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class CalibrationValuesType : ICalibrationValuesType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DiameterCalibrationType[] diameterCalibrationField;
+        
+        private LengthCalibrationType[] lengthCalibrationField;
+
+        IDiameterCalibrationType[] ICalibrationValuesType.DiameterCalibration {
+            get => this.DiameterCalibration;
+            set => this.DiameterCalibration = value as DiameterCalibrationType[];
+        }
+
+        ILengthCalibrationType[] ICalibrationValuesType.LengthCalibration {
+            get => this.LengthCalibration;
+            set => this.LengthCalibration = value as LengthCalibrationType[];
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DiameterCalibration", Order=0)]
+        public DiameterCalibrationType[] DiameterCalibration {
+            get {
+                return this.diameterCalibrationField;
+            }
+            set {
+                this.diameterCalibrationField = value;
+                this.RaisePropertyChanged("DiameterCalibration");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("LengthCalibration", Order=1)]
+        public LengthCalibrationType[] LengthCalibration {
+            get {
+                return this.lengthCalibrationField;
+            }
+            set {
+                this.lengthCalibrationField = value;
+                this.RaisePropertyChanged("LengthCalibration");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,238 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
+{
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionMachineType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalReportType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionForwardingObjectInstructionType))]
+    public class CommonObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionType, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private UserIDType objectUserIDField;
+        
+        private string objectNameField;
+        
+        private ModificationDateType objectModificationDateField;
+        
+        private ForestCertificationType[] forestCertificationField;
+        
+        private LoggingFormType loggingFormField;
+        
+        private decimal objectAreaField;
+        
+        private bool objectAreaFieldSpecified;
+        
+        private LoggingOrganisationType loggingOrganisationField;
+        
+        private ContactInformationType forestOwnerField;
+        
+        private ContractNumberType contractNumberField;
+        
+        private RealEstateIDObjectType realEstateIDObjectField;
+        
+        private ContactInformationType auditingOrganisationField;
+        
+        private ExtensionType extensionField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType ObjectUserID {
+            get {
+                return this.objectUserIDField;
+            }
+            set {
+                this.objectUserIDField = value;
+                this.RaisePropertyChanged("ObjectUserID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ObjectName {
+            get {
+                return this.objectNameField;
+            }
+            set {
+                this.objectNameField = value;
+                this.RaisePropertyChanged("ObjectName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ModificationDateType ObjectModificationDate {
+            get {
+                return this.objectModificationDateField;
+            }
+            set {
+                this.objectModificationDateField = value;
+                this.RaisePropertyChanged("ObjectModificationDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ForestCertification", Order=3)]
+        public ForestCertificationType[] ForestCertification {
+            get {
+                return this.forestCertificationField;
+            }
+            set {
+                this.forestCertificationField = value;
+                this.RaisePropertyChanged("ForestCertification");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public LoggingFormType LoggingForm {
+            get {
+                return this.loggingFormField;
+            }
+            set {
+                this.loggingFormField = value;
+                this.RaisePropertyChanged("LoggingForm");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal ObjectArea {
+            get {
+                return this.objectAreaField;
+            }
+            set {
+                this.objectAreaField = value;
+                this.RaisePropertyChanged("ObjectArea");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectAreaSpecified {
+            get {
+                return this.objectAreaFieldSpecified;
+            }
+            set {
+                this.objectAreaFieldSpecified = value;
+                this.RaisePropertyChanged("ObjectAreaSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public LoggingOrganisationType LoggingOrganisation {
+            get {
+                return this.loggingOrganisationField;
+            }
+            set {
+                this.loggingOrganisationField = value;
+                this.RaisePropertyChanged("LoggingOrganisation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public ContactInformationType ForestOwner {
+            get {
+                return this.forestOwnerField;
+            }
+            set {
+                this.forestOwnerField = value;
+                this.RaisePropertyChanged("ForestOwner");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public ContractNumberType ContractNumber {
+            get {
+                return this.contractNumberField;
+            }
+            set {
+                this.contractNumberField = value;
+                this.RaisePropertyChanged("ContractNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public RealEstateIDObjectType RealEstateIDObject {
+            get {
+                return this.realEstateIDObjectField;
+            }
+            set {
+                this.realEstateIDObjectField = value;
+                this.RaisePropertyChanged("RealEstateIDObject");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public ContactInformationType AuditingOrganisation {
+            get {
+                return this.auditingOrganisationField;
+            }
+            set {
+                this.auditingOrganisationField = value;
+                this.RaisePropertyChanged("AuditingOrganisation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate;  set => ObjectModificationDate = value as ModificationDateType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID { get => ObjectUserID;  set => ObjectUserID = value as UserIDType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IForestCertificationType[] ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification);  set => ForestCertification = Transform.To(value); }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoggingFormType ICommonObjectDefinitionType.LoggingForm { get => LoggingForm;  set => LoggingForm = value as LoggingFormType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoggingOrganisationType ICommonObjectDefinitionType.LoggingOrganisation { get => LoggingOrganisation;  set => LoggingOrganisation = value as LoggingOrganisationType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IContactInformationType ICommonObjectDefinitionType.ForestOwner { get => ForestOwner;  set => ForestOwner = value as ContactInformationType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IContractNumberType ICommonObjectDefinitionType.ContractNumber { get => ContractNumber;  set => ContractNumber = value as ContractNumberType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => RealEstateIDObject;  set => RealEstateIDObject = value as RealEstateIDObjectType; }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IContactInformationType ICommonObjectDefinitionType.AuditingOrganisation { get => AuditingOrganisation;  set => AuditingOrganisation = value as ContactInformationType; }
+        
+        IExtensionType IHasExtension.Extension { get => Extension;  set => Extension = value as ExtensionType; }
+
+        /// <summary>
+        /// Raises the PropertyChanged event for the specified property.
+        /// </summary>
+        /// <param name="propertyName">
+        /// The name of the property that has changed.
+        /// </param>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+}

@@ -1,0 +1,74 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+#pragma warning disable 1591
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
+{
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class HarvestingHeadRepairReasonType : IHarvestingHeadRepairReasonType, INotifyPropertyChanged
+    {
+
+        private object itemField;
+
+        [XmlElement("Electrical", typeof(HarvestingHeadElectricalRepairReasonCodeType), Order = 0)]
+        [XmlElement("Hydraulics", typeof(HarvestingHeadHydraulicsRepairReasonCodeType), Order = 0)]
+        [XmlElement("Mechanical", typeof(HarvestingHeadMechanicalRepairReasonCodeType), Order = 0)]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        OneOf<
+            IHarvestingHeadElectricalRepairReasonCodeType,
+            IHarvestingHeadHydraulicsRepairReasonCodeType,
+            IHarvestingHeadMechanicalRepairReasonCodeType>
+            IHarvestingHeadRepairReasonType.Item
+        {
+            get
+            {
+                object item = Item;
+
+                if (item is HarvestingHeadElectricalRepairReasonCodeType electrical)
+                    return Transform.To(electrical);
+
+                else if (item is HarvestingHeadHydraulicsRepairReasonCodeType hydraulics)
+                    return Transform.To(hydraulics);
+
+                else if (item is HarvestingHeadMechanicalRepairReasonCodeType mechanical)
+                    return Transform.To(mechanical);
+
+                return default;
+            }
+            set => Item = value.Value;
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

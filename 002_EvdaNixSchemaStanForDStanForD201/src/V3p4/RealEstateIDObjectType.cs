@@ -1,0 +1,69 @@
+using System;
+using System.Xml.Serialization;
+using EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using System.Diagnostics;
+using System.ComponentModel;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class RealEstateIDObjectType : IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private AgencyType agencyField;
+
+        private bool agencyFieldSpecified;
+
+        private string valueField;
+
+        IAgencyType IRealEstateIDObjectType.agency { get => Transform.To(this.agency); set => this.agency = Transform.To(value); }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AgencyType agency {
+            get {
+                return this.agencyField;
+            }
+            set {
+                this.agencyField = value;
+                this.RaisePropertyChanged("agency");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agencySpecified {
+            get {
+                return this.agencyFieldSpecified;
+            }
+            set {
+                this.agencyFieldSpecified = value;
+                this.RaisePropertyChanged("agencySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

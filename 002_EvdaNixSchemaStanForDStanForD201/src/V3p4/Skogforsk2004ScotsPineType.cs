@@ -1,0 +1,54 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class Skogforsk2004ScotsPineType : ISkogforsk2004ScotsPineType, IBarkFunctionItemType {
+        public static Skogforsk2004ScotsPineType Empty() => _Empty;
+        static Skogforsk2004ScotsPineType _Empty = new Skogforsk2004ScotsPineType();
+
+        private decimal latitudeField;
+        
+        private bool latitudeFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public decimal Latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+                this.RaisePropertyChanged("Latitude");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LatitudeSpecified {
+            get {
+                return this.latitudeFieldSpecified;
+            }
+            set {
+                this.latitudeFieldSpecified = value;
+                this.RaisePropertyChanged("LatitudeSpecified");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
+    using System.Xml.Serialization;
+    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LengthCalibrationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterCalibrationType))]
+    public partial class CommonCalibrationValuesType : object, ICommonCalibrationValuesType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private UserIDType speciesGroupUserIDField;
+        
+        private string operatorKeyField;
+        
+        private System.DateTime calibrationDateField;
+
+        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+            get => SpeciesGroupUserID;
+            set => SpeciesGroupUserID = value as UserIDType;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType SpeciesGroupUserID {
+            get {
+                return this.speciesGroupUserIDField;
+            }
+            set {
+                this.speciesGroupUserIDField = value;
+                this.RaisePropertyChanged("SpeciesGroupUserID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime CalibrationDate {
+            get {
+                return this.calibrationDateField;
+            }
+            set {
+                this.calibrationDateField = value;
+                this.RaisePropertyChanged("CalibrationDate");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler? PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler? propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class DataTableGroupOperationalMonitoringType : DataTableGroupType,
+        V2p1.IDataTableGroupOperationalMonitoringType, IDataTableGroupOperationalMonitoringType
+    {
+        private string itemField;
+
+        private ItemChoiceType1 itemElementNameField;
+
+        IItemChoiceType1 IDataTableGroupOperationalMonitoringType.ItemElementName
+        {
+            get => Transform.To(ItemElementName);
+            set => ItemElementName = Transform.To(value);
+        }
+
+        public DataTableGroupOperationalMonitoringType()
+        {
+        }
+
+        public DataTableGroupOperationalMonitoringType(V2p1.IDataTableGroupOperationalMonitoringType x) : base(x)
+        {
+            Item = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.Item);
+            ItemElementName = Transform.To(x.ItemElementName);
+        }
+
+        public DataTableGroupOperationalMonitoringType(V4p0.IDataTableGroupOperationalMonitoringType x) : base(x)
+        {
+            Item = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToStr(x.Item);
+            ItemElementName = Transform.To(x.ItemElementName);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ObjectKey", typeof(string), Order = 0, DataType = "positiveInteger")]
+        [System.Xml.Serialization.XmlElementAttribute("ShifKey", typeof(string), Order = 0, DataType = "positiveInteger")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType1 ItemElementName
+        {
+            get
+            {
+                return this.itemElementNameField;
+            }
+            set
+            {
+                this.itemElementNameField = value;
+                this.RaisePropertyChanged("ItemElementName");
+            }
+        }
+    }
+}

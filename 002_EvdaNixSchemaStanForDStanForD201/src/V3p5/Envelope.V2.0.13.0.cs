@@ -1,0 +1,192 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class StanForD2010EnvelopeAcknowledgementHeaderType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private UserIDType acknowledgementIDField;
+        
+        private System.DateTime acknowledgementDateField;
+        
+        private string acknowledgementSenderField;
+        
+        private string acknowledgementRecieverField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType AcknowledgementID {
+            get {
+                return this.acknowledgementIDField;
+            }
+            set {
+                this.acknowledgementIDField = value;
+                this.RaisePropertyChanged("AcknowledgementID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime AcknowledgementDate {
+            get {
+                return this.acknowledgementDateField;
+            }
+            set {
+                this.acknowledgementDateField = value;
+                this.RaisePropertyChanged("AcknowledgementDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string AcknowledgementSender {
+            get {
+                return this.acknowledgementSenderField;
+            }
+            set {
+                this.acknowledgementSenderField = value;
+                this.RaisePropertyChanged("AcknowledgementSender");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string AcknowledgementReciever {
+            get {
+                return this.acknowledgementRecieverField;
+            }
+            set {
+                this.acknowledgementRecieverField = value;
+                this.RaisePropertyChanged("AcknowledgementReciever");
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class EnvelopeTransmissionInfoType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private UserIDType transmissionIDField;
+        
+        private System.DateTime transmissionTimeField;
+        
+        private string transmissionSenderField;
+        
+        private string transmissionReceiverField;
+        
+        private StanForD2010AcknowledgementStatusType transmissionStatusField;
+        
+        private string[] transmissionErrorField;
+        
+        private string[] documentNameField;
+        
+        private string[] attachmentNameField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType TransmissionID {
+            get {
+                return this.transmissionIDField;
+            }
+            set {
+                this.transmissionIDField = value;
+                this.RaisePropertyChanged("TransmissionID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime TransmissionTime {
+            get {
+                return this.transmissionTimeField;
+            }
+            set {
+                this.transmissionTimeField = value;
+                this.RaisePropertyChanged("TransmissionTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string TransmissionSender {
+            get {
+                return this.transmissionSenderField;
+            }
+            set {
+                this.transmissionSenderField = value;
+                this.RaisePropertyChanged("TransmissionSender");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string TransmissionReceiver {
+            get {
+                return this.transmissionReceiverField;
+            }
+            set {
+                this.transmissionReceiverField = value;
+                this.RaisePropertyChanged("TransmissionReceiver");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public StanForD2010AcknowledgementStatusType TransmissionStatus {
+            get {
+                return this.transmissionStatusField;
+            }
+            set {
+                this.transmissionStatusField = value;
+                this.RaisePropertyChanged("TransmissionStatus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("TransmissionError", Order=5)]
+        public string[] TransmissionError {
+            get {
+                return this.transmissionErrorField;
+            }
+            set {
+                this.transmissionErrorField = value;
+                this.RaisePropertyChanged("TransmissionError");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DocumentName", Order=6)]
+        public string[] DocumentName {
+            get {
+                return this.documentNameField;
+            }
+            set {
+                this.documentNameField = value;
+                this.RaisePropertyChanged("DocumentName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("AttachmentName", Order=7)]
+        public string[] AttachmentName {
+            get {
+                return this.attachmentNameField;
+            }
+            set {
+                this.attachmentNameField = value;
+                this.RaisePropertyChanged("AttachmentName");
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

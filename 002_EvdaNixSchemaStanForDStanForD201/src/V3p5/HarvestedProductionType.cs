@@ -1,0 +1,223 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
+    using EvdaNix.Schema.StanForD.StanForD2010;
+    using System.Xml.Serialization;
+    using System.Linq;
+    using System.Collections.Generic;
+    using System.Xml;
+    using V3p6;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlRootAttribute("HarvestedProduction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
+    public class HarvestedProductionType : Serializer<HarvestedProductionType>, IHarvestedProductionType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private MessageHeaderType harvestedProductionHeaderField;
+        
+        private MachineHarvestedProductionType[] machineField;
+        
+        private ExtensionType extensionField;
+        
+        private MessageCategoryType messageTypeField;
+        
+        private AreaUnitType areaUnitField;
+        
+        private DiameterUnitType diameterUnitField;
+        
+        private LengthUnitType lengthUnitField;
+        
+        private VolumeUnitType volumeUnitField;
+
+        private WeightUnitType weightUnitField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="schemaLocation", Namespace= "http://www.w3.org/2001/XMLSchema-instance")]
+        public string schemaLocation = "urn:skogforsk:stanford2010 HarvestedProduction_V3p5.xsd";
+        private string versionField = "3.5";
+
+        public HarvestedProductionType() {
+            this.messageTypeField = MessageCategoryType.hpr;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public MessageHeaderType HarvestedProductionHeader {
+            get {
+                return this.harvestedProductionHeaderField;
+            }
+            set {
+                this.harvestedProductionHeaderField = value;
+                this.RaisePropertyChanged("HarvestedProductionHeader");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Machine", Order=1)]
+        public MachineHarvestedProductionType[] Machine {
+            get {
+                return this.machineField;
+            }
+            set {
+                this.machineField = value;
+                this.RaisePropertyChanged("Machine");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MessageCategoryType messageType {
+            get {
+                return this.messageTypeField;
+            }
+            set {
+                this.messageTypeField = value;
+                this.RaisePropertyChanged("messageType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AreaUnitType areaUnit {
+            get {
+                return this.areaUnitField;
+            }
+            set {
+                this.areaUnitField = value;
+                this.RaisePropertyChanged("areaUnit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DiameterUnitType diameterUnit {
+            get {
+                return this.diameterUnitField;
+            }
+            set {
+                this.diameterUnitField = value;
+                this.RaisePropertyChanged("diameterUnit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public LengthUnitType lengthUnit {
+            get {
+                return this.lengthUnitField;
+            }
+            set {
+                this.lengthUnitField = value;
+                this.RaisePropertyChanged("lengthUnit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public VolumeUnitType volumeUnit {
+            get {
+                return this.volumeUnitField;
+            }
+            set {
+                this.volumeUnitField = value;
+                this.RaisePropertyChanged("volumeUnit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public WeightUnitType weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
+                this.RaisePropertyChanged("weightUnit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+                this.RaisePropertyChanged("version");
+            }
+        }
+
+        private System.DateTime versionDateField = new System.DateTime(2019, 2, 7);
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
+        public System.DateTime versionDate {
+            get {
+                return this.versionDateField;
+            }
+            set {
+                this.versionDateField = value;
+                this.RaisePropertyChanged("versionDate");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        IMessageCategoryType IMessageDocumentType.messageType {
+            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(messageType);
+            set => messageType = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value);
+        }
+
+        public static HarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) =>
+            doTransform ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(path);
+
+        public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
+            doTransform ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(data);
+
+        public static HarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
+            doTransform ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(stream);
+        
+        public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
+            doTransform ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement);
+
+        public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
+            doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.DeserializeFromString(data, isBase64);
+        
+        internal static HarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
+            version = version ?? Serializer.GetVersion(stream);
+            return version == "3.5" ? BaseSerializer<HarvestedProductionType>.Deserialize(stream) : EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
+                Common.HarvestedProductionType.Deserialize(stream, version));
+        }
+        IMessageHeaderType IHarvestedProductionType.HarvestedProductionHeader {
+            get => HarvestedProductionHeader;
+            set => HarvestedProductionHeader = value as MessageHeaderType;
+        }
+        
+        IMachineHarvestedProductionType[] IHarvestedProductionType.Machine {
+            get => Machine;
+            set => Machine = value as MachineHarvestedProductionType[];
+        }
+        IExtensionType IHasExtension.Extension {
+            get => Extension;
+            set => Extension = value as ExtensionType;
+        }
+        public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<string> hprFiles) =>
+            V3p6.HarvestedProductionType.Merge(hprFiles).Select(x => EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p5(x));
+        public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<System.IO.Stream> streams) =>
+            V3p6.HarvestedProductionType.Merge(streams).Select(x => EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p5(x));
+        public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<byte[]> bytes) =>
+            V3p6.HarvestedProductionType.Merge(bytes).Select(x => EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p5(x));
+        public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<IHarvestedProductionType> hprs) =>
+            V3p6.HarvestedProductionType.Merge(hprs).Select(x => EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p5(x));
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class IndividualShortDownTimeType : ShortDownTimeType,
+        V3p2.IIndividualShortDownTimeType, IIndividualShortDownTimeType
+    {
+        private System.DateTime monitoringStartTimeField;
+
+        private string monitoringTimeLengthField;
+
+        public IndividualShortDownTimeType()
+        {
+        }
+
+        public IndividualShortDownTimeType(V2p1.IIndividualShortDownTimeType x) : base(x)
+        {
+            MonitoringStartTime = x.MonitoringStartTime;
+            MonitoringTimeLength = x.MonitoringTimeLength;
+        }
+
+        public IndividualShortDownTimeType(V3p2.IIndividualShortDownTimeType x) : base(x)
+        {
+            MonitoringStartTime = x.MonitoringStartTime;
+            MonitoringTimeLength = x.MonitoringTimeLength;
+            Extension = Transform.To(x.Extension);
+        }
+
+        public IndividualShortDownTimeType(V4p0.IIndividualShortDownTimeType x) : base(x)
+        {
+            MonitoringStartTime = x.MonitoringStartTime;
+            MonitoringTimeLength = x.MonitoringTimeLength;
+            Extension = Transform.To(x.Extension);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime MonitoringStartTime
+        {
+            get
+            {
+                return this.monitoringStartTimeField;
+            }
+            set
+            {
+                this.monitoringStartTimeField = value;
+                this.RaisePropertyChanged("MonitoringStartTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, DataType="positiveInteger")]
+        public string MonitoringTimeLength
+        {
+            get
+            {
+                return this.monitoringTimeLengthField;
+            }
+            set
+            {
+                this.monitoringTimeLengthField = value;
+                this.RaisePropertyChanged("MonitoringTimeLength");
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public partial class RepairType : V2p1.IRepairType, IRepairType, System.ComponentModel.INotifyPropertyChanged
+    {
+        private object itemField;
+
+        private ManufacturerCodeType repairManufacturerCodeField;
+
+        OneOf<V2p1.ICarrierRepairReasonType, V2p1.IHarvestingHeadRepairReasonType, V2p1.ILoaderLinkageRepairReasonType, V2p1.IOtherRepairReasonType> V2p1.IRepairType.Item
+        {
+            get
+            {
+                return Item switch {
+                    CarrierRepairReasonType x => (V2p1.ICarrierRepairReasonType)Transform.To(x),
+                    HarvestingHeadRepairReasonType x => (V2p1.IHarvestingHeadRepairReasonType)Transform.To(x),
+                    LoaderLinkageRepairReasonType x => (V2p1.ILoaderLinkageRepairReasonType)Transform.To(x),
+                    OtherRepairReasonType x => Transform.To(x),
+                    _ => default
+                };
+            }
+            set
+            {
+                Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
+            }
+        }
+
+        V2p1.IManufacturerCodeType V2p1.IRepairType.RepairManufacturerCode
+        {
+            get { return RepairManufacturerCode; }
+            set { RepairManufacturerCode = value as ManufacturerCodeType; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("CarrierRepairReason", typeof(CarrierRepairReasonType), Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("HarvestingHeadRepairReason", typeof(HarvestingHeadRepairReasonType), Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("LoaderLinkageRepairReason", typeof(LoaderLinkageRepairReasonType), Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("OtherRepairReason", typeof(OtherRepairReasonType), Order = 0)]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public ManufacturerCodeType RepairManufacturerCode
+        {
+            get
+            {
+                return this.repairManufacturerCodeField;
+            }
+            set
+            {
+                this.repairManufacturerCodeField = value;
+                this.RaisePropertyChanged("RepairManufacturerCode");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

@@ -1,0 +1,154 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ReversingType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ReasonReversingType reasonReversingField;
+        
+        private string reversingStartPositionField;
+        
+        private string reversingEndPositionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ReasonReversingType ReasonReversing {
+            get {
+                return this.reasonReversingField;
+            }
+            set {
+                this.reasonReversingField = value;
+                this.RaisePropertyChanged("ReasonReversing");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, DataType="nonNegativeInteger")]
+        public string ReversingStartPosition {
+            get {
+                return this.reversingStartPositionField;
+            }
+            set {
+                this.reversingStartPositionField = value;
+                this.RaisePropertyChanged("ReversingStartPosition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, DataType="nonNegativeInteger")]
+        public string ReversingEndPosition {
+            get {
+                return this.reversingEndPositionField;
+            }
+            set {
+                this.reversingEndPositionField = value;
+                this.RaisePropertyChanged("ReversingEndPosition");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionObjectInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionMachineType))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DiameterSectionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private UserIDType diameterSectionUserIDField;
+        
+        private string diameterSectionNameField;
+        
+        private string minimumDiameterField;
+        
+        private string minimumLengthField;
+        
+        private DiameterSectionUsageType diameterSectionUsageField;
+        
+        private bool diameterSectionUsageFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType DiameterSectionUserID {
+            get {
+                return this.diameterSectionUserIDField;
+            }
+            set {
+                this.diameterSectionUserIDField = value;
+                this.RaisePropertyChanged("DiameterSectionUserID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DiameterSectionName {
+            get {
+                return this.diameterSectionNameField;
+            }
+            set {
+                this.diameterSectionNameField = value;
+                this.RaisePropertyChanged("DiameterSectionName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, DataType="nonNegativeInteger")]
+        public string MinimumDiameter {
+            get {
+                return this.minimumDiameterField;
+            }
+            set {
+                this.minimumDiameterField = value;
+                this.RaisePropertyChanged("MinimumDiameter");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, DataType="nonNegativeInteger")]
+        public string MinimumLength {
+            get {
+                return this.minimumLengthField;
+            }
+            set {
+                this.minimumLengthField = value;
+                this.RaisePropertyChanged("MinimumLength");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public DiameterSectionUsageType DiameterSectionUsage {
+            get {
+                return this.diameterSectionUsageField;
+            }
+            set {
+                this.diameterSectionUsageField = value;
+                this.RaisePropertyChanged("DiameterSectionUsage");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DiameterSectionUsageSpecified {
+            get {
+                return this.diameterSectionUsageFieldSpecified;
+            }
+            set {
+                this.diameterSectionUsageFieldSpecified = value;
+                this.RaisePropertyChanged("DiameterSectionUsageSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

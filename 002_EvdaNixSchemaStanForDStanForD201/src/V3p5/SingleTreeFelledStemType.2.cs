@@ -1,0 +1,58 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class SingleTreeFelledStemType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string dBHField;
+        
+        private ReferenceDiameterType referenceDiameterField;
+        
+        private StemVolumeType[] stemVolumeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="nonNegativeInteger")]
+        public string DBH {
+            get {
+                return this.dBHField;
+            }
+            set {
+                this.dBHField = value;
+                this.RaisePropertyChanged("DBH");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ReferenceDiameterType ReferenceDiameter {
+            get {
+                return this.referenceDiameterField;
+            }
+            set {
+                this.referenceDiameterField = value;
+                this.RaisePropertyChanged("ReferenceDiameter");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("StemVolume", Order=2)]
+        public StemVolumeType[] StemVolume {
+            get {
+                return this.stemVolumeField;
+            }
+            set {
+                this.stemVolumeField = value;
+                this.RaisePropertyChanged("StemVolume");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using EvdaNix.Schema.StanForD.StanForD2010.Common;
+using static EvdaNix.Schema.StanForD.StanForD2010.Global;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
+{
+    /// <remarks/>
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = S2.xmlns)]
+    [System.Xml.Serialization.XmlRootAttribute("ForwardingQualityControl", Namespace = S2.xmlns, IsNullable = false)]
+    public class ForwardingQualityControlType : Serializer<ForwardingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, INotifyPropertyChanged
+    {
+        private MessageHeaderType forwardingQualityControlHeaderField;
+
+        private MachineForwardingQualityControlType[] machineField;
+
+        private ExtensionType extensionField;
+
+        private MessageCategoryType messageTypeField;
+
+        private AreaUnitType areaUnitField;
+
+        private DiameterUnitType diameterUnitField;
+
+        private LengthUnitType lengthUnitField;
+
+        private VolumeUnitType volumeUnitField;
+
+        private WeightUnitType weightUnitField;
+
+        IMessageCategoryType IMessageDocumentType.messageType
+        {
+            get => Transform.To(this.messageType);
+            set => this.messageType = Transform.To(value);
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public MessageHeaderType ForwardingQualityControlHeader
+        {
+            get
+            {
+                return this.forwardingQualityControlHeaderField;
+            }
+            set
+            {
+                this.forwardingQualityControlHeaderField = value;
+                this.RaisePropertyChanged("ForwardingQualityControlHeader");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Machine", Order = 1)]
+        public MachineForwardingQualityControlType[] Machine
+        {
+            get
+            {
+                return this.machineField;
+            }
+            set
+            {
+                this.machineField = value;
+                this.RaisePropertyChanged("Machine");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public ExtensionType Extension
+        {
+            get
+            {
+                return this.extensionField;
+            }
+            set
+            {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MessageCategoryType messageType
+        {
+            get
+            {
+                return this.messageTypeField;
+            }
+            set
+            {
+                this.messageTypeField = value;
+                this.RaisePropertyChanged("messageType");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AreaUnitType areaUnit
+        {
+            get
+            {
+                return this.areaUnitField;
+            }
+            set
+            {
+                this.areaUnitField = value;
+                this.RaisePropertyChanged("areaUnit");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DiameterUnitType diameterUnit
+        {
+            get
+            {
+                return this.diameterUnitField;
+            }
+            set
+            {
+                this.diameterUnitField = value;
+                this.RaisePropertyChanged("diameterUnit");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public LengthUnitType lengthUnit
+        {
+            get
+            {
+                return this.lengthUnitField;
+            }
+            set
+            {
+                this.lengthUnitField = value;
+                this.RaisePropertyChanged("lengthUnit");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public VolumeUnitType volumeUnit
+        {
+            get
+            {
+                return this.volumeUnitField;
+            }
+            set
+            {
+                this.volumeUnitField = value;
+                this.RaisePropertyChanged("volumeUnit");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public WeightUnitType weightUnit
+        {
+            get
+            {
+                return this.weightUnitField;
+            }
+            set
+            {
+                this.weightUnitField = value;
+                this.RaisePropertyChanged("weightUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
+        public string schemaLocation = $"{S2.xmlns} ForwardingQualityControl_V3p6.xsd";
+
+        private string versionField = "3.6";
+
+        private System.DateTime versionDateField = new System.DateTime(2020, 2, 7);
+
+        public ForwardingQualityControlType()
+        {
+            this.messageTypeField = MessageCategoryType.fqc;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string version
+        {
+            get
+            {
+                return this.versionField;
+            }
+            set
+            {
+                this.versionField = value;
+                this.RaisePropertyChanged("version");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "date")]
+        public System.DateTime versionDate
+        {
+            get
+            {
+                return this.versionDateField;
+            }
+            set
+            {
+                this.versionDateField = value;
+                this.RaisePropertyChanged("versionDate");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

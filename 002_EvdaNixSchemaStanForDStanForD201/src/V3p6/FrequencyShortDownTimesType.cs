@@ -1,0 +1,140 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class FrequencyShortDownTimesType : ShortDownTimeType , V3p1.IFrequencyShortDownTimesType, IFrequencyShortDownTimesType {
+        
+        private string lowerTimeLimitField;
+        
+        private string upperTimeLimitField;
+        
+        private string noOfShortDownTimesField;
+        
+        private System.DateTime startTimeField;
+        
+        private bool startTimeFieldSpecified;
+        
+        private System.DateTime combinedEndTimeField;
+        
+        private bool combinedEndTimeFieldSpecified;
+        
+        public FrequencyShortDownTimesType() {
+        }
+
+        public FrequencyShortDownTimesType(V2p1.IFrequencyShortDownTimesType x) : base(x) {
+            this.LowerTimeLimit = x.LowerTimeLimit;
+            this.UpperTimeLimit = x.UpperTimeLimit;
+            this.NoOfShortDownTimes = x.NoOfShortDownTimes;
+        }
+
+        public FrequencyShortDownTimesType(V3p1.IFrequencyShortDownTimesType x) : base(x) {
+            this.LowerTimeLimit = x.LowerTimeLimit;
+            this.UpperTimeLimit = x.UpperTimeLimit;
+            this.NoOfShortDownTimes = x.NoOfShortDownTimes;
+            this.StartTime = x.StartTime;
+            this.StartTimeSpecified = x.StartTimeSpecified;
+            this.CombinedEndTime = x.CombinedEndTime;
+            this.CombinedEndTimeSpecified = x.CombinedEndTimeSpecified;
+        }
+
+        public FrequencyShortDownTimesType(V4p0.IIndividualShortDownTimeType x, V4p0.FrequencyShortDownTimesExtension y) : base(x) {
+            this.LowerTimeLimit = y.LowerTimeLimit;
+            this.UpperTimeLimit = y.UpperTimeLimit;
+            this.NoOfShortDownTimes = y.NoOfShortDownTimes;
+            this.StartTime = x.MonitoringStartTime;
+            this.StartTimeSpecified = true;
+            this.CombinedEndTime = EvdaNix.Schema.StanForD.StanForD2010.Transform.AddSeconds(x.MonitoringStartTime, x.MonitoringTimeLength);
+            this.CombinedEndTimeSpecified = this.StartTime != this.CombinedEndTime;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
+        public string LowerTimeLimit {
+            get {
+                return this.lowerTimeLimitField;
+            }
+            set {
+                this.lowerTimeLimitField = value;
+                this.RaisePropertyChanged("LowerTimeLimit");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=1)]
+        public string UpperTimeLimit {
+            get {
+                return this.upperTimeLimitField;
+            }
+            set {
+                this.upperTimeLimitField = value;
+                this.RaisePropertyChanged("UpperTimeLimit");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
+        public string NoOfShortDownTimes {
+            get {
+                return this.noOfShortDownTimesField;
+            }
+            set {
+                this.noOfShortDownTimesField = value;
+                this.RaisePropertyChanged("NoOfShortDownTimes");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime StartTime {
+            get {
+                return this.startTimeField;
+            }
+            set {
+                this.startTimeField = value;
+                this.RaisePropertyChanged("StartTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StartTimeSpecified {
+            get {
+                return this.startTimeFieldSpecified;
+            }
+            set {
+                this.startTimeFieldSpecified = value;
+                this.RaisePropertyChanged("StartTimeSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public System.DateTime CombinedEndTime {
+            get {
+                return this.combinedEndTimeField;
+            }
+            set {
+                this.combinedEndTimeField = value;
+                this.RaisePropertyChanged("CombinedEndTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CombinedEndTimeSpecified {
+            get {
+                return this.combinedEndTimeFieldSpecified;
+            }
+            set {
+                this.combinedEndTimeFieldSpecified = value;
+                this.RaisePropertyChanged("CombinedEndTimeSpecified");
+            }
+        }
+    }
+}

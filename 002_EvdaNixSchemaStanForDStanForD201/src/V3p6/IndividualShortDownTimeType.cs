@@ -1,0 +1,67 @@
+using System;
+using System.Xml.Serialization;
+using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using EvdaNix.Schema.StanForD.StanForD2010.V3p2;
+using IShortDownTimeType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.IShortDownTimeType;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class IndividualShortDownTimeType : ShortDownTimeType, IIndividualShortDownTimeType
+    {
+        private System.DateTime monitoringStartTimeField;
+
+        private string monitoringTimeLengthField;
+
+        public IndividualShortDownTimeType() { }
+
+        public IndividualShortDownTimeType(V2p1.IIndividualShortDownTimeType x)
+            : base((V2p1.IShortDownTimeType) x)
+        {
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+        }
+
+        public IndividualShortDownTimeType(V3p2.IIndividualShortDownTimeType x)
+            : base((V3p2.IShortDownTimeType)x)
+        {
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+            this.Extension = Transform.To(x.Extension);
+        }
+
+        public IndividualShortDownTimeType(V4p0.IIndividualShortDownTimeType x)
+            : base((V4p0.IShortDownTimeType)x)
+        {
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+            this.Extension = Transform.To(x.Extension);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime MonitoringStartTime {
+            get {
+                return this.monitoringStartTimeField;
+            }
+            set {
+                this.monitoringStartTimeField = value;
+                this.RaisePropertyChanged("MonitoringStartTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string MonitoringTimeLength {
+            get {
+                return this.monitoringTimeLengthField;
+            }
+            set {
+                this.monitoringTimeLengthField = value;
+                this.RaisePropertyChanged("MonitoringTimeLength");
+            }
+        }
+    }
+}

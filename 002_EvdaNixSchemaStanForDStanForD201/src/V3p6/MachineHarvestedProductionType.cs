@@ -1,0 +1,153 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class MachineHarvestedProductionType : MachineWithHeadType, V3p4.IMachineHarvestedProductionType, IMachineHarvestedProductionType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, IHasObjectDefinitionMachineType, IHasDiameterSectionDefinitionMachineType
+    {
+        private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
+        
+        private ProductDefinitionMachineHarvestedProductionType[] productDefinitionField;
+        
+        private DiameterSectionDefinitionMachineType[] diameterSectionDefinitionField;
+        
+        private ObjectDefinitionMachineType[] objectDefinitionField;
+        
+        private StemHarvestedProductionType[] stemField;
+        
+        private DataTableGroupHarvestedProductionType[] userDefinedDataField;
+
+        [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order = 0)]
+        public SpeciesGroupDefinitionWithDetailsAndKeyType[] SpeciesGroupDefinition
+        {
+            get
+            {
+                return this.speciesGroupDefinitionField;
+            }
+            set
+            {
+                this.speciesGroupDefinitionField = value;
+                RaisePropertyChanged("SpeciesGroupDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ProductDefinition", Order = 1)]
+        public ProductDefinitionMachineHarvestedProductionType[] ProductDefinition
+        {
+            get
+            {
+                return this.productDefinitionField;
+            }
+            set
+            {
+                this.productDefinitionField = value;
+                RaisePropertyChanged("ProductDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DiameterSectionDefinition", Order = 2)]
+        public DiameterSectionDefinitionMachineType[] DiameterSectionDefinition
+        {
+            get
+            {
+                return this.diameterSectionDefinitionField;
+            }
+            set
+            {
+                this.diameterSectionDefinitionField = value;
+                RaisePropertyChanged("DiameterSectionDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order = 3)]
+        public ObjectDefinitionMachineType[] ObjectDefinition
+        {
+            get
+            {
+                return this.objectDefinitionField;
+            }
+            set
+            {
+                this.objectDefinitionField = value;
+                RaisePropertyChanged("ObjectDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Stem", Order = 4)]
+        public StemHarvestedProductionType[] Stem
+        {
+            get
+            {
+                return this.stemField;
+            }
+            set
+            {
+                this.stemField = value;
+                RaisePropertyChanged("Stem");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 5)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DataTableGroup", IsNullable = false)]
+        public DataTableGroupHarvestedProductionType[] UserDefinedData
+        {
+            get
+            {
+                return this.userDefinedDataField;
+            }
+            set
+            {
+                this.userDefinedDataField = value;
+                RaisePropertyChanged("UserDefinedData");
+            }
+        }
+
+        EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition
+        {
+            get => SpeciesGroupDefinition;
+            set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[];
+        }
+
+        IProductDefinitionMachineHarvestedProductionType[] IMachineHarvestedProductionType.ProductDefinition
+        {
+            get => ProductDefinition;
+            set => ProductDefinition = value as ProductDefinitionMachineHarvestedProductionType[];
+        }
+
+        IDiameterSectionDefinitionMachineType[] IHasDiameterSectionDefinitionMachineType.DiameterSectionDefinition
+        {
+            get => DiameterSectionDefinition;
+            set => DiameterSectionDefinition = value as DiameterSectionDefinitionMachineType[];
+        }
+
+        IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
+        {
+            get => ObjectDefinition;
+            set => ObjectDefinition = value as ObjectDefinitionMachineType[];
+        }
+
+        IStemHarvestedProductionType[] IMachineHarvestedProductionType.Stem
+        {
+            get => Stem;
+            set => Stem = value as StemHarvestedProductionType[];
+        }
+
+        IDataTableGroupHarvestedProductionType[] IMachineHarvestedProductionType.UserDefinedData
+        {
+            get => UserDefinedData;
+            set => UserDefinedData = value as DataTableGroupHarvestedProductionType[];
+        }
+    }
+}

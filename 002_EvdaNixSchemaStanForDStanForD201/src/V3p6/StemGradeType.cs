@@ -1,0 +1,46 @@
+#pragma warning disable 1591
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class StemGradeType : IStemGradeType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private GradeValueType gradeValueField;
+
+        IGradeValueType IStemGradeType.GradeValue {
+            get {
+                return this.GradeValue;
+            }
+            set {
+                this.GradeValue = value as GradeValueType;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public GradeValueType GradeValue {
+            get {
+                return this.gradeValueField;
+            }
+            set {
+                this.gradeValueField = value;
+                this.RaisePropertyChanged("GradeValue");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        public static StemGradeType GetDefault() => new StemGradeType { GradeValue = new GradeValueType { gradeStartPosition = "0", Value = "0" } };
+    }
+}

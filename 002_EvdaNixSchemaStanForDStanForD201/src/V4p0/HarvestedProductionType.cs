@@ -1,0 +1,251 @@
+using System.Linq;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlRootAttribute("HarvestedProduction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
+    public class HarvestedProductionType : Serializer<HarvestedProductionType>, IMessageDocumentType, ISerializeableMessageDocumentType, IHarvestedProductionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+
+        private MessageHeaderType harvestedProductionHeaderField;
+
+        private MachineHarvestedProductionType[] machineField;
+
+        private ExtensionType extensionField;
+
+        private MessageCategoryType messageTypeField;
+
+        private AreaUnitType areaUnitField;
+
+        private DiameterUnitType diameterUnitField;
+
+        private LengthUnitType lengthUnitField;
+
+        private VolumeUnitType volumeUnitField;
+
+        private WeightUnitType weightUnitField;
+
+        private string versionField = "4.0";
+
+        private System.DateTime versionDateField = new System.DateTime(2022, 8, 15);
+
+        private CoordinateReferenceSystemType coordinateReferenceSystemField;
+
+        [System.Xml.Serialization.XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
+        public string schemaLocation = "urn:skogforsk:stanford2010 HarvestedProduction_V4p0.xsd";
+
+        IMessageCategoryType IMessageDocumentType.messageType {
+            get => Transform.To(messageType);
+            set => messageType = Transform.To(value);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public MessageHeaderType HarvestedProductionHeader {
+            get {
+                return this.harvestedProductionHeaderField;
+            }
+            set {
+                this.harvestedProductionHeaderField = value;
+                this.RaisePropertyChanged("HarvestedProductionHeader");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Machine", Order = 1)]
+        public MachineHarvestedProductionType[] Machine {
+            get {
+                return this.machineField;
+            }
+            set {
+                this.machineField = value;
+                this.RaisePropertyChanged("Machine");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MessageCategoryType messageType {
+            get {
+                return this.messageTypeField;
+            }
+            set {
+                this.messageTypeField = value;
+                this.RaisePropertyChanged("messageType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AreaUnitType areaUnit {
+            get {
+                return this.areaUnitField;
+            }
+            set {
+                this.areaUnitField = value;
+                this.RaisePropertyChanged("areaUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DiameterUnitType diameterUnit {
+            get {
+                return this.diameterUnitField;
+            }
+            set {
+                this.diameterUnitField = value;
+                this.RaisePropertyChanged("diameterUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public LengthUnitType lengthUnit {
+            get {
+                return this.lengthUnitField;
+            }
+            set {
+                this.lengthUnitField = value;
+                this.RaisePropertyChanged("lengthUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public VolumeUnitType volumeUnit {
+            get {
+                return this.volumeUnitField;
+            }
+            set {
+                this.volumeUnitField = value;
+                this.RaisePropertyChanged("volumeUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public WeightUnitType weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
+                this.RaisePropertyChanged("weightUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+                this.RaisePropertyChanged("version");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "date")]
+        public System.DateTime versionDate {
+            get {
+                return this.versionDateField;
+            }
+            set {
+                this.versionDateField = value;
+                this.RaisePropertyChanged("versionDate");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public CoordinateReferenceSystemType coordinateReferenceSystem {
+            get {
+                return this.coordinateReferenceSystemField;
+            }
+            set {
+                this.coordinateReferenceSystemField = value;
+                this.RaisePropertyChanged("coordinateReferenceSystem");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        public HarvestedProductionType() {
+            this.messageTypeField = MessageCategoryType.hpr;
+        }
+
+        public static HarvestedProductionType Deserialize(string path, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<HarvestedProductionType>(path, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<HarvestedProductionType>.Deserialize(path),
+            };
+
+        public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<HarvestedProductionType>(data, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<HarvestedProductionType>.Deserialize(data),
+            };
+
+        public static HarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<HarvestedProductionType>(stream, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<HarvestedProductionType>.Deserialize(stream),
+            };
+
+        public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<HarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement),
+            };
+
+        public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = default, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => DeserializeFromString<HarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<HarvestedProductionType>.DeserializeFromString(data, isBase64),
+            };
+
+        internal static new HarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
+            version ??= GetVersion(stream);
+            return version switch {
+                "4.0" => BaseSerializer<HarvestedProductionType>.Deserialize(stream),
+                _ => Transform.To(Common.HarvestedProductionType.Deserialize(stream, version)),
+            };
+        }
+
+        IMessageHeaderType IHarvestedProductionType.HarvestedProductionHeader { get => HarvestedProductionHeader; set => HarvestedProductionHeader = value as MessageHeaderType; }
+
+        StanForD2010.IMachineHarvestedProductionType[] IHarvestedProductionType.Machine { get => Machine; set => Machine = value as MachineHarvestedProductionType[]; }
+
+        IExtensionType IHasExtension.Extension {
+            get => Extension;
+            set => Extension = value as ExtensionType;
+        }
+
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles) => V4p1.HarvestedProductionType.Merge(hprFiles).Select(x => Transform.ToV4p0(x));
+
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams) => V4p1.HarvestedProductionType.Merge(streams).Select(x => Transform.ToV4p0(x));
+
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes) => V4p1.HarvestedProductionType.Merge(bytes).Select(x => Transform.ToV4p0(x));
+
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<IHarvestedProductionType> hprs) => V4p1.HarvestedProductionType.Merge(hprs).Select(x => Transform.ToV4p0(x));
+
+    }
+}

@@ -1,0 +1,151 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    using System;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class LoadType : object, ILoadType, INotifyPropertyChanged {
+        
+        private ulong loadKeyField;
+        
+        private ulong operatorKeyField;
+        
+        private string loadNumberField;
+        
+        private string distanceFromLastUnloadingField;
+        
+        private System.DateTime unloadingTimeField;
+        
+        private PartialLoadType[] partialLoadField;
+        
+        private LoadChangeType[] loadChangeField;
+        
+        private ExtensionType extensionField;
+
+        IExtensionType IHasExtension.Extension {
+            get => Extension;
+            set => Extension = value as ExtensionType;
+        }
+
+        StanForD2010.IPartialLoadType[] StanForD2010.ILoadType.PartialLoad {
+            get => PartialLoad;
+            set => PartialLoad = value as PartialLoadType[];
+        }
+
+        ILoadChangeType[] ILoadType.LoadChange {
+            get => LoadChange;
+            set => LoadChange = value as LoadChangeType[];
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ulong LoadKey {
+            get {
+                return this.loadKeyField;
+            }
+            set {
+                this.loadKeyField = value;
+                this.RaisePropertyChanged("LoadKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ulong OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=2)]
+        public string LoadNumber {
+            get {
+                return this.loadNumberField;
+            }
+            set {
+                this.loadNumberField = value;
+                this.RaisePropertyChanged("LoadNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=3)]
+        public string DistanceFromLastUnloading {
+            get {
+                return this.distanceFromLastUnloadingField;
+            }
+            set {
+                this.distanceFromLastUnloadingField = value;
+                this.RaisePropertyChanged("DistanceFromLastUnloading");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public System.DateTime UnloadingTime {
+            get {
+                return this.unloadingTimeField;
+            }
+            set {
+                this.unloadingTimeField = value;
+                this.RaisePropertyChanged("UnloadingTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PartialLoad", Order=5)]
+        public PartialLoadType[] PartialLoad {
+            get {
+                return this.partialLoadField;
+            }
+            set {
+                this.partialLoadField = value;
+                this.RaisePropertyChanged("PartialLoad");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("LoadChange", Order=6)]
+        public LoadChangeType[] LoadChange {
+            get {
+                return this.loadChangeField;
+            }
+            set {
+                this.loadChangeField = value;
+                this.RaisePropertyChanged("LoadChange");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    using System;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class LoadVolumeType : object, ILoadVolumeType, INotifyPropertyChanged {
+        
+        private LoadVolumeCategoryType loadVolumeCategoryField;
+        
+        private decimal valueField;
+
+        ILoadVolumeCategoryType ILoadVolumeType.loadVolumeCategory {
+            get => Transform.To(loadVolumeCategory);
+            set => loadVolumeCategory = Transform.To(value);
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public LoadVolumeCategoryType loadVolumeCategory {
+            get {
+                return this.loadVolumeCategoryField;
+            }
+            set {
+                this.loadVolumeCategoryField = value;
+                this.RaisePropertyChanged("loadVolumeCategory");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class LogHarvestedProductionType : LogType {
+        
+        private LogMeasurementType logMeasurementField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LogMeasurementType LogMeasurement {
+            get {
+                return this.logMeasurementField;
+            }
+            set {
+                this.logMeasurementField = value;
+                this.RaisePropertyChanged("LogMeasurement");
+            }
+        }
+    }
+}

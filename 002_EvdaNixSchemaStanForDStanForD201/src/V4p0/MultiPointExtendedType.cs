@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class MultiPointExtendedType : MultiPointType {
+        
+        private string symbolUserIDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string SymbolUserID {
+            get {
+                return this.symbolUserIDField;
+            }
+            set {
+                this.symbolUserIDField = value;
+                this.RaisePropertyChanged("SymbolUserID");
+            }
+        }
+    }
+}

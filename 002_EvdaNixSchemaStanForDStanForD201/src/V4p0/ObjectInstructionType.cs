@@ -1,0 +1,242 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
+    public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, StanForD2010.IObjectInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged {
+
+        private MessageHeaderType objectInstructionHeaderField;
+
+        private ObjectDefinitionObjectInstructionType objectDefinitionField;
+
+        private ExtensionType extensionField;
+
+        private MessageCategoryType messageTypeField;
+
+        private AreaUnitType areaUnitField;
+
+        private DiameterUnitType diameterUnitField;
+
+        private LengthUnitType lengthUnitField;
+
+        private VolumeUnitType volumeUnitField;
+
+        private WeightUnitType weightUnitField;
+
+        private string versionField = "4.0";
+
+        private System.DateTime versionDateField = new System.DateTime(2022, 8, 15);
+
+        private CoordinateReferenceSystemType coordinateReferenceSystemField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public MessageHeaderType ObjectInstructionHeader {
+            get {
+                return this.objectInstructionHeaderField;
+            }
+            set {
+                this.objectInstructionHeaderField = value;
+                this.RaisePropertyChanged("ObjectInstructionHeader");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public ObjectDefinitionObjectInstructionType ObjectDefinition {
+            get {
+                return this.objectDefinitionField;
+            }
+            set {
+                this.objectDefinitionField = value;
+                this.RaisePropertyChanged("ObjectDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MessageCategoryType messageType {
+            get {
+                return this.messageTypeField;
+            }
+            set {
+                this.messageTypeField = value;
+                this.RaisePropertyChanged("messageType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public AreaUnitType areaUnit {
+            get {
+                return this.areaUnitField;
+            }
+            set {
+                this.areaUnitField = value;
+                this.RaisePropertyChanged("areaUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DiameterUnitType diameterUnit {
+            get {
+                return this.diameterUnitField;
+            }
+            set {
+                this.diameterUnitField = value;
+                this.RaisePropertyChanged("diameterUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public LengthUnitType lengthUnit {
+            get {
+                return this.lengthUnitField;
+            }
+            set {
+                this.lengthUnitField = value;
+                this.RaisePropertyChanged("lengthUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public VolumeUnitType volumeUnit {
+            get {
+                return this.volumeUnitField;
+            }
+            set {
+                this.volumeUnitField = value;
+                this.RaisePropertyChanged("volumeUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public WeightUnitType weightUnit {
+            get {
+                return this.weightUnitField;
+            }
+            set {
+                this.weightUnitField = value;
+                this.RaisePropertyChanged("weightUnit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+                this.RaisePropertyChanged("version");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "date")]
+        public System.DateTime versionDate {
+            get {
+                return this.versionDateField;
+            }
+            set {
+                this.versionDateField = value;
+                this.RaisePropertyChanged("versionDate");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public CoordinateReferenceSystemType coordinateReferenceSystem {
+            get {
+                return this.coordinateReferenceSystemField;
+            }
+            set {
+                this.coordinateReferenceSystemField = value;
+                this.RaisePropertyChanged("coordinateReferenceSystem");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
+        public string schemaLocation = "urn:skogforsk:stanford2010 ObjectInstruction_V4p0.xsd";
+
+        IMessageHeaderType StanForD2010.IObjectInstructionType.ObjectInstructionHeader { get => ObjectInstructionHeader; set => ObjectInstructionHeader = value as MessageHeaderType; }
+
+        IMessageCategoryType IMessageDocumentType.messageType {
+            get => Transform.To(messageType);
+            set => messageType = Transform.To(value);
+        }
+
+        IExtensionType IHasExtension.Extension {
+            get => Extension;
+            set => Extension = value as ExtensionType;
+        }
+
+        StanForD2010.IObjectDefinitionObjectInstructionType V3p0.IObjectInstructionBase.ObjectDefinition {
+            get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType;
+        }
+
+        public ObjectInstructionType() {
+            this.messageTypeField = MessageCategoryType.oin;
+        }
+
+        public static ObjectInstructionType Deserialize(string path, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<ObjectInstructionType>(path, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<ObjectInstructionType>.Deserialize(path),
+            };
+
+        public static ObjectInstructionType Deserialize(byte[] data, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<ObjectInstructionType>(data, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<ObjectInstructionType>.Deserialize(data),
+            };
+
+        public static ObjectInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<ObjectInstructionType>(stream, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<ObjectInstructionType>.Deserialize(stream),
+            };
+
+        public static ObjectInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => Deserialize<ObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<ObjectInstructionType>.Deserialize(xmlElement),
+            };
+
+        public static ObjectInstructionType DeserializeFromString(string data, bool isBase64 = default, bool doTransform = true,
+            string version = default)
+            => doTransform switch {
+                true => DeserializeFromString<ObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction),
+                false => BaseSerializer<ObjectInstructionType>.DeserializeFromString(data, isBase64),
+            };
+
+        internal static new ObjectInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
+            version ??= GetVersion(stream);
+            return version switch {
+                "4.0" => BaseSerializer<ObjectInstructionType>.Deserialize(stream),
+                _ => Transform.To(Common.ObjectInstructionType.Deserialize(stream, version)),
+            };
+        }
+    }
+}

@@ -1,0 +1,839 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    [System.Serializable]
+    [System.Xml.Serialization.XmlInclude(typeof(ClassifiedProductDefinitionMachineTotalHarvestedProductionType))]
+    [System.Xml.Serialization.XmlInclude(typeof(ClassifiedProductDefinitionMachineHarvestingQualityControlType))]
+    [System.Xml.Serialization.XmlInclude(typeof(ProductDefinitionWithDetailsType))]
+    [System.Xml.Serialization.XmlInclude(typeof(ClassifiedProductDefinitionProductInstructionType))]
+    [System.Xml.Serialization.XmlInclude(typeof(ClassifiedProductDefinitionMachineHarvestedProductionType))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ProductDefinitionWithCommonDetailsType : CommonProductDefinitionType, V3p0.IProductDefinitionWithCommonDetailsType, V3p0.ICommonProductDefinitionType, ICommonProductDefinitionType, IProductDefinitionItemType, IHasExtension, IHasProductInfo, IHasProductVersion, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.ICommonProductDefinitionBase, IProductDefinitionWithCommonDetailsType {
+        
+        private DiameterDefinitionType diameterDefinitionField;
+        
+        private LengthDefinitionType lengthDefinitionField;
+        
+        private PriceDefinitionType priceDefinitionField;
+
+        IDiameterDefinitionType IProductDefinitionWithCommonDetailsType.DiameterDefinition { get => this.DiameterDefinition; set => this.DiameterDefinition = value as DiameterDefinitionType; }
+
+        ILengthDefinitionType IProductDefinitionWithCommonDetailsType.LengthDefinition { get => this.LengthDefinition; set => this.LengthDefinition = value as LengthDefinitionType; }
+
+        IPriceDefinitionType IProductDefinitionWithCommonDetailsType.PriceDefinition { get => this.PriceDefinition; set => this.PriceDefinition = value as PriceDefinitionType; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DiameterDefinitionType DiameterDefinition {
+            get {
+                return this.diameterDefinitionField;
+            }
+            set {
+                this.diameterDefinitionField = value;
+                this.RaisePropertyChanged("DiameterDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public LengthDefinitionType LengthDefinition {
+            get {
+                return this.lengthDefinitionField;
+            }
+            set {
+                this.lengthDefinitionField = value;
+                this.RaisePropertyChanged("LengthDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public PriceDefinitionType PriceDefinition {
+            get {
+                return this.priceDefinitionField;
+            }
+            set {
+                this.priceDefinitionField = value;
+                this.RaisePropertyChanged("PriceDefinition");
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.Xml.Serialization.XmlInclude(typeof(ClassifiedProductDefinitionProductInstructionType))]
+    [System.Xml.Serialization.XmlInclude(typeof(ClassifiedProductDefinitionMachineHarvestedProductionType))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ProductDefinitionWithDetailsType: ProductDefinitionWithCommonDetailsType, V3p0.IProductDefinitionWithDetailsType, V3p0.IProductDefinitionWithCommonDetailsType, V3p0.ICommonProductDefinitionType, ICommonProductDefinitionType, IProductDefinitionItemType, IHasExtension, IHasProductInfo, IHasProductVersion, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.ICommonProductDefinitionBase, IProductDefinitionWithCommonDetailsType, IProductDefinitionWithDetailsType {
+        
+        private System.DateTime productCreationDateField;
+        
+        private bool productCreationDateFieldSpecified;
+        
+        private bool manualFreeBuckField;
+        
+        private bool topLogFreeBuckField;
+        
+        private ProductConditionType productConditionField;
+        
+        private CuttingWindowDefinitionType cuttingWindowDefinitionField;
+        
+        private PermittedGradesDefinitionType permittedGradesDefinitionField;
+        
+        private LengthDistributionDefinitionType lengthDistributionDefinitionField;
+        
+        private LimitationDefinitionType limitationDefinitionField;
+        
+        private ProductMatrixType productMatrixesField;
+        
+        private string longLogButtHeightField;
+
+        IProductConditionType IProductDefinitionWithDetailsType.ProductCondition { get => Transform.To(this.ProductCondition); set => this.ProductCondition = Transform.To(value); }
+
+        ICuttingWindowDefinitionType IProductDefinitionWithDetailsType.CuttingWindowDefinition { get => this.CuttingWindowDefinition; set => this.CuttingWindowDefinition = value as CuttingWindowDefinitionType; }
+
+        IPermittedGradesDefinitionType IProductDefinitionWithDetailsType.PermittedGradesDefinition { get => this.PermittedGradesDefinition; set => this.PermittedGradesDefinition = value as PermittedGradesDefinitionType; }
+
+        ILengthDistributionDefinitionType IProductDefinitionWithDetailsType.LengthDistributionDefinition { get => this.LengthDistributionDefinition; set => this.LengthDistributionDefinition = value as LengthDistributionDefinitionType; }
+
+        ILimitationDefinitionType IProductDefinitionWithDetailsType.LimitationDefinition { get => this.LimitationDefinition; set => this.LimitationDefinition = value as LimitationDefinitionType; }
+
+        IProductMatrixType IProductDefinitionWithDetailsType.ProductMatrixes { get => this.ProductMatrixes; set => this.ProductMatrixes = value as ProductMatrixType; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime ProductCreationDate {
+            get {
+                return this.productCreationDateField;
+            }
+            set {
+                this.productCreationDateField = value;
+                this.RaisePropertyChanged("ProductCreationDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ProductCreationDateSpecified {
+            get {
+                return this.productCreationDateFieldSpecified;
+            }
+            set {
+                this.productCreationDateFieldSpecified = value;
+                this.RaisePropertyChanged("ProductCreationDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool ManualFreeBuck {
+            get {
+                return this.manualFreeBuckField;
+            }
+            set {
+                this.manualFreeBuckField = value;
+                this.RaisePropertyChanged("ManualFreeBuck");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool TopLogFreeBuck {
+            get {
+                return this.topLogFreeBuckField;
+            }
+            set {
+                this.topLogFreeBuckField = value;
+                this.RaisePropertyChanged("TopLogFreeBuck");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public ProductConditionType ProductCondition {
+            get {
+                return this.productConditionField;
+            }
+            set {
+                this.productConditionField = value;
+                this.RaisePropertyChanged("ProductCondition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public CuttingWindowDefinitionType CuttingWindowDefinition {
+            get {
+                return this.cuttingWindowDefinitionField;
+            }
+            set {
+                this.cuttingWindowDefinitionField = value;
+                this.RaisePropertyChanged("CuttingWindowDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public PermittedGradesDefinitionType PermittedGradesDefinition {
+            get {
+                return this.permittedGradesDefinitionField;
+            }
+            set {
+                this.permittedGradesDefinitionField = value;
+                this.RaisePropertyChanged("PermittedGradesDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public LengthDistributionDefinitionType LengthDistributionDefinition {
+            get {
+                return this.lengthDistributionDefinitionField;
+            }
+            set {
+                this.lengthDistributionDefinitionField = value;
+                this.RaisePropertyChanged("LengthDistributionDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public LimitationDefinitionType LimitationDefinition {
+            get {
+                return this.limitationDefinitionField;
+            }
+            set {
+                this.limitationDefinitionField = value;
+                this.RaisePropertyChanged("LimitationDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public ProductMatrixType ProductMatrixes {
+            get {
+                return this.productMatrixesField;
+            }
+            set {
+                this.productMatrixesField = value;
+                this.RaisePropertyChanged("ProductMatrixes");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=9)]
+        public string LongLogButtHeight {
+            get {
+                return this.longLogButtHeightField;
+            }
+            set {
+                this.longLogButtHeightField = value;
+                this.RaisePropertyChanged("LongLogButtHeight");
+            }
+        }
+    }
+
+    
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ProductMatrixItemType : IProductMatrixItemType, System.ComponentModel.INotifyPropertyChanged {
+        private string priceField;
+        
+        private string distributionField;
+        
+        private string limitationField;
+        
+        private BuckingCriteriaType buckingCriteriaField;
+        
+        private bool buckingCriteriaFieldSpecified;
+        
+        private LogColorMarkingType logColorMarkingField;
+        
+        private string diameterClassLowerLimitField;
+        
+        private string lengthClassLowerLimitField;
+
+        IBuckingCriteriaType IProductMatrixItemType.BuckingCriteria { get => Transform.To(this.BuckingCriteria); set => this.BuckingCriteria = Transform.To(value); }
+
+        ILogColorMarkingType IProductMatrixItemType.LogColorMarking { get => this.LogColorMarking; set => this.LogColorMarking = value as LogColorMarkingType; }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
+        public string Price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+                this.RaisePropertyChanged("Price");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=1)]
+        public string Distribution {
+            get {
+                return this.distributionField;
+            }
+            set {
+                this.distributionField = value;
+                this.RaisePropertyChanged("Distribution");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
+        public string Limitation {
+            get {
+                return this.limitationField;
+            }
+            set {
+                this.limitationField = value;
+                this.RaisePropertyChanged("Limitation");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public BuckingCriteriaType BuckingCriteria {
+            get {
+                return this.buckingCriteriaField;
+            }
+            set {
+                this.buckingCriteriaField = value;
+                this.RaisePropertyChanged("BuckingCriteria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BuckingCriteriaSpecified {
+            get {
+                return this.buckingCriteriaFieldSpecified;
+            }
+            set {
+                this.buckingCriteriaFieldSpecified = value;
+                this.RaisePropertyChanged("BuckingCriteriaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public LogColorMarkingType LogColorMarking {
+            get {
+                return this.logColorMarkingField;
+            }
+            set {
+                this.logColorMarkingField = value;
+                this.RaisePropertyChanged("LogColorMarking");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
+        public string diameterClassLowerLimit {
+            get {
+                return this.diameterClassLowerLimitField;
+            }
+            set {
+                this.diameterClassLowerLimitField = value;
+                this.RaisePropertyChanged("diameterClassLowerLimit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
+        public string lengthClassLowerLimit {
+            get {
+                return this.lengthClassLowerLimitField;
+            }
+            set {
+                this.lengthClassLowerLimitField = value;
+                this.RaisePropertyChanged("lengthClassLowerLimit");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ProductMatrixType : V3p0.IProductMatrixType, IProductMatrixType, System.ComponentModel.INotifyPropertyChanged {
+        private ProductMatrixItemType[] productMatrixItemField;
+        
+        private bool modificationRestrictedPriceField;
+        
+        private bool modificationRestrictedDistributionField;
+        
+        private bool modificationRestrictedLimitationField;
+        
+        private bool modificationRestrictedBuckingCriteriaField;
+        
+        private bool modificationRestrictedLogColorMarkingField;
+
+        IProductMatrixItemType[] IProductMatrixType.ProductMatrixItem { get => this.ProductMatrixItem; set => this.ProductMatrixItem = value as ProductMatrixItemType[]; }
+
+        [System.Xml.Serialization.XmlElementAttribute("ProductMatrixItem", Order=0)]
+        public ProductMatrixItemType[] ProductMatrixItem {
+            get {
+                return this.productMatrixItemField;
+            }
+            set {
+                this.productMatrixItemField = value;
+                this.RaisePropertyChanged("ProductMatrixItem");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool modificationRestrictedPrice {
+            get {
+                return this.modificationRestrictedPriceField;
+            }
+            set {
+                this.modificationRestrictedPriceField = value;
+                this.RaisePropertyChanged("modificationRestrictedPrice");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool modificationRestrictedDistribution {
+            get {
+                return this.modificationRestrictedDistributionField;
+            }
+            set {
+                this.modificationRestrictedDistributionField = value;
+                this.RaisePropertyChanged("modificationRestrictedDistribution");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool modificationRestrictedLimitation {
+            get {
+                return this.modificationRestrictedLimitationField;
+            }
+            set {
+                this.modificationRestrictedLimitationField = value;
+                this.RaisePropertyChanged("modificationRestrictedLimitation");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool modificationRestrictedBuckingCriteria {
+            get {
+                return this.modificationRestrictedBuckingCriteriaField;
+            }
+            set {
+                this.modificationRestrictedBuckingCriteriaField = value;
+                this.RaisePropertyChanged("modificationRestrictedBuckingCriteria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool modificationRestrictedLogColorMarking {
+            get {
+                return this.modificationRestrictedLogColorMarkingField;
+            }
+            set {
+                this.modificationRestrictedLogColorMarkingField = value;
+                this.RaisePropertyChanged("modificationRestrictedLogColorMarking");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ReferenceDiameterType : IReferenceDiameterType, System.ComponentModel.INotifyPropertyChanged {
+        private string referenceDiameterHeightField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
+        public string referenceDiameterHeight {
+            get {
+                return this.referenceDiameterHeightField;
+            }
+            set {
+                this.referenceDiameterHeightField = value;
+                this.RaisePropertyChanged("referenceDiameterHeight");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="positiveInteger")]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class RowType : IRowType, Schema.StanForD.StanForD2010.IRowType, IHasOperatorKey, Schema.StanForD.StanForD2010.IHasOperatorKey, System.ComponentModel.INotifyPropertyChanged {
+        private ulong operatorKeyField;
+        
+        private ModificationDateType modificationDateField;
+        
+        private CoordinatesType coordinatesField;
+        
+        private ColumnDataType[] columnDataField;
+        
+        private string rowIDField;
+        
+        private string rowOrderField;
+
+        Schema.StanForD.StanForD2010.IModificationDateType Schema.StanForD.StanForD2010.IRowType.ModificationDate { get => this.ModificationDate; set => this.ModificationDate = value as ModificationDateType; }
+
+        Schema.StanForD.StanForD2010.ICoordinatesType Schema.StanForD.StanForD2010.IRowType.Coordinates { get => this.Coordinates; set => this.Coordinates = value as CoordinatesType; }
+
+        Schema.StanForD.StanForD2010.IColumnDataType[] Schema.StanForD.StanForD2010.IRowType.ColumnData { get => this.ColumnData; set => this.ColumnData = value as ColumnDataType[]; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ulong OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ModificationDateType ModificationDate {
+            get {
+                return this.modificationDateField;
+            }
+            set {
+                this.modificationDateField = value;
+                this.RaisePropertyChanged("ModificationDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public CoordinatesType Coordinates {
+            get {
+                return this.coordinatesField;
+            }
+            set {
+                this.coordinatesField = value;
+                this.RaisePropertyChanged("Coordinates");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ColumnData", Order=3)]
+        public ColumnDataType[] ColumnData {
+            get {
+                return this.columnDataField;
+            }
+            set {
+                this.columnDataField = value;
+                this.RaisePropertyChanged("ColumnData");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string rowID {
+            get {
+                return this.rowIDField;
+            }
+            set {
+                this.rowIDField = value;
+                this.RaisePropertyChanged("rowID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
+        public string rowOrder {
+            get {
+                return this.rowOrderField;
+            }
+            set {
+                this.rowOrderField = value;
+                this.RaisePropertyChanged("rowOrder");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ScaleDefinitionType : IScaleDefinitionType, Schema.StanForD.StanForD2010.IScaleDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+        private ulong scaleKeyField;
+        
+        private string scaleIDField;
+        
+        private string scaleModelField;
+        
+        private ScaleCategoryType scaleCategoryField;
+        
+        private string scaleApplicationVersionField;
+        
+        private string scaleCertificateField;
+
+        Schema.StanForD.StanForD2010.IScaleCategoryType Schema.StanForD.StanForD2010.IScaleDefinitionType.ScaleCategory { get => Transform.To(this.ScaleCategory); set => this.ScaleCategory = Transform.To(value); }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ulong ScaleKey {
+            get {
+                return this.scaleKeyField;
+            }
+            set {
+                this.scaleKeyField = value;
+                this.RaisePropertyChanged("ScaleKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ScaleID {
+            get {
+                return this.scaleIDField;
+            }
+            set {
+                this.scaleIDField = value;
+                this.RaisePropertyChanged("ScaleID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ScaleModel {
+            get {
+                return this.scaleModelField;
+            }
+            set {
+                this.scaleModelField = value;
+                this.RaisePropertyChanged("ScaleModel");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public ScaleCategoryType ScaleCategory {
+            get {
+                return this.scaleCategoryField;
+            }
+            set {
+                this.scaleCategoryField = value;
+                this.RaisePropertyChanged("ScaleCategory");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string ScaleApplicationVersion {
+            get {
+                return this.scaleApplicationVersionField;
+            }
+            set {
+                this.scaleApplicationVersionField = value;
+                this.RaisePropertyChanged("ScaleApplicationVersion");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string ScaleCertificate {
+            get {
+                return this.scaleCertificateField;
+            }
+            set {
+                this.scaleCertificateField = value;
+                this.RaisePropertyChanged("ScaleCertificate");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class SoundKnotFunctionType : ISoundKnotFunctionType, System.ComponentModel.INotifyPropertyChanged {
+        private decimal constantAField;
+        
+        private decimal factorBField;
+        
+        private decimal factorCField;
+        
+        private decimal toleranceDField;
+        
+        private string soundKnotFunctionGradeField;
+        
+        private string[] gradeIncludedField;
+        
+        private bool modificationRestrictedField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public decimal ConstantA {
+            get {
+                return this.constantAField;
+            }
+            set {
+                this.constantAField = value;
+                this.RaisePropertyChanged("ConstantA");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public decimal FactorB {
+            get {
+                return this.factorBField;
+            }
+            set {
+                this.factorBField = value;
+                this.RaisePropertyChanged("FactorB");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public decimal FactorC {
+            get {
+                return this.factorCField;
+            }
+            set {
+                this.factorCField = value;
+                this.RaisePropertyChanged("FactorC");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal ToleranceD {
+            get {
+                return this.toleranceDField;
+            }
+            set {
+                this.toleranceDField = value;
+                this.RaisePropertyChanged("ToleranceD");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=4)]
+        public string SoundKnotFunctionGrade {
+            get {
+                return this.soundKnotFunctionGradeField;
+            }
+            set {
+                this.soundKnotFunctionGradeField = value;
+                this.RaisePropertyChanged("SoundKnotFunctionGrade");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("GradeIncluded", DataType="positiveInteger", Order=5)]
+        public string[] GradeIncluded {
+            get {
+                return this.gradeIncludedField;
+            }
+            set {
+                this.gradeIncludedField = value;
+                this.RaisePropertyChanged("GradeIncluded");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool modificationRestricted {
+            get {
+                return this.modificationRestrictedField;
+            }
+            set {
+                this.modificationRestrictedField = value;
+                this.RaisePropertyChanged("modificationRestricted");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType: SpeciesGroupDefinitionWithDetailsType, ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, ISpeciesGroupDefinitionWithDetailsType, Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, V2p1.ICommonSpeciesGroupDefinitionBase, V3p6.ISpeciesGroupDefinitionWithDetailsBase, ICommonSpeciesGroupDefinitionType, V3p0.ICommonSpeciesGroupDefinitionBase, V3p0.IHasSpeciesGroupInfo, V3p0.IHasSpeciesGroupVersion, IHasSpeciesGroupUserID, Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, Schema.StanForD.StanForD2010.IHasSpeciesGroupKey, IHasSpeciesGroupKey {
+        
+        private BarkFunctionWithKeyType[] barkFunctionField;
+        
+        private ulong speciesGroupKeyField;
+
+        IBarkFunctionWithKeyType[] ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType.BarkFunction { get => this.BarkFunction; set => this.BarkFunction = value as BarkFunctionWithKeyType[]; }
+
+        IStemCodesType ISpeciesGroupDefinitionWithDetailsType.StemCodes { get => this.StemCodes; set => this.StemCodes = value as StemCodesType; }
+
+        Schema.StanForD.StanForD2010.IDBHHeightType Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.DBHHeight { get => this.DBHHeight; set => this.DBHHeight = value as DBHHeightType; }
+
+        Schema.StanForD.StanForD2010.IGradesType Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.Grades { get => this.Grades; set => this.Grades = value as GradesType; }
+
+        Schema.StanForD.StanForD2010.ISoundKnotFunctionType Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.SoundKnotFunction { get => this.SoundKnotFunction; set => this.SoundKnotFunction = value as SoundKnotFunctionType; }
+
+        Schema.StanForD.StanForD2010.IButtEndProfileExtrapolationType Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.ButtEndProfileExtrapolation { get => this.ButtEndProfileExtrapolation; set => this.ButtEndProfileExtrapolation = value as ButtEndProfileExtrapolationType; }
+
+        Schema.StanForD.StanForD2010.IEstonianVolumeParametersType Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.EstonianVolumeParameters { get => this.EstonianVolumeParameters; set => this.EstonianVolumeParameters = value as EstonianVolumeParametersType; }
+
+        [System.Xml.Serialization.XmlElementAttribute("BarkFunction", IsNullable=true, Order=0)]
+        public BarkFunctionWithKeyType[] BarkFunction {
+            get {
+                return this.barkFunctionField;
+            }
+            set {
+                this.barkFunctionField = value;
+                this.RaisePropertyChanged("BarkFunction");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ulong SpeciesGroupKey {
+            get {
+                return this.speciesGroupKeyField;
+            }
+            set {
+                this.speciesGroupKeyField = value;
+                this.RaisePropertyChanged("SpeciesGroupKey");
+            }
+        }
+    }
+}

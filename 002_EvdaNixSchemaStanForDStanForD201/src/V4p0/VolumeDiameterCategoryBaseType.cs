@@ -1,0 +1,62 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class VolumeDiameterCategoryBaseType : IVolumeDiameterCategoryBaseType, System.ComponentModel.INotifyPropertyChanged {
+
+        private string volumeDiameterTopPositionField;
+        
+        private VolumeDiameterCategoryType valueField;
+
+        IVolumeDiameterCategoryType IVolumeDiameterCategoryBaseType.Value {
+            get => Transform.To(Value);
+            set => Value = Transform.To(value);
+        }
+
+        public static VolumeDiameterCategoryBaseType GetDefault()
+        => new VolumeDiameterCategoryBaseType() { 
+            volumeDiameterTopPosition = "10"
+        };
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
+        public string volumeDiameterTopPosition {
+            get {
+                return this.volumeDiameterTopPositionField;
+            }
+            set {
+                this.volumeDiameterTopPositionField = value;
+                this.RaisePropertyChanged("volumeDiameterTopPosition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public VolumeDiameterCategoryType Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

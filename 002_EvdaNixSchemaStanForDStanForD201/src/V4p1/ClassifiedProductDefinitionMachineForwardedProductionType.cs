@@ -1,0 +1,35 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class ClassifiedProductDefinitionMachineForwardedProductionType : CommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IClassifiedProductDefinitionMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V3p1.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonProductDefinitionType, ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IProductDefinitionItemType, IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, IHasProductInfo, IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonProductDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IProductDefinitionMachineForwardedProductionItemType, IProductDefinitionMachineForwardedProductionItemType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IClassifiedProductDefinitionMachineBase {
+        
+        private string productUserIDField;
+        
+        private ulong speciesGroupKeyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ProductUserID {
+            get {
+                return this.productUserIDField;
+            }
+            set {
+                this.productUserIDField = value;
+                this.RaisePropertyChanged("ProductUserID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ulong SpeciesGroupKey {
+            get {
+                return this.speciesGroupKeyField;
+            }
+            set {
+                this.speciesGroupKeyField = value;
+                this.RaisePropertyChanged("SpeciesGroupKey");
+            }
+        }
+    }
+}

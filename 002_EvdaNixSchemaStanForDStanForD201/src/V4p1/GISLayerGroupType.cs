@@ -1,0 +1,51 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class GISLayerGroupType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string gISLayerGroupUserIDField;
+        
+        private string gISLAyerGroupNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string GISLayerGroupUserID {
+            get {
+                return this.gISLayerGroupUserIDField;
+            }
+            set {
+                this.gISLayerGroupUserIDField = value;
+                this.RaisePropertyChanged("GISLayerGroupUserID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string GISLAyerGroupName {
+            get {
+                return this.gISLAyerGroupNameField;
+            }
+            set {
+                this.gISLAyerGroupNameField = value;
+                this.RaisePropertyChanged("GISLAyerGroupName");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

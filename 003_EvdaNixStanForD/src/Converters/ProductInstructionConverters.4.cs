@@ -1,0 +1,636 @@
+using EvdaNix.Schema.StanForD.StanForD2010.V3p1;
+using System;
+using System.Linq;
+using V3_1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
+using V3_2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
+
+namespace EvdaNix.StanForD.Converters
+{
+    public static class ProductInstructionConverters
+    {
+        /// <summary>
+        /// Builds a new 3.1 product instruction from a 3.2 one, field by field; the input object is
+        /// not modified. Every enumerated value is mapped by an explicit switch, so a member with
+        /// no 3.1 counterpart causes an ArgumentOutOfRangeException and nothing is returned. The
+        /// input's ProductDefinition and each definition's Item are dereferenced without a null
+        /// check.
+        /// </summary>
+        public static V3_1.ProductInstructionType ConvertPinFromV3P2ToV3P1(
+            V3_2.ProductInstructionType convertFromPin)
+        {
+            // Units, message type and version are fixed for every converted message; they are not
+            // read from the input. The output always claims hectares, millimetres, metres, tonnes
+            // and m3fub together with version 3.1 and its version date.
+            var convertedPin = new V3_1.ProductInstructionType
+            {
+                areaUnit = V3_1.AreaUnitType.AreaUnit_ha,
+                diameterUnit = V3_1.DiameterUnitType.DiameterUnit_mm,
+                lengthUnit = V3_1.LengthUnitType.LengthUnit_m,
+                messageType = MessageCategoryType.ProductInstruction_PIN,
+                weightUnit = V3_1.WeightUnitType.WeightUnit_t,
+                version = "3.1",
+                versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
+                volumeUnit = V3_1.VolumeUnitType.VolumeUnit_m3fub
+            };
+
+            // A missing header in the input leaves the output without a header. When one is
+            // present, the modifying application and modification time are always overwritten with
+            // this converter's name and the current local time, while the creation details are
+            // carried over.
+            if (convertFromPin.ProductInstructionHeader != null)
+            {
+                convertedPin.ProductInstructionHeader = new MessageHeaderType
+                {
+                    ApplicationVersionCreated = convertFromPin.ProductInstructionHeader.ApplicationVersionCreated,
+                    ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
+                    CountryCode = convertFromPin.ProductInstructionHeader.CountryCode,
+                    CreationDate = convertFromPin.ProductInstructionHeader.CreationDate,
+                    ModificationDate = new ModificationDateType { Value = DateTime.Now }
+                };
+
+                // Creation details must not be empty in the output, so a blank or whitespace-only
+                // creator falls back to this converter's name and version. CreationDate and
+                // CountryCode are copied as given even when empty.
+                if (string.IsNullOrWhiteSpace(convertedPin.ProductInstructionHeader.ApplicationVersionCreated))
+                {
+                    convertedPin.ProductInstructionHeader.ApplicationVersionCreated = CommonConverters.GetNameAndVersion();
+                }
+            }
+
+            var productInstructions = new System.Collections.Generic.List<ProductDefinitionProductInstructionType>();
+
+            // Each 3.2 product definition yields exactly one 3.1 definition, in the same order, so
+            // product positions stay aligned between the two messages. An empty input list yields
+            // an empty output array.
+            foreach (var productDefinitionProductInstruction in convertFromPin.ProductDefinition)
+            {
+                var productInstruction = new ProductDefinitionProductInstructionType
+                {
+                };
+
+                // The product user ID is optional; when absent, the output definition carries no
+                // ID. The agency is translated through the shared converter, and agencySpecified
+                // is copied so that the serialiser still knows whether agency was present.
+                if (productDefinitionProductInstruction.ProductUserID != null)
+                {
+                    productInstruction.ProductUserID = new UserIDType
+                    {
+                        agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(
+                            productDefinitionProductInstruction.ProductUserID.agency),
+                        agencySpecified = productDefinitionProductInstruction.ProductUserID.agencySpecified,
+                        Value = productDefinitionProductInstruction.ProductUserID.Value
+                    };
+                }
+
+                // The classified product definition is required here: every member below is read
+                // from it without a null check on the item itself.
+                var oldClassified = productDefinitionProductInstruction.Item;
+                var newClassified = new ClassifiedProductDefinitionProductInstructionType
+                {
+                    LongLogButtHeight = oldClassified.LongLogButtHeight,
+                    ManualFreeBuck = oldClassified.ManualFreeBuck,
+                    ProductGroupName = oldClassified.ProductGroupName,
+                    ProductName = oldClassified.ProductName,
+                    ProductPresentationOrder = oldClassified.ProductPresentationOrder,
+                    StemTypeCode = oldClassified.StemTypeCode,
+                    TopLogFreeBuck = oldClassified.TopLogFreeBuck,
+                    ProductClass = oldClassified.ProductClass
+                };
+
+                if (oldClassified.CuttingWindowDefinition != null)
+                {
+                    newClassified.CuttingWindowDefinition = new CuttingWindowDefinitionType
+                    {
+                        LowerLengthLimit = oldClassified.CuttingWindowDefinition.LowerLengthLimit,
+                        modificationRestricted = oldClassified.CuttingWindowDefinition.modificationRestricted,
+                        UpperLengthLimit = oldClassified.CuttingWindowDefinition.UpperLengthLimit
+                    };
+                }
+
+                if (oldClassified.DiameterDefinition != null)
+                {
+                    // A missing, empty or non-numeric DiameterMAXButt makes TryParse leave
+                    // diameterMaxButt at 0, and that is then treated like an explicit zero. The
+                    // value is written back through int.ToString, so "0450" or " 450 " comes out
+                    // as "450", and a blank value comes out as "999".
+                    int.TryParse(
+                        oldClassified.DiameterDefinition.DiameterMAXButt,
+                        out var diameterMaxButt);
+
+                    // Zero means no upper butt limit was given, so it is replaced with 999 rather
+                    // than copied as 0. For example, "0", "" and "abc" all become "999", while
+                    // "620" stays "620".
+                    if (diameterMaxButt == 0)
+                    {
+                        diameterMaxButt = 999;
+                    }
+
+                    newClassified.DiameterDefinition = new DiameterDefinitionType
+                    {
+                        DiameterMAXButt = diameterMaxButt.ToString(),
+                        DiameterTopPosition = oldClassified.DiameterDefinition.DiameterTopPosition,
+                        modificationRestricted = oldClassified.DiameterDefinition.modificationRestricted
+                    };
+
+                    // DiameterMINTop is set only when it parses to a non-zero integer. Blank, zero
+                    // or non-numeric input leaves the property unset in the output instead of
+                    // writing "0". A value such as "070" is written as "70".
+                    if (int.TryParse(oldClassified.DiameterDefinition.DiameterMINTop, out var diameterMintop))
+                    {
+                        if (diameterMintop != 0)
+                        {
+                            newClassified.DiameterDefinition.DiameterMINTop = diameterMintop.ToString();
+                        }
+                    }
+
+                    if (oldClassified.DiameterDefinition.DiameterClasses != null)
+                    {
+                        newClassified.DiameterDefinition.DiameterClasses =
+                            new DiameterClassesType
+                            {
+                                DiameterClassMAX = oldClassified.DiameterDefinition.DiameterClasses.DiameterClassMAX,
+                                DiameterUnderBark = oldClassified.DiameterDefinition.DiameterClasses.DiameterUnderBark
+                            };
+
+                        // A null class list stays null, so no empty DiameterClass array is
+                        // written. Class order is preserved, and each lower limit still lines up
+                        // with the matrix items that refer to it.
+                        if (oldClassified.DiameterDefinition.DiameterClasses.DiameterClass != null)
+                        {
+                            var diameterClasses = new System.Collections.Generic.List<DiameterClassType>();
+
+                            foreach (var diameterClass in oldClassified.DiameterDefinition.DiameterClasses.DiameterClass)
+                            {
+                                diameterClasses.Add(new DiameterClassType
+                                {
+                                    DiameterClassLowerLimit = diameterClass.DiameterClassLowerLimit,
+                                    DiameterClassName = diameterClass.DiameterClassName
+                                });
+                            }
+                            newClassified.DiameterDefinition.DiameterClasses.DiameterClass = diameterClasses.ToArray();
+                        }
+
+                        // The adjustment value is converted only when DiameterClasses exists,
+                        // because it lives on that object. Any adjustment value outside the two
+                        // known members stops the conversion with an exception.
+                        switch (oldClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
+                        {
+                            case V3_2.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly:
+                                newClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = 
+                                    V3_1.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly;
+                                break;
+                            case V3_2.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations:
+                                newClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
+                                    V3_1.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+
+                        // The class category follows the same rule as the adjustment: only top
+                        // diameter and sorting diameter are accepted.
+                        switch (oldClassified.DiameterDefinition.DiameterClasses.diameterClassCategory)
+                        {
+                            case V3_2.DiameterClassCategoryType.DiameterClassCategory_TopDiameter:
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.DiameterClassCategory_TopDiameter;
+                                break;
+                            case V3_2.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter:
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+                    }
+                }
+
+                if (oldClassified.LengthDefinition != null)
+                {
+                    newClassified.LengthDefinition = new LengthDefinitionType
+                    {
+                        LengthClassMAX = oldClassified.LengthDefinition.LengthClassMAX,
+                        modificationRestricted = oldClassified.LengthDefinition.modificationRestricted
+                    };
+
+                    // Length classes are rebuilt in input order. A long-timber definition is
+                    // attached to the class that was just added, which is why Last() is used
+                    // immediately after Add.
+                    if (oldClassified.LengthDefinition.LengthClass != null)
+                    {
+                        var diameterClasses = new System.Collections.Generic.List<LengthClassType>();
+
+                        foreach (var lengthClass in oldClassified.LengthDefinition.LengthClass)
+                        {
+                            diameterClasses.Add(new LengthClassType
+                            {
+                                LengthClassLowerLimit = lengthClass.LengthClassLowerLimit,
+                                LengthClassMargin = lengthClass.LengthClassMargin
+                            });
+
+                            // Only the butt minimum and maximum of a long-timber definition are
+                            // carried over.
+                            if (lengthClass.LongTimberDefinition != null)
+                            {
+                                diameterClasses.Last().LongTimberDefinition =
+                                    new LongTimberDefinitionType
+                                    {
+                                        LongLogButtMAX = lengthClass.LongTimberDefinition.LongLogButtMAX,
+                                        LongLogButtMIN = lengthClass.LongTimberDefinition.LongLogButtMIN
+                                    };
+                            }
+                        }
+                        newClassified.LengthDefinition.LengthClass = diameterClasses.ToArray();
+                    }
+
+                    // The length class adjustment is mapped even when LengthClass is null, because
+                    // it belongs to LengthDefinition itself.
+                    switch (oldClassified.LengthDefinition.LengthClassAdjustment)
+                    {
+                        case V3_2.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly:
+                            newClassified.LengthDefinition.LengthClassAdjustment = 
+                                V3_1.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly;
+                            break;
+                        case V3_2.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations:
+                            newClassified.LengthDefinition.LengthClassAdjustment =
+                                V3_1.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (oldClassified.LengthDistributionDefinition != null)
+                {
+                    newClassified.LengthDistributionDefinition = new LengthDistributionDefinitionType
+                    {
+                        DistributionAllowed = oldClassified.LengthDistributionDefinition.DistributionAllowed,
+                        DistributionWithinProduct = oldClassified.LengthDistributionDefinition.DistributionWithinProduct,
+                        MAXDeviation = oldClassified.LengthDistributionDefinition.MAXDeviation,
+                        modificationRestricted = oldClassified.LengthDistributionDefinition.modificationRestricted
+                    };
+
+                    // Distribution category accepts only the information-only and
+                    // price-calculation members; anything else throws.
+                    switch (oldClassified.LengthDistributionDefinition.DistributionCategory)
+                    {
+                        case V3_2.DistributionCategoryType.DistributionCategory_InformationOnly:
+                            newClassified.LengthDistributionDefinition.DistributionCategory =
+                                V3_1.DistributionCategoryType.DistributionCategory_InformationOnly;
+                            break;
+                        case V3_2.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations:
+                            newClassified.LengthDistributionDefinition.DistributionCategory =
+                                V3_1.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (oldClassified.LimitationDefinition != null)
+                {
+                    newClassified.LimitationDefinition =
+                        new LimitationDefinitionType
+                        {
+                            modificationRestricted = oldClassified.LimitationDefinition.modificationRestricted
+                        };
+
+                    // Each limitation category maps one-to-one by name, including ReducionPerMetre
+                    // spelled as the generated schema spells it. An unlisted value aborts the
+                    // whole conversion.
+                    switch (oldClassified.LimitationDefinition.LimitationCategory)
+                    {
+                        case V3_2.LimitationCategoryType.LimitationCategory_Crook:
+                            newClassified.LimitationDefinition.LimitationCategory = 
+                                V3_1.LimitationCategoryType.LimitationCategory_Crook;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_Damage:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_Damage;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_Defect:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_Defect;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_FreeZone:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_FreeZone;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_Ovality:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_Ovality;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_Rot:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_Rot;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_Sweep:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_Sweep;
+                            break;
+                        case V3_2.LimitationCategoryType.LimitationCategory_Taper:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.LimitationCategory_Taper;
+                            break;
+                        case V3_2.LimitationCategoryType.ReducionPerMetre:
+                            newClassified.LimitationDefinition.LimitationCategory =
+                                V3_1.LimitationCategoryType.ReducionPerMetre;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+
+                    // The limitation result is mapped separately from the category, and it accepts
+                    // only diameter, information-only and reduction.
+                    switch (oldClassified.LimitationDefinition.LimitationResult)
+                    {
+                        case V3_2.LimitationResultType.Diameter:
+                            newClassified.LimitationDefinition.LimitationResult =
+                                V3_1.LimitationResultType.Diameter;
+                            break;
+                        case V3_2.LimitationResultType.InformationOnly:
+                            newClassified.LimitationDefinition.LimitationResult =
+                                V3_1.LimitationResultType.InformationOnly;
+                            break;
+                        case V3_2.LimitationResultType.Reduction:
+                            newClassified.LimitationDefinition.LimitationResult =
+                                V3_1.LimitationResultType.Reduction;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (oldClassified.LoggingOrganisation != null)
+                {
+                    newClassified.LoggingOrganisation =
+                        CommonConverters.ConvertLoggingOrganisationFromV3p2ToV3p1(oldClassified.LoggingOrganisation);
+                }
+
+                // The product-level modification date is always stamped with the current local
+                // time, whatever the input held, so repeated conversions of the same message
+                // differ in this field.
+                newClassified.ModificationDate = new ModificationDateType { Value = DateTime.Now };
+
+                if (oldClassified.PermittedGradesDefinition != null)
+                {
+                    newClassified.PermittedGradesDefinition = new PermittedGradesDefinitionType
+                        {
+                            GradeToleranceButt = oldClassified.PermittedGradesDefinition.GradeToleranceButt,
+                            GradeToleranceTop = oldClassified.PermittedGradesDefinition.GradeToleranceTop,
+                            modificationRestricted = oldClassified.PermittedGradesDefinition.modificationRestricted,
+                        };
+
+                    // PermittedGradeNumber is copied into a fresh array with ToArray, so the
+                    // output does not share the input's array instance. A null value stays null.
+                    if (oldClassified.PermittedGradesDefinition.PermittedGradeNumber != null)
+                    {
+                        newClassified.PermittedGradesDefinition.PermittedGradeNumber =
+                            oldClassified.PermittedGradesDefinition.PermittedGradeNumber.ToArray();
+                    }
+                }
+
+                if (oldClassified.PriceDefinition != null)
+                {
+                    newClassified.PriceDefinition = new PriceDefinitionType
+                    {
+                        modificationRestricted = oldClassified.PriceDefinition.modificationRestricted,
+                        VolumeUnderBark = oldClassified.PriceDefinition.VolumeUnderBark
+                    };
+
+                    // The volume diameter adjustment is always mapped when a price definition
+                    // exists, while the optional VolumeDiameterCategory below is mapped only when
+                    // present.
+                    switch (oldClassified.PriceDefinition.VolumeDiameterAdjustment)
+                    {
+                        case V3_2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly:
+                            newClassified.PriceDefinition.VolumeDiameterAdjustment =
+                                V3_1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly;
+                            break;
+                        case V3_2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations:
+                            newClassified.PriceDefinition.VolumeDiameterAdjustment =
+                                V3_1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+
+                    if (oldClassified.PriceDefinition.VolumeDiameterCategory != null)
+                    {
+                        // The top-position attribute is copied before the category value is
+                        // mapped, so it is already set if the switch throws partway through.
+                        newClassified.PriceDefinition.VolumeDiameterCategory = new VolumeDiameterCategoryBaseType
+                        {
+                            volumeDiameterTopPosition = oldClassified.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition
+                        };
+
+                        switch (oldClassified.PriceDefinition.VolumeDiameterCategory.Value)
+                        {
+                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea:
+                                newClassified.PriceDefinition.VolumeDiameterCategory.Value =
+                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea;
+                                break;
+                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter:
+                                newClassified.PriceDefinition.VolumeDiameterCategory.Value =
+                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter;
+                                break;
+                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter:
+                                newClassified.PriceDefinition.VolumeDiameterCategory.Value =
+                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter;
+                                break;
+                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles:
+                                newClassified.PriceDefinition.VolumeDiameterCategory.Value =
+                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles;
+                                break;
+                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume:
+                                newClassified.PriceDefinition.VolumeDiameterCategory.Value =
+                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+                    }
+
+                    // The volume length category is mapped whenever PriceDefinition exists; it
+                    // accepts four members, and any other value throws.
+                    switch (oldClassified.PriceDefinition.VolumeLengthCategory)
+                    {
+                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_LogLength:
+                            newClassified.PriceDefinition.VolumeLengthCategory =
+                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_LogLength;
+                            break;
+                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_Meter:
+                            newClassified.PriceDefinition.VolumeLengthCategory =
+                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_Meter;
+                            break;
+                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount:
+                            newClassified.PriceDefinition.VolumeLengthCategory =
+                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount;
+                            break;
+                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_Metering:
+                            newClassified.PriceDefinition.VolumeLengthCategory =
+                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_Metering;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (oldClassified.ProductBuyer != null)
+                {
+                    newClassified.ProductBuyer =
+                        CommonConverters.ConvertContactInformationTypeFromV3p2ToV3p1(oldClassified.ProductBuyer);
+                }
+
+                // ProductCondition is mapped for every product, not only when some optional
+                // section is present, so an unlisted condition always stops the conversion.
+                switch (oldClassified.ProductCondition)
+                {
+                    case V3_2.ProductConditionType.ProductCondition_InformationOnly:
+                        newClassified.ProductCondition = V3_1.ProductConditionType.ProductCondition_InformationOnly;
+                        break;
+                    case V3_2.ProductConditionType.ProductCondition_ManualMarkingRequired:
+                        newClassified.ProductCondition = V3_1.ProductConditionType.ProductCondition_ManualMarkingRequired;
+                        break;
+                    case V3_2.ProductConditionType.ProductCondition_MarkingRequired:
+                        newClassified.ProductCondition = V3_1.ProductConditionType.ProductCondition_MarkingRequired;
+                        break;
+                    default:
+                        throw new ArgumentOutOfRangeException();
+                }
+
+
+                // Both the date and its Specified flag are copied. Without the flag, the
+                // serialiser would omit the creation date even when it holds a value.
+                newClassified.ProductCreationDate = oldClassified.ProductCreationDate;
+                newClassified.ProductCreationDateSpecified = oldClassified.ProductCreationDateSpecified;
+
+                if (oldClassified.ProductInfo != null)
+                {
+                    newClassified.ProductInfo = new InfoType
+                    {
+                        modificationRestricted = oldClassified.ProductInfo.modificationRestricted,
+                        Value = oldClassified.ProductInfo.Value
+                    };
+                }
+
+                // Every destination is translated through the shared contact converter, and the
+                // order of the list is kept.
+                if (oldClassified.ProductDestination != null)
+                {
+                    newClassified.ProductDestination = 
+                        oldClassified.ProductDestination.Select(CommonConverters.ConvertContactInformationTypeFromV3p2ToV3p1).ToArray();
+                }
+
+                // The matrix restriction flags are copied first, then the items are rebuilt one by
+                // one. The ProductMatrixItem array of the input is iterated without a null check.
+                if (oldClassified.ProductMatrixes != null)
+                {
+                    newClassified.ProductMatrixes = new ProductMatrixType
+                    {
+                        modificationRestrictedBuckingCriteria = oldClassified.ProductMatrixes.modificationRestrictedBuckingCriteria, 
+                        modificationRestrictedDistribution = oldClassified.ProductMatrixes.modificationRestrictedDistribution, 
+                        modificationRestrictedLimitation = oldClassified.ProductMatrixes.modificationRestrictedLimitation,
+                        modificationRestrictedLogColorMarking = oldClassified.ProductMatrixes.modificationRestrictedLogColorMarking, 
+                        modificationRestrictedPrice = oldClassified.ProductMatrixes.modificationRestrictedPrice
+                    };
+
+                    var productMatrixItems = new System.Collections.Generic.List<ProductMatrixItemType>();
+
+                    foreach (var matrixItem in oldClassified.ProductMatrixes.ProductMatrixItem)
+                    {
+                        // Class lower limits are copied unchanged, so each matrix item still
+                        // refers to a diameter and length class produced above.
+                        // BuckingCriteriaSpecified is copied so that an absent criterion stays
+                        // absent on output.
+                        var item = new ProductMatrixItemType
+                        {
+                            BuckingCriteriaSpecified = matrixItem.BuckingCriteriaSpecified,
+                            diameterClassLowerLimit = matrixItem.diameterClassLowerLimit,
+                            Distribution = matrixItem.Distribution,
+                            lengthClassLowerLimit = matrixItem.lengthClassLowerLimit,
+                            Limitation = matrixItem.Limitation,
+                            Price = matrixItem.Price
+                        };
+
+                        // BuckingCriteria is switched on even when BuckingCriteriaSpecified is
+                        // false, so its default value must also be one of the four listed members.
+                        switch (matrixItem.BuckingCriteria)
+                        {
+                            case V3_2.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd:
+                                item.BuckingCriteria =
+                                    V3_1.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd;
+                                break;
+                            case V3_2.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd:
+                                item.BuckingCriteria =
+                                    V3_1.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd;
+                                break;
+                            case V3_2.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd:
+                                item.BuckingCriteria =
+                                    V3_1.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd;
+                                break;
+                            case V3_2.BuckingCriteriaType.ShortLogAtButt:
+                                item.BuckingCriteria =
+                                    V3_1.BuckingCriteriaType.ShortLogAtButt;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+
+                        if (matrixItem.LogColorMarking != null)
+                        {
+                            // A colour marking is emitted only when at least one of the three
+                            // flags is set. An all-false LogColorMarking in the input is dropped,
+                            // leaving the output item's LogColorMarking unset rather than holding
+                            // an empty marking.
+                            if (matrixItem.LogColorMarking.Color1 || matrixItem.LogColorMarking.Color2 || matrixItem.LogColorMarking.Color3)
+                            {
+                                item.LogColorMarking = new LogColorMarkingType();
+                                item.LogColorMarking.Color1 = matrixItem.LogColorMarking.Color1;
+                                item.LogColorMarking.Color2 = matrixItem.LogColorMarking.Color2;
+                                item.LogColorMarking.Color3 = matrixItem.LogColorMarking.Color3;
+                            }
+                        }
+
+                        productMatrixItems.Add(item);
+                    }
+                    newClassified.ProductMatrixes.ProductMatrixItem = productMatrixItems.ToArray();
+
+                    // ProductVersion is copied together with its modificationRestricted flag, only
+                    // when the input has one.
+                    if (oldClassified.ProductVersion != null)
+                    {
+                        newClassified.ProductVersion = new VersionType
+                        {
+                            modificationRestricted = oldClassified.ProductVersion.modificationRestricted,
+                            Value = oldClassified.ProductVersion.Value
+                        };
+                    }
+                }
+
+                // The species group ID is converted the same way as the product user ID, with the
+                // agency translated and agencySpecified kept.
+                if (oldClassified.SpeciesGroupUserID != null)
+                {
+                    newClassified.SpeciesGroupUserID = new UserIDType
+                    {
+                        agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(oldClassified.SpeciesGroupUserID.agency),
+                        agencySpecified = oldClassified.SpeciesGroupUserID.agencySpecified,
+                        Value = oldClassified.SpeciesGroupUserID.Value
+                    };
+                }
+
+
+                // The rebuilt classified definition replaces the empty Item of the new product
+                // instruction before that instruction is added to the list.
+                productInstruction.Item = newClassified;
+
+                productInstructions.Add(productInstruction);
+
+                // ProductDefinition is reassigned from the growing list on each pass, so after the
+                // last pass it holds every converted product in input order.
+                convertedPin.ProductDefinition = productInstructions.ToArray();
+            }
+
+            return convertedPin;
+        }
+    }
+}

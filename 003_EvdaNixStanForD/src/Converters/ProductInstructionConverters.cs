@@ -1,0 +1,527 @@
+#pragma warning disable MaintainabilityIndex
+
+namespace EvdaNix.StanForD.Converters
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+    using ConvertFroms3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+    using ConvertToms3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+
+    /// <summary>
+    /// The product instruction converters.
+    /// </summary>
+    public static class ProductInstructionConverters
+    {
+        /// <summary>
+        /// Convert from pin v 2 p 1 to v 3 p 0.
+        /// </summary>
+        /// <param name="convertFromPin">
+        /// The convert from pin.
+        /// </param>
+        /// <returns>
+        /// The <see cref="ConvertToms3.ProductInstructionType"/>.
+        /// </returns>
+        public static ConvertToms3.ProductInstructionType ConvertPinFromV2P1ToV3P0(ConvertFroms3.ProductInstructionType convertFromPin)
+        {
+            // The new message always declares these fixed units and version 3.0, whatever the
+            // source message declared; values below are copied without rescaling.
+            ConvertToms3.ProductInstructionType newpin = new ConvertToms3.ProductInstructionType
+            {
+                areaUnit = ConvertToms3.AreaUnitType.M2,
+                diameterUnit = ConvertToms3.DiameterUnitType.MM,
+                lengthUnit = ConvertToms3.LengthUnitType.CM,
+                messageType = ConvertToms3.MessageCategoryType.PIN,
+                weightUnit = ConvertToms3.WeightUnitType.KG,
+                version = "3.0",
+                versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
+                volumeUnit = ConvertToms3.VolumeUnitType.M3
+            };
+
+            // Without a source header the new message has no header at all; nothing is
+            // synthesized.
+            if (convertFromPin.ProductInstructionHeader != null)
+            {
+                newpin.ProductInstructionHeader = new ConvertToms3.MessageHeaderType
+                {
+                    ApplicationVersionCreated = convertFromPin.ProductInstructionHeader.ApplicationVersionCreated,
+                    ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
+                    CountryCode = convertFromPin.ProductInstructionHeader.CountryCode
+                };
+
+                newpin.ProductInstructionHeader.CreationDate = convertFromPin.ProductInstructionHeader.CreationDate;
+                // The header's modification date records the time of conversion, while the
+                // creation date is kept from the source message.
+                newpin.ProductInstructionHeader.ModificationDate = new ConvertToms3.ModificationDateType { Value = DateTime.Now };
+                // A blank creating-application name is filled with this converter's name and
+                // version, so the header never carries an empty creator.
+                if (string.IsNullOrWhiteSpace(newpin.ProductInstructionHeader.ApplicationVersionCreated))
+                {
+                    newpin.ProductInstructionHeader.ApplicationVersionCreated = CommonConverters.GetNameAndVersion();
+                }
+            }
+
+            List<ConvertToms3.ProductDefinitionProductInstructionType> newProductDefinitionCollection = new List<ConvertToms3.ProductDefinitionProductInstructionType>();
+            // ProductDefinition is iterated without a null check, so a message without product
+            // definitions throws NullReferenceException.
+            foreach (ConvertFroms3.ProductDefinitionProductInstructionType productDefinition in convertFromPin.ProductDefinition)
+            {
+                ConvertToms3.ProductDefinitionProductInstructionType newPd = new ConvertToms3.ProductDefinitionProductInstructionType();
+                if (productDefinition.ProductUserID != null)
+                {
+                    // The agency is converted by value; agencySpecified is copied as is, so an
+                    // unspecified agency stays unspecified.
+                    newPd.ProductUserID = new ConvertToms3.UserIDType
+                    {
+                        agencySpecified = productDefinition.ProductUserID.agencySpecified,
+                        agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(productDefinition.ProductUserID.agency),
+                        Value = productDefinition.ProductUserID.Value
+                    };
+                }
+
+                // Item is used as a classified product definition and dereferenced directly; a
+                // definition with no Item throws NullReferenceException.
+                ConvertFroms3.ClassifiedProductDefinitionProductInstructionType classProdDef = productDefinition.Item;
+                ConvertToms3.ClassifiedProductDefinitionProductInstructionType newClassProd = new ConvertToms3.ClassifiedProductDefinitionProductInstructionType
+                {
+                    LongLogButtHeight = classProdDef.LongLogButtHeight,
+                    ManualFreeBuck = classProdDef.ManualFreeBuck,
+                    ProductGroupName = classProdDef.ProductGroupName,
+                    ProductName = classProdDef.ProductName,
+                    ProductPresentationOrder = classProdDef.ProductPresentationOrder,
+                    StemTypeCode = classProdDef.StemTypeCode,
+                    TopLogFreeBuck = classProdDef.TopLogFreeBuck
+                };
+
+                if (classProdDef.CuttingWindowDefinition != null)
+                {
+                    newClassProd.CuttingWindowDefinition = new ConvertToms3.CuttingWindowDefinitionType
+                    {
+                        LowerLengthLimit = classProdDef.CuttingWindowDefinition.LowerLengthLimit,
+                        modificationRestricted = classProdDef.CuttingWindowDefinition.modificationRestricted,
+                        UpperLengthLimit = classProdDef.CuttingWindowDefinition.UpperLengthLimit
+                    };
+                }
+
+                if (classProdDef.DiameterDefinition != null)
+                {
+                    int maxBuck;
+                    // A missing or non-numeric butt diameter leaves maxBuck at 0, and 0 is then
+                    // replaced by 999, so the output always carries a number; for example ""
+                    // becomes "999" and "450" stays "450".
+                    int.TryParse(classProdDef.DiameterDefinition.DiameterMAXButt, out maxBuck);
+                    if (maxBuck == 0)
+                    {
+                        maxBuck = 999;
+                    }
+
+                    newClassProd.DiameterDefinition = new ConvertToms3.DiameterDefinitionType
+                    {
+                        DiameterMAXButt = maxBuck.ToString(),
+                        DiameterTopPosition = classProdDef.DiameterDefinition.DiameterTopPosition,
+                        modificationRestricted = classProdDef.DiameterDefinition.modificationRestricted
+                   };
+
+                    // Unlike the butt maximum, a missing, non-numeric or zero top minimum gives no
+                    // default and leaves DiameterMINTop unset.
+                    int minTop;
+                    if (int.TryParse(classProdDef.DiameterDefinition.DiameterMINTop, out minTop))
+                    {
+                        if (minTop != 0)
+                        {
+                            newClassProd.DiameterDefinition.DiameterMINTop = minTop.ToString();
+                        }
+                    }
+
+                    if (classProdDef.DiameterDefinition.DiameterClasses != null)
+                    {
+                        newClassProd.DiameterDefinition.DiameterClasses = new ConvertToms3.DiameterClassesType
+                        {
+                            DiameterClassMAX = classProdDef.DiameterDefinition.DiameterClasses.DiameterClassMAX,
+                            DiameterUnderBark = classProdDef.DiameterDefinition.DiameterClasses.DiameterUnderBark
+                        };
+                        if (classProdDef.DiameterDefinition.DiameterClasses.DiameterClass != null)
+                        {
+                            List<ConvertToms3.DiameterClassType> diameterClassList = new List<ConvertToms3.DiameterClassType>();
+                            foreach (DiameterClassType diameterClassType in classProdDef.DiameterDefinition.DiameterClasses.DiameterClass)
+                            {
+                                diameterClassList.Add(new ConvertToms3.DiameterClassType
+                                {
+                                    DiameterClassLowerLimit = diameterClassType.DiameterClassLowerLimit,
+                                    DiameterClassName = diameterClassType.DiameterClassName
+                                });
+                            }
+
+                            newClassProd.DiameterDefinition.DiameterClasses.DiameterClass = diameterClassList.ToArray();
+                        }
+
+                        // Every enumeration switch in this method throws
+                        // ArgumentOutOfRangeException for a value it does not list, so one unknown
+                        // value aborts the whole conversion with no partial result.
+                        switch (classProdDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
+                        {
+                            case DiameterClassAdjustmentType.Forward:
+                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.Forward;
+                                break;
+                            case DiameterClassAdjustmentType.Backward:
+                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.Backward;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+
+                        // The newer format has only Root and Top, so TopSide, Small and Large all
+                        // collapse to Top; this mapping cannot be reversed.
+                        switch (classProdDef.DiameterDefinition.DiameterClasses.diameterClassCategory)
+                        {
+                            case DiameterClassCategoryType.Root:
+                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Root;
+                                break;
+                            case DiameterClassCategoryType.TopSide:
+                            case DiameterClassCategoryType.Small:
+                            case DiameterClassCategoryType.Large:
+                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Top;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+                    }
+                }
+
+                if (classProdDef.LengthDefinition != null)
+                {
+                    newClassProd.LengthDefinition = new ConvertToms3.LengthDefinitionType
+                    {
+                        LengthClassMAX = classProdDef.LengthDefinition.LengthClassMAX,
+                        modificationRestricted = classProdDef.LengthDefinition.modificationRestricted
+                    };
+                    if (classProdDef.LengthDefinition.LengthClass != null)
+                    {
+                        List<ConvertToms3.LengthClassType> lengthClassList = new List<ConvertToms3.LengthClassType>();
+                        foreach (LengthClassType lengthClassType in classProdDef.LengthDefinition.LengthClass)
+                        {
+                            lengthClassList.Add(new ConvertToms3.LengthClassType
+                            {
+                                LengthClassLowerLimit = lengthClassType.LengthClassLowerLimit,
+                                LengthClassMargin = lengthClassType.LengthClassMargin
+                            });
+
+                            if (lengthClassType.LongTimberDefinition != null)
+                            {
+                                // Last() refers to the class just added in this iteration, so the
+                                // long-timber limits attach to the matching length class.
+                                lengthClassList.Last().LongTimberDefinition = new ConvertToms3.LongTimberDefinitionType
+                                {
+                                    LongLogButtMAX = lengthClassType.LongTimberDefinition.LongLogButtMAX,
+                                    LongLogButtMIN = lengthClassType.LongTimberDefinition.LongLogButtMIN
+                                };
+                            }
+                        }
+
+                        newClassProd.LengthDefinition.LengthClass = lengthClassList.ToArray();
+                    }
+
+                    // The length adjustment is converted even when the source has no length
+                    // classes, so an unknown value still throws here.
+                    switch (classProdDef.LengthDefinition.LengthClassAdjustment)
+                    {
+                        case LengthClassAdjustmentType.Forward:
+                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.Forward;
+                            break;
+                        case LengthClassAdjustmentType.Backward:
+                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.Backward;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (classProdDef.LengthDistributionDefinition != null)
+                {
+                    newClassProd.LengthDistributionDefinition = new ConvertToms3.LengthDistributionDefinitionType
+                    {
+                        DistributionAllowed = classProdDef.LengthDistributionDefinition.DistributionAllowed,
+                        DistributionWithinProduct = classProdDef.LengthDistributionDefinition.DistributionWithinProduct,
+                        MAXDeviation = classProdDef.LengthDistributionDefinition.MAXDeviation,
+                        modificationRestricted = classProdDef.LengthDistributionDefinition.modificationRestricted
+                    };
+                    switch (classProdDef.LengthDistributionDefinition.DistributionCategory)
+                    {
+                        case DistributionCategoryType.Count:
+                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Count;
+                            break;
+                        case DistributionCategoryType.Volume:
+                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Volume;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (classProdDef.LimitationDefinition != null)
+                {
+                    newClassProd.LimitationDefinition = new ConvertToms3.LimitationDefinitionType
+                    {
+                        modificationRestricted = classProdDef.LimitationDefinition.modificationRestricted
+                    };
+
+                    switch (classProdDef.LimitationDefinition.LimitationCategory)
+                    {
+                        case LimitationCategoryType.Blue:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Blue;
+                            break;
+                        case LimitationCategoryType.Curved:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Curved;
+                            break;
+                        case LimitationCategoryType.Hole:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Hole;
+                            break;
+                        case LimitationCategoryType.Quality:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Quality;
+                            break;
+                        case LimitationCategoryType.Rot:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Rot;
+                            break;
+                        case LimitationCategoryType.SapDecay:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.SapDecay;
+                            break;
+                        case LimitationCategoryType.CrookOptimized:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.CrookOptimized;
+                            break;
+                        case LimitationCategoryType.Twisted:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Twisted;
+                            break;
+                        case LimitationCategoryType.Yellow:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Yellow;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+
+                    switch (classProdDef.LimitationDefinition.LimitationResult)
+                    {
+                        case LimitationResultType.OK:
+                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.OK;
+                            break;
+                        case LimitationResultType.Surplus:
+                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Surplus;
+                            break;
+                        case LimitationResultType.Defect:
+                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Defect;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (classProdDef.LoggingOrganisation != null)
+                {
+                    newClassProd.LoggingOrganisation = CommonConverters.ConvertLoggingOrganisationFromV2p1ToV3p0(classProdDef.LoggingOrganisation);
+                }
+
+                // Each classified product gets the current local time as its modification date, so
+                // repeated conversions of the same input produce different output.
+                newClassProd.ModificationDate = new ConvertToms3.ModificationDateType { Value = DateTime.Now };
+
+                if (classProdDef.PermittedGradesDefinition != null)
+                {
+                    newClassProd.PermittedGradesDefinition = new ConvertToms3.PermittedGradesDefinitionType
+                    {
+                        GradeToleranceButt = classProdDef.PermittedGradesDefinition.GradeToleranceButt,
+                        GradeToleranceTop = classProdDef.PermittedGradesDefinition.GradeToleranceTop,
+                        modificationRestricted = classProdDef.PermittedGradesDefinition.modificationRestricted
+                    };
+                    if (classProdDef.PermittedGradesDefinition.PermittedGradeNumber != null)
+                    {
+                        // ToArray makes a new array, so the output does not share the source's
+                        // grade list.
+                        newClassProd.PermittedGradesDefinition.PermittedGradeNumber = classProdDef.PermittedGradesDefinition.PermittedGradeNumber.ToArray();
+                    }
+                }
+
+                if (classProdDef.PriceDefinition != null)
+                {
+                    newClassProd.PriceDefinition = new ConvertToms3.PriceDefinitionType()
+                    {
+                        modificationRestricted = classProdDef.PriceDefinition.modificationRestricted,
+                        VolumeUnderBark = classProdDef.PriceDefinition.VolumeUnderBark
+                    };
+
+                    switch (classProdDef.PriceDefinition.VolumeDiameterAdjustment)
+                    {
+                        case VolumeDiameterAdjustmentType.Forward:
+                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Forward;
+                            break;
+                        case VolumeDiameterAdjustmentType.Backward:
+                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Backward;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+
+                    if (classProdDef.PriceDefinition.VolumeDiameterCategory != null)
+                    {
+                        newClassProd.PriceDefinition.VolumeDiameterCategory = new ConvertToms3.VolumeDiameterCategoryBaseType { volumeDiameterTopPosition = classProdDef.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition };
+                        switch (classProdDef.PriceDefinition.VolumeDiameterCategory.Value)
+                        {
+                            case VolumeDiameterCategoryType.SvenskTill:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.SvenskTill;
+                                break;
+                            case VolumeDiameterCategoryType.SvenskFran:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.SvenskFran;
+                                break;
+                            case VolumeDiameterCategoryType.NorskTill:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.NorskTill;
+                                break;
+                            case VolumeDiameterCategoryType.NorskFran:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.NorskFran;
+                                break;
+                            case VolumeDiameterCategoryType.FinskTopp:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.FinskTopp;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+                    }
+
+                    switch (classProdDef.PriceDefinition.VolumeLengthCategory)
+                    {
+                        case VolumeLengthCategoryType.SvenskTill:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.SvenskTill;
+                            break;
+                        case VolumeLengthCategoryType.SvenskFran:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.SvenskFran;
+                            break;
+                        case VolumeLengthCategoryType.ForstaSM:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.ForstaSM;
+                            break;
+                        case VolumeLengthCategoryType.SistaSM:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.SistaSM;
+                            break;
+                        default:
+                            throw new ArgumentOutOfRangeException();
+                    }
+                }
+
+                if (classProdDef.ProductBuyer != null)
+                {
+                    newClassProd.ProductBuyer = CommonConverters.ConvertContactInformationTypeFromV2p1ToV3p0(classProdDef.ProductBuyer);
+                }
+
+                switch (classProdDef.ProductCondition)
+                {
+                    case ProductConditionType.Official:
+                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Official;
+                        break;
+                    case ProductConditionType.Planned:
+                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Planned;
+                        break;
+                    case ProductConditionType.Test:
+                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Test;
+                        break;
+                    default:
+                        throw new ArgumentOutOfRangeException();
+                }
+
+                newClassProd.ProductCreationDate = classProdDef.ProductCreationDate;
+                newClassProd.ProductCreationDateSpecified = classProdDef.ProductCreationDateSpecified;
+                // ProductInfo is always wrapped, even when the source value is null, and the
+                // wrapper is marked as not modification restricted.
+                newClassProd.ProductInfo = new ConvertToms3.InfoType { modificationRestricted = false, Value = classProdDef.ProductInfo };
+                if (classProdDef.ProductDestination != null)
+                {
+                    // Each destination is converted separately and order is kept.
+                    newClassProd.ProductDestination = classProdDef.ProductDestination.Select(CommonConverters.ConvertContactInformationTypeFromV2p1ToV3p0).ToArray();
+                }
+
+                if (classProdDef.ProductMatrixes != null)
+                {
+                    // The older format has a single restriction flag for the matrix; it is copied
+                    // to all five separate flags of the newer format, so they always start out
+                    // equal.
+                    newClassProd.ProductMatrixes = new ConvertToms3.ProductMatrixType
+                    {
+                        modificationRestrictedBuckingCriteria = classProdDef.ProductMatrixes.modificationRestricted,
+                        modificationRestrictedDistribution = classProdDef.ProductMatrixes.modificationRestricted,
+                        modificationRestrictedLimitation = classProdDef.ProductMatrixes.modificationRestricted,
+                        modificationRestrictedLogColorMarking = classProdDef.ProductMatrixes.modificationRestricted,
+                        modificationRestrictedPrice = classProdDef.ProductMatrixes.modificationRestricted
+                    };
+                    List<ConvertToms3.ProductMatrixItemType> productMatrixItemTypes = new List<ConvertToms3.ProductMatrixItemType>();
+                    // ProductMatrixItem is iterated without a null check, so a matrix element with
+                    // no items throws NullReferenceException.
+                    foreach (ProductMatrixItemType productMatrixItemType in classProdDef.ProductMatrixes.ProductMatrixItem)
+                    {
+                        ConvertToms3.ProductMatrixItemType pit1 = new ConvertToms3.ProductMatrixItemType
+                        {
+                            BuckingCriteriaSpecified = productMatrixItemType.BuckingCriteriaSpecified,
+                            diameterClassLowerLimit = productMatrixItemType.diameterClassLowerLimit,
+                            Distribution = productMatrixItemType.Distribution,
+                            lengthClassLowerLimit = productMatrixItemType.lengthClassLowerLimit,
+                            Limitation = productMatrixItemType.Limitation,
+                            Price = productMatrixItemType.Price
+                        };
+                        switch (productMatrixItemType.BuckingCriteria)
+                        {
+                            case BuckingCriteriaType.Clear:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Clear;
+                                break;
+                            case BuckingCriteriaType.Free:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Free;
+                                break;
+                            case BuckingCriteriaType.Nailed:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Nailed;
+                                break;
+                            case BuckingCriteriaType.None:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.None;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+
+                        if (productMatrixItemType.LogColorMarking != null)
+                        {
+                            // A colour marking with all three colours false is dropped rather than
+                            // copied, so the output has no LogColorMarking element in that case.
+                            if (productMatrixItemType.LogColorMarking.Color1 || productMatrixItemType.LogColorMarking.Color2 || productMatrixItemType.LogColorMarking.Color3)
+                            {
+                                pit1.LogColorMarking = new ConvertToms3.LogColorMarkingType();
+                                pit1.LogColorMarking.Color1 = productMatrixItemType.LogColorMarking.Color1;
+                                pit1.LogColorMarking.Color2 = productMatrixItemType.LogColorMarking.Color2;
+                                pit1.LogColorMarking.Color3 = productMatrixItemType.LogColorMarking.Color3;
+                            }
+                        }
+
+                        productMatrixItemTypes.Add(pit1);
+                    }
+
+                    newClassProd.ProductMatrixes.ProductMatrixItem = productMatrixItemTypes.ToArray();
+                    // ProductVersion is only carried over when a product matrix is present; a
+                    // product without matrixes loses its version.
+                    if (!string.IsNullOrEmpty(classProdDef.ProductVersion))
+                    {
+                        newClassProd.ProductVersion = new ConvertToms3.VersionType { modificationRestricted = false, Value = classProdDef.ProductVersion };
+                    }
+                }
+
+                if (classProdDef.SpeciesGroupUserID != null)
+                {
+                    newClassProd.SpeciesGroupUserID = new ConvertToms3.UserIDType
+                    {
+                        agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(classProdDef.SpeciesGroupUserID.agency),
+                        agencySpecified = classProdDef.SpeciesGroupUserID.agencySpecified,
+                        Value = classProdDef.SpeciesGroupUserID.Value
+                    };
+                }
+
+                newPd.Item = newClassProd;
+                newProductDefinitionCollection.Add(newPd);
+            }
+
+            // Product definitions keep the order of the source message.
+            newpin.ProductDefinition = newProductDefinitionCollection.ToArray();
+            return newpin;
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.IO;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Collections.Generic;
+using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+
+namespace EvdaNix.StanForD
+{
+    /// <summary>
+    /// Creates, opens and saves a version 2.1 object instruction. In this version ObjectDefinition
+    /// is an array, and only its first element is used.
+    /// </summary>
+    public class ObjectInstructionInterface_v2p1
+    {
+        private ObjectInstructionType m_ObjectInstruction;
+
+        public ObjectInstructionInterface_v2p1()
+        {
+            //object instruction
+            ObjectInstruction = new ObjectInstructionType();
+            ObjectInstruction.messageType = MessageCategoryType.StandObjectInstruction;
+            ObjectInstruction.areaUnit = AreaUnitType.HA;
+            ObjectInstruction.diameterUnit = DiameterUnitType.MM;
+            ObjectInstruction.lengthUnit = LengthUnitType.M;
+            ObjectInstruction.weightUnit = WeightUnitType.KG;
+            ObjectInstruction.volumeUnit = VolumeUnitType.CUM;
+            // versionDate is left unset here and is stamped only on save.
+            ObjectInstruction.version = "2.1";
+
+            Schema.StanForD.StanForD2010.V2p1.MessageHeaderType messageHeader = new Schema.StanForD.StanForD2010.V2p1.MessageHeaderType();
+            // Creation and modification times are local time, taken from two separate clock reads.
+            messageHeader.CreationDate = System.DateTime.Now;
+            messageHeader.ModificationDate = new Schema.StanForD.StanForD2010.V2p1.ModificationDateType();
+            messageHeader.ModificationDate.Value = System.DateTime.Now;
+            // The country code is held as the text "752".
+            messageHeader.CountryCode = 752.ToString();
+            m_ObjectInstruction.ObjectInstructionHeader = messageHeader;
+
+            Schema.StanForD.StanForD2010.V2p1.ObjectDefinitionObjectInstructionType objectDefinition = new Schema.StanForD.StanForD2010.V2p1.ObjectDefinitionObjectInstructionType();
+            // The array has one element because InitializeMandatoryObjects and GetProductList read
+            // element 0.
+            ObjectInstruction.ObjectDefinition = new Schema.StanForD.StanForD2010.V2p1.ObjectDefinitionObjectInstructionType[1];
+            ObjectInstruction.ObjectDefinition.SetValue(objectDefinition, 0);
+
+            //Initialize mandatory objects
+            InitializeMandatoryObjects();
+        }
+
+        public ObjectInstructionType ObjectInstruction
+        {
+            get 
+            {
+                // Creates an empty instruction when the field is null, so this getter never
+                // returns null.
+                if (m_ObjectInstruction == null)
+                {
+                    m_ObjectInstruction = new ObjectInstructionType();
+                }
+
+                return m_ObjectInstruction; 
+            }
+            set { m_ObjectInstruction = value; }
+        }
+
+        public string SaveObjectInstruction_v2p1(string filename)
+        {
+            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(filename));
+            }
+
+            // Version and date are stamped on every save, so whatever was loaded is written out as
+            // 2.1.
+            m_ObjectInstruction.version = "2.1";
+            m_ObjectInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_ObjectInstruction.version);
+
+            StanForD2010Helpers.SaveStanForD2010File<ObjectInstructionType>(filename, m_ObjectInstruction);
+            return filename + " sparad.";
+        }
+
+        public void OpenObjectInstruction_v2p1(string filename)
+        {
+            XmlReaderSettings settings = new XmlReaderSettings();
+            // Auto accepts both a whole document and a fragment.
+            settings.ConformanceLevel = ConformanceLevel.Auto;
+            settings.IgnoreComments = true;
+            settings.IgnoreWhitespace = true;
+            XmlReader reader = XmlReader.Create(filename, settings);
+
+            // The serializer type comes from the current instance, so the field must be set before
+            // opening.
+            XmlSerializer serializer = new XmlSerializer(m_ObjectInstruction.GetType());
+            // The loaded instruction replaces the current one before the check below, so it is
+            // kept even when that check throws.
+            m_ObjectInstruction = (ObjectInstructionType)serializer.Deserialize(reader);
+
+            reader.Close();
+
+            // An empty ObjectDefinition array is refused because later code indexes element 0.
+            if (m_ObjectInstruction.ObjectDefinition.Length == 0)
+            {
+                throw new Exception("Filen innehåller ingen objektdefinition");
+            }
+
+            //Initialize mandatory objects
+            InitializeMandatoryObjects();
+        }
+
+        private void InitializeMandatoryObjects()
+        {
+            // Only a null list gets the default None entry. An existing list is kept, even if it
+            // is empty.
+            if (ObjectInstruction.ObjectDefinition[0].ForestCertification == null)
+            {
+                ObjectInstruction.ObjectDefinition[0].ForestCertification = new ForestCertificationType[1];
+                ObjectInstruction.ObjectDefinition[0].ForestCertification[0] = ForestCertificationType.None;
+            }
+        }
+        public List<string> GetProductList()
+        {
+            List<string> prodIdList = new List<string>();
+            // Returns each product ID value once, in first-seen order, compared case-sensitively.
+            // For example, A, B, A gives A, B.
+            foreach (UserIDType pId in m_ObjectInstruction.ObjectDefinition[0].ProductUserID)
+            {
+                if (!prodIdList.Contains(pId.Value))
+                {
+                    prodIdList.Add(pId.Value);
+                }
+            }
+            return prodIdList;
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using System;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace EvdaNix.StanForD
+{
+    /// <summary>
+    /// Holds the most recently loaded version 3.6 operational monitoring report; it is null until a
+    /// load succeeds, and only this class can set it.
+    /// </summary>
+    public class OperationalMonitoringInterface_v3p6
+    {
+        /// <summary>
+        /// Load an OperationalMonitoring xml-file and save to object-properties
+        /// </summary>
+        /// <param name="filename">valid filepath and filename to an xml OperationalMonitoring-file</param>
+        public void LoadOperationalMonitoring(string filename)
+        {
+            try
+            {
+                // The property is reset before reading, so after a failed load it holds an empty
+                // report rather than the previous one.
+                OperationalMonitoring = new OperationalMonitoringType();
+                XmlReaderSettings settings = new XmlReaderSettings
+                {
+                    ConformanceLevel = System.Xml.ConformanceLevel.Auto,
+                    IgnoreComments = true,
+                    IgnoreWhitespace = true
+                };
+                using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(filename, settings))
+                {
+                    XmlSerializer serializer = new XmlSerializer(OperationalMonitoring.GetType());
+                    OperationalMonitoring = (OperationalMonitoringType)serializer.Deserialize(reader);
+                }
+            }
+            catch
+            {
+                // Any failure, whether a missing file or malformed XML, is replaced by one generic
+                // exception and the original cause is not kept.
+                throw new Exception("Det gick inte att ladda filen.");
+            }
+        }
+
+
+        /// <summary>
+        /// Load an OperationalMonitoring xml-file and save to object-properties
+        /// </summary>
+        /// <param name="data">valid stream of data (containing xml data of the OperationalMonitoring)</param>
+        /// <param name="filename">explicit filename (string). is needed to determine if file is compressed or not.</param>
+        public void LoadOperationalMonitoring(Stream data, string filename)
+        {
+            // Only the extension decides compression: ".momz" is read as compressed, and anything
+            // else is read as plain. The check ignores case.
+            if (Path.GetExtension(filename).ToLower().StartsWith(".momz"))
+            {
+                OperationalMonitoring = StanForD2010Helpers.LoadStanForD2010File<OperationalMonitoringType>(data, true);
+            }
+            else
+            {
+                OperationalMonitoring = StanForD2010Helpers.LoadStanForD2010File<OperationalMonitoringType>(data, false);
+            }
+        }
+
+
+
+        /// <summary>
+        /// Returnerar senast laddat (eller inte laddat overhuvudtaget) operationella uppmätningen.
+        /// </summary>
+        public OperationalMonitoringType OperationalMonitoring { get; private set; }
+
+    }
+}

@@ -1,0 +1,48 @@
+using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using SilviA.Classes.StanForD_v3p6;
+
+namespace App.Threading
+{
+    internal static class ForestCertificationConverter
+    {
+        /// <summary>
+        /// Entries follow the order of the input array, one per recognised code.
+        /// </summary>
+        public static ForestCertificationListCollection ToCertificationCollection(ForestCertificationType[] certificationTypes)
+        {
+            ForestCertificationListCollection collection = new ForestCertificationListCollection();
+            // A null array means no codes were given and becomes a single NA entry; an empty array
+            // yields an empty collection.
+            if (certificationTypes == null)
+            {
+                certificationTypes = new ForestCertificationType[] { ForestCertificationType.NA };
+            }
+            foreach (ForestCertificationType certificationType in certificationTypes)
+            {
+                switch (certificationType)
+                {
+                    case ForestCertificationType.EU:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.EU));
+                        break;
+                    case ForestCertificationType.FSC:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.FSC));
+                        break;
+                    case ForestCertificationType.PEFC:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.PEFC));
+                        break;
+                    case ForestCertificationType.RSPO:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.RSPO));
+                        break;
+                    case ForestCertificationType.NA:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.NA));
+                        break;
+                    // Codes outside the five listed are skipped, so the result can be shorter than
+                    // the input; duplicate codes each add their own entry.
+                    default:
+                        continue;
+                }
+            }
+            return collection;
+        }
+    }
+}

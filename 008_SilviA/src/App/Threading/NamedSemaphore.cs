@@ -1,0 +1,30 @@
+namespace App.Threading {
+	using System;
+	using System.Threading;
+
+    /// <summary>
+    /// Counting semaphore shared across processes by name; copies opening the same name share one
+    /// count.
+    /// </summary>
+    class NamedSemaphore : WaitHandle {
+		internal NamedSemaphore (int initialCount, int maximumCount, string name) {
+			IntPtr handle = NativeMethods.CreateSemaphore (IntPtr.Zero, initialCount, maximumCount, name);
+			this.Handle = handle;
+		}
+
+		internal int Release () {
+			return Release (1);
+		}
+
+        /// <summary>
+        /// Returns the count before the release.
+        /// </summary>
+        internal int Release(int releaseCount) {
+			int previousCount = 0;
+            if (!NativeMethods.ReleaseSemaphore (this.Handle, releaseCount, out previousCount)) {
+				throw new Exception ();
+			}
+			return previousCount;
+		}
+	}
+}

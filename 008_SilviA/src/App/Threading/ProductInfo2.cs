@@ -1,0 +1,17 @@
+namespace App.Threading
+{
+    class ProductInfo2 : SilviA.Classes.EventHandlingHelperClass
+    {
+        string productId;
+        string path;
+        public ProductInfo2()
+        {
+        }
+        /// <summary>
+        /// Both setters raise change notification through the base SetProperty, and its return
+        /// value is not used.
+        /// </summary>
+        public string ProductId                { get => productId; set { var g = SetProperty(ref productId, value, Strings.GetString(161014)); } }
+        public string Path                { get => path; set { var g = SetProperty(ref path, value, Strings.GetString(152475)); } }
+    }
+}

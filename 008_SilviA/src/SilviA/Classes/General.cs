@@ -1,0 +1,112 @@
+using System.Windows;
+using System.Windows.Media;
+using EvdaNix.StanForD;
+
+
+namespace SilviA.Classes
+{
+	
+	public static class General
+	{
+		/// Public...
+
+		/// Methods...
+
+		/// GetEnumForVersion...
+
+		#region GetEnumForVersion.
+		
+		public static StanForD2010VersionEnum GetEnumForVersion(string version)
+		{
+			// Check for empty string...
+			if (string.IsNullOrWhiteSpace(version))
+			{
+				// Empty version is unknown.
+				return StanForD2010VersionEnum.Unknown;
+			}
+
+			// Contains 0.1.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_10))
+			{
+				// Checks run in this order and the first match wins, so a text containing several
+				// of these strings maps by the earliest check. Null or whitespace text, and text
+				// matching none, give Unknown.
+				return StanForD2010VersionEnum.StanForD_01;
+			}
+
+			// Contains 0.2.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_11))
+			{
+				return StanForD2010VersionEnum.StanForD_02;
+			}
+
+			// Contains 0.3.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_12))
+			{
+				return StanForD2010VersionEnum.StanForD_04;
+			}
+
+			// Contains 0.4.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_13))
+			{
+				return StanForD2010VersionEnum.StanForD_08;
+			}
+
+			// Contains 0.5.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_14))
+			{
+				return StanForD2010VersionEnum.StanForD_09;
+			}
+
+			// Contains 0.6.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_15))
+			{
+				return StanForD2010VersionEnum.StanForD_10;
+			}
+
+			// Contains 0.7.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_16))
+			{
+				return StanForD2010VersionEnum.StanForD_11;
+			}
+
+			// Contains 0.8.
+			if (version.Contains(StanForD2010VersionStringEnum.StanForD_17))
+			{
+				return StanForD2010VersionEnum.StanForD_12;
+			}
+
+			// Fallback on unknown.
+			return StanForD2010VersionEnum.Unknown;
+		}
+
+		#endregion GetEnumForVersion.
+		
+		/// FindVisualParent...
+
+		#region FindVisualParent.
+
+		public static T FindVisualParent<T>(UIElement element) where T : UIElement
+		{
+			// The search starts with the element itself, so it is returned when it is already of
+			// type T.
+			var parent = element;
+			while (parent != null)
+			{
+				var correctlyTyped = parent as T;
+				if (correctlyTyped != null)
+				{
+					return correctlyTyped;
+				}
+
+				// A parent that is not a UIElement ends the search with null.
+				parent = VisualTreeHelper.GetParent(parent) as UIElement;
+				}
+
+			return null;
+		}
+
+		#endregion FindVisualParent.
+     }
+
+}

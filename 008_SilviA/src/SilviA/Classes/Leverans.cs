@@ -1,0 +1,128 @@
+using Unicum;
+
+namespace SilviA.Classes
+{
+    /// <summary>
+    /// Holds the editable details of one delivery. Every field is kept as a string without parsing,
+    /// including ModificationDate and Density.
+    /// </summary>
+    public class Leverans : EventHandlingHelperClass
+    {
+        private bool _isSelected;
+        private string _deliveryName;
+        private string _deliveryUserID;
+        private string _deliveryInfo;
+        private string _deliveryVersion;
+        private string _modificationDate;
+        private string _deliveryDestination;
+        private string _density;
+        private string _note;
+        private string _exportPath;
+
+        /// <summary>
+        /// All fields start null and IsSelected starts false.
+        /// </summary>
+        public Leverans()
+        {
+            
+        }
+
+        public bool IsSelected
+        {
+            get { return _isSelected; }
+            set
+            {
+                // The result of SetProperty is discarded, so the setter behaves the same whether
+                // or not the value changed.
+                bool _ = this.SetProperty(ref _isSelected, value);
+            }
+        }
+
+        public string DeliveryName
+        {
+            get { return _deliveryName; }
+            set
+            {
+                bool _ = this.SetProperty(ref _deliveryName, value);
+            }
+        }
+
+        public string DeliveryUserID
+        {
+            get { return _deliveryUserID; }
+            set
+            {
+                bool _ = this.SetProperty(ref _deliveryUserID, value);
+            }
+        }
+
+        public string DeliveryInfo
+        {
+            get { return _deliveryInfo; }
+            set
+            {
+                bool _ = this.SetProperty(ref _deliveryInfo, value);
+            }
+        }
+
+        public string DeliveryVersion
+        {
+            get { return _deliveryVersion; }
+            set
+            {
+                bool _ = this.SetProperty(ref _deliveryVersion, value);
+            }
+        }
+
+        public string ModificationDate
+        {
+            get { return _modificationDate; }
+            set
+            {
+                bool _ = this.SetProperty(ref _modificationDate, value);
+            }
+        }
+
+        public string DeliveryDestination
+        {
+            get { return _deliveryDestination; }
+            set
+            {
+                bool _ = this.SetProperty(ref _deliveryDestination, value);
+            }
+        }
+
+        public string Density
+        {
+            get { return _density; }
+            set
+            {
+                bool _ = this.SetProperty(ref _density, value);
+            }
+        }
+
+        public string Note
+        {
+            get { return _note; }
+            set
+            {
+                bool _ = this.SetProperty(ref _note, value);
+            }
+        }
+
+        public string ExportPath
+        {
+            get { return _exportPath; }
+            set
+            {
+                bool _ = this.SetProperty(ref _exportPath, value);
+            }
+        }
+
+        /// <summary>
+        /// Path is a plain auto-property and, unlike the other properties, does not go through
+        /// SetProperty.
+        /// </summary>
+        public string Path { get; set; }
+    }
+}

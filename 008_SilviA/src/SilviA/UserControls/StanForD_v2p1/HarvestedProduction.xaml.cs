@@ -1,0 +1,60 @@
+using App.Threading;
+using EvdaNix.StanForD;
+
+using SilviA.ViewModel.StanForD_v2p1;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace SilviA.UserControls.StanForD_v2p1 {
+    /// <summary>
+    /// Interaction logic for HarvestedProduction.xaml
+    /// </summary>
+    public partial class HarvestedProductionUserControl : UserControl {
+        public HarvestedProductionUserControl() {
+            InitializeComponent();
+            ApplyLocalizedTexts();
+        }
+
+        public HarvestedProductionUserControl(string filename) {
+            InitializeComponent();
+            ApplyLocalizedTexts();
+
+            // This constructor never sets IsEnabled back to true.
+            IsEnabled = false;
+
+            // Lower-casing makes the extension match regardless of case, and a null filename gives
+            // a null extension, which the checks below skip, leaving every tab visible.
+            string extension = System.IO.Path.GetExtension(filename)?.ToLower();
+            if (extension != null && extension == Strings.GetString(66695)) {
+                ProductionDataTab.Visibility = Visibility.Collapsed;
+                ListTab.Visibility = Visibility.Collapsed;
+                SpiPinTab.Visibility = Visibility.Collapsed;
+            } else if (extension != null && extension == Strings.GetString(66704)) {
+                SpiPinTab.Visibility = Visibility.Collapsed;
+            }
+
+            FileName = filename;
+            LoadFile(filename);
+        }
+
+        /// <summary>
+        /// In-memory data: the control stays enabled, every tab remains visible, and the metadata
+        /// tab is filled.
+        /// </summary>
+        public HarvestedProductionUserControl(HarvestedProductionInterface_v2p1 hpr) {
+            InitializeComponent();
+            ApplyLocalizedTexts();
+
+            productionHandler.LoadHarvestedProduction(hpr);
+
+            PopulateMetaDataTabItem();
+        }
+
+        private readonly HarvestedProductionHandler productionHandler = new HarvestedProductionHandler();
+        public HarvestedProductionHandler HarvestedProductionHandler {
+            get {
+                return productionHandler;
+            }
+        }
+    }
+}

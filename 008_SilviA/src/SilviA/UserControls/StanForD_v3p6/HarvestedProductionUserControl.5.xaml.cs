@@ -1,0 +1,40 @@
+using C1.WPF.FlexGrid;
+using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using SilviA.Classes;
+using SilviA.ViewModel;
+using SilviA.ViewModel.StanForD_v3p6;
+using System.Linq;
+using System.Security.Policy;
+
+namespace SilviA.UserControls.StanForD_v3p6
+{
+	public partial class HarvestedProductionUserControl : System.Windows.Controls.UserControl
+	{
+		readonly HarvestedProductionHandler productionHandler;
+		/// <summary>
+		/// Keys are compared through their string form, so the two key types need not match; a null
+		/// stem is never selected.
+		/// </summary>
+		bool IsSelectedStem(StemHarvestedProductionType shd) => shd != null && shd.StemKey.ToString() == productionHandler.SelectedStem.ID.ToString();
+
+		void UpdateAllSummary()
+		{
+
+			// Items of another type become null here rather than being skipped.
+			var rowinfoAll = summaryflexGridAll.ItemsSource.OfType<object>().Select(a => a as ProductionInfoSummaryRow); // harv
+			var felledrowinfoAll = summaryflexGridAllFelled.ItemsSource.OfType<object>().Select(a => a as FelledProductionSummaryRow);
+
+			var rowinfo = summaryflexGrid.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
+			var felledrowinfo = summaryflexGridFelled.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
+
+			// Union drops rows found in both lists, so each row is summarized once.
+			ProductionInfoSummaryRow.Summarize(
+				rowinfoAll.Union(rowinfo).ToList(),
+				"All harvested trees");
+
+			FelledProductionSummaryRow.Summarize(
+				felledrowinfoAll.Union(felledrowinfo).ToList(),
+				"All felled trees");
+		}
+	}
+}

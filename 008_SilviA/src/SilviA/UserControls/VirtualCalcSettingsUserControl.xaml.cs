@@ -1,0 +1,52 @@
+using System.Windows;
+using System.Windows.Controls;
+using App.Threading;
+using SilviA.ViewModel;
+
+
+namespace SilviA.UserControls
+{
+    /// <summary>
+    /// Interaction logic for VirtualCalcSettingsUserControl.xaml
+    /// </summary>
+    public partial class VirtualCalcSettingsUserControl : UserControl
+    {
+        VirtualCalcSettingsViewModel ViewModel;
+
+        public VirtualCalcSettingsUserControl()
+        {
+            InitializeComponent();
+            // The view model is created by the XAML during InitializeComponent, so this must come
+            // after it. A DataContext set later is not picked up here.
+            ViewModel = DataContext as VirtualCalcSettingsViewModel;
+        }
+
+        /// <summary>
+        /// Her settes og hentes filnavnet i visningsmodellen.
+        /// </summary>
+        public string FileName
+        {
+            get { return ViewModel.Filename; }
+            set { ViewModel.Filename = value; }
+        }
+
+        /// <summary>
+        /// Her fjernes tastaturfokus og innstillingene lagres.
+        /// </summary>
+        internal void SaveSettings()
+        {
+            // Focus is cleared before saving, so keep this order.
+            AppInfo.ClearKeyboardFocus();
+            ViewModel.SaveSettings();
+        }
+
+        /// <summary>
+        /// Her lastes innstillingene fra valgt fil.
+        /// </summary>
+        /// <param name="fileName"></param>
+        internal void LoadSettingsFile(string fileName)
+        {
+            ViewModel.LoadSettingsFile(fileName);
+        }
+    }
+}

@@ -1,0 +1,430 @@
+using C1.WPF.FlexGrid;
+using EvdaNix.Extensions;
+using EvdaNix.Helpers;
+using EvdaNix.Schema.StanForD;
+using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using EvdaNix.Shared.UNICUM;
+using EvdaNix.StanForD;
+using SilviA.Classes;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows;
+
+namespace SilviA.ViewModel
+{
+    public partial class HarvestedProductionHandler : EventHandlingHelperClass
+    {
+        #region Declarations
+        #endregion
+
+        #region Handle StandHandlingInformationType
+        /// <summary>
+        /// Builds one row per source row, except the last. Each cell is the text "scaled
+        /// volume/scaled production", rounded to whole numbers, with column 0 copied as the row
+        /// label.
+        /// </summary>
+        DataTable CreateProductionByStemBasedByProductTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable VolumeByProductTable, decimal PriAreaFactor)
+        {
+            DataTable DataTable = CreateProductionBasedByTreeSiteTable(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
+
+            // The last column of the created table is dropped, so it gets no value in the loop
+            // below.
+            if (DataTable.Columns.Count > 0)
+                DataTable.Columns.RemoveAt(DataTable.Columns.Count - 1);
+            if (DataTable.Rows.Count > 0)
+                DataTable.Rows.RemoveAt(VolumeByProductTable.Rows.Count - 1);
+
+            foreach (DataRow SourceTableRow in VolumeByProductTable.Rows)
+            {
+                // The source's last row is never copied, because it serves as the divisor row.
+                if (VolumeByProductTable.Rows.IndexOf(SourceTableRow) != VolumeByProductTable.Rows.Count - 1)
+                {
+                    var DestinationTableRow = DataTable.NewRow();
+                    DataTable.Rows.Add(DestinationTableRow);
+                    foreach (DataColumn DestinationTableColumn in DataTable.Columns)
+                    {
+
+                        // Only column 0 takes the label as is. Every other column is filled by
+                        // name from the source, so those names must exist in the source table.
+                        if (DataTable.Columns.IndexOf(DestinationTableColumn) < 1)
+                        {
+                            DestinationTableRow[0] = SourceTableRow[0];
+                            continue;
+                        }
+                        decimal TreeSearchProductionVolume = 0M;
+                        if (PriAreaFactor != 0)
+                            TreeSearchProductionVolume = Convert.ToDecimal(SourceTableRow[DestinationTableColumn.ColumnName]) * (1000M / PriAreaFactor);
+
+                        // The divisor is the bottom-right cell of ProductionTable, so every column
+                        // is scaled by that same value. CreateProductionInfoTable instead divides
+                        // by the last row of the matching column.
+                        decimal ProductionTableCellValue = Convert.ToDecimal(ProductionTable.Rows[ProductionTable.Rows.Count - 1][ProductionTable.Columns.Count - 1]);
+
+                        decimal ProductionPerHectareInCubicMetersUnderBark = 0M;
+                        // ProductionTable is read at the source row's index and the destination
+                        // column's index, so it must have at least as many rows and columns as
+                        // those. For example, a cell of 30 with a corner value of 800 gives 30 *
+                        // 1.25 = 37.5.
+                        if (ProductionTableCellValue != 0)
+                            ProductionPerHectareInCubicMetersUnderBark = Convert.ToDecimal(ProductionTable.Rows[VolumeByProductTable.Rows.IndexOf(SourceTableRow)][DataTable.Columns.IndexOf(DestinationTableColumn)]) * (1000M / ProductionTableCellValue);
+
+                        // Avverkningsvolym under bark, m³fub per hektar (2 volymslag)
+
+                        DestinationTableRow[DestinationTableColumn.ColumnName] =
+                            Math.Round(TreeSearchProductionVolume, 0) + "/" + Math.Round(ProductionPerHectareInCubicMetersUnderBark, 0);
+
+                    }
+
+                }
+            }
+            return DataTable;
+        }
+
+        /// <summary>
+        /// Like the volume table, but the left value is the tree count scaled by its column's total
+        /// in the last TreeCount row.
+        /// </summary>
+        DataTable CreateProductionInfoTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable TreeCount)
+        {
+            DataTable DataTable = CreateProductionBasedByTreeSiteTable(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
+
+            if (DataTable.Columns.Count > 0)
+                DataTable.Columns.RemoveAt(DataTable.Columns.Count - 1);
+            if (DataTable.Rows.Count > 0)
+                DataTable.Rows.RemoveAt(TreeCount.Rows.Count - 1);
+
+            foreach (DataRow SourceTableRow in TreeCount.Rows)
+            {
+                if (TreeCount.Rows.IndexOf(SourceTableRow) != TreeCount.Rows.Count - 1)
+                {
+                    var DestinationTableRow = DataTable.NewRow();
+                    DataTable.Rows.Add(DestinationTableRow);
+                    foreach (DataColumn DestinationTableColumn in DataTable.Columns)
+                    {
+
+                        if (DataTable.Columns.IndexOf(DestinationTableColumn) < 1)
+                        {
+                            DestinationTableRow[0] = SourceTableRow[0];
+                            continue;
+                        }
+                        else
+                        {
+                            // The last row of TreeCount is the divisor row for its column. For
+                            // example, 40 stems in a row against 400 in that column's last row
+                            // gives 40 * 2.5 = 100.
+                            decimal TreeCountTableCellValue = Convert.ToDecimal(TreeCount.Rows[TreeCount.Rows.Count - 1][DestinationTableColumn.ColumnName]);
+
+                            decimal NoMachinePerHa = 0M;
+                            if (TreeCountTableCellValue != 0)
+                                NoMachinePerHa = Convert.ToDecimal(SourceTableRow[DestinationTableColumn.ColumnName]) * (1000M / TreeCountTableCellValue);
+
+                            decimal ProductionTableCellValue = Convert.ToDecimal(ProductionTable.Rows[ProductionTable.Rows.Count - 1][DestinationTableColumn.ColumnName]);
+
+                            decimal ProductionPerHectareInCubicMetersUnderBark = 0M;
+                            if (ProductionTableCellValue != 0)
+                                ProductionPerHectareInCubicMetersUnderBark = Convert.ToDecimal(ProductionTable.Rows[TreeCount.Rows.IndexOf(SourceTableRow)][DataTable.Columns.IndexOf(DestinationTableColumn)]) * (1000M / ProductionTableCellValue);
+
+                            DestinationTableRow[DestinationTableColumn.ColumnName] =
+                                Math.Round(NoMachinePerHa, 0) + "/" + Math.Round(ProductionPerHectareInCubicMetersUnderBark, 0);
+
+                        }
+                    }
+
+                }
+            }
+            return DataTable;
+        }
+        #endregion
+        #region Properties
+        public IDValueObject SelectedReportType
+        {
+            get
+            {
+                // Defaults to the first report type on first read. It stays null while
+                // ReportTypeList is empty.
+                if (c63ec49ade4d79658025b8943f18981f4 == null)
+                {
+                    if (ReportTypeList.Count > 0)
+                        c63ec49ade4d79658025b8943f18981f4 = ReportTypeList[0];
+                }
+                return c63ec49ade4d79658025b8943f18981f4;
+            }
+            set
+            {
+                //Indicates that nothing is selected
+                if (SelectedSpecieProductListViewItem == null)
+                    return;
+
+                // The grids are rebuilt only when SetProperty reports a real change, so setting
+                // the same report type again does nothing.
+                if (SetProperty(ref c63ec49ade4d79658025b8943f18981f4, value))
+                {
+                    CreateProductionGridDataViewTable();
+                    CreateDistributionGridDataViewTable();
+                }
+            }
+
+        }
+
+
+        public DataView ProductionGridDataView
+        {
+            get
+            {
+                if (c2d6486c4675a45823c79f477f40268b6 == null)
+                {
+                    if (SelectedReportType == null)
+                        c3b66db8f4e9a92c83cca27e1be581d22 = new DataView();
+                }
+                return c3b66db8f4e9a92c83cca27e1be581d22;
+            }
+            set
+            {
+                // Also raises a change for DistributionGridDataView, so bindings on both grids
+                // re-read their views.
+                if (SetProperty(ref c3b66db8f4e9a92c83cca27e1be581d22, value))
+                    OnPropertyChanged("DistributionGridDataView");
+            }
+        }
+        public DataView DistributionGridDataView
+        {
+            get
+            {
+                if (c2d6486c4675a45823c79f477f40268b6 == null)
+                {
+                    if (SelectedReportType == null)
+                        c8c32174dc8dbe2f1e5609634c3a6be41 = new DataView();
+                }
+                return c8c32174dc8dbe2f1e5609634c3a6be41;
+            }
+            set { bool Changed = SetProperty(ref c8c32174dc8dbe2f1e5609634c3a6be41, value); }
+        }
+        public Visibility ShowRootExtensionsTab
+        {
+            get
+            {
+                if (Properties.Settings.Default.ShowExtensions)
+                {
+                    // If HarvestedProduction is null, the whole chain yields null and the tab
+                    // stays collapsed. Otherwise the tab shows when either the production or its
+                    // first machine has an extension, and only while the ShowExtensions setting is
+                    // on.
+                    if (HarvestedProduction?.Extension != null || ((MachineType)HarvestedProduction?.Machine[0])?.Extension != null)
+                        return Visibility.Visible;
+                    else
+                        return Visibility.Collapsed;
+                }
+                else
+                    return Visibility.Collapsed;
+
+            }
+        }
+        /// <summary>
+        /// Uses the same rule as the root extensions tab, so both tabs are always shown or hidden
+        /// together.
+        /// </summary>
+        public Visibility ShowStemProfileExtensionsTab
+        {
+            get
+            {
+                if (Properties.Settings.Default.ShowExtensions)
+                {
+                    if (HarvestedProduction?.Extension != null || ((MachineType)HarvestedProduction?.Machine[0])?.Extension != null)
+                        return Visibility.Visible;
+                    else
+                        return Visibility.Collapsed;
+                }
+                else
+                    return Visibility.Collapsed;
+
+            }
+        }
+        #endregion
+        #region Commands
+        #region AddSearchAttributeRelayCommand
+        public RelayCommand AddSearchAttributeRelayCommand
+        {
+            get
+            {
+                if (m_AddSearchAttributeRelayCommand == null)
+                    m_AddSearchAttributeRelayCommand = new RelayCommand(AddSearchAttributeRelayCommandExecuted, AddSearchAttributeRelayCommandCanExecute);
+                return m_AddSearchAttributeRelayCommand;
+            }
+            set
+            {
+                bool Changed = SetProperty(ref m_AddSearchAttributeRelayCommand, value);
+            }
+        }
+        private void AddSearchAttributeRelayCommandExecuted(object arg)
+        {
+            if (SelectedSearchAttribute != null)
+                if (SelectedSearchAttribute.SelectedSearchCriteria != null)
+                {
+                    // Adds a clone, not the selected instance itself. Nothing is added unless a
+                    // search criterion has been chosen.
+                    SelectedSearchAttributesCollection.Add((SearchAttributeBaseClass)SelectedSearchAttribute.Clone());
+                }
+        }
+        private bool AddSearchAttributeRelayCommandCanExecute(object arg)
+        {
+            return true;
+        }
+        #endregion
+        #region RemoveSearchAttributeRelayCommand
+        public RelayCommand RemoveSearchAttributeRelayCommand
+        {
+            get
+            {
+                if (m_RemoveSearchAttributeRelayCommand == null)
+                    m_RemoveSearchAttributeRelayCommand = new RelayCommand(RemoveSearchAttributeRelayCommandExecuted, RemoveSearchAttributeRelayCommandCanExecute);
+                return m_RemoveSearchAttributeRelayCommand;
+            }
+            set
+            {
+                bool Changed = SetProperty(ref m_RemoveSearchAttributeRelayCommand, value);
+            }
+        }
+        private void RemoveSearchAttributeRelayCommandExecuted(object arg)
+        {
+            if (SelectedSearchAttributesCollection.Count > 0)
+            {
+                // Iterates from the end so RemoveAt does not shift entries that have not been
+                // visited yet.
+                for (int x = SelectedSearchAttributesCollection.Count - 1; x >= 0; x--)
+                {
+                    if (SelectedSearchAttributesCollection[x].IsSelected)
+                    {
+                        SelectedSearchAttributesCollection.RemoveAt(x);
+                    }
+                }
+            }
+        }
+        private bool RemoveSearchAttributeRelayCommandCanExecute(object arg)
+        {
+            if (SelectedSearchAttributesCollection != null)
+            {
+                if (SelectedSearchAttributesCollection.Count > 0)
+                    return SelectedSearchAttributesCollection.Where(i => !i.IsSelected).Any();
+            }
+            return false;
+        }
+        #endregion
+        #region RemoveAllSearchAttributeRelayCommand
+        public RelayCommand RemoveAllSearchAttributeRelayCommand
+        {
+            get
+            {
+                if (m_RemoveAllSearchAttributeRelayCommand == null)
+                    m_RemoveAllSearchAttributeRelayCommand = new RelayCommand(RemoveAllSearchAttributeRelayCommandExecuted, RemoveAllSearchAttributeRelayCommandCanExecute);
+                return m_RemoveAllSearchAttributeRelayCommand;
+            }
+            set
+            {
+                bool Changed = SetProperty(ref m_RemoveAllSearchAttributeRelayCommand, value);
+            }
+        }
+        private void RemoveAllSearchAttributeRelayCommandExecuted(object arg)
+        {
+            SelectedSearchAttributesCollection.Clear();
+        }
+        private bool RemoveAllSearchAttributeRelayCommandCanExecute(object arg)
+        {
+            if (SelectedSearchAttributesCollection != null)
+                return SelectedSearchAttributesCollection.Count > 0;
+
+            return false;
+        }
+        #endregion
+        #region ApplySearchFilterRelayCommand
+        public RelayCommand ApplySearchFilterRelayCommand
+        {
+            get
+            {
+                if (m_ApplySearchFilterRelayCommand == null)
+                    m_ApplySearchFilterRelayCommand = new RelayCommand(ApplySearchFilterRelayCommandExecuted, ApplySearchFilterRelayCommandCanExecute);
+                return m_ApplySearchFilterRelayCommand;
+            }
+            set
+            {
+                bool Changed = SetProperty(ref m_ApplySearchFilterRelayCommand, value);
+            }
+        }
+        private void ApplySearchFilterRelayCommandExecuted(object arg)
+        {
+            if (SelectedSpecie == null)
+            {
+
+                // Create the stem selection list for all species. Only stems that passes the filter string will be selected.
+                CreateStemSelectionListByKey("default");
+                FilterString = SelectedSearchAttributesCollection.FilterString;
+                return;
+            }
+            // The stem selection list is keyed by the selected species ID. FilterString is updated
+            // only after that list is rebuilt.
+            CreateStemSelectionListByKey(SelectedSpecie.ID.ToString());
+
+            FilterString = SelectedSearchAttributesCollection.FilterString;
+        }
+        private bool ApplySearchFilterRelayCommandCanExecute(object arg)
+        {
+            return true;
+        }
+        #endregion
+        #endregion
+        public string FilterString
+        {
+            get { return c66092c5d23cc50b2d136d86f3bef4ea5; }
+            set { bool Changed = SetProperty(ref c66092c5d23cc50b2d136d86f3bef4ea5, value); }
+        }
+
+
+        public SearchAttributeBaseClassCollection SelectedSearchAttributesCollection
+        {
+            get
+            {
+                if (c36f25fb9555883b3b0e4cf950e092d98 == null)
+                {
+                    // FilterString is synced when the collection is first created, so it matches
+                    // the empty criteria list before any criterion is added.
+                    c36f25fb9555883b3b0e4cf950e092d98 = new SearchAttributeBaseClassCollection();
+                    FilterString = c36f25fb9555883b3b0e4cf950e092d98.FilterString;
+                }
+                return c36f25fb9555883b3b0e4cf950e092d98;
+
+            }
+            set { bool Changed = SetProperty(ref c36f25fb9555883b3b0e4cf950e092d98, value); }
+
+        }
+
+
+        public SearchAttributeBaseClassCollection SearchAttributeCollection
+        {
+            get
+            {
+                if (c03422d731ac2d760eb1c6eb307f46565 == null)
+                    c03422d731ac2d760eb1c6eb307f46565 = new SearchAttributeBaseClassCollection();
+                return c03422d731ac2d760eb1c6eb307f46565;
+            }
+            set
+            {
+                // The chosen criteria are cleared before the swap, so none from the old attribute
+                // set remain. FilterString is then refreshed to match.
+                SelectedSearchAttributesCollection.Clear();
+                bool Changed = SetProperty(ref c03422d731ac2d760eb1c6eb307f46565, value);
+                // Assumes the new collection has at least one entry, since index 0 is selected
+                // right after the assignment.
+                SelectedSearchAttribute = SearchAttributeCollection[0];
+                FilterString = SelectedSearchAttributesCollection.FilterString;
+            }
+
+        }
+
+
+        public SearchAttributeBaseClass SelectedSearchAttribute
+        {
+            get { return c934ea3c1842467b9774cf433110fcab4; }
+            set { bool Changed = SetProperty(ref c934ea3c1842467b9774cf433110fcab4, value); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using C1.WPF;
+using C1.WPF.DataGrid;
+using C1.WPF.FlexGrid;
+using EvdaNix.Http;
+using EvdaNix.Helpers;
+using EvdaNix.Schema.SilviCalc;
+using EvdaNix.Schema.StanForD;
+using SilviA.Classes;
+using System.Data.SqlTypes;
+using System.Windows;
+using System.Windows.Controls;
+using static SilviA.Common;
+
+namespace SilviA.ViewModel
+{
+    public partial class HarvestedProductionHandler : EventHandlingHelperClass
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using EvdaNix.StanForD;
+
+namespace SilviA.ViewModel
+{
+    /// <summary>
+    /// Bindable list of v3.4 machine types, copied in order. Throws on a null list.
+    /// </summary>
+    public class MachineTypeCategoryList_v3p4 : ObservableCollection<MachineTypeObject_v3p4>
+    {
+        public MachineTypeCategoryList_v3p4(List<MachineTypeObject_v3p4> list)
+        {
+            foreach (var item in list)
+            {
+                this.Add(item);
+            }
+        }
+    }
+}
