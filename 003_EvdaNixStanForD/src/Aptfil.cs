@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using EvdaNix.Schema.StanForD.Base;
 using System.IO;
 
 namespace EvdaNix.StanForD

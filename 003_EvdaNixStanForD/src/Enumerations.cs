@@ -34,7 +34,8 @@ namespace EvdaNix.StanForD
     {
         NoAction,
         StopProduction,
-        StopProductionAndSetZeroPrice
+        StopProductionAndSetZeroPrice,
+        VetNotSupported
     }
 
     public enum DiameterMeasuringTypes
@@ -74,7 +75,7 @@ namespace EvdaNix.StanForD
     }
 
     /// <summary>
-    /// Codes run from 1 to 14. Through 8, E0 and ET alternate: odd codes are E0 and even codes are
+    /// Codes run from 1 to 17. Through 8, E0 and ET alternate: odd codes are E0 and even codes are
     /// ET.
     /// </summary>
     public enum TimeRegistrationType
@@ -93,6 +94,9 @@ namespace EvdaNix.StanForD
         TRAILER = 12,
         DISTURBANCE = 13,
         MEAL_BREAK = 14,
+        UNPRODUCTIVE_TERRAIN_WORK = 15,
+        OTHER_UNUTILIZEDTIME = 16,
+        OTHER_DOWNTIME = 17,
     }
 
     public enum VolumeTypes
@@ -101,5 +105,41 @@ namespace EvdaNix.StanForD
         IntendedLength,
         CutLengthFallingDm,
         RoundedDownNearestMidDm
+    }
+
+    /// <summary>
+    /// The codes the harvested production readers store in Log.ForcedCut for each cutting reason;
+    /// Undefined is the Log default of -1 and Mmtigt (9) stands for any other reason.
+    /// </summary>
+    public enum ForcedCutTypeEnum
+    {
+        Undefined = -1,
+        ButtlogGradeCut = 0,
+        ToplogGradeCut = 1,
+        ToplogDiaCut = 2,
+        ToplogLengthCut = 3,
+        LengthClass = 4,
+        ToplogToleranceCut = 5,
+        ToplogShortRestToleranceCut = 6,
+        ToplogDeadCell = 7,
+        Mmtigt = 9
+    }
+
+    /// <summary>
+    /// Values of Assortment.DistributionType.
+    /// </summary>
+    public static class DistributionTypes
+    {
+        public const int std_actual = 1;
+        public const int std_intended = 2;
+    }
+
+    /// <summary>
+    /// Values of Assortment.FreeCutType: 1 manual free buck, 2 top log as free buck.
+    /// </summary>
+    public static class FreeBuckTypes
+    {
+        public const int Manual = 1;
+        public const int Top_log = 2;
     }
 }

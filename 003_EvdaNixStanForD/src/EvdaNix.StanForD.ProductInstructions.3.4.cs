@@ -5,8 +5,6 @@ namespace EvdaNix.StanForD
     using System.Collections.Generic;
     using System.IO;
     using EvdaNix;
-    using EvdaNix.Api;
-    using EvdaNix.Api.CommonTypes;
     using EvdaNix.Helpers;
     using EvdaNix.Schema;
     using EvdaNix.Schema.StanForD.StanForD2010.V3p4;

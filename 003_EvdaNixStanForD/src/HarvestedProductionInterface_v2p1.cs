@@ -1,3 +1,4 @@
+using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.StanForD.Dto;
 using System;
@@ -146,7 +147,7 @@ namespace EvdaNix.StanForD
             }
 
             m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(
-                data);
+                data, false);
         }
 
         /// <summary>
@@ -1042,7 +1043,7 @@ namespace EvdaNix.StanForD
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_BARK_PARAMETER, mFileName);
                 if (stem.Barklat == 0)
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_BARK_LATITUDE, mFileName);
-                if (stem.Barktype == BarkFunction.NONE)
+                if (stem.Barktype == BarkFunctionCategory.None)
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_BARK_FUNCTION, mFileName);
                 #endregion
 

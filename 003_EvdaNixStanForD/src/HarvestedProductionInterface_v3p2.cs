@@ -708,7 +708,7 @@ namespace EvdaNix.StanForD
             classifiedProductDefinitionMachineHarvestedProductionType.PriceDefinition = new PriceDefinitionType { modificationRestricted = false, VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Shigaki };
             // The volume type is read here, but the volume length category is always written as
             // Undefined.
-            int i = assortment.VolumeType;
+            int i = (int)assortment.VolumeType;
 
             classifiedProductDefinitionMachineHarvestedProductionType.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Undefined;
 
@@ -1337,15 +1337,6 @@ namespace EvdaNix.StanForD
             return logTypeHarvestedProductionList.ToArray();
         }
 
-    }
-
-    /// <summary>
-    /// Pairs a display name with a machine category for lists built by GetMachineTypeObject.
-    /// </summary>
-    public class MachineTypeObject_v3p2
-    {
-        public string Name { get; set; }
-        public MachineCategoryType value { get; set; }
     }
 
 

@@ -783,7 +783,7 @@ namespace EvdaNix.StanForD
                 modificationRestricted = false,
                 VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.None
             };
-            int volType = assortment.VolumeType;
+            int volType = (int)assortment.VolumeType;
             classAssortmentDef.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.None;
 
             classAssortmentDef.PriceDefinition.VolumeDiameterCategory = new VolumeDiameterCategoryBaseType();
@@ -989,7 +989,7 @@ namespace EvdaNix.StanForD
                 {
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_BARK_LATITUDE, m_FileName);
                 }
-                if (aStem.Barktype == BarkTypeEnum.Unknown)
+                if (aStem.Barktype == BarkFunctionCategory.None)
                 {
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_BARK_FUNCTION, m_FileName);
                 }

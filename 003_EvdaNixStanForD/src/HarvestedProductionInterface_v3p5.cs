@@ -1,3 +1,4 @@
+using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 using System;
 using System.Collections.Generic;
@@ -109,11 +110,11 @@ namespace EvdaNix.StanForD
             // as plain XML.
             if (Path.GetExtension(filename).ToLower().StartsWith(".hprz"))
             {
-                HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, useCodec: true);
+                HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, zipped: true);
             }
             else
             {
-                HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, useCodec: false);
+                HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, zipped: false);
             }
         }
 

@@ -5,6 +5,8 @@ using V3p1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 using V3p2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
 using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 using V3p4 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
+using V3p5 = EvdaNix.Schema.StanForD.StanForD2010.V3p5;
+using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using System.Xml.Schema;
 
 namespace EvdaNix.StanForD
@@ -289,7 +291,7 @@ namespace EvdaNix.StanForD
     #region v3p4
     /// <summary>
     /// The 3.4 set covers only product condition, bark function, distribution and limitation
-    /// category.
+    /// category, and machine type.
     /// </summary>
     public class ProductConditionObject_v3p4
     {
@@ -311,5 +313,54 @@ namespace EvdaNix.StanForD
         public V3p4.LimitationCategoryType value { get; set; }
         public string Name { get; set; }
     }
+    public class MachineTypeObject_v3p4
+    {
+        /// <summary>
+        /// Holds the machine category type.
+        /// </summary>
+        public V3p4.MachineCategoryType value { get; set; }
+        public string Name { get; set; }
+    }
     #endregion v3p4
+    #region v3p5
+    /// <summary>
+    /// The 3.5 set holds only the machine type.
+    /// </summary>
+    public class MachineTypeObject_v3p5
+    {
+        /// <summary>
+        /// Holds the machine category type.
+        /// </summary>
+        public V3p5.MachineCategoryType value { get; set; }
+        public string Name { get; set; }
+    }
+    #endregion v3p5
+    #region v3p6
+    /// <summary>
+    /// The 3.6 set covers distribution, limitation category and result, and machine type.
+    /// </summary>
+    public class DistributionCategoryObject_v3p6
+    {
+        public V3p6.DistributionCategoryType value { get; set; }
+        public string Name { get; set; }
+    }
+    public class LimitationCategoryObject_v3p6
+    {
+        public V3p6.LimitationCategoryType value { get; set; }
+        public string Name { get; set; }
+    }
+    public class LimitationResultObject_v3p6
+    {
+        public V3p6.LimitationResultType value { get; set; }
+        public string Name { get; set; }
+    }
+    public class MachineTypeObject_v3p6
+    {
+        /// <summary>
+        /// Holds the machine category type.
+        /// </summary>
+        public V3p6.MachineCategoryType value { get; set; }
+        public string Name { get; set; }
+    }
+    #endregion v3p6
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using EvdaNix.Extension;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.BaseTypes;
 

@@ -14,7 +14,7 @@ namespace EvdaNix.StanForD
     /// then added to the machine's stem list, and the held stems are merged into it by stem number.
     /// Finally every stem is renumbered from the first stem's number.
     /// </summary>
-    private static void AddStemData(Xml.V2p1.HarvestedProductionInterface_v2p1 hpr, PriFil priFil, List<int> assortmentUniqueCode)
+    private static void AddStemData(HarvestedProductionInterface_v2p1 hpr, PriFil priFil, List<int> assortmentUniqueCode)
     {
       List<Xml.V2p1.StemHarvestedProductionType> TrailerNexStems = new List<Xml.V2p1.StemHarvestedProductionType>();
       bool TrailerNexStem = false;

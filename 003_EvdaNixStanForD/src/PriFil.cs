@@ -1,4 +1,3 @@
-using EvdaNix.BaseTypes.Extensions;
 using EvdaNix.Schema.StanForD;
 
 namespace EvdaNix.StanForD

@@ -1,3 +1,4 @@
+using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using System;
 using System.Collections.Generic;

@@ -226,6 +226,10 @@ namespace EvdaNix.StanForD
                     return StanForD2010VersionEnum.V3P5;
                 case "3.6":
                     return StanForD2010VersionEnum.V3P6;
+                case "4.0":
+                    return StanForD2010VersionEnum.V4P0;
+                case "4.1":
+                    return StanForD2010VersionEnum.V4P1;
                 default:
                     return StanForD2010VersionEnum.Unknown;
             }

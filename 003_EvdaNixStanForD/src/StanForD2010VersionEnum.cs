@@ -24,6 +24,10 @@ namespace EvdaNix.StanForD
         V3P5,
         [EnumStringValue("3.6")]
         V3P6,
+        [EnumStringValue("4.0")]
+        V4P0,
+        [EnumStringValue("4.1")]
+        V4P1,
         [EnumStringValue("Unknown")]
         Unknown
 

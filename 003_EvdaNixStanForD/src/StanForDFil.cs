@@ -128,17 +128,17 @@ namespace EvdaNix.StanForD
         {
             --trsl;
             // Checking NumTreeSpec_111t1 first also makes sure the count variable exists before
-            // its Length is read.
+            // its count is read.
             if (!VariabelKontroll(NumTreeSpec_111t1))
             {
                 return string.Empty;
             }
-            if (trsl >= NumTreeSpec_111t1.Length)
+            if (trsl >= NumTreeSpec_111t1[0])
             {
                 return string.Empty;
             }
 
-            if (VariabelKontroll(TreeSpec_120t1) && trsl <= TreeSpec_120t1.Length)
+            if (VariabelKontroll(TreeSpec_120t1) && trsl < TreeSpec_120t1.Length)
             {
                 return TreeSpec_120t1[trsl];
             }

@@ -279,7 +279,7 @@ namespace EvdaNix.SilviCalc
             // other kind gives None, whatever the flag says.
             switch (assortment.LimitationType)
             {
-                case LimitationType.LimitationPercentDefects:
+                case LimitationType.InDiameterClass:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
                             LimitationCategoryType.MinimumVolumePercentage;
@@ -287,7 +287,7 @@ namespace EvdaNix.SilviCalc
                         productDefinition.LimitationDefinition.LimitationCategory
                             = LimitationCategoryType.MinimumPercentageCategory;
                     break;
-                case LimitationType.LimitationDefectLength:
+                case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
                             LimitationCategoryType.MinimumLimitationVolume;
@@ -295,7 +295,7 @@ namespace EvdaNix.SilviCalc
                         productDefinition.LimitationDefinition.LimitationCategory =
                             LimitationCategoryType.MinimumLimitationLength;
                     break;
-                case LimitationType.LimitationPercentSubgrades:
+                case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
                             LimitationCategoryType.MinimumSubVolumePercentage;
@@ -303,7 +303,7 @@ namespace EvdaNix.SilviCalc
                         productDefinition.LimitationDefinition.LimitationCategory =
                             LimitationCategoryType.MinumumSubPercentageCategory;
                     break;
-                case LimitationType.LimitationFixedLength:
+                case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
                             LimitationCategoryType.MinimumFixedLengthVolume;
@@ -319,11 +319,11 @@ namespace EvdaNix.SilviCalc
 
             switch (assortment.LimitationAction)
             {
-                case LimitationActionEnum.Part:
+                case LimitationActionEnum.StopProduction:
                     productDefinition.LimitationDefinition.LimitationResult =
                         LimitationResultType.ReducedProductandRemainder;
                     break;
-                case LimitationActionEnum.Discard:
+                case LimitationActionEnum.StopProductionAndSetZeroPrice:
                     productDefinition.LimitationDefinition.LimitationResult =
                         LimitationResultType.ReducedProductandResidual;
                     break;
@@ -366,14 +366,14 @@ namespace EvdaNix.SilviCalc
             // price type uses the two-decimal matrix.
             switch (assortment.PriceType)
             {
-                case PriceTypes.DbhPrice:
+                case PriceTypes.m3sEST:
                     productDefinition.PriceDefinition.VolumeDiameterCategory.Value =
                         VolumeDiameterCategoryType.DBHValues;
                     break;
-                case PriceTypes.NoDecimalPPriceInversedPrice:
-                case PriceTypes.NoDecimalPPriceOrderSpecified:
-                case PriceTypes.NoDecimalPPriceOrderSpecifiedInversedPrice:
-                case PriceTypes.NoDecimalPPriceOrderSpecifiedPPrice:
+                case PriceTypes.m3toDE:
+                case PriceTypes.m3miDE:
+                case PriceTypes.m3smimi:
+                case PriceTypes.m3sm:
                     productDefinition.PriceDefinition.VolumeDiameterCategory.Value
                         = VolumeDiameterCategoryType.NoDecimalsPricematrix;
                     break;
@@ -389,15 +389,15 @@ namespace EvdaNix.SilviCalc
             // A bucking condition outside these three leaves ProductCondition at its default.
             switch (assortment.BuckingCondition)
             {
-                case BuckingConditions.Free:
+                case BuckingConditions.Always:
                     productDefinition.ProductCondition =
                         ProductConditionType.Manual;
                     break;
-                case BuckingConditions.Scanner:
+                case BuckingConditions.Only_on_butt_log:
                     productDefinition.ProductCondition =
                         ProductConditionType.Scanner;
                     break;
-                case BuckingConditions.Maskin:
+                case BuckingConditions.Never_on_butt_log:
                     productDefinition.ProductCondition =
                         ProductConditionType.Machine;
                     break;
@@ -566,11 +566,11 @@ namespace EvdaNix.SilviCalc
                         new Schema.StanForD.StanForD2010.V3p6.BarkFunctionType();
                     switch (assortment.BarkCalcType)
                     {
-                        case BarkFunctionCategory.USA:
+                        case BarkFunctionCategory.German:
                             barkFunction.barkFunctionCategory =
                                 Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.USA;
                             break;
-                        case BarkFunctionCategory.Ellipse:
+                        case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
                             barkFunction.barkFunctionCategory =
                                 Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Ellipse;
                             break;
@@ -578,7 +578,7 @@ namespace EvdaNix.SilviCalc
                             barkFunction.barkFunctionCategory =
                                 Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.None;
                             break;
-                        case BarkFunctionCategory.SverigeEnlThoreltz:
+                        case BarkFunctionCategory.Skogforsk2004ScotsPine:
                             barkFunction.barkFunctionCategory =
                                 Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SkogforskScotsPine2004;
                             barkFunction.Item =
@@ -588,7 +588,7 @@ namespace EvdaNix.SilviCalc
                                     LatitudeSpecified = true
                                 };
                             break;
-                        case BarkFunctionCategory.SverigeEnlZacco:
+                        case BarkFunctionCategory.SwedishZacco:
                             barkFunction.barkFunctionCategory =
                                 Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SwedishZacco;
                             // The Zacco parameters are stored scaled down by 100 and 10000.
@@ -958,7 +958,7 @@ namespace EvdaNix.SilviCalc
             {
                 messageList.Add(
                     new StandForDNETMessage(
-                        StandForDNETMessageEnum.MachineDefinitionError, machineIndex
+                        StandForDNETMessageEnum.ERROR_MISSING_SPECIES_GROUP_DEFINITION, machineIndex
                     )
                 );
                 return null;
@@ -990,7 +990,7 @@ namespace EvdaNix.SilviCalc
             {
                 messageList.Add(
                     new StandForDNETMessage(
-                        StandForDNETMessageEnum.HarvestedProductionStemItemMissing,
+                        StandForDNETMessageEnum.ERROR_MISSING_STEM_ITEM,
                         machineIndex
                     )
                 );
@@ -1058,20 +1058,20 @@ namespace EvdaNix.SilviCalc
                 if (stem.VMR1 == 0 && stem.VMR2 == 0)
                     messageList.Add(
                         new StandForDNETMessage(
-                            StandForDNETMessageEnum.HarvestedProductionMissingBarkPars
+                            StandForDNETMessageEnum.ERROR_MISSING_BARK_PARAMETER
                         )
                     );
 
                 if (stem.Barklat == 0)
                     messageList.Add(
                         new StandForDNETMessage(
-                            StandForDNETMessageEnum.HarvestedProductionMissingLatitide
+                            StandForDNETMessageEnum.ERROR_MISSING_BARK_LATITUDE
                         )
                     );
                 if (stem.Barktype == StanForD.BarkFunctionCategory.None)
                     messageList.Add(
                         new StandForDNETMessage(
-                            StandForDNETMessageEnum.HarvestedProductionMissingBarkType
+                            StandForDNETMessageEnum.ERROR_MISSING_BARK_FUNCTION
                         )
                     );
 
@@ -1095,13 +1095,13 @@ namespace EvdaNix.SilviCalc
                 {
                     messageList.Add(
                         new StandForDNETMessage(
-                            StandForDNETMessageEnum.HarvestedProductionStemHasNoMeasures,
+                            StandForDNETMessageEnum.ERROR_MISSING_STEM_HEIGHT,
                             id
                         )
                     );
                     messageList.Add(
                         new StandForDNETMessage(
-                            StandForDNETMessageEnum.HarvestedProductionStemHasNoValidMeasure,
+                            StandForDNETMessageEnum.ERROR_MISSING_STEM_DIAMETER,
                             id
                         )
                     );

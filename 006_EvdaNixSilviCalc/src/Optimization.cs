@@ -80,7 +80,7 @@ namespace EvdaNix.SilviCalc
 
 			if (antalStammar <= 0)
 			{
-				messageList.Add(new StandForDNETMessage(StandForDNETMessageEnum.HavestedProductionDoestNotContainStems, new object[] { "STEMS_MISSING" }));
+				messageList.Add(new StandForDNETMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { "STEMS_MISSING" }));
 
 				return null;
 			}
@@ -90,7 +90,7 @@ namespace EvdaNix.SilviCalc
 
 			if (assortmentList.Count <= 0)
 			{
-				messageList.Add(new StandForDNETMessage(StandForDNETMessageEnum.HavestedProductionDoestNotContainStems, new object[] { "PRODUCTS_MISSING" }));
+				messageList.Add(new StandForDNETMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { "PRODUCTS_MISSING" }));
 				return null;
 			}
 
@@ -135,7 +135,7 @@ namespace EvdaNix.SilviCalc
 				message = Optimization.Optimering.Optimize(stem, assortmentList);
 
 				if (!string.IsNullOrWhiteSpace(message))
-					messageList.Add(new StandForDNETMessage(StandForDNETMessageEnum.StemCanNotBeOptimised, new object[] { message }));
+					messageList.Add(new StandForDNETMessage(StandForDNETMessageEnum.INFORMATION_SIMULATION, new object[] { message }));
 
 				progressCallback.Report(string.Format("{0}/{1}", m_ApteradeStammar, stemCount));
 
@@ -971,11 +971,12 @@ namespace EvdaNix.SilviCalc
 					var längd = stockBotten;
 					var hjälpstocklängd = stockBotten;
 
-					// Only the last log of a free-cut product (that is not solid-volume priced) is
-					// stretched to the product's MaxLength. The stretch is capped at m_MaxHojd.
+					// Only the last log of a free-cut product (whose volume length is not the class
+					// length) is stretched to the product's MaxLength. The stretch is capped at
+					// m_MaxHojd.
 					if (m_Utfall.NrOfLogs - 1 == blängd
 						&& assortmentList[bpostnr].FreeCutType > 0
-						&& assortmentList[bpostnr].VolumeType != VolumeTypes.Fastvolym)
+						&& assortmentList[bpostnr].VolumeType != VolumeTypes.IntendedLength)
 					{
 						// Den sista stocken i serien är också huggningfri.
 						if (toppdiamMin + assortmentList[bpostnr].MaxLength > m_MaxHojd)
@@ -1297,13 +1298,13 @@ namespace EvdaNix.SilviCalc
 					m_SimuleradStock.Toppvolym = toppvolym;
 					switch (assortmentList[bpostnr].PriceType)
 					{
-						case PriceTypes.Bokvolym:
+						case PriceTypes.m3to:
 							m_SimuleradStock.Bokvolym = m_SimuleradStock.Toppvolym;
 							break;
-						case PriceTypes.Telopris:
-						case PriceTypes.Tillverkningspris:
+						case PriceTypes.m3sNO:
+						case PriceTypes.m3sEST:
 							{
-								// Telo and manufacturing prices use a volume from dm-truncated
+								// The m3sNO and m3sEST prices use a volume from dm-truncated
 								// values. For example, bokdiam 236 mm and length 437 cm give 23
 								// and 43. Then 23 + 43/2·0.1 + 0.5 = 25.65, and (25.65/10)² · π/4
 								// · 43/1000 ≈ 0.222.
@@ -1557,8 +1558,8 @@ namespace EvdaNix.SilviCalc
 					// cutting.
 					if (stem.NoIndicators <= 0
 						|| slutpos >= assortment.PriceMatrix.GetLength(0)
-						&& assortment.BuckingCondition != BuckingConditions.AldrigBetur
-						&& assortment.BuckingCondition != BuckingConditions.Forbjuden)
+						&& assortment.BuckingCondition != BuckingConditions.Never_on_butt_log
+						&& assortment.BuckingCondition != BuckingConditions.Never)
 					{
 						var kvalitet = StemQuality(stem, startpos, slutpos, KvalitetsGränsTolerans, assortment.Quality, assortment);
 						if (stem.NoIndicators > 0 && GetIndikator(stem, startpos, slutpos, assortment.tolereraStamfel, out längdkrokdiameternedsättning, ref m_FinnsIndikatorer))
@@ -1813,17 +1814,17 @@ namespace EvdaNix.SilviCalc
 					var assortment = assortmentList[sortimenttType];
 					switch (assortment.ToleranceType)
 					{
-						// Kubik is an absolute value margin. Procent is a percentage of the
-						// optimal first log's price, so 2 on a price of 500 allows 10. Manniska is
+						// Currency is an absolute value margin. Percent is a percentage of the
+						// optimal first log's price, so 2 on a price of 500 allows 10. Permille is
 						// per mille of that price, so 2 allows 1.
-						case ToleranceTypes.Kubik:
+						case ToleranceTypes.Currency:
 							tillatenAvvikelse = (decimal)assortment.DistributionMaxDeviation;
 							break;
 
-						case ToleranceTypes.Procent:
+						case ToleranceTypes.Percent:
 							tillatenAvvikelse = allQueue[0].Stock1.Pris * ((decimal)assortment.DistributionMaxDeviation * 0.01M);
 							break;
-						case ToleranceTypes.Manniska:
+						case ToleranceTypes.Permille:
 							tillatenAvvikelse = allQueue[0].Stock1.Pris * ((decimal)assortment.DistributionMaxDeviation * 0.001M);
 							break;
 						default:
@@ -2124,17 +2125,17 @@ namespace EvdaNix.SilviCalc
 					}
 					else
 					{
-						if (assortment.BuckingCondition == BuckingConditions.Forbjuden)
+						if (assortment.BuckingCondition == BuckingConditions.Never)
 						{
 							pris = 0;
 							m_Anledning = Anledning.NeverBuck;
 						}
-						else if (assortment.BuckingCondition == BuckingConditions.PabeturstOK && startposition != 0)
+						else if (assortment.BuckingCondition == BuckingConditions.Only_on_butt_log && startposition != 0)
 						{
 							pris = 0;
 							m_Anledning = Anledning.OnlyBuckOnButtLog;
 						}
-						else if (assortment.BuckingCondition == BuckingConditions.AldrigBetur && startposition == 0)
+						else if (assortment.BuckingCondition == BuckingConditions.Never_on_butt_log && startposition == 0)
 						{
 							pris = 0;
 							m_Anledning = Anledning.NeverBuckOnButtLog;
@@ -2267,7 +2268,7 @@ namespace EvdaNix.SilviCalc
 				}
 
 				int klassDia;
-				if (assortment.PriceType == PriceTypes.TelojrNacko2)
+				if (assortment.PriceType == PriceTypes.m3miDE)
 				{
 					klassDia = priceMatrix.GetDiameterClassByDownIndex(mittdiam);
 				}
@@ -2299,13 +2300,13 @@ namespace EvdaNix.SilviCalc
 
 				switch (assortment.VolumeType)
 				{
-					case VolumeTypes.Bokvolym:
+					case VolumeTypes.CutLengthInCm:
 						boklangd = length;
 						break;
-					case VolumeTypes.Fastvolym:
+					case VolumeTypes.IntendedLength:
 						boklangd = priceMatrix.GetLength(klassLangd);
 						break;
-					case VolumeTypes.FastvolymMedBark:
+					case VolumeTypes.CutLengthFallingDm:
 						// Rounds down to whole dm. For example, 437 cm gives 430.
 						boklangd = length / 10 * 10;
 						break;
@@ -2319,8 +2320,8 @@ namespace EvdaNix.SilviCalc
 
 				switch (assortment.PriceType)
 				{
-					case PriceTypes.Telopris:
-					case PriceTypes.Tillverkningspris:
+					case PriceTypes.m3sNO:
+					case PriceTypes.m3sEST:
 						// The nominal diameter is the midpoint of the class. For example, classes
 						// 200 and 220 give 210. On the last class, 20 mm steps are used from 300
 						// mm upwards (320 gives 330) and 10 mm steps below (245 gives 245), capped
@@ -2350,9 +2351,9 @@ namespace EvdaNix.SilviCalc
 							dForPrisberakning = bokdiam + length * 0.05;
 						}
 						break;
-					case PriceTypes.TelogrNacko1:
-					case PriceTypes.TelojrNacko2:
-						if (assortment.PriceType == PriceTypes.TelogrNacko1)
+					case PriceTypes.m3sm:
+					case PriceTypes.m3miDE:
+						if (assortment.PriceType == PriceTypes.m3sm)
 						{
 							bokdiam = toppdiam;
 							dForPrisberakning = mittdiam;
@@ -2372,17 +2373,17 @@ namespace EvdaNix.SilviCalc
 
 				switch (assortment.PriceType)
 				{
-					case PriceTypes.Bokvolym:
-					case PriceTypes.Telopris:
-					case PriceTypes.Tillverkningspris:
-					case PriceTypes.TelogrNacko1:
-					case PriceTypes.TelojrNacko2:
+					case PriceTypes.m3to:
+					case PriceTypes.m3sNO:
+					case PriceTypes.m3sEST:
+					case PriceTypes.m3sm:
+					case PriceTypes.m3miDE:
 						{
 							m_Toppvolym = Pigenom4E8 * (decimal)Math.Pow(dForPrisberakning, 2) * boklangd;
 							m_Pris *= m_Toppvolym;
 							break;
 						}
-					case PriceTypes.Telotoppris:
+					case PriceTypes.m3s:
 						{
 							bokdiam = toppdiam;
 							m_Toppvolym = Pigenom4E8 * (decimal)Math.Pow(toppdiam, 2) * boklangd;

@@ -132,48 +132,48 @@ namespace EvdaNix.SilviCalc
                     ass.DistributionType = 2;
                 }
 
-                ass.ToleranceType = ToleranceTypes.Balanced;
+                ass.ToleranceType = ToleranceTypes.Percent;
 
                 ass.DistributionMaxDeviation = (double)item.LengthDistributionDefinition.MAXDeviation;
 
                 // Each "Without" variant maps to the same limitation type as its base category,
-                // but with LimitationAsVolume false. Categories not listed here become NotDefined.
+                // but with LimitationAsVolume false. Categories not listed here become NoLimitation.
                 switch (item.LimitationDefinition.LimitationCategory)
                 {
                     case LimitationCategoryType.Limited:
-                        ass.LimitationType = LimitationType.Limited;
+                        ass.LimitationType = LimitationType.InDiameterClass;
                         ass.LimitationAsVolume = true;
                         break;
                     case LimitationCategoryType.LimitedWithoutBondtree:
-                        ass.LimitationType = LimitationType.Limited;
+                        ass.LimitationType = LimitationType.InDiameterClass;
                         ass.LimitationAsVolume = false;
                         break;
                     case LimitationCategoryType.Precedent:
-                        ass.LimitationType = LimitationType.Precedent;
+                        ass.LimitationType = LimitationType.InLengthClass;
                         ass.LimitationAsVolume = true;
                         break;
                     case LimitationCategoryType.PrecedentWithoutBondtree:
-                        ass.LimitationType = LimitationType.Precedent;
+                        ass.LimitationType = LimitationType.InLengthClass;
                         ass.LimitationAsVolume = false;
                         break;
                     case LimitationCategoryType.Specified:
-                        ass.LimitationType = LimitationType.Specified;
+                        ass.LimitationType = LimitationType.PerCell;
                         ass.LimitationAsVolume = true;
                         break;
                     case LimitationCategoryType.SpecifiedWithoutFormFactor:
-                        ass.LimitationType = LimitationType.Specified;
+                        ass.LimitationType = LimitationType.PerCell;
                         ass.LimitationAsVolume = false;
                         break;
                     case LimitationCategoryType.Maximum:
-                        ass.LimitationType = LimitationType.Maximum;
+                        ass.LimitationType = LimitationType.Total;
                         ass.LimitationAsVolume = true;
                         break;
                     case LimitationCategoryType.MaximumWithoutBondtree:
-                        ass.LimitationType = LimitationType.Maximum;
+                        ass.LimitationType = LimitationType.Total;
                         ass.LimitationAsVolume = false;
                         break;
                     default:
-                        ass.LimitationType = LimitationType.NotDefined;
+                        ass.LimitationType = LimitationType.NoLimitation;
                         ass.LimitationAsVolume = false;
                         break;
                 }
@@ -181,13 +181,13 @@ namespace EvdaNix.SilviCalc
                 switch (item.LimitationDefinition.LimitationResult)
                 {
                     case LimitationResultType.RaiseNextProductPriority:
-                        ass.LimitationAction = LimitationActionEnum.NextProductPriority;
+                        ass.LimitationAction = LimitationActionEnum.StopProduction;
                         break;
                     case LimitationResultType.RaiseToMaximumPossible:
-                        ass.LimitationAction = LimitationActionEnum.MaximumPossible;
+                        ass.LimitationAction = LimitationActionEnum.StopProductionAndSetZeroPrice;
                         break;
                     default:
-                        ass.LimitationAction = LimitationActionEnum.None;
+                        ass.LimitationAction = LimitationActionEnum.NoAction;
                         break;
                 }
 
@@ -242,45 +242,45 @@ namespace EvdaNix.SilviCalc
                     ass.ToleraceAtQualityLimitTop = 20;
                 }
 
-                ass.VolumeType = VolumeTypes.UnderbarkVolumeOrbarkVolume;
+                ass.VolumeType = VolumeTypes.IntendedLength;
 
                 switch (item.PriceDefinition.VolumeDiameterCategory.Value)
                 {
                     case VolumeDiameterCategoryType.Underbark:
-                        ass.PriceType = PriceTypes.Underbark;
+                        ass.PriceType = PriceTypes.m3sEST;
                         break;
                     case VolumeDiameterCategoryType.UnderbarkIntersection:
-                        ass.PriceType = PriceTypes.UnderbarkByLengthDistance;
+                        ass.PriceType = PriceTypes.m3sm;
                         break;
                     case VolumeDiameterCategoryType.UnderbarkMiddleDiameter:
-                        ass.PriceType = PriceTypes.UnderbarkByMiddleDiameter;
+                        ass.PriceType = PriceTypes.m3to;
                         break;
                     case VolumeDiameterCategoryType.UnderbarkSmallEnd:
-                        ass.PriceType = PriceTypes.UnderbarkBySmallendDiameter;
+                        ass.PriceType = PriceTypes.m3s;
                         break;
                     case VolumeDiameterCategoryType.Overbark:
-                        ass.PriceType = PriceTypes.Overbark;
+                        ass.PriceType = PriceTypes.m3sNO;
                         break;
                     // Categories not listed here are priced by small-end diameter under bark.
                     default:
-                        ass.PriceType = PriceTypes.UnderbarkBySmallendDiameter;
+                        ass.PriceType = PriceTypes.m3s;
                         break;
                 }
 
                 switch (item.ProductCondition)
                 {
                     case ProductConditionType.StickwoodCutting:
-                        ass.BuckingCondition = BuckingConditions.StickwoodCutting;
+                        ass.BuckingCondition = BuckingConditions.Always;
                         break;
                     case ProductConditionType.Cordwood:
-                        ass.BuckingCondition = BuckingConditions.CordWood;
+                        ass.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
                     case ProductConditionType.ForwardedCordwood:
-                        ass.BuckingCondition = BuckingConditions.ForwardedCordwood;
+                        ass.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
-                    // Any condition not listed here is treated as tree-length cutting.
+                    // Any condition not listed here becomes Never.
                     default:
-                        ass.BuckingCondition = BuckingConditions.TreeLengthCutting;
+                        ass.BuckingCondition = BuckingConditions.Never;
                         break;
                 }
 

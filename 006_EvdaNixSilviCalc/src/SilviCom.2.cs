@@ -418,7 +418,7 @@ namespace EvdaNix.SilviCalc
                         assortment.SpeciesIndex = m_SpecieIndexDic[sgItem.SpeciesGroupUserID.Value.ToUpper()];
                         assortment.SpecieName = sgItem.SpeciesGroupName;
 
-                        assortment.BarkCalcType = BarkFunctionCategory.Unknown;
+                        assortment.BarkCalcType = BarkFunctionCategory.None;
                         if (sgItem.BarkFunction != null)
                         {
                             if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Skogforsk2004ScotsPine)
@@ -446,24 +446,24 @@ namespace EvdaNix.SilviCalc
                                 // decimals.
                                 assortment.BarkPar[speciesIndex].par1 = (int)(((Schema.StanForD.StanForD2010.V2p1.SwedishZaccoType)(object)sgItem.BarkFunction.Item).ConstantA * 100);
                                 assortment.BarkPar[speciesIndex].par2 = (int)(((Schema.StanForD.StanForD2010.V2p1.SwedishZaccoType)(object)sgItem.BarkFunction.Item).FactorB * 10000);
-                                assortment.BarkCalcType = BarkFunctionCategory.SwedishZaccos;
+                                assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.BarkTable)
                             {
-                                assortment.BarkCalcType = BarkFunctionCategory.BarkTable;
+                                assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Finnish)
                             {
-                                assortment.BarkCalcType = BarkFunctionCategory.Finnish;
+                                assortment.BarkCalcType = BarkFunctionCategory.German;
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Unknown)
                             {
-                                assortment.BarkCalcType = BarkFunctionCategory.Unknown;
+                                assortment.BarkCalcType = BarkFunctionCategory.None;
                             }
                         }
                         else
                         {
-                            assortment.BarkCalcType = BarkFunctionCategory.Unknown;
+                            assortment.BarkCalcType = BarkFunctionCategory.None;
                         }
                     }
                 }
@@ -504,7 +504,7 @@ namespace EvdaNix.SilviCalc
                         assortment.SpeciesIndex = speciesIndexDic[sgItem.SpeciesGroupUserID.Value];
                         assortment.SpecieName = sgItem.SpeciesGroupName;
 
-                        assortment.BarkCalcType = BarkFunctionCategory.Unknown;
+                        assortment.BarkCalcType = BarkFunctionCategory.None;
                         if (sgItem.BarkFunction != null)
                         {
                             if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004ScotsPine)
@@ -531,24 +531,24 @@ namespace EvdaNix.SilviCalc
                                 // times 10000, truncated to int.
                                 assortment.BarkPar[speciesIndex].par1 = (int)(((Schema.StanForD.StanForD2010.V3p6.SwedishZaccoType)(object)sgItem.BarkFunction.Item).ConstantA * 100);
                                 assortment.BarkPar[speciesIndex].par2 = (int)(((Schema.StanForD.StanForD2010.V3p6.SwedishZaccoType)(object)sgItem.BarkFunction.Item).FactorB * 10000);
-                                assortment.BarkCalcType = BarkFunctionCategory.SwedishZaccos;
+                                assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.BarkTable)
                             {
-                                assortment.BarkCalcType = BarkFunctionCategory.BarkTable;
+                                assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Finnish)
                             {
-                                assortment.BarkCalcType = BarkFunctionCategory.Finnish;
+                                assortment.BarkCalcType = BarkFunctionCategory.German;
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Unknown)
                             {
-                                assortment.BarkCalcType = BarkFunctionCategory.Unknown;
+                                assortment.BarkCalcType = BarkFunctionCategory.None;
                             }
                         }
                         else
                         {
-                            assortment.BarkCalcType = BarkFunctionCategory.Unknown;
+                            assortment.BarkCalcType = BarkFunctionCategory.None;
                         }
                     }
                 }

@@ -436,8 +436,8 @@ namespace EvdaNix.SilviCalc
 
                         assortmentItem.SpeciesIndex = speciesDic[((FSTypes.CommonSpeciesGroupDefinitionType)item).SpeciesGroupUserID];
                         assortmentItem.SpecieName = ((FSTypes.CommonSpeciesGroupDefinitionType)item).SpeciesGroupName;
-                        // Categories not handled below leave Empty.
-                        assortmentItem.BarkCalcType = BarkFunctionCategory.Empty;
+                        // Categories not handled below leave None.
+                        assortmentItem.BarkCalcType = BarkFunctionCategory.None;
                         if (barkFunction != null)
                         {
                             if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.Skogforsk2004ScotsPine)
@@ -452,7 +452,7 @@ namespace EvdaNix.SilviCalc
                                     assortmentItem.Barklat = 0;
                                 }
 
-                                assortmentItem.BarkCalcType = BarkFunctionCategory.SwedishZaccoPine;
+                                assortmentItem.BarkCalcType = BarkFunctionCategory.Skogforsk2004ScotsPine;
                             }
                             else if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.SwedishZacco)
                             {
@@ -466,20 +466,20 @@ namespace EvdaNix.SilviCalc
                             }
                             else if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.Skogforsk2010PulpwoodAndSawlogs)
                             {
-                                assortmentItem.BarkCalcType = BarkFunctionCategory.Skogforsk2010;
+                                assortmentItem.BarkCalcType = BarkFunctionCategory.German;
                             }
                             else if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.Skogforsk2004NorwaySpruce)
                             {
-                                assortmentItem.BarkCalcType = BarkFunctionCategory.SwedishZaccoSpruce;
+                                assortmentItem.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }
                             else if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.Empty)
                             {
-                                assortmentItem.BarkCalcType = BarkFunctionCategory.Empty;
+                                assortmentItem.BarkCalcType = BarkFunctionCategory.None;
                             }
                         }
                         else
                         {
-                            assortmentItem.BarkCalcType = BarkFunctionCategory.Empty;
+                            assortmentItem.BarkCalcType = BarkFunctionCategory.None;
                         }
                     }
                 }

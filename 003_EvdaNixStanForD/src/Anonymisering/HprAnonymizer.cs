@@ -1,5 +1,6 @@
 using EvdaNix.Extensions;
 using EvdaNix.Helpers;
+using EvdaNix.Schema.StanForD;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -96,7 +97,7 @@ namespace EvdaNix.StanForD.Anonymisering
             }
             // The common definitions are passed together with the harvested-production schema,
             // which the validator receives second.
-            if (!new XmlValidator().ValidateXml(s, new List<string>() { cdSchemaFile, hprSchemaFile }))
+            if (!new XmlValidator().ValidateXml(s, new List<Stream>() { File.OpenRead(cdSchemaFile), File.OpenRead(hprSchemaFile) }))
             {
                 throw new Exception("Fel: Misslyckades med validering av anonymiserad fil, kontakta supporten");
             }

@@ -1,14 +1,13 @@
 #region Using Directives
 
 using EvdaNix.Helpers;
+using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using EvdaNix.StanForD.Helpers;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 
-using EvdaNix.StanForD.Enums;
 using Extension = EvdaNix.Extensions.EnumExtensions;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 
@@ -104,7 +103,7 @@ namespace EvdaNix.StanForD.Anonymisering
             // The common definitions are listed before the HQC schema, which builds on them. The
             // stream is returned as is after validation. If the validator moves Position, callers
             // would get a stream that is no longer at 0.
-            if (!validator.ValidateXml(s, new List<string>() { commonSchemaFile, hqcSchemaFile }))
+            if (!validator.ValidateXml(s, new List<Stream>() { File.OpenRead(commonSchemaFile), File.OpenRead(hqcSchemaFile) }))
                 throw new Exception("Fel: Misslyckades med validering av anonymiserad fil, kontakta supporten");
 
             return s;

@@ -6,7 +6,7 @@ using ForwarderHelper = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ForwardingDeliveryInstructionConverters
+    public static partial class ForwardingDeliveryInstructionConverters
     {
         /// <summary>
         /// Builds a fresh older-version instruction from a newer one; no object from the input is

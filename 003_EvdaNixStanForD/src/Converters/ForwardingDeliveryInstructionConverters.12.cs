@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010;
+using StanForD2010 = EvdaNix.Schema.StanForD.StanForD2010;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ForwardingDeliveryInstructionConverters
+    public static partial class ForwardingDeliveryInstructionConverters
     {
         #region Public Methods
 

@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
                 messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.FRWRDINST,
                 weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kilograms,
                 version = "3.5",
-                versionDate = Helpers.StanForD2010Helpers.GetDateTimeForVersion("3.5"),
+                versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),
                 volumeUnit = Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.cubic_metre_under_bark
             };
 

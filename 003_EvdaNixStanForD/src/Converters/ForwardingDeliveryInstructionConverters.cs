@@ -7,7 +7,7 @@ using V3p1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ForwardingDeliveryInstructionConverters
+    public static partial class ForwardingDeliveryInstructionConverters
     {
         /// <summary>
         /// Only the first ProductDefinition is read, and any further ones are ignored. An empty

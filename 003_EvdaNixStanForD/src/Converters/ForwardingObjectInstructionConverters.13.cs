@@ -6,7 +6,7 @@ using innsyn = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ForwardingObjectInstructionConverters
+    public static partial class ForwardingObjectInstructionConverters
     {
         /// <summary>
         /// Builds a new 2.1 message from a 3.0 one; the source is only read, never changed.

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010;
+using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
+using V3p4 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
 
 namespace EvdaNix.StanForD.Converters
 {

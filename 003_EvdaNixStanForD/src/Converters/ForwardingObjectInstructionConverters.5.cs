@@ -2,7 +2,7 @@ using EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static EvdaNix.Helpers.Common.StanForD2010Helpers;
+using static EvdaNix.StanForD.StanForD2010Helpers;
 
 namespace EvdaNix.StanForD.Converters
 {

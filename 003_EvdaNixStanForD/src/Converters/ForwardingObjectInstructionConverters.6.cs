@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ForwardingObjectInstructionConverters
+    public static partial class ForwardingObjectInstructionConverters
     {
         /// <summary>
         /// Builds a 3.6 forwarding object instruction from a 3.5 one. Unit attributes are fixed to

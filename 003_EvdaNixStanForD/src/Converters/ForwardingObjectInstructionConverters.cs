@@ -1,6 +1,5 @@
 using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using EvdaNix.StanForD.Helpers.HelperTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,7 @@ namespace EvdaNix.StanForD.Converters
     /// Converts StanForD2010 object instruction messages between schema versions, building new 3.4
     /// objects rather than reusing 3.3 instances.
     /// </summary>
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Returns null for null input. Otherwise it returns a new 3.4 message whose version fields

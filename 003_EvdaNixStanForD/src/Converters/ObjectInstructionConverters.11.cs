@@ -12,7 +12,7 @@ namespace EvdaNix.StanForD.Converters
     /// Static helpers that map StanForD 2010 object instruction messages from the 3.5 schema types
     /// onto the 3.4 schema types.
     /// </summary>
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Returns null for null input. Otherwise the result always carries version "3.4" and fixed

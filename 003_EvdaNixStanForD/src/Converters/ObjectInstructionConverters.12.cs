@@ -9,7 +9,7 @@ namespace EvdaNix.StanForD.Converters
     /// Static converters between StanForD 2010 object instruction versions. Each converter builds a
     /// new v3.5 object and never modifies its input.
     /// </summary>
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         #region ConvertFrom and ConvertTo
 

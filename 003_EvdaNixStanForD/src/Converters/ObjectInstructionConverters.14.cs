@@ -9,7 +9,7 @@ namespace EvdaNix.StanForD.Converters
     /// Converts object instruction messages from the 3.5 schema types to the 3.6 schema types,
     /// field by field.
     /// </summary>
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Returns null for a null input. The result always carries version 3.6, the fixed units

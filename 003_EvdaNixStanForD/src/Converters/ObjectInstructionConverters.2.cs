@@ -5,7 +5,7 @@ using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Converts a 2.1 object instruction to 3.0 and returns null for null input. Units, message

@@ -4,7 +4,7 @@ using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 namespace EvdaNix.StanForD.Converters
-{	public static class ObjectInstructionConverters
+{	public static partial class ObjectInstructionConverters
 	{	public static EvdaNix.Schema.StanForD.StanForD2010.V3p0.ObjectInstructionType ConvertOinFromV3P1ToV3P0(EvdaNix.Schema.StanForD.StanForD2010.V3p1.ObjectInstructionType oinV3P1)
 		{	if (oinV3P1 == null) { return null; }
 			// The output is built fresh with every unit attribute set to 0 and the version fixed

@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
     /// <summary>
     /// ObjectInstructionConverters is a class used for converting ObjectInstructions from one version to another.
     /// </summary>
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Builds a new 3.1 object instruction from a 3.0 one without changing the input; returns

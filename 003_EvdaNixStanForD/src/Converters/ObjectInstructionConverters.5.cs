@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvdaNix.BaseTypes.Tools;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         #region Converts between Version 3.1 to version 3.2
         /// <summary>

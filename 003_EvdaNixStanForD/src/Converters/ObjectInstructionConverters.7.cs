@@ -4,7 +4,7 @@ using STS = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Builds a new 3.2 instruction from a 3.3 one and leaves the input unchanged. Header and

@@ -7,7 +7,7 @@ namespace EvdaNix.StanForD.Converters
     /// Static converters that lift a StanForD 2010 object instruction message from schema 3.2 types
     /// to 3.3 types.
     /// </summary>
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Returns null for a null input; otherwise always returns a new 3.3 object that shares no

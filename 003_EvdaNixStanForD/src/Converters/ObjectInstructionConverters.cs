@@ -1,12 +1,10 @@
-using EvdaNix.Schema.StanForD.StanForD2010.V1p3;
-using EvdaNix.Schema.StanForD.StanForD2010.V2p0.SubRelationship;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ObjectInstructionConverters
+    public static partial class ObjectInstructionConverters
     {
         /// <summary>
         /// Builds a 2.1 object instruction from a 3.0 one and returns null when the input is null.

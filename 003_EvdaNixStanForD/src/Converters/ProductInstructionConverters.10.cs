@@ -8,7 +8,7 @@ namespace EvdaNix.StanForD.Converters
 	using EvdaNix.Schema.StanForD.StanForD2010.V3p4;
 
 	// ReSharper disable PossibleNullReferenceException
-	public static class ProductInstructionConverters
+	public static partial class ProductInstructionConverters
 	{
 		public static ProductInstructionType ConvertPinFromV3P5ToV3P4(Schema.StanForD.StanForD2010.V3p5.ProductInstructionType convertFromPin)
 		{

@@ -4,7 +4,7 @@ using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 
 namespace EvdaNix.StanForD.Converters {
-    public static class ProductInstructionConverters {
+    public static partial class ProductInstructionConverters {
         /// <summary>
         /// Converts a complete V3.4 product instruction message into V3.5. Units, message type,
         /// version and version date are fixed for the output rather than copied, header and

@@ -5,7 +5,7 @@ using EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvdaNix.StanForD.Converters
     /// Static converters that turn StanForD 2010 product instructions from schema 2.1 into schema
     /// 3.6.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Maps one machine-harvested product definition from 2.1 to 3.6. It returns null when the

@@ -9,7 +9,7 @@ namespace EvdaNix.StanForD.Converters
     /// <summary>
     /// Converters for product instruction (PIN) messages between StanForD 2010 schema versions.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Builds a new 2.1 product instruction from a 3.0 one. Every enum switch below throws

@@ -10,7 +10,7 @@ namespace EvdaNix.StanForD.Converters
     /// type names come from the V3p0 namespace; source types are written out with the V3p1
     /// namespace.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Builds a new 3.0 product instruction from a 3.1 one and never modifies the input. Any

@@ -6,7 +6,7 @@ using V3_2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Builds a new 3.1 product instruction from a 3.2 one, field by field; the input object is

@@ -7,7 +7,7 @@ using StanForD2010 = EvdaNix.Schema.StanForD.StanForD2010;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
 
 

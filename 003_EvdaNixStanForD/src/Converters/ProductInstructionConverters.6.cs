@@ -8,7 +8,7 @@ namespace EvdaNix.StanForD.Converters
     /// Converts product instruction messages between versions of the exchange schema so older
     /// control systems can read them.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Builds a new 3.2 message from a 3.3 one; the source is only read. Any unmapped enum

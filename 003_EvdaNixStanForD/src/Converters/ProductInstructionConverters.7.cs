@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
     /// This class holds conversions of product-instruction messages between versions of the
     /// forestry data standard.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// This builds a new 3.3 product instruction from a 3.2 one. The header and every product

@@ -9,7 +9,7 @@ namespace EvdaNix.StanForD.Converters
     /// <summary>
     /// Provides conversion between different versions of ProductInstruction messages.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         #region Public Methods
 

@@ -6,7 +6,7 @@ using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Builds a new 3.4 message from a 3.3 product instruction. Values are copied field by

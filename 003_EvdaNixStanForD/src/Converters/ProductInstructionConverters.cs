@@ -12,7 +12,7 @@ namespace EvdaNix.StanForD.Converters
     /// <summary>
     /// The product instruction converters.
     /// </summary>
-    public static class ProductInstructionConverters
+    public static partial class ProductInstructionConverters
     {
         /// <summary>
         /// Convert from pin v 2 p 1 to v 3 p 0.

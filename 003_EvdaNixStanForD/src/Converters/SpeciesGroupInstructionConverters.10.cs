@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         /// <summary>
         /// Builds a version 3.4 species-group instruction from a 3.3 one and returns a new object.

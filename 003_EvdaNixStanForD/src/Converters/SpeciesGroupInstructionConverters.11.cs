@@ -10,7 +10,7 @@ namespace EvdaNix.StanForD.Converters
     /// <summary>
     /// Converters for SpeciesGroupInstruction messages
     /// </summary>
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         /// <summary>
         /// Converts a the SpeciesGroupInstructionType object from version 3.5 to version 3.4

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         #region public static SpeciesGroupInstructionType ConvertSpiFromV3P4ToV3P5()
         /// <summary>
@@ -205,7 +205,7 @@ namespace EvdaNix.StanForD.Converters
                     };
                 }
 
-                GermanType GermanType = speciesGroupDef.BarkFunction.Item as GermanType;
+                var GermanType = speciesGroupDef.BarkFunction.Item as Schema.StanForD.StanForD2010.V3p4.GermanType;
                 if (GermanType != null)
                 {
                     Schema.StanForD.StanForD2010.V3p5.GermanType GermanTypenew = new Schema.StanForD.StanForD2010.V3p5.GermanType();

@@ -5,7 +5,7 @@ using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
 namespace EvdaNix.StanForD.Converters
 {
-  public static class SpeciesGroupInstructionConverters
+  public static partial class SpeciesGroupInstructionConverters
   {
 
     #region Methods

@@ -10,7 +10,7 @@ namespace EvdaNix.StanForD.Converters
     /// Converts species-group instruction (SPI) messages between StanForD 2010 schema versions by
     /// building fresh target-version objects field by field.
     /// </summary>
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         /// <summary>
         /// Produces a new V3p0 message from a V3p1 one and does not modify the input. Throws

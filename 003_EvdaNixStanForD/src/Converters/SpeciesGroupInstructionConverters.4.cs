@@ -10,7 +10,7 @@ namespace EvdaNix.StanForD.Converters
     /// V3p1; every V3p1 object is freshly built, with only leaf values and strings taken from the
     /// old message.
     /// </summary>
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ using oldExtrapolationCoefficientType = EvdaNix.Schema.StanForD.StanForD2010.V3p
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         public static SpeciesGroupInstructionType ConvertSpiFromV3P1ToV3P2(oldInst oldInst)
         {

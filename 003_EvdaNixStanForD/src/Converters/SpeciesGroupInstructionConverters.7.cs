@@ -7,7 +7,7 @@ using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 
 namespace EvdaNix.StanForD.Converters
 {
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         /// <summary>
         /// Converts a species-group instruction from 3.3 to 3.2 by building new 3.2 objects field

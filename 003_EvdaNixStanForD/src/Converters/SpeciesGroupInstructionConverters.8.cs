@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
     /// Static, stateless converters between StanForD 2010 message schema versions; nothing is
     /// cached between calls, so concurrent calls share no state.
     /// </summary>
-    public static class SpeciesGroupInstructionConverters
+    public static partial class SpeciesGroupInstructionConverters
     {
         /// <summary>
         /// Builds a new V3.3 species group instruction from a V3.2 one; the input is only read. A

@@ -5,7 +5,7 @@ using V3p4 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
 
 namespace EvdaNix.StanForD.Converters;
 
-public static class SpeciesGroupInstructionConverters
+public static partial class SpeciesGroupInstructionConverters
 {
     /// <summary>
     /// Builds a new 3.3 message from a 3.4 one; the input is only read. Header, species groups,

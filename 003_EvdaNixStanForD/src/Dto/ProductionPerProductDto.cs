@@ -1,4 +1,3 @@
-using EvdaNix.Schema.StanForD.HeaderSection;
 using System.Collections.Generic;
 
 namespace EvdaNix.StanForD.Dto

@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using TrädslagSkadedefinition = EvdaNix.Schema.StanForD.StandInformation.V1R00.TrädslagSkadedefinition;
+using DbhSkadedefinition = EvdaNix.Schema.StanForD.StandInformation.V1R00.DbhSkadedefinition;
 
 namespace EvdaNix.StanForD.HprYield {
     public class HprYieldInterface_v0p10 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Data;
 using System.Text;
-using EvdaNix.StanForD.Schema;
 
 
 namespace EvdaNix.StanForD.StanForDUtilities
