@@ -10,7 +10,6 @@ using System.Windows.Threading;
 using App.Threading;
 using C1.WPF;
 using Fluent;
-using EvdaNix.Http.Schema;
 using SilviA.Classes;
 using SilviA.UserControls;
 using SilviA.ViewModel;

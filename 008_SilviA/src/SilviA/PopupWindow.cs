@@ -82,7 +82,7 @@ namespace SilviA {
                 // then throws), is swallowed, and the button keeps its XAML text "OK" or "Cancel".
                 // Translations are looked up by the button's x:Name, so renaming a button in XAML
                 // breaks its lookup.
-                System.Data.DataView dv = ViewModel.LanguageHandler.GetLanguageForSource(SILVIA_LANGUAGE_SOURCE, App.Threading.AppInfo.Language).Tables["mssg_key_vals"].DefaultView;
+                System.Data.DataView dv = ViewModel.LanguageHandler.GetLanguageForSource(SILVIA_LANGUAGE_SOURCE, global::App.Threading.AppInfo.Language).Tables["mssg_key_vals"].DefaultView;
                 dv.RowFilter = "mssg_key= '" + this.OkButton.Name + "'";
                 this.OkButton.Content = dv[0]["val"].ToString().Trim();
                 dv.RowFilter = "mssg_key= '" + this.CancelButton.Name + "'";
@@ -96,7 +96,7 @@ namespace SilviA {
         /// with DialogResult true.
         /// </summary>
         private void buttonOK_Click(object sender, System.Windows.RoutedEventArgs e) {
-            App.Threading.AppInfo.ClearKeyboardFocus();
+            global::App.Threading.AppInfo.ClearKeyboardFocus();
             foreach (object obj in this.ContentGrid.Children) {
                 if (obj is SilviA.UserControls.AptFileSpeciesHandlingUserControl) {
                     // A false result returns with the window still open, so the user can correct

@@ -273,6 +273,7 @@ namespace SilviA.Classes
     {
         SpecieListViewItem,
         ProductListViewItem,
+        ProductGroupViewItem,
     }
     public enum TextBoxInputMode
     {

@@ -1,6 +1,5 @@
 using EvdaNix.Http;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
-using EvdaNix.SilviCalc.Cruising;
 using SilviA.UserControls.StanForD_v3p6;
 using SilviA.ViewModel;
 

@@ -1,12 +1,7 @@
-using EvdaNix.Classes;
 using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using EvdaNix.Schema.StanForDSchowler.StanForDSchowler2010.V1p0;
 using EvdaNix.SilviCalc;
-using EvdaNix.SilviCalc.SlashFactors;
-using EvdaNix.SilviDB.Classes;
 using SilviA.Classes;
-using SilviA.Classes.Helpers;
 using SilviA.ViewModel;
 using System;
 using System.Linq;
@@ -21,7 +16,7 @@ namespace App.Threading
     /// </summary>
     class VolumeTypeSettings : EventHandlingHelperClass
     {
-        private readonly StartupCheck _volumeTypeFileDefinitionHandlerObject;
+        private readonly VolumeTypeFileDefinitionHandler _volumeTypeFileDefinitionHandlerObject;
 
 
         #region Public Constructors

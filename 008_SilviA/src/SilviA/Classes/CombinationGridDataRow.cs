@@ -1,7 +1,7 @@
 using System;
 
 namespace SilviA.Classes {
-  public class CombinationGridDataRow : Helpers.EventHandlingHelperClass {
+  public class CombinationGridDataRow : EventHandlingHelperClass {
     /// <summary>
     /// Parent and SortOrder are plain auto-properties. They raise no change notification, so bound
     /// views will not refresh when they change.

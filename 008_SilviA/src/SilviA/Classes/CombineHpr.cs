@@ -106,7 +106,7 @@ namespace SilviA.Classes
         /// <summary>
         /// Save merged ProductionReport
         /// </summary>
-        internal static void Save<T>(IEnumerable<T> productionReports, string filename) where T : EvdaNix.Schema.StanForD.BaseSerializer<T>, IHarvestedProductionType
+        internal static void Save<T>(IEnumerable<T> productionReports, string filename) where T : EvdaNix.Schema.StanForD.StanForD2010.BaseSerializer<T>, IHarvestedProductionType
         {
             // One merged report is written to filename as given. With several, each gets its own
             // file in the same folder, and filename itself is not written.

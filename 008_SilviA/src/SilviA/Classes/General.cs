@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Media;
 using EvdaNix.StanForD;
@@ -107,6 +108,62 @@ namespace SilviA.Classes
 		}
 
 		#endregion FindVisualParent.
+
+		/// Save...
+
+		#region Save.
+
+		/// <summary>
+		/// Writes the document to the file, zipped when compress is set.
+		/// </summary>
+		public static void Save<T>(T document, string path, bool compress = false) where T : EvdaNix.Schema.StanForD.StanForD2010.BaseSerializer<T>
+		{
+			document.Serialize(path, compress ? EvdaNix.Schema.StanForD.CompressionMethod.Zip : EvdaNix.Schema.StanForD.CompressionMethod.None);
+		}
+
+		/// <summary>
+		/// As Save; false when the file could not be written.
+		/// </summary>
+		public static bool TrySave<T>(T document, string path, bool compress = false) where T : EvdaNix.Schema.StanForD.StanForD2010.BaseSerializer<T>
+		{
+			try
+			{
+				Save(document, path, compress);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+
+		#endregion Save.
+
+		/// Program...
+
+		#region Program.
+
+		public static string ProgramVersion
+		{
+			get { return global::App.Threading.AppInfo.DisplayVersion; }
+		}
+
+		public static string Title
+		{
+			get { return global::App.Threading.AppInfo.ApplicationTitle; }
+		}
+
+		/// <summary>
+		/// Language source of the object instruction texts.
+		/// </summary>
+		public const string LanguageConstant = "ObjectDefinitionHandler";
+
+		public static global::App.Threading.ProductInstructionListHandler ProductInstructionListHandlerObject
+		{
+			get { return global::App.Threading.ImportHandlers.ProductInstructionListHandlerObject; }
+		}
+
+		#endregion Program.
      }
 
 }

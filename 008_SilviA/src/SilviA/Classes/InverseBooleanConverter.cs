@@ -18,7 +18,7 @@ namespace SilviA.Classes
         {
             if (targetType != typeof(bool))
             {
-                throw new InvalidOperationException(App.Threading.Strings.GetString(153886));
+                throw new InvalidOperationException(global::App.Threading.Strings.GetString(153886));
             }
 
             if (value == null)

@@ -1,4 +1,3 @@
-using Unicum;
 
 namespace SilviA.Classes
 {

@@ -28,7 +28,7 @@ namespace SilviA.Classes
 		/// <param name="changedHandler">
 		/// Function to call when a property is changed.
 		/// </param>
-		public static void SetupPropertyChanged(INotifyPropertyChanged component, ChangeOccuredHandler changedHandler)
+		public static void SetupPropertyChanged(this INotifyPropertyChanged component, ChangeOccuredHandler changedHandler)
 		{
 			// Initialise recursive call.
 			setupPropertyChanged(new List<Object>(), component, changedHandler);

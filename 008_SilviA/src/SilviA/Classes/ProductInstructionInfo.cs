@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.IO;
-using SilviA.API;
 using Prism.Commands;
 using EvdaNix.SilviCalc;
 using EvdaNix.Schema.StanForD;

@@ -1,11 +1,9 @@
 using EvdaNix.StanForD;
 
 using System.Collections.Generic;
-using SilviA.API;
 using Prism.Commands;
 using EvdaNix.SilviCalc;
 using EvdaNix.Schema.StanForD;
-using MightyLittleGeodesy.Positions;
 
 namespace SilviA.Classes
 {

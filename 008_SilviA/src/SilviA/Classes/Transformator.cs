@@ -75,7 +75,7 @@ namespace SilviA.Classes
                     return null;
                 using (var reader = new StreamReader(stream))
                 {
-                    return stream.ReadToEnd();
+                    return reader.ReadToEnd();
                 }
             }
         }

@@ -856,5 +856,31 @@ namespace SilviA.Properties {
                 this["SelectedUnicumkoppling"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SilviA")]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        public string ProductUid {
+            get {
+                return ((string)(this["ProductUid"]));
+            }
+            set {
+                this["ProductUid"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("V3P6")]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        public global::EvdaNix.StanForD.StanForD2010VersionEnum SelectedStanForDVersion {
+            get {
+                return ((global::EvdaNix.StanForD.StanForD2010VersionEnum)(this["SelectedStanForDVersion"]));
+            }
+            set {
+                this["SelectedStanForDVersion"] = value;
+            }
+        }
     }
 }

@@ -8,9 +8,7 @@ using C1.WPF.C1Chart;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.StanForD;
 using SilviA.Classes;
-using SilviA.Data;
 using SilviA.ViewModel;
-using SilviA.ViewModel.Analysis;
 
 namespace SilviA.UserControls
 {

@@ -1,6 +1,5 @@
 using App.Threading;
 using C1.WPF.C1Chart;
-using EvdaNix.SilviCalc.HprClasses;
 using SilviA.Classes;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v2p1;

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591
 using C1.WPF.FlexGrid;
-using Prism.Mvvm;
 using SilviA.ViewModel;
 using System;
 using System.Windows.Controls;

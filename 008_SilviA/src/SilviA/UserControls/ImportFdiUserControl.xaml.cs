@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 using EvdaNix.StanForD;
 using SilviA.Classes;
-using SilviA.Data;
 using SilviA.ViewModel;
 using System;
 using System.Collections.Generic;

@@ -6,8 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media.Imaging;
 using SilviA.ViewModel;
-using SilviA.Utilities;
-using UNICUM.Utilities;
 
 namespace SilviA.UserControls
 {

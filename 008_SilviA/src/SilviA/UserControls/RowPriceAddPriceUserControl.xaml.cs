@@ -1,7 +1,6 @@
 using App.Threading;
 using SilviA.Classes;
 using SilviA.Properties;
-using SilviA.Traelasting;
 using SilviA.ViewModel;
 using System;
 using System.CodeDom.Compiler;

@@ -1,6 +1,5 @@
 using App.Threading;
 using SilviA.Properties;
-using SilviA.Traelasting;
 using SilviA.ViewModel;
 using System;
 using System.CodeDom.Compiler;

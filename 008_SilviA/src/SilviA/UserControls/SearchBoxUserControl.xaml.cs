@@ -1,4 +1,3 @@
-using C1.Util;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

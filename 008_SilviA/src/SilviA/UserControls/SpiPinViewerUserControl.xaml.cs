@@ -6,7 +6,6 @@ using System.Windows;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Helpers;
 using SilviA.ViewModel;
-using SilviA.ViewModel.BackLog;
 
 namespace SilviA.UserControls
 {

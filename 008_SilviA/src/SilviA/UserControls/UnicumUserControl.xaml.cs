@@ -1,6 +1,4 @@
 using EvdaNix.Helpers;
-using MightyLittleGeodesy;
-using MightyLittleGeodesy.Positions;
 using System;
 using System.Data;
 using System.Windows;

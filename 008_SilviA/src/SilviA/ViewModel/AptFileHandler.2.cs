@@ -1,7 +1,6 @@
 using App.Threading;
 using EvdaNix.StanForD;
 using SilviA.Classes;
-using SilviA.Repositories;
 using System.Linq;
 
 namespace SilviA.ViewModel

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UNICUM.Utility;
-using UNICUM.Utility.Serialization;
 using EvdaNix.StanForD;
-using EvdaNix.StanForD.Helpers;
 using SilviA.Classes;
-using UNICUM.Helpers;
 
 
 namespace SilviA.ViewModel

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
 using SilviA.Classes;
-using SilviA.Database;
 using SilviA.UserControls;
 
 // ReSharper disable LocalizableElement

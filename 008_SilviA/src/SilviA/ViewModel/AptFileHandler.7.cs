@@ -1,15 +1,9 @@
 using System;
 using System.Linq;
 using System.Xml.XPath;
-using C1.WPF.DataGrid;
-using EvdaNix.Schema.StanForD.PriceList;
-using MightyLittleGeodesy.Classes.SweRef99;
 using SilviA.Classes;
-using SilviA.Classes.GuiHelpers;
-using SilviA.Models.Interfaces.DataGridRowColumns;
 using SilviA.Properties;
 using SilviA.UserControls;
-using SilviA.Windows.SystemType;
 using static System.String;
 using DataGrid = System.Windows.Controls.DataGrid;
 using DataGridCell = System.Windows.Controls.DataGridCell;

@@ -1,7 +1,4 @@
 using SilviA.Classes;
-using SilviA.UserSetting;
-using SilviA.View;
-using SilviA.ViewModel.Import;
 
 namespace SilviA.ViewModel
 {

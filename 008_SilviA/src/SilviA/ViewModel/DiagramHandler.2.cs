@@ -9,11 +9,8 @@ using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using EvdaNix.SilviCalc;
 using EvdaNix.StanForD;
 using SilviA.Classes;
-using SilviA.Enums;
-using SilviA.Extensions;
 using SilviA.ViewModel.StanForD_v2p1;
 using SilviA.ViewModel.StanForD_v3p6;
-using SilviA.ViewModel.UserInterface;
 
 namespace SilviA.ViewModel
 {
@@ -386,7 +383,7 @@ namespace SilviA.ViewModel
                                     // This requests the VolSub column set, paired with a localized
                                     // caption, instead of the empty pair used by the log, length
                                     // and diameter charts.
-                                    var data = prdFileHandler.LoadAssortmentInfoDataView(assortment, new IDValueObject("VolSub", App.Threading.Strings.GetString(103868))).Table;
+                                    var data = prdFileHandler.LoadAssortmentInfoDataView(assortment, new IDValueObject("VolSub", global::App.Threading.Strings.GetString(103868))).Table;
 
                                     for (var i = 1; i < data.Columns.Count - 1; i++)
                                     {

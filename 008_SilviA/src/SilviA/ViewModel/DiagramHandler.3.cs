@@ -1,4 +1,3 @@
-using C1.WPF.C1FlexGrid;
 using C1.WPF.C1Chart;
 using C1.WPF;
 using System;
@@ -9,13 +8,9 @@ using System.Xml.Serialization;
 using SilviA.Classes;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using SilviA.Interfaces;
-using SilviA.Commands;
 using SilviA.ViewModel;
-using EvdaNix.Schema.Standard_CTF_v40_20210428;
 using System.Windows;
 using static C1.WPF.C1Chart.ChartType;
-using C1.WPF.C1Chart.Extended;
-using SilviCalc;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 
 namespace SilviA.ViewModel

@@ -1,5 +1,4 @@
 using EvdaNix.SilviCalc;
-using Interfaces;
 
 namespace SilviA.ViewModel
 {

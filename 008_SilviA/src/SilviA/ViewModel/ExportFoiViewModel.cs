@@ -566,7 +566,7 @@ namespace SilviA.ViewModel
         /// compressed form chosen by CompressFileCheckBoxChecked, while the plain path uses
         /// General.Save with false.
         /// </summary>
-        private static void SaveAsZip<T>(string path, T baseSerializer) where T : BaseSerializer<T>
+        private static void SaveAsZip<T>(string path, T baseSerializer) where T : EvdaNix.Schema.StanForD.StanForD2010.BaseSerializer<T>
         {
             var success = General.TrySave<T>(baseSerializer, path, true);
         }

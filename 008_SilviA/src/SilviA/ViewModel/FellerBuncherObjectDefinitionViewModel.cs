@@ -1,6 +1,5 @@
 using EvdaNix.Extensions;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using Prism.Mvvm;
 using SilviA.Classes;
 using SilviA.Properties;
 using System;

@@ -1,6 +1,5 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using Prism.Services.Dialogs;
-using Prism.Mvvm;
 using SilviA.Classes;
 using SilviA.Dialogs;
 using SilviA.Dialogs.Interfaces;
@@ -10,7 +9,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
-using SilviA.SilviCalc.Classes;
 using CoordinatesType = EvdaNix.Schema.StanForD.StanForD2010.V4p1.CoordinatesType;
 using System.Globalization;
 

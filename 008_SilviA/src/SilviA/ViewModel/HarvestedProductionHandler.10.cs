@@ -12,6 +12,23 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
+        private ReportTypeList c0e93b7977c9a697371d57ed6b16131fd;
+        private bool c3de337ff2dac3a8de3400c1d34914c9a;
+        private Visibility c3583de656cd20e5051d763a139465660;
+        private ProductionRowCollection c7e91252d91d56a7e80d557a814e829f0;
+        private ProductionRowCollection c508845c22021dc159556c156002c5cfa;
+        private ProductionRow cfb4083bb8646f2f093025d19477f0ffd;
+        private ProductionRowCollection c6ffdfa0c1fda03fae09cd9c29ca9f91c;
+        private bool c63a0580f78d48d06f51eec3bb29884ea;
+        private bool cb923da807f2663f7ef589872469133ce;
+        private bool ca962d7ba811700998dff63b7e9972db4;
+        private bool c4ef24d1ce9f6292112ac816d482ae8ac;
+        private Visibility c18eaa3fa7de8c8ba5ce2139d20df22aa;
+        private string c37a86b43b926c1652b2a1418f1a262bc;
+        private bool caa48f0d6c32a25c82c697752f5f02415;
+        private bool c5d3245d726f275def04d1bc5a9e27336;
+        private string cf7661de4f415c6964447f7833ccbb651;
+
         #region Helpers
         /// <summary>
         /// Rebuilds the grade series from scratch for each call. A start position that does not

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Fagus.DevTools.Managers;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using EvdaNix.Schema.StanForD.StanForD2010.V4p1.ASCII;
 using SilviA.Classes;
 
 namespace SilviA.ViewModel
@@ -15,7 +13,7 @@ namespace SilviA.ViewModel
         {
             #region InspectInput
             // This failure returns null without setting an error text, unlike the checks below.
-            if (!(c1bd02ce9b4fb6d214e797f82caade6ed(productKey) is ClassifiedProductDefinitionMachineHarvestedProductionType productDefinition))
+            if (!(retreiveProductGivenProductKey(productKey) is ClassifiedProductDefinitionMachineHarvestedProductionType productDefinition))
             {
                 return null;
             }
@@ -72,15 +70,16 @@ namespace SilviA.ViewModel
             {
                 if (IsCellCalculation)
                 {
-                    result = c05f096b211b0b6a05ea098d2b4d59dde(summaryRow,
-                    logMatrix, distributionMatrix, distributionTotal);
+                    // Per mille: the percent calculation scaled by 1000 instead of 100.
+                    result = CalculateCellPercentDeviation(summaryRow,
+                    logMatrix, distributionMatrix, distributionTotal, 1000m);
                 }
             }
             if (IsPermilleDeviation)
             {
                 if (IsColumnCalculation)
                 {
-                    result = cb2d26fc293d1d5b87154c3cf619be9f9(summaryRow, logMatrix, distributionMatrix);
+                    result = CalculateColumnPercentDeviation(summaryRow, logMatrix, distributionMatrix, 1000m);
                 }
             }
             if (IsPercentDeviation)
@@ -211,7 +210,7 @@ namespace SilviA.ViewModel
 
         private void BuildDistributionMatrix(ClassifiedProductDefinitionMachineHarvestedProductionType productDefinition, ProductionInfoSummaryRow summaryRow, out DataTable distributionMatrix, out decimal distributionTotal)
         {
-            distributionMatrix = cbe6ebf14a331efc452af577f3aea9383(summaryRow, c8b7848942d704e5047c83681e3ef3702);
+            distributionMatrix = CreateLogTableForRow(summaryRow, c8b7848942d704e5047c83681e3ef3702);
 
             decimal[] arrayOfDecimals;
             // Both branches fill one row per class. Column 0 holds the class lower limit, the item
@@ -316,9 +315,9 @@ namespace SilviA.ViewModel
             distributionMatrix.Rows.Add(row2);
         }
 
-        private DataTable CalculateCellPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal distributionTotal)
+        private DataTable CalculateCellPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal distributionTotal, decimal scale = 100m)
         {
-            DataTable dataTable = cbe6ebf14a331efc452af577f3aea9383(summaryRow, c8b7848942d704e5047c83681e3ef3702);
+            DataTable dataTable = CreateLogTableForRow(summaryRow, c8b7848942d704e5047c83681e3ef3702);
 
             if (dataTable.Columns.Count > 0)
             {
@@ -370,7 +369,7 @@ namespace SilviA.ViewModel
                             // Decimal Math.Round rounds midpoints to even, so 2.5 becomes "2".
                             // Example: planned 25 of 100 is 0.25 and logged 30 of 200 is 0.15,
                             // giving "-10" percentage points.
-                            row2[dataColumn.ColumnName] = Math.Round((num3 - num) * 100m, 0).ToString();
+                            row2[dataColumn.ColumnName] = Math.Round((num3 - num) * scale, 0).ToString();
                         }
                     }
                 }
@@ -379,9 +378,9 @@ namespace SilviA.ViewModel
             return dataTable;
         }
 
-    private DataTable CalculateColumnPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix)
+    private DataTable CalculateColumnPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal scale = 100m)
     {
-        DataTable dataTable = cbe6ebf14a331efc452af577f3aea9383(summaryRow, c8b7848942d704e5047c83681e3ef3702);
+        DataTable dataTable = CreateLogTableForRow(summaryRow, c8b7848942d704e5047c83681e3ef3702);
         if (dataTable.Columns.Count > 0)
         {
             dataTable.Columns.RemoveAt(dataTable.Columns.Count - 1);
@@ -426,7 +425,7 @@ namespace SilviA.ViewModel
                         }
                         // Example: a planned 10 of a column sum of 50 is 0.2 and a logged 12 of a
                         // log column total of 40 is 0.3, giving "10".
-                        dataRow2[dataColumn.ColumnName] = (Math.Round((num2 - num) * 100m, 0)).ToString();
+                        dataRow2[dataColumn.ColumnName] = (Math.Round((num2 - num) * scale, 0)).ToString();
                     }
                 }
             }

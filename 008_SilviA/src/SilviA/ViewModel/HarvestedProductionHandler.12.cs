@@ -15,6 +15,14 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
+        private IDValueObject c63ec49ade4d79658025b8943f18981f4;
+        private DataView c3b66db8f4e9a92c83cca27e1be581d22;
+        private DataView c8c32174dc8dbe2f1e5609634c3a6be41;
+        private string c66092c5d23cc50b2d136d86f3bef4ea5;
+        private SearchAttributeBaseClassCollection c36f25fb9555883b3b0e4cf950e092d98;
+        private SearchAttributeBaseClassCollection c03422d731ac2d760eb1c6eb307f46565;
+        private SearchAttributeBaseClass c934ea3c1842467b9774cf433110fcab4;
+
         #region Declarations
         #endregion
 

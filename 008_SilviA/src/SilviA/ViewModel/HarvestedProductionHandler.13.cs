@@ -1,9 +1,7 @@
 using C1.WPF;
-using C1.WPF.DataGrid;
 using C1.WPF.FlexGrid;
 using EvdaNix.Http;
 using EvdaNix.Helpers;
-using EvdaNix.Schema.SilviCalc;
 using EvdaNix.Schema.StanForD;
 using SilviA.Classes;
 using System.Data.SqlTypes;

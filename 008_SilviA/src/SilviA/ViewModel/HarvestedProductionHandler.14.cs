@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SilviA.Classes;
-using SilviA.Utilities.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.ViewModel

@@ -2,29 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using EvdaNix.SilviCalc.Logics;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using EvdaNix.Shared.Entities.Request.SummaryViewRequest;
-using EvdaNix.Shared.Entities.Response.ProjectResponse;
-using EvdaNix.Shared.Entities.Response.SummaryViewResponse;
-using EvdaNix.Shared.Util;
 using SilviA.Classes;
 using SilviA.Properties;
-using SilviA.Util;
-using SilviA.View;
 using C1.WPF.FlexGrid;
-using EvdaNix.Helpers.http;
 using static SilviA.Helpers.http.GetHttpResponseMessageResultHelper;
 using System.Net.Http;
-using EvdaNix.Http.util;
-using EvdaNix.SilviCalc.Logics.LogicModels;
-using EvdaNix.SilviCalc.Logics.LogicTables;
-using SilviA.ObjectModel;
 
 namespace SilviA.ViewModel
 {  
 	public partial class HarvestedProductionHandler : EventHandlingHelperClass
 	{
+		private FelledProductionSummaryRowCollection c26be305259654d4cd93081d1e6ad3b1d;
+
 		/// <summary>
 		/// Created on first read, so bindings and callers never get null. A value assigned through
 		/// the setter replaces it and raises change notification through SetProperty.

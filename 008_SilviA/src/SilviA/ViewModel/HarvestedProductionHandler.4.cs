@@ -1,6 +1,5 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Classes;
-using SilviA.Views;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,15 +9,8 @@ using SilviA.Helpers;
 using System.Linq;
 using System.Text;
 
-using SilviCalc.SilviConvert.Besk3;
-using SilviCalc.SilviConvert.StwVolCalc;
-using SilviCalc.UNICUM;
 using EvdaNix.Http;
 
-using EvdaNix.Http.ErrorHandling;
-using EvdaNix.Http.Interfaces;
-using EvdaNix.Http.HttpRequestBuilder;
-using Unicum.Model;
 using SilviA.Properties;
 
 using EvdaNix.SilviCalc;

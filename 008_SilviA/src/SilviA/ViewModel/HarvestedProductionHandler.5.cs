@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using SilviA.Classes;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using EvdaNix.Schema.StanForD.StanForD2010.V4p1.Schema;
 
 namespace SilviA.ViewModel
 {

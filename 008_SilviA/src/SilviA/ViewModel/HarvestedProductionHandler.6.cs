@@ -14,8 +14,6 @@ using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 using SilviA.Classes;
-using SilviA.Model;
-using SilviA.View;
 
 using EvdaNix.Extensions;
 using EvdaNix.SilviCalc;
@@ -26,6 +24,8 @@ namespace SilviA.ViewModel
 {
 	public partial class HarvestedProductionHandler : EventHandlingHelperClass
 	{
+		private StandInformationRowCollection ced35a517b27a6db055d8fd7096729f3d;
+
 		public StandInformationRowCollection StandInformationList
 		{
 			get

@@ -16,6 +16,20 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
+        private ProductionInfoSummaryRow c27b5b2d6cf8d27333b26b707968d819a;
+        private ProductionInfoSummaryRowCollection c8537deaa3aa56c4de9bf3e7e1f46d724;
+        private ProductionInfoSummaryRowCollection cae51e710edf53bc20adb51e5d096c679;
+        private ProductionInfoSummaryRowCollection ce72903034c5ccbe6b6fd4dd398e9e75e;
+        private ProductionInfoSummaryRowCollection cd2cf2c9a6af2e0655a5b0358bde7248f;
+        private ProductionInfoSummaryRowCollection cbd49e9e726b938f6f124864a1562320b;
+        private ProductionInfoSummaryRowCollection c9bbc5e038be54c409b19fee41e763fa2;
+        private FelledProductionSummaryRowCollection c9b9c51d6532f5a8b1ff60b27f44a40ef;
+        private ProductionRowCollection ce4df59be027c5215369ca04a0506d193;
+        private ProductionRowCollection c57c9d76431d9dce8797e6af982752052;
+        private ObservableCollection<SpecieProductListViewItem> cee671102e29abbf0fc4f680b12dcaaf3;
+        private SpecieProductListViewItem c2d6486c4675a45823c79f477f40268b6;
+        private Visibility c89fecc6834341d276a51c22b6d264a5a;
+
         /// <summary>
         /// Summary of production for each specie.
         /// </summary>

@@ -9,14 +9,12 @@ namespace SilviA.ViewModel
     using C1.WPF.FlexGrid;
     using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
     using EvdaNix.SilviCalc;
-    using MessageBoxHandling;
     using Classes;
     using SilviA;
     using static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ProductMatrixListType;
     using EvdaNix.Extensions;
     using EvdaNix.Helpers;
     using System.Xml.Serialization;
-    using EvdaNix.Classes;
     using EvdaNix.Http;
     using System.Net.Http;
 
@@ -25,6 +23,13 @@ namespace SilviA.ViewModel
     /// </summary>
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
+        private SortableObservableCollection<IDValueObject> c1aa1cca4236f6aa599de4d49e2510d82;
+        private IDValueObject c8a5c6227eab64d4eaa618436046f3169;
+        private string c9fc073f888bd1e62b0accf395f2ab817;
+        private SpeciesSelectionList c944eccff5285c1a81b0435e1bd464b6f;
+        private IDValueObject ccaff1d8b4e9d5ff1fe8ec693b19d8820;
+        private StemProfilePresentationObject cd81b8e2debba54f47892f162d3ab664c;
+
         #region Log data calculations
         private void PadBarkVolumeInLogMatrix(DataTable table)
         {

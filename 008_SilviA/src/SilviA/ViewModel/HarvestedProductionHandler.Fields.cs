@@ -1,9 +1,7 @@
 using C1.WPF;
-using C1.WPF.DataGrid;
 using C1.WPF.FlexGrid;
 using EvdaNix.Http;
 using EvdaNix.Helpers;
-using EvdaNix.Schema.SilviCalc;
 using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Classes;
@@ -39,7 +37,7 @@ namespace SilviA.ViewModel
             {
                 try
                 {
-                    _keyFigureDefinition = Properties.Settings.Default.KeyFigureSettings.Trim().DeserializeXmlTo<KeyFigureDefinition>();
+                    _keyFigureDefinition = Properties.Settings.Default.KeyFigureSettings.Trim().Deserialize<KeyFigureDefinition>();
                 }
                 catch
                 {

@@ -8,8 +8,6 @@ using C1.WPF.FlexGrid;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Classes;
 using System.IO;
-using C1.WPF.Chart;
-using SilviA.Views;
 using C1.WPF.C1Chart;
 using EvdaNix.StanForD;
 using System.Runtime.CompilerServices;
@@ -369,6 +367,9 @@ namespace SilviA.ViewModel
         private SearchAttributeBaseClass _SelectedSearchAttribute;
         private EvdaNix.Schema.StanForD.KeyFigureDefinition _SelectedKeyFigure;
         private DataTable _ProductionGridDataTable;
+        private ProductionInfoSummaryRowCollection c5484f98a666a7c190f305dc2c64e8b2a = new ProductionInfoSummaryRowCollection();
+        private ProductionInfoSummaryRowCollection caf3781f098afc41a8f64045a60c8a9f7 = new ProductionInfoSummaryRowCollection();
+        private bool c8b7848942d704e5047c83681e3ef3702;
 
         /// <summary>
         /// Created eagerly so it is never null.

@@ -4,7 +4,7 @@ namespace SilviA.ViewModel
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Linq;
-    using App.Threading;
+    using global::App.Threading;
     using Prism.Commands;
     using Prism.Services.Dialogs;
     using SilviA.Classes;

@@ -1,5 +1,4 @@
 using SilviA.Classes;
-using SilviA.Model;
 using System.Windows;
 
 namespace SilviA.ViewModel

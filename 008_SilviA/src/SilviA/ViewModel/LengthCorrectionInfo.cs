@@ -1,5 +1,4 @@
 using SilviA.Classes;
-using SilviA.Model;
 
 namespace SilviA.ViewModel {
     /// <summary>

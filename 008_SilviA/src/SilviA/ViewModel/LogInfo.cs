@@ -2,15 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using C1.WPF.FlexGrid;
 using EvdaNix.StanForD;
-using EvdaNix.StanForD.ControlUnit;
-using EvdaNix.StanForD.Harvester;
-using SilviA.Commands;
-using SilviA.Views;
 using static EvdaNix.StanForD.Enums.Definitions;
-using SilviA.Extensions;
 using SilviA.Localization;
 using System.Windows.Forms;
-using EvdaNix.StanForD.Elements;
 
 namespace SilviA.ViewModel
 {

@@ -15,7 +15,6 @@ using System.Windows.Media;
 using System.Xml.Serialization;
 using SilviA.Dialogs;
 using SilviA.Helpers;
-using SilviA.Model;
 using SilviA.UserControls;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v3p6;

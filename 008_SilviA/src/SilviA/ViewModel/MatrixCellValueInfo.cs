@@ -8,10 +8,7 @@ using App.Threading;
 
 using System.Windows;
 using SilviA.ViewModel;
-using SilviA.Views;
-using Prism.Regions;
 using System.Windows.Controls;
-using EvdaNix.Http.Data;
 
 namespace SilviA.ViewModel
 {

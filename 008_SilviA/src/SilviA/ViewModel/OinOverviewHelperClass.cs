@@ -1,4 +1,3 @@
-using EvdaNix.StanForD.StanForD2010;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Classes;
 using System;

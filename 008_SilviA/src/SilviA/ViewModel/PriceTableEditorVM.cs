@@ -1,13 +1,6 @@
-using EvdaNix.Calculations.VolumeCalculationHandling;
-using EvdaNix.Classes;
 using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using EvdaNix.Schema.StanForDSchowler.StanForDSchowler2010.V1p0;
-using EvdaNix.SilviCalc.SlashFactors;
-using EvdaNix.SilviDB.Classes;
-using EvdaNix.VolumeTypeDefinition.Classes;
 using SilviA.Classes;
-using SilviA.Classes.Helpers;
 using SilviA.ViewModel;
 using System.Runtime.CompilerServices;
 

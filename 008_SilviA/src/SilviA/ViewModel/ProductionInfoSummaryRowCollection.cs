@@ -1,7 +1,6 @@
 namespace SilviA.ViewModel
 {
     using SilviA.Classes;
-    using SilviA.Model;
     using SilviA.Properties;
     using System.Collections.Generic;
     using System.Linq;

@@ -1,8 +1,6 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using ObjectMerger;
+using EvdaNix.Extensions;
 using SilviA.Classes;
-using SilviA.Collections;
-using SilviA.ViewModel.Enums;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;

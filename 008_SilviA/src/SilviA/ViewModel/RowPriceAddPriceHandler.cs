@@ -1,6 +1,4 @@
-using C1.WPF.DataGrid;
 using SilviA.Classes;
-using SilviA.Model;
 using System;
 using System.Linq;
 using System.Windows.Controls;

@@ -1,13 +1,11 @@
 using App.Threading;
 using EvdaNix.SilviCalc;
-using MightyLittleGeodesy.Positions;
 using Prism.Commands;
 using Prism.Services.Dialogs;
 using SilviA.Classes;
 using SilviA.Dialogs;
 using SilviA.Localization;
 using SilviA.Properties;
-using SilviA.SystemTypes;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

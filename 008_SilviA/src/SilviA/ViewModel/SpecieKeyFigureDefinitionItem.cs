@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EvdaNix.StanForD;
 using System.Collections.ObjectModel;
-using SilviA.Model.StanForDData;
 using SilviA.Classes;
 
 namespace SilviA.ViewModel

@@ -1,14 +1,7 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using Prism.Events;
-using Prism.Ioc;
-using Prism.Modularity;
-using Prism.Regions;
 using Prism.Services.Dialogs;
 using SilviA.Classes;
-using SilviA.Events;
-using SilviA.Regions;
-using SilviA.Views;
-using SilviA.Views.ViewProductionText;
 using System;
 using System.IO;
 using System.Linq;

@@ -30,43 +30,43 @@ namespace SilviA.ViewModel
             get { return _isSelected; }
             // The name argument comes from the string table on every set, not from a literal. All
             // setters here use this pattern.
-            set { SetProperty(ref _isSelected, value, App.Threading.Strings.GetString(79755)); }
+            set { SetProperty(ref _isSelected, value, global::App.Threading.Strings.GetString(79755)); }
         }
 
         public string ObjectUserId
         {
             get { return _objectUserId; }
-            set { SetProperty(ref _objectUserId, value, App.Threading.Strings.GetString(79425)); }
+            set { SetProperty(ref _objectUserId, value, global::App.Threading.Strings.GetString(79425)); }
         }
 
         public string ObjectName
         {
             get { return _objectName; }
-            set { SetProperty(ref _objectName, value, App.Threading.Strings.GetString(79450)); }
+            set { SetProperty(ref _objectName, value, global::App.Threading.Strings.GetString(79450)); }
         }
 
         public string MachineId
         {
             get { return _machineId; }
-            set { SetProperty(ref _machineId, value, App.Threading.Strings.GetString(79776)); }
+            set { SetProperty(ref _machineId, value, global::App.Threading.Strings.GetString(79776)); }
         }
 
         public string ContractNumber
         {
             get { return _contractNumber; }
-            set { SetProperty(ref _contractNumber, value, App.Threading.Strings.GetString(79471)); }
+            set { SetProperty(ref _contractNumber, value, global::App.Threading.Strings.GetString(79471)); }
         }
 
         public string Status
         {
             get { return _status; }
-            set { SetProperty(ref _status, value, App.Threading.Strings.GetString(79795)); }
+            set { SetProperty(ref _status, value, global::App.Threading.Strings.GetString(79795)); }
         }
 
         public string UniqueKey
         {
             get { return _uniqueKey; }
-            set { SetProperty(ref _uniqueKey, value, App.Threading.Strings.GetString(79808)); }
+            set { SetProperty(ref _uniqueKey, value, global::App.Threading.Strings.GetString(79808)); }
         }
 
         public string HangFireId

@@ -1,7 +1,5 @@
 using System;
-using C1.WPF.DataGrid;
 using SilviA.Classes;
-using SilviA.RalreDor.Classes;
 
 
 namespace SilviA.ViewModel

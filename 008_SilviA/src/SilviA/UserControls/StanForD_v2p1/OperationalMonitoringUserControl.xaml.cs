@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
-using C1.WPF.C1Chart.Extended;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v2p1;

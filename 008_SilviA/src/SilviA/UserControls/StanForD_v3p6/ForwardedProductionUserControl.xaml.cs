@@ -1,7 +1,6 @@
 using System;
 using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
-using EvdaNix.Schema.StanForD.StanForD2010.V3p6.Attributes;
 using SilviA.ViewModel;
 
 namespace SilviA.UserControls.StanForD_v3p6

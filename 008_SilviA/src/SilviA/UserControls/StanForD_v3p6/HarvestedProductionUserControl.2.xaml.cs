@@ -5,13 +5,9 @@ using SilviA.ViewModel.StanForD_v3p6;
 using System;
 using System.IO;
 using System.Windows.Controls;
-using SilviA.UserControl;
 using SilviA.ViewModel;
-using SilviA.ViewModel.UserControl;
-using SilviA.ViewModel.UserControl.MenuButtons;
 using EvdaNix.Helpers;
 using System.Windows;
-using UNICUM.Subsystem;
 
 namespace SilviA.UserControls.StanForD_v3p6
 {

@@ -1,9 +1,3 @@
-using EvdaNix.Extensions.TreeLog;
-using EvdaNix.Schema.StanForD.StanForD2010.Geometry;
-using EvdaNix.Schema.StanForD.StanForD2010.HarvestedProduction;
-using EvdaNix.Schema.StanForD.StanForD2010.ObjectInfo;
-using Microsoft.AspNet.SignalR.Client;
-using SilviA.Utilities;
 using System.ComponentModel;
 using System.Data;
 using System.IO.Compression;

@@ -1,13 +1,9 @@
 using System.Windows;
 
 
-using glib = MightyLittleGeodesy.Positions;
 
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
-using SilviA.Ticketing;
-using SilviA.Extensions;
-using SilviA.Types;
 
 namespace SilviA.ViewModel.StanForD_v2p1
 {

@@ -96,7 +96,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                                 SpeciesGroupUserID = GetUserSpeciesGroupKey(stem.SpeciesGroupKey),
                                                 Unclassified = true,
                                                 SpecieSortOrder = GetSpeciesSortOrder(stem.SpeciesGroupKey),
-                                                ProductName = LanguageHandler.GetLanguageText(20472, "Non-classified material"),
+                                                ProductName = LanguageHandler.GetLanguageText(global::App.Threading.Strings.GetString(20472), "Non-classified material"),
                                             }
                                           );
                                     // A matching product row is added so that
@@ -108,7 +108,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                                 SpeciesGroupKey = summaryList.FirstOrDefault(row => row.SpeciesGroupKey == stem.SpeciesGroupKey)?.SpeciesGroupKey,
                                                 SpeciesGroupUserId = GetUserSpeciesGroupKey(stem.SpeciesGroupKey),
                                                 Unclassified = true,
-                                                Name = LanguageHandler.GetLanguageText(20472, "Non-classified material")
+                                                Name = LanguageHandler.GetLanguageText(global::App.Threading.Strings.GetString(20472), "Non-classified material")
                                             }
                                         );
                                 }
@@ -126,14 +126,14 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         SpeciesGroupUserID = row.SpeciesGroupUserId,
                         Unclassified = true,
                         SpecieSortOrder = GetSpeciesSortOrder(row.SpeciesGroupKey),
-                        ProductName = LanguageHandler.GetLanguageText(20472, "Non-classified material"),
+                        ProductName = LanguageHandler.GetLanguageText(global::App.Threading.Strings.GetString(20472), "Non-classified material"),
                     });
                     productRows.Add(new ProductionInfoSummaryRow
                     {
                         SpeciesGroupKey = row.SpeciesGroupKey,
                         SpeciesGroupUserId = row.SpeciesGroupUserId,
                         Unclassified = true,
-                        Name = LanguageHandler.GetLanguageText(20472, "Non-classified material"),
+                        Name = LanguageHandler.GetLanguageText(global::App.Threading.Strings.GetString(20472), "Non-classified material"),
                         ProductKey = productDefinitionsToList[0].ProductKey,
                         ProductUserId = productDefinitionsToList[0].ProductKey
                     });

@@ -6,8 +6,6 @@ using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using System.Windows;
 using SilviA.Classes;
-using EvdaNix.SilviCalc.Models;
-using UNICUM.ViewModels;
 
 namespace SilviA.ViewModel.StanForD_v2p1
 {

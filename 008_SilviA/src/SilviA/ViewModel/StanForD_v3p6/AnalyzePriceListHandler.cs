@@ -2,7 +2,6 @@ using App.Threading;
 using C1.WPF.C1Chart;
 using EvdaNix.StanForD;
 using SilviA.Classes;
-using SilviA.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;

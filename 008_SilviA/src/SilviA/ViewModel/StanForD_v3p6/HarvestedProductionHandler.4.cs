@@ -8,6 +8,8 @@ namespace SilviA.ViewModel.StanForD_v3p6
 {
     public partial class HarvestedProductionHandler : SilviA.Classes.EventHandlingHelperClass
     {
+        private StandInformationRowCollection ced35a517b27a6db055d8fd7096729f3d;
+
         #region Private methods
 
         private void BuildProductionRows(ProductionInfoSummaryRowCollection productionInfoSummaryRowCollection,
@@ -38,7 +40,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     // text.
                     if (classifiedProductDefinition.ProductInfo != null && classifiedProductDefinition.ProductInfo.Value?.Length > 0)
                     {
-                        name = name + Resources.Strings.General_OpeningBracket + classifiedProductDefinition.ProductInfo.Value + Resources.Strings.General_ClosingBracket;
+                        name = name + Properties.Resources.General_OpeningBracket + classifiedProductDefinition.ProductInfo.Value + Properties.Resources.General_ClosingBracket;
 
                     }
 
@@ -174,10 +176,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProductDefinition).ModificationDate,
                                 SpeciesGroupUserID = sgd.SpeciesGroupUserID.Value,
                                 SpecieSortOrder = GetSpecieSortOrder(classifiedProductDefinition.SpeciesGroupKey),
-                                ViewString = string.Format(EvdaNix.Schema.LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"ProductIdShortName"), 
-                                                                                      EvdaNix.Schema.LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
+                                ViewString = string.Format(LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"ProductIdShortName"), 
+                                                                                      LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
                                                                                       productdefinition.ProductKey,
-                                                                                      EvdaNix.Schema.LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
+                                                                                      LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
                                                                                       ((CommonProductDefinitionType)classifiedProductDefinition).ProductVersion)
                             });
                             
@@ -205,10 +207,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
                             TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProductDefinition).ModificationDate,
                             SpeciesGroupUserID = sgd.SpeciesGroupUserID.Value,
                             SpecieSortOrder = GetSpecieSortOrder(classifiedProductDefinition.SpeciesGroupKey),
-                            ViewString = string.Format(EvdaNix.Schema.LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"ProductIdShortName"), 
-                                                                                     EvdaNix.Schema.LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
+                            ViewString = string.Format(LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"ProductIdShortName"), 
+                                                                                     LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
                                                                                      productdefinition.ProductKey,
-                                                                                     EvdaNix.Schema.LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
+                                                                                     LanguageHandler.GetLanguageText(SilviA.Classes.Part.Option, @"StanForDVersion"),
                                                                                      ((CommonProductDefinitionType)classifiedProductDefinition).ProductVersion)
                         });
                     }

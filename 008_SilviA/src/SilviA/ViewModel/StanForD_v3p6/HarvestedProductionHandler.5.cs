@@ -1,6 +1,5 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using SilviA.Classes;
-using SilviA.ViewModel.Vallero;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -8,9 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows;
-using UNICUM.AdditionalFunctions;
-using UNICUM.Formatters;
-using UNICUM.UX;
 
 namespace SilviA.ViewModel.StanForD_v3p6
 {

@@ -1,12 +1,6 @@
 using C1.WPF;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using SilviA.Classes;
-using SilviA.Extensions;
-using SilviA.ProdConnector.Controls;
-using SilviA.ProdConnector.Controls.Common;
-using SilviA.ProdConnector.SPCL;
-using SilviA.Views;
-using SilviA.Views.Character;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,11 +1,9 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
-using SilviA.ApplicationServices;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using SilviA.Classes;
-using UNICUM.Shared.Language;
 
 namespace SilviA.ViewModel.StanForD_v3p6
 {

@@ -8,13 +8,11 @@ namespace SilviA.ViewModel.StanForD_v3p6
 	using System.Linq;
 	using System.Windows;
 	using System.Xml;
-	using App.Threading;
+	using global::App.Threading;
 	using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 	using EvdaNix.StanForD;
 	using SilviA.Classes;
 	using SilviA.Properties;
-	using SilviA.Utility;
-	using SilviA.Utility.Helpers;
 	using ExtensionType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ExtensionType;
 
 	#endregion

@@ -1,0 +1,6 @@
+using SilviA.Classes;
+
+namespace App.Threading
+{
+    public class LoadProduct : EventHandlingHelperClass { }
+}

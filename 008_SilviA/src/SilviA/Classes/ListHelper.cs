@@ -1,0 +1,4 @@
+namespace SilviA.Classes
+{
+    public static class ListHelper { }
+}

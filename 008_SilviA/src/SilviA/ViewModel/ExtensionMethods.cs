@@ -1,0 +1,6 @@
+using SilviA.Classes;
+
+namespace SilviA.ViewModel
+{
+    public static class ExtensionMethods { }
+}

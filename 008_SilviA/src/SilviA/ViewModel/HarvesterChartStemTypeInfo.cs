@@ -1,0 +1,8 @@
+using SilviA.Classes;
+
+namespace SilviA.ViewModel
+{
+    public class HarvesterChartStemTypeInfo : EventHandlingHelperClass { }
+
+    public class HarvesterChartStemTypeInfoCollection : SortableObservableCollection<HarvesterChartStemTypeInfo> { }
+}

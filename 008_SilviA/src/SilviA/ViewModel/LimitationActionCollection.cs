@@ -1,0 +1,6 @@
+using SilviA.Classes;
+
+namespace SilviA.ViewModel
+{
+    public class LimitationActionCollection : SortableObservableCollection<IDValueObject> { }
+}
