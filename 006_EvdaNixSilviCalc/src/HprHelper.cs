@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.StanForD;
 using static EvdaNix.StanForD.Assortment;
@@ -32,19 +31,19 @@ namespace EvdaNix.SilviCalc
         private const string VERSION = "4.1";
 
         /// <summary>
-        /// Builds an empty message header in which every unit is set to the same SwedishMetric
-        /// system. All timestamps use local time.
+        /// Builds an empty message header with the metric units (ha, mm, cm, kg, m3). All
+        /// timestamps use local time.
         /// </summary>
         public static HarvestedProductionType CreateHprForSim()
         {
             var hpr = new HarvestedProductionType
             {
-                messageType = MessageCategoryType.HarvestedProduction,
-                areaUnit = AreaUnitType.SwedishMetric,
-                diameterUnit = DiameterUnitType.SwedishMetric,
-                lengthUnit = LengthUnitType.SwedishMetric,
-                weightUnit = WeightUnitType.SwedishMetric,
-                volumeUnit = VolumeUnitType.SwedishMetric,
+                messageType = MessageCategoryType.hpr,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.cm,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = VERSION,
                 versionDate = DateTime.Now,
                 HarvestedProductionHeader = new MessageHeaderType
@@ -57,7 +56,7 @@ namespace EvdaNix.SilviCalc
                     CountryCode = new CountryCodeType
                     {
                         Value = 752.ToString(),
-                        countryCodeCategory = CountryCodeCategoryType.Iso3166
+                        countryCodeCategory = CountryCodeCategoryType.ISO3166
                     }
                 }
             };
@@ -276,44 +275,44 @@ namespace EvdaNix.SilviCalc
             productDefinition.LimitationDefinition =
                 new LimitationDefinitionType();
             // The limitation kind and the volume flag together pick one of eight categories. Any
-            // other kind gives None, whatever the flag says.
+            // other kind gives Nolimitation, whatever the flag says.
             switch (assortment.LimitationType)
             {
                 case LimitationType.InDiameterClass:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinimumVolumePercentage;
+                            LimitationCategoryType.Volumeperdiameterclassperproduct;
                     else
                         productDefinition.LimitationDefinition.LimitationCategory
-                            = LimitationCategoryType.MinimumPercentageCategory;
+                            = LimitationCategoryType.Numberperdiameterclassperproduct;
                     break;
                 case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinimumLimitationVolume;
+                            LimitationCategoryType.Volumeperlengthclassperproduct;
                     else
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinimumLimitationLength;
+                            LimitationCategoryType.Numberperlengthclassperproduct;
                     break;
                 case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinimumSubVolumePercentage;
+                            LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     else
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinumumSubPercentageCategory;
+                            LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     break;
                 case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinimumFixedLengthVolume;
+                            LimitationCategoryType.Totalvolumem3perproduct;
                     else
                         productDefinition.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.MinimumFixedLength;
+                            LimitationCategoryType.Totalnumberquantityperproduct;
                     break;
                 default:
                     productDefinition.LimitationDefinition.LimitationCategory =
-                        LimitationCategoryType.None;
+                        LimitationCategoryType.Nolimitation;
                     break;
             }
 
@@ -321,15 +320,15 @@ namespace EvdaNix.SilviCalc
             {
                 case LimitationActionEnum.StopProduction:
                     productDefinition.LimitationDefinition.LimitationResult =
-                        LimitationResultType.ReducedProductandRemainder;
+                        LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                     break;
                 case LimitationActionEnum.StopProductionAndSetZeroPrice:
                     productDefinition.LimitationDefinition.LimitationResult =
-                        LimitationResultType.ReducedProductandResidual;
+                        LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                     break;
                 default:
                     productDefinition.LimitationDefinition.LimitationResult =
-                        LimitationResultType.None;
+                        LimitationResultType.Noaction;
                     break;
             }
 
@@ -391,15 +390,15 @@ namespace EvdaNix.SilviCalc
             {
                 case BuckingConditions.Always:
                     productDefinition.ProductCondition =
-                        ProductConditionType.Manual;
+                        ProductConditionType.Buckalways;
                     break;
                 case BuckingConditions.Only_on_butt_log:
                     productDefinition.ProductCondition =
-                        ProductConditionType.Scanner;
+                        ProductConditionType.Buckbuttlogonly;
                     break;
                 case BuckingConditions.Never_on_butt_log:
                     productDefinition.ProductCondition =
-                        ProductConditionType.Machine;
+                        ProductConditionType.Donotbuckbuttlog;
                     break;
             }
 
@@ -568,11 +567,11 @@ namespace EvdaNix.SilviCalc
                     {
                         case BarkFunctionCategory.German:
                             barkFunction.barkFunctionCategory =
-                                Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.USA;
+                                Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.German;
                             break;
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
                             barkFunction.barkFunctionCategory =
-                                Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Ellipse;
+                                Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
                         case BarkFunctionCategory.None:
                             barkFunction.barkFunctionCategory =
@@ -580,7 +579,7 @@ namespace EvdaNix.SilviCalc
                             break;
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
                             barkFunction.barkFunctionCategory =
-                                Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SkogforskScotsPine2004;
+                                Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             barkFunction.Item =
                                 new Schema.StanForD.StanForD2010.V3p6.Skogforsk2004ScotsPineType
                                 {
@@ -1040,7 +1039,7 @@ namespace EvdaNix.SilviCalc
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6
                                 .BarkFunctionCategoryType
-                                .SkogforskScotsPine2004:
+                                .Skogforsk2004Scotspine:
                                 if (((Schema.StanForD.StanForD2010.V3p6
                                     .Skogforsk2004ScotsPineType)
                                     barkFunctionType.Item).LatitudeSpecified)
@@ -1127,7 +1126,7 @@ namespace EvdaNix.SilviCalc
                         : stem.GetDiaPerDmOb(
                             stem.DiameterPerDmOb.Count - 1
                         );
-                    stamProfil[k] = StanForD.Stem.CalcDiaUnderBark(
+                    stamProfil[k] = (double)StanForD.Stem.CalcDiaUnderBark(
                         floInvh,
                         stem.DiameterPerDmOb[k],
                         stem.VMR1,

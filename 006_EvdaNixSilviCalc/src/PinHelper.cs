@@ -136,39 +136,39 @@ namespace EvdaNix.SilviCalc
 
                 ass.DistributionMaxDeviation = (double)item.LengthDistributionDefinition.MAXDeviation;
 
-                // Each "Without" variant maps to the same limitation type as its base category,
+                // Each "Number" category maps to the same limitation type as its "Volume" category,
                 // but with LimitationAsVolume false. Categories not listed here become NoLimitation.
                 switch (item.LimitationDefinition.LimitationCategory)
                 {
-                    case LimitationCategoryType.Limited:
+                    case LimitationCategoryType.Volumeperdiameterclassperproduct:
                         ass.LimitationType = LimitationType.InDiameterClass;
                         ass.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.LimitedWithoutBondtree:
+                    case LimitationCategoryType.Numberperdiameterclassperproduct:
                         ass.LimitationType = LimitationType.InDiameterClass;
                         ass.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.Precedent:
+                    case LimitationCategoryType.Volumeperlengthclassperproduct:
                         ass.LimitationType = LimitationType.InLengthClass;
                         ass.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.PrecedentWithoutBondtree:
+                    case LimitationCategoryType.Numberperlengthclassperproduct:
                         ass.LimitationType = LimitationType.InLengthClass;
                         ass.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.Specified:
+                    case LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                         ass.LimitationType = LimitationType.PerCell;
                         ass.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.SpecifiedWithoutFormFactor:
+                    case LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                         ass.LimitationType = LimitationType.PerCell;
                         ass.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.Maximum:
+                    case LimitationCategoryType.Totalvolumem3perproduct:
                         ass.LimitationType = LimitationType.Total;
                         ass.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.MaximumWithoutBondtree:
+                    case LimitationCategoryType.Totalnumberquantityperproduct:
                         ass.LimitationType = LimitationType.Total;
                         ass.LimitationAsVolume = false;
                         break;
@@ -180,10 +180,10 @@ namespace EvdaNix.SilviCalc
 
                 switch (item.LimitationDefinition.LimitationResult)
                 {
-                    case LimitationResultType.RaiseNextProductPriority:
+                    case LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                         ass.LimitationAction = LimitationActionEnum.StopProduction;
                         break;
-                    case LimitationResultType.RaiseToMaximumPossible:
+                    case LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                         ass.LimitationAction = LimitationActionEnum.StopProductionAndSetZeroPrice;
                         break;
                     default:
@@ -246,19 +246,19 @@ namespace EvdaNix.SilviCalc
 
                 switch (item.PriceDefinition.VolumeDiameterCategory.Value)
                 {
-                    case VolumeDiameterCategoryType.Underbark:
+                    case VolumeDiameterCategoryType.CalculatedEstonianmid:
                         ass.PriceType = PriceTypes.m3sEST;
                         break;
-                    case VolumeDiameterCategoryType.UnderbarkIntersection:
+                    case VolumeDiameterCategoryType.Mid:
                         ass.PriceType = PriceTypes.m3sm;
                         break;
-                    case VolumeDiameterCategoryType.UnderbarkMiddleDiameter:
+                    case VolumeDiameterCategoryType.Alldiameterssolidvolume:
                         ass.PriceType = PriceTypes.m3to;
                         break;
-                    case VolumeDiameterCategoryType.UnderbarkSmallEnd:
+                    case VolumeDiameterCategoryType.Top:
                         ass.PriceType = PriceTypes.m3s;
                         break;
-                    case VolumeDiameterCategoryType.Overbark:
+                    case VolumeDiameterCategoryType.CalculatedNorwegianmid:
                         ass.PriceType = PriceTypes.m3sNO;
                         break;
                     // Categories not listed here are priced by small-end diameter under bark.
@@ -269,13 +269,13 @@ namespace EvdaNix.SilviCalc
 
                 switch (item.ProductCondition)
                 {
-                    case ProductConditionType.StickwoodCutting:
+                    case ProductConditionType.Buckalways:
                         ass.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case ProductConditionType.Cordwood:
+                    case ProductConditionType.Buckbuttlogonly:
                         ass.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case ProductConditionType.ForwardedCordwood:
+                    case ProductConditionType.Donotbuckbuttlog:
                         ass.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     // Any condition not listed here becomes Never.

@@ -387,7 +387,7 @@ namespace EvdaNix.SilviCalc
             if (matchedSpecies.Count == 0)
                 throw new Exception("NO_MATCHING_PRODUCTS_FOUND");
 
-            return Optimization.StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out messageList);
+            return Optimization.StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out messageList, null);
         }
 
         private void SetSpecieInfoOnAssortments_v2p1(List<Assortment> assortmentList, Schema.StanForD.StanForD2010.V2p1.SpeciesGroupInstructionType speciesGroupInstruction)
@@ -421,7 +421,7 @@ namespace EvdaNix.SilviCalc
                         assortment.BarkCalcType = BarkFunctionCategory.None;
                         if (sgItem.BarkFunction != null)
                         {
-                            if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Skogforsk2004ScotsPine)
+                            if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Skogforsk2004Scotspine)
                             {
                                 if (sgItem.BarkFunction.Item != null)
                                 {
@@ -448,15 +448,15 @@ namespace EvdaNix.SilviCalc
                                 assortment.BarkPar[speciesIndex].par2 = (int)(((Schema.StanForD.StanForD2010.V2p1.SwedishZaccoType)(object)sgItem.BarkFunction.Item).FactorB * 10000);
                                 assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
                             }
-                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.BarkTable)
+                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Skogforsk2004Norwayspruce)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }
-                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Finnish)
+                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.German)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.German;
                             }
-                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.Unknown)
+                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.None)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.None;
                             }
@@ -507,7 +507,7 @@ namespace EvdaNix.SilviCalc
                         assortment.BarkCalcType = BarkFunctionCategory.None;
                         if (sgItem.BarkFunction != null)
                         {
-                            if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004ScotsPine)
+                            if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Scotspine)
                             {
                                 if (sgItem.BarkFunction.Item != null)
                                 {
@@ -533,15 +533,15 @@ namespace EvdaNix.SilviCalc
                                 assortment.BarkPar[speciesIndex].par2 = (int)(((Schema.StanForD.StanForD2010.V3p6.SwedishZaccoType)(object)sgItem.BarkFunction.Item).FactorB * 10000);
                                 assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
                             }
-                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.BarkTable)
+                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Norwayspruce)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }
-                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Finnish)
+                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.German)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.German;
                             }
-                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Unknown)
+                            else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.None)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.None;
                             }

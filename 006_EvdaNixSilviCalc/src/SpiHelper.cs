@@ -18,12 +18,12 @@ namespace EvdaNix.SilviCalc
             // Header and version dates are set to the current time on each call.
             return new FSTypes.SpeciesGroupInstructionType()
             {
-                messageType = FSTypes.MessageCategoryType.SpeciesGroupInstruction,
-                areaUnit = FSTypes.AreaUnitType.Square_Dm,
-                diameterUnit = FSTypes.DiameterUnitType.Centimeters,
-                lengthUnit = FSTypes.LengthUnitType.Meters,
-                weightUnit = FSTypes.WeightUnitType.Kg,
-                volumeUnit = FSTypes.VolumeUnitType.Cubic_Dm,
+                messageType = FSTypes.MessageCategoryType.spi,
+                areaUnit = FSTypes.AreaUnitType.ha,
+                diameterUnit = FSTypes.DiameterUnitType.mm,
+                lengthUnit = FSTypes.LengthUnitType.cm,
+                weightUnit = FSTypes.WeightUnitType.kg,
+                volumeUnit = FSTypes.VolumeUnitType.m3,
                 version = VERSION,
                 versionDate = DateTime.Now,
                 SpeciesGroupInstructionHeader = new FSTypes.MessageHeaderType()
@@ -32,7 +32,7 @@ namespace EvdaNix.SilviCalc
                     ModificationDate = new FSTypes.ModificationDateType() { Value = DateTime.Now },
                     ApplicationVersionCreated = "StanForDNET",
                     ApplicationVersionModified = "",
-                    CountryCode = new FSTypes.CountryCodeType() { Value = 752.ToString(), countryCodeCategory = FSTypes.CountryCodeCategoryType.Iso3166_1 },
+                    CountryCode = new FSTypes.CountryCodeType() { Value = 752.ToString(), countryCodeCategory = FSTypes.CountryCodeCategoryType.ISO3166 },
                 }
             };
         }

@@ -358,7 +358,7 @@ namespace EvdaNix.SilviCalc.VirtualCalc
 
         public string Identity
         {
-            get;set;
+            get { return m_StandRep.Identity; } set { m_StandRep.Identity = value; }
         }
 
         private class SpeciesGroupNameAndId
