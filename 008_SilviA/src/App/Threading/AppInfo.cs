@@ -16,7 +16,7 @@ namespace App.Threading
     {
         const string ProgramName = "SilviA";
         const string StanForDVersionText = "3.6";
-        const StanForD2010VersionEnum DefaultStanForDVersion = StanForD2010VersionEnum.D65;
+        const StanForD2010VersionEnum DefaultStanForDVersion = StanForD2010VersionEnum.V3P6;
         private static string language;
         internal static MainWindowHandler mainWindowHandler;
         /// <summary>
@@ -36,7 +36,7 @@ namespace App.Threading
         {
             get
             {
-                return StanForD2010VersionEnum.D65;
+                return StanForD2010VersionEnum.V3P6;
             }
         }
 

@@ -2,5 +2,17 @@ using SilviA.Classes;
 
 namespace App.Threading
 {
-    public class LoadProduct : EventHandlingHelperClass { }
+    /// <summary>
+    /// A product on a delivery load. No member of it is read yet; a copy is a new instance.
+    /// </summary>
+    public class LoadProduct : EventHandlingHelperClass
+    {
+        public LoadProduct()
+        {
+        }
+
+        public LoadProduct(LoadProduct loadProduct)
+        {
+        }
+    }
 }

@@ -97,7 +97,7 @@ namespace App.Threading
             {
                 // First throws InvalidOperationException when no archived entry has both this
                 // group ID and version V2p1.
-                string path = SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.Where(s => s.SpeciesGroupUserID == instr.SpeciesGroupUserID && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2p1).First().Path;
+                string path = SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.Where(s => s.SpeciesGroupUserID == instr.SpeciesGroupUserID && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2P1).First().Path;
                 SpeciesGroupInstructionClass_v2p1 speciesgroupInstructionFile = new SpeciesGroupInstructionClass_v2p1();
                 speciesgroupInstructionFile.OpenSpeciesGroupInstruction_v2p1(path);
                 // Only the first species group definition in each file is used.
@@ -957,7 +957,7 @@ namespace App.Threading
             ProductIDsInOin.Clear();
             foreach (var id in objectInstructionInterface.ObjectInstruction.ObjectDefinition[0].ProductUserID)
             {
-                ProductInstructionInfo instrInfo = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault((ProductInstructionInfo s) => s.ProductID == id.Value && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2p1);
+                ProductInstructionInfo instrInfo = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault((ProductInstructionInfo s) => s.ProductID == id.Value && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2P1);
                 if (instrInfo != null)
                 {
                     ProductIDsInOin.Add(new ProductInfo2() { ProductId = instrInfo.ProductID, Path = instrInfo.Path });

@@ -36,7 +36,7 @@ namespace SilviA.Classes
                 return CombineProductionFileErrors.UnknownError;
             }
 
-            EvdaNix.StanForD.StanForD2010VersionEnum stanForD2010VersionEnum = EvdaNix.StanForD.StanForD2010VersionEnum.Version1p0;
+            EvdaNix.StanForD.StanForD2010VersionEnum stanForD2010VersionEnum = EvdaNix.StanForD.StanForD2010VersionEnum.V2P1;
 
             string extension = Path.GetExtension(filesToCombine.First());
             if (extension != null)
@@ -56,7 +56,7 @@ namespace SilviA.Classes
                 }
 
                 // Only XML files are version-checked against the first file. Other types keep the
-                // Version1p0 default.
+                // V2P1 default.
                 if (ext == Constants.FILEEXTENSION_XML)
                 {
                     stanForD2010VersionEnum = EvdaNix.StanForD.StanForD2010Helpers.GetStanForD2010FileVersionEnum(filesToCombine.First());
@@ -78,24 +78,24 @@ namespace SilviA.Classes
                 return CombineProductionFileErrors.NoErrors;
             }
 
-            // Each version merges into the schema of its family: 1.0 to V2p1, 2.0–3.5 to V3p6,
+            // Each version merges into the schema of its family: 2.1 to V2p1, 3.0–3.6 to V3p6,
             // 4.0–4.1 to V4p1. Any other version gives UnknownError.
             switch (stanForD2010VersionEnum)
             {
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version1p0:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V2P1:
                     Save(EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedProductionType.Merge(filesToCombine), outputFile);
                     return CombineProductionFileErrors.NoErrors;
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version2p0:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version3p0:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version3p1:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version3p2:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version3p3:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version3p4:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version3p5:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P0:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P1:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P2:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P3:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P4:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P5:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P6:
                     Save(EvdaNix.Schema.StanForD.StanForD2010.V3p6.HarvestedProductionType.Merge(filesToCombine), outputFile);
                     return CombineProductionFileErrors.NoErrors;
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version4p0:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.Version4p1:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V4P0:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V4P1:
                     Save(EvdaNix.Schema.StanForD.StanForD2010.V4p1.HarvestedProductionType.Merge(filesToCombine), outputFile);
                     return CombineProductionFileErrors.NoErrors;
                 default:

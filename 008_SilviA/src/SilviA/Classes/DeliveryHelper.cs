@@ -1,4 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using SilviA.ViewModel;
+
 namespace SilviA.Classes
 {
-    public static class DeliveryHelper { }
+    /// <summary>
+    /// The forwarding delivery instructions (FDI files) the program keeps in the folder
+    /// Settings.FdiFilePath, and the files offered for import into it. Each delivery of a file
+    /// becomes one Leverans.
+    /// </summary>
+    public static class DeliveryHelper
+    {
+        /// <summary>
+        /// Set by the last CreateLeveransObject when a file could not be read.
+        /// </summary>
+        private static bool someFilesNotLoaded;
+
+        /// <summary>
+        /// The deliveries of the given files, in file order. A file that cannot be read is left
+        /// out (see SomDataLaddades). With keepPath the delivery's ExportPath is its file.
+        /// </summary>
+        public static List<Leverans> CreateLeveransObject(List<string> fileNames, bool keepPath)
+        {
+            someFilesNotLoaded = false;
+            var deliveries = new List<Leverans>();
+            foreach (string fileName in fileNames)
+            {
+                ForwardingDeliveryInstructionType instruction;
+                try
+                {
+                    instruction = ForwardingDeliveryInstructionType.Deserialize(fileName, true, null);
+                }
+                catch (Exception)
+                {
+                    someFilesNotLoaded = true;
+                    continue;
+                }
+                foreach (var delivery in instruction.DeliveryDefinition ?? new DeliveryDefinitionForwardingDeliveryInstructionType[0])
+                {
+                    deliveries.Add(new Leverans
+                    {
+                        DeliveryName = delivery.DeliveryName,
+                        DeliveryUserID = delivery.DeliveryUserID,
+                        DeliveryInfo = delivery.DeliveryInfo?.Value,
+                        DeliveryVersion = delivery.DeliveryVersion?.Value,
+                        ModificationDate = delivery.ModificationDate?.Value.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture),
+                        DeliveryDestination = delivery.DeliveryDestination,
+                        Density = delivery.Density.ToString(CultureInfo.CurrentCulture),
+                        Path = fileName,
+                        ExportPath = keepPath ? fileName : null
+                    });
+                }
+            }
+            return deliveries;
+        }
+
+        /// <summary>
+        /// The deliveries of the FDI files in the program's folder; none when no folder is set.
+        /// </summary>
+        public static List<Leverans> GetExportFileList()
+        {
+            string folder = Properties.Settings.Default.FdiFilePath;
+            if (string.IsNullOrWhiteSpace(folder) || !Directory.Exists(folder))
+            {
+                return new List<Leverans>();
+            }
+            return CreateLeveransObject(Directory.GetFiles(folder, "*.fdi").OrderBy(f => f).ToList(), true);
+        }
+
+        /// <summary>
+        /// The deliveries in the program's folder, for the FDI viewer.
+        /// </summary>
+        public static List<Leverans> SomData()
+        {
+            return GetExportFileList();
+        }
+
+        /// <summary>
+        /// True when a file of the program's folder could not be read, so the viewer's list is
+        /// not complete. Reads the folder.
+        /// </summary>
+        public static bool SomDataLaddades()
+        {
+            GetExportFileList();
+            return someFilesNotLoaded;
+        }
+
+        /// <summary>
+        /// Copies the files into the program's folder, replacing files of the same name, and
+        /// returns the message for the user: how many deliveries were imported, and the files
+        /// that could not be copied. Empty when no folder is set.
+        /// </summary>
+        public static string CalculateLeveransnrFromFileList(List<string> fileNames, List<string> deliveryUserIDs)
+        {
+            string folder = Properties.Settings.Default.FdiFilePath;
+            if (string.IsNullOrWhiteSpace(folder) || !Directory.Exists(folder))
+            {
+                return "";
+            }
+            var notCopied = new List<string>();
+            foreach (string fileName in fileNames)
+            {
+                try
+                {
+                    File.Copy(fileName, Path.Combine(folder, Path.GetFileName(fileName)), true);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    notCopied.Add(fileName);
+                }
+            }
+            string message = string.Format(LanguageHandler.GetLanguageText("ImportHandler", "DeliveriesImported"), deliveryUserIDs.Count);
+            if (notCopied.Any())
+            {
+                message += Environment.NewLine + LanguageHandler.GetLanguageText("ImportHandler", "FilesNotCopied") + Environment.NewLine + string.Join(Environment.NewLine, notCopied);
+            }
+            return message;
+        }
+    }
 }

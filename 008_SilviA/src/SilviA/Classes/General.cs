@@ -32,49 +32,49 @@ namespace SilviA.Classes
 				// Checks run in this order and the first match wins, so a text containing several
 				// of these strings maps by the earliest check. Null or whitespace text, and text
 				// matching none, give Unknown.
-				return StanForD2010VersionEnum.StanForD_01;
+				return StanForD2010VersionEnum.V2P1;
 			}
 
 			// Contains 0.2.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_11))
 			{
-				return StanForD2010VersionEnum.StanForD_02;
+				return StanForD2010VersionEnum.V3P0;
 			}
 
 			// Contains 0.3.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_12))
 			{
-				return StanForD2010VersionEnum.StanForD_04;
+				return StanForD2010VersionEnum.V3P1;
 			}
 
 			// Contains 0.4.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_13))
 			{
-				return StanForD2010VersionEnum.StanForD_08;
+				return StanForD2010VersionEnum.V3P2;
 			}
 
 			// Contains 0.5.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_14))
 			{
-				return StanForD2010VersionEnum.StanForD_09;
+				return StanForD2010VersionEnum.V3P3;
 			}
 
 			// Contains 0.6.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_15))
 			{
-				return StanForD2010VersionEnum.StanForD_10;
+				return StanForD2010VersionEnum.V3P4;
 			}
 
 			// Contains 0.7.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_16))
 			{
-				return StanForD2010VersionEnum.StanForD_11;
+				return StanForD2010VersionEnum.V3P5;
 			}
 
 			// Contains 0.8.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_17))
 			{
-				return StanForD2010VersionEnum.StanForD_12;
+				return StanForD2010VersionEnum.V3P6;
 			}
 
 			// Fallback on unknown.

@@ -124,13 +124,13 @@ namespace SilviA.Classes
             get => _StanForD2010VersionEnum;
             set
             {
-                // The version text is updated only when SetProperty reports a change. None maps to
+                // The version text is updated only when SetProperty reports a change. Unknown maps to
                 // "None", and every other value shows the application title.
                 if (SetProperty(ref _StanForD2010VersionEnum, value))
                 {
                     switch (StanForD2010VersionEnum)
                     {
-                        case StanForD2010VersionEnum.None:
+                        case StanForD2010VersionEnum.Unknown:
                             StanForDVersion = "None";
                             break;
                         default:

@@ -235,7 +235,7 @@ namespace SilviA.UserControls
                     // Only products listed for StanForD 2010 version 4p1 are taken. A lookup
                     // failure or a missing file skips that ID.
                     ProductInstructionInfo instructionInfo = ProductInstructionListHandler.ProductInstructionListHandlerObject.ListOfProducts
-                        .FirstOrDefault(p => p.ProductID == uid && p.StanForD2010VersionEnum == StanForD2010VersionEnum._4p1);
+                        .FirstOrDefault(p => p.ProductID == uid && p.StanForD2010VersionEnum == StanForD2010VersionEnum.V4P1);
                     if (instructionInfo == null)
                         continue;
                     if (System.IO.File.Exists(instructionInfo.Path))

@@ -334,7 +334,7 @@ namespace SilviA.UserControls
             // is stamped on the converted result, not on the 4.1 model.
             switch (version)
             {
-                case StanForD2010VersionEnum.V21:
+                case StanForD2010VersionEnum.V2P1:
                     var cot1 = Transform.ToV2p1(t);
 
                     cot1.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -343,7 +343,7 @@ namespace SilviA.UserControls
 
                     break;
 
-                case StanForD2010VersionEnum.V30:
+                case StanForD2010VersionEnum.V3P0:
                     var cot30 = Transform.ToV3p0(t);
 
                     cot30.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -352,7 +352,7 @@ namespace SilviA.UserControls
 
                     break;
 
-                case StanForD2010VersionEnum.V31:
+                case StanForD2010VersionEnum.V3P1:
                     var cot31 = Transform.ToV3p1(t);
 
                     cot31.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -361,7 +361,7 @@ namespace SilviA.UserControls
 
                     break;
 
-                case StanForD2010VersionEnum.V32:
+                case StanForD2010VersionEnum.V3P2:
                     var cot32 = Transform.ToV3p2(t);
 
                     cot32.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -370,7 +370,7 @@ namespace SilviA.UserControls
 
                     break;
 
-                case StanForD2010VersionEnum.V33:
+                case StanForD2010VersionEnum.V3P3:
                     var cot33 = Transform.ToV3p3(t);
 
                     cot33.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -378,7 +378,7 @@ namespace SilviA.UserControls
                     Classes.General.Save(cot33, oidh.Filename, false);
                     break;
 
-                case StanForD2010VersionEnum.V34:
+                case StanForD2010VersionEnum.V3P4:
                     var cot34 = Transform.ToV3p4(t);
 
                     cot34.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -386,7 +386,7 @@ namespace SilviA.UserControls
                     Classes.General.Save(cot34, oidh.Filename, false);
                     break;
 
-                case StanForD2010VersionEnum.V35:
+                case StanForD2010VersionEnum.V3P5:
                     var cot35 = Transform.ToV3p5(t);
 
                     cot35.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -394,7 +394,7 @@ namespace SilviA.UserControls
                     Classes.General.Save(cot35, oidh.Filename, false);
                     break;
 
-                case StanForD2010VersionEnum.V36:
+                case StanForD2010VersionEnum.V3P6:
                     var cot36 = Transform.ToV3p6(t);
 
                     cot36.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -402,7 +402,7 @@ namespace SilviA.UserControls
                     Classes.General.Save(cot36, oidh.Filename, false);
                     break;
 
-                case StanForD2010VersionEnum.V40:
+                case StanForD2010VersionEnum.V4P0:
                     var cot40 = Transform.ToV4p0(t);
 
                     cot40.ObjectInstructionHeader.ApplicationVersionModified = Meta.ApplicationVersion;
@@ -412,11 +412,11 @@ namespace SilviA.UserControls
 
                 // Only 4.1 goes through Save(), so only this version gets the object ID and
                 // product checks. Older formats are written without them.
-                case StanForD2010VersionEnum.V41:
+                case StanForD2010VersionEnum.V4P1:
                     Save();
                     break;
 
-                case StanForD2010VersionEnum.UnknownVersion:
+                case StanForD2010VersionEnum.Unknown:
                     break;
 
                 default:
@@ -465,7 +465,7 @@ namespace SilviA.UserControls
         /// <summary>
         /// The version this editor works in natively. Save(version) with V41 writes through Save().
         /// </summary>
-        public StanForD2010VersionEnum StanForDVersion { get { return StanForD2010VersionEnum.V41; } }
+        public StanForD2010VersionEnum StanForDVersion { get { return StanForD2010VersionEnum.V4P1; } }
 
     }
 }

@@ -1,6 +1,33 @@
-using SilviA.Classes;
+using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using EvdaNix.StanForD;
 
 namespace SilviA.ViewModel
 {
-    public class DeliveryEstimationFormatter { }
+    /// <summary>
+    /// A forwarded production file (StanForD 2010 3.6) as the forwarded production view shows
+    /// it, and the texts of how its deliveries were estimated.
+    /// </summary>
+    public class DeliveryEstimationFormatter : ForwardedProductionInterface_v3p6
+    {
+        public void LoadFile(string filename)
+        {
+            LoadForwardedProductionFile_v3p6(filename);
+        }
+
+        /// <summary>
+        /// The estimation method in the current language; the member name is the text key.
+        /// </summary>
+        public static string getForwarderEstimationMethodInLanguage(DeliveryEstimationType deliveryEstimation)
+        {
+            return deliveryEstimation == null ? "" : LanguageHandler.GetLanguageText("DeliveryEstimation", deliveryEstimation.DeliveryEstimationMethod.ToString());
+        }
+
+        /// <summary>
+        /// The estimation unit in the current language; the member name is the text key.
+        /// </summary>
+        public static string getForwarderEstimationUnitInLanguage(DeliveryEstimationType deliveryEstimation)
+        {
+            return deliveryEstimation == null ? "" : LanguageHandler.GetLanguageText("DeliveryEstimation", deliveryEstimation.DeliveryEstimationUnit.ToString());
+        }
+    }
 }

@@ -94,11 +94,11 @@ namespace SilviA.ViewModel
                     // Each ID holds the enum value, which callers cast back to
                     // StanForD2010VersionEnum. The list is newest first, so index 0 is the default
                     // version.
-                    foiVersions = new ObservableCollection<IDValueObject>() { new IDValueObject(StanForD2010VersionEnum.V4p1, $"V4.1"), new IDValueObject(StanForD2010VersionEnum.V4p0, $"V4.0"),
-                        new IDValueObject(StanForD2010VersionEnum.V3p6, $"V3.6"), new IDValueObject(StanForD2010VersionEnum.V3p5, $"V3.5"),
-                        new IDValueObject(StanForD2010VersionEnum.V3p4, $"V3.4"), new IDValueObject(StanForD2010VersionEnum.V3p3, $"V3.3"),
-                        new IDValueObject(StanForD2010VersionEnum.V3p2, $"V3.2"), new IDValueObject(StanForD2010VersionEnum.V3p1, $"V3.1"),
-                    new IDValueObject(StanForD2010VersionEnum.V3p0, $"V3.0")};
+                    foiVersions = new ObservableCollection<IDValueObject>() { new IDValueObject(StanForD2010VersionEnum.V4P1, $"V4.1"), new IDValueObject(StanForD2010VersionEnum.V4P0, $"V4.0"),
+                        new IDValueObject(StanForD2010VersionEnum.V3P6, $"V3.6"), new IDValueObject(StanForD2010VersionEnum.V3P5, $"V3.5"),
+                        new IDValueObject(StanForD2010VersionEnum.V3P4, $"V3.4"), new IDValueObject(StanForD2010VersionEnum.V3P3, $"V3.3"),
+                        new IDValueObject(StanForD2010VersionEnum.V3P2, $"V3.2"), new IDValueObject(StanForD2010VersionEnum.V3P1, $"V3.1"),
+                    new IDValueObject(StanForD2010VersionEnum.V3P0, $"V3.0")};
                     // Side effect of the first read: SelectedVersion is reset to V4.1 whenever the
                     // list is created lazily.
                     SelectedVersion = foiVersions[0];
@@ -175,7 +175,7 @@ namespace SilviA.ViewModel
 
                 switch (version)
                 {
-                    case StanForD2010VersionEnum.V3p0:
+                    case StanForD2010VersionEnum.V3P0:
                         #region V3p0
                         var envelope_v3p0 = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.StanForD2010EnvelopeType();
                         envelope_v3p0.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.StanForD2010EnvelopeHeaderType();
@@ -219,7 +219,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p0
                         break;
-                    case StanForD2010VersionEnum.V3p1:
+                    case StanForD2010VersionEnum.V3P1:
                         #region V3p1
                         var envelope_v3p1 = new EvdaNix.Schema.StanForD.StanForD2010.V3p1.StanForD2010EnvelopeType();
                         envelope_v3p1.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p1.StanForD2010EnvelopeHeaderType();
@@ -254,7 +254,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p1
                         break;
-                    case StanForD2010VersionEnum.V3p2:
+                    case StanForD2010VersionEnum.V3P2:
                         #region V3p2
                         var envelope_v3p2 = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.StanForD2010EnvelopeType();
                         envelope_v3p2.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.StanForD2010EnvelopeHeaderType();
@@ -289,7 +289,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p2
                         break;
-                    case StanForD2010VersionEnum.V3p3:
+                    case StanForD2010VersionEnum.V3P3:
                         #region V3p3
                         var envelope_v3p3 = new EvdaNix.Schema.StanForD.StanForD2010.V3p3.StanForD2010EnvelopeType();
                         envelope_v3p3.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p3.StanForD2010EnvelopeHeaderType();
@@ -325,7 +325,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p3
                         break;
-                    case StanForD2010VersionEnum.V3p4:
+                    case StanForD2010VersionEnum.V3P4:
                         #region V3p4
                         var envelope_v3p4 = new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StanForD2010EnvelopeType();
                         envelope_v3p4.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StanForD2010EnvelopeHeaderType();
@@ -360,7 +360,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p4
                         break;
-                    case StanForD2010VersionEnum.V3p5:
+                    case StanForD2010VersionEnum.V3P5:
                         #region V3p5
                         var envelope_v3p5 = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.StanForD2010EnvelopeType();
                         envelope_v3p5.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.StanForD2010EnvelopeHeaderType();
@@ -396,7 +396,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p5
                         break;
-                    case StanForD2010VersionEnum.V3p6:
+                    case StanForD2010VersionEnum.V3P6:
                         #region V3p6
                         var envelope_v3p6 = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.StanForD2010EnvelopeType();
                         envelope_v3p6.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.StanForD2010EnvelopeHeaderType();
@@ -432,7 +432,7 @@ namespace SilviA.ViewModel
 
                         #endregion V3p6
                         break;
-                    case StanForD2010VersionEnum.V4p0:
+                    case StanForD2010VersionEnum.V4P0:
 	                    #region V4p0
                         var envelope_v4p0 = new EvdaNix.Schema.StanForD.StanForD2010.V4p0.StanForD2010EnvelopeType();
                         envelope_v4p0.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V4p0.StanForD2010EnvelopeHeaderType();
@@ -468,7 +468,7 @@ namespace SilviA.ViewModel
 
                         #endregion V4p0
                         break;
-                    case StanForD2010VersionEnum.V4p1:
+                    case StanForD2010VersionEnum.V4P1:
                         #region V4p1
                         var envelope_v4p1 = new EvdaNix.Schema.StanForD.StanForD2010.V4p1.StanForD2010EnvelopeType();
                         envelope_v4p1.StanForD2010EnvelopeHeader = new EvdaNix.Schema.StanForD.StanForD2010.V4p1.StanForD2010EnvelopeHeaderType();
@@ -598,7 +598,7 @@ namespace SilviA.ViewModel
 
             switch (version)
             {
-                case StanForD2010VersionEnum.V3p0:
+                case StanForD2010VersionEnum.V3P0:
                     #region v3p0
                     var foi_v3p0 = Transform.ToV3p0(foi_object);
                     foi_v3p0.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -617,7 +617,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion v3p0
-                case StanForD2010VersionEnum.V3p1:
+                case StanForD2010VersionEnum.V3P1:
                     #region V3p1
                     var foi_v3p1 = Transform.ToV3p1(foi_object);
                     foi_v3p1.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -631,7 +631,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion v3p1
-                case StanForD2010VersionEnum.V3p2:
+                case StanForD2010VersionEnum.V3P2:
                     #region v3p2
                     var foi_v3p2 = Transform.ToV3p2(foi_object);
                     foi_v3p2.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -645,7 +645,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion v3p2
-                case StanForD2010VersionEnum.V3p3:
+                case StanForD2010VersionEnum.V3P3:
                     #region v3p3
                     var foi_v3p3 = Transform.ToV3p3(foi_object);
                     foi_v3p3.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -659,7 +659,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion v3p3
-                case StanForD2010VersionEnum.V3p4:
+                case StanForD2010VersionEnum.V3P4:
                     #region v3p4
                     var foi_v3p4 = Transform.ToV3p4(foi_object);
                     foi_v3p4.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -673,7 +673,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion v3p4
-                case StanForD2010VersionEnum.V3p5:
+                case StanForD2010VersionEnum.V3P5:
                     #region V3p5
                     var foi_v3p5 = Transform.ToV3p5(foi_object);
                     foi_v3p5.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -687,7 +687,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion V3p5
-                case StanForD2010VersionEnum.V3p6:
+                case StanForD2010VersionEnum.V3P6:
                     #region V3p6
                     var foi_v3p6 = Transform.ToV3p6(foi_object);
                     foi_v3p6.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -701,7 +701,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion v3p6
-                case StanForD2010VersionEnum.V4p0:
+                case StanForD2010VersionEnum.V4P0:
                     #region V4p0
                     var foi_v4p0 = Transform.ToV4p0(foi_object);
                     foi_v4p0.ForwardingObjectInstructionHeader.ApplicationVersionModified = VersionInfo.ApplicationVersion;
@@ -715,7 +715,7 @@ namespace SilviA.ViewModel
                     }
                     break;
                     #endregion V4p0
-                case StanForD2010VersionEnum.V4p1:
+                case StanForD2010VersionEnum.V4P1:
                     #region V4p1
                     // No transform or header stamp here either. The V4p1 objects are written
                     // exactly as they were parsed.

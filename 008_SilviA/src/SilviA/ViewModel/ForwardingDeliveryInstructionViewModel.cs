@@ -461,7 +461,7 @@ namespace SilviA.ViewModel
 						.ListOfProducts
 						.FirstOrDefault(d =>
 							String.Equals(d.ProductID, selectedProductInfo.ProductID, StringComparison.CurrentCultureIgnoreCase)
-							&& d.StanForD2010VersionEnum == StanForD2010VersionEnum.V4p1
+							&& d.StanForD2010VersionEnum == StanForD2010VersionEnum.V4P1
 						);
 
 					if (foundIt != null)
@@ -532,31 +532,31 @@ namespace SilviA.ViewModel
 			// 4.1 and any unlisted value fall through to default.
 			switch (stanForD2010VersionEnum)
 			{
-				case StanForD2010VersionEnum.V2p1:
+				case StanForD2010VersionEnum.V2P1:
 					General.Save(forwardingDeliveryInstructionType.ToV2p1(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p0:
+				case StanForD2010VersionEnum.V3P0:
 					General.Save(forwardingDeliveryInstructionType.ToV3p0(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p1:
+				case StanForD2010VersionEnum.V3P1:
 					General.Save(forwardingDeliveryInstructionType.ToV3p1(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p2:
+				case StanForD2010VersionEnum.V3P2:
 					General.Save(forwardingDeliveryInstructionType.ToV3p2(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p3:
+				case StanForD2010VersionEnum.V3P3:
 					General.Save(forwardingDeliveryInstructionType.ToV3p3(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p4:
+				case StanForD2010VersionEnum.V3P4:
 					General.Save(forwardingDeliveryInstructionType.ToV3p4(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p5:
+				case StanForD2010VersionEnum.V3P5:
 					General.Save(forwardingDeliveryInstructionType.ToV3p5(), Filename);
 					break;
-				case StanForD2010VersionEnum.V3p6:
+				case StanForD2010VersionEnum.V3P6:
 					General.Save(forwardingDeliveryInstructionType.ToV3p6(), Filename);
 					break;
-				case StanForD2010VersionEnum.V4p0:
+				case StanForD2010VersionEnum.V4P0:
 					General.Save(forwardingDeliveryInstructionType.ToV4p0(), Filename);
 					break;
 				default:
@@ -616,7 +616,7 @@ namespace SilviA.ViewModel
 						.ListOfProducts
 						.FirstOrDefault(d =>
 							String.Equals(d.ProductID, productUserId, StringComparison.CurrentCultureIgnoreCase)
-							&& d.StanForD2010VersionEnum == StanForD2010VersionEnum.V4p1
+							&& d.StanForD2010VersionEnum == StanForD2010VersionEnum.V4P1
 						);
 
 					// A product found in the library is shown from the library copy rather than

@@ -234,7 +234,7 @@ namespace SilviA.ViewModel
 							// The same grade number can occur in several species. Only the first
 							// occurrence is added, so each number is offered once, in the order of
 							// species and then grades.
-							if (!gradeSearchAttribute.Any(o=>(int)o.Value == grade.GradeNumber))
+							if (!gradeSearchAttribute.Any(o=>(string)o.Value == grade.GradeNumber))
 							{
 								// Label is the localized base text, a space and the number. For
 								// example, base "Grade" with grade 3 gives "Grade 3".

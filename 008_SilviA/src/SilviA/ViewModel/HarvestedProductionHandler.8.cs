@@ -379,7 +379,7 @@ namespace SilviA.ViewModel
                 StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => p.SpeciesGroup == speciesGroupKey);
             }
 
-            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable);
+            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
 
             StemProfileList.Clear();
             if (StemEnumerable != null)
@@ -435,7 +435,7 @@ namespace SilviA.ViewModel
                 StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => speciesGroupKeys.Contains(p.SpeciesGroup));
             }
 
-            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable);
+            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
 
             StemProfileList.Clear();
             if (StemEnumerable != null)
@@ -497,7 +497,7 @@ namespace SilviA.ViewModel
                         return;
                     CreateStemSelectionListByKey(value.ID.ToString());
 
-                    SearchAttributeCollection = GetSearchAttributeCollection(value.ID.ToString());
+                    SearchAttributeCollection = GetPossibleSearchAttributes(value.ID.ToString());
                     // Indexing [0] needs a non-empty attribute collection for the new species.
                     SelectedSearchAttribute = SearchAttributeCollection[0];
                     OnPropertyChanged("DiameterClassIndex");

@@ -110,27 +110,27 @@ namespace SilviA.ViewModel
             // Filename is set only after deserializing succeeds.
             switch (Classes.General.GetEnumForVersion(file_version))
             {
-                case StanForD2010VersionEnum.Version_2_1:
+                case StanForD2010VersionEnum.V2P1:
                     //Version_2p1
                     ObjectInstruction = Transform.ToV4p1(EvdaNix.Schema.StanForD.StanForD2010.V2p1.ObjectInstructionType.Deserialize(filename, true));
                     break;
-                case StanForD2010VersionEnum.Version_3_0:
-                case StanForD2010VersionEnum.Version_3_1:
-                case StanForD2010VersionEnum.Version_3_2:
-                case StanForD2010VersionEnum.Version_3_3:
-                case StanForD2010VersionEnum.Version_3_4:
-                case StanForD2010VersionEnum.Version_3_5:
-                case StanForD2010VersionEnum.Version_3_6:
+                case StanForD2010VersionEnum.V3P0:
+                case StanForD2010VersionEnum.V3P1:
+                case StanForD2010VersionEnum.V3P2:
+                case StanForD2010VersionEnum.V3P3:
+                case StanForD2010VersionEnum.V3P4:
+                case StanForD2010VersionEnum.V3P5:
+                case StanForD2010VersionEnum.V3P6:
                     //Version_3p6
                     ObjectInstruction = Transform.ToV4p1(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ObjectInstructionType.Deserialize(filename, true));
 
                     break;
-                case StanForD2010VersionEnum.Version_4_0:
+                case StanForD2010VersionEnum.V4P0:
                     //Version_4p0
                     ObjectInstruction = Transform.ToV4p1(EvdaNix.Schema.StanForD.StanForD2010.V4p0.ObjectInstructionType.Deserialize(filename, true));
 
                     break;
-                case StanForD2010VersionEnum.Version_4_1:
+                case StanForD2010VersionEnum.V4P1:
                     //Version_4p1
                     ObjectInstruction = ObjectInstructionType.Deserialize(filename, true);
 
@@ -607,7 +607,7 @@ namespace SilviA.ViewModel
                         var prod_item = GlobalObjects.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(
                             p => 
                             string.Equals(p.ProductID, prod.Value, StringComparison.CurrentCultureIgnoreCase)
-                                && p.StanForD2010VersionEnum == EvdaNix.StanForD.StanForD2010VersionEnum.Version_4_1);
+                                && p.StanForD2010VersionEnum == EvdaNix.StanForD.StanForD2010VersionEnum.V4P1);
 
                         if (prod_item != null)
                         {

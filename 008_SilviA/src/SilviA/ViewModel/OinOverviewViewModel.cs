@@ -44,9 +44,9 @@ namespace SilviA.ViewModel
             {
                 // Only products stored in the StanForD 2010 V4.1 format are listed. Products
                 // without a V4.1 entry are skipped.
-                if (General.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(x => (x.ProductID == pn.ProductID && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V4_1)) != null)
+                if (General.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(x => (x.ProductID == pn.ProductID && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V4P1)) != null)
                 {
-                    var productInfo = General.ProductInstructionListHandlerObject.ListOfProducts.First(x => (x.ProductID == pn.ProductID && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V4_1));
+                    var productInfo = General.ProductInstructionListHandlerObject.ListOfProducts.First(x => (x.ProductID == pn.ProductID && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V4P1));
                     EvdaNix.Schema.StanForD.StanForD2010.V4p1.ProductInstructionType productInstruction = EvdaNix.Schema.StanForD.StanForD2010.V4p1.ProductInstructionType.Deserialize(productInfo.Path, true);
                     // The volume type comes from the first product definition only. First throws
                     // if no VolumeTypeList entry has that ID.

@@ -121,6 +121,16 @@ namespace SilviA.ViewModel
             set => SetProperty(ref _show, value);
         }
 
+        /// <summary>
+        /// Set when the production file holds production of this species or product.
+        /// </summary>
+        private bool _hasProduction;
+        public bool HasProduction
+        {
+            get => _hasProduction;
+            set => SetProperty(ref _hasProduction, value);
+        }
+
         private bool _visible;
         public bool Visible
         {

@@ -242,7 +242,7 @@ namespace SilviA.UserControls.StanForD_v3p6
                 {
                     // Only version 3.6 entries whose file exists on disk are kept. A product with
                     // no match is skipped, not reported.
-                    var pi = ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(x => x.ProductID == product && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V3p6);
+                    var pi = ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(x => x.ProductID == product && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V3P6);
                     if (pi == null)
                         continue;
                     if (!File.Exists(pi.Path))

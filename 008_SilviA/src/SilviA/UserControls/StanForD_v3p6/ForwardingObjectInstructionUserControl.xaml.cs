@@ -306,7 +306,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             // in.
             get
             {
-                return StanForD2010VersionEnum.StanForD2010_V3_6;
+                return StanForD2010VersionEnum.V3P6;
             }
         }
 
@@ -352,7 +352,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             // For an older target, unsaved UI edits are first copied into the v3.6 instruction so
             // that the down-conversion sees them. V3_6 is excluded here because its own case calls
             // Save() without checking HasChanges.
-            if (version != StanForD2010VersionEnum.StanForD2010_V3_6 && this.viewModel.HasChanges)
+            if (version != StanForD2010VersionEnum.V3P6 && this.viewModel.HasChanges)
             {
                 Save();
             }
@@ -362,7 +362,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             // with no case falls through to the lines after the switch without writing a file.
             switch (version)
             {
-                case StanForD2010VersionEnum.StanForD2010_V2_1:
+                case StanForD2010VersionEnum.V2P1:
                     // The 2.1 chain drops from 3.0 straight to 2.1, so the converters run seven
                     // times in total, from 3.6 down to 3.0 and then to 2.1.
                     EvdaNix.Schema.StanForD.StanForD2010.V2p1.ForwardingObjectInstructionType foiV2p1 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p0toV2p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p1toV3p0(ForwardingObjectInstructionConverters.ConvertFoiFromV3p2toV3p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p3toV3p2(ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi)))))));
@@ -391,43 +391,43 @@ namespace SilviA.UserControls.StanForD_v3p6
                     // file.
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV2p1);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_0:
+                case StanForD2010VersionEnum.V3P0:
                     EvdaNix.Schema.StanForD.StanForD2010.V3p0.ForwardingObjectInstructionType foiV3p0 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p1toV3p0(ForwardingObjectInstructionConverters.ConvertFoiFromV3p2toV3p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p3toV3p2(ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi))))));
                     foiV3p0.ForwardingObjectInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
 
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV3p0);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_1:
+                case StanForD2010VersionEnum.V3P1:
                     EvdaNix.Schema.StanForD.StanForD2010.V3p1.ForwardingObjectInstructionType foiV3p1 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p2toV3p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p3toV3p2(ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi)))));
                     foiV3p1.ForwardingObjectInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
 
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV3p1);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_2:
+                case StanForD2010VersionEnum.V3P2:
                     EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForwardingObjectInstructionType foiV3p2 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p3toV3p2(ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi))));
                     foiV3p2.ForwardingObjectInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
 
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV3p2);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_3:
+                case StanForD2010VersionEnum.V3P3:
                     EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForwardingObjectInstructionType foiV3p3 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi)));
                     foiV3p3.ForwardingObjectInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
 
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV3p3);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_4:
+                case StanForD2010VersionEnum.V3P4:
                     EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForwardingObjectInstructionType foiV3p4 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi));
                     foiV3p4.ForwardingObjectInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
 
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV3p4);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_5:
+                case StanForD2010VersionEnum.V3P5:
                     EvdaNix.Schema.StanForD.StanForD2010.V3p5.ForwardingObjectInstructionType foiV3p5 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi);
                     foiV3p5.ForwardingObjectInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
 
                     StanForD2010Helpers.SaveStanForD2010File(this.viewModel.Filename, foiV3p5);
                     break;
-                case StanForD2010VersionEnum.StanForD2010_V3_6:
+                case StanForD2010VersionEnum.V3P6:
                     Save();
                     break;
             }

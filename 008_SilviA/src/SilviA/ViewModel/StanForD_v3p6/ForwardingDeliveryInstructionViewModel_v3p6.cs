@@ -324,7 +324,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 foreach (var currentProd in CurrentProducts)
                 {
                     // Kolla om det finns definierat med StanFord2010V3p6 för Produkten
-                    var storedInStanForD2010Format = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(t => string.Equals(t.ProductID, currentProd.ProductID, StringComparison.CurrentCultureIgnoreCase) && t.StanForD2010VersionEnum == StanForD2010VersionEnum.V3p6);
+                    var storedInStanForD2010Format = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(t => string.Equals(t.ProductID, currentProd.ProductID, StringComparison.CurrentCultureIgnoreCase) && t.StanForD2010VersionEnum == StanForD2010VersionEnum.V3P6);
                     if (storedInStanForD2010Format != null)
                     {
                         // Ladda produkten och skapa en Forwarding Info
@@ -354,7 +354,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     foreach (var neededSpeciesUserID in neededSpeciesGroups)
                     {
                         // Kolla om det finns definierat med StanFord2010V3p6 för Specien
-                        var storedInStanForD2010FormatSpecies = SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.FirstOrDefault(t => string.Equals(t.SpeciesGroupUserID, neededSpeciesUserID, StringComparison.CurrentCultureIgnoreCase) && t.StanForD2010VersionEnum == StanForD2010VersionEnum.V3p6);
+                        var storedInStanForD2010FormatSpecies = SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.FirstOrDefault(t => string.Equals(t.SpeciesGroupUserID, neededSpeciesUserID, StringComparison.CurrentCultureIgnoreCase) && t.StanForD2010VersionEnum == StanForD2010VersionEnum.V3P6);
                         if (storedInStanForD2010FormatSpecies != null)
                         {
                             // Läs in arten och skapa en Forwarding Info
@@ -445,7 +445,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 {
                     // Products found in the local library are shown from the library entry and
                     // flagged as present there.
-                    var ProductLookedForInStandForD2010Format = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(t => string.Equals(t.ProductID, prodUserID.Value, StringComparison.CurrentCultureIgnoreCase) && t.StanForD2010VersionEnum == StanForD2010VersionEnum.V3p6);
+                    var ProductLookedForInStandForD2010Format = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(t => string.Equals(t.ProductID, prodUserID.Value, StringComparison.CurrentCultureIgnoreCase) && t.StanForD2010VersionEnum == StanForD2010VersionEnum.V3P6);
                     if (ProductLookedForInStandForD2010Format != null)
                     {
                         var productResult = new ProductInstructionInfo();

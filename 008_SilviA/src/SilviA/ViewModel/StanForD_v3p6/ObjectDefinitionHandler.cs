@@ -156,7 +156,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
         public void Load(string filename)
         {
             // Kolla om fil version är 2.1 - om så konvertera
-            if (General.GetEnumForVersion(StanForD2010Helpers.GetStanForD2010FileVersion(filename)) == StanForD2010VersionEnum.Version2p1)
+            if (General.GetEnumForVersion(StanForD2010Helpers.GetStanForD2010FileVersion(filename)) == StanForD2010VersionEnum.V2P1)
             {
                 ObjectDefinitionHandler_v2p1 t = new ObjectDefinitionHandler_v2p1();
                 t.LoadObjectDefinition(filename);
@@ -734,7 +734,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     // unknown.
                     ProductInstructionInfo p = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(i =>
                         string.Equals(i.ProductID, id.Value,
-                            StringComparison.CurrentCultureIgnoreCase) && (i.StanForD2010VersionEnum == StanForD2010VersionEnum.Version3p6));
+                            StringComparison.CurrentCultureIgnoreCase) && (i.StanForD2010VersionEnum == StanForD2010VersionEnum.V3P6));
 
                     if (p != null)
                     {

@@ -1,8 +1,0 @@
-using SilviA.Classes;
-
-namespace SilviA.ViewModel
-{
-    public class HarvesterChartStemTypeInfo : EventHandlingHelperClass { }
-
-    public class HarvesterChartStemTypeInfoCollection : SortableObservableCollection<HarvesterChartStemTypeInfo> { }
-}
