@@ -63,6 +63,7 @@ namespace SilviA
             this.Show();
 
             this.MenuItem09.Visibility = LicensingHandler.IsModuleLicensed(WeekDay.Friday) ? Visibility.Visible : Visibility.Collapsed;
+            this.Button25.Visibility = this.MenuItem09.Visibility;
 
             // Only items named exactly as below are restored; any other quick access item keeps
             // its XAML state.
@@ -656,6 +657,186 @@ namespace SilviA
                     Properties.Settings.Default.Save();
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows the StanForD 2010 documents of an envelope, each in a tab of its own.
+        /// </summary>
+        internal MainWindowHandler DataTreeHandler => this.ViewModel;
+
+        private void OpenButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            if (this.ViewModel.SelectFilePath(out string filePath) && File.Exists(filePath))
+            {
+                this.ViewModel.OpenFilePath(filePath);
+            }
+        }
+
+        private void SaveButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            if (this.ViewModel.SelectedTabItem == null) return;
+
+            AppInfo.ClearKeyboardFocus();
+            this.ViewModel.SaveAndClosTabItem(this.ViewModel.SelectedTabItem);
+        }
+
+        private void SaveAsButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            AppInfo.ClearKeyboardFocus();
+            if (this.ViewModel.SelectSaveFilePath(this.ViewModel.SelectedTabItem))
+            {
+                this.ViewModel.SaveAndClosTabItem(this.ViewModel.SelectedTabItem);
+            }
+        }
+
+        private void SaveAllButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            AppInfo.ClearKeyboardFocus();
+            this.SaveAllDirtyTabItems();
+        }
+
+        /// <summary>
+        /// Opens the help file of the language: Swedish for SWE, English for any other.
+        /// </summary>
+        private void HelpButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            string infoFile = Properties.Settings.Default.Language == "SWE" ? Properties.Settings.Default.InfoFileSE : Properties.Settings.Default.InfoFileEN;
+            this.ViewModel.StartPdfReader(Path.Combine(AppContext.BaseDirectory, infoFile));
+        }
+
+        private void ImportantInfoButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.OpenInfoFile();
+        }
+
+        private void NotConvertedPinsButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.ImportProductInstructions();
+        }
+
+        private void NewObjectInstructionMenuItem_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.CreateView(new ObjectDefinitionUserControl(), MainWindowHandler.NewInstructionInfo(Strings.GetString(74582), null, null, EvdaNix.StanForD.StanForD2010VersionEnum.V4P1));
+        }
+
+        private void NewForwardingObjectInstructionMenuItem_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.CreateView(new UserControls.StanForD_v3p6.ForwardingObjectInstructionUserControl(), MainWindowHandler.NewInstructionInfo(FileTypeEnum.Foi.ToString().ToLower(), null, null, EvdaNix.StanForD.StanForD2010VersionEnum.V3P6));
+        }
+
+        private void NewSpeciesGroupInstructionMenuItem_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.CreateView(new UserControls.StanForD_v3p6.SpeciesGroupDefinitionUserControl(string.Empty), MainWindowHandler.NewInstructionInfo(Strings.GetString(2495), null, null, EvdaNix.StanForD.StanForD2010VersionEnum.V3P6));
+        }
+
+        private void NewAptFileMenuItem_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.CreateView(new AptFileUserControl(), MainWindowHandler.NewInstructionInfo(Strings.GetString(2504), null, null, EvdaNix.StanForD.StanForD2010VersionEnum.Unknown));
+        }
+
+        private void NewFellingBunchingInstructionMenuItem_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.CreateView(new FellerBuncherObjectDefinitionUserControl(), MainWindowHandler.NewInstructionInfo(FileTypeEnum.Boi.ToString().ToLower(), null, null, EvdaNix.StanForD.StanForD2010VersionEnum.V4P1));
+        }
+
+        private void NewForwardingDeliveryInstructionMenuItem_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ViewModel.CreateView(new ForwardingDeliveryInstructionUserControl(), MainWindowHandler.NewInstructionInfo(FileTypeEnum.Fdi.ToString().ToLower(), null, null, EvdaNix.StanForD.StanForD2010VersionEnum.V4P1));
+        }
+
+        /// <summary>
+        /// Lets the user pick product and species group instruction files and imports them into
+        /// the libraries, through the dialog service.
+        /// </summary>
+        private void ImportPinButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            var openFileDialog = new Microsoft.Win32.OpenFileDialog { Multiselect = true };
+            if (openFileDialog.ShowDialog() != true) return;
+
+            var parameters = new Prism.Services.Dialogs.DialogParameters();
+            parameters.Add("FilePaths", openFileDialog.FileNames);
+            App.DialogService.ShowDialog(nameof(Dialogs.ImportPinDialog), parameters, null);
+        }
+
+        /// <summary>
+        /// Lets the user pick forwarding delivery instruction files to import, through the dialog
+        /// service.
+        /// </summary>
+        private void ImportFdiButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            var openFileDialog = new Microsoft.Win32.OpenFileDialog { Multiselect = true };
+            if (openFileDialog.ShowDialog() != true) return;
+
+            var parameters = new Prism.Services.Dialogs.DialogParameters();
+            parameters.Add(GlobalStrings.Files, openFileDialog.FileNames);
+            App.DialogService.ShowDialog(nameof(ImportFdiUserControl), parameters, null);
+        }
+
+        private void PinLibraryButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.CloseButton);
+            popupWindow.AddUserControl(new PinFileViewerUserControl(popupWindow), AppInfo.ProductLabel, ResizeMode.CanResizeWithGrip);
+            popupWindow.ShowDialog();
+        }
+
+        private void RowPriceButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            var popupWindow = new PopupWindow();
+            popupWindow.AddUserControl(new RowPrice2UserControl(popupWindow), AppInfo.ProductLabel, ResizeMode.CanResizeWithGrip);
+            popupWindow.ShowDialog();
+        }
+
+        private void ExportSpiButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ShowPopup(new ExportSpiUserControl());
+        }
+
+        private void PriceCalculationButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ShowPopup(new PriceCalculationUserControl());
+        }
+
+        private void VolumeTypeDefinitionButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ShowPopup(new VolumeTypeDefinitionUserControl());
+        }
+
+        private void LicenseButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ShowPopup(new LicensingUserControl());
+            this.LicensedUserLabel.Content = LicensingHandler.LicensedUser;
+        }
+
+        private void UnicumConnectionSettingsButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.ShowPopup(new UnicumConnectionSettingsUserControl());
+        }
+
+        /// <summary>
+        /// Unicum needs its licence module; the button is hidden without it.
+        /// </summary>
+        private void UnicumButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            if (!LicensingHandler.UnicumLicensed) return;
+
+            this.ShowPopup(new UnicumUserControl());
+        }
+
+        /// <summary>
+        /// VirtualCalc needs its licence module (Friday); its buttons are hidden without it.
+        /// </summary>
+        private void VirtualCalcButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            if (!LicensingHandler.IsModuleLicensed(WeekDay.Friday)) return;
+
+            this.ShowPopup(new VirtualCalcSettingsUserControl());
+        }
+
+        private void ShowPopup(UserControl userControl)
+        {
+            var popupWindow = new PopupWindow { WindowStartupLocation = WindowStartupLocation.CenterOwner };
+            popupWindow.AddUserControl(userControl, AppInfo.ProductLabel, ResizeMode.CanResizeWithGrip);
+            popupWindow.ShowDialog();
         }
     }
 }

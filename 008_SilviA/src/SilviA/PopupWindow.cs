@@ -110,7 +110,7 @@ namespace SilviA {
                     //key figures
                     ((settingsUserControl.FindName("keyFigureSettingsUserControl") as SilviA.UserControls.KeyFigureSettingsUserControl)?.DataContext as SilviA.ViewModel.KeyFigureSettingsViewModel)?.SaveSettings();
                     //logging user information
-                    (((settingsUserControl.FindName("DefaultLoggingOrganisationContactInformationUserControl") as SilviA.UserControls.DefaultLoggingOrganisationContactInformationUserControl)?.FindName("grid") as System.Windows.Controls.Grid)?.DataContext as SilviA.ViewModel.DefaultUserInformationHandler)?.GatherAndSaveUserInfoFromView();
+                    (((settingsUserControl.FindName("DefaultLoggingOrganisationContactInformationUserControl") as SilviA.UserControls.DefaultLoggingOrganisationContactInformationUserControl)?.FindName("LoggingGrid") as System.Windows.Controls.Grid)?.DataContext as SilviA.ViewModel.DefaultUserInformationHandler)?.GatherAndSaveUserInfoFromView();
                     // Runs after the key figure and user information saves, on every confirm with
                     // a settings control hosted.
                     SilviA.Classes.LoggingFormHandler.GetLoggingFormHandler().SaveLoggingForms();

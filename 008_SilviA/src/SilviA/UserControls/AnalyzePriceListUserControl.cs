@@ -234,7 +234,7 @@ namespace SilviA.UserControls
                 {
                     // Only products listed for StanForD 2010 version 4p1 are taken. A lookup
                     // failure or a missing file skips that ID.
-                    ProductInstructionInfo instructionInfo = ProductInstructionListHandler.ProductInstructionListHandlerObject.ListOfProducts
+                    ProductInstructionInfo instructionInfo = General.ProductInstructionListHandlerObject.ListOfProducts
                         .FirstOrDefault(p => p.ProductID == uid && p.StanForD2010VersionEnum == StanForD2010VersionEnum.V4P1);
                     if (instructionInfo == null)
                         continue;
@@ -267,9 +267,9 @@ namespace SilviA.UserControls
 
             foreach (var uid in oinFile.ObjectInstruction.ObjectDefinition.ProductUserIDs.ProductUserID)
             {
-                if (ProductInstructionListHandler.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(p => p.ProductID == uid.Value) != null)
+                if (General.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(p => p.ProductID == uid.Value) != null)
                 {
-                    var productInfo = ProductInstructionListHandler.ProductInstructionListHandlerObject.ListOfProducts.First(p => p.ProductID == uid.Value);
+                    var productInfo = General.ProductInstructionListHandlerObject.ListOfProducts.First(p => p.ProductID == uid.Value);
                     // One entry per species group; the SortOrder of the first product seen for
                     // that group wins.
                     if (instructionForSpecies.FirstOrDefault(s => s.SpeciesGroupUserID == productInfo.SpeciesGroupUserID) == null)
@@ -293,7 +293,7 @@ namespace SilviA.UserControls
                 {
                     // A species group without a list entry, or whose file fails to deserialize, is
                     // silently left out. Only its first SpeciesGroupDefinition is used.
-                    var speciesGroup = SpeciesGroupInstructionType.Deserialize(SpeciesGroupInstructionListHandler.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.First(s => s.SpeciesGroupUserID == si.SpeciesGroupUserID).Path, true, null);
+                    var speciesGroup = SpeciesGroupInstructionType.Deserialize(Globals.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.First(s => s.SpeciesGroupUserID == si.SpeciesGroupUserID).Path, true, null);
                     speciesGroupList.Add(speciesGroup.SpeciesGroupDefinition[0]);
                 }
                 catch
@@ -333,7 +333,7 @@ namespace SilviA.UserControls
             // entry are skipped.
             foreach (var userId in userIds)
             {
-                var productInfo = ProductInstructionListHandler.ProductInstructionListHandlerObject.ListOfProducts
+                var productInfo = General.ProductInstructionListHandlerObject.ListOfProducts
                     .FirstOrDefault(p => p.ProductID == userId);
                 if (productInfo == null)
                     continue;

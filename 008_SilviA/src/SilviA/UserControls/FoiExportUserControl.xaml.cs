@@ -13,9 +13,9 @@ namespace SilviA.UserControls
     {
         /// <summary>
         /// Read once in the constructor. The Checked handler uses it without a null check, so the
-        /// DataContext must already be a FoiExportViewModel at that point.
+        /// DataContext must already be an ExportFoiViewModel at that point.
         /// </summary>
-        private FoiExportViewModel _FoiExportViewModel;
+        private ExportFoiViewModel _FoiExportViewModel;
 
         public FoiExportUserControl()
         {
@@ -23,7 +23,7 @@ namespace SilviA.UserControls
             SetLanguage();
             // This must run before the IsChecked assignments below, because checking a radio
             // button raises Checked, and that handler writes to this view model.
-            _FoiExportViewModel = this.DataContext as FoiExportViewModel;
+            _FoiExportViewModel = this.DataContext as ExportFoiViewModel;
 
             // Använda de settings som finns
             if (Properties.Settings.Default.FoiExportType == SaidaCalculate.CalcConstants.ENFOIDATAFILE) EnvFileRadioButton.IsChecked = true;

@@ -17,7 +17,7 @@ namespace SilviA.UserControls
     /// <summary>
     /// Interaction logic for ObjectDefinitionUserControl.xaml
     /// </summary>
-    public partial class ObjectDefinitionUserControl : UserControl, IInstructionEditor
+    public partial class ObjectDefinitionUserControl : UserControl, global::App.Threading.IDocumentFile
     {
         ObjectDefinitionHandler oidh = null;
 
@@ -295,7 +295,7 @@ namespace SilviA.UserControls
             e.Handled = true;
         }
 
-        #region IInstructionEditor
+        #region IDocumentFile
 
         public void Save()
         {

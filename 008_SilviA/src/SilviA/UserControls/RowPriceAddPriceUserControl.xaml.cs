@@ -41,27 +41,27 @@ namespace SilviA.UserControls
 				// caption after it keeps its XAML value.
 				DataView lang = LanguageHandler.GetLanguageForSource(Source.Products, AppInfo.Language).Tables[TableString].DefaultView;
 
-				lang.RowFilter = languageRowFilterString + PriceGroupBox.Name + ")";
+				lang.RowFilter = languageRowFilterString + PriceGroupBox.Name + "')";
 				PriceGroupBox.Header = lang[0][languageColumnString].ToString().Trim();
 				// DataGridColumn has no Name property, so columns use nameof of their x:Name
 				// field.
-				lang.RowFilter = languageRowFilterString + nameof(NameColumn) + ")";
+				lang.RowFilter = languageRowFilterString + nameof(NameColumn) + "')";
 				NameColumn.Header = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + nameof(ValueColumn) + ")";
+				lang.RowFilter = languageRowFilterString + nameof(ValueColumn) + "')";
 				ValueColumn.Header = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + ActionButton.Name + ")";
+				lang.RowFilter = languageRowFilterString + ActionButton.Name + "')";
 				ActionButton.Content = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + ProductGroupBox.Name + ")";
+				lang.RowFilter = languageRowFilterString + ProductGroupBox.Name + "')";
 				ProductGroupBox.Header = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + TypeGroupBox.Name + ")";
+				lang.RowFilter = languageRowFilterString + TypeGroupBox.Name + "')";
 				TypeGroupBox.Header = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + OptionOneRadio.Name + ")";
+				lang.RowFilter = languageRowFilterString + OptionOneRadio.Name + "')";
 				OptionOneRadio.Content = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + OptionTwoRadio.Name + ")";
+				lang.RowFilter = languageRowFilterString + OptionTwoRadio.Name + "')";
 				OptionTwoRadio.Content = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + OptionThreeRadio.Name + ")";
+				lang.RowFilter = languageRowFilterString + OptionThreeRadio.Name + "')";
 				OptionThreeRadio.Content = lang[0][languageColumnString].ToString().Trim();
-				lang.RowFilter = languageRowFilterString + SecondaryButton.Name + ")";
+				lang.RowFilter = languageRowFilterString + SecondaryButton.Name + "')";
 				SecondaryButton.Content = lang[0][languageColumnString].ToString().Trim();
 			}
 			catch

@@ -38,13 +38,13 @@ namespace SilviA.UserControls
 
 				// Same lookup as in RowPriceAddPriceUserControl: a missing caption row ends the
 				// method early.
-				lang.RowFilter = languageRowFilterString + ProductLabel.Name + ")";
+				lang.RowFilter = languageRowFilterString + ProductLabel.Name + "')";
 				ProductLabel.Content = lang[0][languageColumnString].ToString().Trim();
 
-				lang.RowFilter = languageRowFilterString + nameof(DescriptionColumn) + ")";
+				lang.RowFilter = languageRowFilterString + nameof(DescriptionColumn) + "')";
 				DescriptionColumn.Header = lang[0][languageColumnString].ToString().Trim();
 
-				lang.RowFilter = languageRowFilterString + nameof(SelectColumn) + ")";
+				lang.RowFilter = languageRowFilterString + nameof(SelectColumn) + "')";
 				SelectColumn.Header = lang[0][languageColumnString].ToString().Trim();
 			}
 			catch

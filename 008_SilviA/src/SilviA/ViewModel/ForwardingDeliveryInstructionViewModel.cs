@@ -456,8 +456,8 @@ namespace SilviA.ViewModel
 					// The library lookup ignores case and uses only version 4.1 entries, because
 					// the model holds 4.1 types. A library entry takes precedence over the
 					// definition stored in the file.
-					var foundIt = ProductInstructionListHandlerObject
-						.Instance
+					var foundIt = General
+						.ProductInstructionListHandlerObject
 						.ListOfProducts
 						.FirstOrDefault(d =>
 							String.Equals(d.ProductID, selectedProductInfo.ProductID, StringComparison.CurrentCultureIgnoreCase)
@@ -504,7 +504,7 @@ namespace SilviA.ViewModel
 					foreach (var speciesGroupName in productSpecieNameList)
 					{
 						var speciesGroupProductInstructionType =
-							SpeciesGroupInstructionListHandlerObject.Instance.ListOfSpecieInstructions.FirstOrDefault(d =>
+							Globals.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.FirstOrDefault(d =>
 								String.Equals(d.SpeciesGroupUserID, speciesGroupName, StringComparison.CurrentCultureIgnoreCase));
 
 						if (speciesGroupProductInstructionType != null)
@@ -611,8 +611,8 @@ namespace SilviA.ViewModel
 				{
 					var productUserId = relevantProductUserID[ii];
 
-					var foundIt = ProductInstructionListHandlerObject
-						.Instance
+					var foundIt = General
+						.ProductInstructionListHandlerObject
 						.ListOfProducts
 						.FirstOrDefault(d =>
 							String.Equals(d.ProductID, productUserId, StringComparison.CurrentCultureIgnoreCase)
@@ -654,7 +654,7 @@ namespace SilviA.ViewModel
 
 								if (productDefinitionData.Item.SpeciesGroupUserID is not null)
 								{
-									var specieName = SpeciesGroupInstructionListHandlerObject.Instance
+									var specieName = Globals.SpeciesGroupInstructionListHandlerObject
 										.ListOfSpecieInstructions.FirstOrDefault(d =>
 											string.Equals(d.SpeciesGroupUserID, productDefinitionData.Item.SpeciesGroupUserID, StringComparison.CurrentCultureIgnoreCase));
 

@@ -604,7 +604,7 @@ namespace SilviA.ViewModel
                         // Catalogue entries are matched by ID ignoring case, and only entries of
                         // version 4.1 count. The entry is copied so that edits and selection in
                         // this site's list leave the catalogue untouched.
-                        var prod_item = GlobalObjects.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(
+                        var prod_item = General.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(
                             p => 
                             string.Equals(p.ProductID, prod.Value, StringComparison.CurrentCultureIgnoreCase)
                                 && p.StanForD2010VersionEnum == EvdaNix.StanForD.StanForD2010VersionEnum.V4P1);

@@ -415,43 +415,43 @@ namespace SilviA.ViewModel
                                 // unchanged.
                                 switch ((PriceTypes)_prdFil.ExternalGetVariable(161, 1).NumeriskVardeLista[startRowTn + j])
                                 {
-                                    case PriceTypes.TwoCustomers:
+                                    case PriceTypes.m3to:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_TwoCustomers");
                                         break;
-                                    case PriceTypes.BellPrice:
+                                    case PriceTypes.m3s:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_BellPrice");
                                         break;
-                                    case PriceTypes.CusNoSizeCllFr:
+                                    case PriceTypes.log:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusNoSizeCllFr");
                                         break;
-                                    case PriceTypes.UserDefinedPrice:
+                                    case PriceTypes.m3sNO:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_UserDefinedPrice");
                                         break;
-                                    case PriceTypes.CusNoSizeClFrNm:
+                                    case PriceTypes.m3tobutt:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusNoSizeClFrNm");
                                         break;
-                                    case PriceTypes.CusClFrNmClassLengthHeight:
+                                    case PriceTypes.m3toDE:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusClFrNmClassLengthHeight");
                                         break;
-                                    case PriceTypes.PropmPrice:
+                                    case PriceTypes.m3miDE:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_DolarPrice");
                                         break;
-                                    case PriceTypes.CusClFrNmClassLentHeCusNoLCusVol:
+                                    case PriceTypes.m3smimi:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusClFrNmClassLentHeCusNoLCusVol");
                                         break;
-                                    case PriceTypes.CusNoSizeClFrNmClassLentHCusVolB:
+                                    case PriceTypes.board_feet:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusNoSizeClFrNmClassLentHCusVolB");
                                         break;
-                                    case PriceTypes.CusClFrNmClassLengthHCusVol:
+                                    case PriceTypes.m3sm:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusClFrNmClassLengthHCusVol");
                                         break;
-                                    case PriceTypes.CusNoLengthCusVolCllFr:
+                                    case PriceTypes.logNO:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusNoLengthCusVolCllFr");
                                         break;
-                                    case PriceTypes.CusClFrNmClassLengthHCusVolBark:
+                                    case PriceTypes.m3sB:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusClFrClassLengthHCusVolBark");
                                         break;
-                                    case PriceTypes.CusClFrNmClassLengthHCusVolOver:
+                                    case PriceTypes.m3sEST:
                                         assortment.PriceType = LanguageHandler.GetLanguageText("General", "PriceType_CusClFrClassLengthHCusVolOver");
                                         break;
                                 }

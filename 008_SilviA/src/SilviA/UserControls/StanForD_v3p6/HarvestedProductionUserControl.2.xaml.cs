@@ -20,7 +20,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// One handler per view, readonly, so HarvestedProductionHandler always returns this same
         /// instance.
         /// </summary>
-        private readonly HarvestedProductionHandler productionHandler = new HarvestedProductionHandler();
+        private readonly ViewModel.StanForD_v3p6.HarvestedProductionHandler productionHandler = new ViewModel.StanForD_v3p6.HarvestedProductionHandler();
 
         public HarvestedProductionUserControl()
         {
@@ -59,6 +59,6 @@ namespace SilviA.UserControls.StanForD_v3p6
             SetDataContext();
         }
 
-        public HarvestedProductionHandler HarvestedProductionHandler => productionHandler;
+        public ViewModel.StanForD_v3p6.HarvestedProductionHandler HarvestedProductionHandler => productionHandler;
     }
 }

@@ -1,4 +1,10 @@
+using System.ComponentModel;
+using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
+using EvdaNix.StanForD;
+using SilviA.ViewModel;
+using MachineType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.MachineType;
 
 namespace SilviA.UserControls.StanForD_v3p6
 {
@@ -7,5 +13,257 @@ namespace SilviA.UserControls.StanForD_v3p6
     /// </summary>
     public partial class HarvestedProductionUserControl : UserControl
     {
+        public string FileName { get; set; }
+
+        /// <summary>
+        /// Reads the file on a worker thread; the view is filled and enabled when it is read.
+        /// </summary>
+        private void LoadFile(string filename)
+        {
+            backgroundWorker1 = new BackgroundWorker();
+            backgroundWorker1.DoWork += (sender, e) =>
+            {
+                var harvestedProduction = new HarvestedProductionInterface_v3p6();
+                harvestedProduction.LoadHarvestedProductionFile_v3p6((string)e.Argument);
+                e.Result = harvestedProduction;
+            };
+            backgroundWorker1.RunWorkerCompleted += (sender, e) =>
+            {
+                if (e.Error != null)
+                {
+                    throw e.Error;
+                }
+
+                productionHandler.LoadHarvestedProduction((HarvestedProductionInterface_v3p6)e.Result, FileName);
+                SetDataContext();
+                this.IsEnabled = true;
+            };
+            backgroundWorker1.RunWorkerAsync(filename);
+        }
+
+        private void SetDataContext()
+        {
+            this.DataContext = productionHandler;
+
+            var harvestedProduction = productionHandler.HarvestedProduction;
+            FileInformationView.DataContext = harvestedProduction.HarvestedProductionHeader;
+            MachineTypeView.DataContext = harvestedProduction;
+
+            var machine = harvestedProduction.Machine[0] as MachineType;
+            ContactView1.SetReadonly(true);
+            ContactView1.DataContext = machine?.MachineOwner;
+            ContactView2.SetReadonly(true);
+            ContactView2.DataContext = machine?.LoggingContractor;
+
+            TreeView1.LoadExtension(true, harvestedProduction.Extension);
+            TreeView2.LoadExtension(true, machine?.Extension);
+        }
+
+        /// <summary>
+        /// Shows the production of this file in a diagram window.
+        /// </summary>
+        private void ShowDiagram()
+        {
+            var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.CloseButton) { WindowStartupLocation = WindowStartupLocation.CenterOwner };
+            popupWindow.AddUserControl(new DiagramUserControl(new FileInfoItem(FileName), productionHandler), System.IO.Path.GetFileName(FileName), ResizeMode.CanResizeWithGrip);
+            popupWindow.ShowDialog();
+        }
+
+        /// <summary>
+        /// Keeps the columns of the summary grid below a grid as wide as the grid's own.
+        /// </summary>
+        private static void AlignColumns(DataGrid grid, DataGrid summaryGrid)
+        {
+            for (int i = 0; i < grid.Columns.Count && i < summaryGrid.Columns.Count; i++)
+            {
+                if (summaryGrid.Columns[i].Width.DisplayValue != grid.Columns[i].ActualWidth)
+                {
+                    summaryGrid.Columns[i].Width = new DataGridLength(grid.Columns[i].ActualWidth);
+                }
+            }
+        }
+
+        #region Summed production
+
+        private void SpecieSummedProductionDataGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            productionHandler.SelectedProductionSummarySpecie = ProductionDetailGrid.SelectedItem as ProductionInfoSummaryRow;
+            UpdateAllSummary();
+        }
+
+        private void SpecieSummedProductionDataGrid_LayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ProductionDetailGrid, ProductionSummaryGrid);
+        }
+
+        private void SummedProductionSpecieDiagramButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        private void ProductionProductDataGrid_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            UpdateAllSummary();
+        }
+
+        private void ProductionProductDataGrid_LayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ProductionTotalsGrid, ProductionCompareGrid);
+        }
+
+        private void SummedProductionProductDiagramButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        #endregion
+
+        #region Bunched production
+
+        private void BunchedProductionSummaryPerSpecieDataGrid_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            UpdateAllSummary();
+        }
+
+        private void BunchedProductionSummaryPerSpecieDataGrid_OnLayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ComparisonGrid, ComparisonDetailGrid);
+        }
+
+        private void BunchedProductionSummaryPerSpecieDiagramButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        private void BunchedProductionPerProductDataGrid_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            UpdateAllSummary();
+        }
+
+        private void BunchedProductionPerProductDataGrid_OnLayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ComparisonExportGrid, CycleGrid);
+        }
+
+        private void BunchedProductionPerProductDiagramButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        #endregion
+
+        #region Felled production
+
+        private void SummedFelledProductionDataGrid_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            UpdateAllSummary();
+        }
+
+        private void SummedFelledProductionDataGrid_OnLayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ExportGrid, ExportDetailGrid);
+        }
+
+        private void SummedFelledProductionDiagramButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        #endregion
+
+        #region Value calculation
+
+        private void ValueCalcSpecieDataGrid_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            UpdateAllSummary();
+        }
+
+        private void ValueCalcSpecieDataGrid_OnLayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ReportGrid, ReportDetailGrid);
+        }
+
+        private void ValueCalcSpecieButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        private void ValueCalcProductDataGrid_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            UpdateAllSummary();
+        }
+
+        private void ValueCalcProductDataGrid_OnLayoutUpdated(object sender, System.EventArgs e)
+        {
+            AlignColumns(ReportSummaryGrid, ReportTotalsGrid);
+        }
+
+        private void ValueCalcProductsButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        #endregion
+
+        #region Log matrices
+
+        private void SpecieProductListView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            productionHandler.SelectedSpecieProductListViewItem = ArchiveListView.SelectedItem as SpecieProductListViewItem;
+            ShowLogMatrix(ArchiveDetailTabItem.Parent as TabControl);
+        }
+
+        private void TabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // Selection changes of the grids inside the tabs bubble up here as well.
+            if (e.OriginalSource == sender)
+            {
+                ShowLogMatrix(sender as TabControl);
+            }
+        }
+
+        /// <summary>
+        /// The tabs stand in the order of the report types, so the selected tab gives the report.
+        /// </summary>
+        private void ShowLogMatrix(TabControl reportTabControl)
+        {
+            var selectedProducts = ArchiveListView.SelectedItems.OfType<SpecieProductListViewItem>().ToList();
+            if (reportTabControl == null || reportTabControl.SelectedIndex < 0 || !selectedProducts.Any())
+            {
+                return;
+            }
+
+            var reportType = (ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType)reportTabControl.SelectedIndex;
+            ArchiveGrid.ItemsSource = productionHandler.GetCombinedLogMatrix(selectedProducts, reportType)?.DefaultView;
+        }
+
+        private void LogSummaryDataGrid_AutoGeneratingColumn(object sender, DataGridAutoGeneratingColumnEventArgs e)
+        {
+            if (e.PropertyType == typeof(decimal) && e.Column is DataGridTextColumn column)
+            {
+                column.Binding.StringFormat = "N2";
+            }
+        }
+
+        private void MatrixChartProductsButton_Click(object sender, RoutedEventArgs e)
+        {
+            ShowDiagram();
+        }
+
+        #endregion
+
+        #region Charts
+
+        private void chartStemProfile_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            LevelChart1.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible;
+        }
+
+        private void DiameterAtBreastHeightC1Chart_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            MeasurementChart.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible;
+        }
+
+        #endregion
     }
 }

@@ -10,7 +10,6 @@ namespace SilviA.UserControls.StanForD_v3p6
 {
 	public partial class HarvestedProductionUserControl : System.Windows.Controls.UserControl
 	{
-		readonly HarvestedProductionHandler productionHandler;
 		/// <summary>
 		/// Keys are compared through their string form, so the two key types need not match; a null
 		/// stem is never selected.
@@ -21,11 +20,11 @@ namespace SilviA.UserControls.StanForD_v3p6
 		{
 
 			// Items of another type become null here rather than being skipped.
-			var rowinfoAll = summaryflexGridAll.ItemsSource.OfType<object>().Select(a => a as ProductionInfoSummaryRow); // harv
-			var felledrowinfoAll = summaryflexGridAllFelled.ItemsSource.OfType<object>().Select(a => a as FelledProductionSummaryRow);
+			var rowinfoAll = ProductionSummaryGrid.ItemsSource.OfType<object>().Select(a => a as ProductionInfoSummaryRow); // harv
+			var felledrowinfoAll = ExportDetailGrid.ItemsSource.OfType<object>().Select(a => a as FelledProductionSummaryRow);
 
-			var rowinfo = summaryflexGrid.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
-			var felledrowinfo = summaryflexGridFelled.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
+			var rowinfo = ProductionDetailGrid.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
+			var felledrowinfo = ExportGrid.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
 
 			// Union drops rows found in both lists, so each row is summarized once.
 			ProductionInfoSummaryRow.Summarize(

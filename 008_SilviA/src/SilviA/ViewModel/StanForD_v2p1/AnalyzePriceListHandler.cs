@@ -1006,7 +1006,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
             {
                 switch (priceType1)
                 {
-                    case PriceTypes.m3o:
+                    case PriceTypes.m3to:
                         volume1 = VolumeCalculationHelper.GetM3ToVolume(cellLenghtVal, cellDiaVal);
                         volume2 = VolumeCalculationHelper.GetM3ToVolume(cellLenghtVal2, cellDiaVal2);
                         break;
@@ -1264,24 +1264,24 @@ namespace SilviA.ViewModel.StanForD_v2p1
                             double newFactor = 0;
                             switch ((PriceTypes) info.PriceType.ID)
                             {
-                                case PriceTypes.m3o:
                                 case PriceTypes.m3to:
-                                case PriceTypes.m3sub:
+                                case PriceTypes.m3tobutt:
+                                case PriceTypes.m3toDE:
                                     newFactor = VolumeCalculationHelper.GetM3ToVolume(diameterValue, fixedValue);
                                     break;
-                                case PriceTypes.m3f:
-                                case PriceTypes.m3fob:
-                                case PriceTypes.m3fub:
-                                case PriceTypes.m3fram:
-                                case PriceTypes.m3fo:
-                                case PriceTypes.m3qm:
+                                case PriceTypes.m3s:
+                                case PriceTypes.log:
+                                case PriceTypes.m3sNO:
+                                case PriceTypes.board_feet:
+                                case PriceTypes.logNO:
+                                case PriceTypes.m3sB:
                                     newFactor = VolumeCalculationHelper.GetM3FVolume(
                                         diameterValue, fixedValue, SlopeValue);
                                     break;
-                                case PriceTypes.kpl1m:
-                                case PriceTypes.kplm:
-                                case PriceTypes.usk365:
-                                case PriceTypes.m3efterSprintavtal:
+                                case PriceTypes.m3miDE:
+                                case PriceTypes.m3smimi:
+                                case PriceTypes.m3sm:
+                                case PriceTypes.m3sEST:
                                     newFactor = VolumeCalculationHelper.GetM3MiddleMeasuredVolume(
                                         diameterValue, fixedValue, SlopeValue);
                                     break;
@@ -1343,24 +1343,24 @@ namespace SilviA.ViewModel.StanForD_v2p1
                             double newFactor = 0;
                             switch ((PriceTypes) info.PriceType.ID)
                             {
-                                case PriceTypes.m3o:
                                 case PriceTypes.m3to:
-                                case PriceTypes.m3sub:
+                                case PriceTypes.m3tobutt:
+                                case PriceTypes.m3toDE:
                                     newFactor = VolumeCalculationHelper.GetM3ToVolume(fixedValueLength, lengthValue);
                                     break;
-                                case PriceTypes.m3f:
-                                case PriceTypes.m3fob:
-                                case PriceTypes.m3fub:
-                                case PriceTypes.m3fram:
-                                case PriceTypes.m3fo:
-                                case PriceTypes.m3qm:
+                                case PriceTypes.m3s:
+                                case PriceTypes.log:
+                                case PriceTypes.m3sNO:
+                                case PriceTypes.board_feet:
+                                case PriceTypes.logNO:
+                                case PriceTypes.m3sB:
                                     newFactor = VolumeCalculationHelper.GetM3FVolume(
                                         fixedValueLength, lengthValue, SlopeValue);
                                     break;
-                                case PriceTypes.kpl1m:
-                                case PriceTypes.kplm:
-                                case PriceTypes.usk365:
-                                case PriceTypes.m3efterSprintavtal:
+                                case PriceTypes.m3miDE:
+                                case PriceTypes.m3smimi:
+                                case PriceTypes.m3sm:
+                                case PriceTypes.m3sEST:
                                     newFactor = VolumeCalculationHelper.GetM3MiddleMeasuredVolume(
                                         fixedValueLength, lengthValue, SlopeValue);
                                     break;

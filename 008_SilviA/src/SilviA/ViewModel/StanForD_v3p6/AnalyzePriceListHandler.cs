@@ -759,7 +759,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
             }
             else
             {
-                if (priceType == PriceTypes.M3Topmätt)
+                if (priceType == PriceTypes.m3to)
                 {
                     m3Volume = VolumeCalculationHelper.GetM3ToVolume(length, diameter);
                     compareVolume = VolumeCalculationHelper.GetM3ToVolume(compareLength, compareDiameter);
@@ -1046,23 +1046,23 @@ namespace SilviA.ViewModel.StanForD_v3p6
                             double m3Top1 = 0;
                             switch ((PriceTypes)productInfo.PriceType.ID)
                             {
-                                case PriceTypes.M3Topmätt:
-                                case PriceTypes.M3ToUb:
-                                case PriceTypes.M3ToOb:
+                                case PriceTypes.m3to:
+                                case PriceTypes.m3tobutt:
+                                case PriceTypes.m3toDE:
                                     m3Top1 = VolumeCalculationHelper.GetM3ToVolume(length, beingThatSize);
                                     break;
-                                case PriceTypes.M3FSub:
-                                case PriceTypes.M3Sub:
-                                case PriceTypes.PerStem:
-                                case PriceTypes.LessM3Fub:
-                                case PriceTypes.MoreM3Fsub:
-                                case PriceTypes.Budgeted:
+                                case PriceTypes.m3s:
+                                case PriceTypes.log:
+                                case PriceTypes.m3sNO:
+                                case PriceTypes.board_feet:
+                                case PriceTypes.logNO:
+                                case PriceTypes.m3sB:
                                     m3Top1 = VolumeCalculationHelper.GetM3FVolume(length, beingThatSize, this.SlopeValue);
                                     break;
-                                case PriceTypes.M3Fub:
-                                case PriceTypes.PerSortPay:
-                                case PriceTypes.PerM3Fub:
-                                case PriceTypes.LessM3Fob:
+                                case PriceTypes.m3miDE:
+                                case PriceTypes.m3smimi:
+                                case PriceTypes.m3sm:
+                                case PriceTypes.m3sEST:
                                     m3Top1 = VolumeCalculationHelper.GetM3MiddleMeasuredVolume(length, beingThatSize, this.SlopeValue);
                                     break;
                             }
@@ -1123,23 +1123,23 @@ namespace SilviA.ViewModel.StanForD_v3p6
                             double m3Top1 = 0;
                             switch ((PriceTypes)productInfo.PriceType.ID)
                             {
-                                case PriceTypes.M3Topmätt:
-                                case PriceTypes.M3ToUb:
-                                case PriceTypes.M3ToOb:
+                                case PriceTypes.m3to:
+                                case PriceTypes.m3tobutt:
+                                case PriceTypes.m3toDE:
                                     m3Top1 = VolumeCalculationHelper.GetM3ToVolume(beingThatLength, diameter);
                                     break;
-                                case PriceTypes.M3FSub:
-                                case PriceTypes.M3Sub:
-                                case PriceTypes.PerStem:
-                                case PriceTypes.LessM3Fub:
-                                case PriceTypes.MoreM3Fsub:
-                                case PriceTypes.Budgeted:
+                                case PriceTypes.m3s:
+                                case PriceTypes.log:
+                                case PriceTypes.m3sNO:
+                                case PriceTypes.board_feet:
+                                case PriceTypes.logNO:
+                                case PriceTypes.m3sB:
                                     m3Top1 = VolumeCalculationHelper.GetM3FVolume(beingThatLength, diameter, this.SlopeValue);
                                     break;
-                                case PriceTypes.M3Fub:
-                                case PriceTypes.PerSortPay:
-                                case PriceTypes.PerM3Fub:
-                                case PriceTypes.LessM3Fob:
+                                case PriceTypes.m3miDE:
+                                case PriceTypes.m3smimi:
+                                case PriceTypes.m3sm:
+                                case PriceTypes.m3sEST:
                                     m3Top1 = VolumeCalculationHelper.GetM3MiddleMeasuredVolume(beingThatLength, diameter, this.SlopeValue);
                                     break;
                             }

@@ -1,0 +1,48 @@
+using System.Windows.Controls;
+using SilviA.ViewModel;
+
+namespace SilviA.UserControls
+{
+    /// <summary>
+    /// The settings of the program: language, folders, logging forms, key figures and the default
+    /// logging organisation. The window that shows it calls SaveSettings on OK.
+    /// </summary>
+    public partial class SettingsUserControl : UserControl
+    {
+        public SettingsUserControl()
+        {
+            InitializeComponent();
+            SetLanguage();
+            DataContext = new SettingsControlHandler(App.DialogService);
+        }
+
+        private void SetLanguage()
+        {
+            foreach (var tab in new[] { GeneralTab, FoldersTab, LoggingFormsTab, KeyFiguresTab, LoggingOrganisationTab })
+            {
+                tab.Header = LanguageHandler.GetLanguageText("SettingsUserControl", tab.Name);
+            }
+            foreach (var label in new[] { LanguageLabel, CoordinateFormatLabel, ProductFolderLabel, SpecieFolderLabel, OtherFilesFolderLabel, RpiFilesFolderLabel, SimProjFolderLabel, ForwardingDeliveryInstructionFolderLabel })
+            {
+                label.Content = LanguageHandler.GetLanguageText("SettingsUserControl", label.Name);
+            }
+            foreach (var checkBox in new[] { ShowExtensionsCheckBox, RotateMatrixesCheckBox, ValidateAfterSaveCheckBox })
+            {
+                checkBox.Content = LanguageHandler.GetLanguageText("SettingsUserControl", checkBox.Name);
+            }
+            foreach (var button in new[] { AddLoggingFormButton, RemoveLoggingFormButton, DefaultLoggingFormsButton })
+            {
+                button.Content = LanguageHandler.GetLanguageText("SettingsUserControl", button.Name);
+            }
+        }
+
+        /// <summary>
+        /// Saves the folders; the other settings are saved as they are changed.
+        /// </summary>
+        public bool SaveSettings()
+        {
+            (DataContext as SettingsControlHandler)?.SaveFolderSettings();
+            return true;
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using EvdaNix.StanForD;
+using SilviA.Classes;
+
+namespace SilviA.ViewModel.StanForD_v2p1
+{
+    /// <summary>
+    /// Kontrollmätning (HQC): skillnaden mellan operatörens och maskinens mätning av varje
+    /// kontrollstock, i längd (cm) per stocklängd och i diameter (mm) per mätposition.
+    /// </summary>
+    public class HarvestingQualityControlHandler : EventHandlingHelperClass
+    {
+        public HarvestingQualityControlType HarvestingQualityControl { get; private set; }
+
+        public List<string> SpeciesSelectionList { get; } = new List<string>();
+
+        public List<ControlStemSettingsType> ControlValuesSettings { get; } = new List<ControlStemSettingsType>();
+
+        public List<ContactInformationType> OperatorContactInformation { get; } = new List<ContactInformationType>();
+
+        public ContactInformationType SelectedOperatorContactInformation { get; set; }
+
+        public List<int> LengthXValues { get; } = new List<int>();
+        public List<int> LengthYValues { get; } = new List<int>();
+        public List<int> DiameterXValues { get; } = new List<int>();
+        public List<int> DiameterYValues { get; } = new List<int>();
+
+        /// <summary>
+        /// Antal mätningar per avvikelseklass, i samma klasser som diagrammen: 0-2, 2-4, 4-6, 6-8
+        /// och mer än 8.
+        /// </summary>
+        public List<KeyValuePair<string, int>> LengthControlSummaryList { get; } = new List<KeyValuePair<string, int>>();
+        public List<KeyValuePair<string, int>> DiameterControlSummaryList { get; } = new List<KeyValuePair<string, int>>();
+
+        public void LoadHarvestingQualityControlDefinition(string filename)
+        {
+            var harvestingQualityControlInterface = new HarvestingQualityControlInterface_v2p1();
+            harvestingQualityControlInterface.LoadHarvestingQualityControlFile(filename);
+            HarvestingQualityControl = harvestingQualityControlInterface.HarvestingQualityControl;
+
+            var machine = HarvestingQualityControl.Machine[0];
+            SpeciesSelectionList.AddRange((machine.Items ?? new object[0]).OfType<ControlValuesType>().Where(c => c.SpeciesGroupDefinition != null).SelectMany(c => c.SpeciesGroupDefinition).Select(s => s.SpeciesGroupName));
+            OperatorContactInformation.AddRange((machine.OperatorDefinition ?? new OperatorDefinitionType[0]).Select(o => o.ContactInformation));
+            SelectedOperatorContactInformation = OperatorContactInformation.FirstOrDefault();
+
+            foreach (var controlValues in (machine.Items ?? new object[0]).OfType<ControlValuesType>())
+            {
+                ControlValuesSettings.AddRange(controlValues.ControlStemSettings ?? new ControlStemSettingsType[0]);
+                foreach (var log in (controlValues.Stem ?? new StemHarvestingQualityControlType[0]).Where(s => s.Item?.Log != null).SelectMany(s => s.Item.Log))
+                {
+                    var machineMeasurement = log.LogMeasurement?.FirstOrDefault(m => m.logMeasurementCategory == LogMeasurementCategoryType.Machine);
+                    var operatorMeasurement = log.LogMeasurement?.FirstOrDefault(m => m.logMeasurementCategory == LogMeasurementCategoryType.Operator);
+                    if (machineMeasurement == null || operatorMeasurement == null)
+                    {
+                        continue;
+                    }
+
+                    if (TryParse(operatorMeasurement.LogLength, out int operatorLength) && TryParse(machineMeasurement.LogLength, out int machineLength))
+                    {
+                        LengthXValues.Add(operatorLength);
+                        LengthYValues.Add(machineLength - operatorLength);
+                    }
+
+                    foreach (var operatorDiameter in operatorMeasurement.ControlLogDiameter ?? new ControlLogDiameterType[0])
+                    {
+                        var machineDiameter = machineMeasurement.ControlLogDiameter?.FirstOrDefault(d => d.diameterPosition == operatorDiameter.diameterPosition);
+                        if (machineDiameter != null && TryParse(operatorDiameter.diameterPosition, out int position)
+                            && TryParse(operatorDiameter.Value, out int operatorValue) && TryParse(machineDiameter.Value, out int machineValue))
+                        {
+                            DiameterXValues.Add(position);
+                            DiameterYValues.Add(machineValue - operatorValue);
+                        }
+                    }
+                }
+            }
+
+            LengthControlSummaryList.AddRange(Summarize(LengthYValues));
+            DiameterControlSummaryList.AddRange(Summarize(DiameterYValues));
+        }
+
+        private static bool TryParse(string text, out int value)
+        {
+            return int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+        }
+
+        private static IEnumerable<KeyValuePair<string, int>> Summarize(List<int> deviations)
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                yield return new KeyValuePair<string, int>((i * 2) + "-" + (i * 2 + 2), deviations.Count(d => (i == 0 && d == 0) || (Math.Abs(d) > i * 2 && Math.Abs(d) <= i * 2 + 2)));
+            }
+            yield return new KeyValuePair<string, int>("> 8", deviations.Count(d => Math.Abs(d) > 8));
+        }
+    }
+}
