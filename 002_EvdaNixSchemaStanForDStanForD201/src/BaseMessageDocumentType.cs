@@ -11,78 +11,15 @@ using static EvdaNix.Schema.StanForD.StanForD2010.Serializer;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010
 {
-	public interface IMessageDocumentType
+	public partial interface ISerializeableMessageDocumentType : IMessageDocumentType
 	{
-		IMessageCategoryType messageType { get; set; }
-	}
-	public interface ISerializeableMessageDocumentType : IMessageDocumentType
-	{
-		string version { get; set; }
-		DateTime versionDate { get; set; }
 	}
 	/// <summary>
 	/// Version-independent entry points that delegate to the per-version MessageDocumentType
 	/// classes.
 	/// </summary>
-	public abstract class MessageDocumentType : BaseSerializer
+	public static partial class MessageDocumentType
 	{
-		#region Deserialize
-		public static T Deserialize<T>(string path, string version, Func<Stream, string, T> f)
-		{
-			using (var inStream = new FileStream(path, FileMode.Open, FileAccess.Read))
-			{
-				return Deserialize(inStream, version, f);
-			}
-		}
-		public static T Deserialize<T>(byte[] data, string version, Func<Stream, string, T> f)
-		{
-			using (var inStream = new MemoryStream(data))
-				return Deserialize(inStream, version, f);
-		}
-		/// <summary>
-		/// This only fills in a missing version. The stream passed to f is the caller's original,
-		/// rewound to 0 and still compressed if it was compressed. A non-seekable stream goes to f
-		/// unread, with the version as given, which may be null.
-		/// </summary>
-		public static T Deserialize<T>(Stream stream, string version, Func<Stream, string, T> f)
-		{
-			var isStanValid = false;
-			if (stream.CanSeek)
-			{
-				bool requiresReadOnlong = Compression.TryDecompress(stream, out Stream decompressed);
-				Stream read = decompressed ?? stream;
-				// Uncompressed input is always probed. Compressed input is probed only if its
-				// decompressed copy can seek.
-				isStanValid = !requiresReadOnlong || read.CanSeek;
-				if (isStanValid)
-					try
-					{
-						if (version == null)
-							version = Serializer.GetVersion(read);
-					}
-					finally
-					{
-						// Rewinds the original after the version probe so f reads from the start.
-						stream.Position = 0;
-						decompressed?.Dispose();
-					}
-			}
-			return f(stream, version);
-		}
-		public static T Deserialize<T>(XmlElement xmlElement, string version, Func<Stream, string, T> f)
-		{
-			// OuterXml is re-encoded as UTF-8 bytes before parsing.
-			using (var inStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlElement.OuterXml)))
-				return Deserialize(inStream, version, f);
-		}
-		public static T DeserializeFromString<T>(string data, bool isBase64, string version, Func<Stream, string, T> f)
-		{
-			using (var inStream = new MemoryStream(isBase64 ? Convert.FromBase64String(data) : Encoding.UTF8.GetBytes(data)))
-				return Deserialize(inStream, version, f);
-
-		}
-
-		#endregion
 		/// <summary>
 		/// Ordered oldest version first. The chain is built again on every access.
 		/// </summary>

@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
     /// Loads messages of any supported version, detecting the version from the content when it is
     /// not given, and converts messages between versions.
     /// </summary>
-    public static class MessageDocumentType
+    public static partial class MessageDocumentType
     {
         #region general
 
@@ -43,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             }
         }
 
-        internal static T Deserialize<T>(Stream inStream, string version, Func<Stream, string, T> deserialize)
+        internal static T Deserialize<T>(this Stream inStream, string version, Func<Stream, string, T> deserialize)
         {
             var stream = Compression.TryDecompress(inStream, out var decompressedStream) ? decompressedStream : inStream;
             try
@@ -56,7 +56,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             }
         }
 
-        internal static T Deserialize<T>(byte[] data, string version, Func<Stream, string, T> deserialize)
+        internal static T Deserialize<T>(this byte[] data, string version, Func<Stream, string, T> deserialize)
         {
             using (var stream = new MemoryStream(data))
             {
@@ -64,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             }
         }
 
-        internal static T Deserialize<T>(string file, string version, Func<Stream, string, T> deserialize)
+        internal static T Deserialize<T>(this string file, string version, Func<Stream, string, T> deserialize)
         {
             using (var stream = File.OpenRead(file))
             {
@@ -72,14 +72,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             }
         }
 
-        internal static T Deserialize<T>(XmlElement xmlElement, string version, Func<Stream, string, T> deserialize)
+        internal static T Deserialize<T>(this XmlElement xmlElement, string version, Func<Stream, string, T> deserialize)
         {
             // A null element gives a null OuterXml, which DeserializeFromString turns into
             // default(T).
             return DeserializeFromString(xmlElement?.OuterXml, false, version, deserialize);
         }
 
-        internal static T DeserializeFromString<T>(string data, bool isBase64, string version, Func<Stream, string, T> deserialize)
+        internal static T DeserializeFromString<T>(this string data, bool isBase64, string version, Func<Stream, string, T> deserialize)
         {
             if (data == null) return default;
             // Plain text is encoded as UTF-8 before parsing. Convert.FromBase64String throws
@@ -95,7 +95,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             var stream = Compression.TryDecompress(inStream, out var decompressedStream) ? decompressedStream : inStream;
             try
             {
-                return Serializer.Deserialize(stream, GetMessageType(stream, getTypeByName));
+                return StanForD.Serializer.Deserialize(stream, GetMessageType(stream, getTypeByName));
             }
             finally
             {
@@ -170,7 +170,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
         {
             // The temporary stream from XmlElementToStream is disposed here once the message is
             // loaded.
-            using (var stream = Serializer.XmlElementToStream(xmlElement))
+            using (var stream = StanForD.Serializer.XmlElementToStream(xmlElement))
             {
                 return Deserialize(stream, version, DeserializeFunction);
             }
@@ -204,7 +204,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             // The transform's result must implement ISerializeableMessageDocumentType; otherwise
             // the cast throws InvalidCastException.
             var output = ((ISerializeableMessageDocumentType)t).SerializeToString(false);
-            return isBase64 ? Serializer.ToBase64String(output) : output;
+            return isBase64 ? StanForD.Serializer.ToBase64String(output) : output;
         }
 
         #endregion specialized

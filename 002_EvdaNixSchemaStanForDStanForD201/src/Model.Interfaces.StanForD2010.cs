@@ -742,7 +742,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
         ypr,
     }
 
-    public partial interface IMessageDocumentType : ISerializeableMessageDocumentType
+    public partial interface IMessageDocumentType
     {
         string version { get; set; }
 

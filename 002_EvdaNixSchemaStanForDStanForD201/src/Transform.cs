@@ -1,4 +1,3 @@
-using EvdaNix.Schema.StanForD.StanForD2010.Abstractions;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using System;
 using System.Collections.Generic;
@@ -522,6 +521,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
 
         private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, Func<object, object>[]> GettersCache = new System.Collections.Concurrent.ConcurrentDictionary<Type, Func<object, object>[]>();
 
+        internal static bool IsDefault<T>(this T x) => IsDefault((object)x);
+
         /// <summary>
         /// Decides what counts as empty for the whole schema layer: null, whitespace or "0" text,
         /// zero numbers, false, default dates and enums, and any object whose readable public
@@ -771,7 +772,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
         /// holds.
         /// </summary>
         public static IMessageDocumentType GetDocument(this IEmbeddedType x)
-            => MessageDocumentType.DeserializeString(x.encodingMethod == V2p1.EncodingMethodType.base64binary ? Serializer.FromBase64String(x.Value) : x.Value, null);
+            => MessageDocumentType.DeserializeString(x.encodingMethod == IEncodingMethodType.Base64 ? StanForD.Serializer.FromBase64String(x.Value) : x.Value, null);
 
         #endregion
         #region IFellingBunchingObjectInstructionType

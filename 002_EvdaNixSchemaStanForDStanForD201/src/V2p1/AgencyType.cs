@@ -22,5 +22,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         Other,
         
         Seller,
+        
+        AKD,
+        
+        AKDEnt,
+        
+        AlmunteBeteendeAB,
+        
+        Elmia,
+        
+        FTG,
+        
+        ODling,
+        
+        SingoScandinavia,
+        
+        Unknown,
     }
 }

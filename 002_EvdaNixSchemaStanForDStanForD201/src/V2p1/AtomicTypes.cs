@@ -8,6 +8,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SingleTreeFelledStemType : IStemTypeItem, IStemHarvestedProductionTypeItem, ISingleTreeFelledStemType, EvdaNix.Schema.StanForD.StanForD2010.ISingleTreeFelledStemType, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IStemVolumeType[] ISingleTreeFelledStemType.StemVolume { get => StemVolume; set => StemVolume = value as StemVolumeType[]; }
+
         
         private string dBHField;
         
@@ -78,6 +80,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SingleTreeProcessedStemType : IStemTypeItem, IStemHarvestedProductionTypeItem, ISingleTreeProcessedStemType, EvdaNix.Schema.StanForD.StanForD2010.ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
+        ILogHarvestedProductionType[] ISingleTreeProcessedStemType.Log { get => Log; set => Log = value as LogHarvestedProductionType[]; }
+        IStemDiametersType ISingleTreeProcessedStemType.StemDiameters { get => StemDiameters; set => StemDiameters = value as StemDiametersType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType[] ISingleTreeProcessedStemType.StemGrade { get => StemGrade; set => StemGrade = value as StemGradeType[]; }
+
         
         private string dBHField;
         
@@ -348,6 +354,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ClassifiedProductDefinitionMachineType : CommonProductDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IClassifiedProductDefinitionMachineType, ICommonProductDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestedProductionItemType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineForwardedProductionItemType, IClassifiedProductDefinitionMachineTotalHarvestedProductionType, IClassifiedProductDefinitionMachineHarvestingQualityControlType {
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.ProductDestination { get => ProductDestination; set => ProductDestination = value as ContactInformationType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        IUserIDType ICommonProductDefinitionMachineType.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+
         
         private DiameterDefinitionType diameterDefinitionField;
         

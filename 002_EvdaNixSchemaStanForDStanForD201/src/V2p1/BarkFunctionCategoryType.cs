@@ -17,5 +17,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Skogforsk 2004, Norway spruce")]
         Skogforsk2004Norwayspruce,
+        
+        BokalderType,
+        
+        DanishType,
+        
+        EstonianType,
     }
 }

@@ -7,6 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ClassifiedProductDefinitionForwardingDeliveryInstructionType : CommonProductDefinitionForwardingDeliveryInstructionType, IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID, IHasProductPresentationOrder {
+
         
         private System.DateTime productCreationDateField;
         
@@ -41,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
             }
         }
         
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType.ModificationDate {
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType.ModificationDate {
             get {
                 return this.ModificationDate;
             }

@@ -28,5 +28,35 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Other manual")]
         Othermanual,
+        
+        Arbitrarily,
+        
+        AssortmentOptimisation,
+        
+        BarkPassTopFailure,
+        
+        BottomDefect,
+        
+        QualityBucking,
+        
+        RejectedLog,
+        
+        UnknownOrOther,
+        
+        VirtualCut,
+        
+        VolumeBucking,
+        
+        defect,
+        
+        firmness,
+        
+        normal,
+        
+        quality,
+        
+        secondClass,
+        
+        size,
     }
 }

@@ -7,6 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionForwardingDeliveryInstructionType : IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, ICommonDeliveryDefinitionType, ICommonDeliveryDefinitionBase, IHasProductUserIDs, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserIDs, System.ComponentModel.INotifyPropertyChanged {
+
         
         private UserIDType deliveryUserIDField;
         
@@ -24,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         private UserIDType[] productUserIDField;
         
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType.ModificationDate {
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType.ModificationDate {
             get {
                 return this.ModificationDate;
             }

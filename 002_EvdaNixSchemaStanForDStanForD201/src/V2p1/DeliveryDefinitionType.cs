@@ -12,6 +12,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [GeneratedCode("xsd", "4.8.3928.0")]
     public partial class DeliveryDefinitionType : IDeliveryDefinitionWithDetailsType, INotifyPropertyChanged {
+        IUserIDType IDeliveryDefinitionWithDetailsType.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType; }
+        IDensityType[] IDeliveryDefinitionWithDetailsType.Density { get => Density; set => Density = value as DensityType[]; }
+        IModificationDateType IDeliveryDefinitionWithDetailsType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+
         
         private string deliveryKeyField;
         
@@ -45,13 +49,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
             set { this.DeliveryEstimation = value as DeliveryEstimationType; }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType ICommonDeliveryDefinitionBase.DeliveryUserID
+        IUserIDType ICommonDeliveryDefinitionBase.DeliveryUserID
         {
             get { return this.DeliveryUserID; }
             set { this.DeliveryUserID = value as UserIDType; }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.IDensityType[] ICommonDeliveryDefinitionBase.Density
+        IDensityType[] ICommonDeliveryDefinitionBase.Density
         {
             get { return this.Density; }
             set { this.Density = value as DensityType[]; }

@@ -194,13 +194,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
             set => this.Extension = value as ExtensionType;
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.IMessageHeaderType IForwardedProductionType.ForwardedProductionHeader
+        EvdaNix.Schema.StanForD.StanForD2010.IMessageHeaderType EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType.ForwardedProductionHeader
         {
             get => this.ForwardedProductionHeader;
             set => this.ForwardedProductionHeader = value as MessageHeaderType;
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType[] IForwardedProductionType.Machine
+        EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType[] EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType.Machine
         {
             get => this.Machine;
             set => this.Machine = value as MachineForwardedProductionType[];

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     public class HarvestingHeadRepairReasonType : IHarvestingHeadRepairReasonType, INotifyPropertyChanged {
         
         private object itemField;
-        OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType> IHarvestingHeadRepairReasonType.Item {
+        OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType> EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType.Item {
             get {
                 switch (Item) {
                     case HarvestingHeadElectricalRepairReasonCodeType electrical: return Transform.To(electrical);

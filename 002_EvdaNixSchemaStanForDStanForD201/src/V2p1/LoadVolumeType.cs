@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         
         private decimal valueField;
 
-        ILoadVolumeCategoryType ILoadVolumeType.loadVolumeCategory
+        ILoadVolumeCategoryType EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeType.loadVolumeCategory
         {
             get { return StanForD2010.Transform.To(this.loadVolumeCategory); }
             set { this.loadVolumeCategory = StanForD2010.Transform.To(value); }

@@ -7,6 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionType : ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType, ICommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationVersion, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectUserID, IHasSubObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectUserID, System.ComponentModel.INotifyPropertyChanged {
+
         
         private UserIDType objectUserIDField;
         
@@ -28,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         private ModificationDateType modificationDateField;
         
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType.ModificationDate {
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType.ModificationDate {
             get {
                 return this.ModificationDate;
             }

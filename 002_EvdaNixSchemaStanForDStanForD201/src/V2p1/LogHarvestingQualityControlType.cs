@@ -4,7 +4,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogHarvestingQualityControlType : LogType {
+    public class LogHarvestingQualityControlType : LogType, EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestingQualityControlType {
+        EvdaNix.Schema.StanForD.StanForD2010.ILogMeasurementHarvestingQualityControlType[] EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
+
         
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         

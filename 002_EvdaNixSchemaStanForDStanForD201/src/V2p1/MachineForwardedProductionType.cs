@@ -13,6 +13,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class MachineForwardedProductionType : IMachineForwardedProductionType, INotifyPropertyChanged {
+        IUserIDType IMachineForwardedProductionType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+        IObjectDefinitionMachineType[] IMachineForwardedProductionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
+
 
         private string machineKeyField;
 

@@ -16,6 +16,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class MachineType : IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasMachineUserID, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, INotifyPropertyChanged
     {
+        IUserIDType IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+
         IMachineHeadModelType EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType.MachineHeadModel
         { get => MachineHeadModel; set => MachineHeadModel = (value as MachineHeadModelType); }
 

@@ -11,7 +11,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class MessageHeaderType : IMessageHeaderType, EvdaNix.Schema.StanForD.StanForD2010.IMessageHeaderType, INotifyPropertyChanged
     {
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IMessageHeaderType.ModificationDate
+
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IMessageHeaderType.ModificationDate
         { get => ModificationDate; set => ModificationDate = (value as ModificationDateType); }
 
         EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.IMessageHeaderType.CreationCoordinates

@@ -16,6 +16,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class ObjectDefinitionType : IObjectDefinitionType, ICommonObjectDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasRealEstateIDObject, ICommonObjectDefinitionBase, IHasObjectUserID, IHasRealEstateIDObject, INotifyPropertyChanged
     {
+        /// <summary>
+        /// This version's object definition has no SubObject or TextToMachine element, so neither
+        /// is read or kept here.
+        /// </summary>
+        EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType.SubObject { get => null; set { } }
+
+        string EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType.TextToMachine { get => null; set { } }
+
 
         IForestCertificationType[] ICommonObjectDefinitionType.ForestCertification
         { get => Transform.To(ForestCertification); set => ForestCertification = Transform.To(value); }

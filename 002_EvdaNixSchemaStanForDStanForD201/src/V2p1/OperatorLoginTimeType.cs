@@ -7,13 +7,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class OperatorLoginTimeType : IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged {
         
-        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IOperatorLoginTimeType.OperatorLogInCoordinates
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.IOperatorLoginTimeType.OperatorLogInCoordinates
         {
             get => this.OperatorLogInCoordinates;
             set => this.OperatorLogInCoordinates = value as CoordinatesType;
         }
         
-        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IOperatorLoginTimeType.OperatorLogOutCoordinates
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.IOperatorLoginTimeType.OperatorLogOutCoordinates
         {
             get => this.OperatorLogOutCoordinates;
             set => this.OperatorLogOutCoordinates = value as CoordinatesType;

@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 
         private string valueField;
 
-        IAgencyType IRealEstateIDObjectType.agency 
+        IAgencyType EvdaNix.Schema.StanForD.StanForD2010.IRealEstateIDObjectType.agency 
         { 
             get => Transform.To(agency);
             set => agency = Transform.To(value);

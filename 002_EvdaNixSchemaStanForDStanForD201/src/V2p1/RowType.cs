@@ -14,6 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public partial class RowType : IRowType, EvdaNix.Schema.StanForD.StanForD2010.IRowType, System.ComponentModel.INotifyPropertyChanged {
+
         private string operatorKeyField;
 
         private ModificationDateType modificationDateField;
@@ -26,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 
         private string rowOrderField;
 
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IRowType.ModificationDate 
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IRowType.ModificationDate 
         { 
             get => ModificationDate;
             set => ModificationDate = value as ModificationDateType;

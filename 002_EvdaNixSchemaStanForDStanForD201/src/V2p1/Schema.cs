@@ -20,6 +20,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Not known")]
         Notknown,
+        
+        /// <remarks/>
+        FSCInternational,
+        
+        /// <remarks/>
+        FSCSweden,
+        
+        /// <remarks/>
+        FSCCoC,
+        
+        /// <remarks/>
+        FSCFM,
+        
+        /// <remarks/>
+        PEFCCoC,
+        
+        /// <remarks/>
+        PEFCFM,
     }
     
     /// <remarks/>
@@ -297,6 +315,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Ignore,
+        
+        /// <remarks/>
+        Append,
+        
+        /// <remarks/>
+        UpdateOrInsert,
     }
 
     /// <remarks/>

@@ -7,6 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionForwardingDeliveryInstructionType : ISpeciesGroupDefinitionForwardingDeliveryInstructionType, ISpeciesGroupDefinitionType, ICommonSpeciesGroupDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, ISpeciesGroupDefinitionBase, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, System.ComponentModel.INotifyPropertyChanged {
+
         
         private ModificationDateType speciesGroupModificationDateField;
         
@@ -24,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         private ExtensionType extensionField;
         
-        IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate {
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate {
             get {
                 return this.SpeciesGroupModificationDate;
             }

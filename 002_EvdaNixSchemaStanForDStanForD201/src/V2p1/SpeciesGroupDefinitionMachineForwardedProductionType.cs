@@ -15,6 +15,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class SpeciesGroupDefinitionMachineForwardedProductionType : ISpeciesGroupDefinitionMachineForwardedProductionType, INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType ISpeciesGroupDefinitionMachineForwardedProductionType.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType ISpeciesGroupDefinitionMachineForwardedProductionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
+        IModificationDateType ISpeciesGroupDefinitionMachineForwardedProductionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
+        IUserIDType ISpeciesGroupDefinitionMachineForwardedProductionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType[] ISpeciesGroupDefinitionMachineForwardedProductionType.StemTypeDefinition { get => StemTypeDefinition; set => StemTypeDefinition = value as StemTypeDefinitionType[]; }
+
 
         private ModificationDateType speciesGroupModificationDateField;
 
@@ -37,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         #region Private Interface implementations
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         ILoggingOrganisationType ICommonSpeciesGroupDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
-        IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
         IUserIDType IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
         IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition { get => StemTypeDefinition; set => StemTypeDefinition = value as StemTypeDefinitionType[]; }
         #endregion

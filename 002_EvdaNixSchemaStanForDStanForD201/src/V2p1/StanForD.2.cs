@@ -7,6 +7,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DiameterClassesType : object, System.ComponentModel.INotifyPropertyChanged {
+        public static DiameterClassesType GetDefault() =>
+            new DiameterClassesType()
+            {
+                DiameterClass = new DiameterClassType[]
+                {
+                    DiameterClassType.GetDefault()
+                },
+                DiameterClassMAX = "999"
+            };
+
         private DiameterClassType[] diameterClassField;
 		
         private string diameterClassMAXField;
@@ -87,7 +97,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class DiameterDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class DiameterDefinitionType : object, EvdaNix.Schema.StanForD.StanForD2010.IDiameterDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassesType EvdaNix.Schema.StanForD.StanForD2010.IDiameterDefinitionType.DiameterClasses { get => DiameterClasses; set => DiameterClasses = value as DiameterClassesType; }
+
+        public static DiameterDefinitionType GetDefault() =>
+            new DiameterDefinitionType()
+            {
+                DiameterClasses = DiameterClassesType.GetDefault(),
+                DiameterMAXButt = "900",
+                DiameterTopPosition = "10"
+            };
+
         private DiameterClassesType diameterClassesField;
 		
         private string diameterMINTopField;
@@ -312,243 +332,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			}
 		}
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class StemTypeDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
-        private string stemTypeCodeField;
-        
-        private string stemTypeNameField;
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string StemTypeCode {
-            get {
-                return this.stemTypeCodeField;
-            }
-            set {
-                this.stemTypeCodeField = value;
-                this.RaisePropertyChanged("StemTypeCode");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string StemTypeName {
-            get {
-                return this.stemTypeNameField;
-            }
-            set {
-                this.stemTypeNameField = value;
-                this.RaisePropertyChanged("StemTypeName");
-            }
-        }
-
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		
-		protected void RaisePropertyChanged(string propertyName) {
-			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-			if ((propertyChanged != null)) {
-				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-			}
-		}
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class SpeciesGroupDefinitionMachineForwardedProductionType : object, System.ComponentModel.INotifyPropertyChanged {
-        private ModificationDateType speciesGroupModificationDateField;
-		
-        private UserIDType speciesGroupUserIDField;
-        
-        private string speciesGroupNameField;
-        
-        private string speciesGroupInfoField;
-        
-        private string speciesGroupVersionField;
-        
-        private StemTypeDefinitionType[] stemTypeDefinitionField;
-        
-        private LoggingOrganisationType loggingOrganisationField;
-        
-        private ExtensionType extensionField;
-        
-        private string speciesGroupKeyField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public ModificationDateType SpeciesGroupModificationDate {
-            get {
-                return this.speciesGroupModificationDateField;
-            }
-            set {
-                this.speciesGroupModificationDateField = value;
-                this.RaisePropertyChanged("SpeciesGroupModificationDate");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public UserIDType SpeciesGroupUserID {
-            get {
-                return this.speciesGroupUserIDField;
-            }
-            set {
-                this.speciesGroupUserIDField = value;
-                this.RaisePropertyChanged("SpeciesGroupUserID");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public string SpeciesGroupName {
-            get {
-                return this.speciesGroupNameField;
-            }
-            set {
-                this.speciesGroupNameField = value;
-                this.RaisePropertyChanged("SpeciesGroupName");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public string SpeciesGroupInfo {
-            get {
-                return this.speciesGroupInfoField;
-            }
-            set {
-                this.speciesGroupInfoField = value;
-                this.RaisePropertyChanged("SpeciesGroupInfo");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public string SpeciesGroupVersion {
-            get {
-                return this.speciesGroupVersionField;
-            }
-            set {
-                this.speciesGroupVersionField = value;
-                this.RaisePropertyChanged("SpeciesGroupVersion");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("StemTypeDefinition", Order=5)]
-        public StemTypeDefinitionType[] StemTypeDefinition {
-            get {
-                return this.stemTypeDefinitionField;
-            }
-            set {
-                this.stemTypeDefinitionField = value;
-                this.RaisePropertyChanged("StemTypeDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public LoggingOrganisationType LoggingOrganisation {
-            get {
-                return this.loggingOrganisationField;
-            }
-            set {
-                this.loggingOrganisationField = value;
-                this.RaisePropertyChanged("LoggingOrganisation");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public ExtensionType Extension {
-            get {
-                return this.extensionField;
-            }
-            set {
-                this.extensionField = value;
-                this.RaisePropertyChanged("Extension");
-            }
-        }
-        
-		[System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=8)]
-        public string SpeciesGroupKey {
-            get {
-                return this.speciesGroupKeyField;
-            }
-            set {
-                this.speciesGroupKeyField = value;
-                this.RaisePropertyChanged("SpeciesGroupKey");
-            }
-        }
-
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		
-		protected void RaisePropertyChanged(string propertyName) {
-			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-			if ((propertyChanged != null)) {
-				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-			}
-		}
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class OperatorDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
-        private string operatorKeyField;
-		
-        private UserIDType operatorUserIDField;
-        
-        private ContactInformationType contactInformationField;
-        
-		[System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
-        public string OperatorKey {
-            get {
-                return this.operatorKeyField;
-            }
-            set {
-                this.operatorKeyField = value;
-                this.RaisePropertyChanged("OperatorKey");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public UserIDType OperatorUserID {
-            get {
-                return this.operatorUserIDField;
-            }
-            set {
-                this.operatorUserIDField = value;
-                this.RaisePropertyChanged("OperatorUserID");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public ContactInformationType ContactInformation {
-            get {
-                return this.contactInformationField;
-            }
-            set {
-                this.contactInformationField = value;
-                this.RaisePropertyChanged("ContactInformation");
-            }
-        }
-
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		
-		protected void RaisePropertyChanged(string propertyName) {
-			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-			if ((propertyChanged != null)) {
-				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-			}
-		}
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class MachineBaseModelType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class MachineBaseModelType : object, EvdaNix.Schema.StanForD.StanForD2010.IMachineBaseModelType, System.ComponentModel.INotifyPropertyChanged {
         private string baseModelYearField;
 		
 		[System.Xml.Serialization.XmlAttributeAttribute(DataType="gYear")]

@@ -8,7 +8,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class DiameterCalibrationType : CommonCalibrationValuesType {
+    public partial class DiameterCalibrationType : CommonCalibrationValuesType, EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationType {
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationAdjustmentType[] EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.ICalibrationReasonType EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationType.DiameterCalibrationReason { get => Transform.To(DiameterCalibrationReason); set => DiameterCalibrationReason = Transform.To(value); }
+
         private CalibrationReasonType diameterCalibrationReasonField;
         private string diameterCalibrationDescriptionField;
         private DiameterCalibrationAdjustmentType[] diameterCalibrationAdjustmentField;

@@ -8,7 +8,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LengthCalibrationType : CommonCalibrationValuesType {
+    public partial class LengthCalibrationType : CommonCalibrationValuesType, EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType {
+        EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationAdjustmentType[] EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationAdjustmentButtLogType EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
+        EvdaNix.Schema.StanForD.StanForD2010.ICalibrationReasonType EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+
         private CalibrationReasonType lengthCalibrationReasonField;
         private string lengthCalibrationDescriptionField;
         private LengthCalibrationAdjustmentType[] lengthCalibrationAdjustmentField;

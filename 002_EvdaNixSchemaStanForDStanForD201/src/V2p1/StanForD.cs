@@ -76,6 +76,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, IDiameterSectionDefinitionObjectInstructionType {
+        IUserIDType IDiameterSectionDefinitionObjectInstructionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+
         
         private UserIDType speciesGroupUserIDField;
 
@@ -418,25 +420,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         
         private ExtensionType extensionField;
 
-        IOtherMachineDataType ICombinedMachineWorkTimeType.OtherMachineData
+        IOtherMachineDataType EvdaNix.Schema.StanForD.StanForD2010.ICombinedMachineWorkTimeType.OtherMachineData
         {
           get { return OtherMachineData; }
           set { OtherMachineData = value as OtherMachineDataType; }
         }    
 
-        ICombinedMachineRunTimeType[] ICombinedMachineWorkTimeType.CombinedMachineRunTime
+        ICombinedMachineRunTimeType[] EvdaNix.Schema.StanForD.StanForD2010.ICombinedMachineWorkTimeType.CombinedMachineRunTime
         {
           get { return CombinedMachineRunTime; }
           set { CombinedMachineRunTime = value as CombinedMachineRunTimeType[]; }
         }    
 
-        StanForD2010.ICombinedMachineDownTimeType[] ICombinedMachineWorkTimeType.CombinedMachineDownTime
+        StanForD2010.ICombinedMachineDownTimeType[] EvdaNix.Schema.StanForD.StanForD2010.ICombinedMachineWorkTimeType.CombinedMachineDownTime
         {
           get { return CombinedMachineDownTime; }
           set { CombinedMachineDownTime = value as CombinedMachineDownTimeType[]; }
         }    
 
-        StanForD2010.ICombinedUnutilizedTimeType[] ICombinedMachineWorkTimeType.CombinedUnutilizedTime
+        StanForD2010.ICombinedUnutilizedTimeType[] EvdaNix.Schema.StanForD.StanForD2010.ICombinedMachineWorkTimeType.CombinedUnutilizedTime
         {
           get { return CombinedUnutilizedTime; }
           set { CombinedUnutilizedTime = value as CombinedUnutilizedTimeType[]; }

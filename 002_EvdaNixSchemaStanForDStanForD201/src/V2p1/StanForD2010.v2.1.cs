@@ -7,6 +7,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionSpeciesGroupInstructionType : SpeciesGroupDefinitionType, ISpeciesGroupDefinitionSpeciesGroupInstructionType {
+        IBarkFunctionSpeciesGroupInstructionType ISpeciesGroupDefinitionSpeciesGroupInstructionType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionSpeciesGroupInstructionType; }
+
         
         private SpeciesDefinitionType[] speciesDefinitionField;
         
@@ -468,6 +470,8 @@ get => this.TransmissionID;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DataTableGroupTotalHarvestedProductionType : DataTableGroupType, IDataTableGroupTotalHarvestedProductionType {
+        EvdaNix.Schema.StanForD.StanForD2010.IDataTableType[] IDataTableGroupTotalHarvestedProductionType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
+
         
         private string objectKeyField;
         

@@ -325,7 +325,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
                     new ObjectInstructionType
                     {
                         ObjectInstructionHeader = x.ObjectInstructionHeader.To(),
-                        ObjectDefinition = AsArray<ObjectDefinitionObjectInstructionType>(x.ObjectDefinition.To()),
+                        ObjectDefinition = StanForD2010.Transform.AsArray<ObjectDefinitionObjectInstructionType>(x.ObjectDefinition.To()),
                         DiameterSectionDefinition = x.DiameterSectionDefinition.To()
                     } :
                     null;
@@ -344,7 +344,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
                     new ObjectInstructionType
                     {
                         ObjectInstructionHeader = x.ObjectInstructionHeader.To(),
-                        ObjectDefinition = AsArray<ObjectDefinitionObjectInstructionType>(x.ObjectDefinition.To()),
+                        ObjectDefinition = StanForD2010.Transform.AsArray<ObjectDefinitionObjectInstructionType>(x.ObjectDefinition.To()),
                         DiameterSectionDefinition = (x.ObjectDefinition as StanForD2010.V4p0.IObjectDefinitionObjectInstructionType)?.DiameterSectionDefinitions.To()
                     } :
                     null;

@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType()
 			{
 				SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
-				SpeciesGroupUserID = x.SpeciesGroupUserID.To(mandatoryIfPresent: false),
+				SpeciesGroupUserID = x.SpeciesGroupUserID.To(required: false),
 				SpeciesGroupName = x.SpeciesGroupName,
 				SpeciesGroupInfo = x.SpeciesGroupInfo,
 				SpeciesGroupVersion = x.SpeciesGroupVersion,
@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType()
 			{
 				SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
-				SpeciesGroupUserID = x.SpeciesGroupUserID.To(mandatoryIfPresent: false),
+				SpeciesGroupUserID = x.SpeciesGroupUserID.To(required: false),
 				SpeciesGroupName = x.SpeciesGroupName,
 				SpeciesGroupInfo = x.SpeciesGroupInfo?.Value,
 				SpeciesGroupVersion = x.SpeciesGroupVersion?.Value,
@@ -75,7 +75,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType()
 			{
 				SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
-				SpeciesGroupUserID = x.SpeciesGroupUserID.To(mandatoryIfPresent: false),
+				SpeciesGroupUserID = x.SpeciesGroupUserID.To(required: false),
 				SpeciesGroupName = x.SpeciesGroupName,
 				SpeciesGroupInfo = x.SpeciesGroupInfo?.Value,
 				SpeciesGroupVersion = x.SpeciesGroupVersion?.Value,
@@ -303,8 +303,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new StanForD2010EnvelopeHeaderType()
 			{
 				TransmissionInfo = x.TransmissionInfo.To(),
-				BusinessReceiver = x.BusinessReceiver.To(mandatoryIfPresent: false),
-				BusinessSender = x.BusinessSender.To(mandatoryIfPresent: false)
+				BusinessReceiver = x.BusinessReceiver.To(required: false),
+				BusinessSender = x.BusinessSender.To(required: false)
 			};
 		}
 
@@ -329,10 +329,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 
 		/// <summary>
 		/// Like the message converter, these two have no default check and read from x directly.
-		/// TransmissionID uses mandatoryIfPresent: false in this version and To&lt;UserIDType&gt;()
+		/// TransmissionID uses required: false in this version and To&lt;UserIDType&gt;()
 		/// in V4p0.
 		/// </summary>
-		public static TransmissionInfoType To(this ITransmissionInfoType x) => new TransmissionInfoType() { TransmissionID = x.TransmissionID.To(mandatoryIfPresent: false), TransmissionTime = x.TransmissionTime, TransmissionSender = x.TransmissionSender, TransmissionReceiver = x.TransmissionReceiver };
+		public static TransmissionInfoType To(this ITransmissionInfoType x) => new TransmissionInfoType() { TransmissionID = x.TransmissionID.To(required: false), TransmissionTime = x.TransmissionTime, TransmissionSender = x.TransmissionSender, TransmissionReceiver = x.TransmissionReceiver };
 		public static TransmissionInfoType To(this Schema.StanForD.StanForD2010.V4p0.ITransmissionInfoType x) => new TransmissionInfoType() { TransmissionID = x.TransmissionID.To<UserIDType>(), TransmissionTime = x.TransmissionTime, TransmissionSender = x.TransmissionSender, TransmissionReceiver = x.TransmissionReceiver };
 		public static TransmissionInfoType[] To(this Schema.StanForD.StanForD2010.ITransmissionInfoType[] xs) => Schema.StanForD.StanForD2010.Transform.To(xs, (x) => To(x));
 
@@ -394,14 +394,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new MachineTotalHarvestedProductionType()
 			{
 				MachineKey = x.MachineKey,
-				MachineUserID = x.MachineUserID.To(mandatoryIfPresent: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 				MachineApplicationVersion = x.MachineApplicationVersion,
 				MachineBaseManufacturer = x.MachineBaseManufacturer,
 				MachineBaseModel = x.MachineBaseModel.To(),
 				RegistrationNumber = x.RegistrationNumber,
-				MachineOwner = x.MachineOwner.To(mandatoryIfPresent: true),
-				LoggingContractor = x.LoggingContractor.To(mandatoryIfPresent: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 				Extension = x.Extension.To(),
 				machineCategory = x.machineCategory.To(),
@@ -425,14 +425,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new MachineTotalHarvestedProductionType()
 			{
 				MachineKey = x.MachineKey,
-				MachineUserID = x.MachineUserID.To(mandatoryIfPresent: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 				MachineApplicationVersion = x.MachineApplicationVersion,
 				MachineBaseManufacturer = x.MachineBaseManufacturer,
 				MachineBaseModel = x.MachineBaseModel.To(),
 				RegistrationNumber = x.RegistrationNumber,
-				MachineOwner = x.MachineOwner.To(mandatoryIfPresent: true),
-				LoggingContractor = x.LoggingContractor.To(mandatoryIfPresent: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 				Extension = x.Extension.To(),
 				machineCategory = x.machineCategory.To(),
@@ -451,14 +451,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new MachineTotalHarvestedProductionType()
 			{
 				MachineKey = x.MachineKey,
-				MachineUserID = x.MachineUserID.To(mandatoryIfPresent: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 				MachineApplicationVersion = x.MachineApplicationVersion,
 				MachineBaseManufacturer = x.MachineBaseManufacturer,
 				MachineBaseModel = x.MachineBaseModel.To(),
 				RegistrationNumber = x.RegistrationNumber,
-				MachineOwner = x.MachineOwner.To(mandatoryIfPresent: true),
-				LoggingContractor = x.LoggingContractor.To(mandatoryIfPresent: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 				Extension = x.Extension.To(),
 				machineCategory = x.machineCategory.To(),
@@ -477,14 +477,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			return Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? null : new MachineTotalHarvestedProductionType()
 			{
 				MachineKey = x.MachineKey,
-				MachineUserID = x.MachineUserID.To(mandatoryIfPresent: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 				MachineApplicationVersion = x.MachineApplicationVersion,
 				MachineBaseManufacturer = x.MachineBaseManufacturer,
 				MachineBaseModel = x.MachineBaseModel.To(),
 				RegistrationNumber = x.RegistrationNumber,
-				MachineOwner = x.MachineOwner.To(mandatoryIfPresent: true),
-				LoggingContractor = x.LoggingContractor.To(mandatoryIfPresent: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 				Extension = x.Extension.To(),
 				machineCategory = x.machineCategory.To(),

@@ -11,11 +11,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     public static V2p1.ScaleDefinitionType To(this V4p0.IScaleDefinitionType x) => IsDefault(x)
       ? null
       : new V2p1.ScaleDefinitionType {
-        ScaleKey = ToStr(x.ScaleKey),
-        ScaleID = IsRequired(x.ScaleID),
-        ScaleModel = IsRequired(x.ScaleModel),
+        ScaleKey = StanForD2010.Transform.ToStr(x.ScaleKey),
+        ScaleID = StanForD2010.Transform.IsRequired(x.ScaleID),
+        ScaleModel = StanForD2010.Transform.IsRequired(x.ScaleModel),
         ScaleCategory = To(x.ScaleCategory),
-        ScaleApplicationVersion = IsRequired(x.ScaleApplicationVersion),
+        ScaleApplicationVersion = StanForD2010.Transform.IsRequired(x.ScaleApplicationVersion),
         ScaleCertificate = StanForD2010.Transform.To(x.ScaleCertificate),
       };
 
@@ -167,7 +167,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         SoundKnotFunction = To(x.SoundKnotFunction),
         ButtEndProfileExtrapolation = To(x.ButtEndProfileExtrapolation),
         EstonianVolumeParameters = To(x.EstonianVolumeParameters),
-        SpeciesGroupKey = ToStr(x.SpeciesGroupKey),
+        SpeciesGroupKey = StanForD2010.Transform.ToStr(x.SpeciesGroupKey),
       };
 
     public static V2p1.SpeciesGroupDefinitionMachineType[] To(this ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs)
@@ -216,8 +216,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     public static V2p1.StemTypeDefinitionType To(this IStemTypeDefinitionType x) => IsDefault(x)
       ? null
       : new V2p1.StemTypeDefinitionType {
-        StemTypeCode = IsRequired(x.StemTypeCode),
-        StemTypeName = IsRequired(x.StemTypeName),
+        StemTypeCode = StanForD2010.Transform.IsRequired(x.StemTypeCode),
+        StemTypeName = StanForD2010.Transform.IsRequired(x.StemTypeName),
       };
 
     public static V2p1.StemTypeDefinitionType[] To(this IStemTypeDefinitionType[] xs)
@@ -292,7 +292,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         LoggingForm = To(x.LoggingForm),
         RealEstateIDSubObject = To<RealEstateIDObjectType>(x.RealEstateIDSubObject),
         Extension = To(x.Extension),
-        SubObjectKey = ToStr(x.SubObjectKey),
+        SubObjectKey = StanForD2010.Transform.ToStr(x.SubObjectKey),
       };
 
     public static V2p1.SubObjectDefinitionMachineType[] To(this StanForD2010.ISubObjectDefinitionMachineType[] xs)
@@ -303,7 +303,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     /// is null. Only a0 and b0 carry over, as ConstantA and FactorB, and every other coefficient is
     /// dropped.
     /// </summary>
-    public static V2p1.SwedishZaccoType To(this IConsolidatedFunctionType x) => IsDefault(x) || !IsSwedishZacco(x)
+    public static V2p1.SwedishZaccoType To(this IConsolidatedFunctionType x) => IsDefault(x) || !StanForD2010.Transform.IsSwedishZacco(x)
       ? null
       : new V2p1.SwedishZaccoType {
         ConstantA = x.a0,
@@ -383,7 +383,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     /// With required set, default input gives an empty UserIDType instead of null, so callers that
     /// must emit the element still get one.
     /// </summary>
-    public static V2p1.UserIDType To(this V2p1.IUserIDType x, bool required = false) => IsDefault(x)
+    public static V2p1.UserIDType To(this StanForD2010.IUserIDType x, bool required = false) => IsDefault(x)
       ? required ? new V2p1.UserIDType() : null
       : new V2p1.UserIDType {
         agency = To(x.agency),

@@ -13,6 +13,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [GeneratedCode("xsd", "4.8.3928.0")]
     public partial class SubObjectDefinitionMachineType : SubObjectDefinitionType, ISubObjectDefinitionMachineType {
+        IRealEstateIDObjectType ISubObjectDefinitionMachineType.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
+        IUserIDType ISubObjectDefinitionMachineType.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
+
         
         private string subObjectKeyField;
         
@@ -208,7 +211,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         
         private string valueField;
 
-        IAgencyType IUserIDType.agency
+        IAgencyType EvdaNix.Schema.StanForD.StanForD2010.IUserIDType.agency
         {
             get { return StanForD2010.Transform.To(this.agency); }
             set { this.agency = StanForD2010.Transform.To(value); }

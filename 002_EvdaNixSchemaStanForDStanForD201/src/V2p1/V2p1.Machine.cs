@@ -14,6 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         ISpeciesGroupDefinitionType, ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, System.ComponentModel.INotifyPropertyChanged
     {
 
+
         private ModificationDateType speciesGroupModificationDateField;
 
         private UserIDType speciesGroupUserIDField;
@@ -32,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 
         private ExtensionType extensionField;
 
-        IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
         IUserIDType IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
         IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition { get => StemTypeDefinition; set => StemTypeDefinition = value as StemTypeDefinitionType[]; }
         ILoggingOrganisationType ICommonSpeciesGroupDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
@@ -194,6 +195,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionMachineType : SpeciesGroupDefinitionType, ISpeciesGroupDefinitionWithDetailsAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, ISpeciesGroupDefinitionWithDetailsBase, ISpeciesGroupDefinitionOperationalMonitoringType
     {
+        IBarkFunctionType ISpeciesGroupDefinitionWithDetailsAndKeyType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType; }
+        IButtEndProfileExtrapolationType ISpeciesGroupDefinitionWithDetailsAndKeyType.ButtEndProfileExtrapolation { get => ButtEndProfileExtrapolation; set => ButtEndProfileExtrapolation = value as ButtEndProfileExtrapolationType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IDBHHeightType ISpeciesGroupDefinitionWithDetailsAndKeyType.DBHHeight { get => DBHHeight; set => DBHHeight = value as DBHHeightType; }
+        IEstonianVolumeParametersType ISpeciesGroupDefinitionWithDetailsAndKeyType.EstonianVolumeParameters { get => EstonianVolumeParameters; set => EstonianVolumeParameters = value as EstonianVolumeParametersType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType ISpeciesGroupDefinitionWithDetailsAndKeyType.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IGradesType ISpeciesGroupDefinitionWithDetailsAndKeyType.Grades { get => Grades; set => Grades = value as GradesType; }
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType ISpeciesGroupDefinitionWithDetailsAndKeyType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
+        EvdaNix.Schema.StanForD.StanForD2010.ISoundKnotFunctionType ISpeciesGroupDefinitionWithDetailsAndKeyType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = value as SoundKnotFunctionType; }
+        IModificationDateType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
+        IUserIDType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType[] ISpeciesGroupDefinitionWithDetailsAndKeyType.StemTypeDefinition { get => StemTypeDefinition; set => StemTypeDefinition = value as StemTypeDefinitionType[]; }
+
         private string speciesGroupKeyField;
 
         private GradesType gradesField;

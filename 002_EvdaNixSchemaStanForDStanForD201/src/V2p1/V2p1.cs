@@ -221,23 +221,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         }
         public static ForwardingObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null) => 
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingObjectInstructionType>.Deserialize(path);
         public static ForwardingObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) => 
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingObjectInstructionType>.Deserialize(data);
         public static ForwardingObjectInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) => 
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingObjectInstructionType>.Deserialize(stream);
         public static ForwardingObjectInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null) => 
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
         public static ForwardingObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) => 
             doTransform ?
-                MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
         internal static ForwardingObjectInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);
@@ -475,24 +475,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// <remarks/>
         public static new ForwardingDeliveryInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingDeliveryInstructionType>.Deserialize(data);
         public static new ForwardingDeliveryInstructionType Deserialize(string path, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingDeliveryInstructionType>.Deserialize(path);
         public static new ForwardingDeliveryInstructionType Deserialize(System.IO.Stream inStream, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingDeliveryInstructionType>.Deserialize(inStream);
         public static new ForwardingDeliveryInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingDeliveryInstructionType>.Deserialize(xmlElement);
 
         public static ForwardingDeliveryInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) :
                 Serializer<ForwardingDeliveryInstructionType>.DeserializeFromString(data, isBase64);
         internal static ForwardingDeliveryInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);
@@ -700,24 +700,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// <remarks/>
         public static new OperationalMonitoringType Deserialize(string path, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<OperationalMonitoringType>(path, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(path, version, DeserializeAndTransformFunction) :
                 Serializer<OperationalMonitoringType>.Deserialize(path);
         public static new OperationalMonitoringType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<OperationalMonitoringType>(data, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(data, version, DeserializeAndTransformFunction) :
                 Serializer<OperationalMonitoringType>.Deserialize(data);
         public static new OperationalMonitoringType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<OperationalMonitoringType>(stream, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(stream, version, DeserializeAndTransformFunction) :
                 Serializer<OperationalMonitoringType>.Deserialize(stream);
         public static new OperationalMonitoringType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize<OperationalMonitoringType>(xmlElement, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(xmlElement, version, DeserializeAndTransformFunction) :
                 Serializer<OperationalMonitoringType>.Deserialize(xmlElement);
 
         public static OperationalMonitoringType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.DeserializeFromString<OperationalMonitoringType>(data, isBase64, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<OperationalMonitoringType>(data, isBase64, version, DeserializeAndTransformFunction) :
                 Serializer<OperationalMonitoringType>.DeserializeFromString(data, isBase64);
         internal static OperationalMonitoringType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);

@@ -7,6 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ClassifiedProductDefinitionForwardingDeliveryInstructionType : CommonProductDefinitionType, IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID
     {
+        IInfoType IClassifiedProductDefinitionForwardingDeliveryInstructionType.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+        IVersionType IClassifiedProductDefinitionForwardingDeliveryInstructionType.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+
         private UserIDType speciesGroupUserIDField;
         private System.DateTime productCreationDateField;
         private bool productCreationDateFieldSpecified;
@@ -81,7 +84,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get {
                 return this.SpeciesGroupUserID;

@@ -48,7 +48,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IUserIDType V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
+        V2p1.IUserIDType V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
         {
             get
             {
@@ -60,7 +60,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IDensityType[] V2p1.ICommonDeliveryDefinitionBase.Density
+        V2p1.IDensityType[] V2p1.ICommonDeliveryDefinitionBase.Density
         {
             get
             {

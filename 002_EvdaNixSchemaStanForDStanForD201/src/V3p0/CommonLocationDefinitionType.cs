@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
         
-        IUserIDType V2p1.IHasLocationUserID.LocationUserID
+        V2p1.IUserIDType V2p1.IHasLocationUserID.LocationUserID
         {
             get
             {

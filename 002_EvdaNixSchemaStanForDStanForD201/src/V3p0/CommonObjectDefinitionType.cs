@@ -50,7 +50,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         ILoggingFormType StanForD2010.ICommonObjectDefinitionType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType;}
 
-        IUserIDType V2p1.IHasObjectUserID.ObjectUserID { get => ObjectUserID; set => ObjectUserID = value as UserIDType;}
+        V2p1.IUserIDType V2p1.IHasObjectUserID.ObjectUserID { get => ObjectUserID; set => ObjectUserID = value as UserIDType;}
 
         IForestCertificationType[] StanForD2010.ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification); set => ForestCertification = Transform.To(value);}
 
@@ -60,7 +60,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         IContractNumberType StanForD2010.ICommonObjectDefinitionType.ContractNumber { get => ContractNumber; set => ContractNumber = value as ContractNumberType;}
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => RealEstateIDObject; set => RealEstateIDObject = value as RealEstateIDObjectType;}
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => RealEstateIDObject; set => RealEstateIDObject = value as RealEstateIDObjectType;}
 
         IContactInformationType StanForD2010.ICommonObjectDefinitionType.AuditingOrganisation { get => AuditingOrganisation; set => AuditingOrganisation = value as ContactInformationType;}
         

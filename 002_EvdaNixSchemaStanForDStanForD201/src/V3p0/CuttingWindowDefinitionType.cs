@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class CuttingWindowDefinitionType : object, EvdaNix.Schema.StanForD.StanForD2010.ICuttingWindowDefinitionType, System.ComponentModel.INotifyPropertyChanged {
         
         private string lowerLengthLimitField;
         

@@ -7,7 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType {
+    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType {
+        EvdaNix.Schema.StanForD.StanForD2010.IDeliveryEstimationType EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType.DeliveryEstimation { get => DeliveryEstimation; set => DeliveryEstimation = value as DeliveryEstimationType; }
+
         
         private string deliveryKeyField;
         

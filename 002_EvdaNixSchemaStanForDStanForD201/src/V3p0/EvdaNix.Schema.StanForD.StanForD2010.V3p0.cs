@@ -252,10 +252,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
         public class ClassifiedProductDefinitionProductInstructionType : ProductDefinitionWithDetailsType, IClassifiedProductDefinitionProductInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IClassifiedProductDefinitionProductInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType
         {
+            IInfoType IClassifiedProductDefinitionProductInstructionType.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+            IVersionType IClassifiedProductDefinitionProductInstructionType.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+
 
             private UserIDType speciesGroupUserIDField;
 
-            IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+            V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
 
             [System.Xml.Serialization.XmlElementAttribute(Order=0)]
             public UserIDType SpeciesGroupUserID {
@@ -282,7 +285,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
             EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType IProductDefinitionProductInstructionType.Item { get => Item; set => Item = value as ClassifiedProductDefinitionProductInstructionType; }
 
-            IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType; }
+            V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType; }
 
             [System.Xml.Serialization.XmlElementAttribute(Order=0)]
             public UserIDType ProductUserID {
@@ -364,6 +367,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
         public class SpeciesGroupDefinitionSpeciesGroupInstructionType : SpeciesGroupDefinitionWithDetailsType, ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionWithDetailsBase, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID
         {
+            IBarkFunctionType ISpeciesGroupDefinitionSpeciesGroupInstructionType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType; }
+            IInfoType ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+            IVersionType ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+            IStemCodeType[] ISpeciesGroupDefinitionSpeciesGroupInstructionType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
+
 
             private SpeciesDefinitionType[] speciesDefinitionField;
 

@@ -32,27 +32,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         private System.DateTime versionDateField;
 
         public static ForwardedProductionType Deserialize(string path, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardedProductionType>.Deserialize(path);
 
         public static ForwardedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardedProductionType>.Deserialize(data);
 
         public static ForwardedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardedProductionType>.Deserialize(stream);
 
         public static ForwardedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement);
 
         public static ForwardedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64);
 
         internal static ForwardedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
-            version = version ?? GetVersion(stream);
+            version = version ?? Serializer.GetVersion(stream);
             return version == "3.0"
                 ? BaseSerializer<ForwardedProductionType>.Deserialize(stream)
                 : Common.ForwardedProductionType.Deserialize(stream, version).To();

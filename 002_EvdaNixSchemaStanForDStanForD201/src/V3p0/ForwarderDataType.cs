@@ -9,19 +9,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ForwarderDataType : IForwarderDataType, System.ComponentModel.INotifyPropertyChanged
     {
-        ITotalForwardedVolumeType[] IForwarderDataType.TotalForwardedVolume
+        ITotalForwardedVolumeType[] EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType.TotalForwardedVolume
         {
             get => TotalForwardedVolume;
             set => TotalForwardedVolume = value as TotalForwardedVolumeType[];
         }
         
-        ILoadNumberOfItemsType IForwarderDataType.LoadNumberOfItems
+        ILoadNumberOfItemsType EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType.LoadNumberOfItems
         {
             get => LoadNumberOfItems;
             set => LoadNumberOfItems = value as LoadNumberOfItemsType;
         }
         
-        IDeliveryEstimationType IForwarderDataType.DeliveryDefinitionEstimation
+        IDeliveryEstimationType EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType.DeliveryDefinitionEstimation
         {
             get => DeliveryDefinitionEstimation;
             set => DeliveryDefinitionEstimation = value as DeliveryEstimationType;

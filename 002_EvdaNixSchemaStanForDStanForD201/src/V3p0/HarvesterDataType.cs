@@ -9,13 +9,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class HarvesterDataType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHarvesterDataType, IHarvesterDataType, IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey, System.ComponentModel.INotifyPropertyChanged
     {
-        ITotalVolumeOfHarvestedLogsType[] IHarvesterDataType.TotalVolumeOfHarvestedLogs
+        ITotalVolumeOfHarvestedLogsType[] EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType.TotalVolumeOfHarvestedLogs
         {
             get => TotalVolumeOfHarvestedLogs;
             set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[];
         }
         
-        IProcessingCategoryType IHarvesterDataType.ProcessingCategory
+        IProcessingCategoryType EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType.ProcessingCategory
         {
             get => Transform.To(ProcessingCategory);
             set => value = Transform.To(ProcessingCategory);

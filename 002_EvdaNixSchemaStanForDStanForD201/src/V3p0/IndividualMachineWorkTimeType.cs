@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         }
 
         public IndividualMachineWorkTimeType(V4p0.IIndividualMachineWorkTimeType x) : base(x) {
-            MonitoringSettingsKey = Transform.ToStr(x.MonitoringSettingsKey);
+            MonitoringSettingsKey = StanForD2010.Transform.ToStr(x.MonitoringSettingsKey);
             OtherMachineData = Transform.To(x.OtherMachineData);
             Item = Transform.To(x.Item);
         }

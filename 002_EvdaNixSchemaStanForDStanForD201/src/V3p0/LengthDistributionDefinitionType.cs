@@ -8,7 +8,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LengthDistributionDefinitionType : object, EvdaNix.Schema.StanForD.StanForD2010.ILengthDistributionDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IDistributionCategoryType EvdaNix.Schema.StanForD.StanForD2010.ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
+
+        public static LengthDistributionDefinitionType GetDefault() => new LengthDistributionDefinitionType();
+
         
         private bool distributionAllowedField;
         

@@ -8,7 +8,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LimitationDefinitionType : object, EvdaNix.Schema.StanForD.StanForD2010.ILimitationDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.ILimitationCategoryType EvdaNix.Schema.StanForD.StanForD2010.ILimitationDefinitionType.LimitationCategory { get => Transform.To(LimitationCategory); set => LimitationCategory = Transform.To(value); }
+        EvdaNix.Schema.StanForD.StanForD2010.ILimitationResultType EvdaNix.Schema.StanForD.StanForD2010.ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
+
+        public static LimitationDefinitionType GetDefault() => new LimitationDefinitionType();
+
         
         private LimitationCategoryType limitationCategoryField;
         

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LocationDefinitionMachineType : CommonLocationDefinitionType {
+    public class LocationDefinitionMachineType : CommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionMachineType {
         
         private string locationKeyField;
         

@@ -7,6 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionType : CommonLocationDefinitionType, ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType, ICommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType, IHasLocationUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationVersion, ICommonLocationDefinitionBase, IHasLocationInfo, IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID
     {
+        IInfoType ILocationDefinitionType.LocationInfo { get => LocationInfo; set => LocationInfo = value as InfoType; }
+        IVersionType ILocationDefinitionType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
+
         private ModificationDateType modificationDateField;
 
         IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType.ModificationDate

@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LogColorMarkingType : object, EvdaNix.Schema.StanForD.StanForD2010.ILogColorMarkingType, System.ComponentModel.INotifyPropertyChanged {
         
         private bool color1Field;
         

@@ -3,7 +3,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Xml;
-    using Transform = Transform.V2p1;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -17,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private string valueField;
 
-        ILogDiameterCategoryType ILogDiameterType.logDiameterCategory { get { return Transform.To(this.logDiameterCategory); } set { this.logDiameterCategory = Transform.To(value); } }
+        ILogDiameterCategoryType EvdaNix.Schema.StanForD.StanForD2010.ILogDiameterType.logDiameterCategory { get { return Transform.To(this.logDiameterCategory); } set { this.logDiameterCategory = Transform.To(value); } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public LogDiameterCategoryType logDiameterCategory {

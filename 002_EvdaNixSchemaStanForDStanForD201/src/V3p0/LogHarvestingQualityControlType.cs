@@ -1,6 +1,5 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     using System.Xml.Serialization;
-    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

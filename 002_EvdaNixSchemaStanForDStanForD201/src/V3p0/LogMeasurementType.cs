@@ -3,7 +3,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Xml;
-    using Transform = Transform.V2p1;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -12,6 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LogMeasurementType : V2p1.ILogMeasurementType, ILogMeasurementType, INotifyPropertyChanged {
+
         
         private LogDiameterType[] logDiameterField;
         
@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private LogMeasurementCategoryType logMeasurementCategoryField;
 
-        ILogDiameterType[] ILogMeasurementType.LogDiameter { get { return this.LogDiameter; } set { this.LogDiameter = value as LogDiameterType[]; } }
+        EvdaNix.Schema.StanForD.StanForD2010.ILogDiameterType[] ILogMeasurementType.LogDiameter { get { return this.LogDiameter; } set { this.LogDiameter = value as LogDiameterType[]; } }
 
         ILogMeasurementCategoryType ILogMeasurementType.logMeasurementCategory { get { return Transform.To(this.logMeasurementCategory); } set { this.logMeasurementCategory = Transform.To(value); } }
 

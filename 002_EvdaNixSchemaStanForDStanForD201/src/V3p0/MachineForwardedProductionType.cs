@@ -7,6 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineForwardedProductionType : MachineType, IMachineForwardedProductionType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType
     {
+
         private SpeciesGroupDefinitionForwardedProductionType[] speciesGroupDefinitionField;
         private ProductDefinitionMachineForwardedProductionType[] productDefinitionField;
         private ObjectDefinitionMachineType[] objectDefinitionField;
@@ -17,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         private ScaleDefinitionType[] scaleDefinitionField;
         private DataTableGroupForwardedProductionType[] userDefinedDataField;
 
-        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IHasObjectDefinitionMachineType.ObjectDefinition
         {
             get {
                 return this.ObjectDefinition;
@@ -97,7 +98,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IDataTableGroupProductionType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.UserDefinedData
+        EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupProductionType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.UserDefinedData
         {
             get {
                 return this.UserDefinedData;

@@ -10,6 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineHarvestedProductionType : MachineWithHeadType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, IMachineHarvestedProductionType, StanForD2010.IMachineHarvestedProductionType, IHasObjectDefinitionMachineType, IHasDiameterSectionDefinitionMachineType
     {
+
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         
         private ProductDefinitionMachineHarvestedProductionType[] productDefinitionField;
@@ -26,9 +27,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         IProductDefinitionMachineHarvestedProductionType[] StanForD2010.IMachineHarvestedProductionType.ProductDefinition { get { return this.ProductDefinition; } set { this.ProductDefinition = value as ProductDefinitionMachineHarvestedProductionType[]; } }
 
-        IDiameterSectionDefinitionMachineType[] IHasDiameterSectionDefinitionMachineType.DiameterSectionDefinition { get { return this.DiameterSectionDefinition; } set { this.DiameterSectionDefinition = value as DiameterSectionDefinitionMachineType[]; } }
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionDefinitionMachineType[] IHasDiameterSectionDefinitionMachineType.DiameterSectionDefinition { get { return this.DiameterSectionDefinition; } set { this.DiameterSectionDefinition = value as DiameterSectionDefinitionMachineType[]; } }
 
-        StanForD2010.IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition { get { return this.ObjectDefinition; } set { this.ObjectDefinition = value as ObjectDefinitionMachineType[]; } }
+        StanForD2010.IObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IHasObjectDefinitionMachineType.ObjectDefinition { get { return this.ObjectDefinition; } set { this.ObjectDefinition = value as ObjectDefinitionMachineType[]; } }
 
         StanForD2010.IStemHarvestedProductionType[] StanForD2010.IMachineHarvestedProductionType.Stem { get { return this.Stem; } set { this.Stem = value as StemHarvestedProductionType[]; } }
 

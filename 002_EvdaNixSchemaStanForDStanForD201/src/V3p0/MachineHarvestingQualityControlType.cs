@@ -9,6 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class MachineHarvestingQualityControlType : MachineWithHeadType, IMachineHarvestingQualityControlType {
+        ISpeciesGroupDefinitionWithDetailsAndKeyType[] IMachineHarvestingQualityControlType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }
+
         
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         

@@ -5,6 +5,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineOperationalMonitoringType : MachineWithHeadType, IMachineOperationalMonitoringType, V2p1.IMachineOperationalMonitoringType, StanForD2010.IMachineOperationalMonitoringType, StanForD2010.IHasObjectDefinitionMachineType {
+        V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+
         
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
         
@@ -32,11 +34,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
-        OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items { get => Items.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(); set => value.To<OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.Value); }
+        OneOf<V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items { get => Items.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(); set => value.To<OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.Value); }
 
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1 { get => Items1.As<IShortDownTimeType>(); set => Items1 = value as ShortDownTimeType[]; }
 
-        IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime { get => OperatorLoginTime; set => OperatorLoginTime = value as OperatorLoginTimeType[]; }
+        V2p1.IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime { get => OperatorLoginTime; set => OperatorLoginTime = value as OperatorLoginTimeType[]; }
         StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType[] StanForD2010.IMachineOperationalMonitoringType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionOperationalMonitoringType[]; }
         IOperatorShiftDefinitionType[] StanForD2010.IMachineOperationalMonitoringType.OperatorShiftDefinition { get => OperatorShiftDefinition; set => OperatorShiftDefinition = value as OperatorShiftDefinitionType[]; }
         IOperatorWorkTimeType[] StanForD2010.IMachineOperationalMonitoringType.OperatorWorkTime { get => OperatorWorkTime; set => OperatorWorkTime = value as OperatorWorkTimeType[]; }
@@ -293,7 +295,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private MachineRunTimeCategoryListType valueField;
 
-        V2p1.IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory { get => Transform.To(otherWorkCategory); set { value = Transform.To(otherWorkCategory); } }
+        IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory { get => Transform.To(otherWorkCategory); set => otherWorkCategory = Transform.To(value); }
 
         IMachineRunTimeCategoryListType IMachineRunTimeCategoryType.Value { get => Transform.To(Value); set => Value = Transform.To(value); }
 
@@ -353,7 +355,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private ManufacturerCodeType maintenanceManufacturerCodeField;
 
-        V2p1.IMaintenanceCodeType V2p1.IMaintenanceType.MaintenanceStandardCode { get => MaintenanceStandardCode.To(); set => MaintenanceStandardCode = value.To(); }
+        IMaintenanceCodeType V2p1.IMaintenanceType.MaintenanceStandardCode { get => MaintenanceStandardCode.To(); set => MaintenanceStandardCode = value.To(); }
 
         IManufacturerCodeType IMaintenanceType.MaintenanceManufacturerCode { get => MaintenanceManufacturerCode; set => MaintenanceManufacturerCode = value as ManufacturerCodeType; }
 

@@ -27,6 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     ICommonObjectDefinitionType,
     ICommonObjectDefinitionBase
   {
+
     private string objectKeyField;
     private string textFromMachineField;
     private System.DateTime startDateField;

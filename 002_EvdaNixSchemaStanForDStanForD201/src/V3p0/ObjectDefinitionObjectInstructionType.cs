@@ -8,18 +8,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class ObjectDefinitionObjectInstructionType : ObjectDefinitionType, IObjectDefinitionObjectInstructionType {
+        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType[] IObjectDefinitionObjectInstructionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType[] IObjectDefinitionObjectInstructionType.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType[]; }
+
+
         
         private UserIDType[] productUserIDField;
         
         private UserIDType[] diameterSectionUserIDField;
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID
         {
             get => ProductUserID;
             set => ProductUserID = value as UserIDType[];
         }
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID
         {
             get => DiameterSectionUserID;
             set => DiameterSectionUserID = value as UserIDType[];
@@ -73,13 +77,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => AuditingOrganisation = value as ContactInformationType;
         }
 
-        IUserIDType V2p1.IHasObjectUserID.ObjectUserID
+        V2p1.IUserIDType V2p1.IHasObjectUserID.ObjectUserID
         {
             get => ObjectUserID;
             set => ObjectUserID = value as UserIDType;
         }
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject
         {
             get => RealEstateIDObject;
             set => RealEstateIDObject = value as RealEstateIDObjectType;

@@ -18,6 +18,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase,
         IObjectInstructionBase,
         System.ComponentModel.INotifyPropertyChanged {
+        IObjectDefinitionObjectInstructionType IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
+
         
         [XmlAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ObjectInstruction_V3p0.xsd";
@@ -203,38 +205,38 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         public static ObjectInstructionType Deserialize(string path,
             bool doTransform = true,
             string version = null) => doTransform 
-                ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ObjectInstructionType>.Deserialize(path);
         
         public static ObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
             : BaseSerializer<ObjectInstructionType>.Deserialize(data);
 
         public static ObjectInstructionType Deserialize(
             System.IO.Stream stream,
             bool doTransform = true,
             string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
             : BaseSerializer<ObjectInstructionType>.Deserialize(stream);
 
         public static ObjectInstructionType Deserialize(
             System.Xml.XmlElement xmlElement,
             bool doTransform = true,
             string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
             : BaseSerializer<ObjectInstructionType>.Deserialize(xmlElement);
 
         public static ObjectInstructionType DeserializeFromString(string data, 
             bool isBase64 = false, 
             bool doTransform = true, 
             string version = null) => doTransform
-            ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
             : BaseSerializer<ObjectInstructionType>.DeserializeFromString(data, isBase64);
 
         internal static ObjectInstructionType DeserializeAndTransformFunction(
             System.IO.Stream stream,
             string version) {
-            version = version ?? GetVersion(stream);
+            version = version ?? Serializer.GetVersion(stream);
 
             if (version == "3.0") return BaseSerializer<ObjectInstructionType>.Deserialize(stream);
 

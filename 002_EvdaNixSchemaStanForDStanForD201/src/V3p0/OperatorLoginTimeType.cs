@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class OperatorLoginTimeType : IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged {
+    public class OperatorLoginTimeType : IOperatorLoginTimeType, V2p1.IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged {
         
         private string operatorKeyField;
         

@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         }
 
         public OperatorWorkTimeType(V4p0.IOperatorWorkTimeType x, V4p0.IIndividualMachineWorkTimeType[] ys) : base(x, ys) {
-            this.ShifKey = x.ShiftKeySpecified ? Transform.ToStr(x.ShiftKey) : default;
+            this.ShifKey = x.ShiftKeySpecified ? StanForD2010.Transform.ToStr(x.ShiftKey) : default;
             this.OperatorWorkTimeCategory = x.Item.IsT1 ? EnumHelper.To<OperatorWorkTimeCategoryType>(x.Item.AsT1?.operatorWorkTimeCategoryCode) : default;
         }
         

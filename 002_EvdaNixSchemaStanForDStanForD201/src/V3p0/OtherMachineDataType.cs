@@ -22,8 +22,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private object[] itemsField;
 
-        OneOf<V3p0.IForwarderDataType, V3p0.IHarvesterDataType>[] IOtherMachineDataType.Items {
-            get => Transform.AsOneOf<IForwarderDataType, IHarvesterDataType>(this.Items);
+        OneOf<EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType, EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType>[] IOtherMachineDataType.Items {
+            get => StanForD2010.Transform.AsOneOf<IForwarderDataType, IHarvesterDataType>(this.Items);
             set => this.Items = Transform.To<OneOf<IForwarderDataType, IHarvesterDataType>, object>(value, x => x.Value);
         }
 

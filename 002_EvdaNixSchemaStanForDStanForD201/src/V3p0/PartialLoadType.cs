@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        ILoadVolumeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType.LoadVolume
+        V2p1.ILoadVolumeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType.LoadVolume
         {
             get
             {

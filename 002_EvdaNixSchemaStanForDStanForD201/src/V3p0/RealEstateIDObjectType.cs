@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType( Namespace = "urn:skogforsk:stanford2010" )]
-    public partial class RealEstateIDObjectType : IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged
+    public partial class RealEstateIDObjectType : IRealEstateIDObjectType, V2p1.IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private AgencyType agencyField;

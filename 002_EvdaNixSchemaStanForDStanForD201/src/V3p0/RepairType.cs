@@ -6,10 +6,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
     using System.Xml.Serialization;
 
-    using ICarrierRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICarrierRepairReasonType;
-    using IHarvestingHeadRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHarvestingHeadRepairReasonType;
-    using ILoaderLinkageRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoaderLinkageRepairReasonType;
-    using IOtherRepairReasonType_2p1 = V2p1.IOtherRepairReasonType;
+    using ICarrierRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType;
+    using IHarvestingHeadRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType;
+    using ILoaderLinkageRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType;
+    using IOtherRepairReasonType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.IOtherRepairReasonType;
     using IRepairType_2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRepairType;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                   CarrierRepairReasonType x              => Transform.To((ICarrierRepairReasonType_2p1)x),
                   HarvestingHeadRepairReasonType x       =>Transform.To((IHarvestingHeadRepairReasonType_2p1)x),
                   LoaderLinkageRepairReasonType x        => Transform.To((ILoaderLinkageRepairReasonType_2p1)x),
-                  OtherRepairReasonType x                => Transform.To((IOtherRepairReasonType_2p1)x),
+                  OtherRepairReasonType x                => Transform.To(x),
                 _ => default
             };
             set => this.Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));

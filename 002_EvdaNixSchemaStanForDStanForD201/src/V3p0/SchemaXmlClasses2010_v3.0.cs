@@ -10,6 +10,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ClassifiedProductDefinitionMachineTotalHarvestedProductionType : ProductDefinitionWithCommonDetailsType, IClassifiedProductDefinitionMachineTotalHarvestedProductionType, IClassifiedProductDefinitionMachineBase {
+        IInfoType IClassifiedProductDefinitionMachineTotalHarvestedProductionType.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType IClassifiedProductDefinitionMachineTotalHarvestedProductionType.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType; }
+        IVersionType IClassifiedProductDefinitionMachineTotalHarvestedProductionType.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+
         
         private UserIDType productUserIDField;
         
@@ -52,6 +56,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DataTableGroupTotalHarvestedProductionType : DataTableGroupType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDataTableGroupTotalHarvestedProductionType, IDataTableGroupTotalHarvestedProductionType {
+        EvdaNix.Schema.StanForD.StanForD2010.IDataTableType[] V2p1.IDataTableGroupTotalHarvestedProductionType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
+
         
         private string objectKeyField;
         
@@ -75,6 +81,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineTotalHarvestedProductionType : MachineWithHeadType, IMachineTotalHarvestedProductionType {
+        IProductDefinitionMachineTotalHarvestedProductionType[] IMachineTotalHarvestedProductionType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionMachineTotalHarvestedProductionType[]; }
+        ISpeciesGroupDefinitionWithDetailsAndKeyType[] IMachineTotalHarvestedProductionType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }
+
         
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         
@@ -96,7 +105,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             set {this.UserDefinedData = value as DataTableGroupTotalHarvestedProductionType[];}
         }
         
-        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition {
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IHasObjectDefinitionMachineType.ObjectDefinition {
             get {return this.ObjectDefinition;}
             set {this.ObjectDefinition = value as ObjectDefinitionMachineType[];}
         }

@@ -32,9 +32,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             SubObjectKey = x.SubObjectKey;
         }
         public ShortDownTimeType(V4p0.IShortDownTimeType x) {
-            OperatorKey = Transform.ToStr(x.OperatorKey);
-            ObjectKey = x.ObjectKeySpecified ? Transform.ToStr(x.ObjectKey) : default;
-            SubObjectKey = x.SubObjectKeySpecified ? Transform.ToStr(x.SubObjectKey) : default;
+            OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey);
+            ObjectKey = x.ObjectKeySpecified ? StanForD2010.Transform.ToStr(x.ObjectKey) : default;
+            SubObjectKey = x.SubObjectKeySpecified ? StanForD2010.Transform.ToStr(x.SubObjectKey) : default;
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="positiveInteger")]

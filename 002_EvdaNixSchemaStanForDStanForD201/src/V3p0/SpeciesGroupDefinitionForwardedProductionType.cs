@@ -7,6 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionForwardedProductionType : CommonSpeciesGroupDefinitionType, ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey
     {
+        IInfoType ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+        IVersionType ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+
         private string speciesGroupKeyField;
 
         IExtensionType IHasExtension.Extension
@@ -49,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get {
                 return this.SpeciesGroupUserID;

@@ -61,7 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 			;
 
 		internal static SpeciesGroupInstructionType DeserializeAndTransformFunction(Stream stream, string version) {
-			version = version ?? GetVersion(stream);
+			version = version ?? Serializer.GetVersion(stream);
 			return version == "3.0"
 				? BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream)
 				: Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.SpeciesGroupInstructionType.Deserialize(stream, version))

@@ -603,40 +603,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ObjectDefinitionObjectGeographicalReportType : ObjectDefinitionMachineType {
-        
-        private string textToMachineField;
-        
-        private GeographicDirectiveObjectGeographicalReportType geographicDirectiveField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string TextToMachine {
-            get {
-                return this.textToMachineField;
-            }
-            set {
-                this.textToMachineField = value;
-                this.RaisePropertyChanged("TextToMachine");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public GeographicDirectiveObjectGeographicalReportType GeographicDirective {
-            get {
-                return this.geographicDirectiveField;
-            }
-            set {
-                this.geographicDirectiveField = value;
-                this.RaisePropertyChanged("GeographicDirective");
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class GeographicDirectiveObjectGeographicalReportType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private CoordinatesType alarmCoordinatesField;
@@ -684,79 +650,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineForwardingQualityControlType : MachineType {
-        
-        private ObjectDefinitionMachineType[] objectDefinitionField;
-        
-        private ScaleDefinitionType[] scaleDefinitionField;
-        
-        private DeliveryDefinitionWithDetailsType[] deliveryDefinitionField;
-        
-        private ScaleControlType[] scaleControlField;
-        
-        private ScaleCalibrationType[] scaleCalibrationField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order=0)]
-        public ObjectDefinitionMachineType[] ObjectDefinition {
-            get {
-                return this.objectDefinitionField;
-            }
-            set {
-                this.objectDefinitionField = value;
-                this.RaisePropertyChanged("ObjectDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("ScaleDefinition", Order=1)]
-        public ScaleDefinitionType[] ScaleDefinition {
-            get {
-                return this.scaleDefinitionField;
-            }
-            set {
-                this.scaleDefinitionField = value;
-                this.RaisePropertyChanged("ScaleDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("DeliveryDefinition", Order=2)]
-        public DeliveryDefinitionWithDetailsType[] DeliveryDefinition {
-            get {
-                return this.deliveryDefinitionField;
-            }
-            set {
-                this.deliveryDefinitionField = value;
-                this.RaisePropertyChanged("DeliveryDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("ScaleControl", Order=3)]
-        public ScaleControlType[] ScaleControl {
-            get {
-                return this.scaleControlField;
-            }
-            set {
-                this.scaleControlField = value;
-                this.RaisePropertyChanged("ScaleControl");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("ScaleCalibration", Order=4)]
-        public ScaleCalibrationType[] ScaleCalibration {
-            get {
-                return this.scaleCalibrationField;
-            }
-            set {
-                this.scaleCalibrationField = value;
-                this.RaisePropertyChanged("ScaleCalibration");
             }
         }
     }

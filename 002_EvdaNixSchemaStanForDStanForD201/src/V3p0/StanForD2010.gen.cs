@@ -125,6 +125,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionWithDetailsAndKeyType : SpeciesGroupDefinitionWithDetailsType, ISpeciesGroupDefinitionWithDetailsAndKeyType {
+        IBarkFunctionType ISpeciesGroupDefinitionWithDetailsAndKeyType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType; }
+        IInfoType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+        IVersionType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+        IStemCodeType[] ISpeciesGroupDefinitionWithDetailsAndKeyType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
+
         
         private string speciesGroupKeyField;
         
@@ -511,6 +517,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubObjectDefinitionObjectInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubObjectDefinitionMachineType))]
     public class SubObjectDefinitionType : V2p1.ISubObjectDefinitionType, ISubObjectDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+        V2p1.IRealEstateIDObjectType V2p1.ISubObjectDefinitionType.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
+        V2p1.IUserIDType V2p1.ISubObjectDefinitionType.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
+
         
         private UserIDType subObjectUserIDField;
         
@@ -536,12 +545,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => Extension = value as ExtensionType;
         }
 
-        IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
+        V2p1.IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
             get => SubObjectUserID;
             set => SubObjectUserID = value as UserIDType;
         }
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
             get => RealEstateIDSubObject;
             set => RealEstateIDSubObject = value as RealEstateIDObjectType;
         }
@@ -647,6 +656,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SubObjectDefinitionMachineType : SubObjectDefinitionType, V2p1.ISubObjectDefinitionMachineType, ISubObjectDefinitionMachineType {
+        V2p1.IRealEstateIDObjectType V2p1.ISubObjectDefinitionMachineType.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
+        V2p1.IUserIDType V2p1.ISubObjectDefinitionMachineType.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
+
         
         private string subObjectKeyField;
         

@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 			;
 
 		internal static StanForD2010EnvelopeType DeserializeAndTransformFunction(Stream stream, string version) {
-			version = version ?? GetVersion(stream);
+			version = version ?? Serializer.GetVersion(stream);
 			return version == "3.0"
 				? BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream)
 				: Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.StanForD2010EnvelopeType.Deserialize(stream, version))

@@ -34,26 +34,26 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(this.messageType); set => this.messageType = Transform.To(value); }
 
         public static TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
             : BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
 
         public static TotalHarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
             : BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
 
         public static TotalHarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
             : BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
 
         public static TotalHarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
             : BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
 
         public static TotalHarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
             : BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
         internal static TotalHarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) { 
-            version = version ?? GetVersion(stream);
+            version = version ?? Serializer.GetVersion(stream);
             return version == "3.0"
                 ? BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream)
                 : Common.TotalHarvestedProductionType.Deserialize(stream, version).To();

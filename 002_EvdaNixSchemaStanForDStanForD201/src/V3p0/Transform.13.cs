@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     {
         /// <summary>
         /// Object, forest owner, auditing organisation and species group IDs pass
-        /// generateNewGuidIfEmptyOrDefault: false, so an empty ID stays empty instead of receiving
+        /// required: false, so an empty ID stays empty instead of receiving
         /// a fresh GUID.
         /// </summary>
         public static ObjectDefinitionObjectInstructionType To(
@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 : new ObjectDefinitionObjectInstructionType
                 {
                     ObjectUserID = x.ObjectUserID.To(
-                        generateNewGuidIfEmptyOrDefault: false
+                        required: false
                     ),
                     ObjectName = x.ObjectName,
                     ObjectModificationDate = x.ObjectModificationDate.To(),
@@ -27,11 +27,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                     ObjectArea = x.ObjectArea,
                     ObjectAreaSpecified = x.ObjectAreaSpecified,
                     LoggingOrganisation = x.LoggingOrganisation.To(),
-                    ForestOwner = x.ForestOwner.To(generateNewGuidIfEmptyOrDefault: false),
+                    ForestOwner = x.ForestOwner.To(required: false),
                     ContractNumber = x.ContractNumber.To(),
                     RealEstateIDObject = x.RealEstateIDObject.To(),
                     AuditingOrganisation = x.AuditingOrganisation.To(
-                        generateNewGuidIfEmptyOrDefault: false
+                        required: false
                     ),
                     Extension = x.Extension.To(),
                     TextToMachine = x.TextToMachine,
@@ -61,11 +61,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                     ObjectArea = x.ObjectArea,
                     ObjectAreaSpecified = x.ObjectAreaSpecified,
                     LoggingOrganisation = x.LoggingOrganisation.To(),
-                    ForestOwner = x.ForestOwner.To(generateNewGuidIfEmptyOrDefault: false),
+                    ForestOwner = x.ForestOwner.To(required: false),
                     ContractNumber = x.ContractNumber.To(),
                     RealEstateIDObject = x.RealEstateIDObject.To<RealEstateIDObjectType>(),
                     AuditingOrganisation = x.AuditingOrganisation.To(
-                        generateNewGuidIfEmptyOrDefault: false
+                        required: false
                     ),
                     Extension = x.Extension.To(),
                     TextToMachine = x.TextToMachine,
@@ -98,7 +98,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 : new DiameterSectionDefinitionObjectInstructionType
                 {
                     DiameterSectionUserID = x.DiameterSectionUserID.To(
-                        generateNewGuidIfEmptyOrDefault: false
+                        required: false
                     ),
                     DiameterSectionName = x.DiameterSectionName,
                     MinimumDiameter = x.MinimumDiameter,
@@ -106,7 +106,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                     DiameterSectionUsage = x.DiameterSectionUsage.To(),
                     DiameterSectionUsageSpecified = x.DiameterSectionUsageSpecified,
                     SpeciesGroupUserID = x.SpeciesGroupUserID.To(
-                        generateNewGuidIfEmptyOrDefault: false
+                        required: false
                     )
                 };
         }

@@ -217,8 +217,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 			x.IsDefault() ? default(StanForD2010EnvelopeHeaderType) : new StanForD2010EnvelopeHeaderType
 			{
 				TransmissionInfo = x.TransmissionInfo.To(),
-				BusinessReceiver = x.BusinessReceiver.To(withLocation: false),
-				BusinessSender = x.BusinessSender.To(withLocation: false),
+				BusinessReceiver = x.BusinessReceiver.To(required: false),
+				BusinessSender = x.BusinessSender.To(required: false),
 			};
 		#endregion
 
@@ -251,13 +251,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		}
 
 		/// <summary>
-		/// The V2p1 ID goes through the withLocation: false overload, while V4p0 uses
+		/// The V2p1 ID goes through the required: false overload, while V4p0 uses
 		/// To&lt;UserIDType&gt;(). Time, sender and receiver are copied as they are.
 		/// </summary>
 		public static TransmissionInfoType To(this Schema.StanForD.StanForD2010.V2p1.ITransmissionInfoType x) =>
 			new TransmissionInfoType
 		{
-			TransmissionID = x.TransmissionID.To(withLocation: false),
+			TransmissionID = x.TransmissionID.To(required: false),
 
 			TransmissionTime = x.TransmissionTime,
 
@@ -353,7 +353,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 			{
 				MachineKey = x.MachineKey,
 
-				MachineUserID = x.MachineUserID.To(withLocation: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 
 				MachineApplicationVersion = x.MachineApplicationVersion,
@@ -363,8 +363,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
 				RegistrationNumber = x.RegistrationNumber,
 
-				MachineOwner = x.MachineOwner.To(withNationality: true),
-				LoggingContractor = x.LoggingContractor.To(withNationality: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 
 				Extension = x.Extension.To(),
@@ -389,7 +389,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 			{
 				MachineKey = x.MachineKey,
 
-				MachineUserID = x.MachineUserID.To(withLocation: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 
 				MachineApplicationVersion = x.MachineApplicationVersion,
@@ -399,8 +399,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
 				RegistrationNumber = x.RegistrationNumber,
 
-				MachineOwner = x.MachineOwner.To(withNationality: true),
-				LoggingContractor = x.LoggingContractor.To(withNationality: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 
 				Extension = x.Extension.To(),
@@ -425,7 +425,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 			{
 				MachineKey = x.MachineKey,
 
-				MachineUserID = x.MachineUserID.To(withLocation: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 
 				MachineApplicationVersion = x.MachineApplicationVersion,
@@ -435,8 +435,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
 				RegistrationNumber = x.RegistrationNumber,
 
-				MachineOwner = x.MachineOwner.To(withNationality: true),
-				LoggingContractor = x.LoggingContractor.To(withNationality: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 
 				Extension = x.Extension.To(),
@@ -461,7 +461,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 			{
 				MachineKey = x.MachineKey,
 
-				MachineUserID = x.MachineUserID.To(withLocation: false),
+				MachineUserID = x.MachineUserID.To(required: false),
 				MachineOwnerID = x.MachineOwnerID,
 
 				MachineApplicationVersion = x.MachineApplicationVersion,
@@ -471,8 +471,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
 				RegistrationNumber = x.RegistrationNumber,
 
-				MachineOwner = x.MachineOwner.To(withNationality: true),
-				LoggingContractor = x.LoggingContractor.To(withNationality: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 
 				Extension = x.Extension.To(),
@@ -516,8 +516,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
 				RegistrationNumber = x.RegistrationNumber,
 
-				MachineOwner = x.MachineOwner.To(withNationality: true),
-				LoggingContractor = x.LoggingContractor.To(withNationality: true),
+				MachineOwner = x.MachineOwner.To(required: true),
+				LoggingContractor = x.LoggingContractor.To(required: true),
 				OperatorDefinition = x.OperatorDefinition.To(),
 
 				Extension = x.Extension.To(),

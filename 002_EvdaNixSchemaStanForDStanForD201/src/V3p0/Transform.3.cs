@@ -13,11 +13,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         To (this StanForD2010.V4p0.IScaleDefinitionType x)
         => IsDefault (x) ? null : new ScaleDefinitionType
         {
-            ScaleKey           = ToStr (x.ScaleKey),
-            ScaleID            = IsRequired (x.ScaleID),
-            ScaleModel         = IsRequired (x.ScaleModel),
+            ScaleKey           = StanForD2010.Transform.ToStr(x.ScaleKey),
+            ScaleID            = StanForD2010.Transform.IsRequired(x.ScaleID),
+            ScaleModel         = StanForD2010.Transform.IsRequired(x.ScaleModel),
             ScaleCategory      = To (x.ScaleCategory),
-            ScaleApplicationVersion = IsRequired (x.ScaleApplicationVersion),
+            ScaleApplicationVersion = StanForD2010.Transform.IsRequired(x.ScaleApplicationVersion),
             ScaleCertificate   = StanForD2010.Transform.To (x.ScaleCertificate)
         };
 
@@ -205,12 +205,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             SpeciesGroupPresentationOrder    = x.SpeciesGroupPresentationOrder,
             DBHHeight                        = To (x.DBHHeight),
             Grades                           = To (x.Grades),
-            BarkFunction                     = To (First (x.BarkFunction)),
+            BarkFunction                     = To (StanForD2010.Transform.First(x.BarkFunction)),
             SoundKnotFunction                = To (x.SoundKnotFunction),
             ButtEndProfileExtrapolation      = To (x.ButtEndProfileExtrapolation),
             EstonianVolumeParameters         = To (x.EstonianVolumeParameters),
             StemCode                         = To (x.StemCodes),
-            SpeciesGroupKey                  = ToStr (x.SpeciesGroupKey)
+            SpeciesGroupKey                  = StanForD2010.Transform.ToStr(x.SpeciesGroupKey)
         };
         /// <summary>
         /// Each element goes through the single-item dispatcher, which handles only V4p0.
@@ -280,8 +280,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         To (this IStemTypeDefinitionType x)
         => IsDefault (x) ? null : new StemTypeDefinitionType
         {
-            StemTypeCode = IsRequired (x.StemTypeCode),
-            StemTypeName = IsRequired (x.StemTypeName)
+            StemTypeCode = StanForD2010.Transform.IsRequired(x.StemTypeCode),
+            StemTypeName = StanForD2010.Transform.IsRequired(x.StemTypeName)
         };
 
         public static StemTypeDefinitionType[]
@@ -389,7 +389,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             LoggingForm              = To (x.LoggingForm),
             RealEstateIDSubObject    = To<RealEstateIDObjectType> (x.RealEstateIDSubObject),
             Extension                = To (x.Extension),
-            SubObjectKey             = ToStr (x.SubObjectKey)
+            SubObjectKey             = StanForD2010.Transform.ToStr(x.SubObjectKey)
         };
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// </summary>
         public static SwedishZaccoType
         To (this IConsolidatedFunctionType x)
-        => IsDefault (x) || !IsSwedishZacco (x)
+        => IsDefault (x) || !StanForD2010.Transform.IsSwedishZacco(x)
             ? null
             : new SwedishZaccoType
             {

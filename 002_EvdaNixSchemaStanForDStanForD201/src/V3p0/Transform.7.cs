@@ -13,8 +13,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         {
             return IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType()
             {
-                DeliveryKey = IsRequired(x.DeliveryKey),
-                DeliveryUserID = To(x.DeliveryUserID, throwIfDefault: false),
+                DeliveryKey = StanForD2010.Transform.IsRequired(x.DeliveryKey),
+                DeliveryUserID = To(x.DeliveryUserID, required: false),
                 DeliveryName = global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DeliveryName),
                 ModificationDate = To(x.ModificationDate),
                 DeliveryInfo = To(x.DeliveryInfo),
@@ -22,7 +22,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 DeliveryDestination = global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DeliveryDestination),
                 DeliveryEstimation = To(x.DeliveryEstimation),
                 Density = To(x.Density),
-                ProductKey = Optional(x.ProductKey),
+                ProductKey = StanForD2010.Transform.Optional(x.ProductKey),
                 DeliveryPresentationOrder = x.DeliveryPresentationOrder,
                 Extension = To(x.Extension),
                 DeliveryDescription = global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DeliveryDescription),
@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         {
             return IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType()
             {
-                DeliveryKey = ToStr(x.DeliveryKey),
+                DeliveryKey = StanForD2010.Transform.ToStr(x.DeliveryKey),
                 DeliveryUserID = To<UserIDType>(x.DeliveryUserID),
                 DeliveryName = global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DeliveryName),
                 ModificationDate = To(x.ModificationDate),
@@ -100,8 +100,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         {
             return IsDefault(x) ? null : new ForwardingStatusType()
             {
-                LocationKey = ToStr(x.LocationKey),
-                DeliveryKey = ToStr(x.DeliveryKey),
+                LocationKey = StanForD2010.Transform.ToStr(x.LocationKey),
+                DeliveryKey = StanForD2010.Transform.ToStr(x.DeliveryKey),
                 ForwardStartDate = x.ForwardStartDate,
                 ForwardEndDate = x.ForwardEndDate,
                 ForwardEndDateSpecified = x.ForwardEndDateSpecified,
@@ -217,8 +217,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         {
             return IsDefault(x) ? null : new LoadType()
             {
-                LoadKey = ToStr(x.LoadKey),
-                OperatorKey = ToStr(x.OperatorKey),
+                LoadKey = StanForD2010.Transform.ToStr(x.LoadKey),
+                OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
                 LoadNumber = x.LoadNumber,
                 DistanceFromLastUnloading = x.DistanceFromLastUnloading,
                 UnloadingTime = x.UnloadingTime,
@@ -309,7 +309,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 LocationKey = x.LocationKey,
                 ObjectKey = x.ObjectKey,
                 SubObjectKey = x.SubObjectKey,
-                LocationUserID = To(x.LocationUserID, throwIfDefault: false),
+                LocationUserID = To(x.LocationUserID, required: false),
                 LocationName = x.LocationName,
                 LocationInfo = To<InfoType>(x.LocationInfo),
                 LocationVersion = To<VersionType>(x.LocationVersion),
@@ -330,7 +330,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 LocationKey = x.LocationKey,
                 ObjectKey = x.ObjectKey,
                 SubObjectKey = x.SubObjectKey,
-                LocationUserID = To(x.LocationUserID, throwIfDefault: false),
+                LocationUserID = To(x.LocationUserID, required: false),
                 LocationName = x.LocationName,
                 LocationInfo = To(x.LocationInfo),
                 LocationVersion = To(x.LocationVersion),
@@ -350,8 +350,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         {
             return IsDefault(x) ? null : new LocationDefinitionMachineType()
             {
-                LocationKey = ToStr(x.LocationKey),
-                ObjectKey = ToStr(x.ObjectKey),
+                LocationKey = StanForD2010.Transform.ToStr(x.LocationKey),
+                ObjectKey = StanForD2010.Transform.ToStr(x.ObjectKey),
                 LocationUserID = To<UserIDType>(x.LocationUserID),
                 LocationName = x.LocationName,
                 LocationInfo = To(x.LocationInfo),
@@ -401,14 +401,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             return IsDefault(x) ? null : new MachineForwardedProductionType()
             {
                 MachineKey = x.MachineKey,
-                MachineUserID = To(x.MachineUserID, throwIfDefault: false),
+                MachineUserID = To(x.MachineUserID, required: false),
                 MachineOwnerID = x.MachineOwnerID,
                 MachineApplicationVersion = x.MachineApplicationVersion,
                 MachineBaseManufacturer = x.MachineBaseManufacturer,
                 MachineBaseModel = To(x.MachineBaseModel),
                 RegistrationNumber = x.RegistrationNumber,
-                MachineOwner = To(x.MachineOwner, isMachineOwner: true),
-                LoggingContractor = To(x.LoggingContractor, isMachineOwner: true),
+                MachineOwner = To(x.MachineOwner, required: true),
+                LoggingContractor = To(x.LoggingContractor, required: true),
                 OperatorDefinition = To(x.OperatorDefinition),
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
@@ -433,15 +433,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             return IsDefault(x) ? null : new MachineForwardedProductionType()
             {
                 MachineKey = x.MachineKey,
-                MachineUserID = To(x.MachineUserID, throwIfDefault: false),
+                MachineUserID = To(x.MachineUserID, required: false),
                 MachineOwnerID = x.MachineOwnerID,
                 MachineApplicationVersion = x.MachineApplicationVersion,
                 MachineBaseManufacturer = x.MachineBaseManufacturer,
                 MachineBaseModel = To(x.MachineBaseModel),
                 BaseMachineManufacturerID = x.BaseMachineManufacturerID,
                 RegistrationNumber = x.RegistrationNumber,
-                MachineOwner = To(x.MachineOwner, isMachineOwner: true),
-                LoggingContractor = To(x.LoggingContractor, isMachineOwner: true),
+                MachineOwner = To(x.MachineOwner, required: true),
+                LoggingContractor = To(x.LoggingContractor, required: true),
                 OperatorDefinition = To(x.OperatorDefinition),
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
@@ -466,15 +466,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             return IsDefault(x) ? null : new MachineForwardedProductionType()
             {
                 MachineKey = x.MachineKey,
-                MachineUserID = To(x.MachineUserID, throwIfDefault: false),
+                MachineUserID = To(x.MachineUserID, required: false),
                 MachineOwnerID = x.MachineOwnerID,
                 MachineApplicationVersion = x.MachineApplicationVersion,
                 MachineBaseManufacturer = x.MachineBaseManufacturer,
                 MachineBaseModel = To(x.MachineBaseModel),
                 BaseMachineManufacturerID = x.BaseMachineManufacturerID,
                 RegistrationNumber = x.RegistrationNumber,
-                MachineOwner = To(x.MachineOwner, isMachineOwner: true),
-                LoggingContractor = To(x.LoggingContractor, isMachineOwner: true),
+                MachineOwner = To(x.MachineOwner, required: true),
+                LoggingContractor = To(x.LoggingContractor, required: true),
                 OperatorDefinition = To(x.OperatorDefinition),
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
@@ -495,15 +495,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             return IsDefault(x) ? null : new MachineForwardedProductionType()
             {
                 MachineKey = x.MachineKey,
-                MachineUserID = To(x.MachineUserID, throwIfDefault: false),
+                MachineUserID = To(x.MachineUserID, required: false),
                 MachineOwnerID = x.MachineOwnerID,
                 MachineApplicationVersion = x.MachineApplicationVersion,
                 MachineBaseManufacturer = x.MachineBaseManufacturer,
                 MachineBaseModel = To(x.MachineBaseModel),
                 BaseMachineManufacturerID = x.BaseMachineManufacturerID,
                 RegistrationNumber = x.RegistrationNumber,
-                MachineOwner = To(x.MachineOwner, isMachineOwner: true),
-                LoggingContractor = To(x.LoggingContractor, isMachineOwner: true),
+                MachineOwner = To(x.MachineOwner, required: true),
+                LoggingContractor = To(x.LoggingContractor, required: true),
                 OperatorDefinition = To(x.OperatorDefinition),
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
@@ -535,8 +535,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 MachineBaseModel = To(x.MachineBaseModel),
                 BaseMachineManufacturerID = x.BaseMachineManufacturerID,
                 RegistrationNumber = x.RegistrationNumber,
-                MachineOwner = To(x.MachineOwner, isMachineOwner: true),
-                LoggingContractor = To(x.LoggingContractor, isMachineOwner: true),
+                MachineOwner = To(x.MachineOwner, required: true),
+                LoggingContractor = To(x.LoggingContractor, required: true),
                 OperatorDefinition = To(x.OperatorDefinition),
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),

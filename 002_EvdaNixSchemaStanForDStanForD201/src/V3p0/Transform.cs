@@ -530,7 +530,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 new DensityType()
                 {
                     Value = density,
-                    densityCategory = ToDensityCategoryType(category).To()
+                    densityCategory = StanForD2010.Transform.ToDensityCategoryType(category).To()
                 }
             };
         }

@@ -6,7 +6,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class VolumeDiameterCategoryBaseType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class VolumeDiameterCategoryBaseType : object, EvdaNix.Schema.StanForD.StanForD2010.IVolumeDiameterCategoryBaseType, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IVolumeDiameterCategoryType EvdaNix.Schema.StanForD.StanForD2010.IVolumeDiameterCategoryBaseType.Value { get => Transform.To(Value); set => Value = Transform.To(value); }
+
+        public static VolumeDiameterCategoryBaseType GetDefault()
+        {
+            return new VolumeDiameterCategoryBaseType { volumeDiameterTopPosition = "10" };
+        }
+
         
         private string volumeDiameterTopPositionField;
         

@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 			set => LoggingOrganisation = value as LoggingOrganisationType;
 		}
 
-		IModificationDateType IProductDefinitionItemType.ModificationDate {
+		IModificationDateType StanForD2010.IProductDefinitionItemType.ModificationDate {
 			get => ModificationDate;
 			set => ModificationDate = value as ModificationDateType;
 		}

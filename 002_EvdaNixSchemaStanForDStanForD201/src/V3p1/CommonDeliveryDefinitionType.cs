@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         private string deliveryDescriptionField;
 
-        IModificationDateType ICommonDeliveryDefinitionType.ModificationDate
+        IModificationDateType StanForD2010.ICommonDeliveryDefinitionType.ModificationDate
         {
             get => ModificationDate;
             set => ModificationDate = value as ModificationDateType;

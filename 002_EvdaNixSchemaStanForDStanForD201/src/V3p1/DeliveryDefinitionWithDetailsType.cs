@@ -66,12 +66,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         #region IDeliveryDefinitionWithDetailsType implementation
 
-        IModificationDateType ICommonDeliveryDefinitionType.ModificationDate {
+        IModificationDateType StanForD2010.ICommonDeliveryDefinitionType.ModificationDate {
             get => ModificationDate;
             set => ModificationDate = value as ModificationDateType;
         }
 
-        IDeliveryEstimationType IDeliveryDefinitionWithDetailsType.DeliveryEstimation {
+        IDeliveryEstimationType StanForD2010.IDeliveryDefinitionWithDetailsType.DeliveryEstimation {
             get => DeliveryEstimation;
             set => DeliveryEstimation = value as DeliveryEstimationType;
         }

@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterMeasurementCategoryType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterValueType.diameterMeasurementCategory {
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterMeasurementCategoryType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterValueType.diameterMeasurementCategory {
             get => Transform.To(diameterMeasurementCategory);
             set => diameterMeasurementCategory = Transform.To(value);
         }

@@ -272,7 +272,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// V2p1 needs a separate path because its object definitions and location IDs are shaped
         /// differently.
         /// </summary>
-        public static ForwardingObjectInstructionType To(this IForwardingObjectInstructionType x)
+        public static ForwardingObjectInstructionType To(this StanForD2010.IForwardingObjectInstructionType x)
         {
             switch (x)
             {

@@ -66,12 +66,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
                 Transform.To(Common.HarvestedProductionType.Deserialize(stream, version));
         }
 
-        IMessageHeaderType IHarvestedProductionType.HarvestedProductionHeader {
+        IMessageHeaderType StanForD2010.IHarvestedProductionType.HarvestedProductionHeader {
             get => HarvestedProductionHeader;
             set => HarvestedProductionHeader = value as MessageHeaderType;
         }
 
-        IMachineHarvestedProductionType[] IHarvestedProductionType.Machine {
+        StanForD2010.IMachineHarvestedProductionType[] StanForD2010.IHarvestedProductionType.Machine {
             get => Machine;
             set => Machine = value as MachineHarvestedProductionType[];
         }

@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         public IndividualMachineWorkTimeType(EvdaNix.Schema.StanForD.StanForD2010.V4p0.IIndividualMachineWorkTimeType x) : base(x)
         {
-            MonitoringSettingsKey = Transform.ToStr(x.MonitoringSettingsKey);
+            MonitoringSettingsKey = StanForD2010.Transform.ToStr(x.MonitoringSettingsKey);
             OtherMachineData = Transform.To(x.OtherMachineData);
             Item = Transform.To(x.Item);
         }

@@ -20,6 +20,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         private bool modificationRestrictedField;
         
+        public static LengthDistributionDefinitionType GetDefault() => new LengthDistributionDefinitionType();
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool DistributionAllowed {

@@ -16,6 +16,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         private bool modificationRestrictedField;
         
+        public static LimitationDefinitionType GetDefault() => new LimitationDefinitionType();
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public LimitationCategoryType LimitationCategory {

@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         }
 
         IProductDefinitionMachineHarvestedProductionType[] 
-        IMachineHarvestedProductionType.ProductDefinition
+        StanForD2010.IMachineHarvestedProductionType.ProductDefinition
         {
             get => this.ProductDefinition;
             set => this.ProductDefinition =
@@ -65,16 +65,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 value as ObjectDefinitionMachineType[];
         }
 
-        IStemHarvestedProductionType[]
-        IMachineHarvestedProductionType.Stem
+        StanForD2010.IStemHarvestedProductionType[]
+        StanForD2010.IMachineHarvestedProductionType.Stem
         {
             get => this.Stem;
             set => this.Stem =
                 value as StemHarvestedProductionType[];
         }
 
-        IDataTableGroupHarvestedProductionType[]
-        IMachineHarvestedProductionType.UserDefinedData
+        StanForD2010.IDataTableGroupHarvestedProductionType[]
+        StanForD2010.IMachineHarvestedProductionType.UserDefinedData
         {
             get => this.UserDefinedData;
             set => this.UserDefinedData =

@@ -32,6 +32,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             typeof(TotalHarvestedProductionType)
         };
 
+        /// <summary>
+        /// The message root types of this version.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
+
         public static Type GetTypeByName(string name) => _rootTypes.Get(name);
 
         /// <summary>

@@ -50,10 +50,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             // When the V4p0 record has no shift key, ShifKey stays null and the element is left
             // out on write.
             ShifKey = x.ShiftKeySpecified ? StanForD2010.Transform.ToStr(x.ShiftKey) : null;
-            // Only the T1 choice carries a category code. Any other choice is recorded as WORK.
+            // Only the T1 choice carries a category code. Any other choice is recorded as MachineWorkTime.
             OperatorWorkTimeCategory = x.Item.IsT1 ?
                 EnumHelper.To<OperatorWorkTimeCategoryType>(x.Item.AsT1 ?.operatorWorkTimeCategoryCode)
-                : OperatorWorkTimeCategoryType.WORK;
+                : OperatorWorkTimeCategoryType.MachineWorkTime;
         }
 
         [XmlElement(DataType="positiveInteger", Order=0)]

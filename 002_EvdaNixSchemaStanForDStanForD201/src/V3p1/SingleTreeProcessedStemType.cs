@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         
         private LogHarvestedProductionType[] logField;
         
-        @ILogHarvestedProductionType[] IHarvestedStem.Log { get => Log; set => Log = value as LogHarvestedProductionType[]; }
+        StanForD2010.ILogHarvestedProductionType[] IHarvestedStem.Log { get => Log; set => Log = value as LogHarvestedProductionType[]; }
         
         @IReferenceDiameterType IStemTypeItem.ReferenceDiameter { get => ReferenceDiameter; set => ReferenceDiameter = value as ReferenceDiameterType; }
 

@@ -192,7 +192,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 			this.ButtEndProfileExtrapolation	= Transform.To(x.ButtEndProfileExtrapolation);
 			this.EstonianVolumeParameters		= Transform.To(x.EstonianVolumeParameters);
 			this.StemCode						= Transform.To(x.StemCodes);
-			this.SpeciesGroupKey				= Transform.ToStr(x.SpeciesGroupKey);
+			this.SpeciesGroupKey				= StanForD2010.Transform.ToStr(x.SpeciesGroupKey);
 		}
 	}
 }

@@ -136,7 +136,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IDeliveryDefinitionWithDetailsType[] IMachineForwardedProductionType.DeliveryDefinition {
+        StanForD2010.IDeliveryDefinitionWithDetailsType[] IMachineForwardedProductionType.DeliveryDefinition {
             get {
                 return this.DeliveryDefinition;
             }
@@ -643,7 +643,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IModificationDateType IProductDefinitionItemType.ModificationDate {
+        IModificationDateType StanForD2010.IProductDefinitionItemType.ModificationDate {
             get {
                 return this.ModificationDate;
             }

@@ -227,9 +227,9 @@
                 return (version == "3.1") ? BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream) : Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.StanForD2010EnvelopeType.Deserialize(stream, version));
             }
 
-            IStanForD2010EnvelopeHeaderType IStanForD2010EnvelopeType.StanForD2010EnvelopeHeader { get { return this.StanForD2010EnvelopeHeader; } set { this.StanForD2010EnvelopeHeader = value as StanForD2010EnvelopeHeaderType; } }
+            IStanForD2010EnvelopeHeaderType StanForD2010.IStanForD2010EnvelopeType.StanForD2010EnvelopeHeader { get { return this.StanForD2010EnvelopeHeader; } set { this.StanForD2010EnvelopeHeader = value as StanForD2010EnvelopeHeaderType; } }
 
-            IStanForD2010MessageType[] IStanForD2010EnvelopeType.StanForD2010Message { get { return this.StanForD2010Message; } set { this.StanForD2010Message = value as StanForD2010MessageType[]; } }
+            IStanForD2010MessageType[] StanForD2010.IStanForD2010EnvelopeType.StanForD2010Message { get { return this.StanForD2010Message; } set { this.StanForD2010Message = value as StanForD2010MessageType[]; } }
 
             IExtensionType IHasExtension.Extension { get { return this.Extension; } set { this.Extension = value as ExtensionType; } }
 

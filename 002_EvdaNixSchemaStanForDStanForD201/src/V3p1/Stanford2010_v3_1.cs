@@ -513,7 +513,7 @@ private static Skogforsk2004ScotsPineType _Empty = new Skogforsk2004ScotsPineTyp
             }
         };
         private GradeValueType gradeValueField;
-        IGradeValueType IStemGradeType.GradeValue { get => GradeValue; set => GradeValue = (object)value as GradeValueType; }
+        IGradeValueType StanForD2010.IStemGradeType.GradeValue { get => GradeValue; set => GradeValue = (object)value as GradeValueType; }
 
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     {
         private object itemField;
 
-        IStemHarvestedProductionTypeItem IStemHarvestedProductionType.Item { get => Item as IStemHarvestedProductionTypeItem; set => Item = value; }
+        IStemHarvestedProductionTypeItem StanForD2010.IStemHarvestedProductionType.Item { get => Item as IStemHarvestedProductionTypeItem; set => Item = value; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("MultiTreeFelledStem", typeof(MultiTreeFelledStemType), Order=0)]

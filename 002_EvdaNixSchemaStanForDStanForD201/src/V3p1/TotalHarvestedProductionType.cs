@@ -6,7 +6,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using EvdaNix.Schema.StanForD.StanForD2010.Common;
-using MessageCategoryType = EvdaNix.Schema.StanForD.StanForD2010.Common.MessageCategoryType;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 {

@@ -41,7 +41,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// </summary>
         public static object[] To(this IIndividualMachineWorkTimeType[] xs)
         {
-            if (IsNullOrEmpty(xs))
+            if (StanForD2010.Transform.IsNullOrEmpty(xs))
                 return null;
             var list = new List<object>(xs.Length);
             CombinedMachineWorkTimeType combined = null;
@@ -73,11 +73,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                                     // CombinedMachineRunTime.
                                     combined = new CombinedMachineWorkTimeType
                                     {
-                                        OperatorKey = ToStr(y.OperatorKey),
+                                        OperatorKey = StanForD2010.Transform.ToStr(y.OperatorKey),
                                         StartTime = y.MonitoringStartTime,
-                                        ObjectKey = ToStr(y.ObjectKey),
-                                        SubObjectKey = ToStr(y.SubObjectKey),
-                                        MonitoringSettingsKey = ToStr(y.MonitoringSettingsKey),
+                                        ObjectKey = StanForD2010.Transform.ToStr(y.ObjectKey),
+                                        SubObjectKey = StanForD2010.Transform.ToStr(y.SubObjectKey),
+                                        MonitoringSettingsKey = StanForD2010.Transform.ToStr(y.MonitoringSettingsKey),
                                         OtherMachineData = x.OtherMachineData.To(),
                                         CombinedEndTime = StanForD2010.Transform.AddSeconds(y.MonitoringStartTime, y.MonitoringTimeLength),
                                         Extension = x.Extension.To().Remove<ExtensionType>("CombinedMachineWorkTimeType"),
@@ -238,14 +238,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// </summary>
         public static OperatorLoginTimeType[] To(this IOperatorLoginEventType[] xs)
         {
-            if (IsNullOrEmpty(xs))
+            if (StanForD2010.Transform.IsNullOrEmpty(xs))
                 return null;
 
             var dict = new Dictionary<string, OperatorLoginTimeType>();
             var list = new List<OperatorLoginTimeType>();
             foreach (var x in xs)
             {
-                var key = ToStr(x.OperatorKey);
+                var key = StanForD2010.Transform.ToStr(x.OperatorKey);
                 if (!dict.TryGetValue(key, out var y))
                 {
                     y = new OperatorLoginTimeType { OperatorKey = key };
@@ -264,7 +264,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                     // that logout, and the start moves back to the login. Example: logout 10:30,
                     // then login 08:00, gives start 08:00 and length 9000.
                     if (y.MonitoringStartTime != default)
-                        y.MonitoringTimeLength = ToTimeSpanInSecondsAsString(x.EventTime, y.MonitoringStartTime);
+                        y.MonitoringTimeLength = StanForD2010.Transform.ToTimeSpanInSecondsAsString(x.EventTime, y.MonitoringStartTime);
                     y.MonitoringStartTime = x.EventTime;
                     y.OperatorLogInCoordinates = x.EventCoordinates.To();
                 }
@@ -274,7 +274,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                     // set yet, the logout time becomes the start.
                     if (y.MonitoringStartTime != default)
                     {
-                        y.MonitoringTimeLength = ToTimeSpanInSecondsAsString(y.MonitoringStartTime, x.EventTime);
+                        y.MonitoringTimeLength = StanForD2010.Transform.ToTimeSpanInSecondsAsString(y.MonitoringStartTime, x.EventTime);
                     }
                     else
                     {
@@ -336,10 +336,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static OperatorShiftDefinitionType To(this V4p0.IOperatorShiftDefinitionType x)
             => IsDefault(x) ? null : new OperatorShiftDefinitionType
             {
-                ShifKey = ToStr(x.ShiftKey),
-                OperatorKey = ToStr(x.OperatorKey),
-                ObjectKey = x.ObjectKeySpecified ? ToStr(x.ObjectKey) : null,
-                SubObjectKey = x.SubObjectKeySpecified ? ToStr(x.SubObjectKey) : null,
+                ShifKey = StanForD2010.Transform.ToStr(x.ShiftKey),
+                OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
+                ObjectKey = x.ObjectKeySpecified ? StanForD2010.Transform.ToStr(x.ObjectKey) : null,
+                SubObjectKey = x.SubObjectKeySpecified ? StanForD2010.Transform.ToStr(x.SubObjectKey) : null,
                 ShiftOrder = x.ShiftOrder,
                 ShiftCategory = x.ShiftCategory.To(),
                 ShiftCategorySpecified = x.ShiftCategorySpecified,

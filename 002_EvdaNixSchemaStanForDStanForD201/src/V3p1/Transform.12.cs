@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         }
 
         public static object To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IMessageItemType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.IMessageItemType x)
         {
             // Returns object because a message item is either embedded content or an external
             // document reference. Null and any other item type reach default and give null.
@@ -168,7 +168,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// Any is assigned as is; only signatureCategory is converted.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.SignatureType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.ISignatureType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.ISignatureType x)
         {
             return !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new EvdaNix.Schema.StanForD.StanForD2010.V3p1.SignatureType{
             Any = x.Any,
@@ -187,7 +187,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// an empty envelope.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.StanForD2010EnvelopeType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IStanForD2010EnvelopeType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.IStanForD2010EnvelopeType x)
         {
             return !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new EvdaNix.Schema.StanForD.StanForD2010.V3p1.StanForD2010EnvelopeType{
             StanForD2010EnvelopeHeader = EvdaNix.Schema.StanForD.StanForD2010.V3p1.Transform.To(x.StanForD2010EnvelopeHeader),
@@ -197,7 +197,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         }
 
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.StanForD2010EnvelopeHeaderType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IStanForD2010EnvelopeHeaderType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.IStanForD2010EnvelopeHeaderType x)
         {
             // The second argument of To differs by call site. It is false for receiver, sender,
             // user and buyer IDs and true for machine owner and logging contractor. Keep each
@@ -212,7 +212,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// are read directly. Each part is converted by its own To extension.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.StanForD2010MessageType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IStanForD2010MessageType xs) => new StanForD2010MessageType{
+            this EvdaNix.Schema.StanForD.StanForD2010.IStanForD2010MessageType xs) => new StanForD2010MessageType{
         MessageDocument = xs.MessageDocument.To(),
         MessageAttachment = xs.MessageAttachment.To(),
         messageCategory = xs.messageCategory.To(),
@@ -228,7 +228,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// Dispatches on the source version, because TransmissionID has a different shape in V4p0.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.TransmissionInfoType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.ITransmissionInfoType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.ITransmissionInfoType x)
         {
             // V4p0 is tested before V2p1, and a value matching both is converted as V4p0. Null and
             // other types give null.
@@ -283,7 +283,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// The two source versions differ only in how ObjectKey is carried.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.DataTableGroupTotalHarvestedProductionType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IDataTableGroupTotalHarvestedProductionType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupTotalHarvestedProductionType x)
         {
             // V4p0 is tested before V2p1, and the first matching case decides the conversion. Null
             // and other types give null.
@@ -333,7 +333,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// modificationDate is used only for V2p1 input. The other versions ignore it.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.MachineTotalHarvestedProductionType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IMachineTotalHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.V3p1.IModificationDateType modificationDate)
+            this EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
         {
             // Cases are tried newest first: V4p0, V3p4, V3p3, V3p0, V2p1. A value that implements
             // several of these interfaces is converted by the first case it matches, so reordering
@@ -378,7 +378,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// The other fields map one to one, with the same flags as the newer overloads.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.MachineTotalHarvestedProductionType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineTotalHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.V3p1.IModificationDateType modificationDate)
+            this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineTotalHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
         {
             return !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new EvdaNix.Schema.StanForD.StanForD2010.V3p1.MachineTotalHarvestedProductionType{
             MachineKey = x.MachineKey, MachineUserID = EvdaNix.Schema.StanForD.StanForD2010.V3p1.Transform.To(x.MachineUserID, false), MachineOwnerID = x.MachineOwnerID,
@@ -481,7 +481,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// only V2p1 elements make use of it.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.MachineTotalHarvestedProductionType[] To(
-            this IMachineTotalHarvestedProductionType[] xs, EvdaNix.Schema.StanForD.StanForD2010.V3p1.IModificationDateType modificationDate) => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
+            this IMachineTotalHarvestedProductionType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
             xs,
             x => x.To(
             modificationDate)
@@ -492,7 +492,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// classified and unclassified definitions.
         /// </summary>
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p1.ProductDefinitionMachineTotalHarvestedProductionType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IProductDefinitionMachineTotalHarvestedProductionType x)
+            this EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType x)
         {
             // Newest first: V4p0, then V3p0, then V2p1. A value matching several interfaces uses
             // the first. Null and unmatched types give null.
@@ -550,7 +550,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             );
 
         public static object To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IProductDefinitionMachineTotalHarvestedProductionTypeItem x)
+            this EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineTotalHarvestedProductionTypeItem x)
         {
             // The result is typed object because the item is either a classified or an
             // unclassified definition. Null and any other item type give null.

@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// implements several version interfaces, it is handled by the newest one listed. Any
         /// unlisted implementation gives null.
         /// </summary>
-        public static SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDefinitionWithDetailsAndKeyType x)
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType  To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType x)
         {
             switch (x)
             {
@@ -181,14 +181,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             }
             else return null; ;
         }
-        public static SpeciesGroupDefinitionWithDetailsAndKeyType[]  To(this Common.V3p1.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[]  To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
         /// <summary>
         /// Only the V4p0 implementation is recognised here. Every other implementation of this
         /// interface gives null.
         /// </summary>
         public static
-SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x)
+SpeciesGroupDefinitionWithDetailsAndKeyType  To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x)
         {
             switch (x)
             {
@@ -229,10 +229,10 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDe
             }
             else return null; ;
         }
-        public static SpeciesGroupDefinitionWithDetailsAndKeyType[]  To(this Common.V3p1.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs)
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[]  To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
 
-        public static StemCodeType  To(this Local.V3p1.IStemCodeType x)
+        public static StemCodeType  To(this StanForD2010.IStemCodeType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {
@@ -243,14 +243,14 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDe
             }
             else return null; ;
         }
-        public static StemCodeType[]  To(this Local.V3p1.IStemCodeType[] xs)
+        public static StemCodeType[]  To(this StanForD2010.IStemCodeType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
         /// <summary>
         /// The container's own modificationRestricted flag is written onto every resulting code; no
         /// per-code flag is read here. A null container or a null StemCode array gives null. A null
         /// element, if the helper passes one in, becomes a code with a null Value.
         /// </summary>
-        public static StemCodeType[]  To(this Local.V3p1.IStemCodesType x)
+        public static StemCodeType[]  To(this StanForD2010.IStemCodesType x)
         {
             var y = x;
             return y?.StemCode is null ? null
@@ -265,7 +265,7 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDe
         /// Default input maps to StemGradeType.GetDefault() rather than null, so callers always get
         /// a grade object back from this overload.
         /// </summary>
-        public static StemGradeType  To(this Common.V3p1.IStemGradeType x)
+        public static StemGradeType  To(this StanForD2010.IStemGradeType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {
@@ -279,7 +279,7 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDe
         /// The same GetDefault() value is handed to the shared array helper together with the
         /// per-item converter.
         /// </summary>
-        public static StemGradeType[]  To(this Common.V3p1.IStemGradeType[] xs)
+        public static StemGradeType[]  To(this StanForD2010.IStemGradeType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To(), StemGradeType.GetDefault());
 
         /// <summary>
@@ -302,7 +302,7 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this Common.V3p1.ISpeciesGroupDe
         /// <summary>
         /// Tried in order, with V4p0 before V2p1. Any other implementation gives null.
         /// </summary>
-        public static SubObjectDefinitionType  To(this Union.V3p1.ISubObjectDefinitionType x)
+        public static SubObjectDefinitionType  To(this StanForD2010.ISubObjectDefinitionType x)
         {
             switch (x)
             {
@@ -347,13 +347,13 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
             }
             else return null; ;
         }
-        public static SubObjectDefinitionType[]  To(this Union.V3p1.ISubObjectDefinitionType[] xs)
+        public static SubObjectDefinitionType[]  To(this StanForD2010.ISubObjectDefinitionType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Tried in order, with V4p0 before V2p1. Any other implementation gives null.
         /// </summary>
-        public static SubObjectDefinitionMachineType  To(this Union.V3p1.ISubObjectDefinitionMachineType x)
+        public static SubObjectDefinitionMachineType  To(this StanForD2010.ISubObjectDefinitionMachineType x)
         {
             switch (x)
             {
@@ -398,7 +398,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
             }
             else return null; ;
         }
-        public static SubObjectDefinitionMachineType[]  To(this Union.V3p1.ISubObjectDefinitionMachineType[] xs)
+        public static SubObjectDefinitionMachineType[]  To(this StanForD2010.ISubObjectDefinitionMachineType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
@@ -406,7 +406,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
         /// Only a0 and b0 are carried over, as ConstantA and FactorB, and any other coefficients
         /// are dropped. Input that is default or of another category gives null.
         /// </summary>
-        public static SwedishZaccoType  To(this Local.V3p1.IConsolidatedFunctionType x)
+        public static SwedishZaccoType  To(this StanForD2010.IConsolidatedFunctionType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false && StanForD2010.Transform.IsSwedishZacco(x))
             {
@@ -421,7 +421,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
         /// Default input gives SwedishZaccoType.GetDefault() rather than null. The
         /// consolidated-function overload above gives null instead.
         /// </summary>
-        public static SwedishZaccoType  To(this Common.V3p1.ISwedishZaccoType x)
+        public static SwedishZaccoType  To(this StanForD2010.ISwedishZaccoType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {
@@ -437,7 +437,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
         /// Tried from newest to oldest, and the first matching version interface wins. Any other
         /// implementation gives null.
         /// </summary>
-        public static UnclassifiedProductDefinitionMachineType  To(this ProductGroup.V3p1.IUnclassifiedProductDefinitionMachineType x)
+        public static UnclassifiedProductDefinitionMachineType  To(this StanForD2010.IUnclassifiedProductDefinitionMachineType x)
         {
             switch (x)
             {
@@ -514,7 +514,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
         /// mandatory element be present even when the source has none. The default of false keeps
         /// the usual null result.
         /// </summary>
-        public static UserIDType  To(this Common.V3p1.IUserIDType x, bool required = false)
+        public static UserIDType  To(this StanForD2010.IUserIDType x, bool required = false)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {
@@ -531,7 +531,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
         /// Default input gives null. The value and its modificationRestricted flag are copied
         /// unchanged.
         /// </summary>
-        public static VersionType  To(this V3p2.IVersionType x)
+        public static VersionType  To(this StanForD2010.IVersionType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {

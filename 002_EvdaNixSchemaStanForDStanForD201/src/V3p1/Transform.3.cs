@@ -2,11 +2,11 @@ using System;
 using indV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using inxV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using indV1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using indM1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1.MTypes;
-using indMV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MTypes;
-using indMV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0.MTypes;
+using indM1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using indMV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using indMV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using ns = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-using nm = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MTypes;
+using nm = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
   public static partial class Transform {
 		# region 2.0 files
@@ -22,12 +22,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// member to either enum needs a new case here, or values carrying it will throw at run
 	    /// time.
 	    /// </summary>
-	    public static nm.ProcessingCategoryType To(this indV3.IProcessingCategoryType x) {
+	    public static nm.ProcessingCategoryType To(this IProcessingCategoryType x) {
 	      switch (x) {
-		      case indV3.IProcessingCategoryType.SingleTreeProcessing:         return nm.ProcessingCategoryType.SingleTreeProcessing;
-		      case indV3.IProcessingCategoryType.MultiTreeProcessing:          return nm.ProcessingCategoryType.MultiTreeProcessing;
-		      case indV3.IProcessingCategoryType.SingleTreeFelling:            return nm.ProcessingCategoryType.SingleTreeFelling;
-		      case indV3.IProcessingCategoryType.MultiTreeFelling:             return nm.ProcessingCategoryType.MultiTreeFelling;
+		      case IProcessingCategoryType.SingleTreeProcessing:         return nm.ProcessingCategoryType.SingleTreeProcessing;
+		      case IProcessingCategoryType.MultiTreeProcessing:          return nm.ProcessingCategoryType.MultiTreeProcessing;
+		      case IProcessingCategoryType.SingleTreeFelling:            return nm.ProcessingCategoryType.SingleTreeFelling;
+		      case IProcessingCategoryType.MultiTreeFelling:             return nm.ProcessingCategoryType.MultiTreeFelling;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -37,12 +37,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// This is the reverse of the converter above. The four categories map one to one, so a
 	    /// round trip gives back the value it started with.
 	    /// </summary>
-	    public static indV3.IProcessingCategoryType To(this nm.ProcessingCategoryType x) {
+	    public static IProcessingCategoryType To(this nm.ProcessingCategoryType x) {
 	      switch (x) {
-		      case nm.ProcessingCategoryType.SingleTreeProcessing:              return indV3.IProcessingCategoryType.SingleTreeProcessing;
-		      case nm.ProcessingCategoryType.MultiTreeProcessing:               return indV3.IProcessingCategoryType.MultiTreeProcessing;
-		      case nm.ProcessingCategoryType.SingleTreeFelling:                 return indV3.IProcessingCategoryType.SingleTreeFelling;
-		      case nm.ProcessingCategoryType.MultiTreeFelling:                  return indV3.IProcessingCategoryType.MultiTreeFelling;
+		      case nm.ProcessingCategoryType.SingleTreeProcessing:              return IProcessingCategoryType.SingleTreeProcessing;
+		      case nm.ProcessingCategoryType.MultiTreeProcessing:               return IProcessingCategoryType.MultiTreeProcessing;
+		      case nm.ProcessingCategoryType.SingleTreeFelling:                 return IProcessingCategoryType.SingleTreeFelling;
+		      case nm.ProcessingCategoryType.MultiTreeFelling:                  return IProcessingCategoryType.MultiTreeFelling;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -50,14 +50,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    # endregion ENUM ProcessingCategoryType
 	
 	    # region ENUM RandomControlStemMeasurementModeType
-	    public static nm.RandomControlStemMeasurementModeType To(this indV3.IRandomControlStemMeasurementModeType x) {
+	    public static nm.RandomControlStemMeasurementModeType To(this IRandomControlStemMeasurementModeType x) {
 	      switch (x) {
-		      case indV3.IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:       return nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
-		      case indV3.IRandomControlStemMeasurementModeType.Onlylengthsregistered:                    return nm.RandomControlStemMeasurementModeType.Onlylengthsregistered;
+		      case IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:       return nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
+		      case IRandomControlStemMeasurementModeType.Onlylengthsregistered:                    return nm.RandomControlStemMeasurementModeType.Onlylengthsregistered;
 		      // Nolengthsordiametersregisteredincaliper has no case of its own in the target. It
 		      // is folded into Bothdiametersandlengthsregistered. Converting back therefore yields
 		      // Bothdiametersandlengthsregistered, and the original value cannot be recovered.
-		      case indV3.IRandomControlStemMeasurementModeType.Nolengthsordiametersregisteredincaliper:  return nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
+		      case IRandomControlStemMeasurementModeType.Nolengthsordiametersregisteredincaliper:  return nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -68,10 +68,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// instead of being passed through. No value ever maps back to
 	    /// Nolengthsordiametersregisteredincaliper.
 	    /// </summary>
-	    public static indV3.IRandomControlStemMeasurementModeType To(this nm.RandomControlStemMeasurementModeType x) {
+	    public static IRandomControlStemMeasurementModeType To(this nm.RandomControlStemMeasurementModeType x) {
 	      switch (x) {
-		      case nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:          return indV3.IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
-		      case nm.RandomControlStemMeasurementModeType.Onlylengthsregistered:                       return indV3.IRandomControlStemMeasurementModeType.Onlylengthsregistered;
+		      case nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:          return IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
+		      case nm.RandomControlStemMeasurementModeType.Onlylengthsregistered:                       return IRandomControlStemMeasurementModeType.Onlylengthsregistered;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -84,16 +84,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Notrejected is an ordinary value here rather than an absence, so it round-trips like the
 	    /// others.
 	    /// </summary>
-	    public static nm.RandomControlStemRejectedReasonType To(this indV3.IRandomControlStemRejectedReasonType x) {
+	    public static nm.RandomControlStemRejectedReasonType To(this IRandomControlStemRejectedReasonType x) {
 	      switch (x) {
-		      case indV3.IRandomControlStemRejectedReasonType.Notrejected:                       return nm.RandomControlStemRejectedReasonType.Notrejected;
-		      case indV3.IRandomControlStemRejectedReasonType.Stemdefect:                        return nm.RandomControlStemRejectedReasonType.Stemdefect;
-		      case indV3.IRandomControlStemRejectedReasonType.Outofreach:                        return nm.RandomControlStemRejectedReasonType.Outofreach;
-		      case indV3.IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:   return nm.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
-		      case indV3.IRandomControlStemRejectedReasonType.Poorweather:                       return nm.RandomControlStemRejectedReasonType.Poorweather;
-		      case indV3.IRandomControlStemRejectedReasonType.Buckingsystemerror:                return nm.RandomControlStemRejectedReasonType.Buckingsystemerror;
-		      case indV3.IRandomControlStemRejectedReasonType.Caliperbroken:                     return nm.RandomControlStemRejectedReasonType.Caliperbroken;
-		      case indV3.IRandomControlStemRejectedReasonType.Otherreasonsnotdefined:            return nm.RandomControlStemRejectedReasonType.Otherreasonsnotdefined;
+		      case IRandomControlStemRejectedReasonType.Notrejected:                       return nm.RandomControlStemRejectedReasonType.Notrejected;
+		      case IRandomControlStemRejectedReasonType.Stemdefect:                        return nm.RandomControlStemRejectedReasonType.Stemdefect;
+		      case IRandomControlStemRejectedReasonType.Outofreach:                        return nm.RandomControlStemRejectedReasonType.Outofreach;
+		      case IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:   return nm.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
+		      case IRandomControlStemRejectedReasonType.Poorweather:                       return nm.RandomControlStemRejectedReasonType.Poorweather;
+		      case IRandomControlStemRejectedReasonType.Buckingsystemerror:                return nm.RandomControlStemRejectedReasonType.Buckingsystemerror;
+		      case IRandomControlStemRejectedReasonType.Caliperbroken:                     return nm.RandomControlStemRejectedReasonType.Caliperbroken;
+		      case IRandomControlStemRejectedReasonType.Otherreasonsnotdefined:            return nm.RandomControlStemRejectedReasonType.Otherreasonsnotdefined;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -103,16 +103,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// This is the reverse of the rejection-reason mapping. Both switches must list the same
 	    /// eight values to stay symmetric.
 	    /// </summary>
-	    public static indV3.IRandomControlStemRejectedReasonType To(this nm.RandomControlStemRejectedReasonType x) {
+	    public static IRandomControlStemRejectedReasonType To(this nm.RandomControlStemRejectedReasonType x) {
 	      switch (x) {
-		      case nm.RandomControlStemRejectedReasonType.Notrejected:                 return indV3.IRandomControlStemRejectedReasonType.Notrejected;
-		      case nm.RandomControlStemRejectedReasonType.Stemdefect:                  return indV3.IRandomControlStemRejectedReasonType.Stemdefect;
-		      case nm.RandomControlStemRejectedReasonType.Outofreach:                  return indV3.IRandomControlStemRejectedReasonType.Outofreach;
-		      case nm.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:  return indV3.IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
-		      case nm.RandomControlStemRejectedReasonType.Poorweather:                 return indV3.IRandomControlStemRejectedReasonType.Poorweather;
-		      case nm.RandomControlStemRejectedReasonType.Buckingsystemerror:          return indV3.IRandomControlStemRejectedReasonType.Buckingsystemerror;
-		      case nm.RandomControlStemRejectedReasonType.Caliperbroken:               return indV3.IRandomControlStemRejectedReasonType.Caliperbroken;
-		      case nm.RandomControlStemRejectedReasonType.Otherreasonsnotdefined:      return indV3.IRandomControlStemRejectedReasonType.Otherreasonsnotdefined;
+		      case nm.RandomControlStemRejectedReasonType.Notrejected:                 return IRandomControlStemRejectedReasonType.Notrejected;
+		      case nm.RandomControlStemRejectedReasonType.Stemdefect:                  return IRandomControlStemRejectedReasonType.Stemdefect;
+		      case nm.RandomControlStemRejectedReasonType.Outofreach:                  return IRandomControlStemRejectedReasonType.Outofreach;
+		      case nm.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:  return IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
+		      case nm.RandomControlStemRejectedReasonType.Poorweather:                 return IRandomControlStemRejectedReasonType.Poorweather;
+		      case nm.RandomControlStemRejectedReasonType.Buckingsystemerror:          return IRandomControlStemRejectedReasonType.Buckingsystemerror;
+		      case nm.RandomControlStemRejectedReasonType.Caliperbroken:               return IRandomControlStemRejectedReasonType.Caliperbroken;
+		      case nm.RandomControlStemRejectedReasonType.Otherreasonsnotdefined:      return IRandomControlStemRejectedReasonType.Otherreasonsnotdefined;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -123,19 +123,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// There are two selection kinds, mapped by name. Any other value throws.
 	    /// </summary>
-	    public static nm.RandomControlStemSelectionType To(this indV3.IRandomControlStemSelectionType x) {
+	    public static nm.RandomControlStemSelectionType To(this IRandomControlStemSelectionType x) {
 	      switch (x) {
-		      case indV3.IRandomControlStemSelectionType.Randomlyselectedstem:                 return nm.RandomControlStemSelectionType.Randomlyselectedstem;
-		      case indV3.IRandomControlStemSelectionType.Manuallybyoperatorselectedstem:       return nm.RandomControlStemSelectionType.Manuallybyoperatorselectedstem;
+		      case IRandomControlStemSelectionType.Randomlyselectedstem:                 return nm.RandomControlStemSelectionType.Randomlyselectedstem;
+		      case IRandomControlStemSelectionType.Manuallybyoperatorselectedstem:       return nm.RandomControlStemSelectionType.Manuallybyoperatorselectedstem;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IRandomControlStemSelectionType To(this nm.RandomControlStemSelectionType x) {
+	    public static IRandomControlStemSelectionType To(this nm.RandomControlStemSelectionType x) {
 	      switch (x) {
-		      case nm.RandomControlStemSelectionType.Randomlyselectedstem:            return indV3.IRandomControlStemSelectionType.Randomlyselectedstem;
-		      case nm.RandomControlStemSelectionType.Manuallybyoperatorselectedstem:  return indV3.IRandomControlStemSelectionType.Manuallybyoperatorselectedstem;
+		      case nm.RandomControlStemSelectionType.Randomlyselectedstem:            return IRandomControlStemSelectionType.Randomlyselectedstem;
+		      case nm.RandomControlStemSelectionType.Manuallybyoperatorselectedstem:  return IRandomControlStemSelectionType.Manuallybyoperatorselectedstem;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -147,23 +147,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Notinuse is carried over as a value of its own, not dropped. A disabled frequency
 	    /// setting survives conversion.
 	    /// </summary>
-	    public static nm.RandomFrequencyCategoryType To(this indV3.IRandomFrequencyCategoryType x) {
+	    public static nm.RandomFrequencyCategoryType To(this IRandomFrequencyCategoryType x) {
 	      switch (x) {
-		      case indV3.IRandomFrequencyCategoryType.Numberofstems:    return nm.RandomFrequencyCategoryType.Numberofstems;
-		      case indV3.IRandomFrequencyCategoryType.Time:             return nm.RandomFrequencyCategoryType.Time;
-		      case indV3.IRandomFrequencyCategoryType.Volume:           return nm.RandomFrequencyCategoryType.Volume;
-		      case indV3.IRandomFrequencyCategoryType.Notinuse:         return nm.RandomFrequencyCategoryType.Notinuse;
+		      case IRandomFrequencyCategoryType.Numberofstems:    return nm.RandomFrequencyCategoryType.Numberofstems;
+		      case IRandomFrequencyCategoryType.Time:             return nm.RandomFrequencyCategoryType.Time;
+		      case IRandomFrequencyCategoryType.Volume:           return nm.RandomFrequencyCategoryType.Volume;
+		      case IRandomFrequencyCategoryType.Notinuse:         return nm.RandomFrequencyCategoryType.Notinuse;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IRandomFrequencyCategoryType To(this nm.RandomFrequencyCategoryType x) {
+	    public static IRandomFrequencyCategoryType To(this nm.RandomFrequencyCategoryType x) {
 	      switch (x) {
-		      case nm.RandomFrequencyCategoryType.Numberofstems:                  return indV3.IRandomFrequencyCategoryType.Numberofstems;
-		      case nm.RandomFrequencyCategoryType.Time:                           return indV3.IRandomFrequencyCategoryType.Time;
-		      case nm.RandomFrequencyCategoryType.Volume:                         return indV3.IRandomFrequencyCategoryType.Volume;
-		      case nm.RandomFrequencyCategoryType.Notinuse:                       return indV3.IRandomFrequencyCategoryType.Notinuse;
+		      case nm.RandomFrequencyCategoryType.Numberofstems:                  return IRandomFrequencyCategoryType.Numberofstems;
+		      case nm.RandomFrequencyCategoryType.Time:                           return IRandomFrequencyCategoryType.Time;
+		      case nm.RandomFrequencyCategoryType.Volume:                         return IRandomFrequencyCategoryType.Volume;
+		      case nm.RandomFrequencyCategoryType.Notinuse:                       return IRandomFrequencyCategoryType.Notinuse;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -176,10 +176,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// used by the other converters in this file. The overloads are chosen by parameter type,
 	    /// so both directions must name the same V2p1 enum.
 	    /// </summary>
-	    public static indV1.MTypes.IReceiverPositionType To(this nm.ReceiverPositionType x) {
+	    public static indV1.IReceiverPositionType To(this nm.ReceiverPositionType x) {
 	      switch (x) {
-		      case nm.ReceiverPositionType.Basemachineposition:                  return indV1.MTypes.IReceiverPositionType.Basemachineposition;
-		      case nm.ReceiverPositionType.Cranetippositionwhenfellingthetree:   return indV1.MTypes.IReceiverPositionType.Cranetippositionwhenfellingthetree;
+		      case nm.ReceiverPositionType.Basemachineposition:                  return indV1.IReceiverPositionType.Basemachineposition;
+		      case nm.ReceiverPositionType.Cranetippositionwhenfellingthetree:   return indV1.IReceiverPositionType.Cranetippositionwhenfellingthetree;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -188,10 +188,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// This is the inverse of the conversion above. The two positions map one to one.
 	    /// </summary>
-	    public static nm.ReceiverPositionType To(this indV1.MTypes.IReceiverPositionType x) {
+	    public static nm.ReceiverPositionType To(this indV1.IReceiverPositionType x) {
 	      switch (x) {
-		      case indV1.MTypes.IReceiverPositionType.Basemachineposition:                  return nm.ReceiverPositionType.Basemachineposition;
-		      case indV1.MTypes.IReceiverPositionType.Cranetippositionwhenfellingthetree:   return nm.ReceiverPositionType.Cranetippositionwhenfellingthetree;
+		      case indV1.IReceiverPositionType.Basemachineposition:                  return nm.ReceiverPositionType.Basemachineposition;
+		      case indV1.IReceiverPositionType.Cranetippositionwhenfellingthetree:   return nm.ReceiverPositionType.Cranetippositionwhenfellingthetree;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -203,14 +203,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Productposition both become Cranetippositionwhenfellingthetree. The V4 value cannot be
 	    /// recovered afterwards.
 	    /// </summary>
-	    public static nm.ReceiverPositionType To(this inxV4.MTypes.IReceiverPositionType x) {
+	    public static nm.ReceiverPositionType To(this inxV4.IReceiverPositionType x) {
 	      switch (x) {
-		      case inxV4.MTypes.IReceiverPositionType.Basemachine:      
-		      case inxV4.MTypes.IReceiverPositionType.Other:      
+		      case inxV4.IReceiverPositionType.Basemachine:      
+		      case inxV4.IReceiverPositionType.Other:      
 		        return nm.ReceiverPositionType.Basemachineposition;
 		      
-		      case inxV4.MTypes.IReceiverPositionType.Attachmentcenter:               
-		      case inxV4.MTypes.IReceiverPositionType.Productposition:              
+		      case inxV4.IReceiverPositionType.Attachmentcenter:               
+		      case inxV4.IReceiverPositionType.Productposition:              
 		        return nm.ReceiverPositionType.Cranetippositionwhenfellingthetree;
 		      
 		      default:
@@ -223,19 +223,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// There are two filter categories, mapped by name in both directions.
 	    /// </summary>
-	    public static nm.ReportFilterCategoryType To(this indV3.IReportFilterCategoryType x) {
+	    public static nm.ReportFilterCategoryType To(this IReportFilterCategoryType x) {
 	      switch (x) {
-		      case indV3.IReportFilterCategoryType.Nofilter:           return nm.ReportFilterCategoryType.Nofilter;
-		      case indV3.IReportFilterCategoryType.Objectfilter:            return nm.ReportFilterCategoryType.Objectfilter;
+		      case IReportFilterCategoryType.Nofilter:           return nm.ReportFilterCategoryType.Nofilter;
+		      case IReportFilterCategoryType.Objectfilter:            return nm.ReportFilterCategoryType.Objectfilter;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IReportFilterCategoryType To(this nm.ReportFilterCategoryType x) {
+	    public static IReportFilterCategoryType To(this nm.ReportFilterCategoryType x) {
 	      switch (x) {
-		      case nm.ReportFilterCategoryType.Nofilter:                   return indV3.IReportFilterCategoryType.Nofilter;
-		      case nm.ReportFilterCategoryType.Objectfilter:                    return indV3.IReportFilterCategoryType.Objectfilter;
+		      case nm.ReportFilterCategoryType.Nofilter:                   return IReportFilterCategoryType.Nofilter;
+		      case nm.ReportFilterCategoryType.Objectfilter:                    return IReportFilterCategoryType.Objectfilter;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -246,19 +246,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// Crane-tip and load-bearer scales map by name. Any other value throws.
 	    /// </summary>
-	    public static nm.ScaleCategoryType To(this indV3.IScaleCategoryType x) {
+	    public static nm.ScaleCategoryType To(this IScaleCategoryType x) {
 	      switch (x) {
-		      case indV3.IScaleCategoryType.Cranetipscale:            return nm.ScaleCategoryType.Cranetipscale;
-		      case indV3.IScaleCategoryType.Loadbearerscale:          return nm.ScaleCategoryType.Loadbearerscale;
+		      case IScaleCategoryType.Cranetipscale:            return nm.ScaleCategoryType.Cranetipscale;
+		      case IScaleCategoryType.Loadbearerscale:          return nm.ScaleCategoryType.Loadbearerscale;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IScaleCategoryType To(this nm.ScaleCategoryType x) {
+	    public static IScaleCategoryType To(this nm.ScaleCategoryType x) {
 	      switch (x) {
-		      case nm.ScaleCategoryType.Cranetipscale:                  return indV3.IScaleCategoryType.Cranetipscale;
-		      case nm.ScaleCategoryType.Loadbearerscale:                return indV3.IScaleCategoryType.Loadbearerscale;
+		      case nm.ScaleCategoryType.Cranetipscale:                  return IScaleCategoryType.Cranetipscale;
+		      case nm.ScaleCategoryType.Loadbearerscale:                return IScaleCategoryType.Loadbearerscale;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -269,25 +269,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// Notdefined is a real shift value and is kept, not treated as missing.
 	    /// </summary>
-	    public static nm.ShiftCategoryType To(this indV3.IShiftCategoryType x) {
+	    public static nm.ShiftCategoryType To(this IShiftCategoryType x) {
 	      switch (x) {
-		      case indV3.IShiftCategoryType.Notdefined:   return nm.ShiftCategoryType.Notdefined;
-		      case indV3.IShiftCategoryType.Morning:      return nm.ShiftCategoryType.Morning;
-		      case indV3.IShiftCategoryType.Day:          return nm.ShiftCategoryType.Day;
-		      case indV3.IShiftCategoryType.Evening:      return nm.ShiftCategoryType.Evening;
-		      case indV3.IShiftCategoryType.Night:        return nm.ShiftCategoryType.Night;
+		      case IShiftCategoryType.Notdefined:   return nm.ShiftCategoryType.Notdefined;
+		      case IShiftCategoryType.Morning:      return nm.ShiftCategoryType.Morning;
+		      case IShiftCategoryType.Day:          return nm.ShiftCategoryType.Day;
+		      case IShiftCategoryType.Evening:      return nm.ShiftCategoryType.Evening;
+		      case IShiftCategoryType.Night:        return nm.ShiftCategoryType.Night;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IShiftCategoryType To(this nm.ShiftCategoryType x) {
+	    public static IShiftCategoryType To(this nm.ShiftCategoryType x) {
 	      switch (x) {
-		      case nm.ShiftCategoryType.Notdefined:   return indV3.IShiftCategoryType.Notdefined;
-		      case nm.ShiftCategoryType.Morning:      return indV3.IShiftCategoryType.Morning;
-		      case nm.ShiftCategoryType.Day:          return indV3.IShiftCategoryType.Day;
-		      case nm.ShiftCategoryType.Evening:      return indV3.IShiftCategoryType.Evening;
-		      case nm.ShiftCategoryType.Night:        return indV3.IShiftCategoryType.Night;
+		      case nm.ShiftCategoryType.Notdefined:   return IShiftCategoryType.Notdefined;
+		      case nm.ShiftCategoryType.Morning:      return IShiftCategoryType.Morning;
+		      case nm.ShiftCategoryType.Day:          return IShiftCategoryType.Day;
+		      case nm.ShiftCategoryType.Evening:      return IShiftCategoryType.Evening;
+		      case nm.ShiftCategoryType.Night:        return IShiftCategoryType.Night;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -298,19 +298,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// XMLSignature and Other map by name. No other signature kinds are accepted.
 	    /// </summary>
-	    public static nm.SignatureCategoryType To(this indV3.ISignatureCategoryType x) {
+	    public static nm.SignatureCategoryType To(this ISignatureCategoryType x) {
 	      switch (x) {
-		      case indV3.ISignatureCategoryType.XMLSignature:   return nm.SignatureCategoryType.XMLSignature;
-		      case indV3.ISignatureCategoryType.Other:          return nm.SignatureCategoryType.Other;
+		      case ISignatureCategoryType.XMLSignature:   return nm.SignatureCategoryType.XMLSignature;
+		      case ISignatureCategoryType.Other:          return nm.SignatureCategoryType.Other;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.ISignatureCategoryType To(this nm.SignatureCategoryType x) {
+	    public static ISignatureCategoryType To(this nm.SignatureCategoryType x) {
 	      switch (x) {
-		      case nm.SignatureCategoryType.XMLSignature:                return indV3.ISignatureCategoryType.XMLSignature;
-		      case nm.SignatureCategoryType.Other:                       return indV3.ISignatureCategoryType.Other;
+		      case nm.SignatureCategoryType.XMLSignature:                return ISignatureCategoryType.XMLSignature;
+		      case nm.SignatureCategoryType.Other:                       return ISignatureCategoryType.Other;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -323,23 +323,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// value never turns into a measured one, and a measured value never turns into an
 	    /// estimated one.
 	    /// </summary>
-	    public static nm.StemVolumeCategoryType To(this indV3.IStemVolumeCategoryType x) {
+	    public static nm.StemVolumeCategoryType To(this IStemVolumeCategoryType x) {
 	      switch (x) {
-		      case indV3.IStemVolumeCategoryType.m3sob:             return nm.StemVolumeCategoryType.m3sob;
-		      case indV3.IStemVolumeCategoryType.m3sub:             return nm.StemVolumeCategoryType.m3sub;
-		      case indV3.IStemVolumeCategoryType.m3sobEstimated:    return nm.StemVolumeCategoryType.m3sobEstimated;
-		      case indV3.IStemVolumeCategoryType.m3subEstimated:    return nm.StemVolumeCategoryType.m3subEstimated;
+		      case IStemVolumeCategoryType.m3sob:             return nm.StemVolumeCategoryType.m3sob;
+		      case IStemVolumeCategoryType.m3sub:             return nm.StemVolumeCategoryType.m3sub;
+		      case IStemVolumeCategoryType.m3sobEstimated:    return nm.StemVolumeCategoryType.m3sobEstimated;
+		      case IStemVolumeCategoryType.m3subEstimated:    return nm.StemVolumeCategoryType.m3subEstimated;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IStemVolumeCategoryType To(this nm.StemVolumeCategoryType x) {
+	    public static IStemVolumeCategoryType To(this nm.StemVolumeCategoryType x) {
 	      switch (x) {
-		      case nm.StemVolumeCategoryType.m3sob:                 return indV3.IStemVolumeCategoryType.m3sob;
-		      case nm.StemVolumeCategoryType.m3sub:                 return indV3.IStemVolumeCategoryType.m3sub;
-		      case nm.StemVolumeCategoryType.m3sobEstimated:        return indV3.IStemVolumeCategoryType.m3sobEstimated;
-		      case nm.StemVolumeCategoryType.m3subEstimated:        return indV3.IStemVolumeCategoryType.m3subEstimated;
+		      case nm.StemVolumeCategoryType.m3sob:                 return IStemVolumeCategoryType.m3sob;
+		      case nm.StemVolumeCategoryType.m3sub:                 return IStemVolumeCategoryType.m3sub;
+		      case nm.StemVolumeCategoryType.m3sobEstimated:        return IStemVolumeCategoryType.m3sobEstimated;
+		      case nm.StemVolumeCategoryType.m3subEstimated:        return IStemVolumeCategoryType.m3subEstimated;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -350,19 +350,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// There are two unutilized-time categories, mapped by name.
 	    /// </summary>
-	    public static nm.UnutilizedTimeCategoryType To(this indV3.IUnutilizedTimeCategoryType x) {
+	    public static nm.UnutilizedTimeCategoryType To(this IUnutilizedTimeCategoryType x) {
 	      switch (x) {
-		      case indV3.IUnutilizedTimeCategoryType.Mealbreak:               return nm.UnutilizedTimeCategoryType.Mealbreak;
-		      case indV3.IUnutilizedTimeCategoryType.Otherunutilizedtime:     return nm.UnutilizedTimeCategoryType.Otherunutilizedtime;
+		      case IUnutilizedTimeCategoryType.Mealbreak:               return nm.UnutilizedTimeCategoryType.Mealbreak;
+		      case IUnutilizedTimeCategoryType.Otherunutilizedtime:     return nm.UnutilizedTimeCategoryType.Otherunutilizedtime;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IUnutilizedTimeCategoryType To(this nm.UnutilizedTimeCategoryType x) {
+	    public static IUnutilizedTimeCategoryType To(this nm.UnutilizedTimeCategoryType x) {
 	      switch (x) {
-		      case nm.UnutilizedTimeCategoryType.Mealbreak:               return indV3.IUnutilizedTimeCategoryType.Mealbreak;
-		      case nm.UnutilizedTimeCategoryType.Otherunutilizedtime:               return indV3.IUnutilizedTimeCategoryType.Otherunutilizedtime;
+		      case nm.UnutilizedTimeCategoryType.Mealbreak:               return IUnutilizedTimeCategoryType.Mealbreak;
+		      case nm.UnutilizedTimeCategoryType.Otherunutilizedtime:               return IUnutilizedTimeCategoryType.Otherunutilizedtime;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -373,19 +373,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// Whether the diameter is kept in mm or rounded down to cm is carried over unchanged.
 	    /// </summary>
-	    public static nm.VolumeDiameterAdjustmentType To(this indV3.IVolumeDiameterAdjustmentType x) {
+	    public static nm.VolumeDiameterAdjustmentType To(this IVolumeDiameterAdjustmentType x) {
 	      switch (x) {
-		      case indV3.IVolumeDiameterAdjustmentType.Measureddiameterinmm:        return nm.VolumeDiameterAdjustmentType.Measureddiameterinmm;
-		      case indV3.IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:        return nm.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
+		      case IVolumeDiameterAdjustmentType.Measureddiameterinmm:        return nm.VolumeDiameterAdjustmentType.Measureddiameterinmm;
+		      case IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:        return nm.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IVolumeDiameterAdjustmentType To(this nm.VolumeDiameterAdjustmentType x) {
+	    public static IVolumeDiameterAdjustmentType To(this nm.VolumeDiameterAdjustmentType x) {
 	      switch (x) {
-		      case nm.VolumeDiameterAdjustmentType.Measureddiameterinmm:               return indV3.IVolumeDiameterAdjustmentType.Measureddiameterinmm;
-		      case nm.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:               return indV3.IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
+		      case nm.VolumeDiameterAdjustmentType.Measureddiameterinmm:               return IVolumeDiameterAdjustmentType.Measureddiameterinmm;
+		      case nm.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:               return IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -397,25 +397,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// All five diameter categories, including the calculated Norwegian and Estonian mid
 	    /// diameters, map one to one.
 	    /// </summary>
-	    public static nm.VolumeDiameterCategoryType To(this indV3.IVolumeDiameterCategoryType x) {
+	    public static nm.VolumeDiameterCategoryType To(this IVolumeDiameterCategoryType x) {
 	      switch (x) {
-		      case indV3.IVolumeDiameterCategoryType.Alldiameterssolidvolume:              return nm.VolumeDiameterCategoryType.Alldiameterssolidvolume;
-		      case indV3.IVolumeDiameterCategoryType.Top:                                  return nm.VolumeDiameterCategoryType.Top;
-		      case indV3.IVolumeDiameterCategoryType.Mid:                                  return nm.VolumeDiameterCategoryType.Mid;
-		      case indV3.IVolumeDiameterCategoryType.CalculatedNorwegianmid:               return nm.VolumeDiameterCategoryType.CalculatedNorwegianmid;
-		      case indV3.IVolumeDiameterCategoryType.CalculatedEstonianmid:                return nm.VolumeDiameterCategoryType.CalculatedEstonianmid;
+		      case IVolumeDiameterCategoryType.Alldiameterssolidvolume:              return nm.VolumeDiameterCategoryType.Alldiameterssolidvolume;
+		      case IVolumeDiameterCategoryType.Top:                                  return nm.VolumeDiameterCategoryType.Top;
+		      case IVolumeDiameterCategoryType.Mid:                                  return nm.VolumeDiameterCategoryType.Mid;
+		      case IVolumeDiameterCategoryType.CalculatedNorwegianmid:               return nm.VolumeDiameterCategoryType.CalculatedNorwegianmid;
+		      case IVolumeDiameterCategoryType.CalculatedEstonianmid:                return nm.VolumeDiameterCategoryType.CalculatedEstonianmid;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IVolumeDiameterCategoryType To(this nm.VolumeDiameterCategoryType x) {
+	    public static IVolumeDiameterCategoryType To(this nm.VolumeDiameterCategoryType x) {
 	      switch (x) {
-		      case nm.VolumeDiameterCategoryType.Alldiameterssolidvolume:              return indV3.IVolumeDiameterCategoryType.Alldiameterssolidvolume;
-		      case nm.VolumeDiameterCategoryType.Top:                                  return indV3.IVolumeDiameterCategoryType.Top;
-		      case nm.VolumeDiameterCategoryType.Mid:                                  return indV3.IVolumeDiameterCategoryType.Mid;
-		      case nm.VolumeDiameterCategoryType.CalculatedNorwegianmid:               return indV3.IVolumeDiameterCategoryType.CalculatedNorwegianmid;
-		      case nm.VolumeDiameterCategoryType.CalculatedEstonianmid:                return indV3.IVolumeDiameterCategoryType.CalculatedEstonianmid;
+		      case nm.VolumeDiameterCategoryType.Alldiameterssolidvolume:              return IVolumeDiameterCategoryType.Alldiameterssolidvolume;
+		      case nm.VolumeDiameterCategoryType.Top:                                  return IVolumeDiameterCategoryType.Top;
+		      case nm.VolumeDiameterCategoryType.Mid:                                  return IVolumeDiameterCategoryType.Mid;
+		      case nm.VolumeDiameterCategoryType.CalculatedNorwegianmid:               return IVolumeDiameterCategoryType.CalculatedNorwegianmid;
+		      case nm.VolumeDiameterCategoryType.CalculatedEstonianmid:                return IVolumeDiameterCategoryType.CalculatedEstonianmid;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -427,23 +427,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// All four length rules map one to one, so the volume length setting round-trips
 	    /// unchanged.
 	    /// </summary>
-	    public static nm.VolumeLengthCategoryType To(this indV3.IVolumeLengthCategoryType x) {
+	    public static nm.VolumeLengthCategoryType To(this IVolumeLengthCategoryType x) {
 	      switch (x) {
-		      case indV3.IVolumeLengthCategoryType.Physicallengthcm:                    return nm.VolumeLengthCategoryType.Physicallengthcm;
-		      case indV3.IVolumeLengthCategoryType.LengthasdefinedinLengthClasses:      return nm.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
-		      case indV3.IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:   return nm.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
-		      case indV3.IVolumeLengthCategoryType.Roundedtonearestmiddm:               return nm.VolumeLengthCategoryType.Roundedtonearestmiddm;
+		      case IVolumeLengthCategoryType.Physicallengthcm:                    return nm.VolumeLengthCategoryType.Physicallengthcm;
+		      case IVolumeLengthCategoryType.LengthasdefinedinLengthClasses:      return nm.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
+		      case IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:   return nm.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
+		      case IVolumeLengthCategoryType.Roundedtonearestmiddm:               return nm.VolumeLengthCategoryType.Roundedtonearestmiddm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static indV3.IVolumeLengthCategoryType To(this nm.VolumeLengthCategoryType x) {
+	    public static IVolumeLengthCategoryType To(this nm.VolumeLengthCategoryType x) {
 	      switch (x) {
-		      case nm.VolumeLengthCategoryType.Physicallengthcm:                  return indV3.IVolumeLengthCategoryType.Physicallengthcm;
-		      case nm.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:               return indV3.IVolumeLengthCategoryType.LengthasdefinedinLengthClasses;
-		      case nm.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:               return indV3.IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
-		      case nm.VolumeLengthCategoryType.Roundedtonearestmiddm:               return indV3.IVolumeLengthCategoryType.Roundedtonearestmiddm;
+		      case nm.VolumeLengthCategoryType.Physicallengthcm:                  return IVolumeLengthCategoryType.Physicallengthcm;
+		      case nm.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:               return IVolumeLengthCategoryType.LengthasdefinedinLengthClasses;
+		      case nm.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:               return IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
+		      case nm.VolumeLengthCategoryType.Roundedtonearestmiddm:               return IVolumeLengthCategoryType.Roundedtonearestmiddm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -461,7 +461,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 		/// generic call. When IsDefault() holds for the source, the result is null rather than an
 		/// empty object.
 		/// </summary>
-		public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this indV1.MTypes.ICommonProductDefinitionMachineType x)
+		public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this indV1.ICommonProductDefinitionMachineType x)
 	      => x.IsDefault() ? null : new nm.ClassifiedProductDefinitionMachineForwardedProductionType {
 	        ProductName              = x.ProductName,
 	        ModificationDate         = x.ModificationDate.To(),
@@ -602,9 +602,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// This dispatches on runtime type. V4 is tested first, then V3, then V1, and the first
 	    /// match wins. Null, or an unmatched implementation, returns null.
 	    /// </summary>
-	    public static DeliveryDefinitionWithDetailsType To(this IDeliveryDefinitionWithDetailsType x) {
+	    public static DeliveryDefinitionWithDetailsType To(this StanForD2010.IDeliveryDefinitionWithDetailsType x) {
 	      switch (x) {
-	        case inxV4.MTypes.IDeliveryDefinitionWithDetailsType v4: return v4.To();
+	        case inxV4.IDeliveryDefinitionWithDetailsType v4: return v4.To();
 	        case indV3.IDeliveryDefinitionWithDetailsType v3:        return v3.To();
 	        case indM1.IDeliveryDefinitionWithDetailsType v1:        return v1.To();
 	        default:                                                 return null;

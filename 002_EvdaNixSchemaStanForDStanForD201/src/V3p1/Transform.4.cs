@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// The elements are dispatched through the version-switching To for each item, so
         /// mixed-version arrays are allowed.
         /// </summary>
-        public static DeliveryDefinitionWithDetailsType[] To(this IDeliveryDefinitionWithDetailsType[] xs) => xs.To(x => x.To());
+        public static DeliveryDefinitionWithDetailsType[] To(this StanForD2010.IDeliveryDefinitionWithDetailsType[] xs) => xs.To(x => x.To());
 
         // ForwardingStatusType
 

@@ -45,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// <summary>
         /// Versions other than V2p1 and V4p0 are not recognised here and convert to null.
         /// </summary>
-        public static DataTableGroupHarvestedProductionType To(this IDataTableGroupHarvestedProductionType x)
+        public static DataTableGroupHarvestedProductionType To(this StanForD2010.IDataTableGroupHarvestedProductionType x)
         {
             switch(x)
             {
@@ -87,7 +87,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 ObjectKey = x.ObjectKey.ToStr()
             };
 
-        public static DataTableGroupHarvestedProductionType[] To(this IDataTableGroupHarvestedProductionType[] xs)
+        public static DataTableGroupHarvestedProductionType[] To(this StanForD2010.IDataTableGroupHarvestedProductionType[] xs)
             => xs.To(x => x.To());
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// passes a null date to the machine conversion instead of throwing. The header, machine
         /// and extension are converted independently of each other.
         /// </summary>
-        public static HarvestedProductionType To(this IHarvestedProductionType x)
+        public static HarvestedProductionType To(this StanForD2010.IHarvestedProductionType x)
             => x.IsDefault() ? default(HarvestedProductionType) : new HarvestedProductionType
             {
                 HarvestedProductionHeader = x.HarvestedProductionHeader.To(),
@@ -167,7 +167,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// Log conversion recognises only V2p1 and V4p0. A log of any other version becomes null,
         /// including an element inside the array overload.
         /// </summary>
-        public static LogHarvestedProductionType To(this ILogHarvestedProductionType x)
+        public static LogHarvestedProductionType To(this StanForD2010.ILogHarvestedProductionType x)
         {
             switch(x)
             {
@@ -219,13 +219,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 LogMeasurement = x.LogMeasurement.To()
             };
 
-        public static LogHarvestedProductionType[] To(this ILogHarvestedProductionType[] xs)
+        public static LogHarvestedProductionType[] To(this StanForD2010.ILogHarvestedProductionType[] xs)
             => xs.To(x => x.To());
 
         /// <summary>
         /// Measurement conversion recognises V4p0 and V2p1. Any other version becomes null.
         /// </summary>
-        public static LogMeasurementType To(this ILogMeasurementType x)
+        public static LogMeasurementType To(this StanForD2010.ILogMeasurementType x)
         {
             switch(x)
             {
@@ -254,7 +254,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 logMeasurementCategory = x.logMeasurementCategory.To()
             };
 
-        public static MachineHarvestedProductionType To(this IMachineHarvestedProductionType x, IModificationDateType modificationDate)
+        public static MachineHarvestedProductionType To(this StanForD2010.IMachineHarvestedProductionType x, IModificationDateType modificationDate)
         {
             // Dispatch goes from the newest version to the oldest. Only the V2p1 branch uses
             // modificationDate; every other version ignores it. When a V2p1 machine is converted,
@@ -425,7 +425,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// The same modificationDate is passed to every machine in the array, because all of them
         /// come from one production header.
         /// </summary>
-        public static MachineHarvestedProductionType[] To(this IMachineHarvestedProductionType[] xs, IModificationDateType modificationDate)
+        public static MachineHarvestedProductionType[] To(this StanForD2010.IMachineHarvestedProductionType[] xs, IModificationDateType modificationDate)
             => xs.To(x => x.To(modificationDate));
 
         /// <summary>

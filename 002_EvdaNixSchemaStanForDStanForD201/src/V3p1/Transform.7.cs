@@ -194,7 +194,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 		/// changes which mapping handles an object implementing more than one of these interfaces.
 		/// An unmatched type gives null.
 		/// </summary>
-		public static StemHarvestedProductionType To(this IStemHarvestedProductionType x) {
+		public static StemHarvestedProductionType To(this StanForD2010.IStemHarvestedProductionType x) {
 			switch (x) {
 				case V4p0.IStemHarvestedProductionType y: return y.To();
 				case V3p2.IStemHarvestedProductionType y: return y.To();
@@ -305,7 +305,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 		/// A null array gives null. Each element is mapped on its own, so an empty element becomes
 		/// a null entry.
 		/// </summary>
-		public static StemHarvestedProductionType[] To(this IStemHarvestedProductionType[] xs) =>
+		public static StemHarvestedProductionType[] To(this StanForD2010.IStemHarvestedProductionType[] xs) =>
 			xs?.To(x => x.To());
 
 		/// <summary>

@@ -1,6 +1,4 @@
-using EvdaNix.Schema.StanForD.CultureUtilities;
 using System;
-using EvdaNix.Schema.StanForD.CET;
 using EvdaNix.Schema.StanForD.StanForD2010;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p0;

@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
         OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items {
-            get => Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
+            get => StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
             set => Transform.To(value, x => x.Value);
         }
 
@@ -45,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             get
             {
                 object[] as1 = this.Items1;
-                return Transform.As<IShortDownTimeType>(as1);
+                return StanForD2010.Transform.As<IShortDownTimeType>(as1);
             }
             set => this.Items1 = value as ShortDownTimeType[];
         }
@@ -91,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public MachineOperationalMonitoringType() { }
         public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, IModificationDateType modificationDate) : base((V2p1.IMachineWithHeadType)x)
         {
-            if (Transform.IsDefault(x)) return;
+            if (StanForD2010.Transform.IsDefault(x)) return;
             this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             this.ObjectDefinition = Transform.To(x.ObjectDefinition, modificationDate);
             this.Items = Transform.To(x.Items);
@@ -109,7 +109,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         public MachineOperationalMonitoringType(V3p0.IMachineOperationalMonitoringType x) : base(x as V3p0.IMachineWithHeadType)
         {
-            if (Transform.IsDefault(x)) return;
+            if (StanForD2010.Transform.IsDefault(x)) return;
             this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             this.ObjectDefinition = Transform.To(x.ObjectDefinition);
             this.Items = Transform.To(x.Items);
@@ -610,9 +610,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public MonitoringTimeType(V4p0.IMonitoringTimeType x)
         {
             if (x == null) return;
-            this.OperatorKey = Transform.ToStr(x.OperatorKey);
-            this.ObjectKey = x.ObjectKeySpecified ? Transform.ToStr(x.ObjectKey) : null;
-            this.SubObjectKey = x.SubObjectKeySpecified ? Transform.ToStr(x.SubObjectKey) : null;
+            this.OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey);
+            this.ObjectKey = x.ObjectKeySpecified ? StanForD2010.Transform.ToStr(x.ObjectKey) : null;
+            this.SubObjectKey = x.SubObjectKeySpecified ? StanForD2010.Transform.ToStr(x.SubObjectKey) : null;
             this.MonitoringStartTime = x.MonitoringStartTime;
             this.MonitoringTimeLength = x.MonitoringTimeLength;
             this.Extension = Transform.To(x.Extension);
@@ -624,14 +624,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             this.OperatorKey = Transform.ToStr(x.OperatorKey);
             if (x.Item.IsT0)
             {
-                if (Transform.IsNullOrEmpty(ys)) return;
+                if (StanForD2010.Transform.IsNullOrEmpty(ys)) return;
                 var k = x.Item.AsT0;
                 foreach (var y in ys)
                 {
                     if (y.IndividualMachineWorkTimeKey == k)
                     {
-                        this.ObjectKey = Transform.ToStr(y.ObjectKey);
-                        this.SubObjectKey = Transform.ToStr(y.SubObjectKey);
+                        this.ObjectKey = StanForD2010.Transform.ToStr(y.ObjectKey);
+                        this.SubObjectKey = StanForD2010.Transform.ToStr(y.SubObjectKey);
                         this.MonitoringStartTime = y.MonitoringStartTime;
                         this.MonitoringTimeLength = y.MonitoringTimeLength;
                         this.Extension = Transform.To(y.Extension);

@@ -1,5 +1,4 @@
 using System;
-using Ralnevik.CodeGeneration;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 {

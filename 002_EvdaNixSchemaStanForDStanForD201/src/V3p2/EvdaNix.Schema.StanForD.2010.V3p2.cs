@@ -365,6 +365,8 @@ typeof(SpeciesGroupInstructionType),
 typeof(UserDefinedDataInstructionType),
 typeof(TotalHarvestedProductionType),};
 
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
+
         public static Type GetTypeByName(string name) => _rootTypes.Get(name);
         
         public static IMessageDocumentType To(this IMessageDocumentType x) {

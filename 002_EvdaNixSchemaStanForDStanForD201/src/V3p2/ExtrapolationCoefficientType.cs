@@ -1,4 +1,3 @@
-using Python.Standard;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -232,12 +232,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
 
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType {
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType {
             get => messageType.To();
             set => messageType = value.To();
         }
 
-        Common.IExtensionType IHasExtension.Extension {
+        StanForD2010.IExtensionType IHasExtension.Extension {
             get => Extension;
             set => Extension = value as ExtensionType;
         }

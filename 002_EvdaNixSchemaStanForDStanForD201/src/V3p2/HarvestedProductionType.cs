@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 	[DesignerCategoryAttribute("code")]
 	[XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
 	[XmlRootAttribute("HarvestedProduction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class HarvestedProductionType : Serializer<HarvestedProductionType>, IHarvestedProductionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, INotifyPropertyChanged
+    public class HarvestedProductionType : Serializer<HarvestedProductionType>, IHarvestedProductionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, INotifyPropertyChanged, IUnitHeaderType
     {
         IMessageCategoryType IMessageDocumentType.messageType
         {

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectGeographicalReport", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectGeographicalReportType : Serializer<ObjectGeographicalReportType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
+    public class ObjectGeographicalReportType : Serializer<ObjectGeographicalReportType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType {
         
         private MessageHeaderType objectGeographicalReportHeaderField;
         
@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             this.messageTypeField = MessageCategoryType.ogr;
         }
 
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType {
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType {
             get => messageType.To();
             set => messageType = value.To();
         }

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 	[DesignerCategoryAttribute("code")]
 	[XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
 	[XmlRootAttribute("ObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, INotifyPropertyChanged
+    public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, INotifyPropertyChanged, IUnitHeaderType
     {
 		public static ObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null) => doTransform ?
 			EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ObjectInstructionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(path);

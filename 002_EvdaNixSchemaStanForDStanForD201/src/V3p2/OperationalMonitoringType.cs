@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("OperationalMonitoring", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class OperationalMonitoringType : Serializer<OperationalMonitoringType>, IMessageDocumentType, ISerializeableMessageDocumentType, IOperationalMonitoringType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class OperationalMonitoringType : Serializer<OperationalMonitoringType>, IMessageDocumentType, ISerializeableMessageDocumentType, IOperationalMonitoringType, IHasExtension, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType {
         
         private MessageHeaderType operationalMonitoringHeaderField;
         
@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             this.messageTypeField = MessageCategoryType.mom;
         }
 
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType {
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType {
             get => messageType.To();
             set => messageType = value.To();
         }
@@ -206,7 +206,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             set => Machine = value as MachineOperationalMonitoringType[];
         }
 
-        Common.IExtensionType IHasExtension.Extension {
+        StanForD2010.IExtensionType IHasExtension.Extension {
             get => Extension;
             set => Extension = value as ExtensionType;
         }

@@ -260,75 +260,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class PermittedGradesDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string[] permittedGradeNumberField;
-        
-        private string gradeToleranceTopField;
-        
-        private string gradeToleranceButtField;
-        
-        private bool modificationRestrictedField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("PermittedGradeNumber", DataType="positiveInteger", Order=0)]
-        public string[] PermittedGradeNumber {
-            get {
-                return this.permittedGradeNumberField;
-            }
-            set {
-                this.permittedGradeNumberField = value;
-                this.RaisePropertyChanged("PermittedGradeNumber");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=1)]
-        public string GradeToleranceTop {
-            get {
-                return this.gradeToleranceTopField;
-            }
-            set {
-                this.gradeToleranceTopField = value;
-                this.RaisePropertyChanged("GradeToleranceTop");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
-        public string GradeToleranceButt {
-            get {
-                return this.gradeToleranceButtField;
-            }
-            set {
-                this.gradeToleranceButtField = value;
-                this.RaisePropertyChanged("GradeToleranceButt");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestricted {
-            get {
-                return this.modificationRestrictedField;
-            }
-            set {
-                this.modificationRestrictedField = value;
-                this.RaisePropertyChanged("modificationRestricted");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool distributionAllowedField;
@@ -340,6 +271,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         private bool distributionWithinProductField;
         
         private bool modificationRestrictedField;
+        
+        public static LengthDistributionDefinitionType GetDefault() => new LengthDistributionDefinitionType();
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool DistributionAllowed {
@@ -419,6 +352,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         
         private bool modificationRestrictedField;
         
+        public static LimitationDefinitionType GetDefault() => new LimitationDefinitionType();
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public LimitationCategoryType LimitationCategory {
             get {
@@ -449,222 +384,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             set {
                 this.modificationRestrictedField = value;
                 this.RaisePropertyChanged("modificationRestricted");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ProductMatrixType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private ProductMatrixItemType[] productMatrixItemField;
-        
-        private bool modificationRestrictedPriceField;
-        
-        private bool modificationRestrictedDistributionField;
-        
-        private bool modificationRestrictedLimitationField;
-        
-        private bool modificationRestrictedBuckingCriteriaField;
-        
-        private bool modificationRestrictedLogColorMarkingField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("ProductMatrixItem", Order=0)]
-        public ProductMatrixItemType[] ProductMatrixItem {
-            get {
-                return this.productMatrixItemField;
-            }
-            set {
-                this.productMatrixItemField = value;
-                this.RaisePropertyChanged("ProductMatrixItem");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedPrice {
-            get {
-                return this.modificationRestrictedPriceField;
-            }
-            set {
-                this.modificationRestrictedPriceField = value;
-                this.RaisePropertyChanged("modificationRestrictedPrice");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedDistribution {
-            get {
-                return this.modificationRestrictedDistributionField;
-            }
-            set {
-                this.modificationRestrictedDistributionField = value;
-                this.RaisePropertyChanged("modificationRestrictedDistribution");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedLimitation {
-            get {
-                return this.modificationRestrictedLimitationField;
-            }
-            set {
-                this.modificationRestrictedLimitationField = value;
-                this.RaisePropertyChanged("modificationRestrictedLimitation");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedBuckingCriteria {
-            get {
-                return this.modificationRestrictedBuckingCriteriaField;
-            }
-            set {
-                this.modificationRestrictedBuckingCriteriaField = value;
-                this.RaisePropertyChanged("modificationRestrictedBuckingCriteria");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedLogColorMarking {
-            get {
-                return this.modificationRestrictedLogColorMarkingField;
-            }
-            set {
-                this.modificationRestrictedLogColorMarkingField = value;
-                this.RaisePropertyChanged("modificationRestrictedLogColorMarking");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ProductMatrixItemType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string priceField;
-        
-        private string distributionField;
-        
-        private string limitationField;
-        
-        private BuckingCriteriaType buckingCriteriaField;
-        
-        private bool buckingCriteriaFieldSpecified;
-        
-        private LogColorMarkingType logColorMarkingField;
-        
-        private string diameterClassLowerLimitField;
-        
-        private string lengthClassLowerLimitField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
-        public string Price {
-            get {
-                return this.priceField;
-            }
-            set {
-                this.priceField = value;
-                this.RaisePropertyChanged("Price");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=1)]
-        public string Distribution {
-            get {
-                return this.distributionField;
-            }
-            set {
-                this.distributionField = value;
-                this.RaisePropertyChanged("Distribution");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
-        public string Limitation {
-            get {
-                return this.limitationField;
-            }
-            set {
-                this.limitationField = value;
-                this.RaisePropertyChanged("Limitation");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public BuckingCriteriaType BuckingCriteria {
-            get {
-                return this.buckingCriteriaField;
-            }
-            set {
-                this.buckingCriteriaField = value;
-                this.RaisePropertyChanged("BuckingCriteria");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BuckingCriteriaSpecified {
-            get {
-                return this.buckingCriteriaFieldSpecified;
-            }
-            set {
-                this.buckingCriteriaFieldSpecified = value;
-                this.RaisePropertyChanged("BuckingCriteriaSpecified");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public LogColorMarkingType LogColorMarking {
-            get {
-                return this.logColorMarkingField;
-            }
-            set {
-                this.logColorMarkingField = value;
-                this.RaisePropertyChanged("LogColorMarking");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
-        public string diameterClassLowerLimit {
-            get {
-                return this.diameterClassLowerLimitField;
-            }
-            set {
-                this.diameterClassLowerLimitField = value;
-                this.RaisePropertyChanged("diameterClassLowerLimit");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
-        public string lengthClassLowerLimit {
-            get {
-                return this.lengthClassLowerLimitField;
-            }
-            set {
-                this.lengthClassLowerLimitField = value;
-                this.RaisePropertyChanged("lengthClassLowerLimit");
             }
         }
         

@@ -4,7 +4,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemHarvestingQualityControlType : StemType, V3p0.IStemHarvestingQualityControlType, V3p0.IStemType, V2p1.IStemType, EvdaNix.Schema.StanForD.StanForD2010.IStemType, IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, V2p1.IStemBase, V2p1.IHasObjectKey, V2p1.IHasSubObjectKey, V2p1.IHasSpeciesGroupKey, V2p1.IHasOperatorKey, V3p0.IStemBase, EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType {
+    public class StemHarvestingQualityControlType : StemType, IStemHarvestingQualityControlType, V3p0.IStemHarvestingQualityControlType, V3p0.IStemType, V2p1.IStemType, EvdaNix.Schema.StanForD.StanForD2010.IStemType, IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, V2p1.IStemBase, V2p1.IHasObjectKey, V2p1.IHasSubObjectKey, V2p1.IHasSpeciesGroupKey, V2p1.IHasOperatorKey, V3p0.IStemBase, EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType {
         
         private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
         

@@ -1,3 +1,5 @@
+using static EvdaNix.Schema.StanForD.StanForD2010.Transform;
+
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2;
 
 public static partial class Transform
@@ -243,7 +245,7 @@ public static partial class Transform
         {
             SpeciesGroupUserID = To<UserIDType>(x.SpeciesGroupUserID),
 #if true
-            OperatorKey = ToStr(x.OperatorKey),
+            OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
 #endif
             CalibrationDate = x.CalibrationDate,
 #if true
@@ -301,7 +303,7 @@ public static partial class Transform
         {
             SpeciesGroupUserID = To<UserIDType>(x.SpeciesGroupUserID),
 #if true
-            OperatorKey = ToStr(x.OperatorKey),
+            OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
 #endif
             CalibrationDate = x.CalibrationDate,
 #if true
@@ -359,7 +361,7 @@ public static partial class Transform
         {
             LogKey = x.LogKey,
 #if true
-            ProductKey = ToStr(x.ProductKey),
+            ProductKey = StanForD2010.Transform.ToStr(x.ProductKey),
 #endif
             LogVolume = To(x.LogVolume),
 #if true
@@ -400,7 +402,7 @@ public static partial class Transform
         => (IsDefault(x))? null: new LogMeasurementHarvestingQualityControlType
         {
             LogDiameter = To(x.LogDiameter),
-            LogLength = ToStr(x.LogLength),
+            LogLength = StanForD2010.Transform.ToStr(x.LogLength),
             MeasurementDate = x.MeasurementDate,
             ControlLogDiameter = To(x.ControlLogDiameter),
 #if true

@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         public static ProductDefinitionMachineTotalHarvestedProductionType To(this StanForD2010.V4p0.IProductDefinitionMachineTotalHarvestedProductionType x) =>
             IsDefault(x) ? null : new ProductDefinitionMachineTotalHarvestedProductionType
             {
-                ProductKey = ToStr(x.ProductKey),
+                ProductKey = StanForD2010.Transform.ToStr(x.ProductKey),
                 Item = To(x.Item)
             };
 
@@ -187,7 +187,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 LengthDefinition = To(x.LengthDefinition),
                 PriceDefinition = To(x.PriceDefinition),
                 ProductUserID = To<UserIDType>(x.ProductUserID),
-                SpeciesGroupKey = ToStr(x.SpeciesGroupKey),
+                SpeciesGroupKey = StanForD2010.Transform.ToStr(x.SpeciesGroupKey),
                 ProductInfo = To(x.ProductInfo),
                 ProductVersion = To(x.ProductVersion),
                 ProductPresentationOrder = x.ProductPresentationOrder,
@@ -251,7 +251,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         public static TotalLogsType To(this StanForD2010.V4p0.ITotalLogsType x) =>
             IsDefault(x) ? null : new TotalLogsType
             {
-                ProductKey = ToStr(x.ProductKey),
+                ProductKey = StanForD2010.Transform.ToStr(x.ProductKey),
                 TotalProductNumberOfLogs = x.TotalProductNumberOfLogs,
                 TotalProductNumberOfLogBunches = x.TotalProductNumberOfLogBunches,
                 TotalProductVolume = To(x.TotalProductVolume),
@@ -318,10 +318,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         public static TotalType To(this StanForD2010.V4p0.ITotalType x) =>
             IsDefault(x) ? null : new TotalType
             {
-                ObjectKey = ToStr(x.ObjectKey),
-                SubObjectKey = x.SubObjectKeySpecified ? ToStr(x.SubObjectKey) : null,
-                OperatorKey = ToStr(x.OperatorKey),
-                SpeciesGroupKey = ToStr(x.SpeciesGroupKey),
+                ObjectKey = StanForD2010.Transform.ToStr(x.ObjectKey),
+                SubObjectKey = x.SubObjectKeySpecified ? StanForD2010.Transform.ToStr(x.SubObjectKey) : null,
+                OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
+                SpeciesGroupKey = StanForD2010.Transform.ToStr(x.SpeciesGroupKey),
                 TotalNumberOfStems = x.TotalNumberOfStems,
                 TotalNumberOfStemBunches = x.TotalNumberOfStemBunches,
                 TotalStemVolume = To(x.TotalStemVolume),

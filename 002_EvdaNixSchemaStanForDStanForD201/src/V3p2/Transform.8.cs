@@ -217,6 +217,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             GetLocationUserIds(this V3p0.ILocationDefinitionType[] xs)
             => xs.To((x) => x.GetLocationUserId());
         /// <summary>
+        /// Gives f applied to x, or null when x is null, as after an "as" cast that did not match.
+        /// The object it is called on only fixes the result type for the ?? chains in this file.
+        /// </summary>
+        internal static T Match<T, X>(this T target, X x, System.Func<X, T> f) where T : class where X : class
+            => x is null ? null : f(x);
+
+        /// <summary>
         /// Tries the V2p1 location shape first and then the V4p0 shape. The V2p1 result is used
         /// when it is not null; otherwise the result of the V4p0 attempt is returned. An "as" cast
         /// gives null when x does not implement that interface, so only a matching shape supplies

@@ -344,7 +344,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         public static DiameterSectionProductionType To(this StanForD2010.V4p0.IDiameterSectionProductionType x) => IsDefault(x)?
             null : new DiameterSectionProductionType() {
-            DiameterSectionKey           = ToStr(x.DiameterSectionKey),
+            DiameterSectionKey           = StanForD2010.Transform.ToStr(x.DiameterSectionKey),
             DiameterSectionVolume = x.DiameterSectionVolume,
             DiameterSectionLimitPosition = x.DiameterSectionLimitPosition,
         };

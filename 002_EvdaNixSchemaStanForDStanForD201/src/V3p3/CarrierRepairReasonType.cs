@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     {
 
         private object itemField;
-        OneOf<V2p1.ICarrierAirRepairReasonCodeType, V2p1.ICarrierElectricalRepairReasonCodeType, V2p1.ICarrierHydraulicsRepairReasonCodeType, V2p1.ICarrierMechanicalRepairReasonCodeType> V2p1.ICarrierRepairReasonType.Item
+        OneOf<StanForD2010.ICarrierAirRepairReasonCodeType, StanForD2010.ICarrierElectricalRepairReasonCodeType, StanForD2010.ICarrierHydraulicsRepairReasonCodeType, StanForD2010.ICarrierMechanicalRepairReasonCodeType> V2p1.ICarrierRepairReasonType.Item
         {
             get
             {
@@ -26,7 +26,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                     case CarrierMechanicalRepairReasonCodeType mechanical:
                         return Transform.To(mechanical);
                     default:
-                        return default(OneOf<V2p1.ICarrierAirRepairReasonCodeType, V2p1.ICarrierElectricalRepairReasonCodeType, V2p1.ICarrierHydraulicsRepairReasonCodeType, V2p1.ICarrierMechanicalRepairReasonCodeType>);
+                        return default(OneOf<StanForD2010.ICarrierAirRepairReasonCodeType, StanForD2010.ICarrierElectricalRepairReasonCodeType, StanForD2010.ICarrierHydraulicsRepairReasonCodeType, StanForD2010.ICarrierMechanicalRepairReasonCodeType>);
                 }
             }
             set => Item = Transform.To(value);

@@ -596,7 +596,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MachineObjectGeographicalReportType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MachineHarvestingQualityControlType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MachineHarvestedProductionType))]
-    public class MachineType : IMachineType, V3p0.IMachineType, V2p1.IMachineType, V2010.IMachineType, IHasExtension, IHasMachineUserID, V2p1.IHasMachineUserID, V3p0.IMachineBase, IMachineBase, System.ComponentModel.INotifyPropertyChanged {
+    public class MachineType : IMachineType, V3p0.IMachineType, V2p1.IMachineType, StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, V2p1.IHasMachineUserID, V3p0.IMachineBase, IMachineBase, System.ComponentModel.INotifyPropertyChanged {
         
         private string machineKeyField;
         
@@ -626,19 +626,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         private MachineCategoryType machineCategoryField;
 
-        IUserIDType V2p1.IHasMachineUserID.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IHasMachineUserID.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
 
-        IMachineBaseModelType V2010.IMachineType.MachineBaseModel { get => MachineBaseModel; set => MachineBaseModel = value as MachineBaseModelType; }
+        IMachineBaseModelType StanForD2010.IMachineType.MachineBaseModel { get => MachineBaseModel; set => MachineBaseModel = value as MachineBaseModelType; }
 
-        IContactInformationType V2010.IMachineType.MachineOwner { get => MachineOwner; set => MachineOwner = value as ContactInformationType; }
+        IContactInformationType StanForD2010.IMachineType.MachineOwner { get => MachineOwner; set => MachineOwner = value as ContactInformationType; }
 
-        IContactInformationType V2010.IMachineType.LoggingContractor { get => LoggingContractor; set => LoggingContractor = value as ContactInformationType; }
+        IContactInformationType StanForD2010.IMachineType.LoggingContractor { get => LoggingContractor; set => LoggingContractor = value as ContactInformationType; }
 
-        IOperatorDefinitionType[] V2010.IMachineType.OperatorDefinition { get => OperatorDefinition; set => OperatorDefinition = value as OperatorDefinitionType[]; }
+        IOperatorDefinitionType[] StanForD2010.IMachineType.OperatorDefinition { get => OperatorDefinition; set => OperatorDefinition = value as OperatorDefinitionType[]; }
 
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
-        IMachineCategoryType V2010.IMachineType.machineCategory { get => Transform.To(machineCategory); set => machineCategory = Transform.To(value); }
+        IMachineCategoryType StanForD2010.IMachineType.machineCategory { get => Transform.To(machineCategory); set => machineCategory = Transform.To(value); }
 
         ICoordinatesType[] IMachineBase.Tracking { get => Tracking; set => Tracking = value as CoordinatesType[]; }
 

@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             }
         }
         
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
+        V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
             get {
                 return this.ProductInfo;
             }
@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             }
         }
         
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
+        V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
             get {
                 return this.ProductVersion;
             }
@@ -78,7 +78,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             }
         }
         
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     public class ClassifiedProductDefinitionMachineHarvestingQualityControlType
         : ProductDefinitionWithCommonDetailsType
             , IClassifiedProductDefinitionMachineHarvestingQualityControlType
-            , EvdaNix.Schema.StanForD.StanForD2010.V3p0.IClassifiedProductDefinitionMachineBase
+            , EvdaNix.Schema.StanForD.StanForD2010.V3p0.IClassifiedProductDefinitionMachineBase, IProductDefinitionWithCommonDetailsType
     {
         private UserIDType productUserIDField;
 

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         private string timeLengthField;
 
         private ExtensionType extensionField;
-        V2p1.IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         public CombinedMachineDownTimeType() { }
 

@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, IHasExtension, System.ComponentModel.INotifyPropertyChanged
+    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, V2p1.ICombinedMachineWorkTimeType, IHasExtension, System.ComponentModel.INotifyPropertyChanged
     {
 
         private string operatorKeyField;
@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         ICombinedMachineRunTimeType[] ICombinedMachineWorkTimeType.CombinedMachineRunTime { get => CombinedMachineRunTime; set => CombinedMachineRunTime = value as CombinedMachineRunTimeType[]; }
         ICombinedMachineDownTimeType[] ICombinedMachineWorkTimeType.CombinedMachineDownTime { get => CombinedMachineDownTime; set => CombinedMachineDownTime = value as CombinedMachineDownTimeType[]; }
         EvdaNix.Schema.StanForD.StanForD2010.ICombinedUnutilizedTimeType[] ICombinedMachineWorkTimeType.CombinedUnutilizedTime { get => CombinedUnutilizedTime; set => CombinedUnutilizedTime = value as CombinedUnutilizedTimeType[]; }
-        V2p1.IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 0)]
         public string OperatorKey

@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 
         private ExtensionType extensionField;
         EvdaNix.Schema.StanForD.StanForD2010.IUnutilizedTimeCategoryType EvdaNix.Schema.StanForD.StanForD2010.ICombinedUnutilizedTimeType.UnutilizedTimeCategory { get => Transform.To(this.UnutilizedTimeCategory); set => this.UnutilizedTimeCategory = Transform.To(value); }
-        V2p1.IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public UnutilizedTimeCategoryType UnutilizedTimeCategory

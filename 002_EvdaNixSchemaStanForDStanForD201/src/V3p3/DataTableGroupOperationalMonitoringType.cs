@@ -17,12 +17,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         }
         public DataTableGroupOperationalMonitoringType(V2p1.IDataTableGroupOperationalMonitoringType x) : base(x)
         {
-            Item = Transform.To(x.Item);
+            Item = StanForD2010.Transform.To(x.Item);
             ItemElementName = Transform.To(x.ItemElementName);
         }
         public DataTableGroupOperationalMonitoringType(V4p0.IDataTableGroupOperationalMonitoringType x) : base(x)
         {
-            Item = Transform.ToStr(x.Item);
+            Item = StanForD2010.Transform.ToStr(x.Item);
             ItemElementName = Transform.To(x.ItemElementName);
         }
 

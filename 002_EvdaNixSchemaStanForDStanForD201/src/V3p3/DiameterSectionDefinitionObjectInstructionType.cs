@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         /// and/or have different diameter section definition dependent on species group.
         /// 
         /// </summary>
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get { return this.SpeciesGroupUserID; }
             set { this.SpeciesGroupUserID = value as UserIDType; }
         }

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         private string minimumLengthField;
         private DiameterSectionUsageType diameterSectionUsageField;
         private bool diameterSectionUsageFieldSpecified;
-        IUserIDType V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
         IDiameterSectionUsageType IDiameterSectionDefinitionType.DiameterSectionUsage { get => Transform.To(DiameterSectionUsage); set => DiameterSectionUsage = Transform.To(value); }
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public UserIDType DiameterSectionUserID

@@ -1,8 +1,4 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
-    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-    using EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-    using EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-    using EvdaNix.Schema.StanForD.StanForD2010.V4p0;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -43,25 +43,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set { this.ModificationDate = value as ModificationDateType; }
         }
 
-        IUserIDType Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
+        V2p1.IUserIDType Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
         {
             get { return this.DeliveryUserID; }
             set { this.DeliveryUserID = value as UserIDType; }
         }
 
-        IDensityType[] Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density
+        V2p1.IDensityType[] Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density
         {
             get { return this.Density; }
             set { this.Density = value as DensityType[]; }
         }
 
-        IInfoType Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
+        V3p0.IInfoType Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
         {
             get { return this.DeliveryInfo; }
             set { this.DeliveryInfo = value as InfoType; }
         }
 
-        IVersionType Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
+        V3p0.IVersionType Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
         {
             get { return this.DeliveryVersion; }
             set { this.DeliveryVersion = value as VersionType; }
@@ -238,7 +238,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set { this.ObjectModificationDate = value as ModificationDateType; }
         }
 
-        IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
+        V2p1.IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
         {
             get { return this.ObjectUserID; }
             set { this.ObjectUserID = value as UserIDType; }
@@ -274,7 +274,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set { this.ContractNumber = value as ContractNumberType; }
         }
 
-        IRealEstateIDObjectType Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
+        V2p1.IRealEstateIDObjectType Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
         {
             get { return this.RealEstateIDObject; }
             set { this.RealEstateIDObject = value as RealEstateIDObjectType; }
@@ -516,13 +516,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set { this.Extension = value as ExtensionType; }
         }
 
-        IVersionType Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
+        V3p0.IVersionType Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
         {
             get { return this.ProductVersion; }
             set { this.ProductVersion = value as VersionType; }
         }
 
-        IInfoType Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
+        V3p0.IInfoType Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
         {
             get { return this.ProductInfo; }
             set { this.ProductInfo = value as InfoType; }
@@ -735,19 +735,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set { this.Extension = value as ExtensionType; }
         }
 
-        IInfoType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo
+        V3p0.IInfoType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo
         {
             get { return this.SpeciesGroupInfo; }
             set { this.SpeciesGroupInfo = value as InfoType; }
         }
 
-        IVersionType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion
+        V3p0.IVersionType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion
         {
             get { return this.SpeciesGroupVersion; }
             set { this.SpeciesGroupVersion = value as VersionType; }
         }
 
-        IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get { return this.SpeciesGroupUserID; }
             set { this.SpeciesGroupUserID = value as UserIDType; }

@@ -156,7 +156,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             set => HarvestedProductionHeader = value as MessageHeaderType;
         }
 
-        IMachineHarvestedProductionType[] IHarvestedProductionType.Machine
+        StanForD2010.IMachineHarvestedProductionType[] IHarvestedProductionType.Machine
         {
             // The stored array itself is returned, seen through array covariance. Writing an
             // element of another IMachineHarvestedProductionType implementation into it throws
@@ -206,7 +206,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <returns>A list of hpr files that is already merged.</returns>
         public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<string> hprFiles)
             => V3p6.HarvestedProductionType.Merge(hprFiles)
-                .Select(x => Transform.ToV3p3(x));
+                .Select(x => StanForD2010.Transform.ToV3p3(x));
 
         /// <summary>
         /// Takes the input list of hpr streams, deserializes them and merges
@@ -216,7 +216,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <returns>A list of hpr streams that is already merged.</returns>
         public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<Stream> streams)
             => V3p6.HarvestedProductionType.Merge(streams)
-                .Select(x => Transform.ToV3p3(x));
+                .Select(x => StanForD2010.Transform.ToV3p3(x));
 
         /// <summary>
         /// Takes the input list of hpr byte arrays, deserializes them and merges
@@ -226,7 +226,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <returns>A list of hpr byte arrays that is already merged.</returns>
         public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<byte[]> bytes)
             => V3p6.HarvestedProductionType.Merge(bytes)
-                .Select(x => Transform.ToV3p3(x));
+                .Select(x => StanForD2010.Transform.ToV3p3(x));
 
         /// <summary>
         /// Takes the input list of hpr objects and merges
@@ -236,7 +236,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <returns>A list of hprs that is already merged.</returns>
         public static IEnumerable<HarvestedProductionType> Merge(IEnumerable<IHarvestedProductionType> hprs)
             => V3p6.HarvestedProductionType.Merge(hprs)
-                .Select(x => Transform.ToV3p3(x));
+                .Select(x => StanForD2010.Transform.ToV3p3(x));
 
         #endregion
     }

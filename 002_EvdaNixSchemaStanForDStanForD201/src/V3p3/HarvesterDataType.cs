@@ -5,7 +5,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     using System.Xml.Serialization;
     using System;
     using System.ComponentModel;
-    using V2p1;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -45,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         {
             this.messageTypeField = MessageCategoryType.hqc;
         }
-        IMessageCategoryType IMessageDocumentType.messageType { get => Common.Transform.To(messageType); set => messageType = Common.Transform.To(value); }
+        IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(messageType); set => messageType = Transform.To(value); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -220,7 +220,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
 
         internal new static HarvestingQualityControlType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {
-            version = version ?? Common.Serializer.GetVersion(stream);
+            version = version ?? Serializer.GetVersion(stream);
             return version == "3.3" ? BaseSerializer<HarvestingQualityControlType>.Deserialize(stream) : Transform.To(Common.HarvestingQualityControlType.Deserialize(stream, version));
         }
         IMessageHeaderType IHarvestingQualityControlType.HarvestingQualityControlHeader { get => HarvestingQualityControlHeader; set => HarvestingQualityControlHeader = value as MessageHeaderType; }

@@ -10,11 +10,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineHarvestingQualityControlType : MachineWithHeadType {
+    public class MachineHarvestingQualityControlType : MachineWithHeadType, IMachineHarvestingQualityControlType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType {
         
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
 
         private object[] itemsField;
+
+        ISpeciesGroupDefinitionWithDetailsAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }
+
+        IMachineHarvestingQualityControlItemType[] StanForD2010.IMachineHarvestingQualityControlType.Items { get => StanForD2010.Transform.As<IMachineHarvestingQualityControlItemType>(this.Items); set => this.Items = value; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
@@ -48,13 +52,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlType(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationType : CommonCalibrationValuesType {
+    public class DiameterCalibrationType : CommonCalibrationValuesType, IDiameterCalibrationType {
         
         private CalibrationReasonType diameterCalibrationReasonField;
         
         private string diameterCalibrationDescriptionField;
         
         private DiameterCalibrationAdjustmentType[] diameterCalibrationAdjustmentField;
+
+        ICalibrationReasonType IDiameterCalibrationType.DiameterCalibrationReason { get => Transform.To(DiameterCalibrationReason); set => DiameterCalibrationReason = Transform.To(value); }
+        IDiameterCalibrationAdjustmentType[] IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

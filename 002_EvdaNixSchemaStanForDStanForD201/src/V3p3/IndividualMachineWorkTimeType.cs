@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
 
         IOtherMachineDataType EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType.OtherMachineData { get => OtherMachineData; set => OtherMachineData = value as OtherMachineDataType; }
 
-        OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> V2p1.IIndividualMachineWorkTimeType.Item {
+        OneOf<StanForD2010.IMachineDownTimeType, StanForD2010.IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> V2p1.IIndividualMachineWorkTimeType.Item {
             get {
                 switch (Item) {
                 case MachineDownTimeType x:         return x;

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LengthCalibrationType : CommonCalibrationValuesType {
+    public partial class LengthCalibrationType : CommonCalibrationValuesType, ILengthCalibrationType {
         
         private CalibrationReasonType lengthCalibrationReasonField;
         
@@ -16,6 +16,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         private LengthCalibrationAdjustmentType[] lengthCalibrationAdjustmentField;
         
         private LengthCalibrationAdjustmentButtLogType lengthCalibrationAdjustmentButtLogField;
+
+        ICalibrationReasonType ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+        ILengthCalibrationAdjustmentType[] ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+        ILengthCalibrationAdjustmentButtLogType ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

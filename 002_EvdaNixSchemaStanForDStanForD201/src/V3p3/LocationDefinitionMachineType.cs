@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LocationDefinitionMachineType : CommonLocationDefinitionType {
+    public partial class LocationDefinitionMachineType : CommonLocationDefinitionType, ILocationDefinitionMachineType {
 
         private string locationKeyField;
 

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LogHarvestingQualityControlType : LogType {
+    public partial class LogHarvestingQualityControlType : LogType, ILogHarvestingQualityControlType {
         
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         
@@ -18,6 +18,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         private string logLengthClassField;
         
         private string logDiameterClassField;
+
+        ILogMeasurementHarvestingQualityControlType[] ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("LogMeasurement", Order=0)]

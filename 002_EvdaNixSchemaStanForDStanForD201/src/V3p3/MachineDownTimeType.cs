@@ -6,7 +6,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     using System.Diagnostics;
     using System.Xml.Serialization;
     using OneOf;
-    using V2p1;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -6,7 +6,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     using System.Diagnostics;
     using System.Xml.Serialization;
     using OneOf;
-    using V4p0;
 
 
     /// <remarks/>
@@ -43,9 +42,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
-        OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
+        OneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
         {
-            get => StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>(Items);
+            get => StanForD2010.Transform.AsOneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>(Items);
             set => StanForD2010.Transform.To(value, x =>x.Value);
         }
 
@@ -59,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             set => Items1 = value as ShortDownTimeType[];
         }
 
-        IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
+        V2p1.IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
         {
             get => OperatorLoginTime;
             set => OperatorLoginTime = value as OperatorLoginTimeType[];

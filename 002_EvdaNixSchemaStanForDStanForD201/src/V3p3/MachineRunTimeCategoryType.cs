@@ -5,7 +5,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Xml.Serialization;
-    using V2p1;
 
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -30,6 +30,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         };
 
         /// <summary>
+        /// The message root types of this version.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
+
+        /// <summary>
         /// Looks up the root element name among the types listed above.
         /// </summary>
         public static Type GetTypeByName(string name) => _rootTypes.Get(name);

@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         private UserIDType[] locationUserIDField;
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID {
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID {
             get {
                 return this.DeliveryUserID;
             }

@@ -43,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         {
             this.messageTypeField = MessageCategoryType.ogr;
         }
-        IMessageCategoryType IMessageDocumentType.messageType { get => Common.Transform.To(messageType); set => messageType = Common.Transform.To(value); }
+        IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(messageType); set => messageType = Transform.To(value); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -43,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         {
             this.messageTypeField = MessageCategoryType.mom;
         }
-        IMessageCategoryType IMessageDocumentType.messageType { get => Common.Transform.To(messageType); set => messageType = Common.Transform.To(value); }
+        IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(messageType); set => messageType = Transform.To(value); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -218,7 +218,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
 
         internal new static OperationalMonitoringType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {
-            version = version ?? Common.Serializer.GetVersion(stream);
+            version = version ?? Serializer.GetVersion(stream);
             return version == "3.3" ? BaseSerializer<OperationalMonitoringType>.Deserialize(stream) : Transform.To(Common.OperationalMonitoringType.Deserialize(stream, version));
         }
         IMessageHeaderType IOperationalMonitoringType.OperationalMonitoringHeader { get => OperationalMonitoringHeader; set => OperationalMonitoringHeader = value as MessageHeaderType; }

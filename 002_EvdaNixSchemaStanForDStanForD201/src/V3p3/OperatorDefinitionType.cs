@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         private ContactInformationType contactInformationField;
 
-        IUserIDType V2p1.IHasOperatorUserID.OperatorUserID { get => OperatorUserID; set => OperatorUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IHasOperatorUserID.OperatorUserID { get => OperatorUserID; set => OperatorUserID = value as UserIDType; }
         IContactInformationType IOperatorDefinitionType.ContactInformation { get => ContactInformation; set => ContactInformation = value as ContactInformationType; }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]

@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         private bool modificationRestrictedField;
 
         IVolumeDiameterAdjustmentType IPriceDefinitionType.VolumeDiameterAdjustment { get => VolumeDiameterAdjustment.To(); set => VolumeDiameterAdjustment = value.To(); }
-        IVolumeDiameterCategoryBaseType IPriceDefinitionType.VolumeDiameterCategory { get => VolumeDiameterCategory; set => VolumeDiameterCategory = value as VolumeDiameterCategoryBaseType; }
+        StanForD2010.IVolumeDiameterCategoryBaseType IPriceDefinitionType.VolumeDiameterCategory { get => VolumeDiameterCategory; set => VolumeDiameterCategory = value as VolumeDiameterCategoryBaseType; }
         IVolumeLengthCategoryType IPriceDefinitionType.VolumeLengthCategory { get => VolumeLengthCategory.To(); set => VolumeLengthCategory = value.To(); }
 
         public static PriceDefinitionType GetDefault() => new PriceDefinitionType() { VolumeDiameterCategory = VolumeDiameterCategoryBaseType.GetDefault() };

@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             }
         }
         
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
+        V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
             get {
                 return this.SpeciesGroupInfo;
             }
@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             }
         }
         
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }
@@ -56,7 +56,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             }
         }
         
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
+        V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
             get {
                 return this.SpeciesGroupVersion;
             }

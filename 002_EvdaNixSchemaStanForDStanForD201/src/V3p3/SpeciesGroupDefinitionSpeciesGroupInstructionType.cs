@@ -194,7 +194,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             }
         }
 
-        IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
     }
 
     [GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -113,7 +113,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
                 this.RaisePropertyChanged("EstonianVolumeParameters");
             }
         }
-        IStemCodeType[] V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode {
+        V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode {
             get => this.StemCode;
             set => this.StemCode = value as StemCodeType[];
         }
@@ -135,7 +135,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemCodeType : IStemCodeType, System.ComponentModel.INotifyPropertyChanged {
+    public class StemCodeType : IStemCodeType, System.ComponentModel.INotifyPropertyChanged, V3p0.IStemCodeType {
         
         private bool modificationRestrictedField;
         
@@ -617,11 +617,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             get => this.Extension;
             set => this.Extension = value as ExtensionType;
         }
-        IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
+        V2p1.IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
             get => this.SubObjectUserID;
             set => this.SubObjectUserID = value as UserIDType;
         }
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
             get => this.RealEstateIDSubObject;
             set => this.RealEstateIDSubObject = value as RealEstateIDObjectType;
         }

@@ -267,7 +267,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         private string speciesGroupKeyField;
 
-        IStemCodeType[] V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode
+        V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode
         {
             get => StemCode;
             set => StemCode = value as StemCodeType[];
@@ -653,7 +653,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set => this.ProductDestination = value as ContactInformationType[];
         }
 
-        IInfoType V3p0.IHasProductInfo.ProductInfo
+        V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo
         {
             get => this.ProductInfo;
             set => this.ProductInfo = value as InfoType;
@@ -665,13 +665,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set => this.ProductMatrixes = value as ProductMatrixType;
         }
 
-        IVersionType V3p0.IHasProductVersion.ProductVersion
+        V3p0.IVersionType V3p0.IHasProductVersion.ProductVersion
         {
             get => this.ProductVersion;
             set => this.ProductVersion = value as VersionType;
         }
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get => this.SpeciesGroupUserID;
             set => this.SpeciesGroupUserID = value as UserIDType;
@@ -708,7 +708,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
             set => this.Item = value as ClassifiedProductDefinitionProductInstructionType;
         }
 
-        IUserIDType V2p1.IHasProductUserID.ProductUserID
+        V2p1.IUserIDType V2p1.IHasProductUserID.ProductUserID
         {
             get => this.ProductUserID;
             set => this.ProductUserID = value as UserIDType;

@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 
         #region NonLinearLatitudeType
 
-        public static Skogforsk2004ScotsPineType To(this INonLinearLatitudeType x)
+        public static Skogforsk2004ScotsPineType To(this V4p0.INonLinearLatitudeType x)
         {
             // Unlike the Skogforsk2004ScotsPineType overload below, a default
             // NonLinearLatitudeType does not return null. It returns
@@ -650,7 +650,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <summary>
         /// With default port to element if current content has no meaning to export version
         /// </summary>
-        public static VolumeDiameterCategoryBaseType To(this IVolumeDiameterCategoryBaseType x)
+        public static VolumeDiameterCategoryBaseType To(this StanForD2010.IVolumeDiameterCategoryBaseType x)
         {
             // A default source maps to VolumeDiameterCategoryBaseType.GetDefault(), not null.
             // volumeDiameterTopPosition is copied as is, while Value goes through its own

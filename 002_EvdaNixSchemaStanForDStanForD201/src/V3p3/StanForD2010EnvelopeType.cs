@@ -160,7 +160,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <param name="documentName"></param>
         public StanForD2010EnvelopeType Add(IMessageDocumentType message, string documentName = null)
 		{
-			StanForD2010Message = Transform.Add<StanForD2010MessageType>(
+			StanForD2010Message = StanForD2010.Transform.Add<StanForD2010MessageType>(
 				StanForD2010Message, new StanForD2010MessageType(message, documentName));
 			return this;
 		}

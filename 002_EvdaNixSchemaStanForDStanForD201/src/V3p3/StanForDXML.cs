@@ -433,7 +433,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class RealEstateIDObjectType : IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class RealEstateIDObjectType : IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged, V2p1.IRealEstateIDObjectType {
         
         private AgencyType agencyField;
         

@@ -126,13 +126,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <summary>
         /// Yields either a combined or an individual work-time object, depending on the case.
         /// </summary>
-        public static object To(this OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType> x) =>
+        public static object To(this OneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType> x) =>
             x.Match<object>(
                 y => y.To(),
                 y => y.To()
             );
 
-        public static object[] To(this OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] xs) => xs.To(x => x.To());
+        public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] xs) => xs.To(x => x.To());
 
         public static object To(this OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> x) =>
             x.Match<object>(
@@ -178,7 +178,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                     // combined record, and each later marked record attaches to the most recently
                     // opened one. The first marked record must therefore carry OtherMachineData,
                     // because until then combined is null.
-                    if (x.Extension.ExtensionContains(nameof(CombinedMachineWorkTimeType)))
+                    if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, nameof(CombinedMachineWorkTimeType)))
                     {
                         if (v4.Item.IsT1)
                         {

@@ -1,81 +1,32 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using static EvdaNix.Schema.StanForD.StanForD2010.Transform;
-using IAttachmentRepairReasonType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IAttachmentRepairReasonType;
-using ILoaderLinkageRepairReasonType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.ILoaderLinkageRepairReasonType;
-using IReportIntervalType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IReportIntervalType;
-using IShortDownTimeType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IShortDownTimeType;
-using ISpeciesGroupDefinitionOperationalMonitoringType =
-    EvdaNix.Schema.StanForD.StanForD2010.V3p3.ISpeciesGroupDefinitionOperationalMonitoringType;
-using IIndividualUnutilizedTimeCategoryType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IIndividualUnutilizedTimeCategoryType;
-using ITotalForwardedVolumeType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.ITotalForwardedVolumeType;
-using ITotalVolumeOfHarvestedLogsType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.ITotalVolumeOfHarvestedLogsType;
-using IClassifiedProductDefinitionProductInstructionType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IClassifiedProductDefinitionProductInstructionType;
-using IProductDefinitionProductInstructionType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IProductDefinitionProductInstructionType;
-using IProductInstructionType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.IProductInstructionType;
-using ISpeciesDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V3p3.ISpeciesDefinitionType;
-using ISpeciesGroupDefinitionSpeciesGroupInstructionType =
-    EvdaNix.Schema.StanForD.StanForD2010.V3p3.ISpeciesGroupDefinitionSpeciesGroupInstructionType;
 using OneOf;
-using AttachmentRepairReasonType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.AttachmentRepairReasonType;
-using HarvestingHeadElectricalRepairReasonCodeType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.HarvestingHeadElectricalRepairReasonCodeType;
-using HarvestingHeadHydraulicsRepairReasonCodeType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.HarvestingHeadHydraulicsRepairReasonCodeType;
-using HarvestingHeadMechanicalRepairReasonCodeType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.HarvestingHeadMechanicalRepairReasonCodeType;
-using HarvestingHeadRepairReasonType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.HarvestingHeadRepairReasonType;
 using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using LoaderLinkageElectricalRepairReasonCodeType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.LoaderLinkageElectricalRepairReasonCodeType;
-using LoaderLinkageHydraulicsRepairReasonCodeType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.LoaderLinkageHydraulicsRepairReasonCodeType;
-using LoaderLinkageMechanicalRepairReasonCodeType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.LoaderLinkageMechanicalRepairReasonCodeType;
-using LoaderLinkageRepairReasonType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.LoaderLinkageRepairReasonType;
-using ReportIntervalType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.ReportIntervalType;
-using ShortDownTimeType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.ShortDownTimeType;
-using IndividualShortDownTimeType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.IndividualShortDownTimeType;
-using SpeciesGroupDefinitionOperationalMonitoringType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionOperationalMonitoringType;
-using UnutilizedTimeCategoryType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.UnutilizedTimeCategoryType;
-using TotalForwardedVolumeType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.TotalForwardedVolumeType;
-using TotalVolumeOfHarvestedLogsType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.TotalVolumeOfHarvestedLogsType;
-using ClassifiedProductDefinitionProductInstructionType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.ClassifiedProductDefinitionProductInstructionType;
-using ProductDefinitionProductInstructionType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductDefinitionProductInstructionType;
-using ProductInstructionType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductInstructionType;
-using SpeciesDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesDefinitionType;
-using SpeciesGroupDefinitionSpeciesGroupInstructionType =
-    EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionSpeciesGroupInstructionType;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 {
     /// <summary>
-    /// Extension methods that lift V3p3-typed values into V4p0 types. Dispatchers test the source
-    /// interfaces newest first, so an object implementing several takes the newest mapping. An
-    /// input that matches none of them, null included, yields null.
+    /// Dispatchers test the source interfaces newest first, so an object implementing several
+    /// takes the newest mapping. An input that matches none of them, null included, yields null.
     /// </summary>
-    public static class Transform
+    public static partial class Transform
     {
         /// <summary>
-        /// Attachment repair codes become harvesting head repair codes in V4p0. The enum is
+        /// Attachment repair codes become harvesting head repair codes. The enum is
         /// resolved by EnumHelper from the raw Value.
         /// </summary>
         public static HarvestingHeadElectricalRepairReasonCodeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.
                 IAttachmentRepairReasonTypeElectricalCode x) => EnumHelper
             .To<HarvestingHeadElectricalRepairReasonCodeType>(x.Value);
 
         public static HarvestingHeadHydraulicsRepairReasonCodeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.
                 IAttachmentRepairReasonTypeHydraulicsCode x) => EnumHelper
             .To<HarvestingHeadHydraulicsRepairReasonCodeType>(x.Value);
 
         public static HarvestingHeadMechanicalRepairReasonCodeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.
                 IAttachmentRepairReasonTypeMechanicalCode x) => EnumHelper
             .To<HarvestingHeadMechanicalRepairReasonCodeType>(x.Value);
 
@@ -84,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// IsDefault check and still returns null.
         /// </summary>
         public static HarvestingHeadRepairReasonType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.
                 IAttachmentRepairReasonType x)
         {
             // Default input returns before the type test, so it never reaches the V4p0 overload.
@@ -116,7 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// code. A null first element passes null on to EnumHelper.
         /// </summary>
         public static HarvestingHeadElectricalRepairReasonCodeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.
                 IAttachmentRepairReasonTypeElectricalCode[] xs) => EnumHelper
             .To<HarvestingHeadElectricalRepairReasonCodeType>(xs.First()?.Value);
 
@@ -125,7 +76,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// element passes null.
         /// </summary>
         public static HarvestingHeadHydraulicsRepairReasonCodeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.
                 IAttachmentRepairReasonTypeHydraulicsCode[] xs) => EnumHelper
             .To<HarvestingHeadHydraulicsRepairReasonCodeType>(xs.First()?.Value);
 
@@ -134,15 +85,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// element passes null.
         /// </summary>
         public static HarvestingHeadMechanicalRepairReasonCodeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.
                 IAttachmentRepairReasonTypeMechanicalCode[] xs) => EnumHelper
             .To<HarvestingHeadMechanicalRepairReasonCodeType>(xs.First()?.Value);
 
         /// <summary>
-        /// Item goes through the OneOf overload below, which returns one of the three V4p0 code
+        /// Item goes through the OneOf overload below, which returns one of the three code
         /// enums as object.
         /// </summary>
-        public static HarvestingHeadRepairReasonType To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+        public static HarvestingHeadRepairReasonType To(this EvdaNix.Schema.StanForD.StanForD2010.
             IHarvestingHeadRepairReasonType x) =>
             new HarvestingHeadRepairReasonType {Item = x.Item.To()};
 
@@ -151,11 +102,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// branch produced. Callers need a type test to tell them apart.
         /// </summary>
         public static object
-            To(this OneOf<EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this OneOf<EvdaNix.Schema.StanForD.StanForD2010.
                     IHarvestingHeadElectricalRepairReasonCodeType,
-                EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+                EvdaNix.Schema.StanForD.StanForD2010.
                     IHarvestingHeadHydraulicsRepairReasonCodeType,
-                EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+                EvdaNix.Schema.StanForD.StanForD2010.
                     IHarvestingHeadMechanicalRepairReasonCodeType> x) =>
             x.Match<object>(
                 electrical => electrical.To(),
@@ -163,7 +114,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                 mechanical => mechanical.To());
 
         public static LoaderLinkageRepairReasonType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.
                 ILoaderLinkageRepairReasonType x)
         {
             // There is no IsDefault check here. Both delegated overloads check it themselves. V4p0
@@ -203,6 +154,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             y => y.To(),
             y => y.To());
 
+        /// <summary>
+        /// The version 4.0 item holds the version 4.0 code interfaces. Each branch goes to the same
+        /// code conversion as above.
+        /// </summary>
+        public static object
+            To(this OneOf<EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoaderLinkageRepairReasonTypeElectricalCode,
+                EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode,
+                EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x) => x.Match<object>(
+            y => y.To(),
+            y => y.To(),
+            y => y.To());
+
         public static LoaderLinkageElectricalRepairReasonCodeType
             To(this ILoaderLinkageRepairReasonTypeElectricalCode x) => EnumHelper
             .To<LoaderLinkageElectricalRepairReasonCodeType>(x.Value);
@@ -219,7 +182,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// Start and end times are copied unchanged. Only the filter category needs conversion.
         /// </summary>
         public static ReportIntervalType To(this
-            EvdaNix.Schema.StanForD.StanForD2010.V3p3.IReportIntervalType x) => x.IsDefault()
+            EvdaNix.Schema.StanForD.StanForD2010.IReportIntervalType x) => x.IsDefault()
             ? (ReportIntervalType) default
             : new ReportIntervalType
             {
@@ -234,7 +197,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// newer versions come first. A null input matches no pattern and returns null.
         /// </summary>
         public static ShortDownTimeType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.IShortDownTimeType x)
+            To(this EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType x)
         {
             if (x
                 is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IIndividualShortDownTimeType x4p0)
@@ -277,10 +240,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// type becomes null in the output array.
         /// </summary>
         public static ShortDownTimeType[] To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p3.IShortDownTimeType[] xs) => To(xs, x => x.To());
+            this EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType[] xs) => StanForD2010.Transform.To(xs, x => x.To());
 
         public static SpeciesGroupDefinitionOperationalMonitoringType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.
                 ISpeciesGroupDefinitionOperationalMonitoringType x)
         {
             // Default input returns before any type test, so none of the constructors below see
@@ -291,15 +254,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             if (x is EvdaNix.Schema.StanForD.StanForD2010.V3p0.
                 ISpeciesGroupDefinitionOperationalMonitoringType x3p0) return new SpeciesGroupDefinitionOperationalMonitoringType(x3p0);
             // V2p1 uses a differently named interface, one with details and key, for the same
-            // concept. It is still mapped into the same V4p0 type.
+            // concept. It is still mapped into the same type.
             if (x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.
                 ISpeciesGroupDefinitionWithDetailsAndKeyType x2p1) return new SpeciesGroupDefinitionOperationalMonitoringType(x2p1);
             return null;
         }
 
         public static SpeciesGroupDefinitionOperationalMonitoringType[]
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
-                ISpeciesGroupDefinitionOperationalMonitoringType[] xs) => To(xs, x => x.To());
+            To(this EvdaNix.Schema.StanForD.StanForD2010.
+                ISpeciesGroupDefinitionOperationalMonitoringType[] xs) => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Converted by EnumHelper from the raw Value, not by a member-by-member mapping.
@@ -311,7 +274,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// Value is copied unchanged. Only the category enum goes through a conversion.
         /// </summary>
         public static TotalForwardedVolumeType To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p3.ITotalForwardedVolumeType x) => x.IsDefault()
+            this EvdaNix.Schema.StanForD.StanForD2010.ITotalForwardedVolumeType x) => x.IsDefault()
             ? (TotalForwardedVolumeType) default
             : new TotalForwardedVolumeType
             {
@@ -320,13 +283,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             };
 
         public static TotalForwardedVolumeType[] To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p3.ITotalForwardedVolumeType[] xs) => To(xs, x => x.To());
+            this EvdaNix.Schema.StanForD.StanForD2010.ITotalForwardedVolumeType[] xs) => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Value is copied unchanged. Only the category enum goes through a conversion.
         /// </summary>
         public static TotalVolumeOfHarvestedLogsType To(this
-            EvdaNix.Schema.StanForD.StanForD2010.V3p3.ITotalVolumeOfHarvestedLogsType x) => x.IsDefault()
+            EvdaNix.Schema.StanForD.StanForD2010.ITotalVolumeOfHarvestedLogsType x) => x.IsDefault()
             ? (TotalVolumeOfHarvestedLogsType) default
             : new TotalVolumeOfHarvestedLogsType
             {
@@ -335,8 +298,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             };
 
         public static TotalVolumeOfHarvestedLogsType[] To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p3.ITotalVolumeOfHarvestedLogsType[] xs) =>
-            To(xs, x => x.To());
+            this EvdaNix.Schema.StanForD.StanForD2010.ITotalVolumeOfHarvestedLogsType[] xs) =>
+            StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Tested newest first: V4p0, V3p1, V3p0, V2p1. Each later version maps more fields, so an
@@ -345,7 +308,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// </summary>
         public static ClassifiedProductDefinitionProductInstructionType
             To(this
-                EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+                EvdaNix.Schema.StanForD.StanForD2010.
                     IClassifiedProductDefinitionProductInstructionType x)
         {
             if (x
@@ -531,7 +494,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// V4p0 is tested before V2p1. Any other implementation, null included, returns null.
         /// </summary>
         public static ProductDefinitionProductInstructionType
-            To(this EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+            To(this EvdaNix.Schema.StanForD.StanForD2010.
                 IProductDefinitionProductInstructionType x)
         {
             if (x is
@@ -578,15 +541,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// null in the output array.
         /// </summary>
         public static ProductDefinitionProductInstructionType[] To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p3.IProductDefinitionProductInstructionType[] xs) =>
-            To(xs, x => x.To());
+            this EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType[] xs) =>
+            StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Header, definitions and extension are each converted by their own overloads.
         /// ProductDefinition uses the array form above.
         /// </summary>
         public static ProductInstructionType To(this
-            EvdaNix.Schema.StanForD.StanForD2010.V3p3.IProductInstructionType x) => x.IsDefault()
+            EvdaNix.Schema.StanForD.StanForD2010.IProductInstructionType x) => x.IsDefault()
             ? (ProductInstructionType) default
             : new ProductInstructionType
             {
@@ -600,7 +563,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// above.
         /// </summary>
         public static SpeciesDefinitionType To(this
-            EvdaNix.Schema.StanForD.StanForD2010.V3p3.ISpeciesDefinitionType x) => x.IsDefault()
+            EvdaNix.Schema.StanForD.StanForD2010.ISpeciesDefinitionType x) => x.IsDefault()
             ? (SpeciesDefinitionType) default
             : new SpeciesDefinitionType
             {
@@ -609,8 +572,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             };
 
         public static SpeciesDefinitionType[] To(
-            this EvdaNix.Schema.StanForD.StanForD2010.V3p3.ISpeciesDefinitionType[] xs) =>
-            To(xs, x => x.To());
+            this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesDefinitionType[] xs) =>
+            StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Tested newest first: V4p0, V3p6, V3p0, V2p1. An object implementing several interfaces
@@ -618,7 +581,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// </summary>
         public static SpeciesGroupDefinitionSpeciesGroupInstructionType
             To(this
-                EvdaNix.Schema.StanForD.StanForD2010.V3p3.
+                EvdaNix.Schema.StanForD.StanForD2010.
                     ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
             if (x is

@@ -61,7 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// A matrix diameter definition is mapped onto the German type, and only its bark deduction
         /// is kept. A default input gives the standard default.
         /// </summary>
-        public static GermanType To(this IMatrixDiameterType x) =>
+        public static GermanType To(this V4p0.IMatrixDiameterType x) =>
             StanForD2010.Transform.IsDefault(x)
                 ? GermanType.GetDefault()
                 : new GermanType

@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 	/// Otherwise the new value reaches the default branch and throws NotSupportedException at run
 	/// time. The default branch also means the compiler gives no warning about the missing case.
 	/// </summary>
-	public static class Transform {
+	public static partial class Transform {
 	/// <summary>
 	/// Transform to another enum (in the same schema version)
 	/// </summary>

@@ -489,13 +489,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To<InfoType>(),
             ProductVersion = x.ProductVersion.To<VersionType>(),
-            ProductBuyer = x.ProductBuyer.To(virtualIfDefault: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
             StemTypeCode = x.StemTypeCode.To(),
             Extension = x.Extension.To(),
-            ProductUserID = x.ProductUserID.To(virtualIfDefault: false),
+            ProductUserID = x.ProductUserID.To(required: false),
             SpeciesGroupKey = x.SpeciesGroupKey,
         } : null;
 
@@ -509,7 +509,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To(),
             ProductVersion = x.ProductVersion.To(),
-            ProductBuyer = x.ProductBuyer.To(virtualIfDefault: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
@@ -517,7 +517,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             Extension = x.Extension.To(),
             ProductPresentationOrder = x.ProductPresentationOrder,
             ProductDescription = x.ProductDescription,
-            ProductUserID = x.ProductUserID.To(virtualIfDefault: false),
+            ProductUserID = x.ProductUserID.To(required: false),
             SpeciesGroupKey = x.SpeciesGroupKey,
         } : null;
 
@@ -531,7 +531,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To(),
             ProductVersion = x.ProductVersion.To(),
-            ProductBuyer = x.ProductBuyer.To(virtualIfDefault: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
@@ -539,14 +539,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             Extension = x.Extension.To(),
             ProductPresentationOrder = x.ProductPresentationOrder,
             ProductDescription = x.ProductDescription,
-            ProductUserID = x.ProductUserID.To(virtualIfDefault: false),
+            ProductUserID = x.ProductUserID.To(required: false),
             SpeciesGroupKey = x.SpeciesGroupKey,
             ProductClass = x.ProductClass,
         } : null;
 
         /// <summary>
         /// Unlike the older overloads, ProductUserID goes through To&lt;UserIDType&gt;() without a
-        /// virtualIfDefault argument. SpeciesGroupKey needs ToStr() because this source does not
+        /// required argument. SpeciesGroupKey needs ToStr() because this source does not
         /// expose it as the string the target stores directly.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this StanForD2010.V4p0.IClassifiedProductDefinitionMachineForwardedProductionType x) => !x.IsDefault() ? new ClassifiedProductDefinitionMachineForwardedProductionType
@@ -555,7 +555,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To(),
             ProductVersion = x.ProductVersion.To(),
-            ProductBuyer = x.ProductBuyer.To(virtualIfDefault: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,

@@ -150,11 +150,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 			{
 				case IConsolidatedFunctionType barkFunctionItem:
 					return barkFunctionItem.To();
-				case IMatrixDiameterType barkFunctionItem:
+				case V4p0.IMatrixDiameterType barkFunctionItem:
 					return barkFunctionItem.To();
 				case IMatrixDistanceDBHType barkFunctionItem:
 					return barkFunctionItem.To();
-				case INonLinearLatitudeType barkFunctionItem:
+				case V4p0.INonLinearLatitudeType barkFunctionItem:
 					return barkFunctionItem.To();
 				case ISwedishZaccoType barkFunctionItem:
 					return barkFunctionItem.To();

@@ -134,7 +134,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           // Elements
           ProductName = x.ProductName, // Required
           ModificationDate = To(x.ModificationDate),
-          ProductBuyer = To(x.ProductBuyer, dlt: false),
+          ProductBuyer = To(x.ProductBuyer, required: false),
           LoggingOrganisation = To(x.LoggingOrganisation), // Required
           ProductDestination = To(x.ProductDestination), // Required
           ProductGroupName = x.ProductGroupName,
@@ -143,7 +143,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           DiameterDefinition = To(x.DiameterDefinition), // Required
           LengthDefinition = To(x.LengthDefinition),
           PriceDefinition = To(x.PriceDefinition),
-          ProductUserID = To(x.ProductUserID, dlt: false),
+          ProductUserID = To(x.ProductUserID, required: false),
           SpeciesGroupKey = x.SpeciesGroupKey, // Required
           ProductInfo = To<InfoType>(x.ProductInfo), // Required
           ProductVersion = To<VersionType>(x.ProductVersion), // Required
@@ -166,7 +166,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           // Elements
           ProductName = x.ProductName, // Required
           ModificationDate = To(x.ModificationDate),
-          ProductBuyer = To(x.ProductBuyer, dlt: false),
+          ProductBuyer = To(x.ProductBuyer, required: false),
           LoggingOrganisation = To(x.LoggingOrganisation), // Required
           ProductDestination = To(x.ProductDestination), // Required
           ProductGroupName = x.ProductGroupName,
@@ -175,7 +175,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           DiameterDefinition = To(x.DiameterDefinition), // Required
           LengthDefinition = To(x.LengthDefinition),
           PriceDefinition = To(x.PriceDefinition),
-          ProductUserID = To(x.ProductUserID, dlt: false),
+          ProductUserID = To(x.ProductUserID, required: false),
           SpeciesGroupKey = x.SpeciesGroupKey, // Required
           ProductInfo = To(x.ProductInfo), // Required
           ProductVersion = To(x.ProductVersion), // Required
@@ -199,7 +199,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           // Elements
           ProductName = x.ProductName, // Required
           ModificationDate = To(x.ModificationDate),
-          ProductBuyer = To(x.ProductBuyer, dlt: false),
+          ProductBuyer = To(x.ProductBuyer, required: false),
           LoggingOrganisation = To(x.LoggingOrganisation), // Required
           ProductDestination = To(x.ProductDestination), // Required
           ProductGroupName = x.ProductGroupName,
@@ -208,7 +208,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           DiameterDefinition = To(x.DiameterDefinition), // Required
           LengthDefinition = To(x.LengthDefinition),
           PriceDefinition = To(x.PriceDefinition),
-          ProductUserID = To(x.ProductUserID, dlt: false),
+          ProductUserID = To(x.ProductUserID, required: false),
           SpeciesGroupKey = x.SpeciesGroupKey, // Required
           ProductInfo = To(x.ProductInfo), // Required
           ProductVersion = To(x.ProductVersion), // Required
@@ -223,7 +223,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 
     /// <summary>
     /// This differs from V3p1 in two conversions. SpeciesGroupKey goes through ToStr, and
-    /// ProductUserID goes through To&lt;UserIDType&gt; without the dlt argument.
+    /// ProductUserID goes through To&lt;UserIDType&gt; without the required argument.
     /// </summary>
     public static ClassifiedProductDefinitionMachineTotalHarvestedProductionType To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.IClassifiedProductDefinitionMachineTotalHarvestedProductionType x)
     {
@@ -234,7 +234,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
           // Elements
           ProductName = x.ProductName, // Required
           ModificationDate = To(x.ModificationDate),
-          ProductBuyer = To(x.ProductBuyer, dlt: false),
+          ProductBuyer = To(x.ProductBuyer, required: false),
           LoggingOrganisation = To(x.LoggingOrganisation), // Required
           ProductDestination = To(x.ProductDestination), // Required
           ProductGroupName = x.ProductGroupName,

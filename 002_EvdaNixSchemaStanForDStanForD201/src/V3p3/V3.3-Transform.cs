@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 		/// <summary>
 		/// Each element is converted with the same modification date passed through to it.
 		/// </summary>
-		public static MachineHarvestedProductionType[] To(this IMachineHarvestedProductionType[] xs, IModificationDateType modificationDate)
+		public static MachineHarvestedProductionType[] To(this StanForD2010.IMachineHarvestedProductionType[] xs, IModificationDateType modificationDate)
 			=> xs.To(x => x.To(modificationDate));
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private System.DateTime calibrationDateField;
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get => this.SpeciesGroupUserID;
             set => this.SpeciesGroupUserID = value as UserIDType;
         }

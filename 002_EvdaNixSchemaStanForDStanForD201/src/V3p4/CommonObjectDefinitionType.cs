@@ -201,23 +201,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate;  set => ObjectModificationDate = value as ModificationDateType; }
+        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate;  set => ObjectModificationDate = value as ModificationDateType; }
         
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID { get => ObjectUserID;  set => ObjectUserID = value as UserIDType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IForestCertificationType[] ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification);  set => ForestCertification = Transform.To(value); }
+        IForestCertificationType[] ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification);  set => ForestCertification = Transform.To(value); }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoggingFormType ICommonObjectDefinitionType.LoggingForm { get => LoggingForm;  set => LoggingForm = value as LoggingFormType; }
+        ILoggingFormType ICommonObjectDefinitionType.LoggingForm { get => LoggingForm;  set => LoggingForm = value as LoggingFormType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoggingOrganisationType ICommonObjectDefinitionType.LoggingOrganisation { get => LoggingOrganisation;  set => LoggingOrganisation = value as LoggingOrganisationType; }
+        ILoggingOrganisationType ICommonObjectDefinitionType.LoggingOrganisation { get => LoggingOrganisation;  set => LoggingOrganisation = value as LoggingOrganisationType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IContactInformationType ICommonObjectDefinitionType.ForestOwner { get => ForestOwner;  set => ForestOwner = value as ContactInformationType; }
+        IContactInformationType ICommonObjectDefinitionType.ForestOwner { get => ForestOwner;  set => ForestOwner = value as ContactInformationType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IContractNumberType ICommonObjectDefinitionType.ContractNumber { get => ContractNumber;  set => ContractNumber = value as ContractNumberType; }
+        IContractNumberType ICommonObjectDefinitionType.ContractNumber { get => ContractNumber;  set => ContractNumber = value as ContractNumberType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => RealEstateIDObject;  set => RealEstateIDObject = value as RealEstateIDObjectType; }
+        V2p1.IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => RealEstateIDObject;  set => RealEstateIDObject = value as RealEstateIDObjectType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IContactInformationType ICommonObjectDefinitionType.AuditingOrganisation { get => AuditingOrganisation;  set => AuditingOrganisation = value as ContactInformationType; }
+        IContactInformationType ICommonObjectDefinitionType.AuditingOrganisation { get => AuditingOrganisation;  set => AuditingOrganisation = value as ContactInformationType; }
         
         IExtensionType IHasExtension.Extension { get => Extension;  set => Extension = value as ExtensionType; }
 

@@ -10,13 +10,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType {
+    public partial class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType, IDeliveryDefinitionWithDetailsType {
         
         private string deliveryKeyField;
 
         private DeliveryEstimationType deliveryEstimationField;
 
         private string[] productKeyField;
+
+        IDeliveryEstimationType StanForD2010.IDeliveryDefinitionWithDetailsType.DeliveryEstimation { get => DeliveryEstimation; set => DeliveryEstimation = value as DeliveryEstimationType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]

@@ -231,12 +231,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         IExtensionType IHasExtension.Extension { get=>this.Extension; set => Extension=value as ExtensionType; }
         IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(this.messageType); set { this.messageType = Transform.To(value); } }
-        IMessageHeaderType IForwardedProductionType.ForwardedProductionHeader
+        StanForD2010.IMessageHeaderType IForwardedProductionType.ForwardedProductionHeader
         {
             get => this.ForwardedProductionHeader; 
             set => ForwardedProductionHeader = value as MessageHeaderType;
         }
-        IMachineForwardedProductionType[] IForwardedProductionType.Machine
+        StanForD2010.IMachineForwardedProductionType[] IForwardedProductionType.Machine
         {
             get => Machine; 
             set => Machine = value as MachineForwardedProductionType[];

@@ -96,11 +96,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             version ??= Serializer.GetVersion(stream);
             return version == "3.4"
                 ? BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(stream)
-                : StanForD2010.Transform.To(
+                : Transform.To(
                     Common.ForwardingDeliveryInstructionType.Deserialize(stream, version));
         }
         
-        IMessageHeaderType IForwardingDeliveryInstructionType.ForwardingDeliveryInstructionHeader { get => this.ForwardingDeliveryInstructionHeader; set => this.ForwardingDeliveryInstructionHeader = value as MessageHeaderType; }
+        StanForD2010.IMessageHeaderType IForwardingDeliveryInstructionType.ForwardingDeliveryInstructionHeader { get => this.ForwardingDeliveryInstructionHeader; set => this.ForwardingDeliveryInstructionHeader = value as MessageHeaderType; }
 
         ICommonSpeciesGroupDefinitionType[] IForwardingDeliveryInstructionType.SpeciesGroupDefinition { get => this.SpeciesGroupDefinition; set => this.SpeciesGroupDefinition = value as CommonSpeciesGroupDefinitionType[]; }
 

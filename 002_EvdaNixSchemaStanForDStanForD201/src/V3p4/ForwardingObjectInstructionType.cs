@@ -91,11 +91,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             version ??= Serializer.GetVersion(stream);
             return version == "3.4"
                 ? BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream)
-                : StanForD2010.Transform.To(
+                : Transform.To(
                     Common.ForwardingObjectInstructionType.Deserialize(stream, version));
         }
 
-        IMessageHeaderType IForwardingObjectInstructionType.ForwardingObjectInstructionHeader { get => this.ForwardingObjectInstructionHeader; set => this.ForwardingObjectInstructionHeader = value as MessageHeaderType; }
+        StanForD2010.IMessageHeaderType IForwardingObjectInstructionType.ForwardingObjectInstructionHeader { get => this.ForwardingObjectInstructionHeader; set => this.ForwardingObjectInstructionHeader = value as MessageHeaderType; }
 
         IObjectDefinitionForwardingObjectInstructionType V3p0.IForwardingObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType; }
 

@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             NoOfShortDownTimes = y.NoOfShortDownTimes;
             StartTime = x.MonitoringStartTime;
             StartTimeSpecified = true;
-            CombinedEndTime = Transform.AddSeconds(x.MonitoringStartTime, x.MonitoringTimeLength);
+            CombinedEndTime = StanForD2010.Transform.AddSeconds(x.MonitoringStartTime, x.MonitoringTimeLength);
             CombinedEndTimeSpecified = StartTime != CombinedEndTime;
         }
 

@@ -100,23 +100,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             version ??= Serializer.GetVersion(stream);
             return version == "3.4"
                 ? BaseSerializer<HarvestedProductionType>.Deserialize(stream)
-                : StanForD2010.Transform.To(
+                : Transform.To(
                     Common.HarvestedProductionType.Deserialize(stream, version));
         }        
         
-        IMessageHeaderType IHarvestedProductionType.HarvestedProductionHeader { get => this.HarvestedProductionHeader; set => this.HarvestedProductionHeader = value as MessageHeaderType; }
+        StanForD2010.IMessageHeaderType IHarvestedProductionType.HarvestedProductionHeader { get => this.HarvestedProductionHeader; set => this.HarvestedProductionHeader = value as MessageHeaderType; }
 
-        IMachineHarvestedProductionType[] IHarvestedProductionType.Machine { get => this.Machine; set => this.Machine = value as MachineHarvestedProductionType[]; }
+        StanForD2010.IMachineHarvestedProductionType[] IHarvestedProductionType.Machine { get => this.Machine; set => this.Machine = value as MachineHarvestedProductionType[]; }
 
         IExtensionType IHasExtension.Extension { get => this.Extension; set => this.Extension = value as ExtensionType; }
         
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles) => V3p6.HarvestedProductionType.Merge(hprFiles).Select(x=>Transform.ToV3p4(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles) => V3p6.HarvestedProductionType.Merge(hprFiles).Select(x=>StanForD2010.Transform.ToV3p4(x));
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams) => V3p6.HarvestedProductionType.Merge(streams).Select(x=>Transform.ToV3p4(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams) => V3p6.HarvestedProductionType.Merge(streams).Select(x=>StanForD2010.Transform.ToV3p4(x));
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes) => V3p6.HarvestedProductionType.Merge(bytes).Select(x=>Transform.ToV3p4(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes) => V3p6.HarvestedProductionType.Merge(bytes).Select(x=>StanForD2010.Transform.ToV3p4(x));
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<IHarvestedProductionType> hprs) => V3p6.HarvestedProductionType.Merge(hprs).Select(x=>Transform.ToV3p4(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<IHarvestedProductionType> hprs) => V3p6.HarvestedProductionType.Merge(hprs).Select(x=>StanForD2010.Transform.ToV3p4(x));
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -1,6 +1,7 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     using System;
     using System.Xml.Serialization;
+    using RawSerializer = BaseSerializer<HarvestingQualityControlType>;
 
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -111,11 +112,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
             else
             {
-                return EvdaNix.Schema.StanForD.StanForD2010.Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.HarvestingQualityControlType.Deserialize(stream, version));
+                return Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.HarvestingQualityControlType.Deserialize(stream, version));
             }
         }
 
-        IMessageHeaderType IHarvestingQualityControlType.HarvestingQualityControlHeader
+        StanForD2010.IMessageHeaderType IHarvestingQualityControlType.HarvestingQualityControlHeader
         {
             get
             {
@@ -127,7 +128,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IMachineHarvestingQualityControlType[] IHarvestingQualityControlType.Machine
+        StanForD2010.IMachineHarvestingQualityControlType[] IHarvestingQualityControlType.Machine
         {
             get
             {
@@ -153,22 +154,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles)
         {
-            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(hprFiles), x => Transform.ToV3p4(x));
+            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(hprFiles), x => StanForD2010.Transform.ToV3p4(x));
         }
 
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams)
         {
-            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(streams), x => Transform.ToV3p4(x));
+            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(streams), x => StanForD2010.Transform.ToV3p4(x));
         }
 
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes)
         {
-            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(bytes), x => Transform.ToV3p4(x));
+            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(bytes), x => StanForD2010.Transform.ToV3p4(x));
         }
 
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<IHarvestingQualityControlType> hprs)
         {
-            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(hprs), x => Transform.ToV3p4(x));
+            return System.Linq.Enumerable.Select(V3p6.HarvestingQualityControlType.Merge(hprs), x => StanForD2010.Transform.ToV3p4(x));
         }
 
         private string versionField = "3.4";

@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         public IndividualMachineWorkTimeType(V4p0.IIndividualMachineWorkTimeType x) : base(x)
         {
-            MonitoringSettingsKey = Transform.ToStr(x.MonitoringSettingsKey);
+            MonitoringSettingsKey = StanForD2010.Transform.ToStr(x.MonitoringSettingsKey);
             OtherMachineData = Transform.To(x.OtherMachineData);
             Item = Transform.To(x.Item);
         }
@@ -69,10 +69,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 object item = Item;
 
                 if (item is MachineDownTimeType downTime)
-                    return (StanForD2010.IMachineDownTimeType)downTime;
+                    return downTime;
 
                 else if (item is MachineRunTimeCategoryType runTime)
-                    return (IMachineRunTimeCategoryType)runTime;
+                    return runTime;
 
                 else if (item is UnutilizedTimeCategoryType unutilizedTime)
                     return Transform.To(unutilizedTime);

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     {
         private object itemField;
 
-        private V2p0.SparePartsType[] sparePartsField;
+        private SparePartsType[] sparePartsField;
 
         OneOf<StanForD2010.IDisturbanceType, StanForD2010.IMaintenanceType, StanForD2010.IOtherMachineDownTimeType, StanForD2010.IRepairType> StanForD2010.IMachineDownTimeType.Item
         {
@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         StanForD2010.ISparePartsType[] StanForD2010.IMachineDownTimeType.SpareParts
         {
             get => SpareParts;
-            set => SpareParts = value as V2p0.SparePartsType[];
+            set => SpareParts = value as SparePartsType[];
         }
 
         public MachineDownTimeType()
@@ -90,7 +90,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SpareParts", Order = 1)]
-        public V2p0.SparePartsType[] SpareParts
+        public SparePartsType[] SpareParts
         {
             get
             {

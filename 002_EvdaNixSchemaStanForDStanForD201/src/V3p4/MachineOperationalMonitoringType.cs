@@ -13,18 +13,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     {
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
 
-        private V2p1.ObjectDefinitionMachineType[] objectDefinitionField;
+        private ObjectDefinitionMachineType[] objectDefinitionField;
 
         private object[] itemsField;
 
-        private V2p1.OperatorLoginTimeType[] operatorLoginTimeField;
+        private OperatorLoginTimeType[] operatorLoginTimeField;
 
-        OneOf<V2p1.ICombinedMachineWorkTimeType, V4p0.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
+        OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
         {
-            get => Items.AsOneOf<V2p1.ICombinedMachineWorkTimeType, V4p0.IIndividualMachineWorkTimeType>();
+            get => Items.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>();
             set => StanForD2010.Transform.To(value, x => x.Value);
         }
-        V2p1.IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1
+        IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1
         {
             get {
                 var array = Items1;
@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         V2p1.IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
         {
             get => OperatorLoginTime;
-            set => OperatorLoginTime = value as V2p1.OperatorLoginTimeType[];
+            set => OperatorLoginTime = value as OperatorLoginTimeType[];
         }
 
         StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType[] StanForD2010.IMachineOperationalMonitoringType.SpeciesGroupDefinition
@@ -47,13 +47,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         }
 
         /// <remarks/>
-        private V2p1.OperatorShiftDefinitionType[] operatorShiftDefinitionField;
+        private OperatorShiftDefinitionType[] operatorShiftDefinitionField;
 
         /// <remarks/>
         StanForD2010.IOperatorShiftDefinitionType[] StanForD2010.IMachineOperationalMonitoringType.OperatorShiftDefinition
         {
             get => OperatorShiftDefinition;
-            set => OperatorShiftDefinition = value as V2p1.OperatorShiftDefinitionType[];
+            set => OperatorShiftDefinition = value as OperatorShiftDefinitionType[];
         }
 
         /// <remarks/>
@@ -67,13 +67,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         }
 
         /// <remarks/>
-        private V2p3.ReportIntervalType reportIntervalField;
+        private ReportIntervalType reportIntervalField;
 
         /// <remarks/>
         StanForD2010.IReportIntervalType StanForD2010.IMachineOperationalMonitoringType.ReportInterval
         {
             get => ReportInterval;
-            set => ReportInterval = value as V2p3.ReportIntervalType;
+            set => ReportInterval = value as ReportIntervalType;
         }
 
         /// <remarks/>
@@ -110,14 +110,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
         {
             get => ObjectDefinition;
-            set => ObjectDefinition = value as V2p1.ObjectDefinitionMachineType[];
+            set => ObjectDefinition = value as ObjectDefinitionMachineType[];
         }
 
         public MachineOperationalMonitoringType()
         {
         }
 
-        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, V1p1.IModificationDateType modificationDate) : base((V2p1.IMachineWithHeadType)x)
+        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, IModificationDateType modificationDate) : base((V2p1.IMachineWithHeadType)x)
         {
             if (x.IsDefault())
                 return;
@@ -141,7 +141,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             if (x.IsDefault())
                 return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
-            ObjectDefinition = Transform.To(x.ObjectDefinition, null as V1p1.IModificationDateType);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null as IModificationDateType);
             Items = Transform.To(x.Items);
             OperatorLoginTime = Transform.To(x.OperatorLoginTime);
             OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
@@ -158,7 +158,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public MachineOperationalMonitoringType(V3p3.IMachineOperationalMonitoringType x) : base(x as V3p3.IMachineWithHeadType)
         {
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
-            ObjectDefinition = Transform.To(x.ObjectDefinition, null as V1p1.IModificationDateType);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null as IModificationDateType);
             Items = Transform.To(x.Items);
             OperatorLoginTime = Transform.To(x.OperatorLoginTime);
             OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
@@ -175,7 +175,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public MachineOperationalMonitoringType(IMachineOperationalMonitoringType x) : base(x as IMachineWithHeadType)
         {
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
-            ObjectDefinition = Transform.To(x.ObjectDefinition, null as V1p1.IModificationDateType);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null as IModificationDateType);
             Items = Transform.To(x.Items);
             OperatorLoginTime = Transform.To(x.OperatorLoginTime);
             OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
@@ -192,7 +192,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public MachineOperationalMonitoringType(V4p0.IMachineOperationalMonitoringType x) : base(x, x.TrackCoordinates)
         {
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
-            ObjectDefinition = Transform.To(x.ObjectDefinition, null as V1p1.IModificationDateType);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null as IModificationDateType);
             Items = Transform.To(x.IndividualMachineWorkTime);
             OperatorLoginTime = Transform.To(x.OperatorLoginEvent);
             OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
@@ -223,7 +223,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order = 1)]
-        public V2p1.ObjectDefinitionMachineType[] ObjectDefinition
+        public ObjectDefinitionMachineType[] ObjectDefinition
         {
             get
             {
@@ -237,8 +237,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("CombinedMachineWorkTime", typeof(V2p1.CombinedMachineWorkTimeType), Order = 2)]
-        [System.Xml.Serialization.XmlElementAttribute("IndividualMachineWorkTime", typeof(V2p2.IndividualMachineWorkTimeType), Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute("CombinedMachineWorkTime", typeof(CombinedMachineWorkTimeType), Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute("IndividualMachineWorkTime", typeof(IndividualMachineWorkTimeType), Order = 2)]
         public object[] Items
         {
             get
@@ -254,7 +254,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("OperatorLoginTime", Order = 3)]
-        public V2p1.OperatorLoginTimeType[] OperatorLoginTime
+        public OperatorLoginTimeType[] OperatorLoginTime
         {
             get
             {
@@ -269,7 +269,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("OperatorShiftDefinition", Order = 4)]
-        public V2p1.OperatorShiftDefinitionType[] OperatorShiftDefinition
+        public OperatorShiftDefinitionType[] OperatorShiftDefinition
         {
             get
             {
@@ -299,7 +299,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
-        public V2p3.ReportIntervalType ReportInterval
+        public ReportIntervalType ReportInterval
         {
             get
             {

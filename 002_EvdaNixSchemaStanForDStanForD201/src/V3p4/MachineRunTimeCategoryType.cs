@@ -11,13 +11,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class MachineRunTimeCategoryType : V2p1.IMachineRunTimeCategoryType, IMachineRunTimeCategoryType, INotifyPropertyChanged
     {
-        private V2p0.OtherWorkCategoryType otherWorkCategoryField;
+        private OtherWorkCategoryType otherWorkCategoryField;
 
         private bool otherWorkCategoryFieldSpecified;
 
-        private V2p0.MachineRunTimeCategoryListType valueField;
+        private MachineRunTimeCategoryListType valueField;
 
-        V2p0.IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory
+        IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory
         {
             get => Transform.To(otherWorkCategory);
             set => otherWorkCategory = Transform.To(value);
@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public V2p0.OtherWorkCategoryType otherWorkCategory
+        public OtherWorkCategoryType otherWorkCategory
         {
             get
             {
@@ -63,7 +63,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public V2p0.MachineRunTimeCategoryListType Value
+        public MachineRunTimeCategoryListType Value
         {
             get
             {

@@ -49,7 +49,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private MachineCategoryType machineCategoryField;
         
-        IUserIDType FAG.V2p1.IHasMachineUserID.MachineUserID { 
+        V2p1.IUserIDType FAG.V2p1.IHasMachineUserID.MachineUserID { 
             get {
                 return this.MachineUserID;
             }

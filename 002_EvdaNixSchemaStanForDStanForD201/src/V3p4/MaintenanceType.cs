@@ -11,9 +11,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class MaintenanceType : V2p1.IMaintenanceType, IMaintenanceType, INotifyPropertyChanged
     {
-        private V2p0.MaintenanceCodeType maintenanceStandardCodeField;
+        private MaintenanceCodeType maintenanceStandardCodeField;
 
-        V2p0.IMaintenanceCodeType V2p1.IMaintenanceType.MaintenanceStandardCode
+        IMaintenanceCodeType V2p1.IMaintenanceType.MaintenanceStandardCode
         {
             get => Transform.To(MaintenanceStandardCode);
             set => MaintenanceStandardCode = Transform.To(value);
@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-        public V2p0.MaintenanceCodeType MaintenanceStandardCode
+        public MaintenanceCodeType MaintenanceStandardCode
         {
             get
             {

@@ -6,7 +6,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     using System.Xml.Serialization;
     using System.IO;
     using System.Linq;
-    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
     
     public static class MessageDocumentType
@@ -33,6 +32,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             typeof(UserDefinedDataInstructionType),
             typeof(TotalHarvestedProductionType),
         };
+
+        /// <summary>
+        /// The message root types of this version.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
 
         public static Type GetTypeByName(string name) =>
             _rootTypes.Get(name);

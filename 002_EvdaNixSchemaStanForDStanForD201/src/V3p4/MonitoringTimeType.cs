@@ -92,7 +92,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 			if (x.Item.IsT0)
 			{	
 				// With no list to search, only OperatorKey is filled.
-				if (Transform.IsNullOrEmpty(ys))
+				if (StanForD2010.Transform.IsNullOrEmpty(ys))
 					return;
 				
 				var key = x.Item.AsT0;

@@ -1,6 +1,7 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     using System;
     using System.Xml.Serialization;
+    using RawSerializer = BaseSerializer<OperationalMonitoringType>;
 
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -111,11 +112,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
             else
             {
-                return EvdaNix.Schema.StanForD.StanForD2010.Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.OperationalMonitoringType.Deserialize(stream, version));
+                return Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.OperationalMonitoringType.Deserialize(stream, version));
             }
         }
 
-        IMessageHeaderType IOperationalMonitoringType.OperationalMonitoringHeader
+        StanForD2010.IMessageHeaderType IOperationalMonitoringType.OperationalMonitoringHeader
         {
             get
             {
@@ -127,7 +128,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IMachineOperationalMonitoringType[] IOperationalMonitoringType.Machine
+        StanForD2010.IMachineOperationalMonitoringType[] IOperationalMonitoringType.Machine
         {
             get
             {

@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private ContactInformationType contactInformationField;
 
-        IUserIDType FAG.V2p1.IHasOperatorUserID.OperatorUserID { 
+        V2p1.IUserIDType FAG.V2p1.IHasOperatorUserID.OperatorUserID { 
             get {
                 return this.OperatorUserID;
             }

@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 	/// time types, it has no constructors that convert from other versions.
 	/// </summary>
 	[SerializableAttribute(), DebuggerStepThrough(), DesignerCategoryAttribute("code"), GeneratedCodeAttribute("xsd", "4.8.3928.0"), XmlType(Namespace = "urn:skogforsk:stanford2010")]
-	public class OperatorLoginTimeType : IOperatorLoginTimeType, INotifyPropertyChanged
+	public class OperatorLoginTimeType : IOperatorLoginTimeType, INotifyPropertyChanged, V2p1.IOperatorLoginTimeType
 	{
 	
 		/// <summary>
@@ -37,8 +37,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 		/// Assigning a coordinates object of another class through the interface stores null,
 		/// because of the "as" cast.
 		/// </summary>
-		ICoordinatesType IOperatorLoginTimeType.OperatorLogInCoordinates { get => OperatorLogInCoordinates; set => OperatorLogInCoordinates = value as CoordinatesType; }
-		ICoordinatesType IOperatorLoginTimeType.OperatorLogOutCoordinates { get => OperatorLogOutCoordinates; set => OperatorLogOutCoordinates = value as CoordinatesType; }
+		StanForD2010.ICoordinatesType IOperatorLoginTimeType.OperatorLogInCoordinates { get => OperatorLogInCoordinates; set => OperatorLogInCoordinates = value as CoordinatesType; }
+		StanForD2010.ICoordinatesType IOperatorLoginTimeType.OperatorLogOutCoordinates { get => OperatorLogOutCoordinates; set => OperatorLogOutCoordinates = value as CoordinatesType; }
 		
 		///<remarks><para>FDS007676</para></remarks>
 		[XmlElement(DataType = "positiveInteger", Order = 0)]

@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 		/// The interface view wraps each stored object in a OneOf, and its setter stores each
 		/// OneOf's Value.
 		/// </summary>
-		OneOf<IForwarderDataType, IHarvesterDataType>[] IOtherMachineDataType.Items { get => Transform.AsOneOf<IForwarderDataType, IHarvesterDataType>(Items); set => Items = Transform.To(value, x => x.Value); }
+		OneOf<IForwarderDataType, IHarvesterDataType>[] IOtherMachineDataType.Items { get => StanForD2010.Transform.AsOneOf<IForwarderDataType, IHarvesterDataType>(Items); set => Items = StanForD2010.Transform.To(value, x => x.Value); }
 	
 		///<remarks><para>FDS007997</para></remarks>
 		[XmlElement(DataType = "nonNegativeInteger", Order = 0)]

@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 				CarrierRepairReasonType x => Transform.To((V2p1.ICarrierRepairReasonType) x),
 				HarvestingHeadRepairReasonType x => Transform.To((IHarvestingHeadRepairReasonType) x),
 				LoaderLinkageRepairReasonType x => Transform.To((V2p1.ILoaderLinkageRepairReasonType) x),
-				OtherRepairReasonType x => Transform.To((IOtherRepairReasonType) x),
+				OtherRepairReasonType x => Transform.To(x),
 				_ => default
 			};
 			// The first three cases are stored as given. Only the other repair reason is converted

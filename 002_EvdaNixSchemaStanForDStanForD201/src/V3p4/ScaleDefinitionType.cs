@@ -25,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 
         private string scaleCertificateField;
 
-        IScaleCategoryType IScaleDefinitionType.ScaleCategory { get => Transform.To(this.ScaleCategory); set => this.ScaleCategory = Transform.To(value); }
+        IScaleCategoryType StanForD2010.IScaleDefinitionType.ScaleCategory { get => Transform.To(this.ScaleCategory); set => this.ScaleCategory = Transform.To(value); }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class SingleTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISingleTreeFelledStemType, ISingleTreeFelledStemType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SingleTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISingleTreeFelledStemType, ISingleTreeFelledStemType, IFelledStem, System.ComponentModel.INotifyPropertyChanged {
         
         private string dBHField;
         

@@ -57,7 +57,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             set => EstonianVolumeParameters = value as EstonianVolumeParametersType;
         }
 
-        IStemCodeType[] V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode {
+        V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode {
             get => StemCode;
             set => StemCode = value as StemCodeType[];
         }

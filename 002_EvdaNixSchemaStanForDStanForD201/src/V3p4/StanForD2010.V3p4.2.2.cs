@@ -4,7 +4,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthCalibrationType : CommonCalibrationValuesType {
+    public class LengthCalibrationType : CommonCalibrationValuesType, ILengthCalibrationType {
         
         private CalibrationReasonType lengthCalibrationReasonField;
         
@@ -13,6 +13,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         private LengthCalibrationAdjustmentType[] lengthCalibrationAdjustmentField;
         
         private LengthCalibrationAdjustmentButtLogType lengthCalibrationAdjustmentButtLogField;
+
+        ICalibrationReasonType ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+        ILengthCalibrationAdjustmentType[] ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+        ILengthCalibrationAdjustmentButtLogType ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CalibrationReasonType LengthCalibrationReason {
@@ -63,53 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemHarvestingQualityControlType : StemType {
-        
-        private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
-        
-        private ControlStemInfoType controlStemInfoField;
-        
-        private SingleTreeProcessedStemHarvestingQualityControlType itemField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("ControlMeasurementDefinition", Order=0)]
-        public ControlMeasurementDefinitionType[] ControlMeasurementDefinition {
-            get {
-                return this.controlMeasurementDefinitionField;
-            }
-            set {
-                this.controlMeasurementDefinitionField = value;
-                this.RaisePropertyChanged("ControlMeasurementDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ControlStemInfoType ControlStemInfo {
-            get {
-                return this.controlStemInfoField;
-            }
-            set {
-                this.controlStemInfoField = value;
-                this.RaisePropertyChanged("ControlStemInfo");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("SingleTreeProcessedStem", Order=2)]
-        public SingleTreeProcessedStemHarvestingQualityControlType Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
-            }
-        }
-    }
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogHarvestingQualityControlType : LogType {
+    public class LogHarvestingQualityControlType : LogType, ILogHarvestingQualityControlType {
         
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         
@@ -120,6 +78,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         private string logLengthClassField;
         
         private string logDiameterClassField;
+
+        ILogMeasurementHarvestingQualityControlType[] ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
         
         [System.Xml.Serialization.XmlElementAttribute("LogMeasurement", Order=0)]
         public LogMeasurementHarvestingQualityControlType[] LogMeasurement {

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class TrackCoordinatesType : CoordinatesType {
+    public partial class TrackCoordinatesType : CoordinatesType, ITrackCoordinatesType {
         
         private object trackingKeyField;
         
@@ -391,43 +391,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             set {
                 this.itemsField = value;
                 this.RaisePropertyChanged("Items");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType {
-        
-        private UserIDType[] deliveryUserIDField;
-        
-        private UserIDType[] locationUserIDField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("DeliveryUserID", Order=0)]
-        public UserIDType[] DeliveryUserID {
-            get {
-                return this.deliveryUserIDField;
-            }
-            set {
-                this.deliveryUserIDField = value;
-                this.RaisePropertyChanged("DeliveryUserID");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("LocationUserID", Order=1)]
-        public UserIDType[] LocationUserID {
-            get {
-                return this.locationUserIDField;
-            }
-            set {
-                this.locationUserIDField = value;
-                this.RaisePropertyChanged("LocationUserID");
             }
         }
     }

@@ -1,8 +1,6 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     using System.Xml.Serialization;
     using EvdaNix.Schema.StanForD.StanForD2010;
-    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-    using EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 
     /// <remarks/>
@@ -81,7 +79,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private UserIDType speciesGroupUserIDField;
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get => this.SpeciesGroupUserID;
             set => this.SpeciesGroupUserID = value as UserIDType;
         }
@@ -105,18 +103,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class ObjectDefinitionObjectInstructionType : ObjectDefinitionType, IObjectDefinitionObjectInstructionType {
+    public partial class ObjectDefinitionObjectInstructionType : ObjectDefinitionType, V2p1.IObjectDefinitionObjectInstructionType {
 
         private UserIDType[] productUserIDField;
 
         private UserIDType[] diameterSectionUserIDField;
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID {
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID {
             get => this.ProductUserID;
             set => this.ProductUserID = value as UserIDType[];
         }
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID {
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID {
             get => this.DiameterSectionUserID;
             set => this.DiameterSectionUserID = value as UserIDType[];
         }
@@ -161,12 +159,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             set => this.AuditingOrganisation = value as ContactInformationType;
         }
 
-        IUserIDType V2p1.IHasObjectUserID.ObjectUserID {
+        V2p1.IUserIDType V2p1.IHasObjectUserID.ObjectUserID {
             get => this.ObjectUserID;
             set => this.ObjectUserID = value as UserIDType;
         }
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject {
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject {
             get => this.RealEstateIDObject;
             set => this.RealEstateIDObject = value as RealEstateIDObjectType;
         }
@@ -207,7 +205,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class CarrierRepairReasonType : System.ComponentModel.INotifyPropertyChanged, ICarrierRepairReasonType {
+    public partial class CarrierRepairReasonType : System.ComponentModel.INotifyPropertyChanged, V2p1.ICarrierRepairReasonType {
         
         private object itemField;
 
@@ -404,7 +402,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class CombinedMachineWorkTimeType : System.ComponentModel.INotifyPropertyChanged, ICombinedMachineWorkTimeType {
+    public partial class CombinedMachineWorkTimeType : System.ComponentModel.INotifyPropertyChanged, ICombinedMachineWorkTimeType, V2p1.ICombinedMachineWorkTimeType {
         
         private string operatorKeyField;
         

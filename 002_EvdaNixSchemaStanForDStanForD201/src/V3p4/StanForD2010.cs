@@ -62,7 +62,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IDeliveryDefinitionWithDetailsType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.DeliveryDefinition {
+        StanForD2010.IDeliveryDefinitionWithDetailsType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.DeliveryDefinition {
             get {
                 return this.DeliveryDefinition;
             }
@@ -71,7 +71,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        ILoadType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.Load {
+        StanForD2010.ILoadType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.Load {
             get {
                 return this.Load;
             }
@@ -80,7 +80,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IForwardingStatusType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.ForwardingStatus {
+        StanForD2010.IForwardingStatusType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.ForwardingStatus {
             get {
                 return this.ForwardingStatus;
             }
@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IScaleDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.ScaleDefinition {
+        StanForD2010.IScaleDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.ScaleDefinition {
             get {
                 return this.ScaleDefinition;
             }
@@ -107,7 +107,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IDataTableGroupProductionType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.UserDefinedData {
+        StanForD2010.IDataTableGroupProductionType[] EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType.UserDefinedData {
             get {
                 return this.UserDefinedData;
             }
@@ -211,7 +211,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class PartialLoadType : object, System.ComponentModel.INotifyPropertyChanged, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType, EvdaNix.Schema.StanForD.StanForD2010.IPartialLoadType {
+    public class PartialLoadType : object, System.ComponentModel.INotifyPropertyChanged, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType, EvdaNix.Schema.StanForD.StanForD2010.IPartialLoadType, IPartialLoadType {
         
         private string partialLoadKeyField;
         
@@ -258,7 +258,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        ILoadVolumeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType.LoadVolume {
+        V2p1.ILoadVolumeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType.LoadVolume {
             get {
                 return this.LoadVolume;
             }
@@ -456,7 +456,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
+        V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
             get {
                 return this.SpeciesGroupInfo;
             }
@@ -474,7 +474,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }
@@ -483,7 +483,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
+        V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
             get {
                 return this.SpeciesGroupVersion;
             }
@@ -492,7 +492,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition {
+        StanForD2010.IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition {
             get {
                 return this.StemTypeDefinition;
             }
@@ -553,7 +553,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
+        V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
             get {
                 return this.ProductInfo;
             }
@@ -562,7 +562,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
+        V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
             get {
                 return this.ProductVersion;
             }
@@ -589,7 +589,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }
@@ -641,7 +641,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private UserIDType[] productUserIDField;
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs.ProductUserID {
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs.ProductUserID {
             get {
                 return this.ProductUserID;
             }
@@ -682,7 +682,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID {
             get {
                 return this.ProductUserID;
             }
@@ -764,7 +764,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private UserIDType[] locationUserIDField;
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID {
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID {
             get {
                 return this.DeliveryUserID;
             }

@@ -45,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         public static StanForD2010EnvelopeType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform ? MessageDocumentType.DeserializeFromString<StanForD2010EnvelopeType>(data, isBase64, version, DeserializeAndTransformFunction) : Serializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
         internal static StanForD2010EnvelopeType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
-            if (version == null) version = StanForD2010.V3p4.Serializer.GetVersion(stream);
+            if (version == null) version = StanForD2010.Serializer.GetVersion(stream);
             return version == "3.4" ? Serializer<StanForD2010EnvelopeType>.Deserialize(stream) : Transform.To(EvdaNix.Schema.StanForD.StanForD2010.Common.StanForD2010EnvelopeType.Deserialize(stream, version));
         }
 

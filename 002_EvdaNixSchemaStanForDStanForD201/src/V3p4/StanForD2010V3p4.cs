@@ -241,7 +241,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         private string speciesGroupKeyField;
         
-        IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode
+        V3p0.IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode
         {
             get => this.StemCode;
             set => this.StemCode = value as StemCodeType[];
@@ -607,7 +607,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             set => this.ProductDestination = value as ContactInformationType[]; 
         }
         
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
+        V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
         {
             get => this.ProductInfo; 
             set => this.ProductInfo = value as InfoType; 
@@ -619,13 +619,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             set => this.ProductMatrixes = value as ProductMatrixType; 
         }
         
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
+        V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
         {
             get => this.ProductVersion; 
             set => this.ProductVersion = value as VersionType; 
         }
         
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get => this.SpeciesGroupUserID; 
             set => this.SpeciesGroupUserID = value as UserIDType; 
@@ -660,7 +660,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
             set => this.Item = value as ClassifiedProductDefinitionProductInstructionType; 
         }
         
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID
         {
             get => this.ProductUserID; 
             set => this.ProductUserID = value as UserIDType; 

@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class StemCodeType : IStemCodeType {
+    public partial class StemCodeType : IStemCodeType, V3p0.IStemCodeType {
         
         private bool modificationRestrictedField;
         

@@ -3,7 +3,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
-    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 	using StanForD2010;
 	
 	/// <remarks/>

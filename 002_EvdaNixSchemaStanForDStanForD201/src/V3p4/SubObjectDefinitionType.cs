@@ -38,12 +38,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 			set => Extension = value as ExtensionType;
 		}
 
-		IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
+		V2p1.IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
 			get => SubObjectUserID;
 			set => SubObjectUserID = value as UserIDType;
 		}
 		
-		IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
+		V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
 			get => RealEstateIDSubObject;
 			set => RealEstateIDSubObject = value as RealEstateIDObjectType;
 		}

@@ -3,7 +3,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     using System;
     using System.Xml;
     using System.Xml.Serialization;
-    using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -240,12 +240,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 : Transform.To(Common.TotalHarvestedProductionType.Deserialize(stream, version)) as TotalHarvestedProductionType;
         }
 
-        IMessageHeaderType ITotalHarvestedProductionType.TotalHarvestedProductionHeader 
+        StanForD2010.IMessageHeaderType ITotalHarvestedProductionType.TotalHarvestedProductionHeader 
         {
             get => TotalHarvestedProductionHeader;
             set => TotalHarvestedProductionHeader = value as MessageHeaderType;
         }
-        IMachineTotalHarvestedProductionType[] ITotalHarvestedProductionType.Machine 
+        StanForD2010.IMachineTotalHarvestedProductionType[] ITotalHarvestedProductionType.Machine 
         {
             get => Machine;
             set => Machine = value as MachineTotalHarvestedProductionType[];

@@ -1,7 +1,6 @@
 using System.Linq;
 using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010;
-using EvdaNix.Schema.Me;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 {
@@ -286,7 +285,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 		/// <summary>
 		/// A null entry short-circuits the whole chain and maps to a null element.
 		/// </summary>
-		public static UserIDType[] To(this V4p0.IProductUserIDsType xs) => xs?.ProductUserID?.To(x => x?.Value.To<UserIDType>());
+		public static UserIDType[] To(this IProductUserIDsType xs) => xs?.ProductUserID?.To(x => x?.Value.To<UserIDType>());
 
 		public static CarrierRepairReasonType To(this ICarrierRepairReasonType x)
 		{
@@ -419,7 +418,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 		/// <summary>
 		/// Miscellaneousother is passed to EnumHelper as the fallback code for this conversion.
 		/// </summary>
-		public static DisturbanceCodeType To(this V2p1.IDisturbanceTypeDisturbanceStandardCode x) => EnumHelper.To(x.Value, DisturbanceCodeType.Miscellaneousother);
+		public static DisturbanceCodeType To(this IDisturbanceTypeDisturbanceStandardCode x) => EnumHelper.To(x.Value, DisturbanceCodeType.Miscellaneousother);
 		public static DisturbanceType To(this IDisturbanceType x)
 		{
 			switch (x)

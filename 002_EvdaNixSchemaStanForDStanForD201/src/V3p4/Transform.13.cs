@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// The species group key is copied only when it is marked specified. Otherwise it stays
         /// null even if the field holds a value.
         /// </summary>
-        public static HarvesterDataType To(this V4p0.IHarvesterDataType x) => IsDefault(x) ? null : new HarvesterDataType {TotalVolumeOfHarvestedLogs = To(x.TotalVolumeOfHarvestedLogs), NumberOfHarvestedStems = x.NumberOfHarvestedStems, ProcessingCategory = To(x.ProcessingCategory), SpeciesGroupKey = x.SpeciesGroupKeySpecified ? ToStr(x.SpeciesGroupKey) : null};
+        public static HarvesterDataType To(this V4p0.IHarvesterDataType x) => IsDefault(x) ? null : new HarvesterDataType {TotalVolumeOfHarvestedLogs = To(x.TotalVolumeOfHarvestedLogs), NumberOfHarvestedStems = x.NumberOfHarvestedStems, ProcessingCategory = To(x.ProcessingCategory), SpeciesGroupKey = x.SpeciesGroupKeySpecified ? StanForD2010.Transform.ToStr(x.SpeciesGroupKey) : null};
 
         public static MachineOperationalMonitoringType To(this StanForD2010.IMachineOperationalMonitoringType x, IModificationDateType modificationDate)
         {
@@ -129,7 +129,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// A code that does not parse as MaintenanceCodeType maps to NaN rather than failing.
         /// </summary>
-        public static MaintenanceCodeType To(this V4p0.IMaintenanceTypeMaintenanceStandardCode x) => EnumHelper.TryParse(x.Value, out MaintenanceCodeType y) ? y : MaintenanceCodeType.NaN;
+        public static MaintenanceCodeType To(this IMaintenanceTypeMaintenanceStandardCode x) => EnumHelper.TryParse(x.Value, out MaintenanceCodeType y) ? y : MaintenanceCodeType.NaN;
 
         public static MaintenanceType To(this IMaintenanceType x)
         {
@@ -171,7 +171,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// The newer format's settings key is converted with ToStr, while the older format's key is
         /// copied directly.
         /// </summary>
-        public static MonitoringSettingsType To(this V4p0.IMonitoringSettingsType x) => IsDefault(x) ? null : new MonitoringSettingsType {MonitoringFilterTimeDown = x.MonitoringFilterTimeDown, MonitoringFilterTimeRun = x.MonitoringFilterTimeRun, MonitoringFilterTimeMinimum = x.MonitoringFilterTimeMinimum, MonitoringSettingsKey = ToStr(x.MonitoringSettingsKey)};
+        public static MonitoringSettingsType To(this V4p0.IMonitoringSettingsType x) => IsDefault(x) ? null : new MonitoringSettingsType {MonitoringFilterTimeDown = x.MonitoringFilterTimeDown, MonitoringFilterTimeRun = x.MonitoringFilterTimeRun, MonitoringFilterTimeMinimum = x.MonitoringFilterTimeMinimum, MonitoringSettingsKey = StanForD2010.Transform.ToStr(x.MonitoringSettingsKey)};
 
         public static MonitoringSettingsType[] To(this IMonitoringSettingsType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
 
@@ -181,9 +181,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         public static object To(this OneOf<ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, ILoaderLinkageRepairReasonType, IOtherRepairReasonType> x) => x.Match<object>(y => To(y), y => To(y), y => To(y), y => (object)To(y));
 
-        public static object To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x) => x.Match<object>(y => To(y), y => To(y));
+        public static object To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x) => x.Match<object>(y => To(y), y => To(y));
 
-        public static object[] To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs) => StanForD2010.Transform.To(xs, x => To(x));
+        public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs) => StanForD2010.Transform.To(xs, x => To(x));
 
         public static object To(this OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> x) => x.Match<object>(y => To(y), y => To(y), y => To(y), y => To(y));
 
@@ -236,13 +236,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                                     // gives 09:00:00. Later entries do not change it.
                                     CombinedMachineWorkTime = new CombinedMachineWorkTimeType
                                     {
-                                        OperatorKey = ToStr((x as V4p0.IIndividualMachineWorkTimeType).OperatorKey),
+                                        OperatorKey = StanForD2010.Transform.ToStr((x as V4p0.IIndividualMachineWorkTimeType).OperatorKey),
                                         StartTime = (x as V4p0.IIndividualMachineWorkTimeType).MonitoringStartTime,
-                                        ObjectKey = ToStr((x as V4p0.IIndividualMachineWorkTimeType).ObjectKey),
-                                        SubObjectKey = ToStr((x as V4p0.IIndividualMachineWorkTimeType).SubObjectKey),
-                                        MonitoringSettingsKey = ToStr((x as V4p0.IIndividualMachineWorkTimeType).MonitoringSettingsKey),
+                                        ObjectKey = StanForD2010.Transform.ToStr((x as V4p0.IIndividualMachineWorkTimeType).ObjectKey),
+                                        SubObjectKey = StanForD2010.Transform.ToStr((x as V4p0.IIndividualMachineWorkTimeType).SubObjectKey),
+                                        MonitoringSettingsKey = StanForD2010.Transform.ToStr((x as V4p0.IIndividualMachineWorkTimeType).MonitoringSettingsKey),
                                         OtherMachineData = To(x.OtherMachineData),
-                                        CombinedEndTime = AddSeconds((x as V4p0.IIndividualMachineWorkTimeType).MonitoringStartTime, (x as V4p0.IIndividualMachineWorkTimeType).MonitoringTimeLength),
+                                        CombinedEndTime = StanForD2010.Transform.AddSeconds((x as V4p0.IIndividualMachineWorkTimeType).MonitoringStartTime, (x as V4p0.IIndividualMachineWorkTimeType).MonitoringTimeLength),
                                         Extension = V4p0.MonitoringTimeTypeExtension.Remove(To(x.Extension), "CombinedMachineWorkTimeType")
                                     };
 
@@ -345,7 +345,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         public static OtherMachineDownTimeType To(this V4p0.IOtherMachineDownTimeType x) => x == null ? null : new OtherMachineDownTimeType {OtherMachineDownTimeStandardCode = To(x.OtherMachineDownTimeStandardCode), OtherMachineDownTimeManufacturerCode = To(x.OtherMachineDownTimeManufacturerCode)};
 
-        public static OtherMachineDownTimeCodeCategoryType To(this V4p0.IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode x) => EnumHelper.To<OtherMachineDownTimeCodeCategoryType>(x.Value);
+        public static OtherMachineDownTimeCodeCategoryType To(this IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode x) => EnumHelper.To<OtherMachineDownTimeCodeCategoryType>(x.Value);
 
         public static SparePartsType To(this ISparePartsType x) => IsDefault(x) ? null : new SparePartsType {SparePartIdentity = x.SparePartIdentity, SparePartDescription = x.SparePartDescription, SparePartsNoOfItems = x.SparePartsNoOfItems};
 

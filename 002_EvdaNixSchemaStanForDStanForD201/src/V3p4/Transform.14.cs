@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using V1p0=EvdaNix.Schema.StanForD.StanForD2010.V1p0;
-using V2p0=EvdaNix.Schema.StanForD.StanForD2010.V2p0;
 using V2p1=EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3p0=EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using V3p1=EvdaNix.Schema.StanForD.StanForD2010.V3p1;

@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// A matrix diameter record keeps only its bark deduction when mapped onto GermanType.
         /// </summary>
-        public static GermanType To(this IMatrixDiameterType x)
+        public static GermanType To(this V4p0.IMatrixDiameterType x)
             => IsDefault(x) ? GermanType.GetDefault() : new GermanType { BarkDeduction = x.BarkDeduction.To() };
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// A logistic distance-diameter record maps onto the bark-model type with the same six
         /// coefficients a1 to b3. It falls back to the same default as the overload below.
         /// </summary>
-        public static LogisticTypeBarkModelType To(this ILogisticDistanceDiameterType x)
+        public static LogisticTypeBarkModelType To(this V4p0.ILogisticDistanceDiameterType x)
             => IsDefault(x) ? LogisticTypeBarkModelType.GetDefault() : new LogisticTypeBarkModelType { a1 = x.a1, a2 = x.a2, a3 = x.a3, b1 = x.b1, b2 = x.b2, b3 = x.b3 };
 
         public static LogisticTypeBarkModelType To(this ILogisticTypeBarkModelType x)
@@ -278,7 +278,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// V4p0 is tried before V2p1. A definition matching neither gives null.
         /// </summary>
-        public static ScaleDefinitionType To(this IScaleDefinitionType x)
+        public static ScaleDefinitionType To(this StanForD2010.IScaleDefinitionType x)
             => (x as V4p0.IScaleDefinitionType)?.To() ?? ((x as V2p1.IScaleDefinitionType)?.To());
 
         /// <summary>
@@ -287,6 +287,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// </summary>
         public static ScaleDefinitionType To(this V2p1.IScaleDefinitionType x)
             => IsDefault(x) ? null : new ScaleDefinitionType { ScaleKey = x.ScaleKey.IsRequired(), ScaleID = x.ScaleID.IsRequired(), ScaleModel = x.ScaleModel.IsRequired(), ScaleCategory = x.ScaleCategory.To(), ScaleApplicationVersion = x.ScaleApplicationVersion.IsRequired(), ScaleCertificate = x.ScaleCertificate.To() };
+
+        /// <summary>
+        /// Elements go through the scale dispatcher above, so unmatched versions become null entries.
+        /// </summary>
+        public static ScaleDefinitionType[] To(this StanForD2010.IScaleDefinitionType[] xs)
+            => StanForD2010.Transform.To(xs, x => x.To());
 
     }
 }

@@ -32,7 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// instance.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.Skogforsk2004ScotsPineType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.INonLinearLatitudeType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.V4p0.INonLinearLatitudeType x ) =>
 			F.IsDefault( x ) ? EvdaNix.Schema.StanForD.StanForD2010.V3p4.Skogforsk2004ScotsPineType.Empty() :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.Skogforsk2004ScotsPineType {
 				Latitude = x.Latitude,
@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// A default source gives null here, while the latitude-based overload above gives Empty().
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.Skogforsk2004ScotsPineType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISkogforsk2004ScotsPineType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISkogforsk2004ScotsPineType x ) =>
 			F.IsDefault( x ) ? null :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.Skogforsk2004ScotsPineType {
 				Latitude = x.Latitude,
@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 
 		#region SoundKnotFunctionType
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SoundKnotFunctionType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISoundKnotFunctionType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISoundKnotFunctionType x ) =>
 			F.IsDefault( x ) ? null :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.SoundKnotFunctionType {
 				ConstantA = x.ConstantA,
@@ -68,7 +68,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		#region SpeciesGroupDefinitionWithDetailsAndKeyType
 		/// <summary>To latest of last version</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISpeciesGroupDefinitionWithDetailsAndKeyType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType x ) {
 				// The first matching case wins, so if one source interface derives from another,
 				// the derived one must stay above it. A null input or an implementation of another
 				// version matches no case and returns null.
@@ -153,11 +153,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 				SpeciesGroupKey = x.SpeciesGroupKey
 			};
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISpeciesGroupDefinitionWithDetailsAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType>
 				( xs, x => x.To() );
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x ) {
 				// Only V4p0 sources are handled; every other implementation, and null, returns
 				// null.
 				switch( x ) {
@@ -194,8 +194,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 				SpeciesGroupKey = F.ToStr( x.SpeciesGroupKey )
 			};
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType>
 				( xs, x => x.To() );
 		#endregion
 		#region StemCodeType
@@ -204,15 +204,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// container.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemCodeType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemCodeType x ) =>
 			F.IsDefault( x ) ? null :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType {
 				modificationRestricted = x.modificationRestricted,
 				Value = x.Value
 			};
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemCodeType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemCodeType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemCodeType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.IStemCodeType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType>
 				( xs, x => x.To() );
 		/// <summary>
 		/// Each StemCodeType takes modificationRestricted from the enclosing StemCodes container,
@@ -221,13 +221,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// StemCodeType, with Value null.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemCodesType x ) =>
-			x?.StemCode?.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemCodeSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType>( y => new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType() { Value = y?.Value, modificationRestricted = x.modificationRestricted } );
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemCodesType x ) =>
+			x?.StemCode?.To<EvdaNix.Schema.StanForD.StanForD2010.IStemCodeSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType>( y => new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemCodeType() { Value = y?.Value, modificationRestricted = x.modificationRestricted } );
 		#endregion
 		#region StemGradeType
 		/// <summary>To latest</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemGradeType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemGradeType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType x ) =>
 			F.IsDefault( x ) ? EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemGradeType.GetDefault() :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemGradeType {
 				GradeValue = To( x.GradeValue )
@@ -237,27 +237,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// default grade instead of null. The same default value is also passed to F.To.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemGradeType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemGradeType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemGradeType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemGradeType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemGradeType>
 				( xs, x => x.To(), StemGradeType.GetDefault() );
 		#endregion
 		#region StemTypeDefinitionType
 		/// <summary>To latest</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemTypeDefinitionType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemTypeDefinitionType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType x ) =>
 			F.IsDefault( x ) ? null :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemTypeDefinitionType {
 				StemTypeCode = F.IsRequired( x.StemTypeCode ),
 				StemTypeName = F.IsRequired( x.StemTypeName ),
 			};
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemTypeDefinitionType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemTypeDefinitionType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.IStemTypeDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemTypeDefinitionType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.StemTypeDefinitionType>
 				( xs, x => x.To() );
 		#endregion
 		#region SubObjectDefinitionType
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISubObjectDefinitionType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType x ) {
 				// The first matching case wins; null and unlisted versions return null.
 				switch( x ) {
 					case EvdaNix.Schema.StanForD.StanForD2010.V4p0.ISubObjectDefinitionType a: return a.To();
@@ -294,14 +294,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 				Extension = To( x.Extension ),
 			};
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISubObjectDefinitionType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISubObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionType>
 				( xs, x => x.To() );
 		#endregion
 		#region SubObjectDefinitionMachineType
 		/// <summary>To latest of last</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionMachineType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISubObjectDefinitionMachineType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType x ) {
 				// The first matching case wins; null and unlisted versions return null.
 				switch( x ) {
 					case EvdaNix.Schema.StanForD.StanForD2010.V4p0.ISubObjectDefinitionMachineType a: return a.To();
@@ -343,8 +343,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 				SubObjectKey = F.ToStr( x.SubObjectKey )
 			};
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionMachineType[]
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISubObjectDefinitionMachineType[] xs ) =>
-			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionMachineType>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SubObjectDefinitionMachineType>
 				( xs, x => x.To() );
 		#endregion
 
@@ -355,7 +355,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// FactorB.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SwedishZaccoType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IConsolidatedFunctionType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IConsolidatedFunctionType x ) =>
 			F.IsDefault( x ) || !F.IsSwedishZacco( x ) ? null :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.SwedishZaccoType {
 				ConstantA = x.a0,
@@ -366,7 +366,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// never null here.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SwedishZaccoType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.ISwedishZaccoType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.ISwedishZaccoType x ) =>
 			F.IsDefault( x ) ? EvdaNix.Schema.StanForD.StanForD2010.V3p4.SwedishZaccoType.GetDefault() :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.SwedishZaccoType {
 				ConstantA = x.ConstantA,
@@ -376,7 +376,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		#region UnclassifiedProductDefinitionMachineType
 		/// <summary>To latest of last version</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.UnclassifiedProductDefinitionMachineType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IUnclassifiedProductDefinitionMachineType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IUnclassifiedProductDefinitionMachineType x ) {
 				// The first matching case wins, so keep a derived source interface above its base.
 				// Null and unlisted versions return null.
 				switch( x ) {
@@ -452,7 +452,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// Callers that must always emit the element pass true.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.UserIDType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IUserIDType x, bool required = false ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IUserIDType x, bool required = false ) =>
 			F.IsDefault( x ) ? ( required ? new EvdaNix.Schema.StanForD.StanForD2010.V3p4.UserIDType() : null ) :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.UserIDType {
 				agency = To( x.agency ),
@@ -463,7 +463,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		#region VersionType
 		/// <summary>To latest</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.VersionType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IVersionType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IVersionType x ) =>
 			F.IsDefault( x ) ? null :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.VersionType {
 				modificationRestricted = x.modificationRestricted,
@@ -473,7 +473,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		#region VolumeDiameterCategoryBaseType
 		/// <summary>To latest</summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryBaseType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IVolumeDiameterCategoryBaseType x ) =>
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IVolumeDiameterCategoryBaseType x ) =>
 			F.IsDefault( x ) ? EvdaNix.Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryBaseType.GetDefault() :
 			new EvdaNix.Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryBaseType {
 				volumeDiameterTopPosition = x.volumeDiameterTopPosition,
@@ -485,7 +485,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		// EnumTo...
 		//
 		#region AgencyType
-		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.IAgencyType
+		public static EvdaNix.Schema.StanForD.StanForD2010.IAgencyType
 			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.AgencyType x ) {
 				// Values without a case throw NotSupportedException. Any member added to either
 				// enum needs a case in both directions, here and in the reverse conversion below.
@@ -505,7 +505,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// missing from either switch throws only in that direction.
 		/// </summary>
 		public static AgencyType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IAgencyType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IAgencyType x ) {
 				switch( x ) {
 					case IAgencyType.Buyer: return AgencyType.Buyer;
 					case IAgencyType.ForestOwner: return AgencyType.ForestOwner;
@@ -524,7 +524,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 		/// Adding a category to the source enum without a case here silently turns it into None.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType
-			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p4.IBarkFunctionCategoryType x ) {
+			To( this EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionCategoryType x ) {
 				switch( x ) {
 					case IBarkFunctionCategoryType.None: return BarkFunctionCategoryType.None;
 					case IBarkFunctionCategoryType.SwedishZacco: return BarkFunctionCategoryType.SwedishZacco;

@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// The V2p1 common definition has no presentation order, description or class, so those
         /// stay at their defaults. Info and version need the explicit generic target types, and
-        /// both ID fields are converted with isBuyer: false.
+        /// both ID fields are converted with required: false.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this StanForD2010.V2p1.ICommonProductDefinitionMachineType x)
             => !StanForD2010.Transform.IsDefault(x) ? new ClassifiedProductDefinitionMachineForwardedProductionType()
@@ -43,13 +43,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To<InfoType>(),
                 ProductVersion = x.ProductVersion.To<VersionType>(),
-                ProductBuyer = x.ProductBuyer.To(isBuyer: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
                 StemTypeCode = StanForD2010.Transform.To(x.StemTypeCode),
                 Extension = x.Extension.To(),
-                ProductUserID = x.ProductUserID.To(isBuyer: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
             } : null;
 
@@ -64,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
-                ProductBuyer = x.ProductBuyer.To(isBuyer: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -72,7 +72,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 Extension = x.Extension.To(),
                 ProductPresentationOrder = x.ProductPresentationOrder,
                 ProductDescription = x.ProductDescription,
-                ProductUserID = x.ProductUserID.To(isBuyer: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
             } : null;
 
@@ -86,7 +86,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
-                ProductBuyer = x.ProductBuyer.To(isBuyer: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -94,14 +94,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 Extension = x.Extension.To(),
                 ProductPresentationOrder = x.ProductPresentationOrder,
                 ProductDescription = x.ProductDescription,
-                ProductUserID = x.ProductUserID.To(isBuyer: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
                 ProductClass = x.ProductClass,
             } : null;
 
         /// <summary>
         /// Unlike older versions, the user ID goes through To&lt;UserIDType&gt;() instead of the
-        /// isBuyer overload. SpeciesGroupKey goes through ToStr like the other V4p0 keys.
+        /// required overload. SpeciesGroupKey goes through ToStr like the other V4p0 keys.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this StanForD2010.V4p0.IClassifiedProductDefinitionMachineForwardedProductionType x)
             => !StanForD2010.Transform.IsDefault(x) ? new ClassifiedProductDefinitionMachineForwardedProductionType()
@@ -110,7 +110,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
-                ProductBuyer = x.ProductBuyer.To(isBuyer: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -127,7 +127,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// The first matching case wins, so V4p0 is tested before V2p1. Any other implementation,
         /// and null, falls to default and maps to null, since type patterns never match null.
         /// </summary>
-        public static DataTableGroupForwardedProductionType To(this IDataTableGroupProductionType x)
+        public static DataTableGroupForwardedProductionType To(this StanForD2010.IDataTableGroupProductionType x)
         {
             switch (x)
             {
@@ -170,7 +170,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// The per-element call goes through the dispatcher above, so elements of an unknown
         /// version become null entries.
         /// </summary>
-        public static DataTableGroupForwardedProductionType[] To(this IDataTableGroupProductionType[] xs)
+        public static DataTableGroupForwardedProductionType[] To(this StanForD2010.IDataTableGroupProductionType[] xs)
             => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// Cases run newest first. An object matching several version interfaces gets the newest
         /// mapping, and anything unmatched, including null, maps to null.
         /// </summary>
-        public static DeliveryDefinitionWithDetailsType To(this IDeliveryDefinitionWithDetailsType x)
+        public static DeliveryDefinitionWithDetailsType To(this StanForD2010.IDeliveryDefinitionWithDetailsType x)
         {
             switch (x)
             {
@@ -211,7 +211,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             => !StanForD2010.Transform.IsDefault(x) ? new DeliveryDefinitionWithDetailsType()
             {
                 DeliveryKey = StanForD2010.Transform.IsRequired(x.DeliveryKey),
-                DeliveryUserID = x.DeliveryUserID.To(isBuyer: false),
+                DeliveryUserID = x.DeliveryUserID.To(required: false),
                 DeliveryName = StanForD2010.Transform.To(x.DeliveryName),
                 ModificationDate = x.ModificationDate.To(),
                 DeliveryInfo = x.DeliveryInfo.To<InfoType>(),
@@ -230,7 +230,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             => !StanForD2010.Transform.IsDefault(x) ? new DeliveryDefinitionWithDetailsType()
             {
                 DeliveryKey = StanForD2010.Transform.IsRequired(x.DeliveryKey),
-                DeliveryUserID = x.DeliveryUserID.To(isBuyer: false),
+                DeliveryUserID = x.DeliveryUserID.To(required: false),
                 DeliveryName = StanForD2010.Transform.To(x.DeliveryName),
                 ModificationDate = x.ModificationDate.To(),
                 DeliveryInfo = x.DeliveryInfo.To(),
@@ -270,13 +270,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// Elements go through the delivery dispatcher, so unmatched versions become null entries.
         /// </summary>
-        public static DeliveryDefinitionWithDetailsType[] To(this IDeliveryDefinitionWithDetailsType[] xs)
+        public static DeliveryDefinitionWithDetailsType[] To(this StanForD2010.IDeliveryDefinitionWithDetailsType[] xs)
             => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// V4p0 is tested first. Unmatched input and null map to null.
         /// </summary>
-        public static ForwardingStatusType To(this IForwardingStatusType x)
+        public static ForwardingStatusType To(this StanForD2010.IForwardingStatusType x)
         {
             switch (x)
             {
@@ -319,7 +319,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// Elements go through the forwarding status dispatcher; unmatched versions become null
         /// entries.
         /// </summary>
-        public static ForwardingStatusType[] To(this IForwardingStatusType[] xs)
+        public static ForwardingStatusType[] To(this StanForD2010.IForwardingStatusType[] xs)
             => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// V4p0 is tested first. Unmatched input and null map to null.
         /// </summary>
-        public static LoadType To(this ILoadType x)
+        public static LoadType To(this StanForD2010.ILoadType x)
         {
             switch (x)
             {
@@ -425,7 +425,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// <summary>
         /// Elements go through the load dispatcher; unmatched versions become null entries.
         /// </summary>
-        public static LoadType[] To(this ILoadType[] xs)
+        public static LoadType[] To(this StanForD2010.ILoadType[] xs)
             => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 LocationKey = x.LocationKey,
                 ObjectKey = x.ObjectKey,
                 SubObjectKey = x.SubObjectKey,
-                LocationUserID = x.LocationUserID.To(isBuyer: false),
+                LocationUserID = x.LocationUserID.To(required: false),
                 LocationName = x.LocationName,
                 LocationInfo = x.LocationInfo.To<InfoType>(),
                 LocationVersion = x.LocationVersion.To<VersionType>(),
@@ -515,7 +515,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 LocationKey = x.LocationKey,
                 ObjectKey = x.ObjectKey,
                 SubObjectKey = x.SubObjectKey,
-                LocationUserID = x.LocationUserID.To(isBuyer: false),
+                LocationUserID = x.LocationUserID.To(required: false),
                 LocationName = x.LocationName,
                 LocationInfo = x.LocationInfo.To(),
                 LocationVersion = x.LocationVersion.To(),

@@ -203,15 +203,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
         #region IAttachmentRepairReasonType
         public static HarvestingHeadElectricalRepairReasonCodeType To(
-            this IAttachmentRepairReasonTypeElectricalCode x)
+            this Frt.IAttachmentRepairReasonTypeElectricalCode x)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(x.Value);
 
         public static HarvestingHeadHydraulicsRepairReasonCodeType To(
-            this IAttachmentRepairReasonTypeHydraulicsCode x)
+            this Frt.IAttachmentRepairReasonTypeHydraulicsCode x)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(x.Value);
 
         public static HarvestingHeadMechanicalRepairReasonCodeType To(
-            this IAttachmentRepairReasonTypeMechanicalCode x)
+            this Frt.IAttachmentRepairReasonTypeMechanicalCode x)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(x.Value);
 
         /// <summary>
@@ -246,17 +246,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// lets a null first element through to EnumHelper.
         /// </summary>
         public static HarvestingHeadElectricalRepairReasonCodeType To(
-            this IAttachmentRepairReasonTypeElectricalCode[] xs)
+            this Frt.IAttachmentRepairReasonTypeElectricalCode[] xs)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(
                 xs.First()?.Value);
 
         public static HarvestingHeadHydraulicsRepairReasonCodeType To(
-            this IAttachmentRepairReasonTypeHydraulicsCode[] xs)
+            this Frt.IAttachmentRepairReasonTypeHydraulicsCode[] xs)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(
                 xs.First()?.Value);
 
         public static HarvestingHeadMechanicalRepairReasonCodeType To(
-            this IAttachmentRepairReasonTypeMechanicalCode[] xs)
+            this Frt.IAttachmentRepairReasonTypeMechanicalCode[] xs)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(
                 xs.First()?.Value);
         #endregion
@@ -311,6 +311,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                     this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode,
                                ILoaderLinkageRepairReasonTypeHydraulicsCode,
                                ILoaderLinkageRepairReasonTypeMechanicalCode> x)
+            => x.Match<object>(
+                y => To(y),
+                y => To(y),
+                y => To(y));
+
+        /// <summary>
+        /// The version 4.0 codes are the version 4.0 interfaces, so the version 4.0 item gets its
+        /// own overload. Each branch goes to the same code conversion as above.
+        /// </summary>
+        public static object To(
+                    this OneOf<Frt.ILoaderLinkageRepairReasonTypeElectricalCode,
+                               Frt.ILoaderLinkageRepairReasonTypeHydraulicsCode,
+                               Frt.ILoaderLinkageRepairReasonTypeMechanicalCode> x)
             => x.Match<object>(
                 y => To(y),
                 y => To(y),

@@ -130,13 +130,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 			set { this.UserDefinedData = value as DataTableGroupTotalHarvestedProductionType[]; }
 		}
 
-		IObjectDefinitionMachineType[] Events.IHasObjectDefinitionMachineType.ObjectDefinition
+		IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
 		{
 			get { return this.ObjectDefinition; }
 			set { this.ObjectDefinition = value as ObjectDefinitionMachineType[]; }
 		}
 
-		ISpeciesGroupDefinitionWithDetailsAndKeyType[] Events.IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition
+		ISpeciesGroupDefinitionWithDetailsAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition
 		{
 			get { return this.SpeciesGroupDefinition; }
 			set { this.SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }

@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             }
         }
 
-        ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineDownTimeType.Coordinates {
+        StanForD2010.ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineDownTimeType.Coordinates {
             get {
                 return this.Coordinates;
             }

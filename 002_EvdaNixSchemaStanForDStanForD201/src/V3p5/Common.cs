@@ -1,11 +1,7 @@
 using FF = EvdaNix.Schema.StanForD.StanForD2010.V3p5;
-using V0 = EvdaNix.Schema.StanForD.StanForD2010.V0;
-using V1 = EvdaNix.Schema.StanForD.StanForD2010.V0;
-using V2 = EvdaNix.Schema.StanForD.StanForD2010.V2p0;
+using V2 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using V4 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using V5 = EvdaNix.Schema.StanForD.StanForD2010.V5p1;
-using BackendLog;
 
 #pragma warning disable IDE1006 // Naming Styles
 

@@ -200,7 +200,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         internal static ForwardingObjectInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);
-            return version == "3.5" ? BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream) : EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
+            return version == "3.5" ? BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream) : Transform.To(
                 Common.ForwardingObjectInstructionType.Deserialize(stream, version));
         }        
         
@@ -218,8 +218,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set => LocationDefinition = value as LocationDefinitionType[];
         }
         IMessageCategoryType IMessageDocumentType.messageType {
-            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(messageType);
-            set => messageType = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value);
+            get => Transform.To(messageType);
+            set => messageType = Transform.To(value);
         }
         IExtensionType IHasExtension.Extension {
             get => Extension;

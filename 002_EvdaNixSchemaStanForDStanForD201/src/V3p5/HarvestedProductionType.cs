@@ -174,8 +174,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         }
 
         IMessageCategoryType IMessageDocumentType.messageType {
-            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(messageType);
-            set => messageType = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value);
+            get => Transform.To(messageType);
+            set => messageType = Transform.To(value);
         }
 
         public static HarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) =>
@@ -195,7 +195,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         internal static HarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);
-            return version == "3.5" ? BaseSerializer<HarvestedProductionType>.Deserialize(stream) : EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
+            return version == "3.5" ? BaseSerializer<HarvestedProductionType>.Deserialize(stream) : Transform.To(
                 Common.HarvestedProductionType.Deserialize(stream, version));
         }
         IMessageHeaderType IHarvestedProductionType.HarvestedProductionHeader {

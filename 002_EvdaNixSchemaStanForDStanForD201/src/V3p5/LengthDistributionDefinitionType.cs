@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public  partial class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged
+    public  partial class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ILengthDistributionDefinitionType
     {
         private bool distributionAllowedField;
 
@@ -16,6 +16,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         private bool distributionWithinProductField;
 
         private bool modificationRestrictedField;
+
+        IDistributionCategoryType ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
 
         [System.Xml.Serialization.XmlElement(Order=0)]
         public bool DistributionAllowed
@@ -86,6 +88,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 this.RaisePropertyChanged("modificationRestricted");
             }
         }
+
+        public static LengthDistributionDefinitionType GetDefault() => new LengthDistributionDefinitionType();
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 

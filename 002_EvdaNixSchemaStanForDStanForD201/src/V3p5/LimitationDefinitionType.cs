@@ -5,13 +5,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public  partial class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged
+    public  partial class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ILimitationDefinitionType
     {
         private LimitationCategoryType limitationCategoryField;
 
         private LimitationResultType limitationResultField;
 
         private bool modificationRestrictedField;
+
+        ILimitationCategoryType ILimitationDefinitionType.LimitationCategory { get => Transform.To(LimitationCategory); set => LimitationCategory = Transform.To(value); }
+        ILimitationResultType ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
 
         [System.Xml.Serialization.XmlElement(Order=0)]
         public LimitationCategoryType LimitationCategory
@@ -54,6 +57,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 this.RaisePropertyChanged("modificationRestricted");
             }
         }
+
+        public static LimitationDefinitionType GetDefault() => new LimitationDefinitionType();
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 

@@ -199,7 +199,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         internal static ObjectInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);
-            return version == "3.5" ? BaseSerializer<ObjectInstructionType>.Deserialize(stream) : EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
+            return version == "3.5" ? BaseSerializer<ObjectInstructionType>.Deserialize(stream) : Transform.To(
                 Common.ObjectInstructionType.Deserialize(stream, version));
         }        
         
@@ -209,8 +209,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         }
         
         IMessageCategoryType IMessageDocumentType.messageType {
-            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(messageType);
-            set => messageType = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value);
+            get => Transform.To(messageType);
+            set => messageType = Transform.To(value);
         }
 
         IExtensionType IHasExtension.Extension {

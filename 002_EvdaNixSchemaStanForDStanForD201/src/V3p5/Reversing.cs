@@ -4,61 +4,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ReversingType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private ReasonReversingType reasonReversingField;
-        
-        private string reversingStartPositionField;
-        
-        private string reversingEndPositionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public ReasonReversingType ReasonReversing {
-            get {
-                return this.reasonReversingField;
-            }
-            set {
-                this.reasonReversingField = value;
-                this.RaisePropertyChanged("ReasonReversing");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1, DataType="nonNegativeInteger")]
-        public string ReversingStartPosition {
-            get {
-                return this.reversingStartPositionField;
-            }
-            set {
-                this.reversingStartPositionField = value;
-                this.RaisePropertyChanged("ReversingStartPosition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=2, DataType="nonNegativeInteger")]
-        public string ReversingEndPosition {
-            get {
-                return this.reversingEndPositionField;
-            }
-            set {
-                this.reversingEndPositionField = value;
-                this.RaisePropertyChanged("ReversingEndPosition");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionObjectInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionMachineType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]

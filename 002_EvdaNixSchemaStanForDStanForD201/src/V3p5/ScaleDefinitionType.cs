@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ScaleDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IScaleDefinitionType, IScaleDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+    public class ScaleDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IScaleDefinitionType, IScaleDefinitionType, System.ComponentModel.INotifyPropertyChanged, V3p4.IScaleDefinitionType {
         
         private string scaleKeyField;
 

@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class SingleTreeProcessedStemType : object, ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SingleTreeProcessedStemType : object, StanForD2010.ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
         
         private string dBHField;
         

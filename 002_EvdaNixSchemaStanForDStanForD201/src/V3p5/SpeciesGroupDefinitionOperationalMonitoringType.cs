@@ -74,7 +74,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         public SpeciesGroupDefinitionOperationalMonitoringType(V2p1.ISpeciesGroupDefinitionWithDetailsAndKeyType x)
         {
             SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
-            SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, forceCopy: false);
+            SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, required: false);
             SpeciesGroupName = x.SpeciesGroupName;
             SpeciesGroupInfo = Transform.To<InfoType>(x.SpeciesGroupInfo);
             SpeciesGroupVersion = Transform.To<VersionType>(x.SpeciesGroupVersion);

@@ -11,34 +11,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineObjectGeographicalReportType : MachineWithHeadType {
-        
-        private ObjectDefinitionObjectGeographicalReportType[] objectDefinitionField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order=0)]
-        public ObjectDefinitionObjectGeographicalReportType[] ObjectDefinition {
-            get {
-                return this.objectDefinitionField;
-            }
-            set {
-                this.objectDefinitionField = value;
-                this.RaisePropertyChanged("ObjectDefinition");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineHarvestingQualityControlType : MachineWithHeadType {
+    public class MachineHarvestingQualityControlType : MachineWithHeadType, IMachineHarvestingQualityControlType {
         
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         
         private object[] itemsField;
+
+        IMachineHarvestingQualityControlItemType[] IMachineHarvestingQualityControlType.Items { get => EvdaNix.Schema.StanForD.StanForD2010.Transform.As<IMachineHarvestingQualityControlItemType>(this.Items); set => this.Items = value; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
@@ -72,13 +51,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationType : CommonCalibrationValuesType {
+    public class DiameterCalibrationType : CommonCalibrationValuesType, IDiameterCalibrationType {
         
         private CalibrationReasonType diameterCalibrationReasonField;
         
         private string diameterCalibrationDescriptionField;
         
         private DiameterCalibrationAdjustmentType[] diameterCalibrationAdjustmentField;
+
+        ICalibrationReasonType IDiameterCalibrationType.DiameterCalibrationReason { get => Transform.To(DiameterCalibrationReason); set => DiameterCalibrationReason = Transform.To(value); }
+        IDiameterCalibrationAdjustmentType[] IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -123,7 +105,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthCalibrationType : CommonCalibrationValuesType {
+    public class LengthCalibrationType : CommonCalibrationValuesType, ILengthCalibrationType {
         
         private CalibrationReasonType lengthCalibrationReasonField;
         
@@ -132,6 +114,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         private LengthCalibrationAdjustmentType[] lengthCalibrationAdjustmentField;
         
         private LengthCalibrationAdjustmentButtLogType lengthCalibrationAdjustmentButtLogField;
+
+        ICalibrationReasonType ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+        ILengthCalibrationAdjustmentType[] ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+        ILengthCalibrationAdjustmentButtLogType ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -178,57 +164,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set {
                 this.lengthCalibrationAdjustmentButtLogField = value;
                 this.RaisePropertyChanged("LengthCalibrationAdjustmentButtLog");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemHarvestingQualityControlType : StemType {
-        
-        private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
-        
-        private ControlStemInfoType controlStemInfoField;
-        
-        private SingleTreeProcessedStemHarvestingQualityControlType itemField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ControlMeasurementDefinition", Order=0)]
-        public ControlMeasurementDefinitionType[] ControlMeasurementDefinition {
-            get {
-                return this.controlMeasurementDefinitionField;
-            }
-            set {
-                this.controlMeasurementDefinitionField = value;
-                this.RaisePropertyChanged("ControlMeasurementDefinition");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ControlStemInfoType ControlStemInfo {
-            get {
-                return this.controlStemInfoField;
-            }
-            set {
-                this.controlStemInfoField = value;
-                this.RaisePropertyChanged("ControlStemInfo");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("SingleTreeProcessedStem", Order=2)]
-        public SingleTreeProcessedStemHarvestingQualityControlType Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
             }
         }
     }

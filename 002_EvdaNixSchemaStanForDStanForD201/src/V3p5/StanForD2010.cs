@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set => this.SpareParts = value as SparePartsType[];
         }
 
-        ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineDownTimeType.Coordinates {
+        StanForD2010.ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineDownTimeType.Coordinates {
             get => this.Coordinates;
             set => this.Coordinates = value as CoordinatesType;
         }
@@ -345,22 +345,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         public MachineOperationalMonitoringType(EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineOperationalMonitoringType x)
             : base(x, x.TrackCoordinates) {
-            this.SpeciesGroupDefinition = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.SpeciesGroupDefinition);
-            this.ObjectDefinition = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.ObjectDefinition, null);
-            this.Items = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.IndividualMachineWorkTime);
-            this.OperatorLoginTime = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.OperatorLoginEvent);
-            this.OperatorShiftDefinition = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.OperatorShiftDefinition);
-            this.OperatorWorkTime = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(
+            this.SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            this.ObjectDefinition = Transform.To(x.ObjectDefinition, null);
+            this.Items = Transform.To(x.IndividualMachineWorkTime);
+            this.OperatorLoginTime = Transform.To(x.OperatorLoginEvent);
+            this.OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            this.OperatorWorkTime = Transform.To(
                 x.OperatorWorkTime,
                 x.IndividualMachineWorkTime);
-            this.ReportInterval = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.ReportInterval);
-            this.MonitoringSettings = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.MonitoringSettings);
+            this.ReportInterval = Transform.To(x.ReportInterval);
+            this.MonitoringSettings = Transform.To(x.MonitoringSettings);
             this.MachineEngineTime = x.MachineEngineTime;
             this.MachineDrivenDistance = x.MachineDrivenDistance;
             this.MachineFuelConsumption = x.MachineFuelConsumption;
             IShortDownTimeType[] individualShortDownTime = x.IndividualShortDownTime;
-            this.Items1 = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(individualShortDownTime);
-            this.UserDefinedData = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.UserDefinedData);
+            this.Items1 = Transform.To(individualShortDownTime);
+            this.UserDefinedData = Transform.To(x.UserDefinedData);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
@@ -598,8 +598,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
         IOtherWorkCategoryType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineRunTimeCategoryType.otherWorkCategory {
-            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(otherWorkCategory);
-            set { value = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(otherWorkCategory); }
+            get => Transform.To(otherWorkCategory);
+            set { value = Transform.To(otherWorkCategory); }
         }
 
         IMachineRunTimeCategoryListType IMachineRunTimeCategoryType.Value { 

@@ -163,7 +163,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     IStanForD2010EnvelopeType IStanForD2010EnvelopeType.Add(IMessageDocumentType message, string documentName) { return Add(message, documentName); }
 
     public StanForD2010EnvelopeType Add(IMessageDocumentType message, string documentName = null) {
-      StanForD2010Message = Transform.Add(StanForD2010Message, new StanForD2010MessageType(message, documentName));
+      StanForD2010Message = StanForD2010.Transform.Add(StanForD2010Message, new StanForD2010MessageType(message, documentName));
       return this;
     }
   }

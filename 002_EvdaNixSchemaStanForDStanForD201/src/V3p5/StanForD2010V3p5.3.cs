@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LogHarvestingQualityControlType : LogType {
+    public partial class LogHarvestingQualityControlType : LogType, ILogHarvestingQualityControlType {
         
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         
@@ -16,6 +16,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         private string logLengthClassField;
         
         private string logDiameterClassField;
+
+        ILogMeasurementHarvestingQualityControlType[] ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
         
         [System.Xml.Serialization.XmlElementAttribute("LogMeasurement", Order=0)]
         public LogMeasurementHarvestingQualityControlType[] LogMeasurement {
@@ -69,27 +71,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set {
                 this.logDiameterClassField = value;
                 this.RaisePropertyChanged("LogDiameterClass");
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LogHarvestedProductionType : LogType {
-        
-        private LogMeasurementType logMeasurementField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public LogMeasurementType LogMeasurement {
-            get {
-                return this.logMeasurementField;
-            }
-            set {
-                this.logMeasurementField = value;
-                this.RaisePropertyChanged("LogMeasurement");
             }
         }
     }

@@ -194,9 +194,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         public MonitoringTimeType(EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMonitoringTimeType x)
         {
             if (x == null) return;
-            OperatorKey = Transform.ToStr(x.OperatorKey);
-            ObjectKey = x.ObjectKeySpecified ? Transform.ToStr(x.ObjectKey) : null;
-            SubObjectKey = x.SubObjectKeySpecified ? Transform.ToStr(x.SubObjectKey) : null;
+            OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey);
+            ObjectKey = x.ObjectKeySpecified ? StanForD2010.Transform.ToStr(x.ObjectKey) : null;
+            SubObjectKey = x.SubObjectKeySpecified ? StanForD2010.Transform.ToStr(x.SubObjectKey) : null;
             MonitoringStartTime = x.MonitoringStartTime;
             MonitoringTimeLength = x.MonitoringTimeLength;
             MonitoringTimeDescription = x.MonitoringTimeDescription;
@@ -209,13 +209,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             OperatorKey = Transform.ToStr(x.OperatorKey);
             if (x.Item.IsT0)
             {
-                if (Transform.IsNullOrEmpty(ys)) return;
+                if (StanForD2010.Transform.IsNullOrEmpty(ys)) return;
                 var k = x.Item.AsT0;
                 foreach (var y in ys)
                 {
                     if (y.IndividualMachineWorkTimeKey != k) continue;
-                    ObjectKey = Transform.ToStr(y.ObjectKey);
-                    SubObjectKey = Transform.ToStr(y.SubObjectKey);
+                    ObjectKey = StanForD2010.Transform.ToStr(y.ObjectKey);
+                    SubObjectKey = StanForD2010.Transform.ToStr(y.SubObjectKey);
                     MonitoringStartTime = y.MonitoringStartTime;
                     MonitoringTimeLength = y.MonitoringTimeLength;
                     MonitoringTimeDescription = y.MonitoringTimeDescription;
@@ -672,7 +672,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private object[] itemsField;
         
-        OneOf<IForwarderDataType,IHarvesterDataType>[] IOtherMachineDataType.Items { get => Transform.AsOneOf<IForwarderDataType,IHarvesterDataType>(Items); set => Items = Transform.To<OneOf<IForwarderDataType,IHarvesterDataType>, object>(value, x => x.Value); }
+        OneOf<IForwarderDataType,IHarvesterDataType>[] IOtherMachineDataType.Items { get => StanForD2010.Transform.AsOneOf<IForwarderDataType,IHarvesterDataType>(Items); set => Items = Transform.To<OneOf<IForwarderDataType,IHarvesterDataType>, object>(value, x => x.Value); }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
         public string EngineTime {

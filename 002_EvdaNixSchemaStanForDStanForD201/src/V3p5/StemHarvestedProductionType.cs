@@ -9,11 +9,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class StemHarvestedProductionType : StemType, IStemHarvestedProductionType {
+    public partial class StemHarvestedProductionType : StemType, StanForD2010.IStemHarvestedProductionType {
         
         private object itemField;
 
-        IStemHarvestedProductionTypeItem IStemHarvestedProductionType.Item {
+        IStemHarvestedProductionTypeItem StanForD2010.IStemHarvestedProductionType.Item {
             get => Item as IStemHarvestedProductionTypeItem;
             set => Item = value;
         }

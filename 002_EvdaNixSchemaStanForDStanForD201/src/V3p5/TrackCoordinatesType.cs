@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class TrackCoordinatesType : CoordinatesType {
+    public class TrackCoordinatesType : CoordinatesType, ITrackCoordinatesType {
 
         private object trackingKeyField;
 
@@ -19,6 +19,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         private bool cableTractionAssistField;
 
         private bool cableTractionAssistFieldSpecified;
+
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -10,11 +10,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             var x0 = x;
 
-            if (x0 is IV4p0.ICountryCodeType x1)
+            if (x0 is V4p0.ICountryCodeType x1)
             {
                 return x1.To();
             }
-            else if (x0 is IV3p4.ICountryCodeType x2)
+            else if (x0 is V3p4.ICountryCodeType x2)
             {
                 return x2.To();
             }
@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        public static CountryCodeType To(this IV3p4.ICountryCodeType x)
+        public static CountryCodeType To(this V3p4.ICountryCodeType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new CountryCodeType
@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// The specified flag is always set to true here, whereas the V3p4 overload copies the
         /// source's own flag.
         /// </summary>
-        public static CountryCodeType To(this IV4p0.ICountryCodeType x)
+        public static CountryCodeType To(this V4p0.ICountryCodeType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new CountryCodeType

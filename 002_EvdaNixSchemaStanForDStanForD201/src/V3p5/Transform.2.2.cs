@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// instruction becomes null rather than an empty object.
         /// </summary>
         public static FellingBunchingObjectInstructionType To(this IFellingBunchingObjectInstructionType x)
-        => IsDefault(x) ? null : new FellingBunchingObjectInstructionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new FellingBunchingObjectInstructionType
         {
             FellingBunchingObjectInstructionHeader = x.FellingBunchingObjectInstructionHeader.To(),
             ObjectDefinition = x.ObjectDefinition.To(),
@@ -32,9 +32,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         }
 
         public static FellingBunchingObjectDefinitionObjectInstructionType To(this IFellingBunchingObjectDefinitionObjectInstructionType x)
-        => IsDefault(x) ? null : new FellingBunchingObjectDefinitionObjectInstructionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new FellingBunchingObjectDefinitionObjectInstructionType
         {
-            ObjectUserID = x.ObjectUserID.To(withPassword: false),
+            ObjectUserID = x.ObjectUserID.To(required: false),
             ObjectName = x.ObjectName,
             ObjectModificationDate = x.ObjectModificationDate.To(),
             ForestCertification = x.ForestCertification.To(),
@@ -42,10 +42,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             ObjectArea = x.ObjectArea,
             ObjectAreaSpecified = x.ObjectAreaSpecified,
             LoggingOrganisation = x.LoggingOrganisation.To(),
-            ForestOwner = x.ForestOwner.To(withPassword: false),
+            ForestOwner = x.ForestOwner.To(required: false),
             ContractNumber = x.ContractNumber.To(),
             RealEstateIDObject = x.RealEstateIDObject.To(),
-            AuditingOrganisation = x.AuditingOrganisation.To(withPassword: false),
+            AuditingOrganisation = x.AuditingOrganisation.To(required: false),
             Extension = x.Extension.To(),
             TextToMachine = x.TextToMachine,
             SubObject = x.SubObject.To(),
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// instead.
         /// </summary>
         public static FellingBunchingObjectDefinitionObjectInstructionType To(this V.IFellingBunchingObjectDefinitionObjectInstructionType x)
-        => IsDefault(x) ? null : new FellingBunchingObjectDefinitionObjectInstructionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new FellingBunchingObjectDefinitionObjectInstructionType
         {
             ObjectUserID = x.ObjectUserID.To<UserIDType>(),
             ObjectName = x.ObjectName,
@@ -68,10 +68,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             ObjectArea = x.ObjectArea,
             ObjectAreaSpecified = x.ObjectAreaSpecified,
             LoggingOrganisation = x.LoggingOrganisation.To(),
-            ForestOwner = x.ForestOwner.To(withPassword: false),
+            ForestOwner = x.ForestOwner.To(required: false),
             ContractNumber = x.ContractNumber.To(),
             RealEstateIDObject = x.RealEstateIDObject.To<RealEstateIDObjectType>(),
-            AuditingOrganisation = x.AuditingOrganisation.To(withPassword: false),
+            AuditingOrganisation = x.AuditingOrganisation.To(required: false),
             Extension = x.Extension.To(),
             TextToMachine = x.TextToMachine,
             SubObject = x.SubObject.To(),

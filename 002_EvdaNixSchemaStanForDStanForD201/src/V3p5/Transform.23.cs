@@ -9,12 +9,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             var x0 = x;
 
-            if (x0 is IV4p0.IDiameterSectionProductionType x1)
+            if (x0 is V4p0.IDiameterSectionProductionType x1)
             {
                 return x1.To();
             }
 
-            else if (x0 is IV2p1.IDiameterSectionProductionType x2)
+            else if (x0 is V2p1.IDiameterSectionProductionType x2)
             {
                 return x2.To();
             }
@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        public static DiameterSectionProductionType To(this IV2p1.IDiameterSectionProductionType x)
+        public static DiameterSectionProductionType To(this V2p1.IDiameterSectionProductionType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new DiameterSectionProductionType
@@ -40,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// The V4p0 key is passed through ToStr, while the V2p1 key is assigned as is. Volume and
         /// limit position are copied unchanged in both versions.
         /// </summary>
-        public static DiameterSectionProductionType To(this IV4p0.IDiameterSectionProductionType x)
+        public static DiameterSectionProductionType To(this V4p0.IDiameterSectionProductionType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new DiameterSectionProductionType

@@ -10,19 +10,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             var x0 = x;
 
-             if (x0 is IV4p0.IDiameterValueType x1)
+             if (x0 is V4p0.IDiameterValueType x1)
             {
                 // A V4p0 source requires the category argument, because .Value on a null nullable
                 // throws InvalidOperationException.
                 return x1.To(diameterMeasurementCategory.Value);
             }
 
-            else if (x0 is IV3p3.IDiameterValueType x2)
+            else if (x0 is V3p3.IDiameterValueType x2)
             {
                 return x2.To();
             }
 
-            else if (x0 is IV2p1.IDiameterValueType x3)
+            else if (x0 is V2p1.IDiameterValueType x3)
             {
                 return x3.To();
             }
@@ -32,7 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        public static DiameterValueType To(this IV2p1.IDiameterValueType x)
+        public static DiameterValueType To(this V2p1.IDiameterValueType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new DiameterValueType
@@ -44,7 +44,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 : null;
         }
 
-        public static DiameterValueType To(this IV3p3.IDiameterValueType x)
+        public static DiameterValueType To(this V3p3.IDiameterValueType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new DiameterValueType
@@ -61,7 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// V4p0 names position and raw diameter POS and RAW; both map to the long-form target
         /// fields.
         /// </summary>
-        public static DiameterValueType To(this IV4p0.IDiameterValueType x, IDiameterMeasurementCategoryType diameterMeasurementCategory)
+        public static DiameterValueType To(this V4p0.IDiameterValueType x, IDiameterMeasurementCategoryType diameterMeasurementCategory)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new DiameterValueType

@@ -10,11 +10,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             var x0 = x;
 
-             if (x0 is IV2p1.IEstonianVolumeParametersType x1)
+             if (x0 is V2p1.IEstonianVolumeParametersType x1)
             {
                 return x1.To();
             }
-            else if (x0 is IV4p0.IEstonianVolumeParametersType x2)
+            else if (x0 is V4p0.IEstonianVolumeParametersType x2)
             {
                 return x2.To();
             }
@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        public static EstonianVolumeParametersType To(this IV2p1.IEstonianVolumeParametersType x)
+        public static EstonianVolumeParametersType To(this V2p1.IEstonianVolumeParametersType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new EstonianVolumeParametersType
@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// <summary>
         /// The same three parameters as V2p1 are copied unchanged.
         /// </summary>
-        public static EstonianVolumeParametersType To(this IV4p0.IEstonianVolumeParametersType x)
+        public static EstonianVolumeParametersType To(this V4p0.IEstonianVolumeParametersType x)
         {
             return !StanForD2010.Transform.IsDefault(x)
                 ? new EstonianVolumeParametersType

@@ -346,7 +346,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     }
 
     /// <summary>
-    /// ContactInformation is converted with addIsDefault set to false.
+    /// ContactInformation is converted with required set to false.
     /// </summary>
     public static LoggingOrganisationType To(this ILoggingOrganisationType x)
     {
@@ -354,7 +354,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         return new LoggingOrganisationType()
         {
-          ContactInformation = x.ContactInformation.To(addIsDefault: false),
+          ContactInformation = x.ContactInformation.To(required: false),
           District = x.District,
           Team = x.Team,
         };
@@ -589,17 +589,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         return new ObjectDefinitionMachineType()
         {
-          ObjectUserID = x.ObjectUserID.To(addIsDefault: false),
+          ObjectUserID = x.ObjectUserID.To(required: false),
           ObjectName = x.ObjectName,
           ForestCertification = x.ForestCertification.To(),
           LoggingForm = x.LoggingForm.To(),
           ObjectArea = x.ObjectArea,
           ObjectAreaSpecified = x.ObjectAreaSpecified,
           LoggingOrganisation = x.LoggingOrganisation.To(),
-          ForestOwner = x.ForestOwner.To(addIsDefault: false),
+          ForestOwner = x.ForestOwner.To(required: false),
           ContractNumber = x.ContractNumber.To(),
           RealEstateIDObject = x.RealEstateIDObject.To(),
-          AuditingOrganisation = x.AuditingOrganisation.To(addIsDefault: false),
+          AuditingOrganisation = x.AuditingOrganisation.To(required: false),
           Extension = x.Extension.To(),
           ObjectKey = x.ObjectKey,
           TextFromMachine = x.TextFromMachine,
@@ -622,17 +622,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         return new ObjectDefinitionMachineType()
         {
-          ObjectUserID = x.ObjectUserID.To(addIsDefault: false),
+          ObjectUserID = x.ObjectUserID.To(required: false),
           ObjectName = x.ObjectName,
           ForestCertification = x.ForestCertification.To(),
           LoggingForm = x.LoggingForm.To(),
           ObjectArea = x.ObjectArea,
           ObjectAreaSpecified = x.ObjectAreaSpecified,
           LoggingOrganisation = x.LoggingOrganisation.To(),
-          ForestOwner = x.ForestOwner.To(addIsDefault: false),
+          ForestOwner = x.ForestOwner.To(required: false),
           ContractNumber = x.ContractNumber.To(),
           RealEstateIDObject = x.RealEstateIDObject.To(),
-          AuditingOrganisation = x.AuditingOrganisation.To(addIsDefault: false),
+          AuditingOrganisation = x.AuditingOrganisation.To(required: false),
           Extension = x.Extension.To(),
           ObjectKey = x.ObjectKey,
           TextFromMachine = x.TextFromMachine,
@@ -666,10 +666,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
           ObjectArea = x.ObjectArea,
           ObjectAreaSpecified = x.ObjectAreaSpecified,
           LoggingOrganisation = x.LoggingOrganisation.To(),
-          ForestOwner = x.ForestOwner.To(addIsDefault: false),
+          ForestOwner = x.ForestOwner.To(required: false),
           ContractNumber = x.ContractNumber.To(),
           RealEstateIDObject = x.RealEstateIDObject.To<RealEstateIDObjectType>(),
-          AuditingOrganisation = x.AuditingOrganisation.To(addIsDefault: false),
+          AuditingOrganisation = x.AuditingOrganisation.To(required: false),
           Extension = x.Extension.To(),
           ObjectKey = x.ObjectKey.ToStr(),
           TextFromMachine = x.TextFromMachine,
@@ -718,8 +718,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         return new OperatorDefinitionType()
         {
           OperatorKey = x.OperatorKey.IsRequired(),
-          OperatorUserID = x.OperatorUserID.To(addIsDefault: false),
-          ContactInformation = x.ContactInformation.To(addIsDefault: false),
+          OperatorUserID = x.OperatorUserID.To(required: false),
+          ContactInformation = x.ContactInformation.To(required: false),
         };
       }
       else
@@ -736,7 +736,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
           OperatorKey = x.OperatorKey.ToStr(),
           OperatorUserID = x.OperatorUserID.To<UserIDType>(),
-          ContactInformation = x.ContactInformation.To(addIsDefault: false),
+          ContactInformation = x.ContactInformation.To(required: false),
         };
       }
       else

@@ -11,19 +11,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this V2p1.ICommonProductDefinitionMachineType x)
-        => IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
         {
             ProductName = x.ProductName,
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To<InfoType>(),
             ProductVersion = x.ProductVersion.To<VersionType>(),
-            ProductBuyer = x.ProductBuyer.To(withPassword: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
             StemTypeCode = x.StemTypeCode.To(),
             Extension = x.Extension.To(),
-            ProductUserID = x.ProductUserID.To(withPassword: false),
+            ProductUserID = x.ProductUserID.To(required: false),
             SpeciesGroupKey = x.SpeciesGroupKey,
         };
 
@@ -32,13 +32,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this V3p0.IClassifiedProductDefinitionMachineForwardedProductionType x)
-        => IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
         {
             ProductName = x.ProductName,
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To(),
             ProductVersion = x.ProductVersion.To(),
-            ProductBuyer = x.ProductBuyer.To(withPassword: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             Extension = x.Extension.To(),
             ProductPresentationOrder = x.ProductPresentationOrder,
             ProductDescription = x.ProductDescription,
-            ProductUserID = x.ProductUserID.To(withPassword: false),
+            ProductUserID = x.ProductUserID.To(required: false),
             SpeciesGroupKey = x.SpeciesGroupKey,
         };
 
@@ -55,13 +55,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this V3p1.IClassifiedProductDefinitionMachineForwardedProductionType x)
-        => IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
         {
             ProductName = x.ProductName,
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To(),
             ProductVersion = x.ProductVersion.To(),
-            ProductBuyer = x.ProductBuyer.To(withPassword: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             Extension = x.Extension.To(),
             ProductPresentationOrder = x.ProductPresentationOrder,
             ProductDescription = x.ProductDescription,
-            ProductUserID = x.ProductUserID.To(withPassword: false),
+            ProductUserID = x.ProductUserID.To(required: false),
             SpeciesGroupKey = x.SpeciesGroupKey,
             ProductClass = x.ProductClass,
         };
@@ -79,13 +79,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ClassifiedProductDefinitionMachineForwardedProductionType To(this V4p0.IClassifiedProductDefinitionMachineForwardedProductionType x)
-        => IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ClassifiedProductDefinitionMachineForwardedProductionType
         {
             ProductName = x.ProductName,
             ModificationDate = x.ModificationDate.To(),
             ProductInfo = x.ProductInfo.To(),
             ProductVersion = x.ProductVersion.To(),
-            ProductBuyer = x.ProductBuyer.To(withPassword: false),
+            ProductBuyer = x.ProductBuyer.To(required: false),
             LoggingOrganisation = x.LoggingOrganisation.To(),
             ProductDestination = x.ProductDestination.To(),
             ProductGroupName = x.ProductGroupName,
@@ -120,7 +120,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// groups become null.
         /// </summary>
         public static DataTableGroupForwardedProductionType To(this V2p1.IDataTableGroupProductionType x)
-        => IsDefault(x) ? null : new DataTableGroupForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new DataTableGroupForwardedProductionType
         {
             DataTable = x.DataTable.To(),
             tableGroupID = x.tableGroupID,
@@ -134,7 +134,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// V4p0 value rather than the value itself.
         /// </summary>
         public static DataTableGroupForwardedProductionType To(this V4p0.IDataTableGroupProductionType x)
-        => IsDefault(x) ? null : new DataTableGroupForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new DataTableGroupForwardedProductionType
         {
             DataTable = x.DataTable.To(),
             tableGroupID = x.tableGroupID,
@@ -155,7 +155,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ForwardedProductionType To(this IForwardedProductionType x)
-        => IsDefault(x) ? null : new ForwardedProductionType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ForwardedProductionType
         {
             ForwardedProductionHeader  = x.ForwardedProductionHeader.To(),
             Machine = x.Machine.To(x.ForwardedProductionHeader?.ModificationDate),
@@ -192,10 +192,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static DeliveryDefinitionWithDetailsType To(this V2p1.IDeliveryDefinitionWithDetailsType x)
-        => IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType
+        => StanForD2010.Transform.IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType
         {
             DeliveryKey = x.DeliveryKey.IsRequired(),
-            DeliveryUserID = x.DeliveryUserID.To(withPassword: false),
+            DeliveryUserID = x.DeliveryUserID.To(required: false),
             DeliveryName = x.DeliveryName.To(),
             ModificationDate = x.ModificationDate.To(),
             DeliveryInfo = x.DeliveryInfo.To<InfoType>(),
@@ -211,10 +211,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static DeliveryDefinitionWithDetailsType To(this V3p0.IDeliveryDefinitionWithDetailsType x)
-        => IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType
+        => StanForD2010.Transform.IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType
         {
             DeliveryKey = x.DeliveryKey.IsRequired(),
-            DeliveryUserID = x.DeliveryUserID.To(withPassword: false),
+            DeliveryUserID = x.DeliveryUserID.To(required: false),
             DeliveryName = x.DeliveryName.To(),
             ModificationDate = x.ModificationDate.To(),
             DeliveryInfo = x.DeliveryInfo.To(),
@@ -233,7 +233,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static DeliveryDefinitionWithDetailsType To(this V4p0.IDeliveryDefinitionWithDetailsType x)
-        => IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType
+        => StanForD2010.Transform.IsDefault(x) ? null : new DeliveryDefinitionWithDetailsType
         {
             DeliveryKey = x.DeliveryKey.ToStr(),
             DeliveryUserID = x.DeliveryUserID.To<UserIDType>(),
@@ -279,7 +279,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ForwardingStatusType To(this V2p1.IForwardingStatusType x)
-        => IsDefault(x) ? null : new ForwardingStatusType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ForwardingStatusType
         {
             LocationKey = x.LocationKey,
             DeliveryKey = x.DeliveryKey,
@@ -293,7 +293,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static ForwardingStatusType To(this V4p0.IForwardingStatusType x)
-        => IsDefault(x) ? null : new ForwardingStatusType
+        => StanForD2010.Transform.IsDefault(x) ? null : new ForwardingStatusType
         {
             LocationKey = x.LocationKey.ToStr(),
             DeliveryKey = x.DeliveryKey.ToStr(),
@@ -358,7 +358,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static LoadGreenMassType To(this ILoadGreenMassType x)
-        => IsDefault(x) ? null : new LoadGreenMassType
+        => StanForD2010.Transform.IsDefault(x) ? null : new LoadGreenMassType
         {
             loadGreenMassMethod = x.loadGreenMassMethod.To(),
             loadGreenMassMethodSpecified = x.loadGreenMassMethodSpecified,
@@ -388,7 +388,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static LoadType To(this V2p1.ILoadType x)
-        => IsDefault(x) ? null : new LoadType
+        => StanForD2010.Transform.IsDefault(x) ? null : new LoadType
         {
             LoadKey = x.LoadKey,
             OperatorKey = x.OperatorKey,
@@ -403,7 +403,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static LoadType To(this V4p0.ILoadType x)
-        => IsDefault(x) ? null : new LoadType
+        => StanForD2010.Transform.IsDefault(x) ? null : new LoadType
         {
             LoadKey = x.LoadKey.ToStr(),
             OperatorKey = x.OperatorKey.ToStr(),
@@ -456,7 +456,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// considering defaults to be nulls.
         /// </summary>
         public static LoadVolumeType To(this ILoadVolumeType x)
-        => IsDefault(x) ? null : new LoadVolumeType
+        => StanForD2010.Transform.IsDefault(x) ? null : new LoadVolumeType
         {
             loadVolumeCategory = x.loadVolumeCategory.To(),
             Value = x.Value,

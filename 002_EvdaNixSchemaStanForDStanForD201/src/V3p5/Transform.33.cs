@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// converted.
         /// </summary>
         public static TrackCoordinatesType To(this V4p0.ITrackCoordinatesType x)
-        => IsDefault(x) ? null : new TrackCoordinatesType
+        => StanForD2010.Transform.IsDefault(x) ? null : new TrackCoordinatesType
         {
             Latitude = x.Latitude.To(),
             Longitude = x.Longitude.To(),

@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 								LocationKey = x.LocationKey,
 								ObjectKey = x.ObjectKey,
 								SubObjectKey = x.SubObjectKey,
-								LocationUserID = x.LocationUserID.To(validateLow : false),
+								LocationUserID = x.LocationUserID.To(required : false),
 								LocationName = x.LocationName,
 								LocationInfo = x.LocationInfo.To<InfoType>(),
 								LocationVersion = x.LocationVersion.To<VersionType>(),
@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 								LocationKey = x.LocationKey,
 								ObjectKey = x.ObjectKey,
 								SubObjectKey = x.SubObjectKey,
-								LocationUserID = x.LocationUserID.To(validateLow : false),
+								LocationUserID = x.LocationUserID.To(required : false),
 								LocationName = x.LocationName,
 								LocationInfo = x.LocationInfo.To(),
 								LocationVersion = x.LocationVersion.To(),
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
 		/// <summary>
 		/// Keys come through ToStr and the user ID through To&lt;UserIDType&gt;(). The older
-		/// overloads copy keys directly and call To(validateLow: false) instead.
+		/// overloads copy keys directly and call To(required: false) instead.
 		/// </summary>
 		public static LocationDefinitionMachineType To(this V4p0.ILocationDefinitionMachineType x)
 		{
@@ -132,14 +132,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 							new MachineForwardedProductionType
 							{
 								MachineKey = x.MachineKey,
-								MachineUserID = x.MachineUserID.To(validateLow : false),
+								MachineUserID = x.MachineUserID.To(required : false),
 								MachineOwnerID = x.MachineOwnerID,
 								MachineApplicationVersion = x.MachineApplicationVersion,
 								MachineBaseManufacturer = x.MachineBaseManufacturer,
 								MachineBaseModel = x.MachineBaseModel.To(),
 								RegistrationNumber = x.RegistrationNumber,
-								MachineOwner = x.MachineOwner.To(validateAsOwner : true),
-								LoggingContractor = x.LoggingContractor.To(validateAsOwner : true),
+								MachineOwner = x.MachineOwner.To(required : true),
+								LoggingContractor = x.LoggingContractor.To(required : true),
 								OperatorDefinition = x.OperatorDefinition.To(),
 								Extension = x.Extension.To(),
 								SpeciesGroupDefinition = x.SpeciesGroupDefinition.To(),
@@ -169,15 +169,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 							new MachineForwardedProductionType
 							{
 								MachineKey = x.MachineKey,
-								MachineUserID = x.MachineUserID.To(validateLow : false),
+								MachineUserID = x.MachineUserID.To(required : false),
 								MachineOwnerID = x.MachineOwnerID,
 								MachineApplicationVersion = x.MachineApplicationVersion,
 								MachineBaseManufacturer = x.MachineBaseManufacturer,
 								MachineBaseModel = x.MachineBaseModel.To(),
 								BaseMachineManufacturerID = x.BaseMachineManufacturerID,
 								RegistrationNumber = x.RegistrationNumber,
-								MachineOwner = x.MachineOwner.To(validateAsOwner : true),
-								LoggingContractor = x.LoggingContractor.To(validateAsOwner : true),
+								MachineOwner = x.MachineOwner.To(required : true),
+								LoggingContractor = x.LoggingContractor.To(required : true),
 								OperatorDefinition = x.OperatorDefinition.To(),
 								Extension = x.Extension.To(),
 								SpeciesGroupDefinition = x.SpeciesGroupDefinition.To(),
@@ -207,15 +207,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 							new MachineForwardedProductionType
 							{
 								MachineKey = x.MachineKey,
-								MachineUserID = x.MachineUserID.To(validateLow : false),
+								MachineUserID = x.MachineUserID.To(required : false),
 								MachineOwnerID = x.MachineOwnerID,
 								MachineApplicationVersion = x.MachineApplicationVersion,
 								MachineBaseManufacturer = x.MachineBaseManufacturer,
 								MachineBaseModel = x.MachineBaseModel.To(),
 								BaseMachineManufacturerID = x.BaseMachineManufacturerID,
 								RegistrationNumber = x.RegistrationNumber,
-								MachineOwner = x.MachineOwner.To(validateAsOwner : true),
-								LoggingContractor = x.LoggingContractor.To(validateAsOwner : true),
+								MachineOwner = x.MachineOwner.To(required : true),
+								LoggingContractor = x.LoggingContractor.To(required : true),
 								OperatorDefinition = x.OperatorDefinition.To(),
 								Extension = x.Extension.To(),
 								SpeciesGroupDefinition = x.SpeciesGroupDefinition.To(),
@@ -242,15 +242,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 							new MachineForwardedProductionType
 							{
 								MachineKey = x.MachineKey,
-								MachineUserID = x.MachineUserID.To(validateLow : false),
+								MachineUserID = x.MachineUserID.To(required : false),
 								MachineOwnerID = x.MachineOwnerID,
 								MachineApplicationVersion = x.MachineApplicationVersion,
 								MachineBaseManufacturer = x.MachineBaseManufacturer,
 								MachineBaseModel = x.MachineBaseModel.To(),
 								BaseMachineManufacturerID = x.BaseMachineManufacturerID,
 								RegistrationNumber = x.RegistrationNumber,
-								MachineOwner = x.MachineOwner.To(validateAsOwner : true),
-								LoggingContractor = x.LoggingContractor.To(validateAsOwner : true),
+								MachineOwner = x.MachineOwner.To(required : true),
+								LoggingContractor = x.LoggingContractor.To(required : true),
 								OperatorDefinition = x.OperatorDefinition.To(),
 								Extension = x.Extension.To(),
 								SpeciesGroupDefinition = x.SpeciesGroupDefinition.To(),
@@ -271,7 +271,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
 		/// <summary>
 		/// V4p0 reads tracking from TrackCoordinates. It converts MachineUserID with
-		/// To&lt;UserIDType&gt;() instead of the validateLow: false call used for older versions.
+		/// To&lt;UserIDType&gt;() instead of the required: false call used for older versions.
 		/// </summary>
 		public static MachineForwardedProductionType To(this V4p0.IMachineForwardedProductionType x)
 		{
@@ -288,8 +288,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 								MachineBaseModel = x.MachineBaseModel.To(),
 								BaseMachineManufacturerID = x.BaseMachineManufacturerID,
 								RegistrationNumber = x.RegistrationNumber,
-								MachineOwner = x.MachineOwner.To(validateAsOwner : true),
-								LoggingContractor = x.LoggingContractor.To(validateAsOwner : true),
+								MachineOwner = x.MachineOwner.To(required : true),
+								LoggingContractor = x.LoggingContractor.To(required : true),
 								OperatorDefinition = x.OperatorDefinition.To(),
 								Extension = x.Extension.To(),
 								SpeciesGroupDefinition = x.SpeciesGroupDefinition.To(),
@@ -529,7 +529,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 							new SpeciesGroupDefinitionForwardedProductionType
 							{
 								SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
-								SpeciesGroupUserID = x.SpeciesGroupUserID.To(validateLow : false),
+								SpeciesGroupUserID = x.SpeciesGroupUserID.To(required : false),
 								SpeciesGroupName = x.SpeciesGroupName,
 								SpeciesGroupInfo = x.SpeciesGroupInfo.To<InfoType>(),
 								SpeciesGroupKey = x.SpeciesGroupKey.IsRequired(),
@@ -553,7 +553,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 							new SpeciesGroupDefinitionForwardedProductionType
 							{
 								SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
-								SpeciesGroupUserID = x.SpeciesGroupUserID.To(validateLow : false),
+								SpeciesGroupUserID = x.SpeciesGroupUserID.To(required : false),
 								SpeciesGroupName = x.SpeciesGroupName,
 								SpeciesGroupInfo = x.SpeciesGroupInfo.To(),
 								SpeciesGroupKey = x.SpeciesGroupKey.IsRequired(),

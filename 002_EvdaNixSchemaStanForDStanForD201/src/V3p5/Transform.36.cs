@@ -111,7 +111,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             : new ForwardingObjectInstructionType
             {
                 ForwardingObjectInstructionHeader = To(x.ForwardingObjectInstructionHeader),
-                ObjectDefinition = First<IObjectDefinitionForwardingObjectInstructionType>(x.ObjectDefinition)
+                ObjectDefinition = StanForD2010.Transform.First<IObjectDefinitionForwardingObjectInstructionType>(x.ObjectDefinition)
                     ?.To(x.LocationDefinition.GetLocationUserIds()),
                 LocationDefinition = To(x.LocationDefinition),
                 Extension = To(x.Extension),

@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// version becomes default in the result.
         /// </summary>
         public static LengthCalibrationType[] To(this ILengthCalibrationType[] xs) =>
-            To<ILengthCalibrationType, LengthCalibrationType>(xs, x => To(x));
+            StanForD2010.Transform.To<ILengthCalibrationType, LengthCalibrationType>(xs, x => To(x));
         #endregion
 
         #region LogDiameterHarvestingQualityControlType
@@ -74,7 +74,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         : default;
 
         public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) =>
-            To<ILogDiameterHarvestingQualityControlType, LogDiameterHarvestingQualityControlType>(xs, x => To(x));
+            StanForD2010.Transform.To<ILogDiameterHarvestingQualityControlType, LogDiameterHarvestingQualityControlType>(xs, x => To(x));
         #endregion
 
         #region LogHarvestingQualityControlType
@@ -140,7 +140,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         : default;
 
         public static LogHarvestingQualityControlType[] To(this ILogHarvestingQualityControlType[] xs) =>
-            To<ILogHarvestingQualityControlType, LogHarvestingQualityControlType>(xs, x => To(x));
+            StanForD2010.Transform.To<ILogHarvestingQualityControlType, LogHarvestingQualityControlType>(xs, x => To(x));
         #endregion
 
         #region LogMeasurementHarvestingQualityControlType
@@ -179,7 +179,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         : default;
 
         public static LogMeasurementHarvestingQualityControlType[] To(this ILogMeasurementHarvestingQualityControlType[] xs) =>
-            To<ILogMeasurementHarvestingQualityControlType, LogMeasurementHarvestingQualityControlType>(xs, x => To(x));
+            StanForD2010.Transform.To<ILogMeasurementHarvestingQualityControlType, LogMeasurementHarvestingQualityControlType>(xs, x => To(x));
         #endregion
 
 
@@ -220,7 +220,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             MachineHeadManufacturer = x.MachineHeadManufacturer,
             MachineHeadModel = To(x.MachineHeadModel),
             Items = x.Items.To(modificationDate),
-            SpeciesGroupDefinition = GetSpeciesGroupDefinition(x).To()
+            SpeciesGroupDefinition = x.GetSpeciesGroupDefinition().To()
         }
         : default;
 
@@ -341,7 +341,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// modificationDate defaults to null and only matters for V2p1 elements.
         /// </summary>
         public static MachineHarvestingQualityControlType[] To(this IMachineHarvestingQualityControlType[] xs, IModificationDateType modificationDate=null) =>
-            To<IMachineHarvestingQualityControlType, MachineHarvestingQualityControlType>(xs, x => To(x, modificationDate));
+            StanForD2010.Transform.To<IMachineHarvestingQualityControlType, MachineHarvestingQualityControlType>(xs, x => To(x, modificationDate));
         #endregion
 
         #region MachineHarvestingQualityControlItemType
@@ -357,7 +357,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// The modification date is forwarded to every element. Only control values use it.
         /// </summary>
         public static object[] To(this IMachineHarvestingQualityControlItemType[] xs, IModificationDateType modificationDate = null) =>
-            To<IMachineHarvestingQualityControlItemType, object>(xs, x => To(x, modificationDate));
+            StanForD2010.Transform.To<IMachineHarvestingQualityControlItemType, object>(xs, x => To(x, modificationDate));
         #endregion
 
         #region ProductDefinitionMachineHarvestingQualityControlType

@@ -10,21 +10,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             var x0 = x;
 
-             if (x0 is IV4p0.IBarkFunctionType x1)
+             if (x0 is V4p0.IBarkFunctionType x1)
             {
                 return x1.To();
             }
-            else if (x0 is IV3p0.IBarkFunctionType x2)
+            else if (x0 is V3p0.IBarkFunctionType x2)
             {
                 return x2.To();
             }
-            else if (x0 is IV2p1.IBarkFunctionSpeciesGroupInstructionType x3)
+            else if (x0 is V2p1.IBarkFunctionSpeciesGroupInstructionType x3)
             {
                 // The species-group variant is tested before the plain V2p1 type, so an instance
                 // implementing both keeps modificationRestricted.
                 return x3.To();
             }
-            else if (x0 is IV2p1.IBarkFunctionType x4)
+            else if (x0 is V2p1.IBarkFunctionType x4)
             {
                 return x4.To();
             }
@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// <summary>
         /// Plain V2p1 does not map modificationRestricted, so that field keeps its default.
         /// </summary>
-        public static BarkFunctionType To(this IV2p1.IBarkFunctionType x)
+        public static BarkFunctionType To(this V2p1.IBarkFunctionType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new BarkFunctionType
                 {
@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 }
                 : BarkFunctionType.GetDefault();
 
-        public static BarkFunctionType To(this IV2p1.IBarkFunctionSpeciesGroupInstructionType x)
+        public static BarkFunctionType To(this V2p1.IBarkFunctionSpeciesGroupInstructionType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new BarkFunctionType
                 {
@@ -56,7 +56,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 }
                 : BarkFunctionType.GetDefault();
 
-        public static BarkFunctionType To(this IV3p0.IBarkFunctionType x)
+        public static BarkFunctionType To(this V3p0.IBarkFunctionType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new BarkFunctionType
                 {
@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// <summary>
         /// Only the V4p0 category is derived from both the category and the item.
         /// </summary>
-        public static BarkFunctionType To(this IV4p0.IBarkFunctionType x)
+        public static BarkFunctionType To(this V4p0.IBarkFunctionType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new BarkFunctionType
                 {

@@ -401,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     MonitoringSettingsKey = v4p0.MonitoringSettingsKey.ToStr(),
                     OtherMachineData = x.OtherMachineData.To(),
                     CombinedEndTime = StanForD2010.Transform.AddSeconds(v4p0.MonitoringStartTime, v4p0.MonitoringTimeLength),
-                    Extension = x.Extension.To().Remove("CombinedMachineWorkTimeType")
+                    Extension = V4p0.MonitoringTimeTypeExtension.Remove(x.Extension.To(), "CombinedMachineWorkTimeType")
                   };
 
                   list.Add(combinedMachineWorkTime);
@@ -432,7 +432,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                   StartTimeSpecified = true,
                   TimeLength = v4p0.MonitoringTimeLength,
                   UnutilizedTimeCategory = EnumHelper.To<UnutilizedTimeCategoryType>(v4p0.Item.AsT2?.Value),
-                  Extension = x.Extension.To().Remove("CombinedMachineWorkTimeType")
+                  Extension = V4p0.MonitoringTimeTypeExtension.Remove(x.Extension.To(), "CombinedMachineWorkTimeType")
                 });
 
             break;

@@ -68,7 +68,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// </summary>
         public static OperatorLoginTimeType[] To(this IOperatorLoginEventType[] xs)
         {
-            if (IsNullOrEmpty(xs))
+            if (StanForD2010.Transform.IsNullOrEmpty(xs))
                 return null;
 
             var logins = new Dictionary<string, OperatorLoginTimeType>();
@@ -76,7 +76,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
             foreach (var ev in xs)
             {
-                var key = ToStr(ev.OperatorKey);
+                var key = StanForD2010.Transform.ToStr(ev.OperatorKey);
                 if (!logins.TryGetValue(key, out var o))
                 {
                     o = new OperatorLoginTimeType {OperatorKey = key};
@@ -99,7 +99,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     // here when the pair opened with a logout. An event stamped DateTime.MinValue
                     // would also count as unset.
                     if (o.MonitoringStartTime != default(DateTime))
-                        o.MonitoringTimeLength = ToTimeSpanInSecondsAsString(ev.EventTime, o.MonitoringStartTime);
+                        o.MonitoringTimeLength = StanForD2010.Transform.ToTimeSpanInSecondsAsString(ev.EventTime, o.MonitoringStartTime);
 
                     o.MonitoringStartTime = ev.EventTime;
                     o.OperatorLogInCoordinates = ev.EventCoordinates.To();
@@ -109,7 +109,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     // Login came first, so the length runs from that login to this logout.
                     if (o.MonitoringStartTime != default(DateTime))
                     {
-                        o.MonitoringTimeLength = ToTimeSpanInSecondsAsString(o.MonitoringStartTime, ev.EventTime);
+                        o.MonitoringTimeLength = StanForD2010.Transform.ToTimeSpanInSecondsAsString(o.MonitoringStartTime, ev.EventTime);
                     }
                     else
                     {
@@ -188,10 +188,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             return IsDefault(x) ? null : new OperatorShiftDefinitionType
             {
-                ShifKey = ToStr(x.ShiftKey),
-                OperatorKey = ToStr(x.OperatorKey),
-                ObjectKey = x.ObjectKeySpecified ? ToStr(x.ObjectKey) : null,
-                SubObjectKey = x.SubObjectKeySpecified ? ToStr(x.SubObjectKey) : null,
+                ShifKey = StanForD2010.Transform.ToStr(x.ShiftKey),
+                OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
+                ObjectKey = x.ObjectKeySpecified ? StanForD2010.Transform.ToStr(x.ObjectKey) : null,
+                SubObjectKey = x.SubObjectKeySpecified ? StanForD2010.Transform.ToStr(x.SubObjectKey) : null,
                 ShiftOrder = x.ShiftOrder,
                 ShiftCategory = x.ShiftCategory.To(),
                 ShiftCategorySpecified = x.ShiftCategorySpecified,
@@ -285,19 +285,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// array passes a null value on to EnumHelper.
         /// </summary>
         public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode[] xs)
-            => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(First(xs)?.Value);
+            => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         /// <summary>
         /// Only the first code is kept. An empty or null array passes null to EnumHelper.
         /// </summary>
         public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode[] xs)
-            => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(First(xs)?.Value);
+            => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         /// <summary>
         /// Only the first code is kept. An empty or null array passes null to EnumHelper.
         /// </summary>
         public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode[] xs)
-            => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(First(xs)?.Value);
+            => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         public static HarvestingHeadRepairReasonType To(this IHarvestingHeadRepairReasonType x)
             => new HarvestingHeadRepairReasonType {Item = x.Item.To()};

@@ -119,14 +119,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       new()
       {
         MachineKey             = x.MachineKey,
-        MachineUserID           = x.MachineUserID.To(CanHaveExtension: false),
+        MachineUserID           = x.MachineUserID.To(required: false),
         MachineOwnerID          = x.MachineOwnerID,
         MachineApplicationVersion = x.MachineApplicationVersion,
         MachineBaseManufacturer   = x.MachineBaseManufacturer,
         MachineBaseModel           = x.MachineBaseModel.To(),
         RegistrationNumber         = x.RegistrationNumber,
-        MachineOwner              = x.MachineOwner.To(CanHaveExtension: true),
-        LoggingContractor         = x.LoggingContractor.To(CanHaveExtension: true),
+        MachineOwner              = x.MachineOwner.To(required: true),
+        LoggingContractor         = x.LoggingContractor.To(required: true),
         OperatorDefinition      = x.OperatorDefinition.To(),
         Extension            = x.Extension.To(),
         machineCategory       = x.machineCategory.To(),
@@ -155,14 +155,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     !x.IsDefault() ? new()
     {
       MachineKey           = x.MachineKey,
-      MachineUserID         = x.MachineUserID.To(CanHaveExtension: false),
+      MachineUserID         = x.MachineUserID.To(required: false),
       MachineOwnerID        = x.MachineOwnerID,
       MachineApplicationVersion = x.MachineApplicationVersion,
       MachineBaseManufacturer   = x.MachineBaseManufacturer,
       MachineBaseModel      = x.MachineBaseModel.To(),
       RegistrationNumber       = x.RegistrationNumber,
-      MachineOwner          = x.MachineOwner.To(CanHaveExtension: true),
-      LoggingContractor       = x.LoggingContractor.To(CanHaveExtension: true),
+      MachineOwner          = x.MachineOwner.To(required: true),
+      LoggingContractor       = x.LoggingContractor.To(required: true),
       OperatorDefinition   = x.OperatorDefinition.To(),
       Extension          = x.Extension.To(),
       machineCategory     = x.machineCategory.To(),
@@ -191,14 +191,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     !x.IsDefault() ? new()
     {
       MachineKey           = x.MachineKey,
-      MachineUserID         = x.MachineUserID.To(CanHaveExtension: false),
+      MachineUserID         = x.MachineUserID.To(required: false),
       MachineOwnerID        = x.MachineOwnerID,
       MachineApplicationVersion = x.MachineApplicationVersion,
       MachineBaseManufacturer   = x.MachineBaseManufacturer,
       MachineBaseModel      = x.MachineBaseModel.To(),
       RegistrationNumber       = x.RegistrationNumber,
-      MachineOwner          = x.MachineOwner.To(CanHaveExtension: true),
-      LoggingContractor       = x.LoggingContractor.To(CanHaveExtension: true),
+      MachineOwner          = x.MachineOwner.To(required: true),
+      LoggingContractor       = x.LoggingContractor.To(required: true),
       OperatorDefinition   = x.OperatorDefinition.To(),
       Extension          = x.Extension.To(),
       machineCategory     = x.machineCategory.To(),
@@ -226,14 +226,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     !x.IsDefault() ? new()
     {
       MachineKey           = x.MachineKey,
-      MachineUserID         = x.MachineUserID.To(CanHaveExtension: false),
+      MachineUserID         = x.MachineUserID.To(required: false),
       MachineOwnerID        = x.MachineOwnerID,
       MachineApplicationVersion = x.MachineApplicationVersion,
       MachineBaseManufacturer   = x.MachineBaseManufacturer,
       MachineBaseModel      = x.MachineBaseModel.To(),
       RegistrationNumber       = x.RegistrationNumber,
-      MachineOwner          = x.MachineOwner.To(CanHaveExtension: true),
-      LoggingContractor       = x.LoggingContractor.To(CanHaveExtension: true),
+      MachineOwner          = x.MachineOwner.To(required: true),
+      LoggingContractor       = x.LoggingContractor.To(required: true),
       OperatorDefinition   = x.OperatorDefinition.To(),
       Extension          = x.Extension.To(),
       machineCategory     = x.machineCategory.To(),
@@ -254,7 +254,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     /// MachineAttachmentManufacturer and MachineAttachmentModel, and these fill
     /// MachineHeadManufacturer and MachineHeadModel. It is the only source of
     /// BaseMachineManufacturerID, which stays unset for older versions. MachineUserID goes through
-    /// To&lt;UserIDType&gt;() instead of To(CanHaveExtension: false).
+    /// To&lt;UserIDType&gt;() instead of To(required: false).
     /// </summary>
     public static MachineTotalHarvestedProductionType
     To
@@ -274,8 +274,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         MachineBaseModel           = x.MachineBaseModel.To(),
         BaseMachineManufacturerID   = x.BaseMachineManufacturerID,
         RegistrationNumber         = x.RegistrationNumber,
-        MachineOwner              = x.MachineOwner.To(CanHaveExtension: true),
-        LoggingContractor         = x.LoggingContractor.To(CanHaveExtension: true),
+        MachineOwner              = x.MachineOwner.To(required: true),
+        LoggingContractor         = x.LoggingContractor.To(required: true),
         OperatorDefinition      = x.OperatorDefinition.To(),
         Extension            = x.Extension.To(),
         machineCategory       = x.machineCategory.To(),
@@ -449,7 +449,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         ProductName           = x.ProductName,
         ModificationDate       = x.ModificationDate.To(),
-        ProductBuyer          = x.ProductBuyer.To(CanHaveExtension: false),
+        ProductBuyer          = x.ProductBuyer.To(required: false),
         LoggingOrganisation    = x.LoggingOrganisation.To(),
         ProductDestination     = x.ProductDestination.To(),
         ProductGroupName        = x.ProductGroupName,
@@ -486,7 +486,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         ProductName           = x.ProductName,
         ModificationDate       = x.ModificationDate.To(),
-        ProductBuyer          = x.ProductBuyer.To(CanHaveExtension: false),
+        ProductBuyer          = x.ProductBuyer.To(required: false),
         LoggingOrganisation    = x.LoggingOrganisation.To(),
         ProductDestination     = x.ProductDestination.To(),
         ProductGroupName        = x.ProductGroupName,
@@ -495,7 +495,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         DiameterDefinition     = x.DiameterDefinition.To(),
         LengthDefinition         = x.LengthDefinition.To(),
         PriceDefinition      = x.PriceDefinition.To(),
-        ProductUserID         = x.ProductUserID.To(CanHaveExtension: false),
+        ProductUserID         = x.ProductUserID.To(required: false),
         SpeciesGroupKey       = x.SpeciesGroupKey,
         ProductInfo          = x.ProductInfo.To(),
         ProductVersion        = x.ProductVersion.To(),
@@ -522,7 +522,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         ProductName           = x.ProductName,
         ModificationDate       = x.ModificationDate.To(),
-        ProductBuyer          = x.ProductBuyer.To(CanHaveExtension: false),
+        ProductBuyer          = x.ProductBuyer.To(required: false),
         LoggingOrganisation    = x.LoggingOrganisation.To(),
         ProductDestination     = x.ProductDestination.To(),
         ProductGroupName        = x.ProductGroupName,
@@ -531,7 +531,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         DiameterDefinition     = x.DiameterDefinition.To(),
         LengthDefinition         = x.LengthDefinition.To(),
         PriceDefinition      = x.PriceDefinition.To(),
-        ProductUserID         = x.ProductUserID.To(CanHaveExtension: false),
+        ProductUserID         = x.ProductUserID.To(required: false),
         SpeciesGroupKey       = x.SpeciesGroupKey,
         ProductInfo          = x.ProductInfo.To(),
         ProductVersion        = x.ProductVersion.To(),
@@ -560,7 +560,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
       {
         ProductName           = x.ProductName,
         ModificationDate       = x.ModificationDate.To(),
-        ProductBuyer          = x.ProductBuyer.To(CanHaveExtension: false),
+        ProductBuyer          = x.ProductBuyer.To(required: false),
         LoggingOrganisation    = x.LoggingOrganisation.To(),
         ProductDestination     = x.ProductDestination.To(),
         ProductGroupName        = x.ProductGroupName,
@@ -569,7 +569,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         DiameterDefinition     = x.DiameterDefinition.To(),
         LengthDefinition         = x.LengthDefinition.To(),
         PriceDefinition      = x.PriceDefinition.To(),
-        ProductUserID         = x.ProductUserID.To(CanHaveExtension: false),
+        ProductUserID         = x.ProductUserID.To(required: false),
         SpeciesGroupKey       = x.SpeciesGroupKey,
         ProductInfo          = x.ProductInfo.To<InfoType>(),
         ProductVersion        = x.ProductVersion.To<VersionType>(),

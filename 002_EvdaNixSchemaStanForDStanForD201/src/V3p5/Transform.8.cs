@@ -10,17 +10,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
             var x0 = x;
 
-            if (x0 is IV3p0.IButtEndProfileExtrapolationType x1)
+            if (x0 is V3p0.IButtEndProfileExtrapolationType x1)
             {
                 return x1.To();
             }
-            else if (x0 is IV2p1.IButtEndProfileExtrapolationSpeciesGroupInstructionType x2)
+            else if (x0 is V2p1.IButtEndProfileExtrapolationSpeciesGroupInstructionType x2)
             {
                 // The species-group variant is tested before the plain V2p1 type, so an instance
                 // implementing both keeps modificationRestricted.
                 return x2.To();
             }
-            else if (x0 is IV2p1.IButtEndProfileExtrapolationType x3)
+            else if (x0 is V2p1.IButtEndProfileExtrapolationType x3)
             {
                 return x3.To();
             }
@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// Plain V2p1 does not map modificationRestricted, so that field stays at its default.
         /// Table, function and method are converted in the same way in all three versions.
         /// </summary>
-        public static ButtEndProfileExtrapolationType To(this IV2p1.IButtEndProfileExtrapolationType x)
+        public static ButtEndProfileExtrapolationType To(this V2p1.IButtEndProfileExtrapolationType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new ButtEndProfileExtrapolationType
                 {
@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 }
                 : (ButtEndProfileExtrapolationType)null;
 
-        public static ButtEndProfileExtrapolationType To(this IV2p1.IButtEndProfileExtrapolationSpeciesGroupInstructionType x)
+        public static ButtEndProfileExtrapolationType To(this V2p1.IButtEndProfileExtrapolationSpeciesGroupInstructionType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new ButtEndProfileExtrapolationType
                 {
@@ -57,7 +57,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// <summary>
         /// Maps the same fields as the V2p1 species-group variant.
         /// </summary>
-        public static ButtEndProfileExtrapolationType To(this IV3p0.IButtEndProfileExtrapolationType x)
+        public static ButtEndProfileExtrapolationType To(this V3p0.IButtEndProfileExtrapolationType x)
             => !StanForD2010.Transform.IsDefault(x)
                 ? new ButtEndProfileExtrapolationType
                 {

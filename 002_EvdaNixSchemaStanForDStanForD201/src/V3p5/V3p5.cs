@@ -1,26 +1,4 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DeliveryDefinitionForwardingDeliveryInstructionType : CommonDeliveryDefinitionType {
-        
-        private UserIDType[] productUserIDField;
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ProductUserID", Order=0)]
-        public UserIDType[] ProductUserID {
-            get {
-                return this.productUserIDField;
-            }
-            set {
-                this.productUserIDField = value;
-                RaisePropertyChanged("ProductUserID");
-            }
-        }
-    }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -28,13 +6,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType {
+    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType, V3p4.IDeliveryDefinitionWithDetailsType {
         
         private string deliveryKeyField;
 
         private DeliveryEstimationType deliveryEstimationField;
 
         private string[] productKeyField;
+
+        IDeliveryEstimationType IDeliveryDefinitionWithDetailsType.DeliveryEstimation { get => DeliveryEstimation; set => DeliveryEstimation = value as DeliveryEstimationType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]

@@ -7,11 +7,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public  partial class VolumeDiameterCategoryBaseType : object, System.ComponentModel.INotifyPropertyChanged
+    public  partial class VolumeDiameterCategoryBaseType : object, System.ComponentModel.INotifyPropertyChanged, IVolumeDiameterCategoryBaseType
     {
         private string volumeDiameterTopPositionField;
 
         private VolumeDiameterCategoryType valueField;
+
+        IVolumeDiameterCategoryType IVolumeDiameterCategoryBaseType.Value { get => Transform.To(Value); set => Value = Transform.To(value); }
 
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
         public string volumeDiameterTopPosition
@@ -40,6 +42,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 this.RaisePropertyChanged("Value");
             }
         }
+
+        public static VolumeDiameterCategoryBaseType GetDefault() => new VolumeDiameterCategoryBaseType();
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 

@@ -529,6 +529,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         public const string SchemaVersion = "V3p5";
 
+        public static System.Collections.Generic.IEnumerable<System.Type> Types => _rootTypes;
         public static System.Type GetTypeByName(string name) => _rootTypes.Get(name);
 
         public static IMessageDocumentType To(this IMessageDocumentType x)

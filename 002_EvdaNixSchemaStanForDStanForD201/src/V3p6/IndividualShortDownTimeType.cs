@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using IShortDownTimeType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.IShortDownTimeType;
+using IShortDownTimeType = EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {

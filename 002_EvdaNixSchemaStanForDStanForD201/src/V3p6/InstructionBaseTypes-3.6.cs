@@ -273,7 +273,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo,
         EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion,
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase,
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID,
+        ISpeciesGroupDefinitionSpeciesGroupInstructionType
     {
         private SpeciesDefinitionType[] speciesDefinitionField;
 

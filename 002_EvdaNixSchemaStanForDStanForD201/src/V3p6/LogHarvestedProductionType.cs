@@ -6,8 +6,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class LogHarvestedProductionType : LogType {
+    public partial class LogHarvestedProductionType : LogType, ILogHarvestedProductionType {
         private LogMeasurementType logMeasurementField;
+
+        ILogMeasurementType ILogHarvestedProductionType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementType; }
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public LogMeasurementType LogMeasurement {
             get {

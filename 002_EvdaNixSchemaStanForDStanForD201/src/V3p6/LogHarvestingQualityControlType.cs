@@ -6,12 +6,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class LogHarvestingQualityControlType : LogType {
+    public partial class LogHarvestingQualityControlType : LogType, ILogHarvestingQualityControlType {
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         private bool calibrationUseLogField;
         private bool calibrationUseLogFieldSpecified;
         private string logLengthClassField;
         private string logDiameterClassField;
+
+        ILogMeasurementHarvestingQualityControlType[] ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
         [System.Xml.Serialization.XmlElementAttribute("LogMeasurement", Order = 0)]
         public LogMeasurementHarvestingQualityControlType[] LogMeasurement {
             get {

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p4;
-using ICoordinatesType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ICoordinatesType;
-using ILoaderLinkageRepairReasonType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ILoaderLinkageRepairReasonType;
+using ICoordinatesType = EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType;
+using ILoaderLinkageRepairReasonType = EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {

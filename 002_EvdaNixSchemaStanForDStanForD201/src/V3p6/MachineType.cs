@@ -67,14 +67,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     public MachineType(CV.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
-      this.MachineUserID = Transform.To(x.MachineUserID, keepAsIs: false);
+      this.MachineUserID = Transform.To(x.MachineUserID, required: false);
       this.MachineOwnerID = x.MachineOwnerID;
       this.MachineApplicationVersion = x.MachineApplicationVersion;
       this.MachineBaseManufacturer = x.MachineBaseManufacturer;
       this.MachineBaseModel = Transform.To(x.MachineBaseModel);
       this.RegistrationNumber = x.RegistrationNumber;
-      this.MachineOwner = Transform.To(x.MachineOwner, keepAsIs: true);
-      this.LoggingContractor = Transform.To(x.LoggingContractor, keepAsIs: true);
+      this.MachineOwner = Transform.To(x.MachineOwner, required: true);
+      this.LoggingContractor = Transform.To(x.LoggingContractor, required: true);
       this.OperatorDefinition = Transform.To(x.OperatorDefinition);
       this.Extension = Transform.To(x.Extension);
 
@@ -85,14 +85,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     public MachineType(CVBase.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
-      this.MachineUserID = Transform.To(x.MachineUserID, keepAsIs: false);
+      this.MachineUserID = Transform.To(x.MachineUserID, required: false);
       this.MachineOwnerID = x.MachineOwnerID;
       this.MachineApplicationVersion = x.MachineApplicationVersion;
       this.MachineBaseManufacturer = x.MachineBaseManufacturer;
       this.MachineBaseModel = Transform.To(x.MachineBaseModel);
       this.RegistrationNumber = x.RegistrationNumber;
-      this.MachineOwner = Transform.To(x.MachineOwner, keepAsIs: true);
-      this.LoggingContractor = Transform.To(x.LoggingContractor, keepAsIs: true);
+      this.MachineOwner = Transform.To(x.MachineOwner, required: true);
+      this.LoggingContractor = Transform.To(x.LoggingContractor, required: true);
       this.OperatorDefinition = Transform.To(x.OperatorDefinition);
       this.Extension = Transform.To(x.Extension);
 
@@ -104,14 +104,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     public MachineType(CV3p3.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
-      this.MachineUserID = Transform.To(x.MachineUserID, keepAsIs: false);
+      this.MachineUserID = Transform.To(x.MachineUserID, required: false);
       this.MachineOwnerID = x.MachineOwnerID;
       this.MachineApplicationVersion = x.MachineApplicationVersion;
       this.MachineBaseManufacturer = x.MachineBaseManufacturer;
       this.MachineBaseModel = Transform.To(x.MachineBaseModel);
       this.RegistrationNumber = x.RegistrationNumber;
-      this.MachineOwner = Transform.To(x.MachineOwner, keepAsIs: true);
-      this.LoggingContractor = Transform.To(x.LoggingContractor, keepAsIs: true);
+      this.MachineOwner = Transform.To(x.MachineOwner, required: true);
+      this.LoggingContractor = Transform.To(x.LoggingContractor, required: true);
       this.OperatorDefinition = Transform.To(x.OperatorDefinition);
       this.Extension = Transform.To(x.Extension);
 
@@ -125,14 +125,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     public MachineType(CVX4p0.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
-      this.MachineUserID = Transform.To(x.MachineUserID, keepAsIs: false);
+      this.MachineUserID = Transform.To(x.MachineUserID, required: false);
       this.MachineOwnerID = x.MachineOwnerID;
       this.MachineApplicationVersion = x.MachineApplicationVersion;
       this.MachineBaseManufacturer = x.MachineBaseManufacturer;
       this.MachineBaseModel = Transform.To(x.MachineBaseModel);
       this.RegistrationNumber = x.RegistrationNumber;
-      this.MachineOwner = Transform.To(x.MachineOwner, keepAsIs: true);
-      this.LoggingContractor = Transform.To(x.LoggingContractor, keepAsIs: true);
+      this.MachineOwner = Transform.To(x.MachineOwner, required: true);
+      this.LoggingContractor = Transform.To(x.LoggingContractor, required: true);
       this.OperatorDefinition = Transform.To(x.OperatorDefinition);
       this.Extension = Transform.To(x.Extension);
 
@@ -153,8 +153,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
       this.MachineBaseManufacturer = x.MachineBaseManufacturer;
       this.MachineBaseModel = Transform.To(x.MachineBaseModel);
       this.RegistrationNumber = x.RegistrationNumber;
-      this.MachineOwner = Transform.To(x.MachineOwner, keepAsIs: true);
-      this.LoggingContractor = Transform.To(x.LoggingContractor, keepAsIs: true);
+      this.MachineOwner = Transform.To(x.MachineOwner, required: true);
+      this.LoggingContractor = Transform.To(x.LoggingContractor, required: true);
       this.OperatorDefinition = Transform.To(x.OperatorDefinition);
       this.Extension = Transform.To(x.Extension);
 

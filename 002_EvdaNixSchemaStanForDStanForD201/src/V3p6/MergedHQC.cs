@@ -103,7 +103,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 				: new object[] { GetControlValues(), GetCalibrationValues() };
 			machine.OperatorDefinition = OperatorDefinition.ToSortedArray(x => x.OperatorKey.ToUL());
 			machine.SpeciesGroupDefinition = SpeciesGroupDefinition.ToSortedArray(x => x.SpeciesGroupKey.ToUL());
-			machine.Tracking = Tracking.ToSortedArray(x => x.TrackingKey.ToUL());
+			machine.Tracking = Tracking.ToSortedArray(x => (x.TrackingKey as string).ToUL());
 			return machine;
 		}
 
@@ -147,7 +147,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 		internal void AddIfNewer(IEnumerable<StemHarvestingQualityControlType> xs, bool doReplace)
 			=> Stem.Add(xs, x => x.GetStemKeyAsUL(), doReplace);
 		internal void AddIfNewer(IEnumerable<TrackCoordinatesType> xs, bool doReplace)
-			=> Tracking.Add(xs, x => x.TrackingKey.ToUL(), doReplace);
+			=> Tracking.Add(xs, x => (x.TrackingKey as string).ToUL(), doReplace);
 
 		internal void AddIfNewer(IEnumerable<DiameterCalibrationType> xs, bool doReplace)
 			=> DiameterCalibration.Add(xs, x => (x.SpeciesGroupUserID?.Value, x.GetOperatorKeyAsUL(), x.CalibrationDate), doReplace);

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
-
 /// <summary>
 /// Accumulates every report seen for one machine key. The header and machine fields come from the
 /// newest report, and definitions, stems and tracking points are gathered by key.
@@ -80,54 +78,54 @@ class MergedHpr
 			LoggingContractor = Machine.LoggingContractor,
 			Extension = Machine.Extension,
 			machineCategory = Machine.machineCategory,
-			DiameterSectionDefinition = Transform.ToSortedArray(DiameterSectionDefinition, (DiameterSectionDefinitionMachineType x) => x.DiameterSectionKey.ToUL()),
-			ObjectDefinition = Transform.ToSortedArray(ObjectDefinition, (ObjectDefinitionMachineType x) => x.ObjectKey.ToUL()),
-			OperatorDefinition = Transform.ToSortedArray(OperatorDefinition, (OperatorDefinitionType x) => x.OperatorKey.ToUL()),
-			ProductDefinition = Transform.ToSortedArray(ProductDefinition, (ProductDefinitionMachineHarvestedProductionType x) => x.ProductKey.ToUL()),
-			SpeciesGroupDefinition = Transform.ToSortedArray(SpeciesGroupDefinition, (SpeciesGroupDefinitionWithDetailsAndKeyType x) => x.SpeciesGroupKey.ToUL()),
-			Stem = Transform.ToSortedArray(Stem, (StemHarvestedProductionType x) => x.GetStemKeyAsUL()).Apply(delegate(StemHarvestedProductionType stem, int i)
+			DiameterSectionDefinition = StanForD2010.Transform.ToSortedArray(DiameterSectionDefinition, (DiameterSectionDefinitionMachineType x) => x.DiameterSectionKey.ToUL()),
+			ObjectDefinition = StanForD2010.Transform.ToSortedArray(ObjectDefinition, (ObjectDefinitionMachineType x) => x.ObjectKey.ToUL()),
+			OperatorDefinition = StanForD2010.Transform.ToSortedArray(OperatorDefinition, (OperatorDefinitionType x) => x.OperatorKey.ToUL()),
+			ProductDefinition = StanForD2010.Transform.ToSortedArray(ProductDefinition, (ProductDefinitionMachineHarvestedProductionType x) => x.ProductKey.ToUL()),
+			SpeciesGroupDefinition = StanForD2010.Transform.ToSortedArray(SpeciesGroupDefinition, (SpeciesGroupDefinitionWithDetailsAndKeyType x) => x.SpeciesGroupKey.ToUL()),
+			Stem = StanForD2010.Transform.ToSortedArray(Stem, (StemHarvestedProductionType x) => x.GetStemKeyAsUL()).Apply(delegate(StemHarvestedProductionType stem, int i)
 			{
 				// Stems are renumbered 1-based in sorted key order, replacing their existing
 				// numbers. For example, keys 40, 7 and 12 get StemNumber "2", "3" and "1".
 				stem.StemNumber = (i + 1).ToString();
 			}),
-			Tracking = Transform.ToSortedArray(Tracking, (TrackCoordinatesType x) => x.TrackingKey.ToUL())
+			Tracking = StanForD2010.Transform.ToSortedArray(Tracking, (TrackCoordinatesType x) => (x.TrackingKey as string).ToUL())
 		};
 	}
 
 	internal void AddIfNewer(IEnumerable<ObjectDefinitionMachineType> xs, bool doReplace)
 	{
-		Transform.Add(ObjectDefinition, xs, (ObjectDefinitionMachineType x) => x.ObjectKey.ToUL(), doReplace);
+		StanForD2010.Transform.Add(ObjectDefinition, xs, (ObjectDefinitionMachineType x) => x.ObjectKey.ToUL(), doReplace);
 	}
 
 	internal void AddIfNewer(IEnumerable<DiameterSectionDefinitionMachineType> xs, bool doReplace)
 	{
-		Transform.Add(DiameterSectionDefinition, xs, (DiameterSectionDefinitionMachineType x) => x.DiameterSectionKey.ToUL(), doReplace);
+		StanForD2010.Transform.Add(DiameterSectionDefinition, xs, (DiameterSectionDefinitionMachineType x) => x.DiameterSectionKey.ToUL(), doReplace);
 	}
 
 	internal void AddIfNewer(IEnumerable<OperatorDefinitionType> xs, bool doReplace)
 	{
-		Transform.Add(OperatorDefinition, xs, (OperatorDefinitionType x) => x.OperatorKey.ToUL(), doReplace);
+		StanForD2010.Transform.Add(OperatorDefinition, xs, (OperatorDefinitionType x) => x.OperatorKey.ToUL(), doReplace);
 	}
 
 	internal void AddIfNewer(IEnumerable<ProductDefinitionMachineHarvestedProductionType> xs, bool doReplace)
 	{
-		Transform.Add(ProductDefinition, xs, (ProductDefinitionMachineHarvestedProductionType x) => x.ProductKey.ToUL(), doReplace);
+		StanForD2010.Transform.Add(ProductDefinition, xs, (ProductDefinitionMachineHarvestedProductionType x) => x.ProductKey.ToUL(), doReplace);
 	}
 
 	internal void AddIfNewer(IEnumerable<SpeciesGroupDefinitionWithDetailsAndKeyType> xs, bool doReplace)
 	{
-		Transform.Add(SpeciesGroupDefinition, xs, (SpeciesGroupDefinitionWithDetailsAndKeyType x) => x.SpeciesGroupKey.ToUL(), doReplace);
+		StanForD2010.Transform.Add(SpeciesGroupDefinition, xs, (SpeciesGroupDefinitionWithDetailsAndKeyType x) => x.SpeciesGroupKey.ToUL(), doReplace);
 	}
 
 	internal void AddIfNewer(IEnumerable<StemHarvestedProductionType> xs, bool doReplace)
 	{
-		Transform.Add(Stem, xs, (StemHarvestedProductionType x) => x.GetStemKeyAsUL(), doReplace);
+		StanForD2010.Transform.Add(Stem, xs, (StemHarvestedProductionType x) => x.GetStemKeyAsUL(), doReplace);
 	}
 
 	internal void AddIfNewer(IEnumerable<TrackCoordinatesType> xs, bool doReplace)
 	{
-		Transform.Add(Tracking, xs, (TrackCoordinatesType x) => x.TrackingKey.ToUL(), doReplace);
+		StanForD2010.Transform.Add(Tracking, xs, (TrackCoordinatesType x) => (x.TrackingKey as string).ToUL(), doReplace);
 	}
 
 	internal void SetCountryCode(string countryCode)

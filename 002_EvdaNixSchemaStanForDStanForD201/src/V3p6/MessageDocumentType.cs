@@ -39,6 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 			typeof(TotalHarvestedProductionType),
 		};
 
+		public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
 		public static Type GetTypeByName(string name) => _rootTypes.Get(name);
 		public static IMessageDocumentType To(this IMessageDocumentType x)
 		{

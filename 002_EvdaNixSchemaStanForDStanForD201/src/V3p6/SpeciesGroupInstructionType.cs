@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
 
-        ISpeciesGroupDefinitionSpeciesGroupInstructionType[] ISpeciesGroupInstructionType.SpeciesGroupDefinition { 
+        StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType[] ISpeciesGroupInstructionType.SpeciesGroupDefinition { 
             get => SpeciesGroupDefinition;
             set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionSpeciesGroupInstructionType[];
         }

@@ -160,7 +160,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         /// </summary>
         /// <returns>Instance with added document type-instance.</returns>
         public StanForD2010EnvelopeType Add(IMessageDocumentType message, string documentName = null) {
-            this.StanForD2010Message = Transform.Add(this.StanForD2010Message, new StanForD2010MessageType(message, documentName));
+            this.StanForD2010Message = StanForD2010.Transform.Add(this.StanForD2010Message, new StanForD2010MessageType(message, documentName));
             return this;
         }
         

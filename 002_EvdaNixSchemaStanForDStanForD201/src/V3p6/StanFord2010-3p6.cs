@@ -1,204 +1,11 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionForwardingDeliveryInstructionType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionMachineForwardedProductionType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductDefinitionWithCommonDetailsType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionMachineTotalHarvestedProductionType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionMachineHarvestingQualityControlType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductDefinitionWithDetailsType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionProductInstructionType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionMachineHarvestedProductionType))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public abstract class CommonProductDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string productNameField;
-        
-        private ModificationDateType modificationDateField;
-        
-        private InfoType productInfoField;
-        
-        private VersionType productVersionField;
-        
-        private ContactInformationType productBuyerField;
-        
-        private string productClassField;
-        
-        private LoggingOrganisationType loggingOrganisationField;
-        
-        private ContactInformationType[] productDestinationField;
-        
-        private string productGroupNameField;
-        
-        private string stemTypeCodeField;
-        
-        private ExtensionType extensionField;
-        
-        private string productPresentationOrderField;
-        
-        private string productDescriptionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string ProductName {
-            get {
-                return this.productNameField;
-            }
-            set {
-                this.productNameField = value;
-                this.RaisePropertyChanged("ProductName");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ModificationDateType ModificationDate {
-            get {
-                return this.modificationDateField;
-            }
-            set {
-                this.modificationDateField = value;
-                this.RaisePropertyChanged("ModificationDate");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public InfoType ProductInfo {
-            get {
-                return this.productInfoField;
-            }
-            set {
-                this.productInfoField = value;
-                this.RaisePropertyChanged("ProductInfo");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public VersionType ProductVersion {
-            get {
-                return this.productVersionField;
-            }
-            set {
-                this.productVersionField = value;
-                this.RaisePropertyChanged("ProductVersion");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public ContactInformationType ProductBuyer {
-            get {
-                return this.productBuyerField;
-            }
-            set {
-                this.productBuyerField = value;
-                this.RaisePropertyChanged("ProductBuyer");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public string ProductClass {
-            get {
-                return this.productClassField;
-            }
-            set {
-                this.productClassField = value;
-                this.RaisePropertyChanged("ProductClass");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public LoggingOrganisationType LoggingOrganisation {
-            get {
-                return this.loggingOrganisationField;
-            }
-            set {
-                this.loggingOrganisationField = value;
-                this.RaisePropertyChanged("LoggingOrganisation");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("ProductDestination", Order=7)]
-        public ContactInformationType[] ProductDestination {
-            get {
-                return this.productDestinationField;
-            }
-            set {
-                this.productDestinationField = value;
-                this.RaisePropertyChanged("ProductDestination");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public string ProductGroupName {
-            get {
-                return this.productGroupNameField;
-            }
-            set {
-                this.productGroupNameField = value;
-                this.RaisePropertyChanged("ProductGroupName");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public string StemTypeCode {
-            get {
-                return this.stemTypeCodeField;
-            }
-            set {
-                this.stemTypeCodeField = value;
-                this.RaisePropertyChanged("StemTypeCode");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
-        public ExtensionType Extension {
-            get {
-                return this.extensionField;
-            }
-            set {
-                this.extensionField = value;
-                this.RaisePropertyChanged("Extension");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=11)]
-        public string ProductPresentationOrder {
-            get {
-                return this.productPresentationOrderField;
-            }
-            set {
-                this.productPresentationOrderField = value;
-                this.RaisePropertyChanged("ProductPresentationOrder");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public string ProductDescription {
-            get {
-                return this.productDescriptionField;
-            }
-            set {
-                this.productDescriptionField = value;
-                this.RaisePropertyChanged("ProductDescription");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ICuttingWindowDefinitionType {
         
         private string lowerLengthLimitField;
         
@@ -254,76 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class PermittedGradesDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string[] permittedGradeNumberField;
-        
-        private string gradeToleranceTopField;
-        
-        private string gradeToleranceButtField;
-        
-        private bool modificationRestrictedField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("PermittedGradeNumber", DataType="positiveInteger", Order=0)]
-        public string[] PermittedGradeNumber {
-            get {
-                return this.permittedGradeNumberField;
-            }
-            set {
-                this.permittedGradeNumberField = value;
-                this.RaisePropertyChanged("PermittedGradeNumber");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=1)]
-        public string GradeToleranceTop {
-            get {
-                return this.gradeToleranceTopField;
-            }
-            set {
-                this.gradeToleranceTopField = value;
-                this.RaisePropertyChanged("GradeToleranceTop");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
-        public string GradeToleranceButt {
-            get {
-                return this.gradeToleranceButtField;
-            }
-            set {
-                this.gradeToleranceButtField = value;
-                this.RaisePropertyChanged("GradeToleranceButt");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestricted {
-            get {
-                return this.modificationRestrictedField;
-            }
-            set {
-                this.modificationRestrictedField = value;
-                this.RaisePropertyChanged("modificationRestricted");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ILengthDistributionDefinitionType {
         
         private bool distributionAllowedField;
         
@@ -334,6 +72,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         private bool distributionWithinProductField;
         
         private bool modificationRestrictedField;
+
+        IDistributionCategoryType ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool DistributionAllowed {
@@ -390,6 +130,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
+        public static LengthDistributionDefinitionType GetDefault() => new LengthDistributionDefinitionType();
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -405,13 +147,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ILimitationDefinitionType {
         
         private LimitationCategoryType limitationCategoryField;
         
         private LimitationResultType limitationResultField;
         
         private bool modificationRestrictedField;
+
+        ILimitationCategoryType ILimitationDefinitionType.LimitationCategory { get => Transform.To(LimitationCategory); set => LimitationCategory = Transform.To(value); }
+        ILimitationResultType ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public LimitationCategoryType LimitationCategory {
@@ -446,6 +191,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
+        public static LimitationDefinitionType GetDefault() => new LimitationDefinitionType();
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -461,223 +208,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ProductMatrixType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private ProductMatrixItemType[] productMatrixItemField;
-        
-        private bool modificationRestrictedPriceField;
-        
-        private bool modificationRestrictedDistributionField;
-        
-        private bool modificationRestrictedLimitationField;
-        
-        private bool modificationRestrictedBuckingCriteriaField;
-        
-        private bool modificationRestrictedLogColorMarkingField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("ProductMatrixItem", Order=0)]
-        public ProductMatrixItemType[] ProductMatrixItem {
-            get {
-                return this.productMatrixItemField;
-            }
-            set {
-                this.productMatrixItemField = value;
-                this.RaisePropertyChanged("ProductMatrixItem");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedPrice {
-            get {
-                return this.modificationRestrictedPriceField;
-            }
-            set {
-                this.modificationRestrictedPriceField = value;
-                this.RaisePropertyChanged("modificationRestrictedPrice");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedDistribution {
-            get {
-                return this.modificationRestrictedDistributionField;
-            }
-            set {
-                this.modificationRestrictedDistributionField = value;
-                this.RaisePropertyChanged("modificationRestrictedDistribution");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedLimitation {
-            get {
-                return this.modificationRestrictedLimitationField;
-            }
-            set {
-                this.modificationRestrictedLimitationField = value;
-                this.RaisePropertyChanged("modificationRestrictedLimitation");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedBuckingCriteria {
-            get {
-                return this.modificationRestrictedBuckingCriteriaField;
-            }
-            set {
-                this.modificationRestrictedBuckingCriteriaField = value;
-                this.RaisePropertyChanged("modificationRestrictedBuckingCriteria");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool modificationRestrictedLogColorMarking {
-            get {
-                return this.modificationRestrictedLogColorMarkingField;
-            }
-            set {
-                this.modificationRestrictedLogColorMarkingField = value;
-                this.RaisePropertyChanged("modificationRestrictedLogColorMarking");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ProductMatrixItemType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string priceField;
-        
-        private string distributionField;
-        
-        private string limitationField;
-        
-        private BuckingCriteriaType buckingCriteriaField;
-        
-        private bool buckingCriteriaFieldSpecified;
-        
-        private LogColorMarkingType logColorMarkingField;
-        
-        private string diameterClassLowerLimitField;
-        
-        private string lengthClassLowerLimitField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
-        public string Price {
-            get {
-                return this.priceField;
-            }
-            set {
-                this.priceField = value;
-                this.RaisePropertyChanged("Price");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=1)]
-        public string Distribution {
-            get {
-                return this.distributionField;
-            }
-            set {
-                this.distributionField = value;
-                this.RaisePropertyChanged("Distribution");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
-        public string Limitation {
-            get {
-                return this.limitationField;
-            }
-            set {
-                this.limitationField = value;
-                this.RaisePropertyChanged("Limitation");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public BuckingCriteriaType BuckingCriteria {
-            get {
-                return this.buckingCriteriaField;
-            }
-            set {
-                this.buckingCriteriaField = value;
-                this.RaisePropertyChanged("BuckingCriteria");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BuckingCriteriaSpecified {
-            get {
-                return this.buckingCriteriaFieldSpecified;
-            }
-            set {
-                this.buckingCriteriaFieldSpecified = value;
-                this.RaisePropertyChanged("BuckingCriteriaSpecified");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public LogColorMarkingType LogColorMarking {
-            get {
-                return this.logColorMarkingField;
-            }
-            set {
-                this.logColorMarkingField = value;
-                this.RaisePropertyChanged("LogColorMarking");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
-        public string diameterClassLowerLimit {
-            get {
-                return this.diameterClassLowerLimitField;
-            }
-            set {
-                this.diameterClassLowerLimitField = value;
-                this.RaisePropertyChanged("diameterClassLowerLimit");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
-        public string lengthClassLowerLimit {
-            get {
-                return this.lengthClassLowerLimitField;
-            }
-            set {
-                this.lengthClassLowerLimitField = value;
-                this.RaisePropertyChanged("lengthClassLowerLimit");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged, ILogColorMarkingType {
         
         private bool color1Field;
         

@@ -1,72 +1,20 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineObjectGeographicalReportType : MachineWithHeadType {
-        
-        private ObjectDefinitionObjectGeographicalReportType[] objectDefinitionField;
-
-        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order=0)]
-        public ObjectDefinitionObjectGeographicalReportType[] ObjectDefinition {
-            get {
-                return this.objectDefinitionField;
-            }
-            set {
-                this.objectDefinitionField = value;
-                this.RaisePropertyChanged("ObjectDefinition");
-            }
-        }
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineHarvestingQualityControlType : MachineWithHeadType {
-        
-        private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
-        
-        private object[] itemsField;
-
-        [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
-        public SpeciesGroupDefinitionWithDetailsAndKeyType[] SpeciesGroupDefinition {
-            get {
-                return this.speciesGroupDefinitionField;
-            }
-            set {
-                this.speciesGroupDefinitionField = value;
-                this.RaisePropertyChanged("SpeciesGroupDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("CalibrationValues", typeof(CalibrationValuesType), Order=1)]
-        [System.Xml.Serialization.XmlElementAttribute("ControlValues", typeof(ControlValuesType), Order=1)]
-        public object[] Items {
-            get {
-                return this.itemsField;
-            }
-            set {
-                this.itemsField = value;
-                this.RaisePropertyChanged("Items");
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationType : CommonCalibrationValuesType {
+    public class DiameterCalibrationType : CommonCalibrationValuesType, IDiameterCalibrationType {
         
         private CalibrationReasonType diameterCalibrationReasonField;
         
         private string diameterCalibrationDescriptionField;
         
         private DiameterCalibrationAdjustmentType[] diameterCalibrationAdjustmentField;
+
+        ICalibrationReasonType IDiameterCalibrationType.DiameterCalibrationReason { get => Transform.To(DiameterCalibrationReason); set => DiameterCalibrationReason = Transform.To(value); }
+        IDiameterCalibrationAdjustmentType[] IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CalibrationReasonType DiameterCalibrationReason {
@@ -107,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthCalibrationType : CommonCalibrationValuesType {
+    public class LengthCalibrationType : CommonCalibrationValuesType, ILengthCalibrationType {
         
         private CalibrationReasonType lengthCalibrationReasonField;
         
@@ -116,6 +64,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         private LengthCalibrationAdjustmentType[] lengthCalibrationAdjustmentField;
         
         private LengthCalibrationAdjustmentButtLogType lengthCalibrationAdjustmentButtLogField;
+
+        ICalibrationReasonType ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+        ILengthCalibrationAdjustmentType[] ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+        ILengthCalibrationAdjustmentButtLogType ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CalibrationReasonType LengthCalibrationReason {
@@ -158,53 +110,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             set {
                 this.lengthCalibrationAdjustmentButtLogField = value;
                 this.RaisePropertyChanged("LengthCalibrationAdjustmentButtLog");
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemHarvestingQualityControlType : StemType {
-        
-        private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
-        
-        private ControlStemInfoType controlStemInfoField;
-        
-        private SingleTreeProcessedStemHarvestingQualityControlType itemField;
-
-        [System.Xml.Serialization.XmlElementAttribute("ControlMeasurementDefinition", Order=0)]
-        public ControlMeasurementDefinitionType[] ControlMeasurementDefinition {
-            get {
-                return this.controlMeasurementDefinitionField;
-            }
-            set {
-                this.controlMeasurementDefinitionField = value;
-                this.RaisePropertyChanged("ControlMeasurementDefinition");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ControlStemInfoType ControlStemInfo {
-            get {
-                return this.controlStemInfoField;
-            }
-            set {
-                this.controlStemInfoField = value;
-                this.RaisePropertyChanged("ControlStemInfo");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("SingleTreeProcessedStem", Order=2)]
-        public SingleTreeProcessedStemHarvestingQualityControlType Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
             }
         }
     }

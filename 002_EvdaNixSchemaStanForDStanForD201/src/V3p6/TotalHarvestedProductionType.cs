@@ -11,8 +11,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Xml.Serialization.XmlRootAttribute("TotalHarvestedProduction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
     public class TotalHarvestedProductionType : Schema.StanForD.StanForD2010.Serializer<TotalHarvestedProductionType>, Schema.StanForD.StanForD2010.IMessageDocumentType, Schema.StanForD.StanForD2010.ISerializeableMessageDocumentType, ITotalHarvestedProductionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         Schema.StanForD.StanForD2010.IMessageCategoryType Schema.StanForD.StanForD2010.IMessageDocumentType.messageType {
-            get => Schema.StanForD.StanForD2010.Transform.To(this.messageType);
-            set => this.messageType = Schema.StanForD.StanForD2010.Transform.To(value);
+            get => Transform.To(this.messageType);
+            set => this.messageType = Transform.To(value);
         }
         
         public static new TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) =>
@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             #pragma warning restore CS8073
             return version switch {
                 "3.6" => Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream),
-                _ => Schema.StanForD.StanForD2010.Transform.To(Schema.StanForD.StanForD2010.Common.TotalHarvestedProductionType.Deserialize(stream, version: version))
+                _ => Transform.To(Schema.StanForD.StanForD2010.Common.TotalHarvestedProductionType.Deserialize(stream, version: version))
             };
         }
 

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class TrackCoordinatesType : CoordinatesType {
+    public class TrackCoordinatesType : CoordinatesType, ITrackCoordinatesType {
         
         private object trackingKeyField;
         
@@ -18,6 +18,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         private bool cableTractionAssistField;
 
         private bool cableTractionAssistFieldSpecified;
+
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public object TrackingKey {

@@ -26,7 +26,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// are therefore produced here rather than read from the input.
         /// </summary>
         public static TrackCoordinatesType[] ToTrackCoordinates(this ICoordinatesType[] xs)
-            => To(xs, (x, i) => x.To(trackingKey: i));
+            => StanForD2010.Transform.To(xs, (x, i) => x.To(trackingKey: i));
 
         /// <summary>
         /// The newest interface is tested first: V4p0, then V3p5, then V3p4.
@@ -107,7 +107,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// Each element is dispatched by its runtime version through the switch above.
         /// </summary>
         public static TrackCoordinatesType[] To(this ITrackCoordinatesType[] xs)
-            => To(xs, x => x.To());
+            => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// A default input yields null. The header, object definition and extension are each
@@ -135,13 +135,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         }
 
         /// <summary>
-        /// ObjectUserID, ForestOwner and AuditingOrganisation are converted with nullable: false.
+        /// ObjectUserID, ForestOwner and AuditingOrganisation are converted with required: false.
         /// SpeciesGroupUserID and RealEstateIDObject use the default form.
         /// </summary>
         public static FellingBunchingObjectDefinitionObjectInstructionType To(this V3p5.IFellingBunchingObjectDefinitionObjectInstructionType x)
             => x.IsDefault() ? null : new FellingBunchingObjectDefinitionObjectInstructionType
             {
-                ObjectUserID = x.ObjectUserID.To(nullable: false),
+                ObjectUserID = x.ObjectUserID.To(required: false),
                 ObjectName = x.ObjectName,
                 ObjectModificationDate = x.ObjectModificationDate.To(),
                 ForestCertification = x.ForestCertification.To(),
@@ -149,10 +149,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ObjectArea = x.ObjectArea,
                 ObjectAreaSpecified = x.ObjectAreaSpecified,
                 LoggingOrganisation = x.LoggingOrganisation.To(),
-                ForestOwner = x.ForestOwner.To(nullable: false),
+                ForestOwner = x.ForestOwner.To(required: false),
                 ContractNumber = x.ContractNumber.To(),
                 RealEstateIDObject = x.RealEstateIDObject.To(),
-                AuditingOrganisation = x.AuditingOrganisation.To(nullable: false),
+                AuditingOrganisation = x.AuditingOrganisation.To(required: false),
                 Extension = x.Extension.To(),
                 TextToMachine = x.TextToMachine,
                 SubObject = x.SubObject.To(),
@@ -161,7 +161,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         /// <summary>
         /// V4p0 user IDs and real estate IDs are converted through the generic To&lt;T&gt;(). V3p5
-        /// converts ObjectUserID with nullable: false instead.
+        /// converts ObjectUserID with required: false instead.
         /// </summary>
         public static FellingBunchingObjectDefinitionObjectInstructionType To(this V4p0.IFellingBunchingObjectDefinitionObjectInstructionType x)
             => x.IsDefault() ? null : new FellingBunchingObjectDefinitionObjectInstructionType
@@ -174,10 +174,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ObjectArea = x.ObjectArea,
                 ObjectAreaSpecified = x.ObjectAreaSpecified,
                 LoggingOrganisation = x.LoggingOrganisation.To(),
-                ForestOwner = x.ForestOwner.To(nullable: false),
+                ForestOwner = x.ForestOwner.To(required: false),
                 ContractNumber = x.ContractNumber.To(),
                 RealEstateIDObject = x.RealEstateIDObject.To<RealEstateIDObjectType>(),
-                AuditingOrganisation = x.AuditingOrganisation.To(nullable: false),
+                AuditingOrganisation = x.AuditingOrganisation.To(required: false),
                 Extension = x.Extension.To(),
                 TextToMachine = x.TextToMachine,
                 SubObject = x.SubObject.To(),
@@ -195,14 +195,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To<InfoType>(),
                 ProductVersion = x.ProductVersion.To<VersionType>(),
-                ProductBuyer = x.ProductBuyer.To(nullable: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
                 StemTypeCode = x.StemTypeCode.To(),
                 Extension = x.Extension.To(),
 
-                ProductUserID = x.ProductUserID.To(nullable: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
             };
 
@@ -213,7 +213,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
-                ProductBuyer = x.ProductBuyer.To(nullable: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -223,7 +223,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ProductPresentationOrder = x.ProductPresentationOrder,
                 ProductDescription = x.ProductDescription,
 
-                ProductUserID = x.ProductUserID.To(nullable: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
             };
 
@@ -237,7 +237,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
-                ProductBuyer = x.ProductBuyer.To(nullable: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -247,7 +247,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ProductPresentationOrder = x.ProductPresentationOrder,
                 ProductDescription = x.ProductDescription,
 
-                ProductUserID = x.ProductUserID.To(nullable: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
 
                 ProductClass = x.ProductClass,
@@ -264,7 +264,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
-                ProductBuyer = x.ProductBuyer.To(nullable: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -317,7 +317,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
 
         public static DataTableGroupForwardedProductionType[] To(this IDataTableGroupProductionType[] xs)
-            => To(xs, x => x.To());
+            => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// The header's ModificationDate is passed to the machine conversion. The null-conditional
@@ -353,7 +353,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             => x.IsDefault() ? null : new DeliveryDefinitionWithDetailsType
             {
                 DeliveryKey = x.DeliveryKey.IsRequired(),
-                DeliveryUserID = x.DeliveryUserID.To(nullable: false),
+                DeliveryUserID = x.DeliveryUserID.To(required: false),
                 DeliveryName = x.DeliveryName.To(),
                 ModificationDate = x.ModificationDate.To(),
                 DeliveryInfo = x.DeliveryInfo.To<InfoType>(),
@@ -371,7 +371,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             => x.IsDefault() ? null : new DeliveryDefinitionWithDetailsType
             {
                 DeliveryKey = x.DeliveryKey.IsRequired(),
-                DeliveryUserID = x.DeliveryUserID.To(nullable: false),
+                DeliveryUserID = x.DeliveryUserID.To(required: false),
                 DeliveryName = x.DeliveryName.To(),
                 ModificationDate = x.ModificationDate.To(),
                 DeliveryInfo = x.DeliveryInfo.To(),
@@ -411,7 +411,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             };
 
         public static DeliveryDefinitionWithDetailsType[] To(this IDeliveryDefinitionWithDetailsType[] xs)
-            => To(xs, x => x.To());
+            => StanForD2010.Transform.To(xs, x => x.To());
 
         public static ForwardingStatusType To(this IForwardingStatusType x)
         {
@@ -449,7 +449,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             };
 
         public static ForwardingStatusType[] To(this IForwardingStatusType[] xs)
-            => To(xs, x => x.To());
+            => StanForD2010.Transform.To(xs, x => x.To());
 
 
         /// <summary>
@@ -562,6 +562,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             };
 
         public static LoadType[] To(this ILoadType[] xs)
-            => To(xs, x => x.To());
+            => StanForD2010.Transform.To(xs, x => x.To());
     }
 }

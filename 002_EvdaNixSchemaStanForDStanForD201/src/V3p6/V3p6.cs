@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ForwardingObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ForwardingObjectInstructionType : Serializer<ForwardingObjectInstructionType>, StanForD2010.V3p0.IForwardingObjectInstructionType, Common.IForwardingObjectInstructionType, System.ComponentModel.INotifyPropertyChanged
+    public class ForwardingObjectInstructionType : Serializer<ForwardingObjectInstructionType>, StanForD2010.V3p0.IForwardingObjectInstructionType, StanForD2010.IForwardingObjectInstructionType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType forwardingObjectInstructionHeaderField;
@@ -258,29 +258,29 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         // Explicit interface implementations
 
-        Common.IMessageHeaderType Common.IForwardingObjectInstructionType.ForwardingObjectInstructionHeader
+        StanForD2010.IMessageHeaderType StanForD2010.IForwardingObjectInstructionType.ForwardingObjectInstructionHeader
         {
             get => ForwardingObjectInstructionHeader;
             set => ForwardingObjectInstructionHeader = value as MessageHeaderType;
         }
 
-        Common.IObjectDefinitionForwardingObjectInstructionType StanForD2010.V3p0.IForwardingObjectInstructionType.ObjectDefinition
+        StanForD2010.IObjectDefinitionForwardingObjectInstructionType StanForD2010.V3p0.IForwardingObjectInstructionType.ObjectDefinition
         {
             get =>ObjectDefinition;
             set =>ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType;
         }
 
-        Common.ILocationDefinitionType[] Common.IForwardingObjectInstructionType.LocationDefinition
+        StanForD2010.ILocationDefinitionType[] StanForD2010.IForwardingObjectInstructionType.LocationDefinition
         {
             get => LocationDefinition;
             set => LocationDefinition = value as LocationDefinitionType[];
         }
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType
         {
             get => Transform.To(messageType);
             set => messageType = Transform.To(value);
         }
-        Common.IExtensionType Common.IHasExtension.Extension
+        StanForD2010.IExtensionType StanForD2010.IHasExtension.Extension
         {
             get => Extension;
             set => Extension = value as ExtensionType;
@@ -295,7 +295,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ForwardingDeliveryInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ForwardingDeliveryInstructionType : Serializer<ForwardingDeliveryInstructionType>, Common.IForwardingDeliveryInstructionType, System.ComponentModel.INotifyPropertyChanged
+    public class ForwardingDeliveryInstructionType : Serializer<ForwardingDeliveryInstructionType>, StanForD2010.IForwardingDeliveryInstructionType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType forwardingDeliveryInstructionHeaderField;
@@ -555,35 +555,35 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         // Explicit interface implementations
 
-        Common.IMessageHeaderType Common.IForwardingDeliveryInstructionType.ForwardingDeliveryInstructionHeader
+        StanForD2010.IMessageHeaderType StanForD2010.IForwardingDeliveryInstructionType.ForwardingDeliveryInstructionHeader
         {
             get => ForwardingDeliveryInstructionHeader;
             set => ForwardingDeliveryInstructionHeader = value as MessageHeaderType;
         }
 
-        Common.ICommonSpeciesGroupDefinitionType[] Common.IForwardingDeliveryInstructionType.SpeciesGroupDefinition
+        StanForD2010.ICommonSpeciesGroupDefinitionType[] StanForD2010.IForwardingDeliveryInstructionType.SpeciesGroupDefinition
         {
             get => SpeciesGroupDefinition;
             set => SpeciesGroupDefinition = value as CommonSpeciesGroupDefinitionType[];
         }
 
-        Common.IProductDefinitionForwardingDeliveryInstructionType[] Common.IForwardingDeliveryInstructionType.ProductDefinition
+        StanForD2010.IProductDefinitionForwardingDeliveryInstructionType[] StanForD2010.IForwardingDeliveryInstructionType.ProductDefinition
         {
             get => ProductDefinition;
             set => ProductDefinition = value as ProductDefinitionForwardingDeliveryInstructionType[];
         }
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType
         {
             get => Transform.To(messageType);
             set => messageType = Transform.To(value);
         }
-        Common.IExtensionType Common.IHasExtension.Extension
+        StanForD2010.IExtensionType StanForD2010.IHasExtension.Extension
         {
             get => Extension;
             set => Extension = value as ExtensionType;
         }
 
-        Common.IDeliveryDefinitionForwardingDeliveryInstructionType[] Common.IForwardingDeliveryInstructionType.DeliveryDefinition
+        StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType[] StanForD2010.IForwardingDeliveryInstructionType.DeliveryDefinition
         {
             get => DeliveryDefinition;
             set => DeliveryDefinition = value as DeliveryDefinitionForwardingDeliveryInstructionType[];
@@ -599,7 +599,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("OperationalMonitoring", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class OperationalMonitoringType : Serializer<OperationalMonitoringType>, Common.IOperationalMonitoringType, System.ComponentModel.INotifyPropertyChanged
+    public class OperationalMonitoringType : Serializer<OperationalMonitoringType>, StanForD2010.IOperationalMonitoringType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType operationalMonitoringHeaderField;
@@ -621,7 +621,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         private WeightUnitType weightUnitField;
 
         #region Additional functionality
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType
         {
             get => Transform.To(messageType);
             set => messageType = Transform.To(value);
@@ -640,18 +640,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             return (version == "3.6") ? BaseSerializer<OperationalMonitoringType>.Deserialize(stream) : Transform.To(Common.OperationalMonitoringType.Deserialize(stream, version));
         }
 
-        Common.IMessageHeaderType Common.IOperationalMonitoringType.OperationalMonitoringHeader
+        StanForD2010.IMessageHeaderType StanForD2010.IOperationalMonitoringType.OperationalMonitoringHeader
         {
             get => OperationalMonitoringHeader;
             set => OperationalMonitoringHeader = value as MessageHeaderType;
         }
 
-        Common.IMachineOperationalMonitoringType[] Common.IOperationalMonitoringType.Machine
+        StanForD2010.IMachineOperationalMonitoringType[] StanForD2010.IOperationalMonitoringType.Machine
         {
             get => Machine;
             set => Machine = value as MachineOperationalMonitoringType[];
         }
-        Common.IExtensionType Common.IHasExtension.Extension
+        StanForD2010.IExtensionType StanForD2010.IHasExtension.Extension
         {
             get => Extension;
             set => Extension = value as ExtensionType;
@@ -856,7 +856,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectGeographicalReport", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectGeographicalReportType : Serializer<ObjectGeographicalReportType>, Common.IMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
+    public class ObjectGeographicalReportType : Serializer<ObjectGeographicalReportType>, StanForD2010.IMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType objectGeographicalReportHeaderField;
@@ -878,7 +878,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         private WeightUnitType weightUnitField;
 
         #region Additional functionality
-        Common.IMessageCategoryType Common.IMessageDocumentType.messageType
+        StanForD2010.IMessageCategoryType StanForD2010.IMessageDocumentType.messageType
         {
             get => Transform.To(messageType);
             set => messageType = Transform.To(value);

@@ -186,7 +186,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             // Checked before anything else, so no member of a default instruction is read.
             if (StanForD2010.Transform.IsDefault(x))
                 return (ForwardingObjectInstructionType)null;
-            ForwardingObjectInstructionHeaderType header = To(x.ForwardingObjectInstructionHeader);
+            MessageHeaderType header = To(x.ForwardingObjectInstructionHeader);
             // Only the first V2p1 object definition is kept, because the common instruction holds
             // a single object definition. Any later entries are dropped.
             IObjectDefinitionForwardingObjectInstructionType objectDefinition = StanForD2010.Transform.First<IObjectDefinitionForwardingObjectInstructionType>(x.ObjectDefinition);

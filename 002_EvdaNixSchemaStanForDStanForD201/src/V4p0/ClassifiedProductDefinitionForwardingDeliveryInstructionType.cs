@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         IContactInformationType[]       ICommonProductDefinitionType.ProductDestination     { get => ProductDestination; set => ProductDestination = value as ContactInformationType[]; }
         IInfoType                       StanForD2010.V3p0.IHasProductInfo.ProductInfo       { get => ProductInfo; set => ProductInfo = value as InfoType; }
         IVersionType                    StanForD2010.V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
-        IModificationDateType           IProductDefinitionItemType.ModificationDate         { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        StanForD2010.IModificationDateType           IProductDefinitionItemType.ModificationDate         { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         IExtensionType                  IHasExtension.Extension                             { get => Extension; set => Extension = value as ExtensionType; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]

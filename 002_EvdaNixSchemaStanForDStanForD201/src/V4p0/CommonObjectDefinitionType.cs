@@ -60,7 +60,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         #region Implementation of V2p1.IObjectDefinitionBase
 
-        IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate {
+        StanForD2010.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate {
             get => ObjectModificationDate;
             set => ObjectModificationDate = value as ModificationDateType;
         }

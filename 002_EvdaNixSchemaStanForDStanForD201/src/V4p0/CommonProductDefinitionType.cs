@@ -75,7 +75,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         #region Implementation of IProductDefinitionItemType
 
-        IModificationDateType IProductDefinitionItemType.ModificationDate {
+        StanForD2010.IModificationDateType IProductDefinitionItemType.ModificationDate {
             get => ModificationDate;
             set => ModificationDate = value as ModificationDateType;
         }

@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         #region Implementation of StanForD2010.ICommonSpeciesGroupDefinitionType
 
-        IModificationDateType StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate {
+        StanForD2010.IModificationDateType StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate {
             get => SpeciesGroupModificationDate;
             set => SpeciesGroupModificationDate = value as ModificationDateType;
         }
@@ -114,7 +114,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
         }
 
-        public CommonSpeciesGroupDefinitionType(ICommonSpeciesGroupDefinitionType x)
+        public CommonSpeciesGroupDefinitionType(StanForD2010.ICommonSpeciesGroupDefinitionType x)
         {
             SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
             SpeciesGroupUserID = x.SpeciesGroupUserID;

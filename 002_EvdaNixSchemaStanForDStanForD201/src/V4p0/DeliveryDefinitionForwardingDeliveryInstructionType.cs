@@ -9,6 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionForwardingDeliveryInstructionType : CommonDeliveryDefinitionType, IDeliveryDefinitionForwardingDeliveryInstructionType
     {
+        EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeCategoryType IDeliveryDefinitionForwardingDeliveryInstructionType.ForwardingVolumeCategory { get => Transform.To(ForwardingVolumeCategory); set => ForwardingVolumeCategory = Transform.To(value); }
         [System.Xml.Serialization.XmlElementAttribute("ProductUserID", Order = 0)]
         public string [] ProductUserID { get => productUserIDField; set { productUserIDField = value; RaisePropertyChanged(nameof(ProductUserID)); } }
 

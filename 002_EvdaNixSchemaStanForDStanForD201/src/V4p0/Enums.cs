@@ -357,6 +357,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         Base64,
         
         None,
+        
+        Base64Binary,
+        
+        Text,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -516,5 +520,859 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         m3sobEstimated,
         
         m3subEstimated,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    public enum HarvestingHeadElectricalRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Harnesses,
+        
+        /// <remarks/>
+        Controls,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Bucking computer")]
+        Buckingcomputer,
+        
+        /// <remarks/>
+        Sensor,
+        
+        /// <remarks/>
+        Solenoide,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    public enum HarvestingHeadHydraulicsRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Pipes (hoses)")]
+        Pipeshoses,
+        
+        /// <remarks/>
+        Valves,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Hydraulic cylinder")]
+        Hydrauliccylinder,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Saw motor")]
+        Sawmotor,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Feed roller motor")]
+        Feedrollermotor,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Chain tensioner")]
+        Chaintensioner,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    public enum HarvestingHeadMechanicalRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Frame,
+        
+        /// <remarks/>
+        Guarding,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Feed roller arms")]
+        Feedrollerarms,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Feed roller")]
+        Feedroller,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Delimbing knives")]
+        Delimbingknives,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Saw unit")]
+        Sawunit,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Chain tensioner")]
+        Chaintensioner,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Chain lubrication")]
+        Chainlubrication,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Measuring devices")]
+        Measuringdevices,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Color marking")]
+        Colormarking,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Stump treatment")]
+        Stumptreatment,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    public enum CarrierAirRepairReasonCodeType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        Compressor,
+        
+        Valves,
+        
+        Pipes,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Anti-freeze (coolant) equipment")]
+        Antifreezecoolantequipment,
+        
+        Miscellaneous,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    public enum CarrierElectricalRepairReasonCodeType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        Alternator,
+        
+        Starter,
+        
+        Harnesses,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Electrical connection box")]
+        Electricalconnectionbox,
+        
+        Instruments,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Working lights")]
+        Workinglights,
+        
+        Controls,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Sensor(s)")]
+        Sensors,
+        
+        Solenoide,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Chair equipment")]
+        Chairequipment,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Communication equipment")]
+        Communicationequipment,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fire extinguisher")]
+        Fireextinguisher,
+        
+        Miscellaneous,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    public enum CarrierHydraulicsRepairReasonCodeType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        Pump,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Hydraulic motor")]
+        Hydraulicmotor,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Hose (pipe)")]
+        Hosepipe,
+        
+        Valves,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Hydraulic cylinders")]
+        Hydrauliccylinders,
+        
+        Controls,
+        
+        Filter,
+        
+        Miscellaneous,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010:codelist")]
+    public enum CarrierMechanicalRepairReasonCodeType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        Frame,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Hitch, oscillation joint")]
+        Hitchoscillationjoint,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Front axle")]
+        Frontaxle,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Rear axle")]
+        Rearaxle,
+        
+        Bogies,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Tracks and chains")]
+        Tracksandchains,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Brake system")]
+        Brakesystem,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Diesel engine")]
+        Dieselengine,
+        
+        Gearbox,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fuel system")]
+        Fuelsystem,
+        
+        Cab,
+        
+        Seat,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fire extinguisher")]
+        Fireextinguisher,
+        
+        Miscellaneous,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    public enum DiameterMeasurementCategory {
+        
+        /// <remarks/>
+        Average,
+        
+        /// <remarks/>
+        First,
+        
+        /// <remarks/>
+        Second,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:skogforsk:stanford2010")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Serializable()]
+    public enum EmbeddedTypeEncodingMethod {
+        
+        /// <remarks/>
+        Base64,
+        
+        /// <remarks/>
+        None,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoaderLinkageElectricalRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Harnesses,
+        
+        /// <remarks/>
+        Controls,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Working lights")]
+        Workinglights,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Sensor(s)")]
+        Sensors,
+        
+        /// <remarks/>
+        Solenoide,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoaderLinkageHydraulicsRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Hose (pipe)")]
+        Hosepipe,
+        
+        /// <remarks/>
+        Valves,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Hydraulic cylinder")]
+        Hydrauliccylinder,
+        
+        /// <remarks/>
+        Motor,
+        
+        /// <remarks/>
+        Rotator,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoaderLinkageMechanicalRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Pillarbaseslewingdevice,
+        
+        /// <remarks/>
+        Post,
+        
+        /// <remarks/>
+        Boom,
+        
+        /// <remarks/>
+        Stick,
+        
+        /// <remarks/>
+        Telescopicextension,
+        
+        /// <remarks/>
+        Grapple,
+        
+        /// <remarks/>
+        Dampinglinkage,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OtherMachineDownTimeCodeCategoryType {
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OtherRepairReasonType {
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ProductConditionType {
+        
+        /// <remarks/>
+        Buckalways,
+        
+        /// <remarks/>
+        Donotbuckbuttlog,
+        
+        /// <remarks/>
+        Buckbuttlogonly,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum QualityIndicatorGNSSType {
+        
+        /// <remarks/>
+        Invalid,
+        
+        /// <remarks/>
+        Normal,
+        
+        /// <remarks/>
+        DGPS,
+        
+        /// <remarks/>
+        PPS,
+        
+        /// <remarks/>
+        RTKFix,
+        
+        /// <remarks/>
+        RTKFloat,
+        
+        /// <remarks/>
+        PPPRTK,
+        
+        /// <remarks/>
+        Custom,
+        
+        /// <remarks/>
+        Estimated,
+        
+        /// <remarks/>
+        Manual,
+        
+        /// <remarks/>
+        Simulated,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomControlStemMeasurementModeType {
+        
+        /// <remarks/>
+        Bothdiametersandlengthsregistered,
+        
+        /// <remarks/>
+        Onlylengthsregistered,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomControlStemRejectedReasonType {
+        
+        /// <remarks/>
+        Notrejected,
+        
+        /// <remarks/>
+        Stemdefect,
+        
+        /// <remarks/>
+        Outofreach,
+        
+        /// <remarks/>
+        Partofstemmixedupwithotherstems,
+        
+        /// <remarks/>
+        Poorweather,
+        
+        /// <remarks/>
+        Buckingsystemerror,
+        
+        /// <remarks/>
+        Caliperbroken,
+        
+        /// <remarks/>
+        Otherreasonsnotdefined,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomControlStemSelectionType {
+        
+        /// <remarks/>
+        Randomlyselectedstem,
+        
+        /// <remarks/>
+        Manuallybyoperatorselectedstem,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomFrequencyCategoryType {
+        
+        /// <remarks/>
+        Numberofstems,
+        
+        /// <remarks/>
+        Time,
+        
+        /// <remarks/>
+        Volume,
+        
+        /// <remarks/>
+        Notinuse,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ReasonReversingType {
+        
+        /// <remarks/>
+        Manualreversing,
+        
+        /// <remarks/>
+        Predelimbing,
+        
+        /// <remarks/>
+        Rebucking,
+        
+        /// <remarks/>
+        Stuckcontrol,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ReceiverPositionType {
+        
+        /// <remarks/>
+        Basemachine,
+        
+        /// <remarks/>
+        Productposition,
+        
+        /// <remarks/>
+        Attachmentcenter,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ReportFilterCategoryType {
+        
+        /// <remarks/>
+        Nofilter,
+        
+        /// <remarks/>
+        Objectfilter,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ScaleCategoryType {
+        
+        /// <remarks/>
+        Cranetipscale,
+        
+        /// <remarks/>
+        Loadbearerscale,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ShiftCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Morning,
+        
+        /// <remarks/>
+        Day,
+        
+        /// <remarks/>
+        Evening,
+        
+        /// <remarks/>
+        Night,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum SignatureCategoryType {
+        
+        /// <remarks/>
+        XMLSignature,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemCodeGroupType {
+        
+        /// <remarks/>
+        Nature,
+        
+        /// <remarks/>
+        Culture,
+        
+        /// <remarks/>
+        Specialharvesting,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemDiameterCategoryType {
+        
+        /// <remarks/>
+        DBH,
+        
+        /// <remarks/>
+        ReferenceDiameter,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemMeasurementCategoryType {
+        
+        /// <remarks/>
+        Machine,
+        
+        /// <remarks/>
+        Operator,
+        
+        /// <remarks/>
+        Auditor,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemVolumeCategoryType {
+        
+        /// <remarks/>
+        m3sob,
+        
+        /// <remarks/>
+        m3sub,
+        
+        /// <remarks/>
+        m3sobEstimated,
+        
+        /// <remarks/>
+        m3subEstimated,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum UnutilizedTimeCategoryType {
+        
+        /// <remarks/>
+        Mealbreak,
+        
+        /// <remarks/>
+        Otherunutilizedtime,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeDiameterAdjustmentType {
+        
+        /// <remarks/>
+        Measureddiameterinmm,
+        
+        /// <remarks/>
+        Measureddiameterroundeddownwardstocm,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeDiameterCategoryType {
+        
+        /// <remarks/>
+        Alldiameterssolidvolume,
+        
+        /// <remarks/>
+        Top,
+        
+        /// <remarks/>
+        Mid,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Calculated Norwegian mid")]
+        CalculatedNorwegianmid,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Calculated Estonian mid")]
+        CalculatedEstonianmid,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeLengthCategoryType {
+        
+        /// <remarks/>
+        Physicallengthcm,
+        
+        /// <remarks/>
+        LengthasdefinedinLengthClasses,
+        
+        /// <remarks/>
+        Roundeddownwardstonearestdmmodule,
+        
+        /// <remarks/>
+        Roundedtonearestmiddm,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeUnitType {
+        
+        /// <remarks/>
+        m3,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum WeightUnitType {
+        
+        /// <remarks/>
+        kg,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ScaleWorkCategoryType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ScaleControlCategoryType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum TrackingCategoryType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StanForD2010AcknowledgementStatusType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum TableTriggerPointType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemLoadYardedProductionTypeYarderRiggingSystem {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemLoadYardedProductionTypeYarderTailHold {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemVolumeCategoryStemVolumeTableInstructionType {
     }
 }

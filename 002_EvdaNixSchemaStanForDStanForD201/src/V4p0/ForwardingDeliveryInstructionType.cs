@@ -64,11 +64,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 
 #pragma warning disable 0169
         IMessageHeaderType IForwardingDeliveryInstructionType.ForwardingDeliveryInstructionHeader { get => ForwardingDeliveryInstructionHeader; set => ForwardingDeliveryInstructionHeader = value as MessageHeaderType; }
-		ICommonSpeciesGroupDefinitionType[] IForwardingDeliveryInstructionType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as CommonSpeciesGroupDefinitionType[]; }
-		IProductDefinitionForwardingDeliveryInstructionType[] IForwardingDeliveryInstructionType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionForwardingDeliveryInstructionType[]; }
+		StanForD2010.ICommonSpeciesGroupDefinitionType[] IForwardingDeliveryInstructionType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as CommonSpeciesGroupDefinitionType[]; }
+		StanForD2010.IProductDefinitionForwardingDeliveryInstructionType[] IForwardingDeliveryInstructionType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionForwardingDeliveryInstructionType[]; }
 		IMessageCategoryType IMessageDocumentType.messageType { get => messageType.To(); set => messageType = value.To(); }
 		IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
-		IDeliveryDefinitionForwardingDeliveryInstructionType[] IForwardingDeliveryInstructionType.DeliveryDefinition { get => DeliveryDefinition; set => DeliveryDefinition = value as DeliveryDefinitionForwardingDeliveryInstructionType[]; }
+		StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType[] IForwardingDeliveryInstructionType.DeliveryDefinition { get => DeliveryDefinition; set => DeliveryDefinition = value as DeliveryDefinitionForwardingDeliveryInstructionType[]; }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingDeliveryInstruction_V4p0.xsd";

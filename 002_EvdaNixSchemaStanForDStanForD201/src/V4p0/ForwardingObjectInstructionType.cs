@@ -62,8 +62,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 
 #pragma warning disable 0169
         IMessageHeaderType IForwardingObjectInstructionType.ForwardingObjectInstructionHeader { get => ForwardingObjectInstructionHeader; set => ForwardingObjectInstructionHeader = value as MessageHeaderType; }
-		IObjectDefinitionForwardingObjectInstructionType V3p0.IForwardingObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType; }
-		ILocationDefinitionType[] IForwardingObjectInstructionType.LocationDefinition { get => LocationDefinition; set => LocationDefinition = value as LocationDefinitionType[]; }
+		StanForD2010.IObjectDefinitionForwardingObjectInstructionType V3p0.IForwardingObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType; }
+		StanForD2010.ILocationDefinitionType[] IForwardingObjectInstructionType.LocationDefinition { get => LocationDefinition; set => LocationDefinition = value as LocationDefinitionType[]; }
 		IMessageCategoryType IMessageDocumentType.messageType { get => messageType.To(); set => messageType = value.To(); }
 		IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 

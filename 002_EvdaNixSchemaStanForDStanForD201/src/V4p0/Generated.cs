@@ -889,6 +889,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class StemHarvestedProductionType : StemType, IStemHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType {
+        EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType[] IStemHarvestedProductionType.BoomPositioning { get => BoomPositioning; set => BoomPositioning = value as BoomPositioningType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodeHarvestedProductionType[] IStemHarvestedProductionType.StemCode { get => StemCode; set => StemCode = value as StemCodeHarvestedProductionType[]; }
         
         private object itemField;
 

@@ -318,6 +318,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             get;
             set;
         }
+        
+        bool modificationRestricted {
+            get;
+            set;
+        }
     }
     
     /// <summary>
@@ -368,13 +373,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             set;
         }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoadVolumeCategoryType ForwardingVolumeCategory {
+        EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeCategoryType ForwardingVolumeCategory {
             get;
             set;
         }
     }
     
-    public interface ICommonObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasExtension {
+    public interface ICommonObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
         
         EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMultiPolygonType BorderPolygon {
             get;
@@ -382,7 +387,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface ICoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasExtension {
+    public interface ICoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
         
         decimal accuracyCoordinate {
             get;
@@ -406,7 +411,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             set;
         }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V4p0.IQualityIndicatorGNSSType qualityIndicatorGNSS {
+        EvdaNix.Schema.StanForD.StanForD2010.IQualityIndicatorGNSSType qualityIndicatorGNSS {
             get;
             set;
         }
@@ -568,7 +573,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface ILoadType : EvdaNix.Schema.StanForD.StanForD2010.ILoadType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey {
+    public interface ILoadType : EvdaNix.Schema.StanForD.StanForD2010.ILoadType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey {
         
         EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoadChangeType[] LoadChange {
             get;
@@ -616,7 +621,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface ILogType : EvdaNix.Schema.StanForD.StanForD2010.ILogType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasExtension {
+    public interface ILogType : EvdaNix.Schema.StanForD.StanForD2010.ILogType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
         
         ulong ProductKey {
             get;
@@ -671,7 +676,699 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// </summary>
     public interface IEmbeddedSymbolType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.IEmbeddedMapType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IEmbeddedType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMessageItemType {
         
-        EvdaNix.Schema.StanForD.StanForD2010.V4p0.IPictureFormatType pictureFormat {
+        EvdaNix.Schema.StanForD.StanForD2010.IPictureFormatType pictureFormat {
+            get;
+            set;
+        }
+    }
+    
+    public interface IBoomPositioningType : EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IBoomPositioningBase {
+    }
+    
+    public interface ICarrierRepairReasonTypeAirCode : EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonTypeAirCode {
+    }
+    
+    public interface ICarrierRepairReasonTypeElectricalCode : EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonTypeElectricalCode {
+    }
+    
+    public interface ICarrierRepairReasonTypeHydraulicsCode : EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonTypeHydraulicsCode {
+    }
+    
+    public interface ICarrierRepairReasonTypeMechanicalCode : EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonTypeMechanicalCode {
+    }
+    
+    public interface IClassifiedProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+        
+        string ProductPresentationOrder {
+            get;
+            set;
+        }
+        
+        string ProductDescription {
+            get;
+            set;
+        }
+        
+        string ProductClass {
+            get;
+            set;
+        }
+    }
+    
+    public interface IClassifiedProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID {
+        
+        string ProductPresentationOrder {
+            get;
+            set;
+        }
+        
+        string ProductDescription {
+            get;
+            set;
+        }
+        
+        string ProductClass {
+            get;
+            set;
+        }
+    }
+    
+    public interface IClassifiedProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion {
+        
+        string ProductDescription {
+            get;
+            set;
+        }
+        
+        string ProductPresentationOrder {
+            get;
+            set;
+        }
+        
+        string ProductClass {
+            get;
+            set;
+        }
+    }
+    
+    public interface IClassifiedProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion {
+        
+        string ProductPresentationOrder {
+            get;
+            set;
+        }
+        
+        string ProductDescription {
+            get;
+            set;
+        }
+        
+        string ProductClass {
+            get;
+            set;
+        }
+    }
+    
+    public interface IClassifiedProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType {
+        
+        string ProductPresentationOrder {
+            get;
+            set;
+        }
+        
+        string ProductDescription {
+            get;
+            set;
+        }
+        
+        string ProductClass {
+            get;
+            set;
+        }
+    }
+    
+    public interface ICommonDeliveryDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType {
+    }
+    
+    public interface ICommonLocationDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType {
+    }
+    
+    public interface ICommonSpeciesGroupDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase {
+    }
+    
+    public interface IControlStemSettingsType : EvdaNix.Schema.StanForD.StanForD2010.IControlStemSettingsType {
+    }
+    
+    public interface ICountryCodeType : EvdaNix.Schema.StanForD.StanForD2010.ICountryCodeType {
+    }
+    
+    public interface IDataTableGroupHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupHarvestedProductionType {
+    }
+    
+    public interface IDataTableGroupTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectKey {
+        
+        string tableGroupID {
+            get;
+            set;
+        }
+        
+        string tableGroupName {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IDataTableType[] DataTable {
+            get;
+            set;
+        }
+    }
+    
+    public interface IDataTableGroupType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupType {
+    }
+    
+    public interface IDeliveryDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+        
+        decimal Density {
+            get;
+            set;
+        }
+        
+        string DeliveryPresentationOrder {
+            get;
+            set;
+        }
+        
+        string DeliveryDescription {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeCategoryType ForwardingVolumeCategory {
+            get;
+            set;
+        }
+    }
+    
+    public interface IDeliveryDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryKey, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryUserID, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+        
+        decimal Density {
+            get;
+            set;
+        }
+        
+        string DeliveryPresentationOrder {
+            get;
+            set;
+        }
+        
+        string DeliveryDescription {
+            get;
+            set;
+        }
+    }
+    
+    public interface IDeliveryUserIDType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryUserIDType {
+    }
+    
+    public interface IDeliveryUserIDsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryUserIDsType {
+    }
+    
+    public interface IDiameterCalibrationType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationType, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+    }
+    
+    public interface IDiameterSectionDefinitionObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionDefinitionObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+        
+        string DiameterSectionUserID {
+            get;
+            set;
+        }
+        
+        string DiameterSectionName {
+            get;
+            set;
+        }
+        
+        string MinimumDiameter {
+            get;
+            set;
+        }
+        
+        string MinimumLength {
+            get;
+            set;
+        }
+        
+        bool DiameterSectionUsageSpecified {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionUsageType DiameterSectionUsage {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType DiameterSectionModificationDate {
+            get;
+            set;
+        }
+    }
+    
+    public interface IDiameterSectionDefinitionsObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionDefinitionsObjectInstructionType {
+    }
+    
+    public interface IDisturbanceTypeDisturbanceStandardCode : EvdaNix.Schema.StanForD.StanForD2010.IDisturbanceTypeDisturbanceStandardCode {
+    }
+    
+    public interface IEmbeddedType : EvdaNix.Schema.StanForD.StanForD2010.IEmbeddedType {
+    }
+    
+    public interface IFelledStemCoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.IFelledStemCoordinatesType {
+    }
+    
+    public interface IHarvesterDataType : EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType {
+    }
+    
+    public interface IIndividualShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+    }
+    
+    public interface IIndividualUnutilizedTimeCategoryType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualUnutilizedTimeCategoryType {
+    }
+    
+    public interface ILengthCalibrationType : EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+    }
+    
+    public interface ILoadChangeType : EvdaNix.Schema.StanForD.StanForD2010.ILoadChangeType {
+    }
+    
+    public interface ILoaderLinkageRepairReasonTypeElectricalCode : EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonTypeElectricalCode {
+    }
+    
+    public interface ILoaderLinkageRepairReasonTypeHydraulicsCode : EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonTypeHydraulicsCode {
+    }
+    
+    public interface ILoaderLinkageRepairReasonTypeMechanicalCode : EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonTypeMechanicalCode {
+    }
+    
+    public interface ILocationDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionMachineType {
+        
+        string RoadCondition {
+            get;
+            set;
+        }
+        
+        string LocationDescription {
+            get;
+            set;
+        }
+    }
+    
+    public interface ILocationDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationUserID, EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationVersion {
+        
+        string RoadCondition {
+            get;
+            set;
+        }
+        
+        string LocationDescription {
+            get;
+            set;
+        }
+    }
+    
+    public interface ILogCoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.ILogCoordinatesType {
+    }
+    
+    public interface ILogHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface ILogHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface IMachineDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IMachineDownTimeType {
+    }
+    
+    public interface IMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType {
+        
+        string BaseMachineManufacturerID {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineForwardedProductionType[] ObjectDefinition {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.ITrackCoordinatesForwardedProductionType[] TrackCoordinates {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectDefinitionMachineWithDiameterSectionDefinitionsType, EvdaNix.Schema.StanForD.StanForD2010.IHasTrackCoordinatesWithStemKeyType {
+        
+        string BaseMachineManufacturerID {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType {
+        
+        string BaseMachineManufacturerID {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType {
+        
+        string BaseMachineManufacturerID {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMachineType : EvdaNix.Schema.StanForD.StanForD2010.IMachineType {
+        
+        string BaseMachineManufacturerID {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMachineWithAttachmentType : EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType {
+    }
+    
+    public interface IMaintenanceTypeMaintenanceStandardCode : EvdaNix.Schema.StanForD.StanForD2010.IMaintenanceTypeMaintenanceStandardCode {
+    }
+    
+    public interface IMessageItemType : EvdaNix.Schema.StanForD.StanForD2010.IMessageItemType {
+    }
+    
+    public interface IModificationDateType : EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType {
+    }
+    
+    public interface IMonitoringSettingsType : EvdaNix.Schema.StanForD.StanForD2010.IMonitoringSettingsType {
+    }
+    
+    public interface IMultiPolygonType : EvdaNix.Schema.StanForD.StanForD2010.IMultiPolygonType {
+    }
+    
+    public interface IMultiTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.IMultiTreeFelledStemType {
+        
+        ulong StemBunchKey {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMultiTreeProcessedStemType : EvdaNix.Schema.StanForD.StanForD2010.IMultiTreeProcessedStemType {
+        
+        ulong StemBunchKey {
+            get;
+            set;
+        }
+    }
+    
+    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType {
+    }
+    
+    public interface IObjectDefinitionMachineWithDiameterSectionDefinitionsType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineWithDiameterSectionDefinitionsType {
+    }
+    
+    public interface IObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType {
+    }
+    
+    public interface IObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectInstructionType {
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionObjectInstructionType ObjectDefinition {
+            get;
+            set;
+        }
+    }
+    
+    public interface IOperatorDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IOperatorDefinitionType {
+    }
+    
+    public interface IOperatorShiftDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IOperatorShiftDefinitionType {
+    }
+    
+    public interface IOperatorWorkTimeType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.IOperatorWorkTimeBase {
+        
+        ulong ShiftKey {
+            get;
+            set;
+        }
+        
+        bool ShiftKeySpecified {
+            get;
+            set;
+        }
+    }
+    
+    public interface IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode : EvdaNix.Schema.StanForD.StanForD2010.IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode {
+    }
+    
+    public interface IProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionForwardingDeliveryInstructionType {
+    }
+    
+    public interface IProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface IProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface IProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface IProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface IProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType {
+    }
+    
+    public interface IProductUserIDsType : EvdaNix.Schema.StanForD.StanForD2010.IProductUserIDsType {
+    }
+    
+    public interface IRowType : EvdaNix.Schema.StanForD.StanForD2010.IRowType, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey {
+    }
+    
+    public interface ISingleTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.ISingleTreeFelledStemType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IFelledStem {
+    }
+    
+    public interface ISkogforsk2004ScotsPineType : EvdaNix.Schema.StanForD.StanForD2010.ISkogforsk2004ScotsPineType {
+    }
+    
+    public interface ISoundKnotFunctionType : EvdaNix.Schema.StanForD.StanForD2010.ISoundKnotFunctionType {
+    }
+    
+    public interface ISpeciesGroupDefinitionForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase {
+    }
+    
+    public interface ISpeciesGroupDefinitionSpeciesGroupInstructionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase {
+        
+        string ButtLogMAXStartHeight {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodesType StemCodes {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType[] BarkFunction {
+            get;
+            set;
+        }
+    }
+    
+    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType {
+        
+        ulong StemKey {
+            get;
+            set;
+        }
+        
+        bool StumpTreatment {
+            get;
+            set;
+        }
+        
+        bool StumpTreatmentSpecified {
+            get;
+            set;
+        }
+        
+        ulong BarkFunctionKey {
+            get;
+            set;
+        }
+        
+        bool BarkFunctionKeySpecified {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType[] BoomPositioning {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodeHarvestedProductionType[] StemCode {
+            get;
+            set;
+        }
+    }
+    
+    public interface IStemHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType {
+        
+        ulong StemKey {
+            get;
+            set;
+        }
+        
+        bool StumpTreatment {
+            get;
+            set;
+        }
+        
+        bool StumpTreatmentSpecified {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType[] BoomPositioning {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodeHarvestedProductionType[] StemCode {
+            get;
+            set;
+        }
+    }
+    
+    public interface ISubObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasRealEstateIDSubObject, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectKey {
+        
+        string SubObjectName {
+            get;
+            set;
+        }
+        
+        decimal SubObjectArea {
+            get;
+            set;
+        }
+        
+        bool SubObjectAreaSpecified {
+            get;
+            set;
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingFormType LoggingForm {
+            get;
+            set;
+        }
+    }
+    
+    public interface ISubObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType {
+    }
+    
+    public interface ITotalLogsType : EvdaNix.Schema.StanForD.StanForD2010.ITotalLogsType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    }
+    
+    public interface ITotalType : EvdaNix.Schema.StanForD.StanForD2010.ITotalType {
+    }
+    
+    public interface IAttachmentRepairReasonTypeElectricalCode {
+        
+        string electricalName {
+            get;
+            set;
+        }
+        
+        string Value {
+            get;
+            set;
+        }
+    }
+    
+    public interface IAttachmentRepairReasonTypeHydraulicsCode {
+        
+        string hydraulicsName {
+            get;
+            set;
+        }
+        
+        string Value {
+            get;
+            set;
+        }
+    }
+    
+    public interface IAttachmentRepairReasonTypeMechanicalCode {
+        
+        string mechanicalName {
+            get;
+            set;
+        }
+        
+        string Value {
+            get;
+            set;
+        }
+    }
+    
+    public interface IClassifiedProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupKey {
+        
+        string ProductPresentationOrder {
+            get;
+            set;
+        }
+        
+        string ProductDescription {
+            get;
+            set;
+        }
+        
+        string ProductClass {
+            get;
+            set;
+        }
+    }
+    
+    public interface ILogisticDistanceDiameterType {
+        
+        decimal a1 {
+            get;
+            set;
+        }
+        
+        decimal a2 {
+            get;
+            set;
+        }
+        
+        decimal a3 {
+            get;
+            set;
+        }
+        
+        decimal b1 {
+            get;
+            set;
+        }
+        
+        decimal b2 {
+            get;
+            set;
+        }
+        
+        decimal b3 {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMatrixDiameterType {
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IBarkDeductionType[] BarkDeduction {
+            get;
+            set;
+        }
+    }
+    
+    public interface INonLinearLatitudeType {
+        
+        decimal Latitude {
+            get;
+            set;
+        }
+        
+        bool LatitudeSpecified {
             get;
             set;
         }

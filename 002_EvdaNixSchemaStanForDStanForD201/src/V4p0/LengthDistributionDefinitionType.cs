@@ -77,6 +77,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             }
         }
 
+        public static LengthDistributionDefinitionType GetDefault() => new LengthDistributionDefinitionType();
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {

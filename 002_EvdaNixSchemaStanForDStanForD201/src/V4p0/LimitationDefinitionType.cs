@@ -49,6 +49,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             }
         }
 
+        public static LimitationDefinitionType GetDefault() => new LimitationDefinitionType();
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {

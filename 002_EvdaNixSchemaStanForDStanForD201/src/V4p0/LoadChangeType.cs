@@ -28,12 +28,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         private bool loadChangeCategoryFieldSpecified;
 
-        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType[] ILoadChangeType.LoadChangeCoordinates {
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType[] StanForD2010.ILoadChangeType.LoadChangeCoordinates {
             get => LoadChangeCoordinates;
             set => LoadChangeCoordinates = value as CoordinatesType[];
         }
 
-        ILoadChangeCategoryType ILoadChangeType.loadChangeCategory {
+        ILoadChangeCategoryType StanForD2010.ILoadChangeType.loadChangeCategory {
             get => Transform.To(loadChangeCategory);
             set => loadChangeCategory = Transform.To(value);
         }

@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         System.ComponentModel.INotifyPropertyChanged
     {
         #region Explicit interface implementation
-        IMaintenanceTypeMaintenanceStandardCode IMaintenanceType.MaintenanceStandardCode
+        StanForD2010.IMaintenanceTypeMaintenanceStandardCode IMaintenanceType.MaintenanceStandardCode
         {
             get => MaintenanceStandardCode;
             set => MaintenanceStandardCode = value as MaintenanceTypeMaintenanceStandardCode;

@@ -12,6 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class MatrixDiameterType : IMatrixDiameterType, IGermanType, IBarkFunctionItemType, System.ComponentModel.INotifyPropertyChanged
     {
+        EvdaNix.Schema.StanForD.StanForD2010.IBarkDeductionType[] IMatrixDiameterType.BarkDeduction { get => BarkDeduction; set => BarkDeduction = value as BarkDeductionType[]; }
         private BarkDeductionType[] barkDeductionField;
 
         IBarkDeductionType[] IGermanType.BarkDeduction { get => BarkDeduction; set => BarkDeduction = value as BarkDeductionType[]; }

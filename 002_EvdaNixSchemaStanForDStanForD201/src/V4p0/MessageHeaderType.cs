@@ -27,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 
         private CoordinatesType creationCoordinatesField;
 
-        IModificationDateType IMessageHeaderType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        StanForD2010.IModificationDateType IMessageHeaderType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IMessageHeaderType.CreationCoordinates { get => CreationCoordinates; set => CreationCoordinates = value as CoordinatesType; }
         EvdaNix.Schema.StanForD.StanForD2010.ICountryCodeType V3p4.IMessageHeaderType.CountryCode { get => CountryCode; set => CountryCode = value as CountryCodeType; }
 

@@ -9,14 +9,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class ObjectDefinitionMachineForwardedProductionType : ObjectDefinitionMachineType, IObjectDefinitionMachineForwardedProductionType
     {   
-        public static ObjectDefinitionMachineForwardedProductionType From ( StanForD2010.IObjectDefinitionMachineType x, IModificationDateType modificationDate )
+        public static ObjectDefinitionMachineForwardedProductionType From ( StanForD2010.IObjectDefinitionMachineType x, StanForD2010.IModificationDateType modificationDate )
             => ((x as IObjectDefinitionMachineForwardedProductionType) is IObjectDefinitionMachineForwardedProductionType y0) ? From(y0)
             : (x as IObjectDefinitionMachineType) is IObjectDefinitionMachineType y3 ? From(y3)
             : ((x as StanForD2010.V3p0.IObjectDefinitionMachineType) is StanForD2010.V3p0.IObjectDefinitionMachineType y2) ? From(y2)
             : ((x as StanForD2010.V2p1.IObjectDefinitionMachineType) is StanForD2010.V2p1.IObjectDefinitionMachineType y1) ? From(y1, modificationDate)
             : (ObjectDefinitionMachineForwardedProductionType)null;
         
-        public static ObjectDefinitionMachineForwardedProductionType From ( StanForD2010.V2p1.IObjectDefinitionMachineType x, IModificationDateType modificationDate  )
+        public static ObjectDefinitionMachineForwardedProductionType From ( StanForD2010.V2p1.IObjectDefinitionMachineType x, StanForD2010.IModificationDateType modificationDate  )
             => StanForD2010.Transform.IsDefault(x) ? null
             : new ObjectDefinitionMachineForwardedProductionType {
                 ObjectUserID = x.ObjectUserID?.Value,
@@ -65,7 +65,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             };
 
 
-        public static ObjectDefinitionMachineForwardedProductionType From (IObjectDefinitionMachineType x )
+        public static ObjectDefinitionMachineForwardedProductionType From (StanForD2010.IObjectDefinitionMachineType x )
             => StanForD2010.Transform.IsDefault(x) ? null
             : new ObjectDefinitionMachineForwardedProductionType {
                 ObjectUserID = x.ObjectUserID,
@@ -115,7 +115,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 DensityAdjustmentSpecified = x.DensityAdjustmentSpecified,
             };
 
-        public static ObjectDefinitionMachineForwardedProductionType [] From ( StanForD2010.IObjectDefinitionMachineType [] xs, IModificationDateType modificationDate = null )
+        public static ObjectDefinitionMachineForwardedProductionType [] From ( StanForD2010.IObjectDefinitionMachineType [] xs, StanForD2010.IModificationDateType modificationDate = null )
             => StanForD2010.Transform.To( xs, x => From( x, modificationDate ) );
 
 

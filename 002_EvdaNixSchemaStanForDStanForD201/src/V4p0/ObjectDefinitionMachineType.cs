@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         
         private SubObjectDefinitionMachineType[] subObjectField;
 
-        IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate; set => ObjectModificationDate = value as ModificationDateType; }
+        StanForD2010.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate; set => ObjectModificationDate = value as ModificationDateType; }
         EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionMachineType[]; }
         IForestCertificationType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification); set => ForestCertification = Transform.To(value); }
         ILoggingFormType EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType; }

@@ -7,6 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
     public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, StanForD2010.IObjectInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionObjectInstructionType IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
 
         private MessageHeaderType objectInstructionHeaderField;
 

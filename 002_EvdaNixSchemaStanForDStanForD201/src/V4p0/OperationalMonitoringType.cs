@@ -63,7 +63,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         IMessageCategoryType IMessageDocumentType.messageType { get => messageType.To(); set => messageType = value.To(); }
 #pragma warning disable 0169
 		IMessageHeaderType IOperationalMonitoringType.OperationalMonitoringHeader { get => OperationalMonitoringHeader; set => OperationalMonitoringHeader = value as MessageHeaderType; }
-		IMachineOperationalMonitoringType[] IOperationalMonitoringType.Machine { get => Machine; set => Machine = value as MachineOperationalMonitoringType[]; }
+		StanForD2010.IMachineOperationalMonitoringType[] IOperationalMonitoringType.Machine { get => Machine; set => Machine = value as MachineOperationalMonitoringType[]; }
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]

@@ -277,7 +277,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         ILengthDistributionDefinitionType IProductDefinitionWithDetailsType.LengthDistributionDefinition { get => LengthDistributionDefinition; set => LengthDistributionDefinition = value as LengthDistributionDefinitionType; }
         ILimitationDefinitionType IProductDefinitionWithDetailsType.LimitationDefinition { get => LimitationDefinition; set => LimitationDefinition = value as LimitationDefinitionType; }
         ILoggingOrganisationType ICommonProductDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
-        IModificationDateType IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        StanForD2010.IModificationDateType IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         IPermittedGradesDefinitionType IProductDefinitionWithDetailsType.PermittedGradesDefinition { get => PermittedGradesDefinition; set => PermittedGradesDefinition = value as PermittedGradesDefinitionType; }
         IPriceDefinitionType IProductDefinitionWithCommonDetailsType.PriceDefinition { get => PriceDefinition; set => PriceDefinition = value as PriceDefinitionType; }
         IContactInformationType ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType; }
@@ -403,6 +403,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace=@"urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionSpeciesGroupInstructionType : SpeciesGroupDefinitionWithDetailsAndBarkFunctionType, ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, ISpeciesGroupDefinitionWithDetailsAndBarkFunctionType, ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p6.ISpeciesGroupDefinitionWithDetailsBase, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion, IHasSpeciesGroupUserID {
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodesType ISpeciesGroupDefinitionSpeciesGroupInstructionType.StemCodes { get => StemCodes; set => StemCodes = value as StemCodesType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType[] ISpeciesGroupDefinitionSpeciesGroupInstructionType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType[]; }
 
         private SpeciesDefinitionType[] speciesDefinitionField;
 
@@ -410,7 +412,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType[] ISpeciesGroupDefinitionWithDetailsAndBarkFunctionType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType[]; }
         IStemCodesType ISpeciesGroupDefinitionWithDetailsType.StemCodes { get => StemCodes; set => StemCodes = value as StemCodesType; }
         IGradesType EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.Grades { get => Grades; set => Grades = value as GradesType; }
-        ISoundKnotFunctionType EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = value as SoundKnotFunctionType; }
+        StanForD2010.ISoundKnotFunctionType EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = value as SoundKnotFunctionType; }
         IButtEndProfileExtrapolationType EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.ButtEndProfileExtrapolation { get => ButtEndProfileExtrapolation; set => ButtEndProfileExtrapolation = value as ButtEndProfileExtrapolationType; }
         EvdaNix.Schema.StanForD.StanForD2010.IEstonianVolumeParametersType EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.EstonianVolumeParameters { get => EstonianVolumeParameters; set => EstonianVolumeParameters = value as EstonianVolumeParametersType; }
         IDBHHeightType EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType.DBHHeight { get => DBHHeight; set => DBHHeight = value as DBHHeightType; }

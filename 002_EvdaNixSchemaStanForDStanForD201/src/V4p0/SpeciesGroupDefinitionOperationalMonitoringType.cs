@@ -155,7 +155,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         IDBHHeightType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.DBHHeight { get => DBHHeight; set => DBHHeight = (value as DBHHeightType); }
         IGradesType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.Grades { get => Grades; set => Grades = (value as GradesType); }
         StanForD2010.IBarkFunctionType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.BarkFunction { get => BarkFunction; set => BarkFunction = (value as BarkFunctionWithKeyType); }
-        ISoundKnotFunctionType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = (value as SoundKnotFunctionType); }
+        StanForD2010.ISoundKnotFunctionType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = (value as SoundKnotFunctionType); }
         IButtEndProfileExtrapolationType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.ButtEndProfileExtrapolation { get => ButtEndProfileExtrapolation; set => ButtEndProfileExtrapolation = (value as ButtEndProfileExtrapolationType); }
         StanForD2010.IEstonianVolumeParametersType StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType.EstonianVolumeParameters { get => EstonianVolumeParameters; set => EstonianVolumeParameters = (value as EstonianVolumeParametersType); }
         IBarkFunctionWithKeyType ISpeciesGroupDefinitionOperationalMonitoringType.BarkFunction { get => BarkFunction; set => BarkFunction = (value as BarkFunctionWithKeyType); }

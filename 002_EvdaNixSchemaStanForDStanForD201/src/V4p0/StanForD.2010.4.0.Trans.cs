@@ -179,16 +179,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public static CommonSpeciesGroupDefinitionType[] ToCommonSpeciesGroupDefinitionType(this I.ISpeciesGroupDefinitionSpeciesGroupInstructionType[] xs)
       => I.Transform.To<I.ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, x => x.To());
 
-    public static DeliveryUserIDType To(this IDeliveryUserIDType x)
+    public static DeliveryUserIDType To(this StanForD2010.IDeliveryUserIDType x)
       => x.IsDefault() ? null : new DeliveryUserIDType {
         textToMachine = x.textToMachine,
         Value = x.Value
       };
 
-    public static DeliveryUserIDType[] To(this IDeliveryUserIDType[] xs)
+    public static DeliveryUserIDType[] To(this StanForD2010.IDeliveryUserIDType[] xs)
       => I.Transform.To(xs, x => x.To());
 
-    public static DeliveryUserIDsType To(this IDeliveryUserIDsType x)
+    public static DeliveryUserIDsType To(this StanForD2010.IDeliveryUserIDsType x)
       => x.IsDefault() ? null : new DeliveryUserIDsType {
             DeliveryUserID = x.DeliveryUserID.To(),
             modificationRestricted = x.modificationRestricted
@@ -363,7 +363,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
       };
     }
 
-    public static MultiPolygonType To(this IMultiPolygonType x)
+    public static MultiPolygonType To(this StanForD2010.IMultiPolygonType x)
       => x.IsDefault() ? null : new MultiPolygonType {
         MultiPolygonGeoJSON = x.MultiPolygonGeoJSON,
         GISCoordinateReferenceSystem = x.GISCoordinateReferenceSystem

@@ -210,7 +210,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Copies both name and value unchanged. A default source gives the GetDefault() object,
         /// not null.
         /// </summary>
-        public static IndividualUnutilizedTimeCategoryType To(this IIndividualUnutilizedTimeCategoryType x)
+        public static IndividualUnutilizedTimeCategoryType To(this StanForD2010.IIndividualUnutilizedTimeCategoryType x)
         {
             if (EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x))
                 return IndividualUnutilizedTimeCategoryType.GetDefault();
@@ -223,7 +223,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         #endregion
 
         #region public static MachineDownTimeType To(this IMachineDownTimeType x)
-        public static MachineDownTimeType To(this IMachineDownTimeType x)
+        public static MachineDownTimeType To(this StanForD2010.IMachineDownTimeType x)
         {
             // The V3p4 case is tested before V2p1. An object implementing both goes down the V3p4
             // path, and anything else gives null.
@@ -421,7 +421,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         #endregion
 
         #region public static DisturbanceTypeDisturbanceStandardCode To(this IDisturbanceTypeDisturbanceStandardCode x)
-        public static DisturbanceTypeDisturbanceStandardCode To(this IDisturbanceTypeDisturbanceStandardCode x)
+        public static DisturbanceTypeDisturbanceStandardCode To(this StanForD2010.IDisturbanceTypeDisturbanceStandardCode x)
         {
             if (EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x))
                 return null;
@@ -506,7 +506,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         #endregion
 
         #region public static MaintenanceTypeMaintenanceStandardCode To(this IMaintenanceTypeMaintenanceStandardCode x)
-        public static MaintenanceTypeMaintenanceStandardCode To(this IMaintenanceTypeMaintenanceStandardCode x)
+        public static MaintenanceTypeMaintenanceStandardCode To(this StanForD2010.IMaintenanceTypeMaintenanceStandardCode x)
         {
             if (EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x))
                 return null;
@@ -749,7 +749,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// Copies name and value unchanged; a default source gives null.
         /// </summary>
-        public static OtherMachineDownTimeTypeOtherMachineDownTimeStandardCode To(this IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode x)
+        public static OtherMachineDownTimeTypeOtherMachineDownTimeStandardCode To(this StanForD2010.IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode x)
         {
             if (EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x))
                 return null;

@@ -476,7 +476,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             this.MonitoringTimeLength = x.MonitoringTimeLength;
         }
         
-        public IndividualShortDownTimeType(IIndividualShortDownTimeType x) : base(x) {
+        public IndividualShortDownTimeType(StanForD2010.IIndividualShortDownTimeType x) : base(x) {
             this.MonitoringStartTime = x.MonitoringStartTime;
             this.MonitoringTimeLength = x.MonitoringTimeLength;
         }
@@ -492,7 +492,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
                     Any = new[] { v2 }
                 };
             }
-            else this.Extension.Any.Add(v2);
+            else this.Extension.Any = this.Extension.Any.Add(v2);
         }
 
         public IndividualShortDownTimeType(EvdaNix.Schema.StanForD.StanForD2010.V3p1.IFrequencyShortDownTimesType x, ulong key) : base(x, key) {

@@ -1,5 +1,4 @@
 using System;
-using EvdaNix.Utility.Extensions;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p4;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 

@@ -637,6 +637,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class StemHarvestingQualityControlType : StemType, IStemHarvestingQualityControlType, IStemType, StanForD2010.IStemType, IHasExtension, StanForD2010.IHasObjectKey, StanForD2010.IHasSubObjectKey, StanForD2010.IHasSpeciesGroupKey, StanForD2010.IHasOperatorKey, StanForD2010.V3p0.IStemBase, StanForD2010.V3p2.IStemBase, IHasObjectKey, IHasSubObjectKeyOptional, IHasSubObjectKey, IHasOperatorKey, IHasSpeciesGroupKey, StanForD2010.IStemHarvestingQualityControlType
     {
+        EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType[] IStemHarvestingQualityControlType.BoomPositioning { get => BoomPositioning; set => BoomPositioning = value as BoomPositioningType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodeHarvestedProductionType[] IStemHarvestingQualityControlType.StemCode { get => StemCode; set => StemCode = value as StemCodeHarvestedProductionType[]; }
         private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
 
         private ControlStemInfoType controlStemInfoField;
@@ -762,6 +764,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, IDiameterSectionDefinitionObjectInstructionType, StanForD2010.IDiameterSectionDefinitionObjectInstructionType, StanForD2010.IDiameterSectionDefinitionType, IDiameterSectionDefinitionType, IHasSpeciesGroupUserID, StanForD2010.IHasSpeciesGroupUserID
     {
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IDiameterSectionDefinitionObjectInstructionType.DiameterSectionModificationDate { get => DiameterSectionModificationDate; set => DiameterSectionModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionUsageType IDiameterSectionDefinitionObjectInstructionType.DiameterSectionUsage { get => Transform.To(DiameterSectionUsage); set => DiameterSectionUsage = Transform.To(value); }
         private string speciesGroupUserIDField;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
@@ -790,7 +794,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 
         private bool modificationRestrictedField;
 
-        StanForD2010.IDiameterSectionDefinitionObjectInstructionType[] IDiameterSectionDefinitionsObjectInstructionType.DiameterSectionDefinition
+        StanForD2010.IDiameterSectionDefinitionObjectInstructionType[] StanForD2010.IDiameterSectionDefinitionsObjectInstructionType.DiameterSectionDefinition
         {
             get => this.DiameterSectionDefinition;
             set => this.DiameterSectionDefinition = value as DiameterSectionDefinitionObjectInstructionType[];
@@ -857,13 +861,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             set => this.BarkReference = value as BarkReferenceType[];
         }
 
-        IDiameterSectionDefinitionsObjectInstructionType IObjectDefinitionObjectInstructionType.DiameterSectionDefinitions
+        StanForD2010.IDiameterSectionDefinitionsObjectInstructionType IObjectDefinitionObjectInstructionType.DiameterSectionDefinitions
         {
             get => this.DiameterSectionDefinitions;
             set => this.DiameterSectionDefinitions = value as DiameterSectionDefinitionsObjectInstructionType;
         }
 
-        IProductUserIDsType IObjectDefinitionObjectInstructionType.ProductUserIDs
+        StanForD2010.IProductUserIDsType IObjectDefinitionObjectInstructionType.ProductUserIDs
         {
             get => this.ProductUserIDs;
             set => this.ProductUserIDs = value as ProductUserIDsType;

@@ -48,7 +48,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
     public interface IMaintenanceType : EvdaNix.Schema.StanForD.StanForD2010.IMaintenanceType {
         
-        IMaintenanceTypeMaintenanceStandardCode MaintenanceStandardCode { get; set; }
+        StanForD2010.IMaintenanceTypeMaintenanceStandardCode MaintenanceStandardCode { get; set; }
     }
     
     /// <summary>
@@ -59,6 +59,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         /// Unique identifyer for a class of events describing the same type of activity.
         /// </summary>
         ulong CodeListKey { get; set; }
+
+        string MonitoringTimeDescription { get; set; }
     }
 
     public interface IMultiTreeStem : EvdaNix.Schema.StanForD.StanForD2010.IMultiTreeStem {
@@ -74,7 +76,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// </summary>
     public interface IObjectDefinitionForwardingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasRealEstateIDObject, IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionBase, IHasObjectUserID, IHasRealEstateIDObject {
         
-        IDeliveryUserIDsType DeliveryUserIDs { get; set; }
+        StanForD2010.IDeliveryUserIDsType DeliveryUserIDs { get; set; }
 
         IDensityAdjustmentsType[] DensityAdjustments { get; set; }
 
@@ -99,11 +101,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         IBarkReferenceType[] BarkReference { get; set; }
         
-        IDiameterSectionDefinitionsObjectInstructionType DiameterSectionDefinitions { get; set; }
+        StanForD2010.IDiameterSectionDefinitionsObjectInstructionType DiameterSectionDefinitions { get; set; }
         
         string[] DiameterSectionUserID { get; set; }
 
-        IProductUserIDsType ProductUserIDs { get; set; }
+        StanForD2010.IProductUserIDsType ProductUserIDs { get; set; }
     }
     
     /// <summary>
@@ -123,7 +125,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
     public interface IOtherMachineDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IOtherMachineDownTimeType {
         
-        IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode OtherMachineDownTimeStandardCode { get; set; }
+        StanForD2010.IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode OtherMachineDownTimeStandardCode { get; set; }
     }
     
     /// <summary>
@@ -259,6 +261,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         /// next keeps the plain version-neutral IBarkFunctionType.
         /// </summary>
         IBarkFunctionWithKeyType[] BarkFunction { get; set; }
+
+        string ButtLogMAXStartHeight { get; set; }
     }
 
     public interface ISpeciesGroupDefinitionWithDetailsAndBarkFunctionType : ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p6.ISpeciesGroupDefinitionWithDetailsBase, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion, IHasSpeciesGroupUserID {

@@ -445,7 +445,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// <summary>
       /// A default input maps to null, so the header's ModificationDate stays unset.
       /// </summary>
-      public static ModificationDateType To(this IModificationDateType x) {
+      public static ModificationDateType To(this StanForD2010.IModificationDateType x) {
         return StanForD2010.Transform.IsDefault(x) ? null : new ModificationDateType {
           modificationAuthor = x.modificationAuthor,
           Value = x.Value
@@ -465,7 +465,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// The Scots pine model keeps only its latitude and Specified flag. A default input yields
       /// Empty().
       /// </summary>
-      public static NonLinearLatitudeType To(this ISkogforsk2004ScotsPineType x) {
+      public static NonLinearLatitudeType To(this StanForD2010.ISkogforsk2004ScotsPineType x) {
         return StanForD2010.Transform.IsDefault(x) ? NonLinearLatitudeType.Empty() : new NonLinearLatitudeType {
           Latitude = x.Latitude,
           LatitudeSpecified = x.LatitudeSpecified,
@@ -477,7 +477,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// several interfaces takes the newest path. Only the V2p1 path uses modificationDate,
       /// because V3p0 and newer carry their own ObjectModificationDate.
       /// </summary>
-      public static ObjectDefinitionMachineType To(this EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType x, IModificationDateType modificationDate) {
+      public static ObjectDefinitionMachineType To(this EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType x, StanForD2010.IModificationDateType modificationDate) {
         if ( x is IObjectDefinitionMachineType iev4 ) {
           return iev4.To();
         } else if (x is V3p0.IObjectDefinitionMachineType iev3p0) {
@@ -493,7 +493,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// Wrapped IDs are unwrapped with ?., so a missing ObjectUserID or RealEstateIDObject becomes
       /// null. ObjectKey is converted to ulong.
       /// </summary>
-      public static ObjectDefinitionMachineType To(this V2p1.IObjectDefinitionMachineType x, IModificationDateType modificationDate) {
+      public static ObjectDefinitionMachineType To(this V2p1.IObjectDefinitionMachineType x, StanForD2010.IModificationDateType modificationDate) {
         ObjectDefinitionMachineType a;
         if ( StanForD2010.Transform.IsDefault(x) ) {
           a = null;
@@ -561,7 +561,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// Here the IDs and ObjectKey already have the target types, so they are copied without
       /// conversion.
       /// </summary>
-      public static ObjectDefinitionMachineType To(this IObjectDefinitionMachineType x) {
+      public static ObjectDefinitionMachineType To(this StanForD2010.IObjectDefinitionMachineType x) {
         return StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionMachineType {
           ObjectUserID = x.ObjectUserID,
           ObjectName = x.ObjectName,
@@ -589,7 +589,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// Every element receives the same modificationDate. When that date is null, V2p1 objects get
       /// a null ObjectModificationDate.
       /// </summary>
-      public static ObjectDefinitionMachineType[] To(this StanForD2010.IObjectDefinitionMachineType[] xs, IModificationDateType modificationDate = null) => StanForD2010.Transform.To(xs, (x) => x.To(modificationDate));
+      public static ObjectDefinitionMachineType[] To(this StanForD2010.IObjectDefinitionMachineType[] xs, StanForD2010.IModificationDateType modificationDate = null) => StanForD2010.Transform.To(xs, (x) => x.To(modificationDate));
 
       /// <summary>
       /// The newest interface is tested before V2p1, so an object implementing both interfaces

@@ -85,43 +85,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType : SpeciesGroupDefinitionWithDetailsType {
-        
-        private BarkFunctionWithKeyType[] barkFunctionField;
-        
-        private ulong speciesGroupKeyField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("BarkFunction", IsNullable=true, Order=0)]
-        public BarkFunctionWithKeyType[] BarkFunction {
-            get {
-                return this.barkFunctionField;
-            }
-            set {
-                this.barkFunctionField = value;
-                this.RaisePropertyChanged("BarkFunction");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ulong SpeciesGroupKey {
-            get {
-                return this.speciesGroupKeyField;
-            }
-            set {
-                this.speciesGroupKeyField = value;
-                this.RaisePropertyChanged("SpeciesGroupKey");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class BarkFunctionWithKeyType : BarkFunctionType {
         
         private ulong barkFunctionKeyField;

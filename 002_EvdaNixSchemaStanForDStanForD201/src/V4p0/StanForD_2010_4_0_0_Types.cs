@@ -564,6 +564,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SubObjectDefinitionMachineType : SubObjectDefinitionType, ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasRealEstateIDSubObject, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectKey, ISubObjectDefinitionType, IHasSubObjectUserID, IHasRealEstateIDSubObject, IHasSubObjectKey {
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingFormType ISubObjectDefinitionMachineType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType; }
         
         private ulong subObjectKeyField;
         
@@ -756,7 +757,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
         IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
-        IModificationDateType IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        StanForD2010.IModificationDateType IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

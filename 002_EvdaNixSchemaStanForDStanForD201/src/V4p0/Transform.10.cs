@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// reports as default returns null before any version test. A type outside the listed
         /// versions also yields null.
         /// </summary>
-        public static MachineOperationalMonitoringType To(this StanForD2010.IMachineOperationalMonitoringType x, IModificationDateType modificationDate)
+        public static MachineOperationalMonitoringType To(this StanForD2010.IMachineOperationalMonitoringType x, StanForD2010.IModificationDateType modificationDate)
         {
             if (x.IsDefault()) return default;
             switch (x)
@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The modification date defaults to null, so callers that leave it out hand V2p1 machines
         /// a null date. The same date is passed for every element.
         /// </summary>
-        public static MachineOperationalMonitoringType[] To(this StanForD2010.IMachineOperationalMonitoringType[] xs, IModificationDateType modificationDate = null) => xs.To(x => x.To(modificationDate));
+        public static MachineOperationalMonitoringType[] To(this StanForD2010.IMachineOperationalMonitoringType[] xs, StanForD2010.IModificationDateType modificationDate = null) => xs.To(x => x.To(modificationDate));
 
         public static MachineOperationalMonitoringTypeIndividualEngineTime To(this IMachineOperationalMonitoringTypeIndividualEngineTime x)
         {
@@ -77,7 +77,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         {
             return x switch
             {
-                IOperatorShiftDefinitionType _x => To(_x),
+                StanForD2010.IOperatorShiftDefinitionType _x => To(_x),
                 V2p1.IOperatorShiftDefinitionType _x => To(_x),
                 _ => null
             };
@@ -262,43 +262,43 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static CarrierRepairReasonTypeAirCode To(this ICarrierAirRepairReasonCodeType x) => new CarrierRepairReasonTypeAirCode { Value = x.GetName() };
 
-        public static CarrierRepairReasonTypeAirCode To(this ICarrierRepairReasonTypeAirCode x) => new CarrierRepairReasonTypeAirCode
+        public static CarrierRepairReasonTypeAirCode To(this StanForD2010.ICarrierRepairReasonTypeAirCode x) => new CarrierRepairReasonTypeAirCode
         {
             airName = x.airName,
             Value = x.Value
         };
 
-        public static CarrierRepairReasonTypeAirCode[] To(this ICarrierRepairReasonTypeAirCode[] xs) => xs.To(x => x.To());
+        public static CarrierRepairReasonTypeAirCode[] To(this StanForD2010.ICarrierRepairReasonTypeAirCode[] xs) => xs.To(x => x.To());
 
         public static CarrierRepairReasonTypeElectricalCode To(this ICarrierElectricalRepairReasonCodeType x) => new CarrierRepairReasonTypeElectricalCode { Value = x.GetName() };
 
-        public static CarrierRepairReasonTypeElectricalCode To(this ICarrierRepairReasonTypeElectricalCode x) => new CarrierRepairReasonTypeElectricalCode
+        public static CarrierRepairReasonTypeElectricalCode To(this StanForD2010.ICarrierRepairReasonTypeElectricalCode x) => new CarrierRepairReasonTypeElectricalCode
         {
             electricalName = x.electricalName,
             Value = x.Value
         };
 
-        public static CarrierRepairReasonTypeElectricalCode[] To(this ICarrierRepairReasonTypeElectricalCode[] xs) => xs.To(x => x.To());
+        public static CarrierRepairReasonTypeElectricalCode[] To(this StanForD2010.ICarrierRepairReasonTypeElectricalCode[] xs) => xs.To(x => x.To());
 
         public static CarrierRepairReasonTypeHydraulicsCode To(this ICarrierHydraulicsRepairReasonCodeType x) => new CarrierRepairReasonTypeHydraulicsCode { Value = x.GetName() };
 
-        public static CarrierRepairReasonTypeHydraulicsCode To(this ICarrierRepairReasonTypeHydraulicsCode x) => new CarrierRepairReasonTypeHydraulicsCode
+        public static CarrierRepairReasonTypeHydraulicsCode To(this StanForD2010.ICarrierRepairReasonTypeHydraulicsCode x) => new CarrierRepairReasonTypeHydraulicsCode
         {
             hydraulicsName = x.hydraulicsName,
             Value = x.Value
         };
 
-        public static CarrierRepairReasonTypeHydraulicsCode[] To(this ICarrierRepairReasonTypeHydraulicsCode[] xs) => xs.To(x => x.To());
+        public static CarrierRepairReasonTypeHydraulicsCode[] To(this StanForD2010.ICarrierRepairReasonTypeHydraulicsCode[] xs) => xs.To(x => x.To());
 
         public static CarrierRepairReasonTypeMechanicalCode To(this ICarrierMechanicalRepairReasonCodeType x) => new CarrierRepairReasonTypeMechanicalCode { Value = x.GetName() };
 
-        public static CarrierRepairReasonTypeMechanicalCode To(this ICarrierRepairReasonTypeMechanicalCode x) => new CarrierRepairReasonTypeMechanicalCode
+        public static CarrierRepairReasonTypeMechanicalCode To(this StanForD2010.ICarrierRepairReasonTypeMechanicalCode x) => new CarrierRepairReasonTypeMechanicalCode
         {
             mechanicalName = x.mechanicalName,
             Value = x.Value
         };
 
-        public static CarrierRepairReasonTypeMechanicalCode[] To(this ICarrierRepairReasonTypeMechanicalCode[] xs) => xs.To(x => x.To());
+        public static CarrierRepairReasonTypeMechanicalCode[] To(this StanForD2010.ICarrierRepairReasonTypeMechanicalCode[] xs) => xs.To(x => x.To());
 
         #endregion
 
@@ -378,19 +378,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x) => x.Match<object>(
             y => y.To(), y => y.To(), y => y.To());
 
-        public static LoaderLinkageRepairReasonTypeElectricalCode To(this ILoaderLinkageRepairReasonTypeElectricalCode x) => new LoaderLinkageRepairReasonTypeElectricalCode
+        public static LoaderLinkageRepairReasonTypeElectricalCode To(this StanForD2010.ILoaderLinkageRepairReasonTypeElectricalCode x) => new LoaderLinkageRepairReasonTypeElectricalCode
         {
             electricalName = x.electricalName,
             Value = x.Value
         };
 
-        public static LoaderLinkageRepairReasonTypeHydraulicsCode To(this ILoaderLinkageRepairReasonTypeHydraulicsCode x) => new LoaderLinkageRepairReasonTypeHydraulicsCode
+        public static LoaderLinkageRepairReasonTypeHydraulicsCode To(this StanForD2010.ILoaderLinkageRepairReasonTypeHydraulicsCode x) => new LoaderLinkageRepairReasonTypeHydraulicsCode
         {
             hydraulicsName = x.hydraulicsName,
             Value = x.Value
         };
 
-        public static LoaderLinkageRepairReasonTypeMechanicalCode To(this ILoaderLinkageRepairReasonTypeMechanicalCode x) => new LoaderLinkageRepairReasonTypeMechanicalCode
+        public static LoaderLinkageRepairReasonTypeMechanicalCode To(this StanForD2010.ILoaderLinkageRepairReasonTypeMechanicalCode x) => new LoaderLinkageRepairReasonTypeMechanicalCode
         {
             mechanicalName = x.mechanicalName,
             Value = x.Value

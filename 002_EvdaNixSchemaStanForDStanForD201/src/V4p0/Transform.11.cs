@@ -164,7 +164,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Returns object because the item can be either an embedded or an external document. Any
         /// other item type gives null.
         /// </summary>
-        public static object To(this IMessageItemType x)
+        public static object To(this StanForD2010.IMessageItemType x)
         {
             switch (x)
             {
@@ -180,7 +180,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// other content is copied unchanged. The Base64 flag is passed to both calls so the check
         /// and the conversion decode the same way.
         /// </summary>
-        public static object To(this IEmbeddedType x)
+        public static object To(this StanForD2010.IEmbeddedType x)
         {
             return !x.IsDefault() ? new EmbeddedType
             {
@@ -408,7 +408,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// object definitions. The other versions ignore it. Cases run newest first, so an object
         /// matching several interfaces takes the newest one.
         /// </summary>
-        public static MachineTotalHarvestedProductionType To(this EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType x, IModificationDateType modificationDate)
+        public static MachineTotalHarvestedProductionType To(this EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType x, StanForD2010.IModificationDateType modificationDate)
         {
             switch (x)
             {
@@ -426,7 +426,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// and model fill the attachment fields, and object definitions receive the caller's
         /// modification date.
         /// </summary>
-        public static MachineTotalHarvestedProductionType To(this V2p1.IMachineTotalHarvestedProductionType x, IModificationDateType modificationDate)
+        public static MachineTotalHarvestedProductionType To(this V2p1.IMachineTotalHarvestedProductionType x, StanForD2010.IModificationDateType modificationDate)
         {
             return !x.IsDefault() ? new MachineTotalHarvestedProductionType
             {
@@ -540,7 +540,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The current version needs no unwrapping. The user ID and the attachment fields are
         /// copied as they are.
         /// </summary>
-        public static MachineTotalHarvestedProductionType To(this IMachineTotalHarvestedProductionType x)
+        public static MachineTotalHarvestedProductionType To(this StanForD2010.IMachineTotalHarvestedProductionType x)
         {
             return !x.IsDefault() ? new MachineTotalHarvestedProductionType
             {
@@ -570,7 +570,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// The same modification date is passed to every element, whatever its version.
         /// </summary>
-        public static MachineTotalHarvestedProductionType[] To(this EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType[] xs, IModificationDateType modificationDate)
+        public static MachineTotalHarvestedProductionType[] To(this EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType[] xs, StanForD2010.IModificationDateType modificationDate)
         {
             return xs.To(x => x.To(modificationDate));
         }

@@ -299,7 +299,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// is checked before any older one. Input matching no case returns null rather than
         /// throwing. modificationDate reaches only the v2p1 branch; the other versions ignore it.
         /// </summary>
-        public static MachineForwardedProductionType To(this FU.IMachineForwardedProductionType x, IModificationDateType modificationDate)
+        public static MachineForwardedProductionType To(this FU.IMachineForwardedProductionType x, StanForD2010.IModificationDateType modificationDate)
         {
             switch (x)
             {
@@ -323,7 +323,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// ?.Value, so a missing ID stays null. BaseMachineManufacturerID and TrackCoordinates are
         /// not read here and stay at their defaults.
         /// </summary>
-        public static MachineForwardedProductionType To(this S1.IMachineForwardedProductionType x, IModificationDateType modificationDate)
+        public static MachineForwardedProductionType To(this S1.IMachineForwardedProductionType x, StanForD2010.IModificationDateType modificationDate)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType
@@ -373,7 +373,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
                 ProductDefinition = To(x.ProductDefinition),
-                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(IModificationDateType)),
+                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(StanForD2010.IModificationDateType)),
                 LocationDefinition = To(x.LocationDefinition),
                 DeliveryDefinition = To(x.DeliveryDefinition),
                 Load = To(x.Load),
@@ -406,7 +406,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
                 ProductDefinition = To(x.ProductDefinition),
-                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(IModificationDateType)),
+                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(StanForD2010.IModificationDateType)),
                 LocationDefinition = To(x.LocationDefinition),
                 DeliveryDefinition = To(x.DeliveryDefinition),
                 Load = To(x.Load),
@@ -439,7 +439,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
                 ProductDefinition = To(x.ProductDefinition),
-                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(IModificationDateType)),
+                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(StanForD2010.IModificationDateType)),
                 LocationDefinition = To(x.LocationDefinition),
                 DeliveryDefinition = To(x.DeliveryDefinition),
                 Load = To(x.Load),
@@ -453,7 +453,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The current version copies MachineUserID and other scalars directly. Nested members
         /// still go through their own To overloads, so unknown enum values in them still throw.
         /// </summary>
-        public static MachineForwardedProductionType To(this IMachineForwardedProductionType x)
+        public static MachineForwardedProductionType To(this StanForD2010.IMachineForwardedProductionType x)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType
@@ -472,7 +472,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 Extension = To(x.Extension),
                 SpeciesGroupDefinition = To(x.SpeciesGroupDefinition),
                 ProductDefinition = To(x.ProductDefinition),
-                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(IModificationDateType)),
+                ObjectDefinition = ObjectDefinitionMachineForwardedProductionType.From(x.ObjectDefinition, default(StanForD2010.IModificationDateType)),
                 LocationDefinition = To(x.LocationDefinition),
                 DeliveryDefinition = To(x.DeliveryDefinition),
                 Load = To(x.Load),
@@ -486,7 +486,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The same modificationDate is handed to every element. It defaults to null, which is what
         /// the non-v2p1 overloads use anyway.
         /// </summary>
-        public static MachineForwardedProductionType[] To(this FU.IMachineForwardedProductionType[] xs, IModificationDateType modificationDate = default)
+        public static MachineForwardedProductionType[] To(this FU.IMachineForwardedProductionType[] xs, StanForD2010.IModificationDateType modificationDate = default)
           => xs.To<FU.IMachineForwardedProductionType, MachineForwardedProductionType>(x => x.To(modificationDate));
 
 

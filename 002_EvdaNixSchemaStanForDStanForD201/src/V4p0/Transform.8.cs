@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             To(
                 this V2p1.IObjectDefinitionMachineType x,
                 StanForD2010.IDiameterSectionDefinitionMachineType[] ys,
-                IModificationDateType md)
+                StanForD2010.IModificationDateType md)
         {
             // A source for which IsDefault holds maps to null rather than to an empty object, so
             // callers and the dispatching overloads must expect null. ForestOwner and
@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             To(
                 this V3p0.IObjectDefinitionMachineType x,
                 StanForD2010.IDiameterSectionDefinitionMachineType[] ys,
-                IModificationDateType md)
+                StanForD2010.IModificationDateType md)
         {
             return IsDefault(x) ? null
             :
@@ -91,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             To(
                 this StanForD2010.IObjectDefinitionMachineType[] xs,
                 StanForD2010.IDiameterSectionDefinitionMachineType[] ys,
-                IModificationDateType md)
+                StanForD2010.IModificationDateType md)
         => xs.To(x => To(x, ys, md));
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             To(
                 this StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType x)
         =>
-            (x as IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
+            (x as StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
             (x as V3p1.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
             (x as V3p0.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
             (x as V2p1.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To();

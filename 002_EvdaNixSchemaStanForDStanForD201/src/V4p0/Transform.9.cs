@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static object To(this StanForD2010.IMultiTreeFelledStemType x)
         {
-            if (x is IMultiTreeFelledStemType x_) return x_.To();
+            if (x is StanForD2010.IMultiTreeFelledStemType x_) return x_.To();
             if (x is StanForD2010.V2p1.IMultiTreeFelledStemType x__) return x__.To();
             return null;
         }
@@ -368,7 +368,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// implements more than one is mapped by the newer path. Only the V2p1 path receives
         /// modificationDate; the newer paths pass null for it.
         /// </summary>
-        public static ControlValuesType To(this IControlValuesType x, IModificationDateType modificationDate = null)
+        public static ControlValuesType To(this IControlValuesType x, StanForD2010.IModificationDateType modificationDate = null)
         {
             if (x is StanForD2010.V3p6.IControlValuesType x_) return x_.To();
             if (x is StanForD2010.V3p0.IControlValuesType x__) return x__.To();
@@ -381,7 +381,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The caller's modificationDate goes to ObjectDefinition here. This is the only
         /// ControlValues mapping that forwards it.
         /// </summary>
-        public static ControlValuesType To(this StanForD2010.V2p1.IControlValuesType x, IModificationDateType modificationDate)
+        public static ControlValuesType To(this StanForD2010.V2p1.IControlValuesType x, StanForD2010.IModificationDateType modificationDate)
             => StanForD2010.Transform.IsDefault(x)
                 ? null
                 : new ControlValuesType

@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The first matching interface decides the conversion. Only the V2p1 path receives
         /// modificationDate. Its items need it, and later versions convert their items without one.
         /// </summary>
-        public static MachineHarvestingQualityControlType To( this StanForD2010.IMachineHarvestingQualityControlType x, IModificationDateType modificationDate )
+        public static MachineHarvestingQualityControlType To( this StanForD2010.IMachineHarvestingQualityControlType x, StanForD2010.IModificationDateType modificationDate )
             => x is IMachineHarvestingQualityControlType z ? z.To()
                  : x is StanForD2010.V3p4.IMachineHarvestingQualityControlType v34 ? v34.To()
                  : x is StanForD2010.V3p3.IMachineHarvestingQualityControlType v33 ? v33.To()
@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// GetSpeciesGroupDefinition() and not from a property. BaseMachineManufacturerID is never
         /// set, so it keeps its default.
         /// </summary>
-        public static MachineHarvestingQualityControlType To( this StanForD2010.V2p1.IMachineHarvestingQualityControlType x, IModificationDateType modificationDate )
+        public static MachineHarvestingQualityControlType To( this StanForD2010.V2p1.IMachineHarvestingQualityControlType x, StanForD2010.IModificationDateType modificationDate )
             => !x.IsDefault() ? new MachineHarvestingQualityControlType()
             {
                 MachineKey = x.MachineKey,
@@ -123,7 +123,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// In this version MachineUserID is already the target type and is copied as is, with no
         /// ?.Value unwrap.
         /// </summary>
-        public static MachineHarvestingQualityControlType To( this IMachineHarvestingQualityControlType x )
+        public static MachineHarvestingQualityControlType To( this StanForD2010.IMachineHarvestingQualityControlType x )
             => !x.IsDefault() ? new MachineHarvestingQualityControlType()
             {
                 MachineKey = x.MachineKey,
@@ -148,6 +148,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// modificationDate defaults to null, and only V2p1 elements use it.
         /// </summary>
-        public static MachineHarvestingQualityControlType[] To( this StanForD2010.IMachineHarvestingQualityControlType[] xs, IModificationDateType modificationDate = null ) => xs.To( x => x.To( modificationDate ) );
+        public static MachineHarvestingQualityControlType[] To( this StanForD2010.IMachineHarvestingQualityControlType[] xs, StanForD2010.IModificationDateType modificationDate = null ) => xs.To( x => x.To( modificationDate ) );
     }
 }

@@ -270,7 +270,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 y => y.To()
             , IGermanDistanceType
                 y => y.To()
-            , ISkogforsk2004ScotsPineType
+            , StanForD2010.ISkogforsk2004ScotsPineType
                 y => y.To()
             , ILogisticTypeBarkModelType
                 y => y.To()
@@ -580,7 +580,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             this StanForD2010.ICountryCodeType x)
             => x switch
             {
-                ICountryCodeType y => y.To()
+                StanForD2010.ICountryCodeType y => y.To()
             , V3p4.ICountryCodeType y => y.To()
             , _ => null
             }
@@ -842,7 +842,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             ? null
             : new DiameterSectionDefinitionsHarvestedProductionType
             {
-                DiameterSectionDefinition = x.DiameterSectionDefinition.To((IModificationDateType)null)
+                DiameterSectionDefinition = x.DiameterSectionDefinition.To((StanForD2010.IModificationDateType)null)
             , modificationRestricted = x.modificationRestricted
             }
 

@@ -207,7 +207,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// Keeps modificationRestricted so the restriction on editing the definitions carries over.
         /// </summary>
-        public static DiameterSectionDefinitionsObjectInstructionType To(this IDiameterSectionDefinitionsObjectInstructionType x) =>
+        public static DiameterSectionDefinitionsObjectInstructionType To(this StanForD2010.IDiameterSectionDefinitionsObjectInstructionType x) =>
             StanForD2010.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionsObjectInstructionType()
             {
                 DiameterSectionDefinition = x.DiameterSectionDefinition.To(),
@@ -401,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// Keeps modificationRestricted along with the converted IDs.
         /// </summary>
-        public static ProductUserIDsType To(this IProductUserIDsType x) =>
+        public static ProductUserIDsType To(this StanForD2010.IProductUserIDsType x) =>
             StanForD2010.Transform.IsDefault(x) ? null : new ProductUserIDsType()
             {
                 ProductUserID = x.ProductUserID.To(),

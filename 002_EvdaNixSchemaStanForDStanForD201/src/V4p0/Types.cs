@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 
-using EvdaNix.Schema.StanForD.StanForD2010.Extensions;
 using System.ComponentModel;
 
 #region LogType
@@ -667,7 +666,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       MachineAttachmentManufacturer = x.MachineHeadManufacturer;
       MachineAttachmentModel = x.MachineHeadModel.To();
     }
-    public MachineWithAttachmentType(IMachineWithAttachmentType x)
+    public MachineWithAttachmentType(StanForD2010.IMachineWithAttachmentType x)
       : base(x)
     {
       MachineAttachmentManufacturer = x.MachineAttachmentManufacturer;
@@ -841,7 +840,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       machineCategory = x.machineCategory.To();
       BaseMachineManufacturerID = x.BaseMachineManufacturerID.To();
     }
-    public MachineType(IMachineType x)
+    public MachineType(StanForD2010.IMachineType x)
     {
       MachineKey = x.MachineKey;
       MachineUserID = x.MachineUserID;

@@ -273,6 +273,57 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		yoi,
 
 		ypr,
+
+		[System.Xml.Serialization.XmlEnumAttribute("0")]
+		Item0,
+
+		[System.Xml.Serialization.XmlEnumAttribute("2")]
+		Item2,
+
+		[System.Xml.Serialization.XmlEnumAttribute("4")]
+		Item4,
+
+		[System.Xml.Serialization.XmlEnumAttribute("5")]
+		Item5,
+
+		[System.Xml.Serialization.XmlEnumAttribute("6")]
+		Item6,
+
+		[System.Xml.Serialization.XmlEnumAttribute("7")]
+		Item7,
+
+		[System.Xml.Serialization.XmlEnumAttribute("8")]
+		Item8,
+
+		[System.Xml.Serialization.XmlEnumAttribute("9")]
+		Item9,
+
+		[System.Xml.Serialization.XmlEnumAttribute("11")]
+		Item11,
+
+		[System.Xml.Serialization.XmlEnumAttribute("12")]
+		Item12,
+
+		[System.Xml.Serialization.XmlEnumAttribute("13")]
+		Item13,
+
+		[System.Xml.Serialization.XmlEnumAttribute("14")]
+		Item14,
+
+		[System.Xml.Serialization.XmlEnumAttribute("15")]
+		Item15,
+
+		[System.Xml.Serialization.XmlEnumAttribute("17")]
+		Item17,
+
+		[System.Xml.Serialization.XmlEnumAttribute("18")]
+		Item18,
+
+		[System.Xml.Serialization.XmlEnumAttribute("20")]
+		Item20,
+
+		[System.Xml.Serialization.XmlEnumAttribute("23")]
+		Item23,
 	}
 
 	[Serializable]

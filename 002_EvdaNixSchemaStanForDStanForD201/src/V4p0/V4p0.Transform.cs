@@ -171,7 +171,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The date argument only reaches the v21 branch. Current-version definitions keep their
 		/// own DiameterSectionModificationDate, and the argument is ignored for them.
 		/// </summary>
-		public static DiameterSectionDefinitionMachineType To(this sf.IDiameterSectionDefinitionMachineType x, IModificationDateType diameterSectionModificationDate)
+		public static DiameterSectionDefinitionMachineType To(this sf.IDiameterSectionDefinitionMachineType x, StanForD2010.IModificationDateType diameterSectionModificationDate)
 		{
 
             switch (x)
@@ -191,7 +191,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// v21 has no per-section date, so the date comes from the caller, usually the report
 		/// header. The keys are converted to ulong to match the current schema's key type.
 		/// </summary>
-		public static DiameterSectionDefinitionMachineType To(this v21.IDiameterSectionDefinitionMachineType x, IModificationDateType diameterSectionModificationDate = null)
+		public static DiameterSectionDefinitionMachineType To(this v21.IDiameterSectionDefinitionMachineType x, StanForD2010.IModificationDateType diameterSectionModificationDate = null)
 			=> sf.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionMachineType
 			{
 				DiameterSectionUserID = x.DiameterSectionUserID?.Value,
@@ -219,14 +219,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				SpeciesGroupKey = x.SpeciesGroupKey,
 			};
 
-		public static DiameterSectionDefinitionMachineType[] To(this sf.IDiameterSectionDefinitionMachineType[] xs, IModificationDateType diameterSectionModificationDate = null)
+		public static DiameterSectionDefinitionMachineType[] To(this sf.IDiameterSectionDefinitionMachineType[] xs, StanForD2010.IModificationDateType diameterSectionModificationDate = null)
 			=> xs.To(x => x.To(diameterSectionModificationDate));
 
 		/// <summary>
 		/// The wrapper is created only when the array conversion returns non-null. The container is
 		/// then absent rather than holding a null DiameterSectionDefinition.
 		/// </summary>
-		public static DiameterSectionDefinitionsHarvestedProductionType ToDiameterSectionDefinitionsHarvestedProductionType(this sf.IDiameterSectionDefinitionMachineType[] xs, IModificationDateType y)
+		public static DiameterSectionDefinitionsHarvestedProductionType ToDiameterSectionDefinitionsHarvestedProductionType(this sf.IDiameterSectionDefinitionMachineType[] xs, StanForD2010.IModificationDateType y)
 			=> xs.To(x => x.To(y)) is var ys && ys != null ? new DiameterSectionDefinitionsHarvestedProductionType { DiameterSectionDefinition = ys } : null;
 
 		/// <summary>
@@ -367,7 +367,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// because a type pattern never matches null. Only the older versions take md, since they
 		/// carry no diameter section modification date of their own.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this sf.IMachineHarvestedProductionType x, IModificationDateType md)
+		public static MachineHarvestedProductionType To(this sf.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
 		{
 
 			switch (x)
@@ -400,7 +400,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// v21 names the attachment "Head", and it maps to MachineAttachment*. v21 has no
 		/// BaseMachineManufacturerID or track coordinates, so those stay unset.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this v21.IMachineHarvestedProductionType x, IModificationDateType md)
+		public static MachineHarvestedProductionType To(this v21.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
 			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
@@ -427,7 +427,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// <summary>
 		/// Same as v21, plus BaseMachineManufacturerID. There are no track coordinates before v33.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this v30.IMachineHarvestedProductionType x, IModificationDateType md)
+		public static MachineHarvestedProductionType To(this v30.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
 			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
@@ -457,7 +457,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// v33 keeps track data under Tracking. ToTrackCoordinates reshapes it into the current
         /// coordinate type, with stem keys.
         /// </summary>
-        public static MachineHarvestedProductionType To(this v33.IMachineHarvestedProductionType x, IModificationDateType md)
+        public static MachineHarvestedProductionType To(this v33.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
             => sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
             {
                 MachineKey = x.MachineKey,
@@ -487,7 +487,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// <summary>
 		/// v34 Tracking converts with the generic To, unlike the v33 path.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this v34.IMachineHarvestedProductionType x, IModificationDateType md)
+		public static MachineHarvestedProductionType To(this v34.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
             => sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
             {
                 MachineKey = x.MachineKey,
@@ -517,7 +517,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The current version already uses the target's shape. It needs no date argument, and its
 		/// object definition converts without separate diameter section definitions.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this IMachineHarvestedProductionType x)
+		public static MachineHarvestedProductionType To(this StanForD2010.IMachineHarvestedProductionType x)
 			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
@@ -548,7 +548,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The same date is given to every machine, so all diameter sections of older versions
 		/// share it.
 		/// </summary>
-		public static MachineHarvestedProductionType[] To(this sf.IMachineHarvestedProductionType[] xs, IModificationDateType md)
+		public static MachineHarvestedProductionType[] To(this sf.IMachineHarvestedProductionType[] xs, StanForD2010.IModificationDateType md)
 			=> xs.To(x => x.To(md));
 
 		/// <summary>
@@ -556,7 +556,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The machine-level diameter section definitions and their date are passed in so they are
 		/// attached to the converted object definition.
 		/// </summary>
-		public static ObjectDefinitionMachineWithDiameterSectionDefinitionsType To(this sf.IObjectDefinitionMachineType x, sf.IDiameterSectionDefinitionMachineType[] ys, IModificationDateType md)
+		public static ObjectDefinitionMachineWithDiameterSectionDefinitionsType To(this sf.IObjectDefinitionMachineType x, sf.IDiameterSectionDefinitionMachineType[] ys, StanForD2010.IModificationDateType md)
 		{
             switch (x)
             {

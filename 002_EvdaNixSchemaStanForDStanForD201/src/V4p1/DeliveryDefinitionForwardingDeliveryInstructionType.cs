@@ -12,6 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionForwardingDeliveryInstructionType : CommonDeliveryDefinitionType, StanForD.StanForD2010.V4p0.IDeliveryDefinitionForwardingDeliveryInstructionType, IDeliveryDefinitionForwardingDeliveryInstructionType, ICommonDeliveryDefinitionType, StanForD.StanForD2010.V4p0.ICommonDeliveryDefinitionType, StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase, IHasExtension, StanForD.StanForD2010.V4p0.ICommonDeliveryDefinitionBase, StanForD.StanForD2010.V4p0.IHasProductUserIDs, StanForD.StanForD2010.IHasProductUserIDs {
+        EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeCategoryType V4p0.IDeliveryDefinitionForwardingDeliveryInstructionType.ForwardingVolumeCategory { get => Transform.To(ForwardingVolumeCategory); set => ForwardingVolumeCategory = Transform.To(value); }
         
         private string[] productUserIDField;
 

@@ -5,7 +5,6 @@ using System;
 using System.IO;
 
 using EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using EvdaNix.Schema.StanForD.StanForD2010.V4p0.Common;
 using EvdaNix.Schema.StanForD.StanForD2010.Common;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System;
 using System.IO;
 
-using EvdaNix.Schema.StanForD.StanForD2010.V4p0.Common;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using EvdaNix.Schema.StanForD.StanForD2010.Common;
 
@@ -97,7 +96,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.Common.ILocationDefinitionType[] IForwardingObjectInstructionType.LocationDefinition
+        EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType[] IForwardingObjectInstructionType.LocationDefinition
         {
             get { return this.LocationDefinition; }
             set { this.LocationDefinition = value as LocationDefinitionType[]; }
@@ -134,7 +133,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.Common.IMessageCategoryType IMessageDocumentType.messageType
+        EvdaNix.Schema.StanForD.StanForD2010.IMessageCategoryType IMessageDocumentType.messageType
         {
             get { return Transform.To(this.messageType); }
             set { this.messageType = Transform.To(value); }

@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             }
         }
 
-        ILoadChangeType[] EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoadType.LoadChange {
+        V4p0.ILoadChangeType[] EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILoadType.LoadChange {
             get {
                 return this.LoadChange;
             }

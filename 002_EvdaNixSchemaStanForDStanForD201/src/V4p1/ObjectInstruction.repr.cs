@@ -9,6 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
     public partial class ObjectInstructionType : Serializer<ObjectInstructionType>, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IObjectInstructionType, IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionObjectInstructionType V4p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
         
         private MessageHeaderType objectInstructionHeaderField;
         

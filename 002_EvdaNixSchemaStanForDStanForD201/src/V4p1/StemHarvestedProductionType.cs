@@ -10,6 +10,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class StemHarvestedProductionType : StemType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IStemHarvestedProductionType, IStemHarvestedProductionType {
+        EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType[] V4p0.IStemHarvestedProductionType.BoomPositioning { get => BoomPositioning; set => BoomPositioning = value as BoomPositioningType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IStemCodeHarvestedProductionType[] V4p0.IStemHarvestedProductionType.StemCode { get => StemCode; set => StemCode = value as StemCodeHarvestedProductionType[]; }
         
         private object itemField;
 

@@ -164,6 +164,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class SubObjectDefinitionMachineType : SubObjectDefinitionType, V4p0.ISubObjectDefinitionMachineType, ISubObjectDefinitionMachineType, ISubObjectDefinitionType, IHasExtension, StanForD2010.IHasSubObjectUserID, StanForD2010.IHasRealEstateIDSubObject, StanForD2010.IHasSubObjectKey, V4p0.ISubObjectDefinitionType, V4p0.IHasSubObjectUserID, V4p0.IHasRealEstateIDSubObject, V4p0.IHasSubObjectKey
     {
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingFormType V4p0.ISubObjectDefinitionMachineType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType; }
 
         private ulong subObjectKeyField;
 

@@ -1,5 +1,3 @@
-using EvdaNix.Schema.StanForD.StanForD2010.V2p0;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -382,10 +380,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         }
 
         /// <summary>
-        /// The V2p4 German type maps onto the matrix diameter type, and only the bark deduction is
+        /// The German type maps onto the matrix diameter type, and only the bark deduction is
         /// carried over. A default input gives MatrixDiameterType.Empty().
         /// </summary>
-        public static MatrixDiameterType To(this V2p4.IGermanType x)
+        public static MatrixDiameterType To(this IGermanType x)
         {
             return !StanForD2010.Transform.IsDefault(x) ? new MatrixDiameterType
             {
@@ -393,7 +391,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             } : MatrixDiameterType.Empty();
         }
 
-        public static MatrixDiameterType To(this V2p0.IMatrixDiameterType x)
+        public static MatrixDiameterType To(this IMatrixDiameterType x)
         {
             return !StanForD2010.Transform.IsDefault(x) ? new MatrixDiameterType
             {
@@ -402,10 +400,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         }
 
         /// <summary>
-        /// The V2p4 German distance type maps onto the distance/DBH matrix type. A default input
+        /// The German distance type maps onto the distance/DBH matrix type. A default input
         /// gives MatrixDistanceDBHType.Empty().
         /// </summary>
-        public static MatrixDistanceDBHType To(this V2p4.IGermanDistanceType x)
+        public static MatrixDistanceDBHType To(this IGermanDistanceType x)
         {
             return !StanForD2010.Transform.IsDefault(x) ? new MatrixDistanceDBHType
             {
@@ -415,7 +413,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             } : MatrixDistanceDBHType.Empty();
         }
 
-        public static MatrixDistanceDBHType To(this V2p0.IMatrixDistanceDBHType x)
+        public static MatrixDistanceDBHType To(this IMatrixDistanceDBHType x)
         {
             return !StanForD2010.Transform.IsDefault(x) ? new MatrixDistanceDBHType
             {
@@ -468,7 +466,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 
         /// <summary>
         /// Both the country code and the coordinates go through the generic conversion with their
-        /// V2p0 types.
+        /// V4p1 types.
         /// </summary>
         public static MessageHeaderType To(this V2p1.IMessageHeaderType x)
         {
@@ -479,13 +477,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
                 ModificationDate = x.ModificationDate.To(),
                 ApplicationVersionCreated = x.ApplicationVersionCreated,
                 ApplicationVersionModified = x.ApplicationVersionModified,
-                CountryCode = x.CountryCode.To<StanForD2010.V2p0.CountryCodeType>(),
-                CreationCoordinates = x.CreationCoordinates.To<StanForD2010.V2p0.CoordinatesType>(),
+                CountryCode = x.CountryCode.To<CountryCodeType>(),
+                CreationCoordinates = x.CreationCoordinates.To<CoordinatesType>(),
             } : null;
         }
 
         /// <summary>
-        /// Only the coordinates use the generic V2p0 conversion here; the country code uses the
+        /// Only the coordinates use the generic conversion here; the country code uses the
         /// plain overload.
         /// </summary>
         public static MessageHeaderType To(this V3p4.IMessageHeaderType x)
@@ -498,7 +496,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
                 ApplicationVersionCreated = x.ApplicationVersionCreated,
                 ApplicationVersionModified = x.ApplicationVersionModified,
                 CountryCode = x.CountryCode.To(),
-                CreationCoordinates = x.CreationCoordinates.To<StanForD2010.V2p0.CoordinatesType>(),
+                CreationCoordinates = x.CreationCoordinates.To<CoordinatesType>(),
             } : null;
         }
 

@@ -1,4 +1,3 @@
-using OneOfType;
 using System;
 using System.Collections.Generic;
 

@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             set { Extension = value as ExtensionType; }
         }
 
-        IMultiPolygonType EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICommonObjectDefinitionType.BorderPolygon {
+        V4p0.IMultiPolygonType EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICommonObjectDefinitionType.BorderPolygon {
             get { return BorderPolygon; }
             set { BorderPolygon = value as MultiPolygonType; }
         }

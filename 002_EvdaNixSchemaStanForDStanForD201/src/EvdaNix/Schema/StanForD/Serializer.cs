@@ -335,6 +335,35 @@ namespace EvdaNix.Schema.StanForD
         {
             return SerializeToString((object)t, typeof(T), toBase64);
         }
+
+        public static string GetVersion(Stream s)
+        {
+            try
+            {
+                // Non-seekable streams are read from where they are, and afterward cannot be
+                // rewound for a second read.
+                if (s.CanSeek)
+                {
+                    s.Position = 0;
+                }
+                using (var reader = XmlReader.Create(s))
+                {
+                    // Skips the declaration and comments to reach the root element; a file with no
+                    // root attribute named version returns an empty string.
+                    reader.MoveToContent();
+                    return reader.GetAttribute("version") ?? string.Empty;
+                }
+            }
+            finally
+            {
+                // Restoring position lets the same stream be passed straight to a deserializer
+                // after the version check.
+                if (s.CanSeek)
+                {
+                    s.Position = 0;
+                }
+            }
+        }
     }
 
 }

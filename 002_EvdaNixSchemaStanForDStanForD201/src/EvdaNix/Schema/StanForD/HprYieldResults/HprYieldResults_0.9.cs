@@ -1,23 +1,3 @@
-namespace EvdaNix.Schema.StanForD.HprYieldResults {
-    using System;
-
-    internal class InternalHelper {
-        public static System.Collections.Generic.List<System.IO.Stream> GetSchemaStreams(string schemaVersion) {
-            
-            if (schemaVersion == null) {
-                throw new ArgumentNullException("schemaVersion");
-            }
-
-            var assembly = System.Reflection.Assembly.GetExecutingAssembly();
-            var assemblyName = assembly.GetName().Name;
-
-            var schemaStreams = new System.Collections.Generic.List<System.IO.Stream>();
-            schemaStreams.Add(assembly.GetManifestResourceStream($"{assemblyName}.HprYieldResults.{schemaVersion}.Schema.HprYieldResults_CommonDefinitions_{schemaVersion}.xsd"));
-            schemaStreams.Add(assembly.GetManifestResourceStream($"{assemblyName}.HprYieldResults.{schemaVersion}.Schema.HprYieldResults_{schemaVersion}.xsd"));
-            return schemaStreams;
-        }
-    }
-}
 namespace EvdaNix.Schema.StanForD.HprYieldResults.V0p9 {
     using System.Xml.Serialization;
 

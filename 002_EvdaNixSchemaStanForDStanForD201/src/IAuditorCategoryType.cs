@@ -1,0 +1,10 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010 {
+    
+    
+    public enum IAuditorCategoryType {
+        Thirdparty,
+        LoggingOrganisation,
+        LoggingContractor,
+        Other,
+    }
+}

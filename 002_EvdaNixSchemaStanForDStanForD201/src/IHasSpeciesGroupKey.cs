@@ -1,0 +1,6 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010 {
+    
+    
+    public partial interface IHasSpeciesGroupKey {
+    }
+}

@@ -1,0 +1,936 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        LocationKey,
+        
+        /// <remarks/>
+        ObjectKey,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ItemChoiceType1 {
+        
+        /// <remarks/>
+        ObjectKey,
+        
+        /// <remarks/>
+        ShifKey,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LatitudeCategoryType {
+        
+        /// <remarks/>
+        North,
+        
+        /// <remarks/>
+        South,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LengthClassAdjustmentType {
+        
+        /// <remarks/>
+        LengthClassAdjustment1,
+        
+        /// <remarks/>
+        LengthClassAdjustment2,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LengthUnitType {
+        
+        /// <remarks/>
+        cm,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LimitationCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("No limitation")]
+        Nolimitation,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Total number, quantity per product")]
+        Totalnumberquantityperproduct,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Total volume, m3 per product")]
+        Totalvolumem3perproduct,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Number per diameter class per product")]
+        Numberperdiameterclassperproduct,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Volume per diameter class per product")]
+        Volumeperdiameterclassperproduct,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Number per length class per product")]
+        Numberperlengthclassperproduct,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Volume per length class per product")]
+        Volumeperlengthclassperproduct,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Number per cell (log size class) per product and tree species")]
+        Numberpercelllogsizeclassperproductandtreespecies,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Volume per cell (log size class) per product and tree species")]
+        Volumepercelllogsizeclassperproductandtreespecies,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LimitationResultType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("No action")]
+        Noaction,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs, only manually bucked logs allowed")]
+        Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs including manual bucking of logs")]
+        Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoadGreenMassMethodType {
+        
+        /// <remarks/>
+        Loading,
+        
+        /// <remarks/>
+        Unloading,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoadNumberCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Estimated number of logs")]
+        Estimatednumberoflogs,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Number of bundles")]
+        Numberofbundles,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoadVolumeCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Volume, m3sob")]
+        Volumem3sob,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Volume, m3sub")]
+        Volumem3sub,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Loose volume, m3")]
+        Loosevolumem3,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Solid volume including bark, branches and needles, m3")]
+        Solidvolumeincludingbarkbranchesandneedlesm3,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Solid volume of bundles (length*cross sectional area), m3")]
+        Solidvolumeofbundleslengthcrosssectionalaream3,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoaderLinkageElectricalRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Harnesses,
+        
+        /// <remarks/>
+        Controls,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Working lights")]
+        Workinglights,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Sensor(s)")]
+        Sensors,
+        
+        /// <remarks/>
+        Solenoide,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoaderLinkageHydraulicsRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Hose (pipe)")]
+        Hosepipe,
+        
+        /// <remarks/>
+        Valves,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Hydraulic cylinder")]
+        Hydrauliccylinder,
+        
+        /// <remarks/>
+        Motor,
+        
+        /// <remarks/>
+        Rotator,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LoaderLinkageMechanicalRepairReasonCodeType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Pillarbaseslewingdevice,
+        
+        /// <remarks/>
+        Post,
+        
+        /// <remarks/>
+        Boom,
+        
+        /// <remarks/>
+        Stick,
+        
+        /// <remarks/>
+        Telescopicextension,
+        
+        /// <remarks/>
+        Grapple,
+        
+        /// <remarks/>
+        Dampinglinkage,
+        
+        /// <remarks/>
+        Miscellaneous,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LogDiameterCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Top ob")]
+        Topob,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Top ub")]
+        Topub,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Mid ob")]
+        Midob,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Mid ub")]
+        Midub,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Butt ob")]
+        Buttob,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Butt ub")]
+        Buttub,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ob")]
+        MidHKSob,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
+        MidHKSub,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LogMeasurementCategoryType {
+        
+        /// <remarks/>
+        Machine,
+        
+        /// <remarks/>
+        Operator,
+        
+        /// <remarks/>
+        Auditor,
+        
+        /// <remarks/>
+        Unprocessed,
+        
+        /// <remarks/>
+        actual,
+        
+        /// <remarks/>
+        calibration,
+        
+        /// <remarks/>
+        contract,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LogVolumeCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("m3 (price)")]
+        m3price,
+        
+        /// <remarks/>
+        m3sob,
+        
+        /// <remarks/>
+        m3sub,
+        
+        /// <remarks/>
+        m3sobEstimated,
+        
+        /// <remarks/>
+        m3subEstimated,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum LongitudeCategoryType {
+        
+        /// <remarks/>
+        East,
+        
+        /// <remarks/>
+        West,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum MachineCategoryType {
+        
+        /// <remarks/>
+        Harvester,
+        
+        /// <remarks/>
+        Forwarder,
+        
+        /// <remarks/>
+        Harwarder,
+        
+        /// <remarks/>
+        Scarifier,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum MachineRunTimeCategoryListType {
+        
+        /// <remarks/>
+        Processing,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Terrain travel")]
+        Terraintravel,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Other work")]
+        Otherwork,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum MaintenanceCodeType {
+        
+        /// <remarks/>
+        Othermaintenance,
+        
+        /// <remarks/>
+        Controlandcalibration,
+        
+        /// <remarks/>
+        Sawmaintenance,
+        
+        /// <remarks/>
+        Refillingandlubrication,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum MessageCategoryType {
+        
+        /// <remarks/>
+        env,
+        
+        /// <remarks/>
+        fdi,
+        
+        /// <remarks/>
+        foi,
+        
+        /// <remarks/>
+        fpr,
+        
+        /// <remarks/>
+        fqc,
+        
+        /// <remarks/>
+        hpr,
+        
+        /// <remarks/>
+        hqc,
+        
+        /// <remarks/>
+        ogi,
+        
+        /// <remarks/>
+        ogr,
+        
+        /// <remarks/>
+        oin,
+        
+        /// <remarks/>
+        mom,
+        
+        /// <remarks/>
+        pin,
+        
+        /// <remarks/>
+        spi,
+        
+        /// <remarks/>
+        udi,
+        
+        /// <remarks/>
+        thp,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OperatorWorkTimeCategoryType {
+        
+        /// <remarks/>
+        Mealbreak,
+        
+        /// <remarks/>
+        Planningoutsidemachine,
+        
+        /// <remarks/>
+        Travellingtoworkoutsidemachine,
+        
+        /// <remarks/>
+        Otherworkoutsidemachine,
+        
+        /// <remarks/>
+        MachineRunTime,
+        
+        /// <remarks/>
+        Trailertransportation,
+        
+        /// <remarks/>
+        Waitingforrepair,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OrientationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Right side of load space")]
+        Rightsideofloadspace,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Left side of load space")]
+        Leftsideofloadspace,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OtherMachineDownTimeCodeCategoryType {
+        
+        /// <remarks/>
+        Waitingforrepair,
+        
+        /// <remarks/>
+        Trailertransportation,
+        
+        /// <remarks/>
+        Unproductiveterrainwork,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OtherRepairReasonType {
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OtherWorkCategoryType {
+        
+        /// <remarks/>
+        Roadtravel,
+        
+        /// <remarks/>
+        Preparingstriproads,
+        
+        /// <remarks/>
+        Towingothermachine,
+        
+        /// <remarks/>
+        Roadsideloadingoftruck,
+        
+        /// <remarks/>
+        Unspecified,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum OutputDataLocationType {
+        
+        /// <remarks/>
+        ProductionObject,
+        
+        /// <remarks/>
+        MonitoringObject,
+        
+        /// <remarks/>
+        MonitoringShift,
+        
+        /// <remarks/>
+        ProductionLocation,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ProcessingCategoryType {
+        
+        /// <remarks/>
+        SingleTreeProcessing,
+        
+        /// <remarks/>
+        MultiTreeProcessing,
+        
+        /// <remarks/>
+        SingleTreeFelling,
+        
+        /// <remarks/>
+        MultiTreeFelling,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ProductConditionType {
+        
+        /// <remarks/>
+        Buckalways,
+        
+        /// <remarks/>
+        Buckbuttlogonly,
+        
+        /// <remarks/>
+        Donotbuckbuttlog,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomControlStemMeasurementModeType {
+        
+        /// <remarks/>
+        Bothdiametersandlengthsregistered,
+        
+        /// <remarks/>
+        Onlylengthsregistered,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomControlStemRejectedReasonType {
+        
+        /// <remarks/>
+        Notrejected,
+        
+        /// <remarks/>
+        Stemdefect,
+        
+        /// <remarks/>
+        Outofreach,
+        
+        /// <remarks/>
+        Partofstemmixedupwithotherstems,
+        
+        /// <remarks/>
+        Poorweather,
+        
+        /// <remarks/>
+        Buckingsystemerror,
+        
+        /// <remarks/>
+        Caliperbroken,
+        
+        /// <remarks/>
+        Otherreasonsnotdefined,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomControlStemSelectionType {
+        
+        /// <remarks/>
+        Randomlyselectedstem,
+        
+        /// <remarks/>
+        Manuallybyoperatorselectedstem,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum RandomFrequencyCategoryType {
+        
+        /// <remarks/>
+        Numberofstems,
+        
+        /// <remarks/>
+        Time,
+        
+        /// <remarks/>
+        Volume,
+        
+        /// <remarks/>
+        Notinuse,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ReceiverPositionType {
+        
+        /// <remarks/>
+        Basemachineposition,
+        
+        /// <remarks/>
+        Cranetippositionwhenfellingthetree,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        Right,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ReportFilterCategoryType {
+        
+        /// <remarks/>
+        Nofilter,
+        
+        /// <remarks/>
+        Objectfilter,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ScaleCategoryType {
+        
+        /// <remarks/>
+        Cranetipscale,
+        
+        /// <remarks/>
+        Loadbearerscale,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ScaleControlCategoryType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ScaleWorkCategoryType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum ShiftCategoryType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
+        Notdefined,
+        
+        /// <remarks/>
+        Morning,
+        
+        /// <remarks/>
+        Day,
+        
+        /// <remarks/>
+        Evening,
+        
+        /// <remarks/>
+        Night,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum SignatureCategoryType {
+        
+        /// <remarks/>
+        XMLSignature,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum StemVolumeCategoryType {
+        
+        /// <remarks/>
+        m3sob,
+        
+        /// <remarks/>
+        m3sub,
+        
+        /// <remarks/>
+        m3sobEstimated,
+        
+        /// <remarks/>
+        m3subEstimated,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum TableTriggerPointType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum TrackingCategoryType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum UnutilizedTimeCategoryType {
+        
+        /// <remarks/>
+        Mealbreak,
+        
+        /// <remarks/>
+        Otherunutilizedtime,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeDiameterAdjustmentType {
+        
+        /// <remarks/>
+        Measureddiameterinmm,
+        
+        /// <remarks/>
+        Measureddiameterroundeddownwardstocm,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeDiameterCategoryType {
+        
+        /// <remarks/>
+        Alldiameterssolidvolume,
+        
+        /// <remarks/>
+        Top,
+        
+        /// <remarks/>
+        Mid,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Calculated Norwegian mid")]
+        CalculatedNorwegianmid,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Calculated Estonian mid")]
+        CalculatedEstonianmid,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeLengthCategoryType {
+        
+        /// <remarks/>
+        Physicallengthcm,
+        
+        /// <remarks/>
+        LengthasdefinedinLengthClasses,
+        
+        /// <remarks/>
+        Roundeddownwardstonearestdmmodule,
+        
+        /// <remarks/>
+        Roundedtonearestmiddm,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum VolumeUnitType {
+        
+        /// <remarks/>
+        m3,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum WeightUnitType {
+        
+        /// <remarks/>
+        kg,
+    }
+}

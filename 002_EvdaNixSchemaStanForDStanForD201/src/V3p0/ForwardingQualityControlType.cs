@@ -1,0 +1,216 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:skogforsk:stanford2010")]
+    [XmlRoot("ForwardingQualityControl", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
+    public class ForwardingQualityControlType : Serializer<ForwardingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, INotifyPropertyChanged
+    {
+        IMessageCategoryType IMessageDocumentType.messageType {
+          get => Transform.To(messageType);
+          set => messageType = Transform.To(value);
+        }
+
+        private MessageHeaderType forwardingQualityControlHeaderField;
+
+        private MachineForwardingQualityControlType[] machineField;
+
+        private ExtensionType extensionField;
+
+        private MessageCategoryType messageTypeField;
+
+        private AreaUnitType areaUnitField;
+
+        private DiameterUnitType diameterUnitField;
+
+        private LengthUnitType lengthUnitField;
+
+        private VolumeUnitType volumeUnitField;
+
+        private WeightUnitType weightUnitField;
+
+        [XmlAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
+        public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingQualityControl_V3p0.xsd";
+
+        private string versionField = "3.0";
+
+        private System.DateTime versionDateField = new System.DateTime(2014, 2, 6);
+
+        public ForwardingQualityControlType()
+        {
+            this.messageTypeField = MessageCategoryType.fqc;
+        }
+
+        [XmlElement(Order=0)]
+        public MessageHeaderType ForwardingQualityControlHeader
+        {
+            get
+            {
+                return this.forwardingQualityControlHeaderField;
+            }
+            set
+            {
+                this.forwardingQualityControlHeaderField = value;
+                this.RaisePropertyChanged("ForwardingQualityControlHeader");
+            }
+        }
+
+        [XmlElement("Machine", Order=1)]
+        public MachineForwardingQualityControlType[] Machine
+        {
+            get
+            {
+                return this.machineField;
+            }
+            set
+            {
+                this.machineField = value;
+                this.RaisePropertyChanged("Machine");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ExtensionType Extension
+        {
+            get
+            {
+                return this.extensionField;
+            }
+            set
+            {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+
+        [XmlAttribute()]
+        public MessageCategoryType messageType
+        {
+            get
+            {
+                return this.messageTypeField;
+            }
+            set
+            {
+                this.messageTypeField = value;
+                this.RaisePropertyChanged("messageType");
+            }
+        }
+
+        [XmlAttribute()]
+        public AreaUnitType areaUnit
+        {
+            get
+            {
+                return this.areaUnitField;
+            }
+            set
+            {
+                this.areaUnitField = value;
+                this.RaisePropertyChanged("areaUnit");
+            }
+        }
+
+        [XmlAttribute()]
+        public DiameterUnitType diameterUnit
+        {
+            get
+            {
+                return this.diameterUnitField;
+            }
+            set
+            {
+                this.diameterUnitField = value;
+                this.RaisePropertyChanged("diameterUnit");
+            }
+        }
+
+        [XmlAttribute()]
+        public LengthUnitType lengthUnit
+        {
+            get
+            {
+                return this.lengthUnitField;
+            }
+            set
+            {
+                this.lengthUnitField = value;
+                this.RaisePropertyChanged("lengthUnit");
+            }
+        }
+
+        [XmlAttribute()]
+        public VolumeUnitType volumeUnit
+        {
+            get
+            {
+                return this.volumeUnitField;
+            }
+            set
+            {
+                this.volumeUnitField = value;
+                this.RaisePropertyChanged("volumeUnit");
+            }
+        }
+
+        [XmlAttribute()]
+        public WeightUnitType weightUnit
+        {
+            get
+            {
+                return this.weightUnitField;
+            }
+            set
+            {
+                this.weightUnitField = value;
+                this.RaisePropertyChanged("weightUnit");
+            }
+        }
+
+        [XmlAttribute()]
+        public string version
+        {
+            get
+            {
+                return this.versionField;
+            }
+            set
+            {
+                this.versionField = value;
+                this.RaisePropertyChanged("version");
+            }
+        }
+
+        [XmlAttribute(DataType="date")]
+        public System.DateTime versionDate
+        {
+            get
+            {
+                return this.versionDateField;
+            }
+            set
+            {
+                this.versionDateField = value;
+                this.RaisePropertyChanged("versionDate");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

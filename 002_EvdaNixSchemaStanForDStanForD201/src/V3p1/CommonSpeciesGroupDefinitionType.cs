@@ -1,0 +1,195 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionOperationalMonitoringType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionForwardedProductionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionWithDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionSpeciesGroupInstructionType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionWithDetailsAndKeyType))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
+        
+        private ModificationDateType speciesGroupModificationDateField;
+        
+        private UserIDType speciesGroupUserIDField;
+        
+        private string speciesGroupNameField;
+        
+        private InfoType speciesGroupInfoField;
+        
+        private VersionType speciesGroupVersionField;
+        
+        private StemTypeDefinitionType[] stemTypeDefinitionField;
+        
+        private LoggingOrganisationType loggingOrganisationField;
+        
+        private ExtensionType extensionField;
+        
+        private string speciesGroupPresentationOrderField;
+
+        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
+        {
+            get { return this.SpeciesGroupModificationDate; }
+            set { this.SpeciesGroupModificationDate = value as ModificationDateType; }
+        }
+
+        IStemTypeDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.StemTypeDefinition
+        {
+            get { return this.StemTypeDefinition; }
+            set { this.StemTypeDefinition = value as StemTypeDefinitionType[]; }
+        }
+
+        ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
+        {
+            get { return this.LoggingOrganisation; }
+            set { this.LoggingOrganisation = value as LoggingOrganisationType; }
+        }
+
+        IExtensionType IHasExtension.Extension
+        {
+            get { return this.Extension; }
+            set { this.Extension = value as ExtensionType; }
+        }
+
+        IInfoType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo
+        {
+            get { return this.SpeciesGroupInfo; }
+            set { this.SpeciesGroupInfo = value as InfoType; }
+        }
+
+        IVersionType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion
+        {
+            get { return this.SpeciesGroupVersion; }
+            set { this.SpeciesGroupVersion = value as VersionType; }
+        }
+
+        IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        {
+            get { return this.SpeciesGroupUserID; }
+            set { this.SpeciesGroupUserID = value as UserIDType; }
+        }
+
+        public CommonSpeciesGroupDefinitionType()
+        {
+        }
+
+
+
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ModificationDateType SpeciesGroupModificationDate {
+            get {
+                return this.speciesGroupModificationDateField;
+            }
+            set {
+                this.speciesGroupModificationDateField = value;
+                this.RaisePropertyChanged("SpeciesGroupModificationDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public UserIDType SpeciesGroupUserID {
+            get {
+                return this.speciesGroupUserIDField;
+            }
+            set {
+                this.speciesGroupUserIDField = value;
+                this.RaisePropertyChanged("SpeciesGroupUserID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string SpeciesGroupName {
+            get {
+                return this.speciesGroupNameField;
+            }
+            set {
+                this.speciesGroupNameField = value;
+                this.RaisePropertyChanged("SpeciesGroupName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public InfoType SpeciesGroupInfo {
+            get {
+                return this.speciesGroupInfoField;
+            }
+            set {
+                this.speciesGroupInfoField = value;
+                this.RaisePropertyChanged("SpeciesGroupInfo");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public VersionType SpeciesGroupVersion {
+            get {
+                return this.speciesGroupVersionField;
+            }
+            set {
+                this.speciesGroupVersionField = value;
+                this.RaisePropertyChanged("SpeciesGroupVersion");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("StemTypeDefinition", Order=5)]
+        public StemTypeDefinitionType[] StemTypeDefinition {
+            get {
+                return this.stemTypeDefinitionField;
+            }
+            set {
+                this.stemTypeDefinitionField = value;
+                this.RaisePropertyChanged("StemTypeDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public LoggingOrganisationType LoggingOrganisation {
+            get {
+                return this.loggingOrganisationField;
+            }
+            set {
+                this.loggingOrganisationField = value;
+                this.RaisePropertyChanged("LoggingOrganisation");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=8)]
+        public string SpeciesGroupPresentationOrder {
+            get {
+                return this.speciesGroupPresentationOrderField;
+            }
+            set {
+                this.speciesGroupPresentationOrderField = value;
+                this.RaisePropertyChanged("SpeciesGroupPresentationOrder");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using System.IO;
+using System.Linq;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DataTableGroupDefinitionType : System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private DataTableDefinitionType[] dataTableDefinitionField;
+
+        private DataEnumDefinitionType[] dataEnumDefinitionField;
+
+        private string tableGroupIDField;
+
+        private string tableGroupNameField;
+
+        private OutputDataLocationType outputDataLocationField;
+
+        [System.Xml.Serialization.XmlElementAttribute("DataTableDefinition", Order=0)]
+        public DataTableDefinitionType[] DataTableDefinition
+        {
+            get
+            {
+                return this.dataTableDefinitionField;
+            }
+            set
+            {
+                this.dataTableDefinitionField = value;
+                this.RaisePropertyChanged("DataTableDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("DataEnumDefinition", Order=1)]
+        public DataEnumDefinitionType[] DataEnumDefinition
+        {
+            get
+            {
+                return this.dataEnumDefinitionField;
+            }
+            set
+            {
+                this.dataEnumDefinitionField = value;
+                this.RaisePropertyChanged("DataEnumDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tableGroupID
+        {
+            get
+            {
+                return this.tableGroupIDField;
+            }
+            set
+            {
+                this.tableGroupIDField = value;
+                this.RaisePropertyChanged("tableGroupID");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tableGroupName
+        {
+            get
+            {
+                return this.tableGroupNameField;
+            }
+            set
+            {
+                this.tableGroupNameField = value;
+                this.RaisePropertyChanged("tableGroupName");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public OutputDataLocationType outputDataLocation
+        {
+            get
+            {
+                return this.outputDataLocationField;
+            }
+            set
+            {
+                this.outputDataLocationField = value;
+                this.RaisePropertyChanged("outputDataLocation");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class SubObjectDefinitionObjectInstructionType : SubObjectDefinitionType {
+    }
+}

@@ -1,0 +1,37 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class CuttingCategoryType : ICuttingCategoryType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private CuttingReasonType cuttingReasonField;
+
+        ICuttingReasonType ICuttingCategoryType.CuttingReason { get => Transform.To(CuttingReason); set => CuttingReason = Transform.To(value); }
+
+        public static CuttingCategoryType GetDefault() => new CuttingCategoryType();
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CuttingReasonType CuttingReason {
+            get {
+                return this.cuttingReasonField;
+            }
+            set {
+                this.cuttingReasonField = value;
+                this.RaisePropertyChanged("CuttingReason");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DataTableGroupHarvestedProductionType : DataTableGroupType, V2p1.IDataTableGroupHarvestedProductionType {
+        
+        private string objectKeyField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string ObjectKey {
+            get {
+                return this.objectKeyField;
+            }
+            set {
+                this.objectKeyField = value;
+                this.RaisePropertyChanged("ObjectKey");
+            }
+        }
+    }
+}

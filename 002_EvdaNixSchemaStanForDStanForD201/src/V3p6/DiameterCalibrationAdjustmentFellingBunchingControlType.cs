@@ -1,0 +1,10 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class DiameterCalibrationAdjustmentFellingBunchingControlType {
+    }
+}

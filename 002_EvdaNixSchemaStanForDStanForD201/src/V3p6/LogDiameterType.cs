@@ -1,0 +1,50 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class LogDiameterType : ILogDiameterType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private LogDiameterCategoryType logDiameterCategoryField;
+        
+        private string valueField;
+
+        ILogDiameterCategoryType ILogDiameterType.logDiameterCategory
+        {
+            get => Transform.To(this.logDiameterCategory);
+            set => this.logDiameterCategory = Transform.To(value);
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public LogDiameterCategoryType logDiameterCategory {
+            get {
+                return this.logDiameterCategoryField;
+            }
+            set {
+                this.logDiameterCategoryField = value;
+                this.RaisePropertyChanged("logDiameterCategory");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="positiveInteger")]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

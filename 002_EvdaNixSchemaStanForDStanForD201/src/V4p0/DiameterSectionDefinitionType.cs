@@ -1,0 +1,133 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
+{
+    using System.Xml.Serialization;
+
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+  [System.SerializableAttribute()]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionObjectInstructionType))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionMachineType))]
+  public class DiameterSectionDefinitionType : IDiameterSectionDefinitionType, System.ComponentModel.INotifyPropertyChanged {
+    
+    private string diameterSectionUserIDField;
+
+    private string diameterSectionNameField;
+
+    private string minimumDiameterField;
+    
+    private string minimumLengthField;
+
+    private DiameterSectionUsageType diameterSectionUsageField;
+
+    private bool diameterSectionUsageFieldSpecified;
+
+    private ModificationDateType diameterSectionModificationDateField;
+    
+    IModificationDateType IDiameterSectionDefinitionType.DiameterSectionModificationDate
+    {
+      get { return DiameterSectionModificationDate; } 
+      set { DiameterSectionModificationDate = value as ModificationDateType; }
+    }
+
+    IDiameterSectionUsageType StanForD2010.IDiameterSectionDefinitionType.DiameterSectionUsage 
+    {
+      get { return Transform.To(DiameterSectionUsage); } 
+      set { DiameterSectionUsage = Transform.To(value); }
+    }
+
+    public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public string DiameterSectionUserID {
+      get {
+        return this.diameterSectionUserIDField;
+      }
+      set {
+        this.diameterSectionUserIDField = value;
+        this.RaisePropertyChanged("DiameterSectionUserID");
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public string DiameterSectionName {
+      get {
+        return this.diameterSectionNameField;
+      }
+      set {
+        this.diameterSectionNameField = value;
+        this.RaisePropertyChanged("DiameterSectionName");
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=2)]
+    public string MinimumDiameter {
+      get {
+        return this.minimumDiameterField;
+      }
+      set {
+        this.minimumDiameterField = value;
+        this.RaisePropertyChanged("MinimumDiameter");
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=3)]
+    public string MinimumLength {
+      get {
+        return this.minimumLengthField;
+      }
+      set {
+        this.minimumLengthField = value;
+        this.RaisePropertyChanged("MinimumLength");
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public DiameterSectionUsageType DiameterSectionUsage {
+      get {
+        return this.diameterSectionUsageField;
+      }
+      set {
+        this.diameterSectionUsageField = value;
+        this.RaisePropertyChanged("DiameterSectionUsage");
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool DiameterSectionUsageSpecified {
+      get {
+        return this.diameterSectionUsageFieldSpecified;
+      }
+      set {
+        this.diameterSectionUsageFieldSpecified = value;
+        this.RaisePropertyChanged("DiameterSectionUsageSpecified");
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+    public ModificationDateType DiameterSectionModificationDate {
+      get {
+        return this.diameterSectionModificationDateField;
+      }
+      set {
+        this.diameterSectionModificationDateField = value;
+        this.RaisePropertyChanged("DiameterSectionModificationDate");
+      }
+    }
+    protected void RaisePropertyChanged(string propertyName) {
+      System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+      if ((propertyChanged != null)) {
+        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+      }
+    }
+  }
+}

@@ -1,0 +1,56 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType
+    {
+        
+        private ulong deliveryKeyField;
+        
+        private DeliveryEstimationType deliveryEstimationField;
+        
+        private ulong[] productKeyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ulong DeliveryKey {
+            get {
+                return this.deliveryKeyField;
+            }
+            set {
+                this.deliveryKeyField = value;
+                this.RaisePropertyChanged("DeliveryKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DeliveryEstimationType DeliveryEstimation {
+            get {
+                return this.deliveryEstimationField;
+            }
+            set {
+                this.deliveryEstimationField = value;
+                this.RaisePropertyChanged("DeliveryEstimation");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ProductKey", Order=2)]
+        public ulong[] ProductKey {
+            get {
+                return this.productKeyField;
+            }
+            set {
+                this.productKeyField = value;
+                this.RaisePropertyChanged("ProductKey");
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DeliveryEstimationType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DeliveryEstimationMethodType deliveryEstimationMethodField;
+        
+        private DeliveryEstimationUnitType deliveryEstimationUnitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DeliveryEstimationMethodType DeliveryEstimationMethod {
+            get {
+                return this.deliveryEstimationMethodField;
+            }
+            set {
+                this.deliveryEstimationMethodField = value;
+                this.RaisePropertyChanged("DeliveryEstimationMethod");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DeliveryEstimationUnitType DeliveryEstimationUnit {
+            get {
+                return this.deliveryEstimationUnitField;
+            }
+            set {
+                this.deliveryEstimationUnitField = value;
+                this.RaisePropertyChanged("DeliveryEstimationUnit");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class DiameterCalibrationAdjustmentFellingBunchingControlType {
+    }
+}

@@ -1,0 +1,50 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DiameterCalibrationFellingBunchingControlType : CommonCalibrationValuesType {
+        
+        private CalibrationReasonType diameterCalibrationReasonField;
+        
+        private string diameterCalibrationDescriptionField;
+        
+        private DiameterCalibrationAdjustmentFellingBunchingControlType[] diameterCalibrationAdjustmentField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CalibrationReasonType DiameterCalibrationReason {
+            get {
+                return this.diameterCalibrationReasonField;
+            }
+            set {
+                this.diameterCalibrationReasonField = value;
+                this.RaisePropertyChanged("DiameterCalibrationReason");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DiameterCalibrationDescription {
+            get {
+                return this.diameterCalibrationDescriptionField;
+            }
+            set {
+                this.diameterCalibrationDescriptionField = value;
+                this.RaisePropertyChanged("DiameterCalibrationDescription");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DiameterCalibrationAdjustment", Order=2)]
+        public DiameterCalibrationAdjustmentFellingBunchingControlType[] DiameterCalibrationAdjustment {
+            get {
+                return this.diameterCalibrationAdjustmentField;
+            }
+            set {
+                this.diameterCalibrationAdjustmentField = value;
+                this.RaisePropertyChanged("DiameterCalibrationAdjustment");
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:skogforsk:stanford2010")]
+    public class DisturbanceTypeDisturbanceStandardCode : V4p0.IDisturbanceTypeDisturbanceStandardCode, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string disturbanceStandardNameField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string disturbanceStandardName {
+            get {
+                return this.disturbanceStandardNameField;
+            }
+            set {
+                this.disturbanceStandardNameField = value;
+                this.RaisePropertyChanged("disturbanceStandardName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class IndividualUnutilizedTimeCategoryType : V4p0.IIndividualUnutilizedTimeCategoryType, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string individualUnutilizedTimeCategoryNameField;
+        
+        private string valueField;
+
+        public static IndividualUnutilizedTimeCategoryType GetDefault() => new IndividualUnutilizedTimeCategoryType() {
+            Value = "Mealbreak"
+        };
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string individualUnutilizedTimeCategoryName {
+            get {
+                return this.individualUnutilizedTimeCategoryNameField;
+            }
+            set {
+                this.individualUnutilizedTimeCategoryNameField = value;
+                this.RaisePropertyChanged("individualUnutilizedTimeCategoryName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

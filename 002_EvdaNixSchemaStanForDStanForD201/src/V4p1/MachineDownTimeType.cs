@@ -1,0 +1,115 @@
+using System;
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CombinedMachineDownTimeType))]
+    public class MachineDownTimeType : V3p4.IMachineDownTimeType, V2p1.IMachineDownTimeType, IMachineDownTimeType, System.ComponentModel.INotifyPropertyChanged
+    {
+        private object itemField;
+
+        private SparePartsType[] sparePartsField;
+
+        private CoordinatesType coordinatesField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Disturbance", typeof(DisturbanceType), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Maintenance", typeof(MaintenanceType), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("OtherMachineDownTimeCategory", typeof(OtherMachineDownTimeType), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Repair", typeof(RepairType), Order=0)]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> IMachineDownTimeType.Item
+        {
+            get
+            {
+                var tmp = Item;
+                switch (tmp)
+                {
+                    case DisturbanceType disturbanceType: return disturbanceType;
+                    case MaintenanceType maintenanceType: return maintenanceType;
+                    case OtherMachineDownTimeType otherMachineDownTimeType: return otherMachineDownTimeType;
+                    case RepairType repairType: return repairType;
+                    default: return default;
+                }
+            }
+            set => Item = value.Value;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("SpareParts", Order=1)]
+        public SparePartsType[] SpareParts {
+            get {
+                return this.sparePartsField;
+            }
+            set {
+                this.sparePartsField = value;
+                this.RaisePropertyChanged("SpareParts");
+            }
+        }
+
+        ISparePartsType[] IMachineDownTimeType.SpareParts
+        {
+            get => SpareParts;
+            set => SpareParts = value as SparePartsType[];
+        }
+
+        public MachineDownTimeType() { }
+
+        
+
+        
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public CoordinatesType Coordinates {
+            get {
+                return this.coordinatesField;
+            }
+            set {
+                this.coordinatesField = value;
+                this.RaisePropertyChanged("Coordinates");
+            }
+        }
+
+        
+
+        public static MachineDownTimeType GetDefault() => new MachineDownTimeType
+        {
+            Item = new OtherMachineDownTimeType
+            {
+                OtherMachineDownTimeStandardCode = OtherMachineDownTimeCodeCategoryType.Other
+            }
+        };
+
+        ICoordinatesType V3p4.IMachineDownTimeType.Coordinates
+        {
+            get => this.Coordinates;
+            set => this.Coordinates = value as CoordinatesType;
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

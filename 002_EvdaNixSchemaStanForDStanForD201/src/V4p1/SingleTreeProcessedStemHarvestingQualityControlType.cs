@@ -1,0 +1,125 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class SingleTreeProcessedStemHarvestingQualityControlType : ISingleTreeProcessedStemHarvestingQualityControlType, IStemTypeItem, ISingleTreeStem, IProcessedStem, IHasStemDiameters, System.ComponentModel.INotifyPropertyChanged
+    {
+        private string dBHField;
+
+        private ReferenceDiameterType referenceDiameterField;
+
+        private StemGradeType[] stemGradeField;
+
+        private StemDiametersType stemDiametersField;
+
+        private LogHarvestingQualityControlType[] logField;
+
+        StanForD2010.ILogHarvestingQualityControlType[] ISingleTreeProcessedStemHarvestingQualityControlType.Log
+        {
+            get => this.Log;
+            set => this.Log = value as LogHarvestingQualityControlType[];
+        }
+
+        IReferenceDiameterType IStemTypeItem.ReferenceDiameter
+        {
+            get => this.ReferenceDiameter;
+            set => this.ReferenceDiameter = value as ReferenceDiameterType;
+        }
+
+        IStemGradeType[] IProcessedStem.StemGrade
+        {
+            get => this.StemGrade;
+            set => this.StemGrade = value as StemGradeType[];
+        }
+
+        StanForD2010.IStemDiametersType IHasStemDiameters.StemDiameters
+        {
+            get => this.StemDiameters;
+            set => this.StemDiameters = value as StemDiametersType;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 0)]
+        public string DBH
+        {
+            get
+            {
+                return this.dBHField;
+            }
+            set
+            {
+                this.dBHField = value;
+                this.RaisePropertyChanged("DBH");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public ReferenceDiameterType ReferenceDiameter
+        {
+            get
+            {
+                return this.referenceDiameterField;
+            }
+            set
+            {
+                this.referenceDiameterField = value;
+                this.RaisePropertyChanged("ReferenceDiameter");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("StemGrade", Order = 2)]
+        public StemGradeType[] StemGrade
+        {
+            get
+            {
+                return this.stemGradeField;
+            }
+            set
+            {
+                this.stemGradeField = value;
+                this.RaisePropertyChanged("StemGrade");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public StemDiametersType StemDiameters
+        {
+            get
+            {
+                return this.stemDiametersField;
+            }
+            set
+            {
+                this.stemDiametersField = value;
+                this.RaisePropertyChanged("StemDiameters");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Log", Order = 4)]
+        public LogHarvestingQualityControlType[] Log
+        {
+            get
+            {
+                return this.logField;
+            }
+            set
+            {
+                this.logField = value;
+                this.RaisePropertyChanged("Log");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
