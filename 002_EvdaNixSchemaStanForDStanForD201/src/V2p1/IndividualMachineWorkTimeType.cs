@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         IOtherMachineDataType StanForD2010.IIndividualMachineWorkTimeType.OtherMachineData { get => OtherMachineData; set => OtherMachineData = value as OtherMachineDataType; }
-        OneOf<StanForD2010.IMachineDownTimeType, StanForD2010.IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> IIndividualMachineWorkTimeType.Item { get => Transform.To(Item); set => Item = value.Value; }
+        OneOf<StanForD2010.IMachineDownTimeType, StanForD2010.IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> IIndividualMachineWorkTimeType.Item { get => Item switch { MachineDownTimeType x => x, MachineRunTimeCategoryType x => x, UnutilizedTimeCategoryType x => Transform.To(x), _ => default, }; set => Item = value.Value; }
 
         public IndividualMachineWorkTimeType() { }
 

@@ -20,8 +20,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 
         ILoadVolumeCategoryType EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeType.loadVolumeCategory
         {
-            get { return StanForD2010.Transform.To(this.loadVolumeCategory); }
-            set { this.loadVolumeCategory = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.loadVolumeCategory); }
+            set { this.loadVolumeCategory = Transform.To(value); }
         }
         
         /// <remarks/>

@@ -276,7 +276,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
                 (mdt) => mdt.To(),
                 (mrct) => mrct.To(),
                 (uc) => uc.To());
-        public static object To(this OneOf<Schema.StanForD.StanForD2010.IMachineDownTimeType, Schema.StanForD.StanForD2010.IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x)
+        public static object To(this OneOf<Schema.StanForD.StanForD2010.V4p0.IMachineDownTimeType, Schema.StanForD.StanForD2010.IMachineRunTimeCategoryType, Schema.StanForD.StanForD2010.V4p0.IIndividualUnutilizedTimeCategoryType> x)
             => x.Match<object>(
                 (mdt) => mdt.To(),
                 (mrct) => mrct.To(),

@@ -102,7 +102,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// its own runtime type.
         /// </summary>
         public static V2p1.ShortDownTimeType[] To(this EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType[] xs)
-         => To<EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType, V2p1.ShortDownTimeType>(xs, x => To(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType, V2p1.ShortDownTimeType>(xs, x => To(x));
 
         /// <summary>
         /// The checks run in order: V4p0, then V3p0, then the details-and-key interface, and the
@@ -125,7 +125,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// type becomes null in the result.
         /// </summary>
         public static V2p1.SpeciesGroupDefinitionMachineType[] To(this ISpeciesGroupDefinitionOperationalMonitoringType[] xs)
-         => To<ISpeciesGroupDefinitionOperationalMonitoringType, V2p1.SpeciesGroupDefinitionMachineType>(xs, x => To(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<ISpeciesGroupDefinitionOperationalMonitoringType, V2p1.SpeciesGroupDefinitionMachineType>(xs, x => To(x));
 
         /// <summary>
         /// The category maps by value through EnumHelper onto UnutilizedTimeCategoryType.
@@ -149,7 +149,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// Elements are converted one by one through the single-item overload.
         /// </summary>
         public static V2p1.TotalForwardedVolumeType[] To(this ITotalForwardedVolumeType[] xs)
-         => To<ITotalForwardedVolumeType, V2p1.TotalForwardedVolumeType>(xs, x => To(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<ITotalForwardedVolumeType, V2p1.TotalForwardedVolumeType>(xs, x => To(x));
         #endregion
 
         #region TotalVolumeOfHarvestedLogsType
@@ -169,7 +169,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// Elements are converted one by one through the single-item overload.
         /// </summary>
         public static V2p1.TotalVolumeOfHarvestedLogsType[] To(this ITotalVolumeOfHarvestedLogsType[] xs)
-         => To<ITotalVolumeOfHarvestedLogsType, V2p1.TotalVolumeOfHarvestedLogsType>(xs, x => To(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<ITotalVolumeOfHarvestedLogsType, V2p1.TotalVolumeOfHarvestedLogsType>(xs, x => To(x));
         #endregion
 
         #region ClassifiedProductDefinitionProductInstructionType
@@ -386,7 +386,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// Elements go through the dispatcher, so V4p0 items keep their own user-ID conversion.
         /// </summary>
         public static V2p1.ProductDefinitionProductInstructionType[] To(this EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType[] xs)
-         => To<EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType, V2p1.ProductDefinitionProductInstructionType>(xs, x => To(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType, V2p1.ProductDefinitionProductInstructionType>(xs, x => To(x));
         #endregion
 
         #region ProductInstructionType
@@ -472,7 +472,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// rather than null.
         /// </summary>
         public static BarkFunctionSpeciesGroupInstructionType[] ToBarkFunctionSpeciesGroupInstructionType(this EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType[] xs)
-         => To<EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType, BarkFunctionSpeciesGroupInstructionType>(xs, x => ToBarkFunctionSpeciesGroupInstructionType(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType, BarkFunctionSpeciesGroupInstructionType>(xs, x => ToBarkFunctionSpeciesGroupInstructionType(x));
         #endregion
 
         #region ButtEndProfileExtrapolationSpeciesGroupInstructionType
@@ -542,7 +542,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// Elements are converted one by one, and default elements become null.
         /// </summary>
         public static V2p1.SpeciesDefinitionType[] To(this ISpeciesDefinitionType[] xs)
-         => To<ISpeciesDefinitionType, V2p1.SpeciesDefinitionType>(xs, x => To(x));
+         => EvdaNix.Schema.StanForD.StanForD2010.Transform.To<ISpeciesDefinitionType, V2p1.SpeciesDefinitionType>(xs, x => To(x));
         #endregion
     }
 }

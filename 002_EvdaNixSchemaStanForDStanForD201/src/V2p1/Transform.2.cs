@@ -74,7 +74,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// This builds a GermanType from a matrix diameter definition, carrying over only
         /// BarkDeduction. Empty input gives the same GetDefault() result as the overload above.
         /// </summary>
-        public static GermanType To(this IMatrixDiameterType x)
+        public static GermanType To(this V4p0.IMatrixDiameterType x)
         => IsDefault(x) ? GermanType.GetDefault() :
                 new GermanType
                 {

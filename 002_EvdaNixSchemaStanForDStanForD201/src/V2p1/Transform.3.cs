@@ -20,13 +20,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
       };
 
     public static V2p1.ScaleDefinitionType[] To(this StanForD2010.IScaleDefinitionType[] xs)
-      => To<StanForD2010.IScaleDefinitionType,V2p1.ScaleDefinitionType>(xs, x => x.To());
+      => StanForD2010.Transform.To<StanForD2010.IScaleDefinitionType,V2p1.ScaleDefinitionType>(xs, x => x.To());
 
     /// <summary>
     /// Unlike the ISkogforsk2004ScotsPineType overload below, default input here gives Empty()
     /// rather than null, so the result is never null.
     /// </summary>
-    public static V2p1.Skogforsk2004ScotsPineType To(this INonLinearLatitudeType x) => IsDefault(x)
+    public static V2p1.Skogforsk2004ScotsPineType To(this V4p0.INonLinearLatitudeType x) => IsDefault(x)
       ? V2p1.Skogforsk2004ScotsPineType.Empty()
       : new V2p1.Skogforsk2004ScotsPineType {
         Latitude = x.Latitude,
@@ -135,7 +135,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
       };
 
     public static V2p1.SpeciesGroupDefinitionMachineType[] To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
-      => To<StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType,V2p1.SpeciesGroupDefinitionMachineType>(xs, x => x.To());
+      => StanForD2010.Transform.To<StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType,V2p1.SpeciesGroupDefinitionMachineType>(xs, x => x.To());
 
     /// <summary>
     /// Only a V4p0 implementation is converted; any other implementation returns null.
@@ -171,7 +171,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
       };
 
     public static V2p1.SpeciesGroupDefinitionMachineType[] To(this ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs)
-      => To<ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, V2p1.SpeciesGroupDefinitionMachineType>(xs, x => x.To());
+      => StanForD2010.Transform.To<ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, V2p1.SpeciesGroupDefinitionMachineType>(xs, x => x.To());
 
     public static V2p1.StemDiametersType To(this StanForD2010.IStemDiametersType x)
       => x is V4p0.IStemDiametersType v4p0 ? v4p0.To()
@@ -211,7 +211,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     /// The array overload passes the same default to the generic helper.
     /// </summary>
     public static V2p1.StemGradeType[] To(this IStemGradeType[] xs)
-      => To<IStemGradeType, V2p1.StemGradeType>(xs, x => x.To(), StemGradeType.GetDefault());
+      => StanForD2010.Transform.To<IStemGradeType, V2p1.StemGradeType>(xs, x => x.To(), StemGradeType.GetDefault());
 
     public static V2p1.StemTypeDefinitionType To(this IStemTypeDefinitionType x) => IsDefault(x)
       ? null
@@ -221,7 +221,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
       };
 
     public static V2p1.StemTypeDefinitionType[] To(this IStemTypeDefinitionType[] xs)
-      => To<IStemTypeDefinitionType,V2p1.StemTypeDefinitionType>(xs, x => x.To());
+      => StanForD2010.Transform.To<IStemTypeDefinitionType,V2p1.StemTypeDefinitionType>(xs, x => x.To());
 
     /// <summary>
     /// The V4p0 test comes first. Anything that is neither V4p0 nor 2.1 yields null.
@@ -259,7 +259,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
       };
 
     public static V2p1.SubObjectDefinitionType[] To(this StanForD2010.ISubObjectDefinitionType[] xs)
-      => To<StanForD2010.ISubObjectDefinitionType,V2p1.SubObjectDefinitionType>(xs, x => x.To());
+      => StanForD2010.Transform.To<StanForD2010.ISubObjectDefinitionType,V2p1.SubObjectDefinitionType>(xs, x => x.To());
 
     public static V2p1.SubObjectDefinitionMachineType To(this StanForD2010.ISubObjectDefinitionMachineType x) => x is V4p0.ISubObjectDefinitionMachineType v4p0 ? v4p0.To()
       : x is ISubObjectDefinitionMachineType v2p1 ? v2p1.To()
@@ -296,7 +296,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
       };
 
     public static V2p1.SubObjectDefinitionMachineType[] To(this StanForD2010.ISubObjectDefinitionMachineType[] xs)
-      => To<StanForD2010.ISubObjectDefinitionMachineType,V2p1.SubObjectDefinitionMachineType>(xs, x => x.To());
+      => StanForD2010.Transform.To<StanForD2010.ISubObjectDefinitionMachineType,V2p1.SubObjectDefinitionMachineType>(xs, x => x.To());
 
     /// <summary>
     /// Converts a consolidated function only when IsSwedishZacco accepts it; otherwise the result

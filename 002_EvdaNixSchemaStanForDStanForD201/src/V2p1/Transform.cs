@@ -76,8 +76,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			switch (x)
 			{
 				case IConsolidatedFunctionType v: return To(v);
-				case IMatrixDiameterType v: return To(v);
-				case INonLinearLatitudeType v: return To(v);
+				case V4p0.IMatrixDiameterType v: return To(v);
+				case V4p0.INonLinearLatitudeType v: return To(v);
 				case ISwedishZaccoType v: return To(v);
 				case IGermanType v: return To(v);
 				case ISkogforsk2004ScotsPineType v: return To(v);

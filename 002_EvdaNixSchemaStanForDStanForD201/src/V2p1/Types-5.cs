@@ -213,8 +213,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 
         IAgencyType EvdaNix.Schema.StanForD.StanForD2010.IUserIDType.agency
         {
-            get { return StanForD2010.Transform.To(this.agency); }
-            set { this.agency = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.agency); }
+            set { this.agency = Transform.To(value); }
         }
         
         /// <remarks/>
@@ -277,8 +277,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 
         IVolumeDiameterCategoryType IVolumeDiameterCategoryBaseType.Value
         {
-            get { return StanForD2010.Transform.To(this.Value); }
-            set { this.Value = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.Value); }
+            set { this.Value = Transform.To(value); }
         }
         
         public static VolumeDiameterCategoryBaseType GetDefault()

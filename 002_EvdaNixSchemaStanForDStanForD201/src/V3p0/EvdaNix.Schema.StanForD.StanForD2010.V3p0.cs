@@ -42,45 +42,45 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
             public SpeciesGroupDefinitionOperationalMonitoringType(EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionWithDetailsAndKeyType x)
             {
-                this.SpeciesGroupModificationDate = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.SpeciesGroupModificationDate);
-                this.SpeciesGroupUserID = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.SpeciesGroupUserID, false);
+                this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+                this.SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, false);
                 this.SpeciesGroupName = x.SpeciesGroupName;
-                this.SpeciesGroupInfo = EvdaNix.Schema.StanForD.StanForD2010.Transform.To<InfoType>(x.SpeciesGroupInfo);
-                this.SpeciesGroupVersion = EvdaNix.Schema.StanForD.StanForD2010.Transform.To<VersionType>(x.SpeciesGroupVersion);
+                this.SpeciesGroupInfo = Transform.To<InfoType>(x.SpeciesGroupInfo);
+                this.SpeciesGroupVersion = Transform.To<VersionType>(x.SpeciesGroupVersion);
 
-                this.DBHHeight = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHHeight);
-                this.StemTypeDefinition = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.StemTypeDefinition);
-                this.LoggingOrganisation = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.LoggingOrganisation);
-                this.Extension = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.Extension);
+                this.DBHHeight = Transform.To(x.DBHHeight);
+                this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+                this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+                this.Extension = Transform.To(x.Extension);
                 this.SpeciesGroupKey = x.SpeciesGroupKey;
-                this.Grades = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.Grades);
-                this.BarkFunction = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.BarkFunction);
-                this.SoundKnotFunction = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.SoundKnotFunction);
-                this.ButtEndProfileExtrapolation = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.ButtEndProfileExtrapolation);
-                this.EstonianVolumeParameters = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.EstonianVolumeParameters);
+                this.Grades = Transform.To(x.Grades);
+                this.BarkFunction = Transform.To(x.BarkFunction);
+                this.SoundKnotFunction = Transform.To(x.SoundKnotFunction);
+                this.ButtEndProfileExtrapolation = Transform.To(x.ButtEndProfileExtrapolation);
+                this.EstonianVolumeParameters = Transform.To(x.EstonianVolumeParameters);
             }
 
             public SpeciesGroupDefinitionOperationalMonitoringType(ISpeciesGroupDefinitionOperationalMonitoringType x) : base(x)
             {
-                this.DBHHeight = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHHeight);
-                this.Grades = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.Grades);
-                this.BarkFunction = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.BarkFunction);
-                this.SoundKnotFunction = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.SoundKnotFunction);
-                this.ButtEndProfileExtrapolation = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.ButtEndProfileExtrapolation);
-                this.EstonianVolumeParameters = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.EstonianVolumeParameters);
-                this.StemCode = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.StemCode);
+                this.DBHHeight = Transform.To(x.DBHHeight);
+                this.Grades = Transform.To(x.Grades);
+                this.BarkFunction = Transform.To(x.BarkFunction);
+                this.SoundKnotFunction = Transform.To(x.SoundKnotFunction);
+                this.ButtEndProfileExtrapolation = Transform.To(x.ButtEndProfileExtrapolation);
+                this.EstonianVolumeParameters = Transform.To(x.EstonianVolumeParameters);
+                this.StemCode = Transform.To(x.StemCode);
                 this.SpeciesGroupKey = x.SpeciesGroupKey;
             }
 
             public SpeciesGroupDefinitionOperationalMonitoringType(EvdaNix.Schema.StanForD.StanForD2010.V4p0.ISpeciesGroupDefinitionOperationalMonitoringType x) : base(x)
             {
-                this.DBHHeight = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHHeight);
-                this.Grades = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.Grades);
-                this.BarkFunction = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.BarkFunction);
-                this.SoundKnotFunction = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.SoundKnotFunction);
-                this.ButtEndProfileExtrapolation = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.ButtEndProfileExtrapolation);
-                this.EstonianVolumeParameters = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.EstonianVolumeParameters);
-                this.StemCode = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.StemCodes);
+                this.DBHHeight = Transform.To(x.DBHHeight);
+                this.Grades = Transform.To(x.Grades);
+                this.BarkFunction = Transform.To(x.BarkFunction);
+                this.SoundKnotFunction = Transform.To(x.SoundKnotFunction);
+                this.ButtEndProfileExtrapolation = Transform.To(x.ButtEndProfileExtrapolation);
+                this.EstonianVolumeParameters = Transform.To(x.EstonianVolumeParameters);
+                this.StemCode = Transform.To(x.StemCodes);
                 this.SpeciesGroupKey = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToStr(x.SpeciesGroupKey);
             }
 

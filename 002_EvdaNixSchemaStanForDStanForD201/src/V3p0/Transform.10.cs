@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// Same null rule as the delivery list: a missing wrapper or a missing inner LocationUserID
 		/// array gives null.
 		/// </summary>
-		public static UserIDType[] To(this ILocationUserIDsType xs)
+		public static UserIDType[] To(this StanForD2010.ILocationUserIDsType xs)
 			=>
 				xs == null
 				? null
@@ -152,7 +152,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// <summary>
 		/// Same dispatch order as the table groups: 4.0 first, then 2.1, otherwise null.
 		/// </summary>
-		public static DiameterSectionDefinitionMachineType To(this IDiameterSectionDefinitionMachineType x)
+		public static DiameterSectionDefinitionMachineType To(this StanForD2010.IDiameterSectionDefinitionMachineType x)
 		{
 			var v4p0 = x as StanForD2010.V4p0.IDiameterSectionDefinitionMachineType;
 
@@ -209,7 +209,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 					}
 				: null;
 
-		public static DiameterSectionDefinitionMachineType[] To(this IDiameterSectionDefinitionMachineType[] xs)
+		public static DiameterSectionDefinitionMachineType[] To(this StanForD2010.IDiameterSectionDefinitionMachineType[] xs)
 			=> StanForD2010.Transform.To(xs, x => To(x));
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 					}
 				: null;
 
-		public static LogDiameterType To(this ILogDiameterType x)
+		public static LogDiameterType To(this StanForD2010.ILogDiameterType x)
 			=>
 				!StanForD2010.Transform.IsDefault(x)
 				? new LogDiameterType
@@ -237,7 +237,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 					}
 				: null;
 
-		public static LogDiameterType[] To(this ILogDiameterType[] xs)
+		public static LogDiameterType[] To(this StanForD2010.ILogDiameterType[] xs)
 			=> StanForD2010.Transform.To(xs, x => To(x));
 
 		/// <summary>

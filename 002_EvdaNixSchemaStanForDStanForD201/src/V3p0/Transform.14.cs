@@ -308,7 +308,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             x.Match<object>(y => y.To(), y => y.To(), y => y.To());
 
         public static object To(
-            this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x) =>
+            this OneOf<V4p0.IMachineDownTimeType, IMachineRunTimeCategoryType, V4p0.IIndividualUnutilizedTimeCategoryType> x) =>
             x.Match<object>(y => y.To(), y => y.To(), y => y.To());
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// A matrix diameter definition is converted into GermanType, and only BarkDeduction is
         /// carried across. Empty input gives the default instance.
         /// </summary>
-        public static GermanType To(this IMatrixDiameterType x)
+        public static GermanType To(this V4p0.IMatrixDiameterType x)
             => StanForD2010.Transform.IsDefault(x) ? GermanType.GetDefault() : new GermanType
             {
                 BarkDeduction = x.BarkDeduction.To()

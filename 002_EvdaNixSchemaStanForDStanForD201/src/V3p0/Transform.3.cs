@@ -26,7 +26,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         => StanForD2010.Transform.To (xs, x => To (x));
 
         public static Skogforsk2004ScotsPineType
-        To (this INonLinearLatitudeType x)
+        To (this V4p0.INonLinearLatitudeType x)
         {
             // Unlike the ISkogforsk2004ScotsPineType overload, which returns null for a default
             // input, this one returns Skogforsk2004ScotsPineType.Empty().

@@ -626,7 +626,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// Dispatches on the runtime interface. V4p0 is tested before V2p1, so an object
 		/// implementing both is converted as V4p0.
 		/// </summary>
-		public static DataTableGroupForwardedProductionType To(this IDataTableGroupProductionType x)
+		public static DataTableGroupForwardedProductionType To(this EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupProductionType x)
 		{
 			switch (x)
 			{
@@ -676,9 +676,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// Each element goes through the dispatching overload above, so an element of an
 		/// unrecognised version becomes null instead of failing the whole array.
 		/// </summary>
-		public static DataTableGroupForwardedProductionType[] To(this IDataTableGroupProductionType[] xs)
+		public static DataTableGroupForwardedProductionType[] To(this EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupProductionType[] xs)
 		{
-			return EvdaNix.Schema.StanForD.StanForD2010.Transform.To<IDataTableGroupProductionType, DataTableGroupForwardedProductionType>(xs, x => x.To());
+			return EvdaNix.Schema.StanForD.StanForD2010.Transform.To<EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupProductionType, DataTableGroupForwardedProductionType>(xs, x => x.To());
 		}
 
 		/// <summary>

@@ -267,7 +267,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// loadVolumeCategory is converted unconditionally, so an unknown category throws instead
         /// of giving a null volume.
         /// </summary>
-        public static LoadVolumeType To(this ILoadVolumeType x)
+        public static LoadVolumeType To(this global::EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeType x)
         {
             return IsDefault(x) ? null : new LoadVolumeType()
             {
@@ -276,8 +276,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             };
         }
 
-        public static LoadVolumeType[] To(this ILoadVolumeType[] xs)
-            => global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To<ILoadVolumeType, LoadVolumeType>(xs, x => To(x));
+        public static LoadVolumeType[] To(this global::EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeType[] xs)
+            => global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To<global::EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeType, LoadVolumeType>(xs, x => To(x));
 
         /// <summary>
         /// The V4p0 interface is tried before the V3p0 one, and V3p0 before V2p1. The first

@@ -166,11 +166,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             {
                 case IConsolidatedFunctionType xi:
                     return xi.To();
-                case IMatrixDiameterType xi:
+                case V4p0.IMatrixDiameterType xi:
                     return xi.To();
                 case IMatrixDistanceDBHType xi:
                     return xi.To();
-                case INonLinearLatitudeType xi:
+                case V4p0.INonLinearLatitudeType xi:
                     return xi.To();
                 case ISwedishZaccoType xi:
                     return xi.To();

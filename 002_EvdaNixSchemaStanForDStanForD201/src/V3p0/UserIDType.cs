@@ -22,8 +22,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
         IAgencyType IUserIDType.agency
         {
-            get { return StanForD2010.Transform.To(this.agency); }
-            set { this.agency = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.agency); }
+            set { this.agency = Transform.To(value); }
         }
         
         /// <remarks/>

@@ -1,10 +1,4 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
-    // ========================================================================
-    // ========================================================================
-    // ========================================================================
-
-    #region 3.5.0
-
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]
     [System.Diagnostics.DebuggerStepThrough]

@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionSpeciesGroupInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionWithDetailsAndKeyType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
+    public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, V2p1.IHasSpeciesGroupUserID, V3p0.IHasSpeciesGroupInfo, V3p0.IHasSpeciesGroupVersion {
         
         private ModificationDateType speciesGroupModificationDateField;
         
@@ -35,19 +35,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         private string speciesGroupPresentationOrderField;
 
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
+        IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
         {
             get { return this.SpeciesGroupModificationDate; }
             set { this.SpeciesGroupModificationDate = value as ModificationDateType; }
         }
 
-        IStemTypeDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.StemTypeDefinition
+        IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition
         {
             get { return this.StemTypeDefinition; }
             set { this.StemTypeDefinition = value as StemTypeDefinitionType[]; }
         }
 
-        ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
+        ILoggingOrganisationType ICommonSpeciesGroupDefinitionType.LoggingOrganisation
         {
             get { return this.LoggingOrganisation; }
             set { this.LoggingOrganisation = value as LoggingOrganisationType; }
@@ -81,8 +81,42 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         {
         }
 
+        public CommonSpeciesGroupDefinitionType(global::EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionType x)
+        {
+            this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+            this.SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, false);
+            this.SpeciesGroupName = x.SpeciesGroupName;
+            this.SpeciesGroupInfo = Transform.To<InfoType>(x.SpeciesGroupInfo);
+            this.SpeciesGroupVersion = Transform.To<VersionType>(x.SpeciesGroupVersion);
+            this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+            this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+            this.Extension = Transform.To(x.Extension);
+        }
 
+        public CommonSpeciesGroupDefinitionType(global::EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType x)
+        {
+            this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+            this.SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, false);
+            this.SpeciesGroupName = x.SpeciesGroupName;
+            this.SpeciesGroupInfo = Transform.To(x.SpeciesGroupInfo);
+            this.SpeciesGroupVersion = Transform.To(x.SpeciesGroupVersion);
+            this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+            this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+            this.Extension = Transform.To(x.Extension);
+            this.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
+        }
 
+        public CommonSpeciesGroupDefinitionType(global::EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICommonSpeciesGroupDefinitionType x) {
+            this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+            this.SpeciesGroupUserID = Transform.To<UserIDType>(x.SpeciesGroupUserID);
+            this.SpeciesGroupName = x.SpeciesGroupName;
+            this.SpeciesGroupInfo = Transform.To(x.SpeciesGroupInfo);
+            this.SpeciesGroupVersion = Transform.To(x.SpeciesGroupVersion);
+            this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+            this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+            this.Extension = Transform.To(x.Extension);
+            this.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
+        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ModificationDateType SpeciesGroupModificationDate {

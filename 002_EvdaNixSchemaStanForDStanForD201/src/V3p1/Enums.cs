@@ -26,6 +26,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Seller,
+        
+        /// <remarks/>
+        AKD,
+        
+        /// <remarks/>
+        Elmia,
+        
+        /// <remarks/>
+        AKDEnt,
+        
+        /// <remarks/>
+        ODling,
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        SingoScandinavia,
+        
+        /// <remarks/>
+        AlmunteBeteendeAB,
     }
     
     /// <remarks/>
@@ -36,6 +57,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         ha,
+        
+        /// <remarks/>
+        m2,
+        
+        /// <remarks/>
+        CM2,
+        
+        /// <remarks/>
+        Item2,
     }
     
     /// <remarks/>
@@ -64,6 +94,45 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         GermanDistanceBased,
+        
+        /// <remarks/>
+        Absent,
+        
+        /// <remarks/>
+        Swedish,
+        
+        /// <remarks/>
+        constant,
+        
+        /// <remarks/>
+        Norwegian,
+        
+        /// <remarks/>
+        Scots2004,
+        
+        /// <remarks/>
+        GermanNBHub,
+        
+        /// <remarks/>
+        bark_proportion,
+        
+        /// <remarks/>
+        FinnishBorkenFSC,
+        
+        /// <remarks/>
+        bark_deduction_cm,
+        
+        /// <remarks/>
+        bark_deduction_percent,
+        
+        /// <remarks/>
+        barkTableOrFunctionReference,
+        
+        /// <remarks/>
+        timber_measurement_regulation,
+        
+        /// <remarks/>
+        proportion_of_the_diameter_under_bark,
     }
     
     /// <remarks/>
@@ -105,6 +174,66 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Only logs bucked manually allowed")]
         Onlylogsbuckedmanuallyallowed,
+        
+        /// <remarks/>
+        XL,
+        
+        /// <remarks/>
+        BXL,
+        
+        /// <remarks/>
+        MXL,
+        
+        /// <remarks/>
+        PXL,
+        
+        /// <remarks/>
+        Buck,
+        
+        /// <remarks/>
+        Long,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        Item3,
+        
+        /// <remarks/>
+        Short,
+        
+        /// <remarks/>
+        Reject,
+        
+        /// <remarks/>
+        ShortLogAtButt,
+        
+        /// <remarks/>
+        LowestValueFirst,
+        
+        /// <remarks/>
+        HighestValueFirst,
+        
+        /// <remarks/>
+        LongestProductFirst,
+        
+        /// <remarks/>
+        ShortestProductFirst,
+        
+        /// <remarks/>
+        DistanceFromButtEndRelativeToGreatEnd,
+        
+        /// <remarks/>
+        FromButTPositionOfFirstLogRelativeToGreatEnd,
+        
+        /// <remarks/>
+        FromTopOfUnreservedTopmostLogRelativeToSmallEnd,
     }
     
     /// <remarks/>
@@ -116,6 +245,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Poikela 2007")]
         Poikela2007,
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        tomFillipsTon,
+        
+        /// <remarks/>
+        StanForD2010Swe,
+        
+        /// <remarks/>
+        FinnishFSCET8104,
     }
     
     /// <remarks/>
@@ -132,6 +273,42 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Both,
+        
+        /// <remarks/>
+        log,
+        
+        /// <remarks/>
+        constant,
+        
+        /// <remarks/>
+        straight,
+        
+        /// <remarks/>
+        EstonianEMI,
+        
+        /// <remarks/>
+        AbsoluteDiff,
+        
+        /// <remarks/>
+        FinnishMetla,
+        
+        /// <remarks/>
+        RelativeRatio,
+        
+        /// <remarks/>
+        Taperfunction,
+        
+        /// <remarks/>
+        HeightFunction,
+        
+        /// <remarks/>
+        FinnishArhimetsa,
+        
+        /// <remarks/>
+        ButtEndReductionTable,
+        
+        /// <remarks/>
+        ButtEndReductionEstimation,
     }
     
     /// <remarks/>
@@ -406,6 +583,61 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Other manual")]
         Othermanual,
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        Dimension,
+        
+        /// <remarks/>
+        MachineFault,
+        
+        /// <remarks/>
+        OperatorChoice,
+        
+        /// <remarks/>
+        PriceAdvantage,
+        
+        /// <remarks/>
+        MaximumLogcount,
+        
+        /// <remarks/>
+        ProcessingFault,
+        
+        /// <remarks/>
+        Undiscolourable,
+        
+        /// <remarks/>
+        NoResonableOption,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum DataCategoryType {
+        
+        /// <remarks/>
+        @enum,
+        
+        /// <remarks/>
+        @string,
+        
+        /// <remarks/>
+        integer,
+        
+        /// <remarks/>
+        @decimal,
+        
+        /// <remarks/>
+        date,
+        
+        /// <remarks/>
+        boolean,
+        
+        /// <remarks/>
+        sequentialInteger,
     }
     
     /// <remarks/>
@@ -513,6 +745,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         DiameterClassAdjustment2,
+        
+        /// <remarks/>
+        Up,
+        
+        /// <remarks/>
+        Down,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        DoNotUse,
+        
+        /// <remarks/>
+        CropVolumeToDiameterClassLimit,
+        
+        /// <remarks/>
+        DiameterClassAdjustment_InformationOnly,
+        
+        /// <remarks/>
+        DiameterClassAdjustment_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -526,6 +782,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Midpoint,
+        
+        /// <remarks/>
+        NO,
+        
+        /// <remarks/>
+        US,
+        
+        /// <remarks/>
+        Extended,
+        
+        /// <remarks/>
+        TopDiameter,
+        
+        /// <remarks/>
+        MiddleDiameter,
+        
+        /// <remarks/>
+        limitationCategory,
+        
+        /// <remarks/>
+        simpleSortCategory,
+        
+        /// <remarks/>
+        DiameterClassCategory_SortingDiameter,
     }
     
     /// <remarks/>
@@ -542,6 +822,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Second,
+        
+        /// <remarks/>
+        SingleMeasurement,
     }
     
     /// <remarks/>
@@ -565,6 +848,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         mm,
+        
+        /// <remarks/>
+        cm,
+        
+        /// <remarks/>
+        Item10,
     }
     
     /// <remarks/>
@@ -580,6 +869,39 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume of logs")]
         Volumeoflogs,
+        
+        /// <remarks/>
+        NO,
+        
+        /// <remarks/>
+        US,
+        
+        /// <remarks/>
+        Prior,
+        
+        /// <remarks/>
+        Consumed,
+        
+        /// <remarks/>
+        limitationCategory,
+        
+        /// <remarks/>
+        simpleSortCategory,
+        
+        /// <remarks/>
+        IntendedLengthClass,
+        
+        /// <remarks/>
+        ProductDistribution,
+        
+        /// <remarks/>
+        LengthClassDistribution,
+        
+        /// <remarks/>
+        DistributionCategory_InformationOnly,
+        
+        /// <remarks/>
+        DistributionCategory_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -622,6 +944,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         None,
+        
+        /// <remarks/>
+        Base64Binary,
     }
     
     /// <remarks/>
@@ -635,6 +960,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Ignore,
+        
+        /// <remarks/>
+        Append,
+        
+        /// <remarks/>
+        UpdateOrInsert,
     }
     
     /// <remarks/>
@@ -658,6 +989,81 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Not known")]
         Notknown,
+        
+        /// <remarks/>
+        LEI,
+        
+        /// <remarks/>
+        SFI,
+        
+        /// <remarks/>
+        FSAD,
+        
+        /// <remarks/>
+        MTCS,
+        
+        /// <remarks/>
+        RSPO,
+        
+        /// <remarks/>
+        FSCAD,
+        
+        /// <remarks/>
+        SWEAD,
+        
+        /// <remarks/>
+        FSC_FM,
+        
+        /// <remarks/>
+        PEFCAD,
+        
+        /// <remarks/>
+        FSC_CoC,
+        
+        /// <remarks/>
+        Item13b,
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        FSCSLIMF,
+        
+        /// <remarks/>
+        FSC_PEFC,
+        
+        /// <remarks/>
+        PEFC_FSC,
+        
+        /// <remarks/>
+        PEFC_PFS,
+        
+        /// <remarks/>
+        undefined,
+        
+        /// <remarks/>
+        Item13a_2,
+        
+        /// <remarks/>
+        FSCCertified,
+        
+        /// <remarks/>
+        SAF__Program,
+        
+        /// <remarks/>
+        PEFCCertified,
+        
+        /// <remarks/>
+        PEFC_FSC_mixed,
+        
+        /// <remarks/>
+        FSCControlledWood,
+        
+        /// <remarks/>
+        NoObjectCertification,
+        
+        /// <remarks/>
+        OtherCertificationSystem,
     }
     
     /// <remarks/>
@@ -953,6 +1359,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         South,
+        
+        /// <remarks/>
+        N,
+        
+        /// <remarks/>
+        S,
     }
     
     /// <remarks/>
@@ -966,6 +1378,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         LengthClassAdjustment2,
+        
+        /// <remarks/>
+        UP,
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        DOWN,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        DoNotUse,
+        
+        /// <remarks/>
+        CropVolumeToLengthClassLimit,
+        
+        /// <remarks/>
+        LengthClassAdjustment_InformationOnly,
+        
+        /// <remarks/>
+        LengthClassAdjustment_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -976,6 +1415,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         cm,
+        
+        /// <remarks/>
+        m,
+        
+        /// <remarks/>
+        dm,
+        
+        /// <remarks/>
+        Item10,
     }
     
     /// <remarks/>
@@ -1019,6 +1467,159 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume per cell (log size class) per product and tree species")]
         Volumepercelllogsizeclassperproductandtreespecies,
+        
+        /// <remarks/>
+        BU,
+        
+        /// <remarks/>
+        fork,
+        
+        /// <remarks/>
+        CEOf,
+        
+        /// <remarks/>
+        CFOf,
+        
+        /// <remarks/>
+        CHOf,
+        
+        /// <remarks/>
+        CKOf,
+        
+        /// <remarks/>
+        CMOf,
+        
+        /// <remarks/>
+        CNOf,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        sweep,
+        
+        /// <remarks/>
+        CMDOf,
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        Total,
+        
+        /// <remarks/>
+        damage,
+        
+        /// <remarks/>
+        hollow,
+        
+        /// <remarks/>
+        jamTop,
+        
+        /// <remarks/>
+        PerCell,
+        
+        /// <remarks/>
+        holeSome,
+        
+        /// <remarks/>
+        holesMore,
+        
+        /// <remarks/>
+        LengthClass,
+        
+        /// <remarks/>
+        TotalVolume,
+        
+        /// <remarks/>
+        LimitationOn,
+        
+        /// <remarks/>
+        damageToZone,
+        
+        /// <remarks/>
+        DiameterClass,
+        
+        /// <remarks/>
+        ParCellVolume,
+        
+        /// <remarks/>
+        ReducionPerMetre,
+        
+        /// <remarks/>
+        LengthClassVolume,
+        
+        /// <remarks/>
+        LimitationIsCutOn,
+        
+        /// <remarks/>
+        DiametreClassVolume,
+        
+        /// <remarks/>
+        LimitationAllowsAll,
+        
+        /// <remarks/>
+        LimitationHasLowest,
+        
+        /// <remarks/>
+        LimitationHasHighest,
+        
+        /// <remarks/>
+        LimitationHasWeakest,
+        
+        /// <remarks/>
+        CulledInProductBuckers,
+        
+        /// <remarks/>
+        LimitationCategory_Rot,
+        
+        /// <remarks/>
+        LimitationHasStrongest,
+        
+        /// <remarks/>
+        NumberCulledInDiaClass,
+        
+        /// <remarks/>
+        damageInExtractionZone,
+        
+        /// <remarks/>
+        FractionCulledInDiaClass,
+        
+        /// <remarks/>
+        LimitationCategory_Crook,
+        
+        /// <remarks/>
+        LimitationCategory_Taper,
+        
+        /// <remarks/>
+        LimitationCategory_Defect,
+        
+        /// <remarks/>
+        NumberCulledInLengthClass,
+        
+        /// <remarks/>
+        LimitationCategory_Ovality,
+        
+        /// <remarks/>
+        FractionCulledInLengthClass,
+        
+        /// <remarks/>
+        LimitationCategory_FreeZone,
+        
+        /// <remarks/>
+        LimitationDefectTypeIsCenter,
+        
+        /// <remarks/>
+        FractionCulledInProductBuckers,
+        
+        /// <remarks/>
+        NumberCulledInLengthAndDiapClass,
+        
+        /// <remarks/>
+        FractionCulledInLengthAndDiapClass,
+        
+        /// <remarks/>
+        LimitationDefectTypeIsSmallestDefectMargins,
     }
     
     /// <remarks/>
@@ -1038,6 +1639,51 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs including manual bucking of logs")]
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        SawLog,
+        
+        /// <remarks/>
+        Diameter,
+        
+        /// <remarks/>
+        Pulpwood,
+        
+        /// <remarks/>
+        Reduction,
+        
+        /// <remarks/>
+        PreferValue,
+        
+        /// <remarks/>
+        PreferVolume,
+        
+        /// <remarks/>
+        StopProduction,
+        
+        /// <remarks/>
+        InformationOnly,
+        
+        /// <remarks/>
+        LimitProductionToDemand,
+        
+        /// <remarks/>
+        StopProductionAndZeroPrice,
+        
+        /// <remarks/>
+        stopProductionAndSetZeroPrice,
     }
     
     /// <remarks/>
@@ -1229,6 +1875,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
         MidHKSub,
+        
+        /// <remarks/>
+        OverBark,
+        
+        /// <remarks/>
+        UnderBark,
     }
     
     /// <remarks/>
@@ -1245,6 +1897,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Auditor,
+        
+        /// <remarks/>
+        Crossing,
     }
     
     /// <remarks/>
@@ -1268,6 +1923,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         m3subEstimated,
+        
+        /// <remarks/>
+        Price,
+        
+        /// <remarks/>
+        OverBark,
+        
+        /// <remarks/>
+        UnderBark,
     }
     
     /// <remarks/>
@@ -1281,6 +1945,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         West,
+        
+        /// <remarks/>
+        E,
+        
+        /// <remarks/>
+        W,
     }
     
     /// <remarks/>
@@ -1303,6 +1973,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Other,
+        
+        /// <remarks/>
+        Baler,
+        
+        /// <remarks/>
+        Feller,
+        
+        /// <remarks/>
+        SiteTiller,
     }
     
     /// <remarks/>
@@ -1404,6 +2083,81 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         thp,
+        
+        /// <remarks/>
+        PLAN,
+        
+        /// <remarks/>
+        ENVELOPE,
+        
+        /// <remarks/>
+        OBJECTINFO,
+        
+        /// <remarks/>
+        objectData,
+        
+        /// <remarks/>
+        FORWARDERINFO,
+        
+        /// <remarks/>
+        OBJECTIVEINFO,
+        
+        /// <remarks/>
+        FELLEDTREEINFO,
+        
+        /// <remarks/>
+        InitialMessage,
+        
+        /// <remarks/>
+        OBJECTIVERESULT,
+        
+        /// <remarks/>
+        TRUCKPRODUCTION,
+        
+        /// <remarks/>
+        FORWARDERQUALITY,
+        
+        /// <remarks/>
+        HARVESTERQUALITY,
+        
+        /// <remarks/>
+        MONITORINGACTIVE,
+        
+        /// <remarks/>
+        ProductDefinition,
+        
+        /// <remarks/>
+        SPECIFICATIONINFO,
+        
+        /// <remarks/>
+        ProductInstruction,
+        
+        /// <remarks/>
+        StanForDDataReport,
+        
+        /// <remarks/>
+        FORWARDERPRODUCTION,
+        
+        /// <remarks/>
+        HARVESTERPRODUCTION,
+        
+        /// <remarks/>
+        ProductInstruction_PIN,
+        
+        /// <remarks/>
+        StandObjectInstruction,
+        
+        /// <remarks/>
+        SpeciesGroupInstruction,
+        
+        /// <remarks/>
+        HarvestedProductionMessage,
+        
+        /// <remarks/>
+        ForwardingDeliveryInstruction,
+        
+        /// <remarks/>
+        StanForD2010SpeciesGroupInstruction,
     }
     
     /// <remarks/>
@@ -1534,6 +2288,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         MultiTreeFelling,
+        
+        /// <remarks/>
+        Normal,
     }
     
     /// <remarks/>
@@ -1550,6 +2307,51 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Donotbuckbuttlog,
+        
+        /// <remarks/>
+        F,
+        
+        /// <remarks/>
+        L,
+        
+        /// <remarks/>
+        S,
+        
+        /// <remarks/>
+        New,
+        
+        /// <remarks/>
+        always,
+        
+        /// <remarks/>
+        standing,
+        
+        /// <remarks/>
+        harvested,
+        
+        /// <remarks/>
+        Unchanged,
+        
+        /// <remarks/>
+        ToBeModified,
+        
+        /// <remarks/>
+        OnlyOnButtLog,
+        
+        /// <remarks/>
+        transportation,
+        
+        /// <remarks/>
+        NeverOnButtLog,
+        
+        /// <remarks/>
+        ProductCondition_InformationOnly,
+        
+        /// <remarks/>
+        ProductCondition_MarkingRequired,
+        
+        /// <remarks/>
+        ProductCondition_ManualMarkingRequired,
     }
     
     /// <remarks/>
@@ -1639,6 +2441,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Cranetippositionwhenfellingthetree,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        Right,
     }
     
     /// <remarks/>
@@ -1782,6 +2590,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Measureddiameterroundeddownwardstocm,
+        
+        /// <remarks/>
+        Up,
+        
+        /// <remarks/>
+        Down,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        DoNotUse,
+        
+        /// <remarks/>
+        NearestCentimetre,
+        
+        /// <remarks/>
+        CropVolumeToDiameterClassLimit,
+        
+        /// <remarks/>
+        VolumeDiameterAdjustment_InformationOnly,
+        
+        /// <remarks/>
+        VolumeDiameterAdjustment_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -1806,6 +2641,90 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Calculated Estonian mid")]
         CalculatedEstonianmid,
+        
+        /// <remarks/>
+        m,
+        
+        /// <remarks/>
+        s,
+        
+        /// <remarks/>
+        no,
+        
+        /// <remarks/>
+        to,
+        
+        /// <remarks/>
+        DI,
+        
+        /// <remarks/>
+        est,
+        
+        /// <remarks/>
+        DIB,
+        
+        /// <remarks/>
+        DOB,
+        
+        /// <remarks/>
+        DOP,
+        
+        /// <remarks/>
+        DOBSc,
+        
+        /// <remarks/>
+        Huber,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        Item3,
+        
+        /// <remarks/>
+        Item4,
+        
+        /// <remarks/>
+        Quader,
+        
+        /// <remarks/>
+        TopDiameter,
+        
+        /// <remarks/>
+        ButtDiameter,
+        
+        /// <remarks/>
+        MiddleDiameter,
+        
+        /// <remarks/>
+        ProductDiameter,
+        
+        /// <remarks/>
+        ScalingDiameter,
+        
+        /// <remarks/>
+        NearestCentimetre,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_Volume,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_Diameter,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_BasalArea,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_Perimeter,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_SquaredCircles,
     }
     
     /// <remarks/>
@@ -1825,6 +2744,57 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Roundedtonearestmiddm,
+        
+        /// <remarks/>
+        LE,
+        
+        /// <remarks/>
+        LM,
+        
+        /// <remarks/>
+        LR,
+        
+        /// <remarks/>
+        LU,
+        
+        /// <remarks/>
+        MetricStock,
+        
+        /// <remarks/>
+        exactLength,
+        
+        /// <remarks/>
+        MiddleLength,
+        
+        /// <remarks/>
+        ProductLength,
+        
+        /// <remarks/>
+        ScalingLength,
+        
+        /// <remarks/>
+        firstAccepted,
+        
+        /// <remarks/>
+        nextPriceClass,
+        
+        /// <remarks/>
+        LengthClassLimit,
+        
+        /// <remarks/>
+        nextOverrunCategory,
+        
+        /// <remarks/>
+        VolumeLengthCategory_Meter,
+        
+        /// <remarks/>
+        VolumeLengthCategory_Metering,
+        
+        /// <remarks/>
+        VolumeLengthCategory_LogLength,
+        
+        /// <remarks/>
+        VolumeLengthCategory_PieceAmount,
     }
     
     /// <remarks/>
@@ -1835,6 +2805,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         m3,
+        
+        /// <remarks/>
+        DM3,
+        
+        /// <remarks/>
+        Item,
+        
+        /// <remarks/>
+        m3sob,
+        
+        /// <remarks/>
+        m3sub,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        VolumeUnit_m3fub,
     }
     
     /// <remarks/>
@@ -1845,5 +2833,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         kg,
+        
+        /// <remarks/>
+        Item10,
+        
+        /// <remarks/>
+        WeightUnit_t,
     }
 }

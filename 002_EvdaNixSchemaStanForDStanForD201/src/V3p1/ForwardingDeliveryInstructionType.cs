@@ -41,11 +41,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
-        public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingDeliveryInstruction_V3p0.xsd";
+        public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingDeliveryInstruction_V3p1.xsd";
 
-        private string versionField = "3.0";
+        private string versionField = "3.1";
 
-        private System.DateTime versionDateField = new System.DateTime(2014, 2, 6);
+        private System.DateTime versionDateField = new System.DateTime(2015, 2, 6);
 
         /// <remarks/>
         public static ForwardingDeliveryInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(data);
@@ -67,7 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         {
             if (version == null)
                 version = Serializer.GetVersion(stream);
-            if (version == "3.0") return BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(stream);            
+            if (version == "3.1") return BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(stream);            
             return Transform.To(Common.ForwardingDeliveryInstructionType.Deserialize(stream,version));
         }
 

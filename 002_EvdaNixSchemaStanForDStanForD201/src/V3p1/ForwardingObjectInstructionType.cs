@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         System.ComponentModel.INotifyPropertyChanged {
         
         [XmlAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
-        public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingObjectInstruction_V3p0.xsd";
+        public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingObjectInstruction_V3p1.xsd";
         
         private MessageHeaderType forwardingObjectInstructionHeaderField;
         
@@ -39,9 +39,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         private WeightUnitType weightUnitField;
         
-        private string versionField = "3.0";
+        private string versionField = "3.1";
         
-        private System.DateTime versionDateField = new System.DateTime(2014, 2, 6);
+        private System.DateTime versionDateField = new System.DateTime(2015, 2, 6);
         
         public ForwardingObjectInstructionType() {
             this.messageTypeField = MessageCategoryType.foi;
@@ -233,7 +233,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             string version) {
 
             version = version ?? GetVersion(stream);
-            if (version == "3.0") return BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
+            if (version == "3.1") return BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
 
             return Transform.To(Common.ForwardingObjectInstructionType
                 .Deserialize(stream, version));

@@ -165,7 +165,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     }
     
     /// <remarks/>
-    public interface IFrequencyShortDownTimesType : EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType {
+    public interface IFrequencyShortDownTimesType : EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType, V3p2.IShortDownTimeType {
         
         /// <remarks/>
         System.DateTime CombinedEndTime {get;set;}
@@ -174,19 +174,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         bool CombinedEndTimeSpecified {get;set;}
         
         /// <remarks/>
-        string ObjectKey {get;set;}
-        
-        /// <remarks/>
-        string OperatorKey {get;set;}
-        
-        /// <remarks/>
         System.DateTime StartTime {get;set;}
         
         /// <remarks/>
         bool StartTimeSpecified {get;set;}
-        
-        /// <remarks/>
-        string SubObjectKey {get;set;}
     }
     
     /// <remarks/>

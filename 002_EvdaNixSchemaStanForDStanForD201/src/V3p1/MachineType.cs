@@ -95,7 +95,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
       machineCategory = Transform.To(x.machineCategory);
     }
 
-    public MachineType(IMachineType x)
+    public MachineType(V3p0.IMachineType x)
     {
       MachineKey = x.MachineKey;
       MachineUserID = Transform.To(x.MachineUserID, false);

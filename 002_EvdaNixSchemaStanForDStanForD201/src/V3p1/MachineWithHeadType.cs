@@ -41,5 +41,28 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
                 this.RaisePropertyChanged("MachineHeadModel");
             }
         }
+        
+        public MachineWithHeadType() {
+        }
+        public MachineWithHeadType(V2p1.IMachineWithHeadType x) : base(x) {
+            MachineHeadManufacturer = x.MachineHeadManufacturer;
+            MachineHeadModel = x.MachineHeadModel.To();
+        }
+        public MachineWithHeadType(V3p0.IMachineWithHeadType x) : base(x) {
+            MachineHeadManufacturer = x.MachineHeadManufacturer;
+            MachineHeadModel = x.MachineHeadModel.To();
+        }
+        public MachineWithHeadType(V3p3.IMachineWithHeadType x) : base(x) {
+            MachineHeadManufacturer = x.MachineHeadManufacturer;
+            MachineHeadModel = x.MachineHeadModel.To();
+        }
+        public MachineWithHeadType(V3p4.IMachineWithHeadType x) : base(x) {
+            MachineHeadManufacturer = x.MachineHeadManufacturer;
+            MachineHeadModel = x.MachineHeadModel.To();
+        }
+        public MachineWithHeadType(V4p0.IMachineWithAttachmentType x, ITrackCoordinatesOperationalMonitoringType[] trackCoordinates) : base(x, trackCoordinates) {
+            MachineHeadManufacturer = x.MachineAttachmentManufacturer;
+            MachineHeadModel = x.MachineAttachmentModel.To();
+        }
     }
 }

@@ -43,11 +43,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
-        public string schemaLocation = "urn:skogforsk:stanford2010 ObjectGeographicalReport_V3p0.xsd";
+        public string schemaLocation = "urn:skogforsk:stanford2010 ObjectGeographicalReport_V3p1.xsd";
 
-        private string versionField = "3.0";
+        private string versionField = "3.1";
 
-        private System.DateTime versionDateField = new System.DateTime(2014, 2, 6);
+        private System.DateTime versionDateField = new System.DateTime(2015, 2, 6);
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]

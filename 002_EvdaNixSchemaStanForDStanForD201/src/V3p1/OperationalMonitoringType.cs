@@ -62,7 +62,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         {
             if (version == null)
                 version = Serializer.GetVersion(stream);
-            if (version == "3.0") return BaseSerializer<OperationalMonitoringType>.Deserialize(stream);
+            if (version == "3.1") return BaseSerializer<OperationalMonitoringType>.Deserialize(stream);
             return Transform.To(Common.OperationalMonitoringType.Deserialize(stream, version));
         }
 
@@ -86,11 +86,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
-        public string schemaLocation = "urn:skogforsk:stanford2010 OperationalMonitoring_V3p0.xsd";
+        public string schemaLocation = "urn:skogforsk:stanford2010 OperationalMonitoring_V3p1.xsd";
 
-        private string versionField = "3.0";
+        private string versionField = "3.1";
 
-        private System.DateTime versionDateField = new System.DateTime(2014, 2, 6);
+        private System.DateTime versionDateField = new System.DateTime(2015, 2, 6);
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]

@@ -17,6 +17,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         public StanForD2010MessageType() {
         }
         
+        public StanForD2010MessageType(IMessageDocumentType message, string documentName = null) {
+            messageCategory = Transform.To(message.messageType);
+            MessageDocument = new MessageType() {
+                DocumentName = documentName,
+                Item = new EmbeddedType() {
+                    Value = ((ISerializeableMessageDocumentType)message).SerializeToString(false)
+                }
+            };
+        }
+        
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MessageType MessageDocument {

@@ -3,7 +3,7 @@ using indV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using inxV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using indV1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using indM1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using indMV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using indMV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 using indMV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using ns = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 using nm = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
@@ -478,8 +478,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	      };
 
     /// <summary>
-    /// This is the V2p1 classified product. Unlike the common definition, it carries presentation
-    /// order and description, but it has no ProductClass, so that field stays unset.
+    /// This is the V3p1 classified product. Unlike the common definition, it carries presentation
+    /// order and description. ProductClass is not taken over, so that field stays unset.
     /// </summary>
     public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this indMV3.IClassifiedProductDefinitionMachineForwardedProductionType x)
 	      => x.IsDefault() ? null : new nm.ClassifiedProductDefinitionMachineForwardedProductionType {

@@ -22,8 +22,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
              MachineBaseManufacturer    = x.MachineBaseManufacturer,
              MachineBaseModel           = x.MachineBaseModel.To(),
              RegistrationNumber         = x.RegistrationNumber,
-             MachineOwner               = x.MachineOwner.To(withPresence: true),
-             LoggingContractor          = x.LoggingContractor.To(withPresence: true),
+             MachineOwner               = x.MachineOwner.To(required: true),
+             LoggingContractor          = x.LoggingContractor.To(required: true),
              OperatorDefinition         = x.OperatorDefinition.To(),
              Extension                  = x.Extension.To(),
              machineCategory            = x.machineCategory.To(),
@@ -145,7 +145,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
            { 
              ProductName                = x.ProductName,
              ModificationDate           = x.ModificationDate.To(),
-             ProductBuyer               = x.ProductBuyer.To(withPresence: false),
+             ProductBuyer               = x.ProductBuyer.To(required: false),
              LoggingOrganisation        = x.LoggingOrganisation.To(),
              ProductDestination         = x.ProductDestination.To(),
              ProductGroupName           = x.ProductGroupName,
@@ -154,7 +154,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
              DiameterDefinition         = x.DiameterDefinition.To(),
              LengthDefinition           = x.LengthDefinition.To(),
              PriceDefinition            = x.PriceDefinition.To(),
-             ProductUserID              = x.ProductUserID.To(withPresence: false),
+             ProductUserID              = x.ProductUserID.To(required: false),
              SpeciesGroupKey            = x.SpeciesGroupKey,
              ProductInfo                = x.ProductInfo.To<InfoType>(),
              ProductVersion             = x.ProductVersion.To<VersionType>(),
@@ -170,7 +170,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                             {
                               ProductName = x.ProductName,
                               ModificationDate = x.ModificationDate.To(),
-                              ProductBuyer = x.ProductBuyer.To(withPresence: false),
+                              ProductBuyer = x.ProductBuyer.To(required: false),
                               LoggingOrganisation = x.LoggingOrganisation.To(),
                               ProductDestination = x.ProductDestination.To(),
                               ProductGroupName = x.ProductGroupName,
@@ -179,7 +179,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                               DiameterDefinition = x.DiameterDefinition.To(),
                               LengthDefinition = x.LengthDefinition.To(),
                               PriceDefinition = x.PriceDefinition.To(),
-                              ProductUserID = x.ProductUserID.To(withPresence: false),
+                              ProductUserID = x.ProductUserID.To(required: false),
                               SpeciesGroupKey = x.SpeciesGroupKey,
                               ProductInfo = x.ProductInfo.To(),
                               ProductVersion = x.ProductVersion.To(),
@@ -193,7 +193,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                             {
                               ProductName = x.ProductName,
                               ModificationDate = x.ModificationDate.To(),
-                              ProductBuyer = x.ProductBuyer.To(withPresence: false),
+                              ProductBuyer = x.ProductBuyer.To(required: false),
                               LoggingOrganisation = x.LoggingOrganisation.To(),
                               ProductDestination = x.ProductDestination.To(),
                               ProductGroupName = x.ProductGroupName,
@@ -202,7 +202,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                               DiameterDefinition = x.DiameterDefinition.To(),
                               LengthDefinition = x.LengthDefinition.To(),
                               PriceDefinition = x.PriceDefinition.To(),
-                              ProductUserID = x.ProductUserID.To(withPresence: false),
+                              ProductUserID = x.ProductUserID.To(required: false),
                               SpeciesGroupKey = x.SpeciesGroupKey,
                               ProductInfo = x.ProductInfo.To(),
                               ProductVersion = x.ProductVersion.To(),
@@ -213,7 +213,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
     /// <summary>
     /// Unlike the older overloads, ProductUserID goes through To&lt;UserIDType&gt;() rather than
-    /// the withPresence form, and SpeciesGroupKey is converted with ToStr.
+    /// the required form, and SpeciesGroupKey is converted with ToStr.
     /// </summary>
     public static object To(this V4p0.IClassifiedProductDefinitionMachineHarvestingQualityControlType x)
          => IsDefault(x) ? null
@@ -221,7 +221,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                             {
                               ProductName = x.ProductName,
                               ModificationDate = x.ModificationDate.To(),
-                              ProductBuyer = x.ProductBuyer.To(withPresence: false),
+                              ProductBuyer = x.ProductBuyer.To(required: false),
                               LoggingOrganisation = x.LoggingOrganisation.To(),
                               ProductDestination = x.ProductDestination.To(),
                               ProductGroupName = x.ProductGroupName,
@@ -475,7 +475,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
          => IsDefault(x) ?
            null : new ObjectDefinitionObjectInstructionType
            {
-             ObjectUserID               = x.ObjectUserID.To(withPresence: false),
+             ObjectUserID               = x.ObjectUserID.To(required: false),
              ObjectName                 = x.ObjectName,
              ObjectModificationDate     = x.ObjectModificationDate.To(),
              ForestCertification        = x.ForestCertification.To(),
@@ -483,10 +483,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
              ObjectArea                 = x.ObjectArea,
              ObjectAreaSpecified        = x.ObjectAreaSpecified,
              LoggingOrganisation        = x.LoggingOrganisation.To(),
-             ForestOwner                = x.ForestOwner.To(withPresence: false),
+             ForestOwner                = x.ForestOwner.To(required: false),
              ContractNumber             = x.ContractNumber.To(),
              RealEstateIDObject         = x.RealEstateIDObject.To(),
-             AuditingOrganisation       = x.AuditingOrganisation.To(withPresence: false),
+             AuditingOrganisation       = x.AuditingOrganisation.To(required: false),
              Extension                  = x.Extension.To(),
              TextToMachine              = x.TextToMachine,
              SubObject                  = x.SubObject.To(),
@@ -498,7 +498,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
          => IsDefault(x) ?
            null : new ObjectDefinitionObjectInstructionType
            { 
-             ObjectUserID               = x.ObjectUserID.To(withPresence: false),
+             ObjectUserID               = x.ObjectUserID.To(required: false),
              ObjectName                 = x.ObjectName,
              ObjectModificationDate     = x.ObjectModificationDate.To(),
              ForestCertification        = x.ForestCertification.To(),
@@ -506,10 +506,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
              ObjectArea                 = x.ObjectArea,
              ObjectAreaSpecified        = x.ObjectAreaSpecified,
              LoggingOrganisation        = x.LoggingOrganisation.To(),
-             ForestOwner                = x.ForestOwner.To(withPresence: false),
+             ForestOwner                = x.ForestOwner.To(required: false),
              ContractNumber             = x.ContractNumber.To(),
              RealEstateIDObject         = x.RealEstateIDObject.To(),
-             AuditingOrganisation       = x.AuditingOrganisation.To(withPresence: false),
+             AuditingOrganisation       = x.AuditingOrganisation.To(required: false),
              Extension                  = x.Extension.To(),
              TextToMachine              = x.TextToMachine,
              SubObject                  = x.SubObject.To(),
@@ -533,10 +533,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
              ObjectArea                 = x.ObjectArea,
              ObjectAreaSpecified        = x.ObjectAreaSpecified,
              LoggingOrganisation        = x.LoggingOrganisation.To(),
-             ForestOwner                = x.ForestOwner.To(withPresence: false),
+             ForestOwner                = x.ForestOwner.To(required: false),
              ContractNumber             = x.ContractNumber.To(),
              RealEstateIDObject         = x.RealEstateIDObject.To<RealEstateIDObjectType>(),
-             AuditingOrganisation       = x.AuditingOrganisation.To(withPresence: false),
+             AuditingOrganisation       = x.AuditingOrganisation.To(required: false),
              Extension                  = x.Extension.To(),
              TextToMachine              = x.TextToMachine,
              SubObject                  = x.SubObject.To(),

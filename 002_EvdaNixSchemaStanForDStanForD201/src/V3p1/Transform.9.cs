@@ -12,19 +12,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             (DiameterSectionDefinitionObjectInstructionType)null;
 
         /// <summary>
-        /// This path passes createIfNull: false for both IDs, while the V4p0 path uses the generic
+        /// This path passes required: false for both IDs, while the V4p0 path uses the generic
         /// To&lt;UserIDType&gt;(). Keep the two apart. Input that IsDefault flags gives null.
         /// </summary>
         public static DiameterSectionDefinitionObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType x) =>
             x.IsDefault() ? (DiameterSectionDefinitionObjectInstructionType)null : new DiameterSectionDefinitionObjectInstructionType
             {
-                DiameterSectionUserID = x.DiameterSectionUserID.To(createIfNull: false),
+                DiameterSectionUserID = x.DiameterSectionUserID.To(required: false),
                 DiameterSectionName = x.DiameterSectionName,
                 MinimumDiameter = x.MinimumDiameter,
                 MinimumLength = x.MinimumLength,
                 DiameterSectionUsage = x.DiameterSectionUsage.To(),
                 DiameterSectionUsageSpecified = x.DiameterSectionUsageSpecified,
-                SpeciesGroupUserID = x.SpeciesGroupUserID.To(createIfNull: false),
+                SpeciesGroupUserID = x.SpeciesGroupUserID.To(required: false),
             };
 
         public static DiameterSectionDefinitionObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDiameterSectionDefinitionObjectInstructionType x) =>

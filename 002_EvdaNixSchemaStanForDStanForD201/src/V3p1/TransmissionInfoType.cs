@@ -68,10 +68,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
-
-        IUserIDType ITransmissionInfoType.TransmissionID { 
-get => this.TransmissionID; 
-            set => this.TransmissionID = value as UserIDType;
-        }
     }
 }

@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items {
             get => StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
-            set => Transform.To(value, x => x.Value);
+            set => this.Items = StanForD2010.Transform.To(value, x => x.Value);
         }
 
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1 {

@@ -5,11 +5,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineHarvestingQualityControlType : MachineWithHeadType {
+    public class MachineHarvestingQualityControlType : MachineWithHeadType, IMachineHarvestingQualityControlType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType {
         
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         
         private object[] itemsField;
+
+        ISpeciesGroupDefinitionWithDetailsAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }
+
+        IMachineHarvestingQualityControlItemType[] StanForD2010.IMachineHarvestingQualityControlType.Items { get => StanForD2010.Transform.As<IMachineHarvestingQualityControlItemType>(this.Items); set => this.Items = value; }
         
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
         public SpeciesGroupDefinitionWithDetailsAndKeyType[] SpeciesGroupDefinition {

@@ -26,6 +26,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Seller,
+        
+        /// <remarks/>
+        AKD,
+        
+        /// <remarks/>
+        Elmia,
+        
+        /// <remarks/>
+        AKDEnt,
+        
+        /// <remarks/>
+        ODling,
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        SingoScandinavia,
+        
+        /// <remarks/>
+        AlmunteBeteendeAB,
     }
     
     /// <remarks/>
@@ -36,6 +57,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         ha,
+        
+        /// <remarks/>
+        m2,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        cubicmetresperhectare,
     }
     
     /// <remarks/>
@@ -64,6 +94,45 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Skogforsk 2004, Scots pine")]
         Skogforsk2004Scotspine,
+        
+        /// <remarks/>
+        constant,
+        
+        /// <remarks/>
+        Isacsson,
+        
+        /// <remarks/>
+        bark_proportion,
+        
+        /// <remarks/>
+        bark_deduction_cm,
+        
+        /// <remarks/>
+        ExponentialFunction,
+        
+        /// <remarks/>
+        bark_deduction_percent,
+        
+        /// <remarks/>
+        NorwegianWeightedAverage,
+        
+        /// <remarks/>
+        Mathematical_Zacco_function,
+        
+        /// <remarks/>
+        Swedish_Stenberg_Pine_Birch,
+        
+        /// <remarks/>
+        Skogforsk_1995_Norway_Spruce,
+        
+        /// <remarks/>
+        barkTableOrFunctionReference,
+        
+        /// <remarks/>
+        timber_measurement_regulation,
+        
+        /// <remarks/>
+        proportion_of_the_diameter_under_bark,
     }
     
     /// <remarks/>
@@ -119,6 +188,66 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Only logs bucked manually allowed")]
         Onlylogsbuckedmanuallyallowed,
+        
+        /// <remarks/>
+        Max,
+        
+        /// <remarks/>
+        Mid,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        Item3,
+        
+        /// <remarks/>
+        MaxRip,
+        
+        /// <remarks/>
+        MidRip,
+        
+        /// <remarks/>
+        no_limitation,
+        
+        /// <remarks/>
+        ShortLogAtButt,
+        
+        /// <remarks/>
+        volumeRequired,
+        
+        /// <remarks/>
+        qualityRequired,
+        
+        /// <remarks/>
+        volumePreferred,
+        
+        /// <remarks/>
+        qualityPreferred,
+        
+        /// <remarks/>
+        limitation_next_log,
+        
+        /// <remarks/>
+        limitation_other_log,
+        
+        /// <remarks/>
+        limitation_current_log,
+        
+        /// <remarks/>
+        DistanceFromButtEndRelativeToGreatEnd,
+        
+        /// <remarks/>
+        FromButTPositionOfFirstLogRelativeToGreatEnd,
+        
+        /// <remarks/>
+        FromTopOfUnreservedTopmostLogRelativeToSmallEnd,
     }
     
     /// <remarks/>
@@ -130,6 +259,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Poikela 2007")]
         Poikela2007,
+        
+        /// <remarks/>
+        Finnish_CBook,
+        
+        /// <remarks/>
+        tomFillipsTon,
+        
+        /// <remarks/>
+        StanForD2010Swe,
+        
+        /// <remarks/>
+        SwedishFunctions,
     }
     
     /// <remarks/>
@@ -146,6 +287,42 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Both,
+        
+        /// <remarks/>
+        log,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        constant,
+        
+        /// <remarks/>
+        straight,
+        
+        /// <remarks/>
+        AbsoluteDiff,
+        
+        /// <remarks/>
+        RelativeRatio,
+        
+        /// <remarks/>
+        TapeOLinnBark,
+        
+        /// <remarks/>
+        HeightFunction,
+        
+        /// <remarks/>
+        PreCalculatedTable,
+        
+        /// <remarks/>
+        Swedish_Tapertable,
+        
+        /// <remarks/>
+        MathematicalFunction,
+        
+        /// <remarks/>
+        StanForD_2005_EfdCoefDLL,
     }
     
     /// <remarks/>
@@ -379,6 +556,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         WGS84,
+        
+        /// <remarks/>
+        EU89,
     }
     
     /// <remarks/>
@@ -420,6 +600,61 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Other manual")]
         Othermanual,
+        
+        /// <remarks/>
+        Undefined,
+        
+        /// <remarks/>
+        Length_class,
+        
+        /// <remarks/>
+        Top_log_dead_cell,
+        
+        /// <remarks/>
+        Top_log_grade_cut,
+        
+        /// <remarks/>
+        Butt_log_grade_cut,
+        
+        /// <remarks/>
+        Top_log_length_cut,
+        
+        /// <remarks/>
+        Top_log_diameter_cut,
+        
+        /// <remarks/>
+        Top_log_tolerance_cut,
+        
+        /// <remarks/>
+        Top_log_short_residual_inside_tolerance_cut,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public enum DataCategoryType {
+        
+        /// <remarks/>
+        @enum,
+        
+        /// <remarks/>
+        @string,
+        
+        /// <remarks/>
+        integer,
+        
+        /// <remarks/>
+        @decimal,
+        
+        /// <remarks/>
+        date,
+        
+        /// <remarks/>
+        boolean,
+        
+        /// <remarks/>
+        sequentialInteger,
     }
     
     /// <remarks/>
@@ -514,6 +749,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Over bark")]
         Overbark,
+        
+        /// <remarks/>
+        Outside,
     }
     
     /// <remarks/>
@@ -527,6 +765,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         DiameterClassAdjustment2,
+        
+        /// <remarks/>
+        UP,
+        
+        /// <remarks/>
+        DOWN,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        actualDiameter,
+        
+        /// <remarks/>
+        adjustedDiameter,
+        
+        /// <remarks/>
+        DiameterClassAdjustment_InformationOnly,
+        
+        /// <remarks/>
+        DiameterClassAdjustment_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -540,6 +802,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Midpoint,
+        
+        /// <remarks/>
+        Max,
+        
+        /// <remarks/>
+        List,
+        
+        /// <remarks/>
+        base10,
+        
+        /// <remarks/>
+        base16,
+        
+        /// <remarks/>
+        MEASURED,
+        
+        /// <remarks/>
+        limitationCategory,
+        
+        /// <remarks/>
+        simpleSortCategory,
+        
+        /// <remarks/>
+        DiameterClassCategory_TopDiameter,
+        
+        /// <remarks/>
+        DiameterClassCategory_SortingDiameter,
     }
     
     /// <remarks/>
@@ -556,6 +845,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Second,
+        
+        /// <remarks/>
+        Undefined,
     }
     
     /// <remarks/>
@@ -579,6 +871,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         mm,
+        
+        /// <remarks/>
+        cm,
+        
+        /// <remarks/>
+        Item1,
     }
     
     /// <remarks/>
@@ -594,6 +892,39 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume of logs")]
         Volumeoflogs,
+        
+        /// <remarks/>
+        NO,
+        
+        /// <remarks/>
+        Max,
+        
+        /// <remarks/>
+        List,
+        
+        /// <remarks/>
+        known,
+        
+        /// <remarks/>
+        standard,
+        
+        /// <remarks/>
+        mutuallyExclusive,
+        
+        /// <remarks/>
+        mutuallyInclusive,
+        
+        /// <remarks/>
+        limitationCategory,
+        
+        /// <remarks/>
+        simpleSortCategory,
+        
+        /// <remarks/>
+        DistributionCategory_InformationOnly,
+        
+        /// <remarks/>
+        DistributionCategory_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -636,6 +967,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         None,
+        
+        /// <remarks/>
+        Base64Binary,
     }
     
     /// <remarks/>
@@ -649,6 +983,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Ignore,
+        
+        /// <remarks/>
+        Append,
+        
+        /// <remarks/>
+        UpdateOrInsert,
     }
     
     /// <remarks/>
@@ -672,6 +1012,63 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Not known")]
         Notknown,
+        
+        /// <remarks/>
+        FFC,
+        
+        /// <remarks/>
+        NAT,
+        
+        /// <remarks/>
+        SFI,
+        
+        /// <remarks/>
+        ENVC,
+        
+        /// <remarks/>
+        VIOLA,
+        
+        /// <remarks/>
+        NEPCon,
+        
+        /// <remarks/>
+        FSC_CoC,
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        ISO14001,
+        
+        /// <remarks/>
+        PEFC_FSC,
+        
+        /// <remarks/>
+        undefined,
+        
+        /// <remarks/>
+        FSCCertified,
+        
+        /// <remarks/>
+        SAF__Program,
+        
+        /// <remarks/>
+        PEFCCertified,
+        
+        /// <remarks/>
+        PEFC_FSC_mixed,
+        
+        /// <remarks/>
+        Skogsstyrelsen,
+        
+        /// <remarks/>
+        FSCControlledWood,
+        
+        /// <remarks/>
+        NoObjectCertification,
+        
+        /// <remarks/>
+        OtherCertificationSystem,
     }
     
     /// <remarks/>
@@ -970,6 +1367,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         South,
+        
+        /// <remarks/>
+        N,
+        
+        /// <remarks/>
+        S,
+        
+        /// <remarks/>
+        EastOfGreenwich,
+        
+        /// <remarks/>
+        WestOfGreenwich,
     }
     
     /// <remarks/>
@@ -983,6 +1392,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         LengthClassAdjustment2,
+        
+        /// <remarks/>
+        UP,
+        
+        /// <remarks/>
+        DOWN,
+        
+        /// <remarks/>
+        EXACT,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        actualLength,
+        
+        /// <remarks/>
+        adjustedLength,
+        
+        /// <remarks/>
+        LengthClassAdjustment_InformationOnly,
+        
+        /// <remarks/>
+        LengthClassAdjustment_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -993,6 +1429,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         cm,
+        
+        /// <remarks/>
+        m,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Decimetre,
     }
     
     /// <remarks/>
@@ -1036,6 +1481,159 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume per cell (log size class) per product and tree species")]
         Volumepercelllogsizeclassperproductandtreespecies,
+        
+        /// <remarks/>
+        bend,
+        
+        /// <remarks/>
+        fork,
+        
+        /// <remarks/>
+        knot,
+        
+        /// <remarks/>
+        NONE,
+        
+        /// <remarks/>
+        Wane,
+        
+        /// <remarks/>
+        sweep,
+        
+        /// <remarks/>
+        damage,
+        
+        /// <remarks/>
+        hollow,
+        
+        /// <remarks/>
+        jamTop,
+        
+        /// <remarks/>
+        Between,
+        
+        /// <remarks/>
+        LNUMBER,
+        
+        /// <remarks/>
+        LVOLUME,
+        
+        /// <remarks/>
+        TOTALNO,
+        
+        /// <remarks/>
+        Diameter,
+        
+        /// <remarks/>
+        NotToTop,
+        
+        /// <remarks/>
+        PIECESNO,
+        
+        /// <remarks/>
+        holeSome,
+        
+        /// <remarks/>
+        NotToButt,
+        
+        /// <remarks/>
+        holesMore,
+        
+        /// <remarks/>
+        MissingLog,
+        
+        /// <remarks/>
+        TOTALALOUD,
+        
+        /// <remarks/>
+        MultiTarget,
+        
+        /// <remarks/>
+        PIECESALOUD,
+        
+        /// <remarks/>
+        TOTAL_PIECE,
+        
+        /// <remarks/>
+        TOTAL_VOLUME,
+        
+        /// <remarks/>
+        damageToZone,
+        
+        /// <remarks/>
+        decayEyeCheck,
+        
+        /// <remarks/>
+        DiameterCoarse,
+        
+        /// <remarks/>
+        PER_CELL_PIECE,
+        
+        /// <remarks/>
+        grainDeviation,
+        
+        /// <remarks/>
+        PER_CELL_VOLUME,
+        
+        /// <remarks/>
+        propertyOptionA,
+        
+        /// <remarks/>
+        propertyOptionB,
+        
+        /// <remarks/>
+        propertyOptionC,
+        
+        /// <remarks/>
+        propertyPartial,
+        
+        /// <remarks/>
+        ReducionPerMetre,
+        
+        /// <remarks/>
+        LENGTHCLASSNUMBER,
+        
+        /// <remarks/>
+        LENGTHCLASSVOLUME,
+        
+        /// <remarks/>
+        BuckBeyondStumpUpper,
+        
+        /// <remarks/>
+        LimitationCategory_Rot,
+        
+        /// <remarks/>
+        PER_LENGTH_CLASS_PIECE,
+        
+        /// <remarks/>
+        damageInExtractionZone,
+        
+        /// <remarks/>
+        PER_LENGTH_CLASS_VOLUME,
+        
+        /// <remarks/>
+        LimitationCategory_Crook,
+        
+        /// <remarks/>
+        LimitationCategory_Taper,
+        
+        /// <remarks/>
+        PER_DIAMETER_CLASS_PIECE,
+        
+        /// <remarks/>
+        LimitationCategory_Defect,
+        
+        /// <remarks/>
+        PER_DIAMETER_CLASS_VOLUME,
+        
+        /// <remarks/>
+        LimitationCategory_Ovality,
+        
+        /// <remarks/>
+        LimitationCategory_FreeZone,
+        
+        /// <remarks/>
+        decayOccurrenceDepthDistance,
     }
     
     /// <remarks/>
@@ -1055,6 +1653,54 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs including manual bucking of logs")]
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
+        
+        /// <remarks/>
+        Up,
+        
+        /// <remarks/>
+        Down,
+        
+        /// <remarks/>
+        HIDE,
+        
+        /// <remarks/>
+        NONE,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        Diameter,
+        
+        /// <remarks/>
+        DownOrUp,
+        
+        /// <remarks/>
+        preferred,
+        
+        /// <remarks/>
+        Reduction,
+        
+        /// <remarks/>
+        indifferent,
+        
+        /// <remarks/>
+        notAccepted,
+        
+        /// <remarks/>
+        STOPPRODUCTION,
+        
+        /// <remarks/>
+        InformationOnly,
+        
+        /// <remarks/>
+        STOP_PRODUCTION_AND_SET_ZERO,
     }
     
     /// <remarks/>
@@ -1239,6 +1885,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
         MidHKSub,
+        
+        /// <remarks/>
+        RootEnd_Overbark,
+        
+        /// <remarks/>
+        TopEnd_Underbark,
     }
     
     /// <remarks/>
@@ -1255,6 +1907,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Auditor,
+        
+        /// <remarks/>
+        Measured,
     }
     
     /// <remarks/>
@@ -1278,6 +1933,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         m3subEstimated,
+        
+        /// <remarks/>
+        DbEstimatedVolume_Overbark,
+        
+        /// <remarks/>
+        ProductivityMeasure_Overbark,
+        
+        /// <remarks/>
+        ProductivityMeasure_Underbark,
     }
     
     /// <remarks/>
@@ -1291,6 +1955,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         West,
+        
+        /// <remarks/>
+        E,
+        
+        /// <remarks/>
+        W,
+        
+        /// <remarks/>
+        NorthOfEquator,
+        
+        /// <remarks/>
+        SouthOfEquator,
     }
     
     /// <remarks/>
@@ -1313,6 +1989,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Other,
+        
+        /// <remarks/>
+        Site,
+        
+        /// <remarks/>
+        Bundler,
+        
+        /// <remarks/>
+        Traveller,
     }
     
     /// <remarks/>
@@ -1414,6 +2099,84 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         udi,
+        
+        /// <remarks/>
+        PLAN,
+        
+        /// <remarks/>
+        PINSTR,
+        
+        /// <remarks/>
+        Update,
+        
+        /// <remarks/>
+        ENVELOPE,
+        
+        /// <remarks/>
+        OBJECTINFO,
+        
+        /// <remarks/>
+        INSTRUCTION,
+        
+        /// <remarks/>
+        DirectDialog,
+        
+        /// <remarks/>
+        FORWARDERINFO,
+        
+        /// <remarks/>
+        OBJECTIVEINFO,
+        
+        /// <remarks/>
+        FELLEDTREEINFO,
+        
+        /// <remarks/>
+        OBJECTIVERESULT,
+        
+        /// <remarks/>
+        TRUCKPRODUCTION,
+        
+        /// <remarks/>
+        FORWARDERQUALITY,
+        
+        /// <remarks/>
+        HARVESTERQUALITY,
+        
+        /// <remarks/>
+        MONITORINGACTIVE,
+        
+        /// <remarks/>
+        SPECIFICATIONINFO,
+        
+        /// <remarks/>
+        OBJECT_INSTRUCTION,
+        
+        /// <remarks/>
+        ProductInstruction,
+        
+        /// <remarks/>
+        StanForDDataReport,
+        
+        /// <remarks/>
+        FORWARDERPRODUCTION,
+        
+        /// <remarks/>
+        HARVESTERPRODUCTION,
+        
+        /// <remarks/>
+        ProductInstructions,
+        
+        /// <remarks/>
+        ForwardForestOwnerBank,
+        
+        /// <remarks/>
+        StandObjectInstruction,
+        
+        /// <remarks/>
+        SpeciesGroupInstruction,
+        
+        /// <remarks/>
+        MESSAGE_OBJECT_INSTRUCTION,
     }
     
     /// <remarks/>
@@ -1543,6 +2306,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         MultiTreeFelling,
+        
+        /// <remarks/>
+        Single_tree_processed,
     }
     
     /// <remarks/>
@@ -1559,6 +2325,60 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Buckbuttlogonly,
+        
+        /// <remarks/>
+        RB,
+        
+        /// <remarks/>
+        NOTRB,
+        
+        /// <remarks/>
+        Alltid,
+        
+        /// <remarks/>
+        Felled,
+        
+        /// <remarks/>
+        standing,
+        
+        /// <remarks/>
+        harvested,
+        
+        /// <remarks/>
+        ParkedLog,
+        
+        /// <remarks/>
+        OnTheStump,
+        
+        /// <remarks/>
+        transportation,
+        
+        /// <remarks/>
+        BUCKALLOCATION,
+        
+        /// <remarks/>
+        Aldrig_rotändan,
+        
+        /// <remarks/>
+        Endast_på_rotändan,
+        
+        /// <remarks/>
+        conditionWithTotBark,
+        
+        /// <remarks/>
+        conditionWithoutBark,
+        
+        /// <remarks/>
+        conditionWithSpiteBark,
+        
+        /// <remarks/>
+        ProductCondition_InformationOnly,
+        
+        /// <remarks/>
+        ProductCondition_MarkingRequired,
+        
+        /// <remarks/>
+        ProductCondition_ManualMarkingRequired,
     }
     
     /// <remarks/>
@@ -1648,6 +2468,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Cranetippositionwhenfellingthetree,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        Right,
     }
     
     /// <remarks/>
@@ -1790,6 +2616,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Measureddiameterroundeddownwardstocm,
+        
+        /// <remarks/>
+        UP,
+        
+        /// <remarks/>
+        DOWN,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Shigaki,
+        
+        /// <remarks/>
+        actualDiameter,
+        
+        /// <remarks/>
+        adjustedDiameter,
+        
+        /// <remarks/>
+        VolumeDiameterAdjustment_InformationOnly,
+        
+        /// <remarks/>
+        VolumeDiameterAdjustment_ValueForPriceCalculations,
     }
     
     /// <remarks/>
@@ -1812,6 +2665,90 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         CalculatedEstonianmid,
+        
+        /// <remarks/>
+        Max,
+        
+        /// <remarks/>
+        Med,
+        
+        /// <remarks/>
+        Min,
+        
+        /// <remarks/>
+        List,
+        
+        /// <remarks/>
+        M3TO,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        Item3,
+        
+        /// <remarks/>
+        Item4,
+        
+        /// <remarks/>
+        M3S_U,
+        
+        /// <remarks/>
+        M3S_HM,
+        
+        /// <remarks/>
+        Finnish,
+        
+        /// <remarks/>
+        Item2cm,
+        
+        /// <remarks/>
+        M3S_MID,
+        
+        /// <remarks/>
+        Swedish,
+        
+        /// <remarks/>
+        Item10cm,
+        
+        /// <remarks/>
+        Item10mm,
+        
+        /// <remarks/>
+        Item16th,
+        
+        /// <remarks/>
+        Item1inch,
+        
+        /// <remarks/>
+        NO_PERFUNC,
+        
+        /// <remarks/>
+        EstonianVolumeFunction,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_Volume,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_Diameter,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_BasalArea,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_Perimeter,
+        
+        /// <remarks/>
+        VolumeDiameterCategory_SquaredCircles,
     }
     
     /// <remarks/>
@@ -1831,6 +2768,54 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Roundedtonearestmiddm,
+        
+        /// <remarks/>
+        dm,
+        
+        /// <remarks/>
+        mm,
+        
+        /// <remarks/>
+        Min,
+        
+        /// <remarks/>
+        foot,
+        
+        /// <remarks/>
+        List,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        meter,
+        
+        /// <remarks/>
+        Undefined,
+        
+        /// <remarks/>
+        Alternative,
+        
+        /// <remarks/>
+        exactLength,
+        
+        /// <remarks/>
+        firstAccepted,
+        
+        /// <remarks/>
+        nextPriceClass,
+        
+        /// <remarks/>
+        nextOverrunCategory,
+        
+        /// <remarks/>
+        VolumeLengthCategory_Metering,
+        
+        /// <remarks/>
+        VolumeLengthCategory_LogLength,
+        
+        /// <remarks/>
+        VolumeLengthCategory_PieceAmount,
     }
     
     /// <remarks/>
@@ -1841,6 +2826,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         m3,
+        
+        /// <remarks/>
+        m3sob,
+        
+        /// <remarks/>
+        m3sub,
+        
+        /// <remarks/>
+        Item1,
     }
     
     /// <remarks/>
@@ -1851,5 +2845,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         kg,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        tonnes,
     }
 }

@@ -134,7 +134,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items
         {
             get => Items.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>();  
-            set => Items = Transform.To(value, x => x.Value);
+            set => Items = StanForD2010.Transform.To(value, x => x.Value);
         }
 
         EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items1

@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class IndividualShortDownTimeType : ShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.V3p2.IIndividualShortDownTimeType, IIndividualShortDownTimeType
+    public partial class IndividualShortDownTimeType : ShortDownTimeType, IIndividualShortDownTimeType
     {
     
         private System.DateTime monitoringStartTimeField;

@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     }
     
     /// <remarks/>
-    public interface IFrequencyShortDownTimesType : EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType {
+    public interface IFrequencyShortDownTimesType : EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType, IShortDownTimeType {
         
         /// <remarks/>
         System.DateTime CombinedEndTime {get;set;}
@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     }
     
     /// <remarks/>
-    public interface IIndividualShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+    public interface IIndividualShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualShortDownTimeType, IShortDownTimeType {
     }
     
     /// <remarks/>
@@ -76,16 +76,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     }
     
     /// <remarks/>
-    public interface IShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
-        
-        /// <remarks/>
-        string ObjectKey {get;set;}
-        
-        /// <remarks/>
-        string OperatorKey {get;set;}
-        
-        /// <remarks/>
-        string SubObjectKey {get;set;}
+    public interface IShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IShortDownTimeType, V2p1.IShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
     }
     
     /// <remarks/>
@@ -152,7 +143,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     }
     
     /// <remarks/>
-    public interface IStemType : EvdaNix.Schema.StanForD.StanForD2010.IStemType {
+    public interface IStemType : EvdaNix.Schema.StanForD.StanForD2010.IStemType, IStemBase {
     }
     
     /// <remarks/>

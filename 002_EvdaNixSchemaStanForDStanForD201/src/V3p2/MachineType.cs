@@ -95,7 +95,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             BaseMachineManufacturerID = StanForD2010.Transform.To(x.BaseMachineManufacturerID);
         }
 
-        public MachineType(IMachineType x) {
+        public MachineType(V3p3.IMachineType x) {
             MachineKey = x.MachineKey;
             MachineUserID = Transform.To(x.MachineUserID, false);
             MachineOwnerID = x.MachineOwnerID;

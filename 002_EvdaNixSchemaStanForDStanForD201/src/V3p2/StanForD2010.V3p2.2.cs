@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectGeographicalInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectGeographicalInstructionType : object, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType, IMessageHeaderType {
+    public class ObjectGeographicalInstructionType : object, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType {
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ObjectGeographicalInstruction_V3p2.xsd";
         private MessageHeaderType objectGeographicalInstructionHeaderField;
@@ -172,7 +172,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("HarvestingQualityControl", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class HarvestingQualityControlType : object, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType, IMessageHeaderType {
+    public partial class HarvestingQualityControlType : Serializer<HarvestingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, IHarvestingQualityControlType, IHasExtension, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType {
         
         private MessageHeaderType harvestingQualityControlHeaderField;
         
@@ -339,7 +339,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ForwardingQualityControl", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ForwardingQualityControlType : object, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType, IMessageHeaderType {
+    public class ForwardingQualityControlType : object, System.ComponentModel.INotifyPropertyChanged, IUnitHeaderType {
         
         private MessageHeaderType forwardingQualityControlHeaderField;
         

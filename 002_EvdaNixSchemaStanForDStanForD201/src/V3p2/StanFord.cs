@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class SpeciesGroupDefinitionOperationalMonitoringType : CommonSpeciesGroupDefinitionType
+    public partial class SpeciesGroupDefinitionOperationalMonitoringType : CommonSpeciesGroupDefinitionType
     {
 
         private DBHHeightType dBHHeightField;

@@ -49,7 +49,7 @@ public static partial class Transform
 }
 public static partial class Transform
 {
-    public static StemVolumeType[] To(this IStemVolumeType[] xs) => To<IStemVolumeType, StemVolumeType>(xs, x => To(x));
+    public static StemVolumeType[] To(this IStemVolumeType[] xs) => StanForD2010.Transform.To<IStemVolumeType, StemVolumeType>(xs, x => To(x));
     public static StemVolumeType To(this IStemVolumeType x)
         => (IsDefault(x))? null: new StemVolumeType
         {
@@ -89,7 +89,7 @@ public static partial class Transform
             diameterPositionCaliper = StanForD2010.Transform.To(x.diameterPositionCaliper),
             Value = x.Value,
         };
-    public static ControlLogDiameterType[] To(this IControlLogDiameterType[] xs) => To<IControlLogDiameterType, ControlLogDiameterType>(xs, x => To(x));
+    public static ControlLogDiameterType[] To(this IControlLogDiameterType[] xs) => StanForD2010.Transform.To<IControlLogDiameterType, ControlLogDiameterType>(xs, x => To(x));
     public static ControlMeasurementDefinitionType To(this IControlMeasurementDefinitionType x)
         => x switch
         {
@@ -121,7 +121,7 @@ public static partial class Transform
             logMeasurementCategory = To(x.logMeasurementCategory),
 #endif
         };
-    public static ControlMeasurementDefinitionType[] To(this IControlMeasurementDefinitionType[] xs) => To<IControlMeasurementDefinitionType, ControlMeasurementDefinitionType>(xs, x => To(x));
+    public static ControlMeasurementDefinitionType[] To(this IControlMeasurementDefinitionType[] xs) => StanForD2010.Transform.To<IControlMeasurementDefinitionType, ControlMeasurementDefinitionType>(xs, x => To(x));
     public static ControlStemSettingsType To(this IControlStemSettingsType x)
         => x switch
         {
@@ -179,7 +179,7 @@ public static partial class Transform
             ProcessingCategory = To(x.ProcessingCategory),
 #endif
         };
-    public static ControlStemSettingsType[] To(this IControlStemSettingsType[] xS) => To<IControlStemSettingsType, ControlStemSettingsType>(xS, x => To(x));
+    public static ControlStemSettingsType[] To(this IControlStemSettingsType[] xS) => StanForD2010.Transform.To<IControlStemSettingsType, ControlStemSettingsType>(xS, x => To(x));
     public static ControlValuesType To(this IControlValuesType x, IModificationDateType modificationDate = null)
         => x switch
         {
@@ -218,7 +218,7 @@ public static partial class Transform
             diameterCalibrationPosition = x.diameterCalibrationPosition,
             Value = x.Value,
         };
-    public static DiameterCalibrationAdjustmentType[] To(this IDiameterCalibrationAdjustmentType[] xs) => To<IDiameterCalibrationAdjustmentType, DiameterCalibrationAdjustmentType>(xs, x => To(x));
+    public static DiameterCalibrationAdjustmentType[] To(this IDiameterCalibrationAdjustmentType[] xs) => StanForD2010.Transform.To<IDiameterCalibrationAdjustmentType, DiameterCalibrationAdjustmentType>(xs, x => To(x));
     public static DiameterCalibrationType To(this IDiameterCalibrationType x)
         => x switch
         {
@@ -254,7 +254,7 @@ public static partial class Transform
             DiameterCalibrationDescription = x.DiameterCalibrationDescription,
             DiameterCalibrationAdjustment = To(x.DiameterCalibrationAdjustment),
         };
-    public static DiameterCalibrationType[] To(this IDiameterCalibrationType[] xs) => To<IDiameterCalibrationType, DiameterCalibrationType>(xs, x => To(x));
+    public static DiameterCalibrationType[] To(this IDiameterCalibrationType[] xs) => StanForD2010.Transform.To<IDiameterCalibrationType, DiameterCalibrationType>(xs, x => To(x));
     public static HarvestingQualityControlType To(this IHarvestingQualityControlType x)
         => (IsDefault(x))? null: new HarvestingQualityControlType
         {
@@ -268,14 +268,14 @@ public static partial class Transform
             lengthCalibrationPosition = x.lengthCalibrationPosition,
             Value = x.Value,
         };
-    public static LengthCalibrationAdjustmentButtLogType[] To(this ILengthCalibrationAdjustmentButtLogType[] xs) => To<ILengthCalibrationAdjustmentButtLogType, LengthCalibrationAdjustmentButtLogType>(xs, x => To(x));
+    public static LengthCalibrationAdjustmentButtLogType[] To(this ILengthCalibrationAdjustmentButtLogType[] xs) => StanForD2010.Transform.To<ILengthCalibrationAdjustmentButtLogType, LengthCalibrationAdjustmentButtLogType>(xs, x => To(x));
     public static LengthCalibrationAdjustmentType To(this ILengthCalibrationAdjustmentType x)
         => (IsDefault(x))? null: new LengthCalibrationAdjustmentType
         {
             lengthCalibrationPosition = x.lengthCalibrationPosition,
             Value = x.Value,
         };
-    public static LengthCalibrationAdjustmentType[] To(this ILengthCalibrationAdjustmentType[] xs) => To<ILengthCalibrationAdjustmentType, LengthCalibrationAdjustmentType>(xs, x => To(x));
+    public static LengthCalibrationAdjustmentType[] To(this ILengthCalibrationAdjustmentType[] xs) => StanForD2010.Transform.To<ILengthCalibrationAdjustmentType, LengthCalibrationAdjustmentType>(xs, x => To(x));
     public static LengthCalibrationType To(this ILengthCalibrationType x)
         => x switch
         {
@@ -313,7 +313,7 @@ public static partial class Transform
             LengthCalibrationAdjustment = To(x.LengthCalibrationAdjustment),
             LengthCalibrationAdjustmentButtLog = To(x.LengthCalibrationAdjustmentButtLog),
         };
-    public static LengthCalibrationType[] To(this ILengthCalibrationType[] xs) => To<ILengthCalibrationType, LengthCalibrationType>(xs, x => To(x));
+    public static LengthCalibrationType[] To(this ILengthCalibrationType[] xs) => StanForD2010.Transform.To<ILengthCalibrationType, LengthCalibrationType>(xs, x => To(x));
     public static LogDiameterHarvestingQualityControlType To(this ILogDiameterHarvestingQualityControlType x)
         => (IsDefault(x))? null: new LogDiameterHarvestingQualityControlType
         {
@@ -325,7 +325,7 @@ public static partial class Transform
 #endif
             Value = x.Value,
         };
-    public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) => To<ILogDiameterHarvestingQualityControlType, LogDiameterHarvestingQualityControlType>(xs, x => To(x));
+    public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) => StanForD2010.Transform.To<ILogDiameterHarvestingQualityControlType, LogDiameterHarvestingQualityControlType>(xs, x => To(x));
     public static LogHarvestingQualityControlType To(this ILogHarvestingQualityControlType x)
         => x switch
         {
@@ -379,7 +379,7 @@ public static partial class Transform
             LogLengthClass = x.LogLengthClass,
             LogDiameterClass = x.LogDiameterClass,
         };
-    public static LogHarvestingQualityControlType[] To(this ILogHarvestingQualityControlType[] xs) => To<ILogHarvestingQualityControlType, LogHarvestingQualityControlType>(xs, x => To(x));
+    public static LogHarvestingQualityControlType[] To(this ILogHarvestingQualityControlType[] xs) => StanForD2010.Transform.To<ILogHarvestingQualityControlType, LogHarvestingQualityControlType>(xs, x => To(x));
     public static LogMeasurementHarvestingQualityControlType To(this ILogMeasurementHarvestingQualityControlType x)
         => x switch
         {
@@ -409,5 +409,5 @@ public static partial class Transform
             logMeasurementCategory = To(x.logMeasurementCategory),
 #endif
         };
-    public static LogMeasurementHarvestingQualityControlType[] To(this ILogMeasurementHarvestingQualityControlType[] xs) => To<ILogMeasurementHarvestingQualityControlType, LogMeasurementHarvestingQualityControlType>(xs, x => To(x));
+    public static LogMeasurementHarvestingQualityControlType[] To(this ILogMeasurementHarvestingQualityControlType[] xs) => StanForD2010.Transform.To<ILogMeasurementHarvestingQualityControlType, LogMeasurementHarvestingQualityControlType>(xs, x => To(x));
 }

@@ -45,14 +45,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 new MachineHarvestingQualityControlType
                 {
                     MachineKey = x.MachineKey,
-                    MachineUserID = x.MachineUserID.To(isDefault: false),
+                    MachineUserID = x.MachineUserID.To(required: false),
                     MachineOwnerID = x.MachineOwnerID,
                     MachineApplicationVersion = x.MachineApplicationVersion,
                     MachineBaseManufacturer = x.MachineBaseManufacturer,
                     MachineBaseModel = x.MachineBaseModel.To(),
                     RegistrationNumber = x.RegistrationNumber,
-                    MachineOwner = x.MachineOwner.To(isMachineOwner: true),
-                    LoggingContractor = x.LoggingContractor.To(isMachineOwner: true),
+                    MachineOwner = x.MachineOwner.To(required: true),
+                    LoggingContractor = x.LoggingContractor.To(required: true),
                     OperatorDefinition = x.OperatorDefinition.To(),
                     Extension = x.Extension.To(),
                     machineCategory = x.machineCategory.To(),
@@ -72,14 +72,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 new MachineHarvestingQualityControlType
                 {
                     MachineKey = x.MachineKey,
-                    MachineUserID = x.MachineUserID.To(isDefault: false),
+                    MachineUserID = x.MachineUserID.To(required: false),
                     MachineOwnerID = x.MachineOwnerID,
                     MachineApplicationVersion = x.MachineApplicationVersion,
                     MachineBaseManufacturer = x.MachineBaseManufacturer,
                     MachineBaseModel = x.MachineBaseModel.To(),
                     RegistrationNumber = x.RegistrationNumber,
-                    MachineOwner = x.MachineOwner.To(isMachineOwner: true),
-                    LoggingContractor = x.LoggingContractor.To(isMachineOwner: true),
+                    MachineOwner = x.MachineOwner.To(required: true),
+                    LoggingContractor = x.LoggingContractor.To(required: true),
                     OperatorDefinition = x.OperatorDefinition.To(),
                     Extension = x.Extension.To(),
                     machineCategory = x.machineCategory.To(),
@@ -100,14 +100,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 new MachineHarvestingQualityControlType
                     {
                         MachineKey = x.MachineKey,
-                        MachineUserID = x.MachineUserID.To(isDefault: false),
+                        MachineUserID = x.MachineUserID.To(required: false),
                         MachineOwnerID = x.MachineOwnerID,
                         MachineApplicationVersion = x.MachineApplicationVersion,
                         MachineBaseManufacturer = x.MachineBaseManufacturer,
                         MachineBaseModel = x.MachineBaseModel.To(),
                         RegistrationNumber = x.RegistrationNumber,
-                        MachineOwner = x.MachineOwner.To(isMachineOwner: true),
-                        LoggingContractor = x.LoggingContractor.To(isMachineOwner: true),
+                        MachineOwner = x.MachineOwner.To(required: true),
+                        LoggingContractor = x.LoggingContractor.To(required: true),
                         OperatorDefinition = x.OperatorDefinition.To(),
                         Extension = x.Extension.To(),
                         machineCategory = x.machineCategory.To(),
@@ -127,14 +127,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 new MachineHarvestingQualityControlType
                     {
                         MachineKey = x.MachineKey,
-                        MachineUserID = x.MachineUserID.To(isDefault: false),
+                        MachineUserID = x.MachineUserID.To(required: false),
                         MachineOwnerID = x.MachineOwnerID,
                         MachineApplicationVersion = x.MachineApplicationVersion,
                         MachineBaseManufacturer = x.MachineBaseManufacturer,
                         MachineBaseModel = x.MachineBaseModel.To(),
                         RegistrationNumber = x.RegistrationNumber,
-                        MachineOwner = x.MachineOwner.To(isMachineOwner: true),
-                        LoggingContractor = x.LoggingContractor.To(isMachineOwner: true),
+                        MachineOwner = x.MachineOwner.To(required: true),
+                        LoggingContractor = x.LoggingContractor.To(required: true),
                         OperatorDefinition = x.OperatorDefinition.To(),
                         Extension = x.Extension.To(),
                         machineCategory = x.machineCategory.To(),
@@ -163,8 +163,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                         MachineBaseManufacturer = x.MachineBaseManufacturer,
                         MachineBaseModel = x.MachineBaseModel.To(),
                         RegistrationNumber = x.RegistrationNumber,
-                        MachineOwner = x.MachineOwner.To(isMachineOwner: true),
-                        LoggingContractor = x.LoggingContractor.To(isMachineOwner: true),
+                        MachineOwner = x.MachineOwner.To(required: true),
+                        LoggingContractor = x.LoggingContractor.To(required: true),
                         OperatorDefinition = x.OperatorDefinition.To(),
                         Extension = x.Extension.To(),
                         machineCategory = x.machineCategory.To(),
@@ -292,7 +292,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 {
                     ProductName = x.ProductName,
                     ModificationDate = x.ModificationDate.To(),
-                    ProductBuyer = x.ProductBuyer.To(isMachineOwner: false),
+                    ProductBuyer = x.ProductBuyer.To(required: false),
                     LoggingOrganisation = x.LoggingOrganisation.To(),
                     ProductDestination = x.ProductDestination.To(),
                     ProductGroupName = x.ProductGroupName,
@@ -301,7 +301,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                     DiameterDefinition = x.DiameterDefinition.To(),
                     LengthDefinition = x.LengthDefinition.To(),
                     PriceDefinition = x.PriceDefinition.To(),
-                    ProductUserID = x.ProductUserID.To(isDefault: false),
+                    ProductUserID = x.ProductUserID.To(required: false),
                     SpeciesGroupKey = x.SpeciesGroupKey,
                     ProductInfo = x.ProductInfo.To<InfoType>(),
                     ProductVersion = x.ProductVersion.To<VersionType>()
@@ -309,7 +309,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 : null;
 
         /// <summary>
-        /// ProductBuyer is converted with isMachineOwner: false, while the machine owner and the
+        /// ProductBuyer is converted with required: false, while the machine owner and the
         /// logging contractor use true. Keep that flag as it is when copying these mappings between
         /// versions.
         /// </summary>
@@ -319,7 +319,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 {
                     ProductName = x.ProductName,
                     ModificationDate = x.ModificationDate.To(),
-                    ProductBuyer = x.ProductBuyer.To(isMachineOwner: false),
+                    ProductBuyer = x.ProductBuyer.To(required: false),
                     LoggingOrganisation = x.LoggingOrganisation.To(),
                     ProductDestination = x.ProductDestination.To(),
                     ProductGroupName = x.ProductGroupName,
@@ -328,7 +328,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                     DiameterDefinition = x.DiameterDefinition.To(),
                     LengthDefinition = x.LengthDefinition.To(),
                     PriceDefinition = x.PriceDefinition.To(),
-                    ProductUserID = x.ProductUserID.To(isDefault: false),
+                    ProductUserID = x.ProductUserID.To(required: false),
                     SpeciesGroupKey = x.SpeciesGroupKey,
                     ProductInfo = x.ProductInfo.To(),
                     ProductVersion = x.ProductVersion.To(),
@@ -346,7 +346,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 {
                     ProductName = x.ProductName,
                     ModificationDate = x.ModificationDate.To(),
-                    ProductBuyer = x.ProductBuyer.To(isMachineOwner: false),
+                    ProductBuyer = x.ProductBuyer.To(required: false),
                     LoggingOrganisation = x.LoggingOrganisation.To(),
                     ProductDestination = x.ProductDestination.To(),
                     ProductGroupName = x.ProductGroupName,
@@ -355,7 +355,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                     DiameterDefinition = x.DiameterDefinition.To(),
                     LengthDefinition = x.LengthDefinition.To(),
                     PriceDefinition = x.PriceDefinition.To(),
-                    ProductUserID = x.ProductUserID.To(isDefault: false),
+                    ProductUserID = x.ProductUserID.To(required: false),
                     SpeciesGroupKey = x.SpeciesGroupKey,
                     ProductInfo = x.ProductInfo.To(),
                     ProductVersion = x.ProductVersion.To(),
@@ -375,7 +375,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 {
                     ProductName = x.ProductName,
                     ModificationDate = x.ModificationDate.To(),
-                    ProductBuyer = x.ProductBuyer.To(isMachineOwner: false),
+                    ProductBuyer = x.ProductBuyer.To(required: false),
                     LoggingOrganisation = x.LoggingOrganisation.To(),
                     ProductDestination = x.ProductDestination.To(),
                     ProductGroupName = x.ProductGroupName,

@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// overload so mixed versions in one array each map correctly.
         /// </summary>
         public static ProductDefinitionMachineTotalHarvestedProductionType[] To
-            (this IProductDefinitionMachineTotalHarvestedProductionType[] xs) => To<IProductDefinitionMachineTotalHarvestedProductionType
+            (this IProductDefinitionMachineTotalHarvestedProductionType[] xs) => StanForD2010.Transform.To<IProductDefinitionMachineTotalHarvestedProductionType
                                                                                  , ProductDefinitionMachineTotalHarvestedProductionType>(xs, x => To(x));
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Element-wise conversion. Each element goes through the version dispatch above.
         /// </summary>
         public static TotalLogsType[] To(this ITotalLogsType[] xs) =>
-            To<ITotalLogsType, TotalLogsType>(xs, x => To(x));
+            StanForD2010.Transform.To<ITotalLogsType, TotalLogsType>(xs, x => To(x));
 
         /// <summary>
         /// The category is converted to the target enum type. The volume value is copied unchanged.
@@ -278,7 +278,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Element-wise conversion of stem volume entries.
         /// </summary>
         public static TotalStemVolumeType[] To(this ITotalStemVolumeType[] xs) =>
-            To<ITotalStemVolumeType, TotalStemVolumeType>(xs, x => To(x));
+            StanForD2010.Transform.To<ITotalStemVolumeType, TotalStemVolumeType>(xs, x => To(x));
 
         public static TotalProductVolumeType To(this ITotalProductVolumeType x) =>
             IsDefault(x) ? null : new TotalProductVolumeType
@@ -290,7 +290,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Element-wise conversion of product volume entries.
         /// </summary>
         public static TotalProductVolumeType[] To(this ITotalProductVolumeType[] xs) =>
-            To<ITotalProductVolumeType, TotalProductVolumeType>(xs, x => To(x));
+            StanForD2010.Transform.To<ITotalProductVolumeType, TotalProductVolumeType>(xs, x => To(x));
 
         /// <summary>
         /// V2p1 keys are copied directly. SubObjectKey is taken as is, with no specified flag to
@@ -334,7 +334,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Element-wise conversion of totals, each dispatched by version.
         /// </summary>
         public static TotalType[] To(this ITotalType[] xs) =>
-            To<ITotalType, TotalType>(xs, x => To(x));
+            StanForD2010.Transform.To<ITotalType, TotalType>(xs, x => To(x));
 
         /// <summary>
         /// Maps a target wrapper type to a factory that builds it from a plain string by setting

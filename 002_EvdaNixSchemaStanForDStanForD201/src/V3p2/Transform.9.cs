@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// default. Some fields changed names between releases: the attachment manufacturer and
         /// model fill the head fields. DiameterSectionDefinition has no source field of its own and
         /// is derived from ObjectDefinition, which is then converted separately with no
-        /// modification date. Owner and contractor use wrapUp: true, while product buyers and
+        /// modification date. Owner and contractor use required: true, while product buyers and
         /// product user IDs elsewhere use false.
         /// </summary>
         public static MachineHarvestedProductionType To(this stdData2010v4p0.IMachineHarvestedProductionType x)
@@ -28,8 +28,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 MachineBaseManufacturer = x.MachineBaseManufacturer,
                 MachineBaseModel = x.MachineBaseModel.To(),
                 RegistrationNumber = x.RegistrationNumber,
-                MachineOwner = x.MachineOwner.To(wrapUp: true),
-                LoggingContractor = x.LoggingContractor.To(wrapUp: true),
+                MachineOwner = x.MachineOwner.To(required: true),
+                LoggingContractor = x.LoggingContractor.To(required: true),
                 OperatorDefinition = x.OperatorDefinition.To(),
                 Extension = x.Extension.To(),
                 machineCategory = x.machineCategory.To(),
@@ -161,7 +161,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
-                ProductBuyer = x.ProductBuyer.To(wrapUp:false),
+                ProductBuyer = x.ProductBuyer.To(required:false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -181,7 +181,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 LimitationDefinition = x.LimitationDefinition.To(),
                 ProductMatrixes = x.ProductMatrixes.To(),
                 LongLogButtHeight = x.LongLogButtHeight,
-                ProductUserID = x.ProductUserID.To(wrapUp: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
                 ProductInfo = x.ProductInfo.To<InfoType>(),
                 ProductVersion = x.ProductVersion.To<VersionType>(),
@@ -196,7 +196,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
-                ProductBuyer = x.ProductBuyer.To(wrapUp: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -216,7 +216,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 LimitationDefinition = x.LimitationDefinition.To(),
                 ProductMatrixes = x.ProductMatrixes.To(),
                 LongLogButtHeight = x.LongLogButtHeight,
-                ProductUserID = x.ProductUserID.To(wrapUp: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
@@ -232,7 +232,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
-                ProductBuyer = x.ProductBuyer.To(wrapUp: false),
+                ProductBuyer = x.ProductBuyer.To(required: false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,
@@ -252,7 +252,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 LimitationDefinition = x.LimitationDefinition.To(),
                 ProductMatrixes = x.ProductMatrixes.To(),
                 LongLogButtHeight = x.LongLogButtHeight,
-                ProductUserID = x.ProductUserID.To(wrapUp: false),
+                ProductUserID = x.ProductUserID.To(required: false),
                 SpeciesGroupKey = x.SpeciesGroupKey,
                 ProductInfo = x.ProductInfo.To(),
                 ProductVersion = x.ProductVersion.To(),
@@ -263,14 +263,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 
         /// <summary>
         /// The mapping matches v3p1 except for two fields. ProductUserID is converted to UserIDType
-        /// instead of with wrapUp, and the species group key goes through ToStr.
+        /// instead of with required, and the species group key goes through ToStr.
         /// </summary>
         public static object To(this stdData2010v4p0.IClassifiedProductDefinitionMachineHarvestedProductionType x)
             => (!x.IsDefault<stdData2010v4p0.IClassifiedProductDefinitionMachineHarvestedProductionType>()) ? new ClassifiedProductDefinitionMachineHarvestedProductionType()
             {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
-                ProductBuyer = x.ProductBuyer.To(wrapUp:false),
+                ProductBuyer = x.ProductBuyer.To(required:false),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
                 ProductDestination = x.ProductDestination.To(),
                 ProductGroupName = x.ProductGroupName,

@@ -271,7 +271,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// </summary>
         public static DensityType[] ToDensity(decimal density, ILoadVolumeCategoryType category) => new[]{new DensityType() {
             Value           = density,
-            densityCategory = To(ToDensityCategoryType(category))
+            densityCategory = To(StanForD2010.Transform.ToDensityCategoryType(category))
         }};
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// Each vector is expanded with its own category before the results are merged.
         /// </summary>
         public static DiameterValueType[] To(this IDiameterVectorType[] xs)
-            => Merge(xs, x => To(x));
+            => StanForD2010.Transform.Merge(xs, x => To(x));
 
         public static EstonianVolumeParametersType To(this IEstonianVolumeParametersType x) {
             switch (x) {

@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 return new ObjectDefinitionObjectInstructionType
                 {
-                    ObjectUserID = x.ObjectUserID.To(isNullable: false),
+                    ObjectUserID = x.ObjectUserID.To(required: false),
                     ObjectName = x.ObjectName,
                     ObjectModificationDate = x.ObjectModificationDate.To(),
                     ForestCertification = x.ForestCertification.To(),
@@ -77,10 +77,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                     ObjectArea = x.ObjectArea,
                     ObjectAreaSpecified = x.ObjectAreaSpecified,
                     LoggingOrganisation = x.LoggingOrganisation.To(),
-                    ForestOwner = x.ForestOwner.To(isNullable: false),
+                    ForestOwner = x.ForestOwner.To(required: false),
                     ContractNumber = x.ContractNumber.To(),
                     RealEstateIDObject = x.RealEstateIDObject.To(),
-                    AuditingOrganisation = x.AuditingOrganisation.To(isNullable: false),
+                    AuditingOrganisation = x.AuditingOrganisation.To(required: false),
                     Extension = x.Extension.To(),
                     TextToMachine = x.TextToMachine,
                     SubObject = x.SubObject.To(),
@@ -98,7 +98,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 return new ObjectDefinitionObjectInstructionType
                 {
-                    ObjectUserID = x.ObjectUserID.To(isNullable: false),
+                    ObjectUserID = x.ObjectUserID.To(required: false),
                     ObjectName = x.ObjectName,
                     ObjectModificationDate = x.ObjectModificationDate.To(),
                     ForestCertification = x.ForestCertification.To(),
@@ -106,10 +106,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                     ObjectArea = x.ObjectArea,
                     ObjectAreaSpecified = x.ObjectAreaSpecified,
                     LoggingOrganisation = x.LoggingOrganisation.To(),
-                    ForestOwner = x.ForestOwner.To(isNullable: false),
+                    ForestOwner = x.ForestOwner.To(required: false),
                     ContractNumber = x.ContractNumber.To(),
                     RealEstateIDObject = x.RealEstateIDObject.To(),
-                    AuditingOrganisation = x.AuditingOrganisation.To(isNullable: false),
+                    AuditingOrganisation = x.AuditingOrganisation.To(required: false),
                     Extension = x.Extension.To(),
                     TextToMachine = x.TextToMachine,
                     SubObject = x.SubObject.To(),
@@ -135,10 +135,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                     ObjectArea = x.ObjectArea,
                     ObjectAreaSpecified = x.ObjectAreaSpecified,
                     LoggingOrganisation = x.LoggingOrganisation.To(),
-                    ForestOwner = x.ForestOwner.To(isNullable: false),
+                    ForestOwner = x.ForestOwner.To(required: false),
                     ContractNumber = x.ContractNumber.To(),
                     RealEstateIDObject = x.RealEstateIDObject.To<RealEstateIDObjectType>(),
-                    AuditingOrganisation = x.AuditingOrganisation.To(isNullable: false),
+                    AuditingOrganisation = x.AuditingOrganisation.To(required: false),
                     Extension = x.Extension.To(),
                     TextToMachine = x.TextToMachine,
                     SubObject = x.SubObject.To(),
@@ -168,13 +168,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 return new DiameterSectionDefinitionObjectInstructionType
                 {
-                    DiameterSectionUserID = x.DiameterSectionUserID.To(isNullable: false),
+                    DiameterSectionUserID = x.DiameterSectionUserID.To(required: false),
                     DiameterSectionName = x.DiameterSectionName,
                     MinimumDiameter = x.MinimumDiameter,
                     MinimumLength = x.MinimumLength,
                     DiameterSectionUsage = x.DiameterSectionUsage.To(),
                     DiameterSectionUsageSpecified = x.DiameterSectionUsageSpecified,
-                    SpeciesGroupUserID = x.SpeciesGroupUserID.To(isNullable: false)
+                    SpeciesGroupUserID = x.SpeciesGroupUserID.To(required: false)
                 };
 
             }

@@ -197,7 +197,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                                     MonitoringSettingsKey = v4.MonitoringSettingsKey.ToStr(),
                                     OtherMachineData = x.OtherMachineData.To(),
                                     CombinedEndTime = v4.MonitoringStartTime.AddSeconds(v4.MonitoringTimeLength),
-                                    Extension = x.Extension.To().Remove(nameof(CombinedMachineWorkTimeType))
+                                    Extension = V4p0.MonitoringTimeTypeExtension.Remove(x.Extension.To(), nameof(CombinedMachineWorkTimeType))
                                 };
                                 z.Add(combined);
                             }
@@ -222,7 +222,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                                 StartTimeSpecified = true,
                                 TimeLength = v4.MonitoringTimeLength,
                                 UnutilizedTimeCategory = (v4.Item.AsT2?.Value).To<UnutilizedTimeCategoryType>(),
-                                Extension = x.Extension.To().Remove(nameof(CombinedMachineWorkTimeType))
+                                Extension = V4p0.MonitoringTimeTypeExtension.Remove(x.Extension.To(), nameof(CombinedMachineWorkTimeType))
                             });
                     }
                     else
@@ -344,7 +344,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                 y => y.To()
             );
 
-        public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x) =>
+        public static object To(this OneOf<V4p0.IMachineDownTimeType, IMachineRunTimeCategoryType, V4p0.IIndividualUnutilizedTimeCategoryType> x) =>
             x.Match<object>(
                 y => y.To(),
                 y => y.To(),

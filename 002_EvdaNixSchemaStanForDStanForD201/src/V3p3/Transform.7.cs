@@ -100,7 +100,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                         DeliveryVersion = x.DeliveryVersion.To(),
                         DeliveryDestination = x.DeliveryDestination.To(),
                         DeliveryEstimation = x.DeliveryEstimation.To(),
-                        Density = x.Density.ToDensity( x.ForwardingVolumeCategory ),
+                        Density = ToDensity( x.Density, x.ForwardingVolumeCategory ),
                         ProductKey = x.ProductKey.To <ulong, string>( y => y.ToString() ),
                         DeliveryPresentationOrder = x.DeliveryPresentationOrder,
                         Extension = x.Extension.To(),

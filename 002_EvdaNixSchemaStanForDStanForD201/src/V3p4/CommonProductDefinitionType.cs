@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductDefinitionWithDetailsType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionProductInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionMachineHarvestedProductionType))]
-    public abstract class CommonProductDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V3p1.ICommonProductDefinitionType, System.ComponentModel.INotifyPropertyChanged
+    public abstract class CommonProductDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V3p1.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion, System.ComponentModel.INotifyPropertyChanged
     {
         
         private string productNameField;

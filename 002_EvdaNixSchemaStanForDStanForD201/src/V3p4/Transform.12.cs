@@ -281,7 +281,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 		/// <summary>
 		/// A null container or a null inner array gives null instead of an empty array.
 		/// </summary>
-		public static DiameterSectionDefinitionObjectInstructionType[] To(this V4p0.IDiameterSectionDefinitionsObjectInstructionType x) => x?.DiameterSectionDefinition?.To(y => y.To());
+		public static DiameterSectionDefinitionObjectInstructionType[] To(this IDiameterSectionDefinitionsObjectInstructionType x) => x?.DiameterSectionDefinition?.To(y => y.To());
 		/// <summary>
 		/// A null entry short-circuits the whole chain and maps to a null element.
 		/// </summary>

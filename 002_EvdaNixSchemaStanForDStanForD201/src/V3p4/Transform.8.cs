@@ -260,7 +260,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 DeliveryVersion = x.DeliveryVersion.To(),
                 DeliveryDestination = StanForD2010.Transform.To(x.DeliveryDestination),
                 DeliveryEstimation = x.DeliveryEstimation.To(),
-                Density = x.Density.ToDensity(x.ForwardingVolumeCategory),
+                Density = ToDensity(x.Density, x.ForwardingVolumeCategory),
                 ProductKey = StanForD2010.Transform.To(x.ProductKey, y => y.ToString()),
                 DeliveryPresentationOrder = x.DeliveryPresentationOrder,
                 Extension = x.Extension.To(),

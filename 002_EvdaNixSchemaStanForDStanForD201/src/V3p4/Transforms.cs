@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// Dispatches on whichever of the three time categories is present, so the result type
         /// depends on the branch taken.
         /// </summary>
-        public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x)
+        public static object To(this OneOf<Frt.IMachineDownTimeType, IMachineRunTimeCategoryType, Frt.IIndividualUnutilizedTimeCategoryType> x)
             => x.Match<object>(
                 y => To(y),
                 y => To(y),

@@ -15,7 +15,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         CommonProductDefinitionType,
         V3p1.IClassifiedProductDefinitionForwardingDeliveryInstructionType, V2p1.IHasSpeciesGroupUserID,
         IClassifiedProductDefinitionForwardingDeliveryInstructionType, ICommonProductDefinitionType,
-        IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, IHasSpeciesGroupUserID
+        IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, IHasSpeciesGroupUserID,
+        V3p0.ICommonProductDefinitionType, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion
     {
         private UserIDType speciesGroupUserIDField;
         private System.DateTime productCreationDateField;
@@ -63,19 +64,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p0.ILoggingOrganisationType ICommonProductDefinitionType.LoggingOrganisation
+        V3p0.ILoggingOrganisationType V3p0.ICommonProductDefinitionType.LoggingOrganisation
         {
             get { return LoggingOrganisation; }
             set { LoggingOrganisation = value as LoggingOrganisationType; }
         }
 
-        V3p0.IContactInformationType ICommonProductDefinitionType.ProductBuyer
+        V3p0.IContactInformationType V3p0.ICommonProductDefinitionType.ProductBuyer
         {
             get { return ProductBuyer; }
             set { ProductBuyer = value as ContactInformationType; }
         }
 
-        V3p0.IContactInformationType[] ICommonProductDefinitionType.ProductDestination
+        V3p0.IContactInformationType[] V3p0.ICommonProductDefinitionType.ProductDestination
         {
             get { return ProductDestination; }
             set { ProductDestination = value as ContactInformationType[]; }
@@ -93,7 +94,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { ProductVersion = value as VersionType; }
         }
 
-        V3p0.IModificationDateType IProductDefinitionItemType.ModificationDate
+        V3p0.IModificationDateType V3p0.IProductDefinitionItemType.ModificationDate
         {
             get { return ModificationDate; }
             set { ModificationDate = value as ModificationDateType; }

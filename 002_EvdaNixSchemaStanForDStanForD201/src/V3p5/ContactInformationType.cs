@@ -8,7 +8,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class ContactInformationType : 
         IContactInformationType,
-        System.ComponentModel.INotifyPropertyChanged
+        System.ComponentModel.INotifyPropertyChanged,
+        V3p0.IContactInformationType
     {
         private string firstNameField;
 

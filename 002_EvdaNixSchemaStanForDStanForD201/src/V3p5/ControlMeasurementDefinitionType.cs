@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set => Measurer = value as ContactInformationType;
         }
 
-        ILogMeasurementCategoryType IControlMeasurementDefinitionType.logMeasurementCategory {
+        ILogMeasurementCategoryType StanForD2010.IControlMeasurementDefinitionType.logMeasurementCategory {
             get => Transform.To(logMeasurementCategory);
             set => logMeasurementCategory = Transform.To(value);
         }

@@ -63,7 +63,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p0.ICoordinatesType ICommonLocationDefinitionType.LocationCoordinates
+        ICoordinatesType ICommonLocationDefinitionType.LocationCoordinates
         {
             get { return LocationCoordinates; }
             set { LocationCoordinates = value as CoordinatesType; }

@@ -32,7 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p0.IModificationDateType ILocationDefinitionType.ModificationDate
+        IModificationDateType ILocationDefinitionType.ModificationDate
         {
             get { return ModificationDate; }
             set { ModificationDate = value as ModificationDateType; }

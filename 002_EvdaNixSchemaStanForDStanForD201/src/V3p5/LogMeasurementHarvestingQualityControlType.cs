@@ -19,19 +19,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private LogMeasurementCategoryType logMeasurementCategoryField;
 
-        ILogDiameterHarvestingQualityControlType[] ILogMeasurementHarvestingQualityControlType.LogDiameter
+        ILogDiameterHarvestingQualityControlType[] StanForD2010.ILogMeasurementHarvestingQualityControlType.LogDiameter
         {
             get => LogDiameter;
             set => LogDiameter = value as LogDiameterHarvestingQualityControlType[];
         }
 
-        IControlLogDiameterType[] ILogMeasurementHarvestingQualityControlType.ControlLogDiameter
+        IControlLogDiameterType[] StanForD2010.ILogMeasurementHarvestingQualityControlType.ControlLogDiameter
         {
             get => ControlLogDiameter;
             set => ControlLogDiameter = value as ControlLogDiameterType[];
         }
 
-        ILogMeasurementCategoryType ILogMeasurementHarvestingQualityControlType.logMeasurementCategory
+        ILogMeasurementCategoryType StanForD2010.ILogMeasurementHarvestingQualityControlType.logMeasurementCategory
         {
             get => Transform.To(logMeasurementCategory);
             set => logMeasurementCategory = Transform.To(value);

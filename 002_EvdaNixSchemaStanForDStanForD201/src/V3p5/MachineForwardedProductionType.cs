@@ -177,7 +177,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p4.IDeliveryDefinitionWithDetailsType[] IMachineForwardedProductionType.DeliveryDefinition
+        IDeliveryDefinitionWithDetailsType[] IMachineForwardedProductionType.DeliveryDefinition
         {
             get
             {
@@ -189,7 +189,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p4.ILoadType[] IMachineForwardedProductionType.Load
+        ILoadType[] IMachineForwardedProductionType.Load
         {
             get
             {
@@ -201,7 +201,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p4.IForwardingStatusType[] IMachineForwardedProductionType.ForwardingStatus
+        IForwardingStatusType[] IMachineForwardedProductionType.ForwardingStatus
         {
             get
             {
@@ -213,7 +213,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p4.IScaleDefinitionType[] IMachineForwardedProductionType.ScaleDefinition
+        IScaleDefinitionType[] IMachineForwardedProductionType.ScaleDefinition
         {
             get
             {
@@ -237,7 +237,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p4.IDataTableGroupProductionType[] IMachineForwardedProductionType.UserDefinedData
+        IDataTableGroupProductionType[] IMachineForwardedProductionType.UserDefinedData
         {
             get
             {
@@ -250,6 +250,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         }
 
         V3p0.IObjectDefinitionMachineType[] V3p0.IHasObjectDefinitionMachineType.ObjectDefinition
+        {
+            get { return ObjectDefinition; }
+            set { ObjectDefinition = value as ObjectDefinitionMachineType[]; }
+        }
+
+        IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
         {
             get { return ObjectDefinition; }
             set { ObjectDefinition = value as ObjectDefinitionMachineType[]; }

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionObjectInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiameterSectionDefinitionMachineType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterSectionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class DiameterSectionDefinitionType : object, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType, IDiameterSectionDefinitionType, System.ComponentModel.INotifyPropertyChanged {
         
         private UserIDType diameterSectionUserIDField;
         
@@ -20,6 +20,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         private DiameterSectionUsageType diameterSectionUsageField;
         
         private bool diameterSectionUsageFieldSpecified;
+
+        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
+
+        IDiameterSectionUsageType IDiameterSectionDefinitionType.DiameterSectionUsage { get => Transform.To(DiameterSectionUsage); set => DiameterSectionUsage = Transform.To(value); }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public UserIDType DiameterSectionUserID {

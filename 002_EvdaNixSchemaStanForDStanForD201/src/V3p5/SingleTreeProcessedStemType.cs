@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class SingleTreeProcessedStemType : object, StanForD2010.ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SingleTreeProcessedStemType : object, V3p3.ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
         
         private string dBHField;
         
@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private LogHarvestedProductionType[] logField;
 
-        ILogHarvestedProductionType[] IHarvestedStem.Log {
+        StanForD2010.ILogHarvestedProductionType[] IHarvestedStem.Log {
             get => Log;
             set => Log = value as LogHarvestedProductionType[];
         }
@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set => ReferenceDiameter = value as ReferenceDiameterType;
         }
 
-        IStemDiametersType IHasStemDiameters.StemDiameters {
+        StanForD2010.IStemDiametersType IHasStemDiameters.StemDiameters {
             get => StemDiameters;
             set => StemDiameters = value as StemDiametersType;
         }

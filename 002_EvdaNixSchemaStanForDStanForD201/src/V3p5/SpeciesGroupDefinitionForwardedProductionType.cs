@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     public class SpeciesGroupDefinitionForwardedProductionType :
         CommonSpeciesGroupDefinitionType,
         V3p0.ISpeciesGroupDefinitionForwardedProductionType, V2p1.IHasSpeciesGroupKey,
-        ISpeciesGroupDefinitionForwardedProductionType, ICommonSpeciesGroupDefinitionType,
+        ISpeciesGroupDefinitionForwardedProductionType, ICommonSpeciesGroupDefinitionType, V3p0.ICommonSpeciesGroupDefinitionType,
         IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey
     {
         private string speciesGroupKeyField;
@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { Extension = value as ExtensionType; }
         }
 
-        V3p0.ILoggingOrganisationType ICommonSpeciesGroupDefinitionType.LoggingOrganisation
+        V3p0.ILoggingOrganisationType V3p0.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
         {
             get { return LoggingOrganisation; }
             set { LoggingOrganisation = value as LoggingOrganisationType; }
@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { SpeciesGroupInfo = value as InfoType; }
         }
 
-        V3p0.IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
+        V3p0.IModificationDateType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
         {
             get { return SpeciesGroupModificationDate; }
             set { SpeciesGroupModificationDate = value as ModificationDateType; }
@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { SpeciesGroupVersion = value as VersionType; }
         }
 
-        V3p0.IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition
+        IStemTypeDefinitionType[] ICommonSpeciesGroupDefinitionType.StemTypeDefinition
         {
             get { return StemTypeDefinition; }
             set { StemTypeDefinition = value as StemTypeDefinitionType[]; }

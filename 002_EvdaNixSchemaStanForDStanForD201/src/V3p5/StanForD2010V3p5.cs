@@ -525,7 +525,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ModificationDateType : IModificationDateType, global::System.ComponentModel.INotifyPropertyChanged, V2p1.IModificationDateType {
+    public class ModificationDateType : IModificationDateType, global::System.ComponentModel.INotifyPropertyChanged, V2p1.IModificationDateType, V3p0.IModificationDateType {
         
         private string modificationAuthorField;
         

@@ -206,7 +206,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         public MonitoringTimeType(EvdaNix.Schema.StanForD.StanForD2010.V4p0.IOperatorWorkTimeType x, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IIndividualMachineWorkTimeType[] ys)
         {
             if (x == null) return;
-            OperatorKey = Transform.ToStr(x.OperatorKey);
+            OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey);
             if (x.Item.IsT0)
             {
                 if (StanForD2010.Transform.IsNullOrEmpty(ys)) return;
@@ -226,8 +226,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             else if (x.Item.IsT1)
             {
                 var y = x.Item.AsT1;
-                ObjectKey = Transform.ToStr(y.ObjectKey);
-                SubObjectKey = Transform.ToStr(y.SubObjectKey);
+                ObjectKey = StanForD2010.Transform.ToStr(y.ObjectKey);
+                SubObjectKey = StanForD2010.Transform.ToStr(y.SubObjectKey);
                 MonitoringStartTime = y.MonitoringStartTime;
                 MonitoringTimeLength = y.MonitoringTimeLength;
                 MonitoringTimeDescription = y.MonitoringTimeDescription;
@@ -624,7 +624,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         }
 
         public OperatorWorkTimeType(EvdaNix.Schema.StanForD.StanForD2010.V4p0.IOperatorWorkTimeType x, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IIndividualMachineWorkTimeType[] ys) : base(x, ys) {
-            ShifKey = x.ShiftKeySpecified ? Transform.ToStr(x.ShiftKey) : null;
+            ShifKey = x.ShiftKeySpecified ? StanForD2010.Transform.ToStr(x.ShiftKey) : null;
             OperatorWorkTimeCategory = x.Item.IsT1 ? EnumHelper.To<OperatorWorkTimeCategoryType>(x.Item.AsT1?.operatorWorkTimeCategoryCode) : default;
         }
 
@@ -672,7 +672,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private object[] itemsField;
         
-        OneOf<IForwarderDataType,IHarvesterDataType>[] IOtherMachineDataType.Items { get => StanForD2010.Transform.AsOneOf<IForwarderDataType,IHarvesterDataType>(Items); set => Items = Transform.To<OneOf<IForwarderDataType,IHarvesterDataType>, object>(value, x => x.Value); }
+        OneOf<IForwarderDataType,IHarvesterDataType>[] IOtherMachineDataType.Items { get => StanForD2010.Transform.AsOneOf<IForwarderDataType,IHarvesterDataType>(Items); set => Items = StanForD2010.Transform.To<OneOf<IForwarderDataType,IHarvesterDataType>, object>(value, x => x.Value); }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
         public string EngineTime {

@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         private decimal valueField;
 
-        V4p0.IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory
+        IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory
         {
             get { return Transform.To(forwardedVolumeCategory); }
             set { forwardedVolumeCategory = Transform.To(value); }

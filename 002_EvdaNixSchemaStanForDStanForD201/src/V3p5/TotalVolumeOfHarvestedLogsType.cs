@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         private decimal valueField;
 
-        V4p0.IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory
+        IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory
         {
             get { return Transform.To(harvestedLogsVolumeCategory); }
             set { harvestedLogsVolumeCategory = Transform.To(value); }

@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// Builds a one-element array whose density category is derived from the load volume
         /// category by the shared ToDensityCategoryType.
         /// </summary>
-        public static DensityType[] ToDensity(decimal density, ILoadVolumeCategoryType category) => new DensityType[]
+        public static DensityType[] ToDensity(this decimal density, ILoadVolumeCategoryType category) => new DensityType[]
         {
             new DensityType(){ Value = density, densityCategory = To(StanForD2010.Transform.ToDensityCategoryType(category))}
         };

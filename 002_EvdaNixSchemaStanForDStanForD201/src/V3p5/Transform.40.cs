@@ -381,7 +381,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         switch (x)
         {
-          case V4p0.IIndividualMachineWorkTimeType v4p0 when x.Extension.ExtensionContains("CombinedMachineWorkTimeType"):
+          case V4p0.IIndividualMachineWorkTimeType v4p0 when V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"):
           {
             switch (v4p0.Item)
             {

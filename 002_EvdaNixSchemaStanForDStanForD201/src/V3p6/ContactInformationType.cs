@@ -9,7 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [XmlInclude(typeof(MeasurerType))]
     public partial class ContactInformationType : 
         IContactInformationType,
-        System.ComponentModel.INotifyPropertyChanged
+        System.ComponentModel.INotifyPropertyChanged,
+        V3p0.IContactInformationType
     {
         private string firstNameField;
 

@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     System.Diagnostics.DebuggerStepThroughAttribute(),
     System.ComponentModel.DesignerCategoryAttribute("code"),
     System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ExtensionType : IExtensionType, System.ComponentModel.INotifyPropertyChanged {
+    public class ExtensionType : IExtensionType, System.ComponentModel.INotifyPropertyChanged, V3p0.IExtensionType {
         private System.Xml.XmlElement[] anyField;
         private ExtensionActionType extensionActionField;
         private bool extensionActionFieldSpecified;

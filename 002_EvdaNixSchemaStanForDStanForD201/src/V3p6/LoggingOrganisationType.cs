@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LoggingOrganisationType : ILoggingOrganisationType, System.ComponentModel.INotifyPropertyChanged {
+    public class LoggingOrganisationType : ILoggingOrganisationType, System.ComponentModel.INotifyPropertyChanged, V3p0.ILoggingOrganisationType {
         
         private ContactInformationType contactInformationField;
         

@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class ModificationDateType: IModificationDateType, System.ComponentModel.INotifyPropertyChanged
+  public class ModificationDateType: IModificationDateType, System.ComponentModel.INotifyPropertyChanged, V3p0.IModificationDateType
   {
     private string modificationAuthorField;
 

@@ -257,7 +257,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         private DataTableGroupForwardedProductionType[] userDefinedDataField;
         
-        StanForD2010.V3p0.IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition {
+        IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition {
             get => ObjectDefinition;
             set => ObjectDefinition = value as ObjectDefinitionMachineType[];
         }
@@ -297,7 +297,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionForwardedProductionType[];
         }
         
-        StanForD2010.V3p0.IDataTableGroupProductionType[] IMachineForwardedProductionType.UserDefinedData {
+        IDataTableGroupProductionType[] IMachineForwardedProductionType.UserDefinedData {
             get => UserDefinedData;
             set => UserDefinedData = value as DataTableGroupForwardedProductionType[];
         }
@@ -568,7 +568,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         private object itemField;
         
-        StanForD2010.V3p0.IProductDefinitionMachineForwardedProductionItemType IProductDefinitionMachineForwardedProductionType.Item {
+        IProductDefinitionMachineForwardedProductionItemType IProductDefinitionMachineForwardedProductionType.Item {
             get => Item as StanForD2010.V3p0.IProductDefinitionMachineForwardedProductionItemType;
             set => Item = value;
         }

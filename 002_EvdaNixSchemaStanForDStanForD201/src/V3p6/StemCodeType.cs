@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class StemCodeType : IStemCodeType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class StemCodeType : IStemCodeType, System.ComponentModel.INotifyPropertyChanged, V3p0.IStemCodeType {
         
         private bool modificationRestrictedField;
 

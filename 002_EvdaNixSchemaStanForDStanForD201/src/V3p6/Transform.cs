@@ -390,7 +390,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// from the load-volume category, first through ToDensityCategoryType and then through the
         /// To conversion.
         /// </summary>
-        public static DensityType[] ToDensity(decimal density, ILoadVolumeCategoryType category)
+        public static DensityType[] ToDensity(this decimal density, ILoadVolumeCategoryType category)
             => new DensityType[] { new DensityType() {
                 Value = density,
                 densityCategory = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToDensityCategoryType(category).To()

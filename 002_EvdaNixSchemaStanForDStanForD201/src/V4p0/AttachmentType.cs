@@ -3,7 +3,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     // ========================================================================
     // ========================================================================
 
-    #region 3.5.0
 
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]

@@ -24,12 +24,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         {
         }
 
-        
-
-        
-
-        
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public new System.DateTime StartTime

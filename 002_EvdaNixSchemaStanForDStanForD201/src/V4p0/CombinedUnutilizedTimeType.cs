@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         private ExtensionType extensionField;
 
-        IUnutilizedTimeCategoryType ICombinedUnutilizedTimeType.UnutilizedTimeCategory { get => Transform.To(UnutilizedTimeCategory); set => UnutilizedTimeCategory = Transform.To(value); }
+        IUnutilizedTimeCategoryType ICombinedUnutilizedTimeType.UnutilizedTimeCategory { get => EnumHelper.To<IUnutilizedTimeCategoryType>(UnutilizedTimeCategory.ToString()); set => UnutilizedTimeCategory = EnumHelper.To<UnutilizedTimeCategoryType>(value.ToString()); }
         
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 

@@ -18,10 +18,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public DataTableGroupOperationalMonitoringType() {
         }
 
-        
-
-        
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ObjectKey", typeof(string), DataType="positiveInteger", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ShifKey", typeof(string), DataType="positiveInteger", Order=0)]

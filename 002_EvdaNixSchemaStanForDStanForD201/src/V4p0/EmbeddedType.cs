@@ -5,16 +5,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.ComponentModel.DesignerCategory("code")]
     [System.Xml.Serialization.XmlType(Namespace = "urn:skogforsk:stanford2010")]
     public class EmbeddedType : IEmbeddedType, IMessageItemType, System.ComponentModel.INotifyPropertyChanged {
-        private EmbeddedTypeEncodingMethod encodingMethodField;
+        private EncodingMethodType encodingMethodField;
         private string valueField;
 
         IEncodingMethodType StanForD2010.IEmbeddedType.encodingMethod { get => Transform.To(encodingMethod); set => encodingMethod = Transform.To(value); }
         public EmbeddedType() {
-            encodingMethod = EmbeddedTypeEncodingMethod.None;
+            encodingMethod = EncodingMethodType.None;
         }
 
         [System.Xml.Serialization.XmlAttribute]
-        public EmbeddedTypeEncodingMethod encodingMethod {
+        public EncodingMethodType encodingMethod {
             get { return this.encodingMethodField; }
             set { this.encodingMethodField = value; this.RaisePropertyChanged("encodingMethod"); }
         }

@@ -778,22 +778,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         Miscellaneous,
     }
-
-    /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    [System.Serializable()]
-    public enum DiameterMeasurementCategory {
-        
-        /// <remarks/>
-        Average,
-        
-        /// <remarks/>
-        First,
-        
-        /// <remarks/>
-        Second,
-    }
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:skogforsk:stanford2010")]

@@ -20,7 +20,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private ExtensionActionType extensionActionField;
         private bool extensionActionFieldSpecified;
 
-
         /// <summary>
         /// An unnamed XmlAnyElement collects every child element that no other member maps. A null
         /// array writes no children.

@@ -2,7 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     using System.Linq;
     using System.Xml.Serialization;
     
-    
     /// <summary>
     /// Carries the frequency fields of an older short down time, which 4.0 has no element for,
     /// inside the Extension of an individual short down time.

@@ -239,13 +239,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             set => Extension = value as ExtensionType;
         }
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles) => V4p1.HarvestedProductionType.Merge(hprFiles).Select(x => Transform.ToV4p0(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles) => V4p1.HarvestedProductionType.Merge(hprFiles).Select(x => StanForD2010.Transform.ToV4p0(x));
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams) => V4p1.HarvestedProductionType.Merge(streams).Select(x => Transform.ToV4p0(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams) => V4p1.HarvestedProductionType.Merge(streams).Select(x => StanForD2010.Transform.ToV4p0(x));
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes) => V4p1.HarvestedProductionType.Merge(bytes).Select(x => Transform.ToV4p0(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes) => V4p1.HarvestedProductionType.Merge(bytes).Select(x => StanForD2010.Transform.ToV4p0(x));
 
-        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<IHarvestedProductionType> hprs) => V4p1.HarvestedProductionType.Merge(hprs).Select(x => Transform.ToV4p0(x));
+        public static System.Collections.Generic.IEnumerable<HarvestedProductionType> Merge(System.Collections.Generic.IEnumerable<IHarvestedProductionType> hprs) => V4p1.HarvestedProductionType.Merge(hprs).Select(x => StanForD2010.Transform.ToV4p0(x));
 
     }
 }

@@ -76,13 +76,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<string> hprFiles) =>
-            V4p1.HarvestingQualityControlType.Merge(hprFiles).Select(x => Transform.ToV4p0((IHarvestingQualityControlType)x));
+            V4p1.HarvestingQualityControlType.Merge(hprFiles).Select(x => StanForD2010.Transform.ToV4p0((IHarvestingQualityControlType)x));
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<System.IO.Stream> streams) =>
-            V4p1.HarvestingQualityControlType.Merge(streams).Select(x => Transform.ToV4p0((IHarvestingQualityControlType)x));
+            V4p1.HarvestingQualityControlType.Merge(streams).Select(x => StanForD2010.Transform.ToV4p0((IHarvestingQualityControlType)x));
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<byte[]> bytes) =>
-            V4p1.HarvestingQualityControlType.Merge(bytes).Select(x => Transform.ToV4p0((IHarvestingQualityControlType)x));
+            V4p1.HarvestingQualityControlType.Merge(bytes).Select(x => StanForD2010.Transform.ToV4p0((IHarvestingQualityControlType)x));
         public static System.Collections.Generic.IEnumerable<HarvestingQualityControlType> Merge(System.Collections.Generic.IEnumerable<IHarvestingQualityControlType> hprs) =>
-            V4p1.HarvestingQualityControlType.Merge(hprs).Select(x => Transform.ToV4p0((IHarvestingQualityControlType)x));
+            V4p1.HarvestingQualityControlType.Merge(hprs).Select(x => StanForD2010.Transform.ToV4p0((IHarvestingQualityControlType)x));
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]

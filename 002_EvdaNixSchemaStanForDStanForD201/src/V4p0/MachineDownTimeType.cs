@@ -17,6 +17,28 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 
         private CoordinatesType coordinatesField;
 
+        public MachineDownTimeType(V2p1.IMachineDownTimeType x)
+        {
+            this.Item = Transform.To(x.Item);
+            this.SpareParts = Transform.To(x.SpareParts);
+        }
+
+        public MachineDownTimeType(V3p4.IMachineDownTimeType x)
+        {
+            this.Item = Transform.To(x.Item);
+            this.SpareParts = Transform.To(x.SpareParts);
+            this.Coordinates = Transform.To<CoordinatesType>(x.Coordinates);
+        }
+
+        public MachineDownTimeType(V4p0.IIndividualMachineWorkTimeType x)
+        {
+            if (x.Item.IsT0 && x.Item.AsT0 != null)
+            {
+                this.Item = Transform.To(x.Item.AsT0.Item);
+                this.SpareParts = Transform.To(x.Item.AsT0.SpareParts);
+            }
+        }
+
         [System.Xml.Serialization.XmlElementAttribute("Disturbance", typeof(DisturbanceType), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("Maintenance", typeof(MaintenanceType), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("OtherMachineDownTimeCategory", typeof(OtherMachineDownTimeType), Order=0)]
@@ -70,10 +92,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 
         public MachineDownTimeType() { }
 
-        
-
-        
-
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public CoordinatesType Coordinates {
             get {
@@ -85,15 +103,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             }
         }
 
-        
-
-        public static MachineDownTimeType GetDefault() => new MachineDownTimeType
-        {
-            Item = new OtherMachineDownTimeType
-            {
-                OtherMachineDownTimeStandardCode = OtherMachineDownTimeCodeCategoryType.Other
-            }
-        };
 
         StanForD2010.ICoordinatesType V3p4.IMachineDownTimeType.Coordinates
         {

@@ -36,16 +36,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         #region Copy constructors
         /// <remarks/>
     
-
         /// <remarks/>
     
-
         /// <remarks/>
     
-
         /// <remarks/>
     
-
         /// <remarks/>
     
         #endregion

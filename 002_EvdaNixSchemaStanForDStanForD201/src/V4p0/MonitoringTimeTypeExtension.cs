@@ -1,7 +1,6 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     using System.Linq;
     
-    
     /// <summary>
     /// Marks a monitoring time with the name of the type it was made from, as an element of that
     /// name in its Extension, so that a later transform can tell where it came from.

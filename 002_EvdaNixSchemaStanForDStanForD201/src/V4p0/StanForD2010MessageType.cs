@@ -15,8 +15,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         IMessageCategoryType IStanForD2010MessageType.messageCategory { get => Transform.To(this.messageCategory); set => this.messageCategory = Transform.To(value); }
         public StanForD2010MessageType() {
         }
+        public StanForD2010MessageType(IMessageDocumentType message, string documentName = null) {
+            messageCategory = Transform.To(message.messageType);
+            MessageDocument = new MessageType() {
+                DocumentName = documentName,
+                Item = new EmbeddedType() {
+                    Value = ((ISerializeableMessageDocumentType)message).SerializeToString(false)
+                }
+            };
+        }
         
-
         [System.Xml.Serialization.XmlElement(Order = 0)]
         public MessageType MessageDocument {
             get { return this.messageDocumentField; }

@@ -22,7 +22,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         private bool diameterUnderBarkField;
         private DiameterClassCategoryType diameterClassCategoryField;
 
-
         /// <summary>
         /// Each class is a separate DiameterClass element. A null array writes none.
         /// </summary>

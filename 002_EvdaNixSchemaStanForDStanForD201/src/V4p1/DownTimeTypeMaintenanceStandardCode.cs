@@ -1,6 +1,5 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     
-    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

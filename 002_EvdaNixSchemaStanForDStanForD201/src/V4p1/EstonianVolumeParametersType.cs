@@ -21,7 +21,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         private decimal parameterA3Field;
         private bool modificationRestrictedField;
 
-
         /// <summary>
         /// Order fixes the element sequence A1, A2, A3. Changing the numbers changes the written
         /// XML.

@@ -37,21 +37,57 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         public IndividualMachineWorkTimeType() {
         }
 
-        
+        public IndividualMachineWorkTimeType(EvdaNix.Schema.StanForD.StanForD2010.V2p1.IIndividualMachineWorkTimeType x, ulong key) : base(x) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.OtherMachineData = x.OtherMachineData.To();
+            this.Item = x.Item.To();
+        }
 
-        
+        public IndividualMachineWorkTimeType(EvdaNix.Schema.StanForD.StanForD2010.V3p3.IIndividualMachineWorkTimeType x, ulong key) : base(x) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.OtherMachineData = x.OtherMachineData.To();
+            this.Item = x.Item.To();
+        }
 
+        public IndividualMachineWorkTimeType(V4p0.IIndividualMachineWorkTimeType x) : base(x) {
+            this.IndividualMachineWorkTimeKey = x.IndividualMachineWorkTimeKey;
+            this.MonitoringSettingsKey = x.MonitoringSettingsKey;
+            this.OtherMachineData = x.OtherMachineData.To();
+            this.Item = x.Item.To();
+        }
         
-        
-        
+        public IndividualMachineWorkTimeType(ICombinedMachineWorkTimeType x, ulong key) : base(x, (string)null) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.OtherMachineData = x.OtherMachineData.To();
+            this.Item = MachineRunTimeCategoryType.GetDefault();
+        }
 
-        
+        public IndividualMachineWorkTimeType(ICombinedMachineWorkTimeType x, ulong key, ICombinedMachineRunTimeType item) : base(x, item.TimeLength) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.Item = item.To();
+        }
 
+        public IndividualMachineWorkTimeType(ICombinedMachineWorkTimeType x, ulong key, ICombinedMachineDownTimeType item) : base(x, item.StartTime, item.TimeLength) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.Item = item.To();
+        }
         
-        
-        
+        public IndividualMachineWorkTimeType(ICombinedMachineWorkTimeType x, ulong key, ICombinedUnutilizedTimeType item) : base(x, item.TimeLength) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.Item = item.To();
+        }
 
-        
+        public IndividualMachineWorkTimeType(ICombinedMachineWorkTimeType x, ulong key, Schema.StanForD.StanForD2010.V3p3.ICombinedUnutilizedTimeType item) : base(x, item.StartTime, item.TimeLength) {
+            this.IndividualMachineWorkTimeKey = key;
+            this.MonitoringSettingsKey = Transform.To<ulong>(x.MonitoringSettingsKey);
+            this.Item = item.To();
+        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ulong IndividualMachineWorkTimeKey {

@@ -33,15 +33,49 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         public IndividualShortDownTimeType() {
         }
 
-        
+        public IndividualShortDownTimeType(EvdaNix.Schema.StanForD.StanForD2010.V2p1.IIndividualShortDownTimeType x, IndividualMachineWorkTimeType[] ys) : base(x, GetKeyOfIntersect(x, ys)) {
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+        }
 
+        public IndividualShortDownTimeType(EvdaNix.Schema.StanForD.StanForD2010.V3p2.IIndividualShortDownTimeType x, IndividualMachineWorkTimeType[] ys) : base(x, GetKeyOfIntersect(x, ys)) {
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+        }
         
-        
-        
+        public IndividualShortDownTimeType(StanForD2010.IIndividualShortDownTimeType x) : base(x) {
+            this.MonitoringStartTime = x.MonitoringStartTime;
+            this.MonitoringTimeLength = x.MonitoringTimeLength;
+        }
 
-        
+        public IndividualShortDownTimeType(EvdaNix.Schema.StanForD.StanForD2010.V2p1.IFrequencyShortDownTimesType x, ulong key) : base(x, key) {
+            var v2 = new V4p0.FrequencyShortDownTimesExtension() {
+                LowerTimeLimit = x.LowerTimeLimit,
+                UpperTimeLimit = x.UpperTimeLimit,
+                NoOfShortDownTimes = x.NoOfShortDownTimes
+            }.Serialize();
+            if (this.Extension == null) {
+                this.Extension = new ExtensionType() {
+                    Any = new[] { v2 }
+                };
+            }
+            else this.Extension.Any = this.Extension.Any.Add(v2);
+        }
 
-        
+        public IndividualShortDownTimeType(EvdaNix.Schema.StanForD.StanForD2010.V3p1.IFrequencyShortDownTimesType x, ulong key) : base(x, key) {
+            this.MonitoringStartTime = x.StartTime;
+            this.MonitoringTimeLength = StanForD2010.Transform.ToTimeSpanInSecondsAsString(x.StartTime, x.CombinedEndTime);
+            this.Extension = new ExtensionType() {
+                Any = new[]
+                {
+                    new V4p0.FrequencyShortDownTimesExtension() {
+                        LowerTimeLimit = x.LowerTimeLimit,
+                        UpperTimeLimit = x.UpperTimeLimit,
+                        NoOfShortDownTimes = x.NoOfShortDownTimes
+                    }.Serialize()
+                }
+            };
+        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.DateTime MonitoringStartTime {

@@ -1,6 +1,5 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     
-    
     public interface IBoomPositioningType : EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IBoomPositioningBase {
     }
     

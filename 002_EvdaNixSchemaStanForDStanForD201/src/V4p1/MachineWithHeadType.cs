@@ -36,16 +36,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         #region Copy constructors
         /// <remarks/>
     
-
         /// <remarks/>
     
-
         /// <remarks/>
     
-
         /// <remarks/>
     
-
         /// <remarks/>
     
         #endregion

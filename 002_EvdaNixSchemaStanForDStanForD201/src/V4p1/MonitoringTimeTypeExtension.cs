@@ -1,6 +1,5 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     
-    
     /// <summary>
     /// The 4.1 form of V4p0.MonitoringTimeTypeExtension.Add, giving this version's ExtensionType.
     /// </summary>

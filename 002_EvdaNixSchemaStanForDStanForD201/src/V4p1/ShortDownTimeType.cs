@@ -28,6 +28,50 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         private bool subObjectKeyFieldSpecified;
         
         private ExtensionType extensionField;
+
+        public ShortDownTimeType(V2p1.IShortDownTimeType x, ulong key)
+        {
+            OperatorKey = x.OperatorKey.To<ulong>();
+            (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
+            (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
+            IndividualMachineWorkTimeKey = key;
+        }
+
+        public ShortDownTimeType(V3p2.IShortDownTimeType x, ulong key)
+        {
+            OperatorKey = x.OperatorKey.To<ulong>();
+            (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
+            (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
+            extensionField = x.Extension.To();
+            IndividualMachineWorkTimeKey = key;
+        }
+
+        public ShortDownTimeType(IShortDownTimeType x)
+        {
+            OperatorKey = x.OperatorKey;
+            objectKeyField = x.ObjectKey;
+            objectKeyFieldSpecified = x.ObjectKeySpecified;
+            subObjectKeyField = x.SubObjectKey;
+            subObjectKeyFieldSpecified = x.SubObjectKeySpecified;
+            extensionField = x.Extension.To();
+            IndividualMachineWorkTimeKey = x.IndividualMachineWorkTimeKey;
+        }
+
+        public ShortDownTimeType(V2p1.IFrequencyShortDownTimesType x, ulong key)
+        {
+            OperatorKey = x.OperatorKey.To<ulong>();
+            (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
+            (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
+            IndividualMachineWorkTimeKey = 1;
+        }
+
+        public ShortDownTimeType(V3p1.IFrequencyShortDownTimesType x, ulong key)
+        {
+            OperatorKey = x.OperatorKey.To<ulong>();
+            (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
+            (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
+            IndividualMachineWorkTimeKey = 1;
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

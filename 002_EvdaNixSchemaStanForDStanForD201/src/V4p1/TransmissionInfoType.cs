@@ -10,7 +10,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         private string transmissionSenderField;
         private string transmissionReceiverField;
 
-
         [System.Xml.Serialization.XmlElement(Order = 0)]
         public string TransmissionID {
             get { return this.transmissionIDField; }
