@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 
         private SpeciesGroupDefinitionMachineType[] speciesGroupDefinitionField;
         
-        private ProductDefinitionMachineHarvestingQualityControlType[] productDefinitionField;
+        private ProductDefinitionMachineType[] productDefinitionField;
         
         private ObjectDefinitionMachineType[] objectDefinitionField;
         
@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 
         EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] IControlValuesType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionMachineType[]; }
 
-        EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestingQualityControlType[] EvdaNix.Schema.StanForD.StanForD2010.IControlValuesType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionMachineHarvestingQualityControlType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestingQualityControlType[] EvdaNix.Schema.StanForD.StanForD2010.IControlValuesType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionMachineType[]; }
 
         EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IControlValuesType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
 
@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ProductDefinition", Order=1)]
-        public ProductDefinitionMachineHarvestingQualityControlType[] ProductDefinition {
+        public ProductDefinitionMachineType[] ProductDefinition {
             get {
                 return this.productDefinitionField;
             }

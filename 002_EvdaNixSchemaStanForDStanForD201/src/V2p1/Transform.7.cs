@@ -437,7 +437,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 		/// Builds the forwarded-production record from header, machine and extension, each through
 		/// its own To overload. A default input gives null.
 		/// </summary>
-		public static ForwardedProductionType To (this V2p1.IForwardedProductionType x) =>
+		public static ForwardedProductionType To (this StanForD2010.IForwardedProductionType x) =>
 			x.IsDefault ()
 			? null
 			: new ()

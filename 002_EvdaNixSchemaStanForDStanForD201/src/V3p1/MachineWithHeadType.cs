@@ -12,11 +12,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MachineObjectGeographicalReportType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MachineHarvestingQualityControlType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MachineHarvestedProductionType))]
-    public class MachineWithHeadType : MachineType {
+    public class MachineWithHeadType : MachineType, IMachineWithHeadType {
         
         private string machineHeadManufacturerField;
         
         private MachineHeadModelType machineHeadModelField;
+
+        IMachineHeadModelType StanForD2010.IMachineWithHeadType.MachineHeadModel { get => MachineHeadModel; set => MachineHeadModel = value as MachineHeadModelType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionForwardingDeliveryInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductDefinitionWithCommonDetailsType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductDefinitionWithDetailsType))]
-    public abstract class CommonProductDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public abstract class CommonProductDefinitionType : object, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private string productNameField;
         
@@ -45,6 +45,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         private string productPresentationOrderField;
         
         private string productDescriptionField;
+
+        ILoggingOrganisationType StanForD2010.ICommonProductDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType;}
+
+        IContactInformationType StanForD2010.ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType;}
+
+        IContactInformationType[] StanForD2010.ICommonProductDefinitionType.ProductDestination { get => ProductDestination; set => ProductDestination = value as ContactInformationType[];}
+
+        IModificationDateType StanForD2010.IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType;}
+
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType;}
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string ProductName {

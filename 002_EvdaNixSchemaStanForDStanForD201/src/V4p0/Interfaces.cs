@@ -865,6 +865,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             get;
             set;
         }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeCategoryType ForwardingVolumeCategory {
+            get;
+            set;
+        }
     }
     
     public interface IDeliveryUserIDType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryUserIDType {
@@ -1028,6 +1033,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             get;
             set;
         }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType[] ProductDefinition {
+            get;
+            set;
+        }
     }
     
     public interface IMachineType : EvdaNix.Schema.StanForD.StanForD2010.IMachineType {
@@ -1072,7 +1082,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType {
+    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase {
     }
     
     public interface IObjectDefinitionMachineWithDiameterSectionDefinitionsType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineWithDiameterSectionDefinitionsType {
