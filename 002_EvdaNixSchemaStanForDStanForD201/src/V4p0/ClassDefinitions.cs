@@ -252,7 +252,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("FellingBunchingObjectInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
-    public class FellingBunchingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.Serializer<FellingBunchingObjectInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, IFellingBunchingObjectInstructionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged
+    public class FellingBunchingObjectInstructionType : Serializer<FellingBunchingObjectInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, IFellingBunchingObjectInstructionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType fellingBunchingObjectInstructionHeaderField;
@@ -538,7 +538,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("DesignInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
-    public class DesignInstructionType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.Serializer<DesignInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
+    public class DesignInstructionType : Serializer<DesignInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType designInstructionHeaderField;
@@ -780,7 +780,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("FellingBunchingQualityControl", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
-    public class FellingBunchingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.Serializer<FellingBunchingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
+    public class FellingBunchingQualityControlType : Serializer<FellingBunchingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType fellingBunchingQualityControlHeaderField;
@@ -1022,7 +1022,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("SkiddingObjectInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
-    public class SkiddingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.Serializer<SkiddingObjectInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
+    public class SkiddingObjectInstructionType : Serializer<SkiddingObjectInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged
     {
 
         private MessageHeaderType skiddingObjectInstructionHeaderField;

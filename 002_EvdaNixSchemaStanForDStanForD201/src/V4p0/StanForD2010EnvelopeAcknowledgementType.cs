@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("StanForD2010EnvelopeAcknowledgement", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class StanForD2010EnvelopeAcknowledgementType : EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Serializer<StanForD2010EnvelopeAcknowledgementType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
+    public class StanForD2010EnvelopeAcknowledgementType : Serializer<StanForD2010EnvelopeAcknowledgementType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 StanForD2010EnvelopeAcknowledgement_V4p1.xsd";
 

@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectGeographicalReport", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectGeographicalReportType : EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Serializer<ObjectGeographicalReportType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
+    public class ObjectGeographicalReportType : Serializer<ObjectGeographicalReportType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ObjectGeographicalReport_V4p1.xsd";
 
@@ -192,7 +192,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectGeographicalInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectGeographicalInstructionType : EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Serializer<ObjectGeographicalInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
+    public class ObjectGeographicalInstructionType : Serializer<ObjectGeographicalInstructionType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ObjectGeographicalInstruction_V4p1.xsd";
 
@@ -375,7 +375,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("HarvestingQualityControl", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class HarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Serializer<HarvestingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, IHarvestingQualityControlType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class HarvestingQualityControlType : Serializer<HarvestingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, IHarvestingQualityControlType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 HarvestingQualityControl_V4p1.xsd";
 
@@ -605,7 +605,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ForwardingQualityControl", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ForwardingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Serializer<ForwardingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
+    public class ForwardingQualityControlType : Serializer<ForwardingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ForwardingQualityControl_V4p1.xsd";
 
@@ -788,7 +788,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("StanForD2010EnvelopeAcknowledgement", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class StanForD2010EnvelopeAcknowledgementType : EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Serializer<StanForD2010EnvelopeAcknowledgementType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
+    public class StanForD2010EnvelopeAcknowledgementType : Serializer<StanForD2010EnvelopeAcknowledgementType>, IMessageDocumentType, ISerializeableMessageDocumentType, System.ComponentModel.INotifyPropertyChanged {
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 StanForD2010EnvelopeAcknowledgement_V4p1.xsd";
 
