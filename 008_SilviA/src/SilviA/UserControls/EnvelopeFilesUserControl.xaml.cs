@@ -85,7 +85,7 @@ namespace SilviA.UserControls
                 filesList.Add(item);
             }
 
-            _envelopeFileHandler.CopyFilesToTempDirAndOpen(filesList);
+            _envelopeFileHandler.ShowInDataTree(filesList);
 
             // Parent matches only when this control is the window's direct content, unlike
             // Window.GetWindow in the cancel handler, which finds the window at any depth.
@@ -122,7 +122,7 @@ namespace SilviA.UserControls
             }
 
             // Ask makes the handler prompt before replacing a file that already exists.
-            List<string> campaignFilter = _envelopeFileHandler.SaveFilesToPath(filesList, path, EnvelopeFilesHandler.OverWrite.Ask);
+            List<string> campaignFilter = _envelopeFileHandler.SaveSelectedToFile(filesList, path, EnvelopeFilesHandler.OverWrite.Ask);
 
             
         }

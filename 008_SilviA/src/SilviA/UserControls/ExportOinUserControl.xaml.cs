@@ -244,6 +244,7 @@ namespace SilviA.UserControls
                 MessageBoxResult result = MessageBox.Show(errorMsg, Globals.ExportOinCaption);
             }
 
+            if (vm.SaveAsAptRadioButtonChecked) AptFilePath = exportFilePath;
             return true;
         }
 

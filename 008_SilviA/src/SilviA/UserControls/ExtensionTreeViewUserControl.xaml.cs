@@ -19,7 +19,7 @@ namespace SilviA.UserControls
         /// Adds the elements of each extension to the tree; the tree is emptied first when clear is
         /// true. Extensions that are null, or hold no elements, add nothing.
         /// </summary>
-        public void LoadExtension(bool clear, params IExtensionType[] extensions)
+        public void LoadExtension<T>(bool clear, params T[] extensions) where T : class, IExtensionType
         {
             if (clear)
             {
@@ -31,7 +31,7 @@ namespace SilviA.UserControls
                 return;
             }
 
-            foreach (IExtensionType extension in extensions)
+            foreach (T extension in extensions)
             {
                 if (extension?.Any == null)
                 {
@@ -43,6 +43,14 @@ namespace SilviA.UserControls
                     ExtensionTreeView.Items.Add(CreateNode(element));
                 }
             }
+        }
+
+        /// <summary>
+        /// Empties the tree.
+        /// </summary>
+        public void ClearExtension()
+        {
+            ExtensionTreeView.Items.Clear();
         }
 
         private static TreeViewItem CreateNode(XmlElement element)

@@ -8,49 +8,44 @@ using SilviA.ViewModel;
 namespace SilviA.UserControls
 {
     /// <summary>
-    /// The editor of a felling-bunching object instruction (FellerBuncherObjectDefinitionViewModel).
+    /// The editor of a felling-bunching object instruction.
     /// </summary>
     public partial class FellerBuncherObjectDefinitionUserControl : UserControl, IDocumentFile
     {
         private readonly FellerBuncherObjectDefinitionViewModel viewModel = new FellerBuncherObjectDefinitionViewModel();
 
         /// <summary>
-        /// A new instruction.
+        /// A new document, without a file until it is saved.
         /// </summary>
         public FellerBuncherObjectDefinitionUserControl() : this(string.Empty)
         {
         }
 
         /// <summary>
-        /// The instruction of the file; a new one when the file does not exist.
+        /// A path with no file starts a new instruction.
         /// </summary>
-        public FellerBuncherObjectDefinitionUserControl(string filename)
+        public FellerBuncherObjectDefinitionUserControl(string filePath)
         {
             InitializeComponent();
-            SetLanguage();
-
-            if (File.Exists(filename))
+            foreach (var tab in new[] { objectTabItem, speciesTabItem })
             {
-                viewModel.OpenFellerBuncherObject(filename);
+                tab.Header = LanguageHandler.GetLanguageText("FellerBuncherObjectDefinitionUserControl", tab.Name);
+            }
+            foreach (var label in new[] { objectUserIDLabel, objectNameLabel, realEstateIDLabel, areaLabel, loggingFormLabel, contractNumberLabel, countryLabel, textToMachineLabel })
+            {
+                label.Content = LanguageHandler.GetLanguageText("FellerBuncherObjectDefinitionUserControl", label.Name);
+            }
+
+            if (File.Exists(filePath))
+            {
+                viewModel.OpenFellerBuncherObject(filePath);
             }
             else
             {
                 viewModel.CreateFellerBuncherInstruction();
             }
-
-            viewModel.OpenFile();
-            DataContext = viewModel;
-        }
-
-        /// <summary>
-        /// Each caption is looked up by its label's name.
-        /// </summary>
-        private void SetLanguage()
-        {
-            foreach (Label label in new[] { ObjectUserIDLabel, ObjectNameLabel, RealEstateIDObjectLabel, ContractNumberLabel, ContractCategoryLabel, AreaStringLabel, TextToMachineLabel, CountryLabel, LoggingFormLabel })
-            {
-                label.Content = LanguageHandler.GetLanguageText(nameof(FellerBuncherObjectDefinitionUserControl), label.Name);
-            }
+            viewModel.LocalChanges = false;
+            this.DataContext = viewModel;
         }
 
         #region IDocumentFile Members
@@ -58,13 +53,13 @@ namespace SilviA.UserControls
         public void Save()
         {
             viewModel.Save();
-            viewModel.OpenFile();
+            viewModel.LocalChanges = false;
         }
 
         /// <summary>
-        /// The editor works in version 4.1 and saves in it.
+        /// The instruction is written in the version of its schema whatever version is asked for.
         /// </summary>
-        public void Save(StanForD2010VersionEnum version)
+        void IDocumentFile.Save(StanForD2010VersionEnum version)
         {
             Save();
         }

@@ -8,53 +8,43 @@ using SilviA.ViewModel;
 namespace SilviA.UserControls
 {
     /// <summary>
-    /// The editor of a forwarding delivery instruction (ForwardingDeliveryInstructionViewModel).
+    /// The editor of a forwarding delivery instruction (FDI).
     /// </summary>
     public partial class ForwardingDeliveryInstructionUserControl : UserControl, IDocumentFile
     {
-        private readonly ForwardingDeliveryInstructionViewModel viewModel = new ForwardingDeliveryInstructionViewModel(SilviA.App.DialogService);
+        private readonly ForwardingDeliveryInstructionViewModel viewModel = new ForwardingDeliveryInstructionViewModel(App.DialogService);
 
         /// <summary>
-        /// A new instruction.
+        /// A new document, without a file until it is saved.
         /// </summary>
         public ForwardingDeliveryInstructionUserControl() : this(string.Empty)
         {
         }
 
         /// <summary>
-        /// The instruction of the file; a new one when the file does not exist.
+        /// A path with no file starts a new instruction.
         /// </summary>
-        public ForwardingDeliveryInstructionUserControl(string filename)
+        public ForwardingDeliveryInstructionUserControl(string filePath)
         {
             InitializeComponent();
-            SetLanguage();
-
-            if (File.Exists(filename))
+            foreach (var label in new[] { deliveryUserIDLabel, deliveryNameLabel, deliveryInfoLabel, deliveryDestinationLabel, densityLabel, countryLabel })
             {
-                viewModel.FillData(filename);
-                viewModel.Filename = filename;
+                label.Content = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", label.Name);
+            }
+            removeSelectedButton.Content = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", removeSelectedButton.Name);
+            productIDColumn.Header = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", "productIDColumn");
+            productNameColumn.Header = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", "productNameColumn");
+
+            if (File.Exists(filePath))
+            {
+                viewModel.FillData(filePath);
             }
             else
             {
                 viewModel.InitDefaultForwardingDeliveryInstruction();
             }
-
-            // What the loading set is no change of the user's.
             viewModel.HasChanges = false;
-            DataContext = viewModel;
-        }
-
-        /// <summary>
-        /// Each caption is looked up by its control's name.
-        /// </summary>
-        private void SetLanguage()
-        {
-            foreach (Label label in new[] { DeliveryUserIDLabel, DeliveryNameLabel, DeliveryInfoLabel, DeliveryVersionLabel, DeliveryDestinationLabel, DescriptionLabel, DensityValueLabel, CountryLabel })
-            {
-                label.Content = LanguageHandler.GetLanguageText(nameof(ForwardingDeliveryInstructionUserControl), label.Name);
-            }
-            ProductIDColumn.Header = LanguageHandler.GetLanguageText(nameof(ForwardingDeliveryInstructionUserControl), "ProductIDColumn");
-            ProductNameColumn.Header = LanguageHandler.GetLanguageText(nameof(ForwardingDeliveryInstructionUserControl), "ProductNameColumn");
+            this.DataContext = viewModel;
         }
 
         #region IDocumentFile Members
@@ -65,7 +55,7 @@ namespace SilviA.UserControls
             viewModel.HasChanges = false;
         }
 
-        public void Save(StanForD2010VersionEnum version)
+        void IDocumentFile.Save(StanForD2010VersionEnum version)
         {
             viewModel.SaveToFile(version);
             viewModel.HasChanges = false;

@@ -1,4 +1,5 @@
 using EvdaNix.Schema.StanForD.StanForD2010;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.StanForD;
 using SilviA.Classes;
@@ -233,7 +234,7 @@ namespace SilviA.UserControls
 
             if (!(filep.GetAddedUserControl() is PinFileViewerUserControl pfvuc)) { return; }
 
-            var ps = pfvuc.pinFileDataGrid.ItemsSource as SilviA.Classes.CustomCollectionView;
+            var ps = pfvuc.productInstructionFlexGrid.ItemsSource as SilviA.Classes.CustomCollectionView;
 
             // Hands the view's whole SourceCollection to AddProducts, not only the rows that are
             // displayed or selected.
@@ -324,11 +325,11 @@ namespace SilviA.UserControls
         /// <param name="version">The StanForD version to save</param>
         public void Save(StanForD2010VersionEnum version)
         {
-            // Read before PrepareForSaving. Every transform below therefore works on this
+            // Read before SetSaveInformation. Every transform below therefore works on this
             // reference after the preparation has run.
             var t = oidh.ObjectInstruction;
 
-            oidh.PrepareForSaving();
+            oidh.SetSaveInformation();
 
             // Each older format is built by transforming the 4.1 model. ApplicationVersionModified
             // is stamped on the converted result, not on the 4.1 model.

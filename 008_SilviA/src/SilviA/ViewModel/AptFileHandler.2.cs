@@ -69,10 +69,10 @@ namespace SilviA.ViewModel
 
                 // An ID not found in the list falls back to "SE". If (6,1) is absent, Nation6T1 is
                 // left untouched.
-                Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID == cvar.AlfaNumeriskVardeLista[0]);
+                Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals(cvar.AlfaNumeriskVardeLista[0]));
                 if (Nation6T1 == null)
                 {
-                    Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID == "SE");
+                    Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals("SE"));
                 }
             }
 
@@ -325,7 +325,7 @@ namespace SilviA.ViewModel
             var avar198 = ((StanForDFil)aptFile).ExternalGetVariable(198, 1);
             if (avar198 != null)
             {
-                AppMethodVar198T1 = DistributionMethodList.FirstOrDefault(s => s.ID == avar198.AlfaNumeriskVardeLista[0]);
+                AppMethodVar198T1 = DistributionMethodList.FirstOrDefault(s => s.ID.ToString() == avar198.AlfaNumeriskVardeLista[0]);
             }
             else
             {
@@ -387,9 +387,9 @@ namespace SilviA.ViewModel
 
             // Prefers distribution type 11 and otherwise takes the first entry, so the list must
             // not be empty.
-            if (DistributionTypeList.FirstOrDefault(d => d.DistributionType == 11) != null)
+            if (DistributionTypeList.FirstOrDefault(d => d.ID.Equals(11)) != null)
             {
-                SelectedDistribution = DistributionTypeList.First(t => t.DistributionType == 11);
+                SelectedDistribution = DistributionTypeList.First(t => t.ID.Equals(11));
 
 
             }
@@ -400,9 +400,9 @@ namespace SilviA.ViewModel
 
             // Prefers index variable 3 and otherwise takes the first entry, so the list must not
             // be empty.
-            if (DistributionAllowedDeviationTypeList.FirstOrDefault(d => d.IndexVariable == 3) != null)
+            if (DistributionAllowedDeviationTypeList.FirstOrDefault(d => d.ID.Equals(3)) != null)
             {
-                SelectedDistributionDeviationType = DistributionAllowedDeviationTypeList.First(t => t.IndexVariable == 3);
+                SelectedDistributionDeviationType = DistributionAllowedDeviationTypeList.First(t => t.ID.Equals(3));
 
 
             }

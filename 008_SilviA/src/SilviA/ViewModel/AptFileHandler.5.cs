@@ -31,9 +31,9 @@ namespace SilviA.ViewModel
                 // target's first stem type is used, or null when the target has none.
                 // newProduct.StemType must be non-null on entry, since its StemTypeOrder is read
                 // here.
-                if (SelectedSpecie.StemTypeInfoList.FirstOrDefault(t => t.StemTypeOrder == newProduct.StemType.StemTypeOrder) != null)
+                if (SelectedSpecie.StemTypeInfoList.FirstOrDefault(t => t.StemTypeSortOrder == newProduct.StemType.StemTypeSortOrder) != null)
                 {
-                    newProduct.StemType = SelectedSpecie.StemTypeInfoList.First(t => t.StemTypeOrder == newProduct.StemType.StemTypeOrder);
+                    newProduct.StemType = SelectedSpecie.StemTypeInfoList.First(t => t.StemTypeSortOrder == newProduct.StemType.StemTypeSortOrder);
                 }
                 else
                     if (SelectedSpecie.StemTypeInfoList.Count > 0)
@@ -48,9 +48,9 @@ namespace SilviA.ViewModel
                 // Product groups are matched the same way, by GroupId. The fallback is the target
                 // species' first group, or null when it has none. newProduct.ProductGroup must be
                 // non-null on entry.
-                if (SelectedSpecie.ProductGroupInfoList.FirstOrDefault(t => t.GroupId == newProduct.ProductGroup.GroupId) != null)
+                if (SelectedSpecie.ProductGroupInfoList.FirstOrDefault(t => t.ProductGroupSortOrder == newProduct.ProductGroup.ProductGroupSortOrder) != null)
                 {
-                    newProduct.ProductGroup = SelectedSpecie.ProductGroupInfoList.First(t => t.GroupId == newProduct.ProductGroup.GroupId);
+                    newProduct.ProductGroup = SelectedSpecie.ProductGroupInfoList.First(t => t.ProductGroupSortOrder == newProduct.ProductGroup.ProductGroupSortOrder);
                 }
                 else
                     if (SelectedSpecie.ProductGroupInfoList.Count > 0)

@@ -952,7 +952,7 @@ namespace SilviA.ViewModel
         /// and columns beyond position 40. So true means something is selected, not that a colour
         /// change will take effect. It is false when the grid cannot be found by name.
         /// </summary>
-        private bool HasSelectedCells2()
+        private bool CheckIfProductMatrixCellsSelected()
         {
             if (!(ParentAptfileUserControl.MainGrid.FindName("ProductsDataGrid") is DataGrid dg))
                 return false;

@@ -30,7 +30,7 @@ namespace SilviA.ViewModel
         {
             if (SpeciesInfoList.Any(s => string.IsNullOrWhiteSpace(s.SpeciesCode)))
             {
-                MessageBox.Show(LanguageHandler.GetLanguageText("AptFileHandler", "SpeciesCodeMissing"), App.Threading.AppInfo.ProductLabel);
+                MessageBox.Show(LanguageHandler.GetLanguageText("AptFileHandler", "SpeciesCodeMissing"), global::App.Threading.AppInfo.ProductLabel);
                 return false;
             }
 

@@ -3,6 +3,7 @@ using System.IO;
 using EvdaNix.Schema.StanForD;
 using EvdaNix.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p1;

@@ -47,7 +47,7 @@ namespace SilviA.ViewModel
 
         public void ExitApplication(string message)
         {
-            MessageBox.Show(message, App.Threading.AppInfo.ProductLabel);
+            MessageBox.Show(message, global::App.Threading.AppInfo.ProductLabel);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace SilviA.ViewModel
     /// Running totals for one species group. Each AddInfo call adds one stem and its diameter and
     /// volumes.
     /// </summary>
-    public class FelledProductionSummaryRow : EventHandlingHelperClass
+    public partial class FelledProductionSummaryRow : EventHandlingHelperClass
     {
         private string _SpecieName;
         public string SpecieName

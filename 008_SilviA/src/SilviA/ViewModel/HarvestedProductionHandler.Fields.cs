@@ -18,7 +18,6 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
-        public IDValueObject SelectedSpecie { get; set; }
 
         KeyFigureDefinition _keyFigureDefinition;
         DataTable _keyFigureDataTable;

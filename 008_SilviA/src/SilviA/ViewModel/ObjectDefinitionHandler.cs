@@ -1,5 +1,6 @@
 using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD.StanForD2010;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.StanForD;
 using Prism.Events;
@@ -16,7 +17,7 @@ using System.Windows.Documents;
 
 namespace SilviA.ViewModel
 {
-    public class ObjectDefinitionHandler : EventHandlingHelperClass
+    public partial class ObjectDefinitionHandler : EventHandlingHelperClass
     {
         private RelayCommand m_RemoveSelectedProducts;
         private ICollectionView m_CollectionView;
@@ -457,7 +458,7 @@ namespace SilviA.ViewModel
                 if (!string.IsNullOrWhiteSpace(value))
                 {
                     // Blank input is stored as it is, and anything else is cleaned first.
-                    value = Utilities.RemoveInvalidCharsFromUserID(value);
+                    value = InvalidCharactersUserIDHandler.RemoveInvalidCharacters(value);
                 }
                 SetProperty(ref m_ObjectUserId, value, nameof(ObjectUserID));
             }

@@ -10,7 +10,7 @@ namespace SilviA.ViewModel
     /// computed from them, and the optional matrix breaks the logs down by length and diameter
     /// class.
     /// </summary>
-    public class ProductionInfoSummaryRow : EventHandlingHelperClass
+    public partial class ProductionInfoSummaryRow : EventHandlingHelperClass
     {
         /// <summary>
         /// The matrix stays null here, so ProductMatrix returns null and AddLogToMatrix throws if

@@ -229,11 +229,12 @@ namespace SilviA.ViewModel
         #region Simulering
 
         /// <summary>
-        /// Apterar stamfilerna med de markerade produktinstruktionerna genom SilviCom. Resultatet
-        /// sparas som nästa SC-fil och läggs sist i simuleringslistan. Null när simuleringen inte
-        /// gav någon produktion.
+        /// Apterar stamfilerna med de markerade produktinstruktionerna genom SilviCom, med
+        /// trädslagsinstruktionerna i spiFolder. Resultatet sparas som nästa SC-fil bredvid
+        /// projektfilen (i simProjFolder för ett projekt utan fil) och läggs sist i
+        /// simuleringslistan. Null när simuleringen inte gav någon produktion.
         /// </summary>
-        public SimuleringTypListItem Simulera(CancellationToken token, IProgress<string> progress)
+        public SimuleringTypListItem Simulera(string spiFolder, string simProjFolder, CancellationToken token, IProgress<string> progress)
         {
             var pinLista = Produktlista.Where(p => p.IsSelected).Select(p =>
             {
@@ -242,7 +243,7 @@ namespace SilviA.ViewModel
                 return productInstructionInterface.ProductInstruction;
             }).ToList();
 
-            var hpr = new SilviCom().SilviCalcStart(Apteringsmetod, pinLista, Stamfilslista.ToList(), Settings.Default.SpiFilePath, token, progress);
+            var hpr = new SilviCom().SilviCalcStart(Apteringsmetod, pinLista, Stamfilslista.ToList(), spiFolder, token, progress);
             if (hpr?.HarvestedProduction == null)
             {
                 return null;
@@ -278,7 +279,7 @@ namespace SilviA.ViewModel
                 }
             }
 
-            string folder = string.IsNullOrWhiteSpace(Filename) ? Settings.Default.SimProjPath : Path.GetDirectoryName(Filename);
+            string folder = string.IsNullOrWhiteSpace(Filename) ? simProjFolder : Path.GetDirectoryName(Filename);
             if (!string.IsNullOrWhiteSpace(folder))
             {
                 simulering.HprFilSökväg = Path.Combine(folder, (Projektnamn ?? "SimProj") + "_SC_" + (SimuleringsLista.Count + 1) + ".hpr");
@@ -295,10 +296,12 @@ namespace SilviA.ViewModel
         {
             cancellationTokenSource = new CancellationTokenSource();
             var progress = new Progress<string>(text => ProgressText = text);
+            string spiFolder = Settings.Default.SpiFilePath;
+            string simProjFolder = Settings.Default.SimProjPath;
             try
             {
                 var token = cancellationTokenSource.Token;
-                await Task.Run(() => Simulera(token, progress));
+                await Task.Run(() => Simulera(spiFolder, simProjFolder, token, progress));
             }
             catch (OperationCanceledException)
             {

@@ -40,7 +40,7 @@ namespace SilviA.UserControls.StanForD_v2p1
 		/// Products are collected from every species, so the handler gets both the flat product
 		/// list and the grouping by species.
 		/// </summary>
-		public AnalyzePriceListUserControl(ObjectDefinitionHandler oinFile)
+		public AnalyzePriceListUserControl(ViewModel.StanForD_v2p1.ObjectDefinitionHandler oinFile)
         {
 			InitializeComponent();
 			TranslateText();
@@ -174,7 +174,7 @@ namespace SilviA.UserControls.StanForD_v2p1
 			PriceChart.EndUpdate();
 		}
 
-		private IEnumerable<ProductInstructionType> LoadProducts(ObjectDefinitionHandler oinFile)
+		private IEnumerable<ProductInstructionType> LoadProducts(ViewModel.StanForD_v2p1.ObjectDefinitionHandler oinFile)
         {
 			// Only the first object definition is read. Products without a registered file, or
 			// whose file no longer exists, are skipped.
@@ -211,7 +211,7 @@ namespace SilviA.UserControls.StanForD_v2p1
 			return lstProductInstructions;
 		}
 
-		private IEnumerable<SpeciesGroupDefinitionSpeciesGroupInstructionType> LoadSpeciesInstructions(ObjectDefinitionHandler oinFile)
+		private IEnumerable<SpeciesGroupDefinitionSpeciesGroupInstructionType> LoadSpeciesInstructions(ViewModel.StanForD_v2p1.ObjectDefinitionHandler oinFile)
         {
 			List<SpeciesGroupDefinitionSpeciesGroupInstructionType> lstSpeciesInstructions = new List<SpeciesGroupDefinitionSpeciesGroupInstructionType>();
 			// Hitta alla produkter
@@ -251,7 +251,7 @@ namespace SilviA.UserControls.StanForD_v2p1
 			return lstSpeciesInstructions;
 		}
 
-		private SpeciesInfoCollection LoadSpeciesInfoCollection(ObjectDefinitionHandler oinFile)
+		private SpeciesInfoCollection LoadSpeciesInfoCollection(ViewModel.StanForD_v2p1.ObjectDefinitionHandler oinFile)
         {
 			// Hitta de arter som används i filen.
 			SpeciesInfoCollection tmpSpecies = new SpeciesInfoCollection();

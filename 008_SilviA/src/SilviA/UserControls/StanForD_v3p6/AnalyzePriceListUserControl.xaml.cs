@@ -39,7 +39,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             SetupChart(products, species);
         }
 
-        public AnalyzePriceListUserControl(ObjectDefinitionHandler oinFile)
+        public AnalyzePriceListUserControl(ViewModel.StanForD_v3p6.ObjectDefinitionHandler oinFile)
         {
             InitializeComponent();
 
@@ -91,7 +91,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// Returns true only if at least one species ended up with a product. It loads every
         /// instruction file, just as the object-instruction constructor does.
         /// </summary>
-        public bool ValidateOin(ObjectDefinitionHandler oinFile)
+        public bool ValidateOin(ViewModel.StanForD_v3p6.ObjectDefinitionHandler oinFile)
         {
             var species = SetupSpeciesInfoList(oinFile);
 
@@ -228,7 +228,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// whose instruction files exist
         /// </summary>
         /// <param name="oinFile"></param>
-        private IEnumerable<ProductInstructionType> GetValidProductInstruments(ObjectDefinitionHandler oinFile)
+        private IEnumerable<ProductInstructionType> GetValidProductInstruments(ViewModel.StanForD_v3p6.ObjectDefinitionHandler oinFile)
         {
             var productUserIds = oinFile.ObjectInstruction.ObjectDefinition.ProductUserID.Select(x => x.Value).ToList();
 
@@ -278,7 +278,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// in the object instruction, ordered by their sort order
         /// </summary>
         /// <param name="oinFile"></param>
-        private IEnumerable<SpeciesGroupDefinitionSpeciesGroupInstructionType> GetValidSpecieGroupInstructions(ObjectDefinitionHandler oinFile)
+        private IEnumerable<SpeciesGroupDefinitionSpeciesGroupInstructionType> GetValidSpecieGroupInstructions(ViewModel.StanForD_v3p6.ObjectDefinitionHandler oinFile)
         {             
             var speciesGroupInstructions = new List<SpeciesGroupDefinitionSpeciesGroupInstructionType>();
 
@@ -338,7 +338,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// </summary>
         /// <param name="oinFile"></param>
         /// <returns></returns>
-        private SpeciesInfoCollection SetupSpeciesInfoList(ObjectDefinitionHandler oinFile)
+        private SpeciesInfoCollection SetupSpeciesInfoList(ViewModel.StanForD_v3p6.ObjectDefinitionHandler oinFile)
         {
             var speciesInfoCollection = new SpeciesInfoCollection();
 

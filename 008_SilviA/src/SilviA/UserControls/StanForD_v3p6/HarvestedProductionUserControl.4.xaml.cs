@@ -1,3 +1,4 @@
+using SilviA.Classes;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;

@@ -23,8 +23,8 @@ namespace SilviA.UserControls.StanForD_v3p6
 			var rowinfoAll = ProductionSummaryGrid.ItemsSource.OfType<object>().Select(a => a as ProductionInfoSummaryRow); // harv
 			var felledrowinfoAll = ExportDetailGrid.ItemsSource.OfType<object>().Select(a => a as FelledProductionSummaryRow);
 
-			var rowinfo = ProductionDetailGrid.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
-			var felledrowinfo = ExportGrid.ItemsSource.OfType<object>().Select(a => a as ProductionRow);
+			var rowinfo = ProductionDetailGrid.ItemsSource.OfType<object>().Select(a => a as ProductionInfoSummaryRow);
+			var felledrowinfo = ExportGrid.ItemsSource.OfType<object>().Select(a => a as FelledProductionSummaryRow);
 
 			// Union drops rows found in both lists, so each row is summarized once.
 			ProductionInfoSummaryRow.Summarize(

@@ -25,7 +25,7 @@ namespace SilviA.UserControls.StanForD_v3p6 {
             try {
                 // A single view is reused, and each RowFilter assignment replaces the previous
                 // filter.
-                System.Data.DataView tempView = ViewModel.LanguageHandler.GetLanguageForSource(Properties.Resources.MAINWINDOWS_PRODUCTIONMANAGERVIEW_LANGUAGE_STANFORD2010_XML_PATH, SilviA.Classes.Settings.Language).Tables["Language"].DefaultView;
+                System.Data.DataView tempView = ViewModel.LanguageHandler.GetLanguageForSource(Properties.Resources.MAINWINDOWS_PRODUCTIONMANAGERVIEW_LANGUAGE_STANFORD2010_XML_PATH, global::App.Threading.AppInfo.Language).Tables["Language"].DefaultView;
                 tempView.RowFilter = "ControlName=" + groupBox.Name + "";
                 groupBox.Header = tempView[0]["NewInnerText"].ToString().Trim();
                 tempView.RowFilter = "ControlName=" + labelMachineID.Name + "";
