@@ -222,7 +222,7 @@ namespace EvdaNix.StanForD
         {
             m_ProductInstruction = new ProductInstructionType()
             {
-                messageType = MessageCategoryType.PIN,
+                messageType = MessageCategoryType.pin,
                 areaUnit = AreaUnitType.AREA_UNITY_METERS2,
                 diameterUnit = DiameterUnitType.DIAMETER_UNITY_MILLIMETERS,
                 lengthUnit = LengthUnitType.DISTANCE_UNITY_METERS,
@@ -241,7 +241,7 @@ namespace EvdaNix.StanForD
                 CountryCode = new CountryCodeType()
                 {
                     Value = 752.ToString(),
-                    countryCodeCategory = CountryCodeCategoryType.ISO, 
+                    countryCodeCategory = CountryCodeCategoryType.ISO3166, 
                     countryCodeCategorySpecified = true
                 }
             };

@@ -76,11 +76,11 @@ namespace EvdaNix.StanForD
                 new FellingBunchingObjectInstructionType()
                 {
                     messageType = MessageCategoryType.FellingBunchingObjectInstructionMessage,
-                    areaUnit = AreaUnitType.Hectare,
-                    diameterUnit = DiameterUnitType.Millimetre,
-                    lengthUnit = LengthUnitType.Metre,
-                    weightUnit = WeightUnitType.Kilogram,
-                    volumeUnit = VolumeUnitType.Cubicmetre,
+                    areaUnit = AreaUnitType.ha,
+                    diameterUnit = DiameterUnitType.mm,
+                    lengthUnit = LengthUnitType.m,
+                    weightUnit = WeightUnitType.kg,
+                    volumeUnit = VolumeUnitType.m3,
                     version = "3.6",
                 };
 

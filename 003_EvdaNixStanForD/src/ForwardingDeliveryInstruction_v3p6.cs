@@ -85,11 +85,11 @@ namespace EvdaNix.StanForD
             m_ForwardingDeliveryInstruction = new ForwardingDeliveryInstructionType
             {
                 messageType = MessageCategoryType.ForwardingDeliveryInstruction,
-                areaUnit = AreaUnitType.HA,
-                diameterUnit = DiameterUnitType.MM,
-                lengthUnit = LengthUnitType.M,
-                weightUnit = WeightUnitType.KG,
-                volumeUnit = VolumeUnitType.M3,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.m,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.6"
             };
             m_ForwardingDeliveryInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_ForwardingDeliveryInstruction.version);

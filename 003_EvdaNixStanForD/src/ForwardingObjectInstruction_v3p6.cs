@@ -84,11 +84,11 @@ namespace EvdaNix.StanForD
             m_ForwardingObjectInstruction = new ForwardingObjectInstructionType
             {
                 messageType = MessageCategoryType.ForwardingDeliveryInstruction,
-                areaUnit = AreaUnitType.HA,
-                diameterUnit = DiameterUnitType.MM,
-                lengthUnit = LengthUnitType.M,
-                weightUnit = WeightUnitType.KG,
-                volumeUnit = VolumeUnitType.M3,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.m,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.6"
             };
             m_ForwardingObjectInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_ForwardingObjectInstruction.version);

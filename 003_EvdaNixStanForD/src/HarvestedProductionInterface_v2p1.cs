@@ -188,12 +188,12 @@ namespace EvdaNix.StanForD
         {
             return new List<MachineTypeObject_v2p1>
             {
-                new MachineTypeObject_v2p1 {Name = "Skördare", value = MachineCategoryType.HARVESTER},
-                new MachineTypeObject_v2p1 {Name = "Skotare", value = MachineCategoryType.FORWARDER},
+                new MachineTypeObject_v2p1 {Name = "Skördare", value = MachineCategoryType.Harvester},
+                new MachineTypeObject_v2p1 {Name = "Skotare", value = MachineCategoryType.Forwarder},
                 new MachineTypeObject_v2p1 {Name = "Buntare", value = MachineCategoryType.RUNNER},
-                new MachineTypeObject_v2p1 {Name = "Drivare", value = MachineCategoryType.HARVESTERFORWARDER},
-                new MachineTypeObject_v2p1 {Name = "Markberedare", value = MachineCategoryType.SITEPREPARATION},
-                new MachineTypeObject_v2p1 {Name = "Annan", value = MachineCategoryType.OTHER}
+                new MachineTypeObject_v2p1 {Name = "Drivare", value = MachineCategoryType.Harwarder},
+                new MachineTypeObject_v2p1 {Name = "Markberedare", value = MachineCategoryType.Scarifier},
+                new MachineTypeObject_v2p1 {Name = "Annan", value = MachineCategoryType.Other}
             };
         }
 
@@ -300,23 +300,23 @@ namespace EvdaNix.StanForD
                     switch (assortment.BarkCalcType)
                     {
                         case BarkFunctionCategory.German:
-                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.GERMAN;
+                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
                             break;
                         case BarkFunctionCategory.None:
-                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.NONE;
+                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
                             break;
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SKOGFORSK2004NORWAYSPRUCE;
+                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
-                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SKOGFORSK2004SCOTSPINE;
+                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             specieGroup.BarkFunction.Item = new Skogforsk2004ScotsPineType()
                             {
                                 Latitude = assortment.Barklat, LatitudeSpecified = true
                             };
                             break;
                         case BarkFunctionCategory.SwedishZacco:
-                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SWEDISH;
+                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
                             specieGroup.BarkFunction.Item = new SwedishZaccoType()
                             {
                                 ConstantA = assortment.BarkPar[assortment.SpeciesIndex].par1/100M,
@@ -324,7 +324,7 @@ namespace EvdaNix.StanForD
                             };
                             break;
                         default:
-                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.NONE;
+                            specieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
                             break;
                     }
 
@@ -387,13 +387,13 @@ namespace EvdaNix.StanForD
         {
             m_HarvestedProduction = new HarvestedProductionType();
 
-            m_HarvestedProduction.messageType = MessageCategoryType.HARVESTEDPRODUCTION;
+            m_HarvestedProduction.messageType = MessageCategoryType.hpr;
 
-            m_HarvestedProduction.areaUnit = AreaUnitType.HA;
-            m_HarvestedProduction.diameterUnit = DiameterUnitType.MM;
-            m_HarvestedProduction.lengthUnit = LengthUnitType.DM;
-            m_HarvestedProduction.weightUnit = WeightUnitType.KG;
-            m_HarvestedProduction.volumeUnit = VolumeUnitType.M3FUB;
+            m_HarvestedProduction.areaUnit = AreaUnitType.ha;
+            m_HarvestedProduction.diameterUnit = DiameterUnitType.mm;
+            m_HarvestedProduction.lengthUnit = LengthUnitType.cm;
+            m_HarvestedProduction.weightUnit = WeightUnitType.kg;
+            m_HarvestedProduction.volumeUnit = VolumeUnitType.m3;
             m_HarvestedProduction.version = "2.1";
 
             var messageHeader = new MessageHeaderType
@@ -684,7 +684,7 @@ namespace EvdaNix.StanForD
             newCPDMType.DiameterDefinition.DiameterTopPosition = assortment.TopDiameterPosition.ToString();
             newCPDMType.DiameterDefinition.DiameterClasses.DiameterClass = GetDiameterClasses(assortment.PriceMatrix);
 
-            newCPDMType.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.CENTER;
+            newCPDMType.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
             #endregion
 
             #region LengthDefinition
@@ -729,59 +729,59 @@ namespace EvdaNix.StanForD
                 case LimitationType.InDiameterClass:
                     if (assortment.LimitationAsVolume)
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXVOLUMEINDIAMETERCLASS;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                     }
                     else
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXLOGSINDIAMETERCLASS;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                     }
                     break;
                 case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXVOLUMEINLENGTHCLASS;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                     }
                     else
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXLOGSINLENGTHCLASS;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                     }
                     break;
                 case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXVOLUMEPERCELL;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     }
                     else
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXLOGSPERCELL;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     }
                     break;
                 case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXVOLUMETOTAL;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                     }
                     else
                     {
-                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.MAXLOGSTOTAL;
+                        newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                     }
                     break;
                 default:
-                    newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.NONE;
+                    newCPDMType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                     break;
             }
 
             switch (assortment.LimitationAction)
             {
                 case LimitationActionEnum.StopProduction:
-                    newCPDMType.LimitationDefinition.LimitationResult = LimitationResultType.PRODUCTIONSTOPPED;
+                    newCPDMType.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                     break;
                 case LimitationActionEnum.StopProductionAndSetZeroPrice:
-                    newCPDMType.LimitationDefinition.LimitationResult = LimitationResultType.PRODUCTIONZEROPRICE;
+                    newCPDMType.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                     break;
                 case LimitationActionEnum.VetNotSupported:
                 default:
-                    newCPDMType.LimitationDefinition.LimitationResult = LimitationResultType.NONE;
+                    newCPDMType.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                     break;
             }
             
@@ -837,13 +837,13 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    newCPDMType.ProductCondition = ProductConditionType.ALWAYS;
+                    newCPDMType.ProductCondition = ProductConditionType.Buckalways;
                     break;
                 case BuckingConditions.Only_on_butt_log:
-                    newCPDMType.ProductCondition = ProductConditionType.ROOT;
+                    newCPDMType.ProductCondition = ProductConditionType.Buckbuttlogonly;
                     break;
                 case BuckingConditions.Never_on_butt_log:
-                    newCPDMType.ProductCondition = ProductConditionType.NOROOT;
+                    newCPDMType.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                     break;
             }
 
@@ -1021,12 +1021,12 @@ namespace EvdaNix.StanForD
 
                         switch (sp.BarkFunction.barkFunctionCategory)
                         {
-                            case BarkFunctionCategoryType.SWEDISH:
+                            case BarkFunctionCategoryType.SwedishZacco:
 
                                 stem.VMR1 = (int) (((SwedishZaccoType) sp.BarkFunction.Item).ConstantA*100);
                                 stem.VMR2 = (int) (((SwedishZaccoType) sp.BarkFunction.Item).FactorB*10000);
                                 break;
-                            case BarkFunctionCategoryType.SKOGFORSK2004SCOTSPINE:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                                 if (((Skogforsk2004ScotsPineType) sp.BarkFunction.Item).LatitudeSpecified)
                                 {
                                     stem.SetLatitude((int) ((Skogforsk2004ScotsPineType) sp.BarkFunction.Item).Latitude);
@@ -1126,10 +1126,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (diam.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.DIAMETERTOP:
+                                case LogDiameterCategoryType.Topob:
                                     log.TopDiaOb = int.Parse(diam.Value);
                                     break;
-                                case LogDiameterCategoryType.DIAMETERTOPINSIDEBARK:
+                                case LogDiameterCategoryType.Topub:
                                     log.TopDiaUb = int.Parse(diam.Value);
                                     break;
                             }
@@ -1147,10 +1147,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (vol.logVolumeCategory)
                             {
-                                case LogVolumeCategoryType.SOB:
+                                case LogVolumeCategoryType.m3sob:
                                     log.VolM3fpb = vol.Value;
                                     break;
-                                case LogVolumeCategoryType.SUB:
+                                case LogVolumeCategoryType.m3sub:
                                     log.VolM3fub = vol.Value;
                                     break;
                             }
@@ -1161,7 +1161,7 @@ namespace EvdaNix.StanForD
                         {
                             switch (logType.CuttingCategory.CuttingReason)
                             {
-                                case CuttingReasonType.AUTOMATED:
+                                case CuttingReasonType.Automatic:
                                     log.ForcedCut = 0;
                                     break;
                                 case CuttingReasonType.FALLEN:
@@ -1609,15 +1609,15 @@ namespace EvdaNix.StanForD
                             if (stem.ProcessingCategory == ProcessingCategoryType.PROCESSED)
                             {
                                 var pvUbark =
-                                      log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.GROSSSTANDINGUB)?
+                                      log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sub)?
                                       .Value ?? 0;
 
                                 var pvBark =
-                                      log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.GROSSSTANDINGUBBARK)?
+                                      log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sob)?
                                       .Value ?? 0;
 
                                 var priceTypeV =
-                                        log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.BASIS)?.Value ??
+                                        log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3price)?.Value ??
                                         0;
                                 priceTypeVolume = priceTypeV;
                                 productionPerProductDto.M3SobVolume += pvBark;
@@ -1628,17 +1628,17 @@ namespace EvdaNix.StanForD
                             else if (stem.ProcessingCategory == ProcessingCategoryType.UPROCESSED)
                             {
                                 var pvOb =
-                                     log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.SOB)?.Value ??
+                                     log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sob)?.Value ??
                                      0;
                                 volumeBark = pvOb;
 
                                 var pvUb =
-                                  log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.SUB)?.Value ??
+                                  log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sub)?.Value ??
                                   0;
                                 volumeUnbark = pvUb;
 
                                 var priceTypeV =
-                                        log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.BASIS)?
+                                        log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3price)?
                                             .Value ??
                                         0;
                                 priceTypeVolume = priceTypeV;
@@ -1653,7 +1653,7 @@ namespace EvdaNix.StanForD
                                 driverDto.M3SubVolume += volumeUnbark;
                                 // A null cutting category here throws, although the reader treats
                                 // it as optional.
-                                if (log.CuttingCategory.CuttingReason != CuttingReasonType.AUTOMATED)
+                                if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                                 {
                                     dto.NumberOfManualCuts++;
                                     driverDto.NumberOfManualCuts++;
@@ -1663,7 +1663,7 @@ namespace EvdaNix.StanForD
                             var logDia =
                               Convert.ToInt32(
                                   log.LogMeasurement.LogDiameter.FirstOrDefault(
-                                      x => x.logDiameterCategory == LogDiameterCategoryType.DIAMETERTOPINSIDEBARK)?
+                                      x => x.logDiameterCategory == LogDiameterCategoryType.Topub)?
                                       .Value ?? "0");
                             // Keeps the smallest under-bark top diameter over the stem's logs,
                             // which is taken as the diameter at the last cut.
@@ -1688,7 +1688,7 @@ namespace EvdaNix.StanForD
                                         bool isWoodFaultProduct = false;
                                         bool isTimberProduct = false;
                                         bool isForcedCut = (log.CuttingCategory.CuttingReason !=
-                                                            CuttingReasonType.AUTOMATED);
+                                                            CuttingReasonType.Automatic);
 
                                         if (!string.IsNullOrEmpty(cpdmhPdItem?.ProductInfo))
                                         {
@@ -1781,14 +1781,14 @@ namespace EvdaNix.StanForD
                                             if (cpdmhPdItem.DiameterDefinition.DiameterClasses.diameterClassCategory ==
                                                 DiameterClassCategoryType.TOPFREE1 &&
                                                 logDiameterType.logDiameterCategory ==
-                                                LogDiameterCategoryType.DIAMETERCENTREINSIDEBARK)
+                                                LogDiameterCategoryType.Midub)
                                             {
                                                 diameter = logDiameterType.Value;
                                                 break;
                                             }
                                             if (cpdmhPdItem.DiameterDefinition.DiameterClasses.diameterClassCategory ==
-                                                DiameterClassCategoryType.CENTER && (logDiameterType.logDiameterCategory == LogDiameterCategoryType.DIAMETERTOPINSIDEBARK ||
-                                                logDiameterType.logDiameterCategory == LogDiameterCategoryType.DIAMETERTOPINSIDEBARK))
+                                                DiameterClassCategoryType.Midpoint && (logDiameterType.logDiameterCategory == LogDiameterCategoryType.Topub ||
+                                                logDiameterType.logDiameterCategory == LogDiameterCategoryType.Topub))
                                             {
                                                 diameter = logDiameterType.Value;
                                                 break;
@@ -1802,13 +1802,13 @@ namespace EvdaNix.StanForD
                                             if (cpdmhPdItem.DiameterDefinition.DiameterClasses.diameterClassCategory ==
                                                 DiameterClassCategoryType.TOPFREE1 &&
                                                 logDiameterType.logDiameterCategory ==
-                                                LogDiameterCategoryType.DIAMETERCENTRE)
+                                                LogDiameterCategoryType.Midob)
                                             {
                                                 diameter = logDiameterType.Value;
                                                 break;
                                             }
                                             if (cpdmhPdItem.DiameterDefinition.DiameterClasses.diameterClassCategory ==
-                                                DiameterClassCategoryType.CENTER && logDiameterType.logDiameterCategory == LogDiameterCategoryType.DIAMETERTOP)
+                                                DiameterClassCategoryType.Midpoint && logDiameterType.logDiameterCategory == LogDiameterCategoryType.Topob)
                                             {
                                                 // In the over-bark branch, the centre category reads
                                                 // the top diameter, matching the class category set
@@ -1827,13 +1827,13 @@ namespace EvdaNix.StanForD
                                             if (cpdmhPdItem.DiameterDefinition.DiameterClasses.diameterClassCategory ==
                                                 DiameterClassCategoryType.TOPFREE1 &&
                                                 logDiameterType.logDiameterCategory ==
-                                                LogDiameterCategoryType.DIAMETERCENTRE)
+                                                LogDiameterCategoryType.Midob)
                                             {
                                                 diameter = logDiameterType.Value;
                                                 break;
                                             }
                                             if (cpdmhPdItem.DiameterDefinition.DiameterClasses.diameterClassCategory ==
-                                                DiameterClassCategoryType.CENTER && logDiameterType.logDiameterCategory == LogDiameterCategoryType.DIAMETERTOP)
+                                                DiameterClassCategoryType.Midpoint && logDiameterType.logDiameterCategory == LogDiameterCategoryType.Topob)
                                             {
                                                 diameter = logDiameterType.Value;
                                                 break;
@@ -2260,7 +2260,7 @@ namespace EvdaNix.StanForD
                 // Toppdiam ob
                 var item200 = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.DIAMETERTOP,
+                    logDiameterCategory = LogDiameterCategoryType.Topob,
                     Value = log.TopDiaOb.ToString()
                 };
                 logDiameterList.Add(item200);
@@ -2268,7 +2268,7 @@ namespace EvdaNix.StanForD
                 //Toppdiam ub
                 var item201 = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.DIAMETERTOPINSIDEBARK,
+                    logDiameterCategory = LogDiameterCategoryType.Topub,
                     Value = log.TopDiaUb.ToString()
                 };
 
@@ -2276,7 +2276,7 @@ namespace EvdaNix.StanForD
 
                 logMeasurement.LogDiameter = logDiameterList.ToArray();
                 logMeasurement.LogLength = log.FysLangd.ToString();
-                logMeasurement.logMeasurementCategory = LogMeasurementCategoryType.ACTUAL;
+                logMeasurement.logMeasurementCategory = LogMeasurementCategoryType.actual;
 
                 outPut.LogMeasurement = logMeasurement;
 
@@ -2285,39 +2285,39 @@ namespace EvdaNix.StanForD
                 // Volumes are rounded to 3 decimals. For example, 0.12345 is written as 0.123.
                 var logVolume = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.SOB,
-                    logMeasurementCategory = LogMeasurementCategoryType.ACTUAL,
+                    logVolumeCategory = LogVolumeCategoryType.m3sob,
+                    logMeasurementCategory = LogMeasurementCategoryType.actual,
                     Value = Math.Round(log.VolM3fpb,3)
                 };
                 logVolumeList.Add(logVolume);
 
                 logVolume = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.SUB,
-                    logMeasurementCategory = LogMeasurementCategoryType.ACTUAL,
+                    logVolumeCategory = LogVolumeCategoryType.m3sub,
+                    logMeasurementCategory = LogMeasurementCategoryType.actual,
                     Value = Math.Round(log.VolM3fub,3)
                 };
                 logVolumeList.Add(logVolume);
 
                 logVolume = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.BASIS,
-                    logMeasurementCategory = LogMeasurementCategoryType.ACTUAL,
+                    logVolumeCategory = LogVolumeCategoryType.m3price,
+                    logMeasurementCategory = LogMeasurementCategoryType.actual,
                     Value = Math.Round(log.BokVol,3)
                 };
                 logVolumeList.Add(logVolume);
 
                 // Meddela hur sortimentet producerats
                 outPut.LogVolume = logVolumeList.ToArray();
-                // ForcedCut -1 and any value outside 0–7 are both written as OTHER. On reading,
-                // OTHER maps to 9, not -1.
+                // ForcedCut -1 and any value outside 0–7 are both written as Othermanual. On reading,
+                // Othermanual maps to 9, not -1.
                 if (log.ForcedCut != -1)
                 {
                     var cuttingCategory = new CuttingCategoryType();
                     switch (log.ForcedCut)
                     {
                         case 0:
-                            cuttingCategory.CuttingReason = CuttingReasonType.AUTOMATED;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Automatic;
                             break;
                         case 1:
                             cuttingCategory.CuttingReason = CuttingReasonType.FALLEN;
@@ -2341,7 +2341,7 @@ namespace EvdaNix.StanForD
                             cuttingCategory.CuttingReason = CuttingReasonType.TOP;
                             break;
                         default:
-                            cuttingCategory.CuttingReason = CuttingReasonType.OTHER;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Othermanual;
                             break;
                     }
 
@@ -2349,7 +2349,7 @@ namespace EvdaNix.StanForD
                 }
                 else
                 {
-                    outPut.CuttingCategory = new CuttingCategoryType { CuttingReason = CuttingReasonType.OTHER };
+                    outPut.CuttingCategory = new CuttingCategoryType { CuttingReason = CuttingReasonType.Othermanual };
                 }
 
                 returnList.Add(outPut);

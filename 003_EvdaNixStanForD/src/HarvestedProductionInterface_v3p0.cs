@@ -169,8 +169,8 @@ namespace EvdaNix.StanForD
             return new List<MachineTypeObject_v3p0>() { new MachineTypeObject_v3p0() { Name = "Skördare", value = XmlSchema.MachineCategoryType.Harvester },
                                                         new MachineTypeObject_v3p0() { Name = "Skotare", value = XmlSchema.MachineCategoryType.Forwarder},
                                                         new MachineTypeObject_v3p0() { Name = "Buntare", value = XmlSchema.MachineCategoryType.Bundler},
-                                                        new MachineTypeObject_v3p0() { Name = "Drivare", value = XmlSchema.MachineCategoryType.Shovel},
-                                                        new MachineTypeObject_v3p0() { Name = "Markberedare", value = XmlSchema.MachineCategoryType.Soilpreparer},
+                                                        new MachineTypeObject_v3p0() { Name = "Drivare", value = XmlSchema.MachineCategoryType.Harwarder},
+                                                        new MachineTypeObject_v3p0() { Name = "Markberedare", value = XmlSchema.MachineCategoryType.Scarifier},
                                                         new MachineTypeObject_v3p0() { Name = "Annan", value = XmlSchema.MachineCategoryType.Other}
                                                       };
         }
@@ -283,10 +283,10 @@ namespace EvdaNix.StanForD
                             spg.BarkFunction.barkFunctionCategory = XmlSchema.BarkFunctionCategoryType.None;
                             break;
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            spg.BarkFunction.barkFunctionCategory = XmlSchema.BarkFunctionCategoryType.NorwaySpruce;
+                            spg.BarkFunction.barkFunctionCategory = XmlSchema.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
-                            spg.BarkFunction.barkFunctionCategory = XmlSchema.BarkFunctionCategoryType.ScotsPine;
+                            spg.BarkFunction.barkFunctionCategory = XmlSchema.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             spg.BarkFunction.Item = new XmlSchema.Skogforsk2004ScotsPineType()
                             {
                                 Latitude = assortment.Barklat,
@@ -362,12 +362,12 @@ namespace EvdaNix.StanForD
         {
             m_HarvestedProduction = new XmlSchema.HarvestedProductionType();
 
-            m_HarvestedProduction.messageType = XmlSchema.MessageCategoryType.HarvestedProduction;
-            m_HarvestedProduction.areaUnit = XmlSchema.AreaUnitType.HA;
-            m_HarvestedProduction.diameterUnit = XmlSchema.DiameterUnitType.CM;
-            m_HarvestedProduction.lengthUnit = XmlSchema.LengthUnitType.DM;
+            m_HarvestedProduction.messageType = XmlSchema.MessageCategoryType.hpr;
+            m_HarvestedProduction.areaUnit = XmlSchema.AreaUnitType.ha;
+            m_HarvestedProduction.diameterUnit = XmlSchema.DiameterUnitType.mm;
+            m_HarvestedProduction.lengthUnit = XmlSchema.LengthUnitType.cm;
             m_HarvestedProduction.weightUnit = XmlSchema.WeightUnitType.kg;
-            m_HarvestedProduction.volumeUnit = XmlSchema.VolumeUnitType.m3fub;
+            m_HarvestedProduction.volumeUnit = XmlSchema.VolumeUnitType.m3;
             m_HarvestedProduction.version = "3.1";
 
             XmlSchema.MessageHeaderType messageHeader = new XmlSchema.MessageHeaderType();
@@ -399,7 +399,7 @@ namespace EvdaNix.StanForD
             st.ObjectKey = "1";
             st.OperatorKey = "1";
             st.StemNumber = stem.Stamnummer.ToString();
-            st.ProcessingCategory = XmlSchema.ProcessingCategoryType.SingleTreeProcess;
+            st.ProcessingCategory = XmlSchema.ProcessingCategoryType.SingleTreeProcessing;
 
             XmlSchema.SingleTreeProcessedStemType singleTreeStem = new XmlSchema.SingleTreeProcessedStemType();
             singleTreeStem.DBH = stem.DBH.ToString();
@@ -615,11 +615,11 @@ namespace EvdaNix.StanForD
                                              (assortment.LimitationAsVolume ? XmlSchema.LimitationCategoryType.MinimumPerPieceVolumeInMatrixCell : 
                                                                               XmlSchema.LimitationCategoryType.MinimumPerPieceCountInMatrixCell) :
                                              assortment.LimitationType == LimitationType.Total ? 
-                                             (assortment.LimitationAsVolume ? XmlSchema.LimitationCategoryType.TotalVolume : XmlSchema.LimitationCategoryType.TotalCount) :
-                                             XmlSchema.LimitationCategoryType.None,
-                        LimitationResult = assortment.LimitationAction == LimitationActionEnum.StopProduction ? XmlSchema.LimitationResultType.StopProduction :
-                                           assortment.LimitationAction == LimitationActionEnum.StopProductionAndSetZeroPrice ? XmlSchema.LimitationResultType.StopProductionAndSetZeroPrice :
-                                           XmlSchema.LimitationResultType.None
+                                             (assortment.LimitationAsVolume ? XmlSchema.LimitationCategoryType.Totalvolumem3perproduct : XmlSchema.LimitationCategoryType.Totalnumberquantityperproduct) :
+                                             XmlSchema.LimitationCategoryType.Nolimitation,
+                        LimitationResult = assortment.LimitationAction == LimitationActionEnum.StopProduction ? XmlSchema.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed :
+                                           assortment.LimitationAction == LimitationActionEnum.StopProductionAndSetZeroPrice ? XmlSchema.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs :
+                                           XmlSchema.LimitationResultType.Noaction
                     },
 
                     ManualFreeBuck = assortment.FreeCutType == 1, // Kapmetoden är manuell
@@ -673,13 +673,13 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    classifiedProduct.ProductCondition = XmlSchema.ProductConditionType.AlwaysProduce;
+                    classifiedProduct.ProductCondition = XmlSchema.ProductConditionType.Buckalways;
                     break;
                 case BuckingConditions.Only_on_butt_log:
-                    classifiedProduct.ProductCondition = XmlSchema.ProductConditionType.OnButtLog;
+                    classifiedProduct.ProductCondition = XmlSchema.ProductConditionType.Buckbuttlogonly;
                     break;
                 case BuckingConditions.Never_on_butt_log:
-                    classifiedProduct.ProductCondition = XmlSchema.ProductConditionType.NeverOnButtLog;
+                    classifiedProduct.ProductCondition = XmlSchema.ProductConditionType.Donotbuckbuttlog;
                     break;
             }
 
@@ -804,7 +804,7 @@ namespace EvdaNix.StanForD
                                 stem.VMR1 = (int)(((XmlSchema.SwedishZaccoType)spg.BarkFunction.Item).ConstantA * 100);
                                 stem.VMR2 = (int)(((XmlSchema.SwedishZaccoType)spg.BarkFunction.Item).FactorB * 10000);
                                 break;
-                            case XmlSchema.BarkFunctionCategoryType.ScotsPine:
+                            case XmlSchema.BarkFunctionCategoryType.Skogforsk2004Scotspine:
                                 if (((XmlSchema.Skogforsk2004ScotsPineType)spg.BarkFunction.Item).LatitudeSpecified)
                                     stem.SetLatitude((int)((XmlSchema.Skogforsk2004ScotsPineType)spg.BarkFunction.Item).Latitude);
                                 break;
@@ -893,10 +893,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (ld.logDiameterCategory)
                             {
-                                case XmlSchema.LogDiameterCategoryType.OB:
+                                case XmlSchema.LogDiameterCategoryType.Topob:
                                     l.TopDiaOb = int.Parse(ld.Value);
                                     break;
-                                case XmlSchema.LogDiameterCategoryType.UB:
+                                case XmlSchema.LogDiameterCategoryType.Topub:
                                     l.TopDiaUb = int.Parse(ld.Value);
                                     break;
                             }
@@ -911,10 +911,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (v.logVolumeCategory)
                             {
-                                case XmlSchema.LogVolumeCategoryType.FPB:
+                                case XmlSchema.LogVolumeCategoryType.m3sob:
                                     l.VolM3fpb = v.Value;
                                     break;
-                                case XmlSchema.LogVolumeCategoryType.FUB:
+                                case XmlSchema.LogVolumeCategoryType.m3sub:
                                     l.VolM3fub = v.Value;
                                     break;
                             }
@@ -1037,7 +1037,7 @@ namespace EvdaNix.StanForD
                     if (md.Limitation > -1)
                     {
                         t.Limitation = md.Limitation.ToString();
-                        t.BuckingCriteria = XmlSchema.BuckingCriteriaType.None;
+                        t.BuckingCriteria = XmlSchema.BuckingCriteriaType.Nolimit;
                     }
                     else
                     {
@@ -1133,12 +1133,12 @@ namespace EvdaNix.StanForD
 
                 List<XmlSchema.LogDiameterType> logDia = new List<XmlSchema.LogDiameterType>();
                 XmlSchema.LogDiameterType logTopDiaOb = new XmlSchema.LogDiameterType();
-                logTopDiaOb.logDiameterCategory = XmlSchema.LogDiameterCategoryType.OB;
+                logTopDiaOb.logDiameterCategory = XmlSchema.LogDiameterCategoryType.Topob;
                 logTopDiaOb.Value = log.TopDiaOb.ToString(); // "Toppdiameter. [MM]. ";
                 logDia.Add(logTopDiaOb);
 
                 XmlSchema.LogDiameterType logTopDiaUb = new XmlSchema.LogDiameterType();
-                logTopDiaUb.logDiameterCategory = XmlSchema.LogDiameterCategoryType.UB;
+                logTopDiaUb.logDiameterCategory = XmlSchema.LogDiameterCategoryType.Topub;
                 logTopDiaUb.Value = log.TopDiaUb.ToString(); // "Toppdiameter under bark. [MM]";
                 logDia.Add(logTopDiaUb);
 
@@ -1152,7 +1152,7 @@ namespace EvdaNix.StanForD
                 List<XmlSchema.LogVolumeType> m = new List<XmlSchema.LogVolumeType>();
 
                 XmlSchema.LogVolumeType logVolFPB = new XmlSchema.LogVolumeType();
-                logVolFPB.logVolumeCategory = XmlSchema.LogVolumeCategoryType.FPB;
+                logVolFPB.logVolumeCategory = XmlSchema.LogVolumeCategoryType.m3sob;
                 logVolFPB.logMeasurementCategory = XmlSchema.LogMeasurementCategoryType.Calculated;
 
                 // Volumes are rounded to three decimals before writing.
@@ -1160,7 +1160,7 @@ namespace EvdaNix.StanForD
                 m.Add(logVolFPB);
 
                 XmlSchema.LogVolumeType logVolSOB = new XmlSchema.LogVolumeType();
-                logVolSOB.logVolumeCategory = XmlSchema.LogVolumeCategoryType.FUB;
+                logVolSOB.logVolumeCategory = XmlSchema.LogVolumeCategoryType.m3sub;
                 logVolSOB.logMeasurementCategory = XmlSchema.LogMeasurementCategoryType.Calculated;
 
                 logVolSOB.Value = Math.Round(log.VolM3fub, 3);

@@ -331,11 +331,11 @@ namespace EvdaNix.StanForD
                             break;
 
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            newSpecieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                            newSpecieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
 
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
-                            newSpecieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                            newSpecieGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             // The latitude is marked as specified so that the serializer writes
                             // it.
                             newSpecieGroup.BarkFunction.Item = new Skogforsk2004ScotsPineType() { Latitude = assortment.Barklat, LatitudeSpecified = true };
@@ -411,10 +411,10 @@ namespace EvdaNix.StanForD
         {
             m_HarvestedProduction = new HarvestedProductionType();
             m_HarvestedProduction.messageType = MessageCategoryType.HarvestedProductionMessage;
-            m_HarvestedProduction.areaUnit = AreaUnitType.Ha;
+            m_HarvestedProduction.areaUnit = AreaUnitType.ha;
             m_HarvestedProduction.diameterUnit = DiameterUnitType.mm;
-            m_HarvestedProduction.lengthUnit = LengthUnitType.Dm;
-            m_HarvestedProduction.weightUnit = WeightUnitType.Kg;
+            m_HarvestedProduction.lengthUnit = LengthUnitType.dm;
+            m_HarvestedProduction.weightUnit = WeightUnitType.kg;
             m_HarvestedProduction.volumeUnit = VolumeUnitType.m3;
 
             m_HarvestedProduction.version = "2.0";
@@ -482,7 +482,7 @@ namespace EvdaNix.StanForD
                 StemDiametersType stemDiameters = new StemDiametersType();
                 stemDiameters.DiameterMeasuredStartHeight = stem.DiameterMeasuredStartHeight.ToString();
                 stemDiameters.DiameterMeasuredEndHeight = stem.DiameterMeasuredEndHeight.ToString();
-                stemDiameters.diameterCategory = DiameterCategoryType.OverBark;
+                stemDiameters.diameterCategory = DiameterCategoryType.Overbark;
                 stemDiameters.DiameterValue = new DiameterValueType[stem.DiameterPerDmOb.Count];
 
                 for (int i = 0; i < stem.DiameterPerDmOb.Count; i++)
@@ -802,7 +802,7 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    classifiedProductDefinition.ProductCondition = ProductConditionType.Always;
+                    classifiedProductDefinition.ProductCondition = ProductConditionType.always;
                     break;
 
                 case BuckingConditions.Only_on_butt_log:
@@ -958,7 +958,7 @@ namespace EvdaNix.StanForD
                                 stem.VMR2 = (int)((SwedishZaccoType)specieGroup.BarkFunction.Item).FactorB * 10000;
                                 break;
 
-                            case BarkFunctionCategoryType.Skogforsk2004ScotsPine:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                                 if (((Skogforsk2004ScotsPineType)specieGroup.BarkFunction.Item).LatitudeSpecified)
                                     stem.SetLatitude((int)((Skogforsk2004ScotsPineType)specieGroup.BarkFunction.Item).Latitude);
                                 break;

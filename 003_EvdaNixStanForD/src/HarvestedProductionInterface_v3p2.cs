@@ -302,10 +302,10 @@ namespace EvdaNix.StanForD
                             speciesGroupDefinitionMachineType.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
                             break;
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            speciesGroupDefinitionMachineType.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                            speciesGroupDefinitionMachineType.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
-                            speciesGroupDefinitionMachineType.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                            speciesGroupDefinitionMachineType.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             // Only this category carries a latitude. Without LatitudeSpecified =
                             // true the serializer leaves the value out.
                             speciesGroupDefinitionMachineType.BarkFunction.Item = new Skogforsk2004ScotsPineType { Latitude = assortment.Barklat, LatitudeSpecified = true };
@@ -379,7 +379,7 @@ namespace EvdaNix.StanForD
         {
             // Starts a fresh document with no machines. Units are left at their enum defaults.
             m_HarvestedProduction = new HarvestedProductionType();
-            m_HarvestedProduction.messageType = MessageCategoryType.HPR;
+            m_HarvestedProduction.messageType = MessageCategoryType.hpr;
             m_HarvestedProduction.areaUnit = default(AreaUnitType);
             m_HarvestedProduction.diameterUnit = default(DiameterUnitType);
             m_HarvestedProduction.lengthUnit = default(LengthUnitType);
@@ -689,7 +689,7 @@ namespace EvdaNix.StanForD
             switch (assortment.LimitationAction)
             {
                 case LimitationActionEnum.StopProduction:
-                    classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationResult = LimitationResultType.STOP_PRODUCTION;
+                    classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationResult = LimitationResultType.STOPPRODUCTION;
                     break;
                 case LimitationActionEnum.StopProductionAndSetZeroPrice:
                     classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationResult = LimitationResultType.STOP_PRODUCTION_AND_SET_ZERO;
@@ -907,7 +907,7 @@ namespace EvdaNix.StanForD
                                 stem.VMR1 = (int)(((SwedishZaccoType)speciesGroupDefinitionMachineTypeItem.BarkFunction.Item).ConstantA * 100);
                                 stem.VMR2 = (int)(((SwedishZaccoType)speciesGroupDefinitionMachineTypeItem.BarkFunction.Item).FactorB * 10000);
                                 break;
-                            case BarkFunctionCategoryType.Skogforsk2004ScotsPine:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                                 if (((Skogforsk2004ScotsPineType)speciesGroupDefinitionMachineTypeItem.BarkFunction.Item).LatitudeSpecified)
                                 {
                                     stem.SetLatitude((int)((Skogforsk2004ScotsPineType)speciesGroupDefinitionMachineTypeItem.BarkFunction.Item).Latitude);

@@ -182,7 +182,7 @@ namespace EvdaNix.StanForD
             List<MachineTypeObject_v3p3> res = new List<MachineTypeObject_v3p3>();
             res.Add(new MachineTypeObject_v3p3() { Name = "Skördare", value = MachineCategoryType.Harvester });
             res.Add(new MachineTypeObject_v3p3() { Name = "Skotare", value = MachineCategoryType.Forwarder });
-            res.Add(new MachineTypeObject_v3p3() { Name = "Buntare", value = MachineCategoryType.SemiLogProcessor });
+            res.Add(new MachineTypeObject_v3p3() { Name = "Buntare", value = MachineCategoryType.Processor });
             res.Add(new MachineTypeObject_v3p3() { Name = "Drivare", value = MachineCategoryType.Processor });
             res.Add(new MachineTypeObject_v3p3() { Name = "Markberedare", value = MachineCategoryType.SiteprepMachine });
             res.Add(new MachineTypeObject_v3p3() { Name = "Annan", value = MachineCategoryType.Other });
@@ -293,7 +293,7 @@ namespace EvdaNix.StanForD
                     switch (assortment.BarkCalcType)
                     {
                         case BarkFunctionCategory.German:
-                            speciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.BarkGerman;
+                            speciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
                             break;
 
                         case BarkFunctionCategory.None:
@@ -301,11 +301,11 @@ namespace EvdaNix.StanForD
                             break;
 
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            speciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                            speciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
 
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
-                            speciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                            speciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
 
                             // Scots-pine bark needs the latitude. LatitudeSpecified must be set,
                             // or the serializer leaves the latitude out and the reader ignores it.
@@ -384,9 +384,9 @@ namespace EvdaNix.StanForD
             m_HarvestedProduction = new HarvestedProductionType();
             m_HarvestedProduction.messageType = MessageCategoryType.HarvestedProduction;
             m_HarvestedProduction.areaUnit = AreaUnitType.Meters;
-            m_HarvestedProduction.diameterUnit = DiameterUnitType.Millimeters;
+            m_HarvestedProduction.diameterUnit = DiameterUnitType.mm;
             m_HarvestedProduction.lengthUnit = LengthUnitType.Meters;
-            m_HarvestedProduction.weightUnit = WeightUnitType.Kilograms;
+            m_HarvestedProduction.weightUnit = WeightUnitType.kg;
             m_HarvestedProduction.volumeUnit = VolumeUnitType.Cub_m;
             m_HarvestedProduction.version = "3.3";
             m_HarvestedProduction.versionDate = new DateTime(2017, 02, 06);
@@ -457,7 +457,7 @@ namespace EvdaNix.StanForD
 
                 stemDiam.DiameterMeasuredStartHeight = stem.DiameterMeasuredStartHeight.ToString();
                 stemDiam.DiameterMeasuredEndHeight = stem.DiameterMeasuredEndHeight.ToString();
-                stemDiam.diameterCategory = DiameterCategoryType.DiameterOverBark;
+                stemDiam.diameterCategory = DiameterCategoryType.Overbark;
                 stemDiam.DiameterValue = new DiameterValueType[stem.DiameterPerDmOb.Count];
 
                 // Diameters are stored one per decimetre, with position i*10. GetStem relies on
@@ -660,9 +660,9 @@ namespace EvdaNix.StanForD
             {
                 case LimitationType.InDiameterClass:
                     if (assortment.LimitationAsVolume)
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.VolumePerDiameterClass;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Diameter;
                     else
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.NumberPerDiameterClass;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Diameter;
                     break;
 
                 case LimitationType.InLengthClass:
@@ -698,7 +698,7 @@ namespace EvdaNix.StanForD
                     break;
 
                 case LimitationActionEnum.StopProductionAndSetZeroPrice:
-                    cpdm.LimitationDefinition.LimitationResult = LimitationResultType.StopProductionWithZeroPrice;
+                    cpdm.LimitationDefinition.LimitationResult = LimitationResultType.StopProduction;
                     break;
 
                 default:
@@ -917,7 +917,7 @@ namespace EvdaNix.StanForD
                                               10000);
                                 break;
 
-                            case BarkFunctionCategoryType.Skogforsk2004ScotsPine:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                                 if (((Skogforsk2004ScotsPineType)sgd.BarkFunction.Item).LatitudeSpecified)
                                     retVal.SetLatitude((int)((Skogforsk2004ScotsPineType)sgd.BarkFunction.Item).Latitude);
 
@@ -1056,7 +1056,7 @@ namespace EvdaNix.StanForD
                                     l.ForcedCut = 2;
                                     break;
 
-                                case CuttingReasonType.TopBreak:
+                                case CuttingReasonType.Topbreak:
                                     l.ForcedCut = 3;
                                     break;
 
@@ -1337,7 +1337,7 @@ namespace EvdaNix.StanForD
                             break;
 
                         case 3:
-                            cct.CuttingReason = CuttingReasonType.TopBreak;
+                            cct.CuttingReason = CuttingReasonType.Topbreak;
                             break;
 
                         case 4:

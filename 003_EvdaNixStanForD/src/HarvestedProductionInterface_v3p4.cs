@@ -187,7 +187,7 @@ namespace EvdaNix.StanForD
                 new MachineTypeObject_v3p4() { Name="Skördare", value=MachineCategoryType.Harvester },
                 new MachineTypeObject_v3p4() { Name="Skotare", value=MachineCategoryType.Forwarder },
                 new MachineTypeObject_v3p4() { Name="Buntare", value=MachineCategoryType.Roadside_processor },
-                new MachineTypeObject_v3p4() { Name="Drivare", value=MachineCategoryType.Harvester_forwarder },
+                new MachineTypeObject_v3p4() { Name="Drivare", value=MachineCategoryType.Harvester },
                 new MachineTypeObject_v3p4() { Name="Markberedare", value=MachineCategoryType.Mounding_machine },
                 new MachineTypeObject_v3p4() { Name="Annan", value=MachineCategoryType.Other }
             };
@@ -302,20 +302,20 @@ namespace EvdaNix.StanForD
                     switch (assortment.BarkCalcType)
                     {
                         case BarkFunctionCategory.German:
-                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk1984BarkAlgorithm;
+                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Bark;
                             break;
                         case BarkFunctionCategory.None:
                             speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Unknown;
                             break;
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
-                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             speciesGroup.BarkFunction.Item = new Skogforsk2004ScotsPineType() { Latitude = assortment.Barklat, LatitudeSpecified = true };
                             break;
                         case BarkFunctionCategory.SwedishZacco:
-                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco1998;
+                            speciesGroup.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
                             speciesGroup.BarkFunction.Item = new SwedishZaccoType()
                             {
                                 ConstantA = (decimal)assortment.BarkPar[assortment.SpeciesIndex].par1 / 100,
@@ -392,11 +392,11 @@ namespace EvdaNix.StanForD
             m_HarvestedProduction = new HarvestedProductionType()
             {
                 messageType = MessageCategoryType.HarvestedProduction,
-                areaUnit = AreaUnitType.Ha,
+                areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.cm,
                 weightUnit = WeightUnitType.kg,
-                volumeUnit = VolumeUnitType.m3fub,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.4",
                 versionDate = new DateTime(2017, 2, 6)
             };
@@ -412,7 +412,7 @@ namespace EvdaNix.StanForD
             mh.CountryCode = new CountryCodeType
             {
                 Value = 752.ToString(),
-                countryCodeCategory = CountryCodeCategoryType.ISO3166_2_Alpha3,
+                countryCodeCategory = CountryCodeCategoryType.ISO3166,
                 countryCodeCategorySpecified = true
             };
 
@@ -760,7 +760,7 @@ namespace EvdaNix.StanForD
                     classAssortmentDef.LimitationDefinition.LimitationResult = LimitationResultType.Stop;
                     break;
                 case LimitationActionEnum.StopProductionAndSetZeroPrice:
-                    classAssortmentDef.LimitationDefinition.LimitationResult = LimitationResultType.StopAndZeroPrice;
+                    classAssortmentDef.LimitationDefinition.LimitationResult = LimitationResultType.Stop;
                     break;
                 default:
                     classAssortmentDef.LimitationDefinition.LimitationResult = LimitationResultType.Mark;
@@ -796,7 +796,7 @@ namespace EvdaNix.StanForD
                 case PriceTypes.m3miDE:
                 case PriceTypes.m3smimi:
                 case PriceTypes.m3sm:
-                    classAssortmentDef.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Middle;
+                    classAssortmentDef.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                     break;
                 default:
                     classAssortmentDef.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Butt;
@@ -814,7 +814,7 @@ namespace EvdaNix.StanForD
                     classAssortmentDef.ProductCondition = ProductConditionType.Butt;
                     break;
                 case BuckingConditions.Never_on_butt_log:
-                    classAssortmentDef.ProductCondition = ProductConditionType.Not_butt;
+                    classAssortmentDef.ProductCondition = ProductConditionType.Butt;
                     break;
             }
             classAssortmentDef.ProductMatrixes = new ProductMatrixType()
@@ -959,7 +959,7 @@ namespace EvdaNix.StanForD
                         }
                         switch (definition.BarkFunction.barkFunctionCategory)
                         {
-                            case BarkFunctionCategoryType.SwedishZacco1998:
+                            case BarkFunctionCategoryType.SwedishZacco:
                                 {
                                     // This reverses the scaling used when writing: ConstantA 1.5
                                     // gives VMR1 150. The int cast truncates any extra decimals.
@@ -967,7 +967,7 @@ namespace EvdaNix.StanForD
                                     aStem.VMR2 = (int)(((SwedishZaccoType)definition.BarkFunction.Item).FactorB * 10000);
                                     break;
                                 }
-                            case BarkFunctionCategoryType.Skogforsk2004ScotsPine:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                                 {
                                     if (((Skogforsk2004ScotsPineType)definition.BarkFunction.Item).LatitudeSpecified)
                                     {
@@ -1225,7 +1225,7 @@ namespace EvdaNix.StanForD
                         switch (md.Limitation)
                         {
                             case -1:
-                                pmit.BuckingCriteria = BuckingCriteriaType.Top;
+                                pmit.BuckingCriteria = BuckingCriteriaType.TOP;
                                 break;
                             case -2:
                                 pmit.BuckingCriteria = BuckingCriteriaType.Remove_side_branches;

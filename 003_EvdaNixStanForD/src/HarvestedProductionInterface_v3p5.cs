@@ -397,11 +397,11 @@ namespace EvdaNix.StanForD
             m_HarvestedProduction = new HarvestedProductionType
             {
                 messageType = MessageCategoryType.HarvestedProduction,
-                areaUnit = AreaUnitType.Ha,
+                areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.Meter,
-                lengthUnit = LengthUnitType.Meter,
-                weightUnit = WeightUnitType.Kg,
-                volumeUnit = VolumeUnitType.M3,
+                lengthUnit = LengthUnitType.m,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.5",
                 versionDate = new DateTime(2018, 12, 9)
             };
@@ -767,7 +767,7 @@ namespace EvdaNix.StanForD
                     break;
 
                 default:
-                    product.LimitationDefinition.LimitationCategory = LimitationCategoryType.NOLIMITATION;
+                    product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                     break;
             }
 
@@ -782,7 +782,7 @@ namespace EvdaNix.StanForD
                     break;
 
                 default:
-                    product.LimitationDefinition.LimitationResult = LimitationResultType.NOACTION;
+                    product.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                     break;
             }
 

@@ -437,13 +437,13 @@ namespace EvdaNix.StanForD
 
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
                             {
-                                speciesgroupdefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                                speciesgroupdefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                                 break;
                             }
 
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
                             {
-                                speciesgroupdefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004ScotsPineType;
+                                speciesgroupdefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
 
                                 var sf2004ScotsPine = new Skogforsk2004ScotsPineType();
                                 sf2004ScotsPine.Latitude = assortment.Barklat;
@@ -539,7 +539,7 @@ namespace EvdaNix.StanForD
 
             m_HarvestedProduction.messageType = MessageCategoryType.Item10;
 
-            m_HarvestedProduction.areaUnit = AreaUnitType.hectare;
+            m_HarvestedProduction.areaUnit = AreaUnitType.ha;
             m_HarvestedProduction.diameterUnit = DiameterUnitType.cm;
             m_HarvestedProduction.lengthUnit = LengthUnitType.cm;
             m_HarvestedProduction.weightUnit = WeightUnitType.kg;
@@ -1101,7 +1101,7 @@ namespace EvdaNix.StanForD
                                 st1.VMR2 = (int)(((SwedishZaccoType)((SpeciesGroupDefinitionWithDetailsType)item).BarkFunction.Item).FactorB * 10000);
                                 break;
 
-                            case BarkFunctionCategoryType.Skogforsk2004ScotsPineType:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
 
                                 if (((Skogforsk2004ScotsPineType)((SpeciesGroupDefinitionWithDetailsType)item).BarkFunction.Item).LatitudeSpecified)
                                 {

@@ -73,12 +73,12 @@ namespace EvdaNix.StanForD
         public void InitHarvestingQualityControlHeader()
         {
             this.m_HarvestingQualityControlType = new HarvestingQualityControlType();
-            this.m_HarvestingQualityControlType.messageType = MessageCategoryType.StanForDDataReport;
-            this.m_HarvestingQualityControlType.areaUnit = AreaUnitType.m2;
+            this.m_HarvestingQualityControlType.messageType = MessageCategoryType.hqc;
+            this.m_HarvestingQualityControlType.areaUnit = AreaUnitType.ha;
             this.m_HarvestingQualityControlType.diameterUnit = DiameterUnitType.mm;
             this.m_HarvestingQualityControlType.lengthUnit = LengthUnitType.cm;
             this.m_HarvestingQualityControlType.weightUnit = WeightUnitType.kg;
-            this.m_HarvestingQualityControlType.volumeUnit = VolumeUnitType.m3sob;
+            this.m_HarvestingQualityControlType.volumeUnit = VolumeUnitType.m3;
             this.m_HarvestingQualityControlType.version = "2.1";
 
             MessageHeaderType header = new MessageHeaderType();
@@ -105,20 +105,20 @@ namespace EvdaNix.StanForD
         public List<RandomFrequencyCategoryObject_v2p1> GetRandomFrequencyCategoryList()
         {
             List<RandomFrequencyCategoryObject_v2p1> returlista = new List<RandomFrequencyCategoryObject_v2p1>();
-            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Ej använd", value = RandomFrequencyCategoryType.unused });
-            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Antal stam", value = RandomFrequencyCategoryType.stemCount });
-            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Tid", value = RandomFrequencyCategoryType.time });
-            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Volym", value = RandomFrequencyCategoryType.volume });
+            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Ej använd", value = RandomFrequencyCategoryType.Notinuse });
+            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Antal stam", value = RandomFrequencyCategoryType.Numberofstems });
+            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Tid", value = RandomFrequencyCategoryType.Time });
+            returlista.Add(new RandomFrequencyCategoryObject_v2p1() { Name = "Volym", value = RandomFrequencyCategoryType.Volume });
             return returlista;
         }
 
         public List<ProcessingCategoryObject_v2p1> GetProcessingCategoryList()
         {
             List<ProcessingCategoryObject_v2p1> returlista = new List<ProcessingCategoryObject_v2p1>();
-            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Flerstamsfällning", value = ProcessingCategoryType.multiStemFelling });
-            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Flerstamshantering", value = ProcessingCategoryType.multiStemProcessing });
-            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Enstamsfällning", value = ProcessingCategoryType.singleStemFelling });
-            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Enstamshantering", value = ProcessingCategoryType.singleStemProcessing });
+            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Flerstamsfällning", value = ProcessingCategoryType.MultiTreeFelling });
+            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Flerstamshantering", value = ProcessingCategoryType.MultiTreeProcessing });
+            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Enstamsfällning", value = ProcessingCategoryType.SingleTreeFelling });
+            returlista.Add(new ProcessingCategoryObject_v2p1() { Name = "Enstamshantering", value = ProcessingCategoryType.SingleTreeProcessing });
             return returlista;
         }
     }

@@ -62,12 +62,12 @@ namespace EvdaNix.StanForD
         public void InitHarvestingQualityControlHeader()
         {
             this.m_HarvestingQualityControlType = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.HarvestingQualityControlType();
-            this.m_HarvestingQualityControlType.messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageCategoryType.StanForDDataReport;
-            this.m_HarvestingQualityControlType.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.AreaUnitType.m2;
+            this.m_HarvestingQualityControlType.messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageCategoryType.hqc;
+            this.m_HarvestingQualityControlType.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.AreaUnitType.ha;
             this.m_HarvestingQualityControlType.diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.DiameterUnitType.mm;
             this.m_HarvestingQualityControlType.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.LengthUnitType.cm;
             this.m_HarvestingQualityControlType.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.WeightUnitType.kg;
-            this.m_HarvestingQualityControlType.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.VolumeUnitType.m3sob;
+            this.m_HarvestingQualityControlType.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.VolumeUnitType.m3;
             this.m_HarvestingQualityControlType.version = "2.1";
 
             EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageHeaderType header = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageHeaderType();

@@ -65,7 +65,7 @@ namespace EvdaNix.StanForD
             this.m_HarvestingQualityControlType.diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.mm;
             this.m_HarvestingQualityControlType.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p3.LengthUnitType.cm;
             this.m_HarvestingQualityControlType.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p3.WeightUnitType.kg;
-            this.m_HarvestingQualityControlType.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.m3sob;
+            this.m_HarvestingQualityControlType.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.m3;
             this.m_HarvestingQualityControlType.version = "3.3";
 
             this.m_HarvestingQualityControlType.versionDate = new DateTime(2017, 2, 6);

@@ -82,7 +82,7 @@ namespace EvdaNix.StanForD
                 CountryCode = new CountryCodeType
                 {
                     Value = RegisterRecord.SWEDEN.ToString(),
-                    countryCodeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.CountryCodeCategoryType.iso,
+                    countryCodeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.CountryCodeCategoryType.ISO,
                     countryCodeCategorySpecified = true
                 }
             };

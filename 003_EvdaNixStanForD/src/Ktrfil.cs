@@ -715,7 +715,7 @@ namespace EvdaNix.StanForD
             // random GUID is used, so the key differs on every run.
             retval.HarvestingQualityControl.Machine[0].MachineKey = ((stVar != default(StanfordVariabel)) && (stVar.AntalVarden() > 0)) ? machineUserID + "#" + stVar.AlfaNumeriskVardeLista[0] : "Unknown generated " + Guid.NewGuid().ToString();
 
-            retval.HarvestingQualityControl.Machine[0].machineCategory = s.StanForD2010.V2p1.MachineCategoryType.harvester;
+            retval.HarvestingQualityControl.Machine[0].machineCategory = s.StanForD2010.V2p1.MachineCategoryType.Harvester;
 
             stVar = ktr.SokStanfordVariabel(3, 2); // Maskinledarens namn
             retval.HarvestingQualityControl.Machine[0].MachineUserID = new s.StanForD2010.V2p1.UserIDType()
@@ -870,13 +870,13 @@ namespace EvdaNix.StanForD
                         Value = (specs != null) ? specs[xs].ToString() : "120",
                         modificationRestricted = false
                     }; // 130
-                    y.Last().BarkFunction = new s.StanForD2010.V2p1.BarkFunctionType() { barkFunctionCategory = s.StanForD2010.V2p1.BarkFunctionCategoryType.none };
+                    y.Last().BarkFunction = new s.StanForD2010.V2p1.BarkFunctionType() { barkFunctionCategory = s.StanForD2010.V2p1.BarkFunctionCategoryType.None };
 
                     y.Last().Grades = new s.StanForD2010.V2p1.GradesType() { modificationRestricted = false, StartGrade = "1" };
                     y.Last().Grades.Grade = new s.StanForD2010.V2p1.GradeType[1];
                     y.Last().Grades.Grade[0] = new s.StanForD2010.V2p1.GradeType() { GradeName = "Q0", GradeNumber = "1" };
 
-                    y.Last().BarkFunction = new s.StanForD2010.V2p1.BarkFunctionType() { barkFunctionCategory = s.StanForD2010.V2p1.BarkFunctionCategoryType.none };
+                    y.Last().BarkFunction = new s.StanForD2010.V2p1.BarkFunctionType() { barkFunctionCategory = s.StanForD2010.V2p1.BarkFunctionCategoryType.None };
 
                     // The extrapolation element is added for every group when variable 2/5 exists
                     // at all.
@@ -885,7 +885,7 @@ namespace EvdaNix.StanForD
                     {
                         y.Last().ButtEndProfileExtrapolation = new s.StanForD2010.V2p1.ButtEndProfileExtrapolationType()
                         {
-                            buttEndProfileExtrapolationMethod = s.StanForD2010.V2p1.ButtEndProfileExtrapolationMethodType.function,
+                            buttEndProfileExtrapolationMethod = s.StanForD2010.V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationFunction,
                             ReferenceHeight = "130"
                         };
                     }
@@ -925,7 +925,7 @@ namespace EvdaNix.StanForD
                         Value = "120",
                         modificationRestricted = false
                     };
-                    y.Last().BarkFunction = new s.StanForD2010.V2p1.BarkFunctionType() { barkFunctionCategory = s.StanForD2010.V2p1.BarkFunctionCategoryType.none };
+                    y.Last().BarkFunction = new s.StanForD2010.V2p1.BarkFunctionType() { barkFunctionCategory = s.StanForD2010.V2p1.BarkFunctionCategoryType.None };
 
                     y.Last().Grades = new s.StanForD2010.V2p1.GradesType() { modificationRestricted = false, StartGrade = "1" };
                     y.Last().Grades.Grade = new s.StanForD2010.V2p1.GradeType[1];
@@ -1099,7 +1099,7 @@ namespace EvdaNix.StanForD
             stVar = ktr.SokStanfordVariabel(0x15, 5); // Certifikat
             // Any value in 0x15/5 is mapped to FSC, whatever the value is. With no value, none is
             // used.
-            objectActual.ForestCertification[0] = ((stVar != null) && (stVar.AntalVarden() > 0)) ? s.StanForD2010.V2p1.ForestCertificationType.FSC : s.StanForD2010.V2p1.ForestCertificationType.none;
+            objectActual.ForestCertification[0] = ((stVar != null) && (stVar.AntalVarden() > 0)) ? s.StanForD2010.V2p1.ForestCertificationType.FSC : s.StanForD2010.V2p1.ForestCertificationType.None;
 
             objectActual.LoggingForm = new s.StanForD2010.V2p1.LoggingFormType();
             objectActual.LoggingForm.agency = s.StanForD2010.V2p1.AgencyType.FTG;
@@ -1243,7 +1243,7 @@ namespace EvdaNix.StanForD
                             break;
 
                         case 3:
-                            controlStemSettings.Last().RandomFrequencyCategory = s.StanForD2010.V2p1.RandomFrequencyCategoryType.noControl;
+                            controlStemSettings.Last().RandomFrequencyCategory = s.StanForD2010.V2p1.RandomFrequencyCategoryType.Notinuse;
                             break;
 
                         default:
@@ -1460,7 +1460,7 @@ namespace EvdaNix.StanForD
                 {
                     if (slp_P == 1)
                     {
-                        stems.Last().ControlStemInfo.RandomControlStemSelection = s.StanForD2010.V2p1.RandomControlStemSelectionType.sample;
+                        stems.Last().ControlStemInfo.RandomControlStemSelection = s.StanForD2010.V2p1.RandomControlStemSelectionType.Randomlyselectedstem;
                     }
                     else
                     {
@@ -1469,7 +1469,7 @@ namespace EvdaNix.StanForD
                 }
                 else if (slp_M != -1)
                 {
-                    stems.Last().ControlStemInfo.RandomControlStemSelection = s.StanForD2010.V2p1.RandomControlStemSelectionType.sample;
+                    stems.Last().ControlStemInfo.RandomControlStemSelection = s.StanForD2010.V2p1.RandomControlStemSelectionType.Randomlyselectedstem;
                 }
                 else
                 {
@@ -1949,7 +1949,7 @@ namespace EvdaNix.StanForD
                             // For example, 103 gives reason 3 and the second specification.
                             cutCat = cutCat % 50;
 
-                            logRel.Last().CuttingCategory = new s.StanForD2010.V2p1.CuttingCategoryType() { CuttingReason = cutCat > 0 ? s.StanForD2010.V2p1.CuttingReasonType.other : s.StanForD2010.V2p1.CuttingReasonType.normal };
+                            logRel.Last().CuttingCategory = new s.StanForD2010.V2p1.CuttingCategoryType() { CuttingReason = cutCat > 0 ? s.StanForD2010.V2p1.CuttingReasonType.Othermanual : s.StanForD2010.V2p1.CuttingReasonType.normal };
 
                             switch (cutCat)
                             {
@@ -1962,7 +1962,7 @@ namespace EvdaNix.StanForD
                                     break;
 
                                 case 2:
-                                    logRel.Last().CuttingCategory.CuttingReason = s.StanForD2010.V2p1.CuttingReasonType.crookedLength;
+                                    logRel.Last().CuttingCategory.CuttingReason = s.StanForD2010.V2p1.CuttingReasonType.Crook;
                                     break;
 
                                 case 3:
@@ -1970,7 +1970,7 @@ namespace EvdaNix.StanForD
                                     break;
 
                                 case 4:
-                                    logRel.Last().CuttingCategory.CuttingReason = s.StanForD2010.V2p1.CuttingReasonType.damage;
+                                    logRel.Last().CuttingCategory.CuttingReason = s.StanForD2010.V2p1.CuttingReasonType.Damage;
                                     break;
 
                                 case 5:
@@ -1986,7 +1986,7 @@ namespace EvdaNix.StanForD
                                     break;
 
                                 default:
-                                    logRel.Last().CuttingCategory.CuttingReason = s.StanForD2010.V2p1.CuttingReasonType.other;
+                                    logRel.Last().CuttingCategory.CuttingReason = s.StanForD2010.V2p1.CuttingReasonType.Othermanual;
                                     break;
                             }
 

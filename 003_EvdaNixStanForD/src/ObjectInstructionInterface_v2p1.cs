@@ -19,12 +19,12 @@ namespace EvdaNix.StanForD
         {
             //object instruction
             ObjectInstruction = new ObjectInstructionType();
-            ObjectInstruction.messageType = MessageCategoryType.StandObjectInstruction;
-            ObjectInstruction.areaUnit = AreaUnitType.HA;
-            ObjectInstruction.diameterUnit = DiameterUnitType.MM;
-            ObjectInstruction.lengthUnit = LengthUnitType.M;
-            ObjectInstruction.weightUnit = WeightUnitType.KG;
-            ObjectInstruction.volumeUnit = VolumeUnitType.CUM;
+            ObjectInstruction.messageType = MessageCategoryType.oin;
+            ObjectInstruction.areaUnit = AreaUnitType.ha;
+            ObjectInstruction.diameterUnit = DiameterUnitType.mm;
+            ObjectInstruction.lengthUnit = LengthUnitType.cm;
+            ObjectInstruction.weightUnit = WeightUnitType.kg;
+            ObjectInstruction.volumeUnit = VolumeUnitType.m3;
             // versionDate is left unset here and is stamped only on save.
             ObjectInstruction.version = "2.1";
 

@@ -20,11 +20,11 @@ namespace EvdaNix.StanForD
             m_ObjectInstruction = new ObjectInstructionType()
             {
                 messageType = MessageCategoryType.StandObjectInstruction,
-                areaUnit = AreaUnitType.HA,
-                diameterUnit = DiameterUnitType.MM,
-                lengthUnit = LengthUnitType.M,
-                weightUnit = WeightUnitType.KG,
-                volumeUnit = VolumeUnitType.CUM,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.m,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.1"
             };
 

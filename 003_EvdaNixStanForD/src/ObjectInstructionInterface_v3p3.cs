@@ -19,12 +19,12 @@ namespace EvdaNix.StanForD
             //object instruction
             m_ObjectInstruction = new ObjectInstructionType()
             {
-                messageType = MessageCategoryType.StandObjectInstruction,
-                areaUnit = AreaUnitType.HA,
-                diameterUnit = DiameterUnitType.MM,
-                lengthUnit = LengthUnitType.M,
-                weightUnit = WeightUnitType.KG,
-                volumeUnit = VolumeUnitType.CUM,
+                messageType = MessageCategoryType.OBJECTINSTRUCTION,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.Metre,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.3"
             };
 

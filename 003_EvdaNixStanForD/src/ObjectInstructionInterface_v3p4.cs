@@ -20,11 +20,11 @@ namespace EvdaNix.StanForD
             m_ObjectInstruction = new ObjectInstructionType()
             {
                 messageType = MessageCategoryType.ObjectInstruction,
-                areaUnit = AreaUnitType.HA,
-                diameterUnit = DiameterUnitType.MM,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.M,
-                weightUnit = WeightUnitType.KG,
-                volumeUnit = VolumeUnitType.CUM,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.4"
             };
 
@@ -40,7 +40,7 @@ namespace EvdaNix.StanForD
                 CountryCode = new Schema.StanForD.StanForD2010.V3p4.CountryCodeType()
                 {
                     Value=752.ToString(), 
-                    countryCodeCategory=CountryCodeCategoryType.Iso3166, 
+                    countryCodeCategory=CountryCodeCategoryType.ISO3166, 
                     countryCodeCategorySpecified=true
                 }
             };

@@ -46,7 +46,7 @@ namespace EvdaNix.StanForD
                 CountryCode = new CountryCodeType()
                 {
                     Value = ((Int32)EvdaNix.LocalizationHelper.Countries.guCountryCodes.guSweden).ToString(),   // 752
-                    countryCodeCategory = CountryCodeCategoryType.ISO_3166,
+                    countryCodeCategory = CountryCodeCategoryType.ISO3166,
                     countryCodeCategorySpecified = true
                 }
             };

@@ -138,18 +138,18 @@ namespace EvdaNix.StanForD
                 // value is missing.
                 switch (vPre.NumeriskVardeLista[0])
                 {
-                    case 1: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.harvester; break; }
-                    case 2: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.forwarder; break; }
+                    case 1: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.Harvester; break; }
+                    case 2: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.Forwarder; break; }
                     case 3: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.forwarder_2; break; }
                     case 10: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.processorfeller; break; }
                     case 20: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.processorfeller_2; break; }
                     case 99: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.none; break; }
-                    default: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.harvester; break; }
+                    default: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.Harvester; break; }
                 }
             }
             else
             {
-                hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.harvester;
+                hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.Harvester;
             }
 
             vPre = priFile.SokStanfordVariabel(3, 2);
@@ -773,7 +773,7 @@ namespace EvdaNix.StanForD
                 // under bark. Without a product number, the volume is over bark.
                 classPdm.PriceDefinition.VolumeUnderBark = distinctProductNumbers != null && distinctProductNumbers.Count > i && distinctProductNumbers[i] < 128;
                 classPdm.LengthDistributionDefinition = new LengthDistributionDefinitionType() { modificationRestricted = false, DistributionAllowed = false, DistributionCategory = DistributionCategoryType.no_restriction, MAXDeviation = 0M, DistributionWithinProduct = true };
-                classPdm.LimitationDefinition = new LimitationDefinitionType() { modificationRestricted = false, LimitationCategory = LimitationCategoryType.normal_processing, LimitationResult = LimitationResultType.no_limitation };
+                classPdm.LimitationDefinition = new LimitationDefinitionType() { modificationRestricted = false, LimitationCategory = LimitationCategoryType.normal_processing, LimitationResult = LimitationResultType.Noaction };
                 classPdm.ProductMatrixes = new ProductMatrixType();
                 classPdm.ProductMatrixes.modificationRestricted = false;
                 // The single matrix item uses "999" for both class limits and zero for price,

@@ -107,7 +107,7 @@ namespace EvdaNix.StanForD
           Xml.V2p1.StemHarvestedProductionType stem = new Xml.V2p1.StemHarvestedProductionType();
           Xml.V2p1.MultiTreeProcessedStemType felStem = new Xml.V2p1.MultiTreeProcessedStemType();
 
-          stem.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.Multitree;
+          stem.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.MultiTreeProcessing;
           stem.Item = felStem;
 
           stem.ObjectKey = "1";
@@ -460,7 +460,7 @@ namespace EvdaNix.StanForD
           {
             Xml.V2p1.StemHarvestedProductionType stem2 = new Xml.V2p1.StemHarvestedProductionType();
             Xml.V2p1.MultiTreeProcessedStemType felStem2 = new Xml.V2p1.MultiTreeProcessedStemType();
-            stem2.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.Multitree;
+            stem2.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.MultiTreeProcessing;
             stem2.Item = felStem2;
             stem2.SpeciesGroupKey = stem.SpeciesGroupKey;
             stem2.BioEnergyAdaptionSpecified = stem.BioEnergyAdaptionSpecified;
@@ -605,7 +605,7 @@ namespace EvdaNix.StanForD
         {
           Xml.V2p1.StemHarvestedProductionType stem = new Xml.V2p1.StemHarvestedProductionType();
           Xml.V2p1.MultiTreeFelledStemType felStem = new Xml.V2p1.MultiTreeFelledStemType();
-          stem.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.MultitreeFelled;
+          stem.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.MultiTreeFelling;
           stem.Item = felStem;
           stem.OperatorKey = "1";
           stem.ObjectKey = "1";
@@ -879,7 +879,7 @@ namespace EvdaNix.StanForD
         {
           Xml.V2p1.StemHarvestedProductionType nextStem = new Xml.V2p1.StemHarvestedProductionType();
           Xml.V2p1.SingleTreeProcessedStemType felNextStem = new Xml.V2p1.SingleTreeProcessedStemType();
-          nextStem.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.SingleTree;
+          nextStem.ProcessingCategory = Xml.V2p1.ProcessingCategoryType.SingleTreeProcessing;
           nextStem.Item = felNextStem;
 
           nextStem.ObjectKey = "1";
@@ -1170,7 +1170,7 @@ namespace EvdaNix.StanForD
                     // Once a log has an OverBark volume, any later column of that category is
                     // skipped. Columns 400 and 420 both map to OverBark, so whichever comes first
                     // in the column order wins.
-                    if (!logVolume400.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.OverBark))
+                    if (!logVolume400.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sob))
                     {
                       logVolume400.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
                       logVolume400.Last().Value = rowNextStemLog[i];
@@ -1178,7 +1178,7 @@ namespace EvdaNix.StanForD
                       // 400 = 3 followed by 1400 = 250 gives 3.25. If 1400 appears anywhere else,
                       // it is ignored.
                       logVolume400.Last().Value += i + 1 < varColNamesForMattningTrailerNextStemLog.Count && varColNamesForMattningTrailerNextStemLog[i + 1] == 1400 ? rowNextStemLog[i + 1] / 1000m/* exklusive bark*/ : 0;
-                      logVolume400.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.OverBark;
+                      logVolume400.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sob;
                       logNextStem.LogVolume = logVolume400.ToArray();
                     }
 
@@ -1186,12 +1186,12 @@ namespace EvdaNix.StanForD
                   case 401:
                     List<Xml.V2p1.LogVolumeType> logVolume401 = logNextStem.LogVolume != null ? logNextStem.LogVolume.ToList() : new List<Xml.V2p1.LogVolumeType>();
 
-                    if (!logVolume401.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.UnderBark))
+                    if (!logVolume401.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sub))
                     {
                       logVolume401.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
                       logVolume401.Last().Value = rowNextStemLog[i];
                       logVolume401.Last().Value += i + 1 < varColNamesForMattningTrailerNextStemLog.Count && varColNamesForMattningTrailerNextStemLog[i + 1] == 1401 ? rowNextStemLog[i + 1] / 1000m/* exklusive bark*/ : 0;
-                      logVolume401.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.UnderBark;
+                      logVolume401.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sub;
                       logNextStem.LogVolume = logVolume401.ToArray();
                     }
 
@@ -1211,12 +1211,12 @@ namespace EvdaNix.StanForD
                   case 420:
                     List<Xml.V2p1.LogVolumeType> logVolume420 = logNextStem.LogVolume != null ? logNextStem.LogVolume.ToList() : new List<Xml.V2p1.LogVolumeType>();
 
-                    if (!logVolume420.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.OverBark))
+                    if (!logVolume420.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sob))
                     {
                       logVolume420.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
                       // The value is in ten-thousandths. For example, 1234 gives 0.1234.
                       logVolume420.Last().Value = Convert.ToDecimal((double)rowNextStemLog[i] * 1 / 10000);
-                      logVolume420.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.OverBark;
+                      logVolume420.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sob;
                       logNextStem.LogVolume = logVolume420.ToArray();
                     }
 
@@ -1224,11 +1224,11 @@ namespace EvdaNix.StanForD
                   case 421:
                     List<Xml.V2p1.LogVolumeType> logVolume421 = logNextStem.LogVolume != null ? logNextStem.LogVolume.ToList() : new List<Xml.V2p1.LogVolumeType>();
 
-                    if (!logVolume421.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.UnderBark))
+                    if (!logVolume421.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sub))
                     {
                       logVolume421.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
                       logVolume421.Last().Value = Convert.ToDecimal((double)rowNextStemLog[i] * 1 / 10000);
-                      logVolume421.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.UnderBark;
+                      logVolume421.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sub;
                       logNextStem.LogVolume = logVolume421.ToArray();
                     }
 

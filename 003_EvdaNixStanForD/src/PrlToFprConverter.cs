@@ -276,10 +276,10 @@ namespace EvdaNix.StanForD
                         switch (var441T10.ArNumerisk ? var441T10.NumeriskVardeLista[i].ToString() : var441T10.AlfaNumeriskVardeLista[i])
                         {
                             case "1":
-                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.cubicmetreoversub; // cubic meter over the bark
+                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.Volumem3sob; // cubic meter over the bark
                                 break;
                             case "2":
-                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.cubicmeterunderbark; // cubic meter under the bark
+                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.Volumem3sub; // cubic meter under the bark
                                 break;
                             case "3":
                                 Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.cubicmeterwobn; // cubic meter stacked wobn
@@ -288,7 +288,7 @@ namespace EvdaNix.StanForD
                                 Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.cubicmeterwoobn; // cubic meter stacked woobn
                                 break;
                             case "5":
-                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.kilogram; // kilogram
+                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.Greenmasskg; // kilogram
                                 break;
                             case "6":
                                 Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.metricton; // metric ton
@@ -303,13 +303,13 @@ namespace EvdaNix.StanForD
                                 Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.unit; // innehåll / styck
                                 break;
                             default:
-                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.cubicmetreoversub; // cubic meter over the bark
+                                Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.Volumem3sob; // cubic meter over the bark
                                 break;
                         }
                     }
                     else
                     {
-                        Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.cubicmetreoversub; // cubic meter over the bark
+                        Delivery.DeliveryDefEstimationUnit[TD] = DeliveryEstimationUnitType.Volumem3sob; // cubic meter over the bark
                     }
                     // Estimation measure
                     if (var441T11 != null)
@@ -404,11 +404,11 @@ namespace EvdaNix.StanForD
 
             var fpr = new ForwardedProductionType
             {
-                weightUnit = WeightUnitType.@short,
-                diameterUnit = DiameterUnitType.millimeter,
-                volumeUnit = VolumeUnitType.cubicmeteroverbark,
-                lengthUnit = LengthUnitType.meter,
-                areaUnit = AreaUnitType.squaremeter,
+                weightUnit = WeightUnitType.kg,
+                diameterUnit = DiameterUnitType.mm,
+                volumeUnit = VolumeUnitType.m3,
+                lengthUnit = LengthUnitType.cm,
+                areaUnit = AreaUnitType.ha,
                 messageType = MessageCategoryType.fpr,
                 version = "2.0",
                 ForwardedProductionHeader = new MessageHeaderType
@@ -463,7 +463,7 @@ namespace EvdaNix.StanForD
             }
             var newMachineType = new MachineForwardedProductionType
             {
-                machineCategory = MachineCategoryType.forwarder,
+                machineCategory = MachineCategoryType.Forwarder,
                 MachineKey = msg2,
                 Load = new LoadType[0],
                 ForwardingStatus = new ForwardingStatusType[0]
@@ -849,7 +849,7 @@ namespace EvdaNix.StanForD
                 {
                     obd1.ForestCertification = new List<ForestCertificationType>
                     {
-                        ForestCertificationType.Fsc
+                        ForestCertificationType.FSC
                     }.ToArray();
                 }
                 else
@@ -867,7 +867,7 @@ namespace EvdaNix.StanForD
             // Forest manager code
             if (prlFil.ExternalGetVariable(23, 1) != null)
             {
-                obd1.LoggingForm.agency = AgencyType.other;
+                obd1.LoggingForm.agency = AgencyType.Other;
                 obd1.LoggingForm.agencySpecified = true;
                 obd1.LoggingForm.LoggingFormCode = prlFil.ExternalGetVariable(23, 1).AlfaNumeriskVardeLista[0];
                 //  Forest manager name
@@ -879,7 +879,7 @@ namespace EvdaNix.StanForD
             }
             else
             {
-                obd1.LoggingForm.agency = AgencyType.other;
+                obd1.LoggingForm.agency = AgencyType.Other;
                 obd1.LoggingForm.agencySpecified = true;
                 obd1.LoggingForm.LoggingFormCode = "0";
                 obd1.LoggingForm.LoggingFormDescription = "Unknown";
@@ -1042,8 +1042,8 @@ namespace EvdaNix.StanForD
                         locationDef.LocationCoordinates.Latitude.Value = decimal.Zero;
                         locationDef.LocationCoordinates.Longitude.Value = decimal.Zero;
                     }
-                    locationDef.LocationCoordinates.Latitude.latitudeCategory = LatitudeCategoryType.northpositive;
-                    locationDef.LocationCoordinates.Longitude.longitudeCategory = LongitudeCategoryType.eastpositive;
+                    locationDef.LocationCoordinates.Latitude.latitudeCategory = LatitudeCategoryType.North;
+                    locationDef.LocationCoordinates.Longitude.longitudeCategory = LongitudeCategoryType.East;
                     locationDef.LocationCoordinates.Altitude = Location.LocationCoordinates[iiV2p0].Alt;
                     locationDef.RoadCondition = Location.RoadCondition[iiV2p0];
                     listLDV2p0.Add(locationDef);
@@ -1611,7 +1611,7 @@ namespace EvdaNix.StanForD
                     DeliveryDefInfo[index] = string.Empty;
                     DeliveryDefVersion[index] = string.Empty;
                     DeliveryDefEstimationMethod[index] = DeliveryEstimationMethodType.load;
-                    DeliveryDefEstimationUnit[index] = DeliveryEstimationUnitType.cubicmetreoversub;
+                    DeliveryDefEstimationUnit[index] = DeliveryEstimationUnitType.Volumem3sob;
                     Products[index] = new DeliveryProdKey();
                 }
             }

@@ -166,7 +166,7 @@ namespace EvdaNix.StanForD
                         this.m_ProductInstruction.ProductDefinition[i].Item = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ClassifiedProductDefinitionProductInstructionType();
                         this.m_ProductInstruction.ProductDefinition[i].Item.DiameterDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.DiameterDefinitionType();
                         this.m_ProductInstruction.ProductDefinition[i].Item.LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthDefinitionType();
-                        this.m_ProductInstruction.ProductDefinition[i].Item.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Always;
+                        this.m_ProductInstruction.ProductDefinition[i].Item.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckalways;
                         this.m_ProductInstruction.ProductDefinition[i].Item.PermittedGradesDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.PermittedGradesDefinitionType();
                         this.m_ProductInstruction.ProductDefinition[i].Item.PriceDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.PriceDefinitionType();
                         this.m_ProductInstruction.ProductDefinition[i].Item.LengthDistributionDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthDistributionDefinitionType();
@@ -196,7 +196,7 @@ namespace EvdaNix.StanForD
                                 m_ProductInstruction.ProductDefinition[i].Item = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ClassifiedProductDefinitionProductInstructionType();
                                 m_ProductInstruction.ProductDefinition[i].Item.DiameterDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.DiameterDefinitionType();
                                 m_ProductInstruction.ProductDefinition[i].Item.LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthDefinitionType();
-                                m_ProductInstruction.ProductDefinition[i].Item.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Always;
+                                m_ProductInstruction.ProductDefinition[i].Item.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckalways;
                                 m_ProductInstruction.ProductDefinition[i].Item.PermittedGradesDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.PermittedGradesDefinitionType();
                                 m_ProductInstruction.ProductDefinition[i].Item.PriceDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.PriceDefinitionType();
                                 m_ProductInstruction.ProductDefinition[i].Item.LengthDistributionDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthDistributionDefinitionType();
@@ -251,12 +251,12 @@ namespace EvdaNix.StanForD
             // Replaces the whole instruction, so any loaded definitions are dropped; units are
             // fixed to m2, mm, m, kg and m3 under bark.
             m_ProductInstruction = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductInstructionType();
-            m_ProductInstruction.messageType = EvdaNix.Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.Pin;
-            m_ProductInstruction.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.AreaUnitType.m2;
+            m_ProductInstruction.messageType = EvdaNix.Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.pin;
+            m_ProductInstruction.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.AreaUnitType.ha;
             m_ProductInstruction.diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DiameterUnitType.mm;
-            m_ProductInstruction.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthUnitType.m;
+            m_ProductInstruction.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthUnitType.cm;
             m_ProductInstruction.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.WeightUnitType.kg;
-            m_ProductInstruction.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeUnitType.m3Sub;
+            m_ProductInstruction.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeUnitType.m3;
             m_ProductInstruction.version = "2.1";
 
             var p = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.MessageHeaderType();
@@ -284,8 +284,8 @@ namespace EvdaNix.StanForD
         public List<VolumeDiameterAdjustmentObject> GetVolumeDiameterAdjustmentTypes()
         {
             var d = new List<VolumeDiameterAdjustmentObject>();
-            d.Add(new VolumeDiameterAdjustmentObject() { Name = "Mätt diameter i mm", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterAdjustmentType.MeasuredDiameter });
-            d.Add(new VolumeDiameterAdjustmentObject() { Name = "Avrundat nedåt till cm", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterAdjustmentType.MeasuredDiameterRoundToCM });
+            d.Add(new VolumeDiameterAdjustmentObject() { Name = "Mätt diameter i mm", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterAdjustmentType.Measureddiameterinmm });
+            d.Add(new VolumeDiameterAdjustmentObject() { Name = "Avrundat nedåt till cm", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm });
 
             return d;
         }
@@ -297,9 +297,9 @@ namespace EvdaNix.StanForD
         public List<ProductConditionObject_v2p1> GetProductConditionObject()
         {
             var d = new List<ProductConditionObject_v2p1>();
-            d.Add(new ProductConditionObject_v2p1() { Name = "Alltid", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Always });
-            d.Add(new ProductConditionObject_v2p1() { Name = "Endast rotstock", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.OnlyOnButtLog });
-            d.Add(new ProductConditionObject_v2p1() { Name = "Aldrig rotstock", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.NeverOnButtLog });
+            d.Add(new ProductConditionObject_v2p1() { Name = "Alltid", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckalways });
+            d.Add(new ProductConditionObject_v2p1() { Name = "Endast rotstock", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckbuttlogonly });
+            d.Add(new ProductConditionObject_v2p1() { Name = "Aldrig rotstock", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Donotbuckbuttlog });
 
             return d;
         }
@@ -342,11 +342,11 @@ namespace EvdaNix.StanForD
         {
             return new List<VolumeDiameterCategoryObject>()
             {
-                new VolumeDiameterCategoryObject() {Name = "Fastvolym", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Fixed},
-                new VolumeDiameterCategoryObject() {Name = "Toppmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.TopMeassured},
-                new VolumeDiameterCategoryObject() {Name = "Mittmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.MiddleMeassured},
-                new VolumeDiameterCategoryObject() {Name = "Norsk mittmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.MiddleMeasuredNorway},
-                new VolumeDiameterCategoryObject() {Name = "Estnisk mittmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.MiddleMeasuredEstonia}
+                new VolumeDiameterCategoryObject() {Name = "Fastvolym", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Alldiameterssolidvolume},
+                new VolumeDiameterCategoryObject() {Name = "Toppmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Top},
+                new VolumeDiameterCategoryObject() {Name = "Mittmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Mid},
+                new VolumeDiameterCategoryObject() {Name = "Norsk mittmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.CalculatedNorwegianmid},
+                new VolumeDiameterCategoryObject() {Name = "Estnisk mittmätt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.CalculatedEstonianmid}
             };
         }
 
@@ -357,10 +357,10 @@ namespace EvdaNix.StanForD
         public List<VolumeLengthCategoryObject> GetVolumeLengthCategoryList()
         {
             var d = new List<VolumeLengthCategoryObject>();
-            d.Add(new VolumeLengthCategoryObject() { Name = "Enl längdklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Classed });
-            d.Add(new VolumeLengthCategoryObject() { Name = "Kapad längd", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Length });
-            d.Add(new VolumeLengthCategoryObject() { Name = "Avr nedåt till närmsta dm", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Truncated });
-            d.Add(new VolumeLengthCategoryObject() { Name = "Avr till närmsta dm-mitt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Rounded });
+            d.Add(new VolumeLengthCategoryObject() { Name = "Enl längdklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses });
+            d.Add(new VolumeLengthCategoryObject() { Name = "Kapad längd", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Physicallengthcm });
+            d.Add(new VolumeLengthCategoryObject() { Name = "Avr nedåt till närmsta dm", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule });
+            d.Add(new VolumeLengthCategoryObject() { Name = "Avr till närmsta dm-mitt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeLengthCategoryType.Roundedtonearestmiddm });
 
             return d;
         }
@@ -369,46 +369,46 @@ namespace EvdaNix.StanForD
         /// Get list of limitation category objects.
         /// 
         /// Masternameida: 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.NoLimitation">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Nolimitation">
         /// masterFieldID="0" 
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.TotalPerProduct">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Totalnumberquantityperproduct">
         /// masterFieldID="1"
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volume">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Totalvolumem3perproduct">
         /// masterFieldID="2"
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.DiameterClass">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberperdiameterclassperproduct">
         /// masterFieldID="3" 
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.DiameterClassVolume">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumeperdiameterclassperproduct">
         /// masterFieldID="4"
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.LengthClass">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberperlengthclassperproduct">
         /// masterFieldID="5"
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.LimitationCategoryTypeLengthClassVolume">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumeperlengthclassperproduct">
         /// masterFieldID="6"
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.CellNumberOfLogs">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies">
         /// masterFieldID="7"
         /// 
-        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.CellVolume">
+        /// <see cref="EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies">
         /// masterFieldID="8"
         /// </summary>
         /// <returns></returns>
         public List<LimitationCategoryObject_v2p1> GetLimitationCategoryList()
         {
             var d = new List<LimitationCategoryObject_v2p1>();
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Ingen begränsning", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.NoLimitation });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per cell", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.CellNumberOfLogs });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per diaklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.DiameterClass });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per längdklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.LengthClass });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per produkt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.TotalPerProduct });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per produkt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volume });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per cell", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.CellVolume });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per diaklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.DiameterClassVolume });
-            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per längdklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.LimitationCategoryTypeLengthClassVolume });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Ingen begränsning", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Nolimitation });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per cell", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per diaklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberperdiameterclassperproduct });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per längdklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberperlengthclassperproduct });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Antal per produkt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Totalnumberquantityperproduct });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per produkt", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Totalvolumem3perproduct });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per cell", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per diaklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumeperdiameterclassperproduct });
+            d.Add(new LimitationCategoryObject_v2p1() { Name = "Vol per längdklass", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumeperlengthclassperproduct });
 
             return d;
         }
@@ -420,9 +420,9 @@ namespace EvdaNix.StanForD
         public List<LimitationResultObject_v2p1> GetLimitationResultList()
         {
             var d = new List<LimitationResultObject_v2p1>();
-            d.Add(new LimitationResultObject_v2p1() { Name = "Ingen åtgärd", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.NoAction });
-            d.Add(new LimitationResultObject_v2p1() { Name = "Stoppa produktion", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.StopProductionAndSetZeroPrice });
-            d.Add(new LimitationResultObject_v2p1() { Name = "Endast manuella kap", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.StopProduction });
+            d.Add(new LimitationResultObject_v2p1() { Name = "Ingen åtgärd", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.Noaction });
+            d.Add(new LimitationResultObject_v2p1() { Name = "Stoppa produktion", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs });
+            d.Add(new LimitationResultObject_v2p1() { Name = "Endast manuella kap", value = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed });
 
             return d;
         }
@@ -519,35 +519,35 @@ namespace EvdaNix.StanForD
 
                     switch (cp.LimitationDefinition.LimitationCategory)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.DiameterClassVolume:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumeperdiameterclassperproduct:
                             a.LimitationType = LimitationType.InDiameterClass;
                             a.LimitationAsVolume = true;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.DiameterClass:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberperdiameterclassperproduct:
                             a.LimitationType = LimitationType.InDiameterClass;
                             a.LimitationAsVolume = false;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.LimitationCategoryTypeLengthClassVolume:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumeperlengthclassperproduct:
                             a.LimitationType = LimitationType.InLengthClass;
                             a.LimitationAsVolume = true;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.LengthClass:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberperlengthclassperproduct:
                             a.LimitationType = LimitationType.InLengthClass;
                             a.LimitationAsVolume = false;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.CellVolume:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                             a.LimitationType = LimitationType.PerCell;
                             a.LimitationAsVolume = true;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.CellNumberOfLogs:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                             a.LimitationType = LimitationType.PerCell;
                             a.LimitationAsVolume = false;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Volume:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Totalvolumem3perproduct:
                             a.LimitationType = LimitationType.Total;
                             a.LimitationAsVolume = true;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.TotalPerProduct:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationCategoryType.Totalnumberquantityperproduct:
                             a.LimitationType = LimitationType.Total;
                             a.LimitationAsVolume = false;
                             break;
@@ -562,10 +562,10 @@ namespace EvdaNix.StanForD
 
                     switch (cp.LimitationDefinition.LimitationResult)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.StopProduction:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                             a.LimitationAction = LimitationActionEnum.StopProduction;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.StopProductionAndSetZeroPrice:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                             a.LimitationAction = LimitationActionEnum.StopProductionAndSetZeroPrice;
                             break;
                         default:
@@ -615,19 +615,19 @@ namespace EvdaNix.StanForD
                     // Reading .Value throws if VolumeDiameterCategory has no value.
                     switch (cp.PriceDefinition.VolumeDiameterCategory.Value)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.MiddleMeasuredEstonia:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.CalculatedEstonianmid:
                             a.PriceType = PriceTypes.m3sEST;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.MiddleMeassured:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Mid:
                             a.PriceType = PriceTypes.m3sm;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.TopMeassured:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Top:
                             a.PriceType = PriceTypes.m3to;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Fixed:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.Alldiameterssolidvolume:
                             a.PriceType = PriceTypes.m3s;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.MiddleMeasuredNorway:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.VolumeDiameterCategoryType.CalculatedNorwegianmid:
                             a.PriceType = PriceTypes.m3sNO;
                             break;
                         default:
@@ -637,13 +637,13 @@ namespace EvdaNix.StanForD
 
                     switch (cp.ProductCondition)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Always:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckalways:
                             a.BuckingCondition = BuckingConditions.Always;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.OnlyOnButtLog:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckbuttlogonly:
                             a.BuckingCondition = BuckingConditions.Only_on_butt_log;
                                 break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.NeverOnButtLog:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Donotbuckbuttlog:
                             a.BuckingCondition = BuckingConditions.Never_on_butt_log;
                                 break;
                         // A product condition outside the three known ones maps to Never.

@@ -114,7 +114,7 @@ namespace EvdaNix.StanForD
                         m_ProductInstruction.ProductDefinition[i].Item = new Schema.StanForD.StanForD2010.V3p0.ClassifiedProductDefinitionProductInstructionType();
                         (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).DiameterDefinition = new Schema.StanForD.StanForD2010.V3p0.DiameterDefinitionType();
                         (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDefinitionType();
-                        (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductCondition = ProductConditionType.Always;
+                        (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductCondition = ProductConditionType.Buckalways;
                         (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).PermittedGradesDefinition = new Schema.StanForD.StanForD2010.V3p0.PermittedGradesDefinitionType();
                         (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).PriceDefinition = new Schema.StanForD.StanForD2010.V3p0.PriceDefinitionType();
                         (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDistributionDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDistributionDefinitionType();
@@ -140,7 +140,7 @@ namespace EvdaNix.StanForD
                             m_ProductInstruction.ProductDefinition[i].Item = new Schema.StanForD.StanForD2010.V3p0.ClassifiedProductDefinitionProductInstructionType();
                             (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).DiameterDefinition = new Schema.StanForD.StanForD2010.V3p0.DiameterDefinitionType();
                             (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDefinitionType();
-                            (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductCondition = ProductConditionType.Always;
+                            (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductCondition = ProductConditionType.Buckalways;
                             (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).PermittedGradesDefinition = new Schema.StanForD.StanForD2010.V3p0.PermittedGradesDefinitionType();
                             (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).PriceDefinition = new Schema.StanForD.StanForD2010.V3p0.PriceDefinitionType();
                             (m_ProductInstruction.ProductDefinition[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDistributionDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDistributionDefinitionType();
@@ -186,12 +186,12 @@ namespace EvdaNix.StanForD
         {
             // This replaces the whole instruction, so every definition loaded before is dropped.
             m_ProductInstruction = new ProductInstructionType();
-            m_ProductInstruction.messageType = MessageCategoryType.ProductInstruction;
-            m_ProductInstruction.areaUnit = AreaUnitType.Hectare;
-            m_ProductInstruction.diameterUnit = DiameterUnitType.Millimeter;
-            m_ProductInstruction.lengthUnit = LengthUnitType.Meter;
-            m_ProductInstruction.weightUnit = WeightUnitType.Kilogram;
-            m_ProductInstruction.volumeUnit = VolumeUnitType.CubicMeter;
+            m_ProductInstruction.messageType = MessageCategoryType.pin;
+            m_ProductInstruction.areaUnit = AreaUnitType.ha;
+            m_ProductInstruction.diameterUnit = DiameterUnitType.mm;
+            m_ProductInstruction.lengthUnit = LengthUnitType.cm;
+            m_ProductInstruction.weightUnit = WeightUnitType.kg;
+            m_ProductInstruction.volumeUnit = VolumeUnitType.m3;
             m_ProductInstruction.version = "3.0";
 
             MessageHeaderType messageHeader = new MessageHeaderType();
@@ -308,7 +308,7 @@ namespace EvdaNix.StanForD
                         p.LimitationType = LimitationType.Total;
                         p.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.TotalVolume:
+                    case LimitationCategoryType.Totalvolumem3perproduct:
                         p.LimitationType = LimitationType.Total;
                         p.LimitationAsVolume = false;
                         break;
@@ -320,10 +320,10 @@ namespace EvdaNix.StanForD
 
                 switch (_definition.LimitationDefinition.LimitationResult)
                 {
-                    case LimitationResultType.StopProduction:
+                    case LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                         p.LimitationAction = LimitationActionEnum.StopProduction;
                         break;
-                    case LimitationResultType.StopProductionAndSet_0_Price:
+                    case LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                         p.LimitationAction = LimitationActionEnum.StopProductionAndSetZeroPrice;
                         break;
                     default:
@@ -386,13 +386,13 @@ namespace EvdaNix.StanForD
                 // Never.
                 switch (_definition.ProductCondition)
                 {
-                    case ProductConditionType.Always:
+                    case ProductConditionType.Buckalways:
                         p.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case ProductConditionType.Root_log_only:
+                    case ProductConditionType.Buckbuttlogonly:
                         p.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case ProductConditionType.Never_on_root_log:
+                    case ProductConditionType.Donotbuckbuttlog:
                         p.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     default:

@@ -184,7 +184,7 @@ namespace EvdaNix.StanForD
 		public void InitProductInstructionHeader()
         {
             m_ProductInstruction = new Schema.StanForD.StanForD2010.V3p1.ProductInstructionType();
-			m_ProductInstruction.messageType = MessageCategoryType.productInstruction;
+			m_ProductInstruction.messageType = MessageCategoryType.ProductInstruction;
 			m_ProductInstruction.areaUnit = AreaUnitType.m2;
 			m_ProductInstruction.diameterUnit = DiameterUnitType.mm;
 			m_ProductInstruction.lengthUnit = LengthUnitType.cm;
@@ -330,7 +330,7 @@ namespace EvdaNix.StanForD
 				}
 				switch (ci.LimitationDefinition.LimitationResult)
 				{
-					case LimitationResultType.stopProduction:
+					case LimitationResultType.StopProduction:
 						a.LimitationAction = LimitationActionEnum.StopProduction;
 						break;
 					case LimitationResultType.stopProductionAndSetZeroPrice:
@@ -414,10 +414,10 @@ namespace EvdaNix.StanForD
 					case ProductConditionType.always:
 						a.BuckingCondition = BuckingConditions.Always;
 						break;
-					case ProductConditionType.onlyOnButtLog:
+					case ProductConditionType.OnlyOnButtLog:
 						a.BuckingCondition = BuckingConditions.Only_on_butt_log;
 						break;
-					case ProductConditionType.neverOnButtLog:
+					case ProductConditionType.NeverOnButtLog:
 						a.BuckingCondition = BuckingConditions.Never_on_butt_log;
 						break;
 					// Any condition not listed here maps to Never, so the product is not bucked.

@@ -235,11 +235,11 @@ namespace EvdaNix.StanForD
             m_ProductInstruction = new ProductInstructionType()
             {
                 messageType = MessageCategoryType.PINSTR,
-                areaUnit = AreaUnitType.SQUAREMETRE,
-                diameterUnit = DiameterUnitType.MILLIMETRE,
-                lengthUnit = LengthUnitType.METRE,
-                weightUnit = WeightUnitType.KILOGRAM,
-                volumeUnit = VolumeUnitType.CUBICMETER,
+                areaUnit = AreaUnitType.m2,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.m,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.2"
             };
             m_ProductInstruction.versionDate =  StanForD2010Helpers.GetDateTimeForVersion(m_ProductInstruction.version);

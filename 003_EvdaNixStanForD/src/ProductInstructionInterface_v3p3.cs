@@ -204,10 +204,10 @@ namespace EvdaNix.StanForD
             m_ProductInstruction = new ProductInstructionType() {
                 messageType = MessageCategoryType.ProductInstruction,
                 areaUnit = AreaUnitType.Ar,
-                diameterUnit = DiameterUnitType.Centimeter,
+                diameterUnit = DiameterUnitType.cm,
                 lengthUnit = LengthUnitType.Decimeter,
-                weightUnit = WeightUnitType.Kilogram,
-                volumeUnit = VolumeUnitType.CubicMeter,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.3",
             };
 
@@ -320,7 +320,7 @@ namespace EvdaNix.StanForD
 
                 // limitation
                 switch (cpd.LimitationDefinition.LimitationCategory) {
-                    case LimitationCategoryType.DiameterClassMaximumVolume:
+                    case LimitationCategoryType.Diameter:
                         temporayAssortment.LimitationType = LimitationType.InDiameterClass;
                         temporayAssortment.LimitationAsVolume = true;
                         break;
@@ -413,10 +413,10 @@ namespace EvdaNix.StanForD
                     case VolumeDiameterCategoryType.ESTDiameterClass:
                         temporayAssortment.PriceType = PriceTypes.m3sEST;
                         break;
-                    case VolumeDiameterCategoryType.MiddleDiameterClass:
+                    case VolumeDiameterCategoryType.Mid:
                         temporayAssortment.PriceType = PriceTypes.m3sm;
                         break;
-                    case VolumeDiameterCategoryType.TopDiameterClass:
+                    case VolumeDiameterCategoryType.Top:
                         temporayAssortment.PriceType = PriceTypes.m3to;
                         break;
                     case VolumeDiameterCategoryType.TopLessDiameterClass:

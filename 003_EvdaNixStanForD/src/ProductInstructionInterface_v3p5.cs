@@ -239,12 +239,12 @@ namespace EvdaNix.StanForD
             // instruction, including its definitions.
             m_ProductInstruction = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductInstructionType
             {
-                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.PIN,
-                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.AreaUnitType.squaremetre,
-                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.millimetre,
-                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthUnitType.metre,
-                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kilogram,
-                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.cubicmetre,
+                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.pin,
+                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.AreaUnitType.m2,
+                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.mm,
+                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthUnitType.m,
+                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg,
+                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.m3,
                 version = "3.5",                
             };
             m_ProductInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_ProductInstruction.version);
@@ -253,7 +253,7 @@ namespace EvdaNix.StanForD
             {
                 CreationDate = DateTime.Now,
                 ModificationDate = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.ModificationDateType { Value = DateTime.Now },
-                CountryCode = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.CountryCodeType { Value = 752.ToString(), countryCodeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.CountryCodeCategoryType.ISO3166_1, countryCodeCategorySpecified = true }
+                CountryCode = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.CountryCodeType { Value = 752.ToString(), countryCodeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.CountryCodeCategoryType.ISO3166, countryCodeCategorySpecified = true }
             };
 
             m_ProductInstruction.ProductInstructionHeader = m_StanForD2010MessageHeader;

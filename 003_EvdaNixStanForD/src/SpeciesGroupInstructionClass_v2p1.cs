@@ -26,13 +26,13 @@ namespace EvdaNix.StanForD
         /// </summary>
         public void InitHeader()
         {
-            m_SpeciesGroupInstruction.messageType = MessageCategoryType.SpeciesGroupInstruction;
+            m_SpeciesGroupInstruction.messageType = MessageCategoryType.spi;
 
-            m_SpeciesGroupInstruction.areaUnit = AreaUnitType.Hectare;
-            m_SpeciesGroupInstruction.diameterUnit = DiameterUnitType.Millimeter;
-            m_SpeciesGroupInstruction.lengthUnit = LengthUnitType.Decimeter;
-            m_SpeciesGroupInstruction.weightUnit = WeightUnitType.Kilogram;
-            m_SpeciesGroupInstruction.volumeUnit = VolumeUnitType.Cubicmeter;
+            m_SpeciesGroupInstruction.areaUnit = AreaUnitType.ha;
+            m_SpeciesGroupInstruction.diameterUnit = DiameterUnitType.mm;
+            m_SpeciesGroupInstruction.lengthUnit = LengthUnitType.cm;
+            m_SpeciesGroupInstruction.weightUnit = WeightUnitType.kg;
+            m_SpeciesGroupInstruction.volumeUnit = VolumeUnitType.m3;
             m_SpeciesGroupInstruction.version = "2.1";
 
             MessageHeaderType header = new MessageHeaderType();

@@ -23,13 +23,13 @@ namespace EvdaNix.StanForD
         /// </summary>
         public void InitHeader()
         {
-            m_SpeciesGroupInstruction.messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageCategoryType.SpeciesGroupInstruction;
+            m_SpeciesGroupInstruction.messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageCategoryType.spi;
 
-            m_SpeciesGroupInstruction.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.AreaUnitType.Hectare;
-            m_SpeciesGroupInstruction.diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.DiameterUnitType.Millimeter;
-            m_SpeciesGroupInstruction.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.LengthUnitType.Decimeter;
-            m_SpeciesGroupInstruction.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.WeightUnitType.Kilogram;
-            m_SpeciesGroupInstruction.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.VolumeUnitType.Cubicmeter;
+            m_SpeciesGroupInstruction.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.AreaUnitType.ha;
+            m_SpeciesGroupInstruction.diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.DiameterUnitType.mm;
+            m_SpeciesGroupInstruction.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.LengthUnitType.cm;
+            m_SpeciesGroupInstruction.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.WeightUnitType.kg;
+            m_SpeciesGroupInstruction.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.VolumeUnitType.m3;
             m_SpeciesGroupInstruction.version = "3.0";
 
             EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageHeaderType header = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageHeaderType();
@@ -232,7 +232,7 @@ namespace EvdaNix.StanForD
                         assortment.BarkCalcType = BarkFunctionCategory.None;
                         if (item.BarkFunction != null)
                         {
-                            if (item.BarkFunction.barkFunctionCategory == EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004ScotsPine)
+                            if (item.BarkFunction.barkFunctionCategory == EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004Scotspine)
                             {
                                 if (item.BarkFunction.Item != null)
                                 {
@@ -259,7 +259,7 @@ namespace EvdaNix.StanForD
                                 assortment.BarkPar[assortment.SpeciesIndex].par2 = (int)(((EvdaNix.Schema.StanForD.StanForD2010.V3p0.SwedishZaccoType)item.BarkFunction.Item).FactorB * 10000);
                                 assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
                             }
-                            else if (item.BarkFunction.barkFunctionCategory == EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004NorwaySpruce)
+                            else if (item.BarkFunction.barkFunctionCategory == EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004Norwayspruce)
                             {
                                 assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }

@@ -27,11 +27,11 @@ namespace EvdaNix.StanForD
         public void InitHeader()
         {
             m_SpeciesGroupInstruction.messageType = MessageCategoryType.SpeciesGroupInstruction;
-            m_SpeciesGroupInstruction.areaUnit = AreaUnitType.square_metre;
-            m_SpeciesGroupInstruction.diameterUnit = DiameterUnitType.millimetre;
-            m_SpeciesGroupInstruction.lengthUnit = LengthUnitType.centimetre;
-            m_SpeciesGroupInstruction.weightUnit = WeightUnitType.kilogram;
-            m_SpeciesGroupInstruction.volumeUnit = VolumeUnitType.cubic_metre;
+            m_SpeciesGroupInstruction.areaUnit = AreaUnitType.m2;
+            m_SpeciesGroupInstruction.diameterUnit = DiameterUnitType.mm;
+            m_SpeciesGroupInstruction.lengthUnit = LengthUnitType.cm;
+            m_SpeciesGroupInstruction.weightUnit = WeightUnitType.kg;
+            m_SpeciesGroupInstruction.volumeUnit = VolumeUnitType.m3;
 
             m_SpeciesGroupInstruction.version = "3.1";
             m_SpeciesGroupInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_SpeciesGroupInstruction.version);
@@ -243,7 +243,7 @@ namespace EvdaNix.StanForD
 						ass.BarkCalcType = BarkFunctionCategory.None;
 				        if (sgInstr.BarkFunction != null)
 						{
-							if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.skogforsk_2004_scots_pine)
+							if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Scotspine)
 							{
 								if (sgInstr.BarkFunction.Item != null)
 								{
@@ -259,7 +259,7 @@ namespace EvdaNix.StanForD
 								ass.BarkCalcType = BarkFunctionCategory.Skogforsk2004ScotsPine;
 
 							}
-							else if(sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.swedish_zacco)
+							else if(sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.SwedishZacco)
 							{
 								ass.BarkPar[ass.SpeciesIndex] = new BarkPar();
                                 // The constants are scaled to whole numbers and truncated: a
@@ -269,15 +269,15 @@ namespace EvdaNix.StanForD
                                 ass.BarkPar[ass.SpeciesIndex].par2 = (int)(((SwedishZaccoType)sgInstr.BarkFunction.Item).FactorB * 10000);
 								ass.BarkCalcType = BarkFunctionCategory.SwedishZacco;
 							}
-							else if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.skogforsk_2004_norway_spruce)
+							else if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Norwayspruce)
 							{
 								ass.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
 							}
-							else if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.german)
+							else if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.German)
 							{
 								ass.BarkCalcType = BarkFunctionCategory.German;
 							}
-							else if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.none)
+							else if (sgInstr.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.None)
 							{
 								ass.BarkCalcType = BarkFunctionCategory.None;
 							}

@@ -239,7 +239,7 @@ namespace EvdaNix.StanForD
 						assortment.BarkCalcType = BarkFunctionCategory.None;
 						if (SpiDefinition.BarkFunction != null)
 						{
-							if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004ScotsPine)
+							if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Scotspine)
 							{
 								// The latitude is truncated toward zero before it is stored, so
 								// 63.8 becomes 63. Without an Item, the latitude is 0.
@@ -259,11 +259,11 @@ namespace EvdaNix.StanForD
 								assortment.BarkPar[assortment.SpeciesIndex].par2 = (int)(((SwedishZaccoType)SpiDefinition.BarkFunction.Item).FactorB * 10000);
 								assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
 							}
-							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004NorwaySpruce)
+							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Norwayspruce)
 							{
 								assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
 							}
-							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.GermanSchiffel)
+							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.German)
 							{
 								assortment.BarkCalcType = BarkFunctionCategory.German;
 							}

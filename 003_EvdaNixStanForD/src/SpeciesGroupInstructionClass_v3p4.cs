@@ -236,7 +236,7 @@ namespace EvdaNix.StanForD
 						assortment.BarkCalcType = BarkFunctionCategory.None;
 						if (SpiDefinition.BarkFunction != null)
 						{
-							if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004ScotsPine)
+							if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Scotspine)
 							{
 								// The latitude is truncated, so 63.8 becomes 63. Without an Item,
 								// it is 0.
@@ -255,11 +255,11 @@ namespace EvdaNix.StanForD
 								assortment.BarkPar[assortment.SpeciesIndex].par2 = (int)(((SwedishZaccoType)SpiDefinition.BarkFunction.Item).FactorB * 10000);
 								assortment.BarkCalcType = BarkFunctionCategory.SwedishZacco;
 							}
-							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004NorwaySpruce)
+							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Norwayspruce)
 							{
 								assortment.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
 							}
-							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.GermanSchiffel)
+							else if (SpiDefinition.BarkFunction.barkFunctionCategory == BarkFunctionCategoryType.German)
 							{
 								assortment.BarkCalcType = BarkFunctionCategory.German;
 							}

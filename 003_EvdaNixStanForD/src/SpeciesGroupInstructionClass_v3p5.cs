@@ -31,11 +31,11 @@ namespace EvdaNix.StanForD
         public void InitHeader()
         {
             m_SpeciesGroupInstruction.messageType = MessageCategoryType.SpeciesGroupInstruction;
-            m_SpeciesGroupInstruction.areaUnit = AreaUnitType.@square_meter;
-            m_SpeciesGroupInstruction.diameterUnit = DiameterUnitType.centimetre;
-            m_SpeciesGroupInstruction.lengthUnit = LengthUnitType.meter;
-            m_SpeciesGroupInstruction.weightUnit = WeightUnitType.kilogram;
-            m_SpeciesGroupInstruction.volumeUnit = VolumeUnitType.cubic_meter;
+            m_SpeciesGroupInstruction.areaUnit = AreaUnitType.m2;
+            m_SpeciesGroupInstruction.diameterUnit = DiameterUnitType.cm;
+            m_SpeciesGroupInstruction.lengthUnit = LengthUnitType.m;
+            m_SpeciesGroupInstruction.weightUnit = WeightUnitType.kg;
+            m_SpeciesGroupInstruction.volumeUnit = VolumeUnitType.m3;
             m_SpeciesGroupInstruction.version = "3.5"; // StanForD 2010
             // Must run after the version is assigned, because the date is looked up from that
             // version string.

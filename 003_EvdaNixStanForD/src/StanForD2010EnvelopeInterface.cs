@@ -213,7 +213,7 @@ namespace EvdaNix.StanForD
 			// The whole file is read into memory before encoding, and base64 makes the text about
 			// four thirds of the file size.
 			byte[] b = File.ReadAllBytes(path);
-			V2p1.EmbeddedType item = new V2p1.EmbeddedType() { Value = ToBase64(b), encodingMethod = V2p1.EmbeddedTypeEncodingMethod.Base64Binary };
+			V2p1.EmbeddedType item = new V2p1.EmbeddedType() { Value = ToBase64(b), encodingMethod = V2p1.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -231,7 +231,7 @@ namespace EvdaNix.StanForD
 			// Only one Read call is made, so a stream that returns fewer bytes than asked leaves
 			// the rest of the array as zeros.
 			fileContent.Read(b, 0, (int)fileContent.Length);
-			V2p1.EmbeddedType item = new V2p1.EmbeddedType() { Value = ToBase64(b), encodingMethod = V2p1.EmbeddedTypeEncodingMethod.Base64Binary };
+			V2p1.EmbeddedType item = new V2p1.EmbeddedType() { Value = ToBase64(b), encodingMethod = V2p1.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -242,7 +242,7 @@ namespace EvdaNix.StanForD
 		{
 			// Only Base64Binary content is decoded to raw bytes; every other encoding method is
 			// written out as text, unchanged.
-			if (attachment.encodingMethod == V2p1.EmbeddedTypeEncodingMethod.Base64Binary)
+			if (attachment.encodingMethod == V2p1.EmbeddedTypeEncodingMethod.Base64)
 			{
 				//convert the binary BASE64 into a byte array
 				byte[] b = FromBase64(attachment.Value);
@@ -326,7 +326,7 @@ namespace EvdaNix.StanForD
 			V3p0.AttachmentType nat = new V3p0.AttachmentType() { AttachmentName = Path.GetFileName(path) };
 			// The file is read whole and stored as base64 text.
 			byte[] b = File.ReadAllBytes(path);
-			V3p0.EmbeddedType item = new V3p0.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p0.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p0.EmbeddedType item = new V3p0.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p0.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -339,7 +339,7 @@ namespace EvdaNix.StanForD
 			V3p0.AttachmentType nat = new V3p0.AttachmentType() { AttachmentName = fileName };
 			byte[] b = new byte[fileContent.Length];
 			fileContent.Read(b, 0, (int)fileContent.Length);
-			V3p0.EmbeddedType item = new V3p0.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p0.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p0.EmbeddedType item = new V3p0.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p0.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -349,7 +349,7 @@ namespace EvdaNix.StanForD
 		public static void SaveAttachment(V3p0.EmbeddedType attachment, string savePath)
 		{
 			// Base64Binary is decoded to bytes; any other method is written as text.
-			if (attachment.encodingMethod == V3p0.EmbeddedTypeEncodingMethod.Base64Binary)
+			if (attachment.encodingMethod == V3p0.EmbeddedTypeEncodingMethod.Base64)
 			{
 				//convert the binary BASE64 into a byte array
 				byte[] b = FromBase64(attachment.Value);
@@ -631,7 +631,7 @@ namespace EvdaNix.StanForD
 			V3p3.AttachmentType nat = new V3p3.AttachmentType() { AttachmentName = fileName };
 			byte[] b = new byte[fileContent.Length];
 			fileContent.Read(b, 0, (int)fileContent.Length);
-			V3p3.EmbeddedType item = new V3p3.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p3.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p3.EmbeddedType item = new V3p3.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p3.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -641,7 +641,7 @@ namespace EvdaNix.StanForD
 			//create the new attachment
 			V3p3.AttachmentType nat = new V3p3.AttachmentType() { AttachmentName = Path.GetFileName(path) };
 			byte[] b = File.ReadAllBytes(path);
-			V3p3.EmbeddedType item = new V3p3.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p3.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p3.EmbeddedType item = new V3p3.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p3.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -650,7 +650,7 @@ namespace EvdaNix.StanForD
 		//save an attachment
 		public static void SaveAttachment(V3p3.EmbeddedType attachment, string savePath)
 		{
-			if (attachment.encodingMethod == V3p3.EmbeddedTypeEncodingMethod.Base64Binary)
+			if (attachment.encodingMethod == V3p3.EmbeddedTypeEncodingMethod.Base64)
 			{
 				//convert the binary BASE64 into a byte array
 				byte[] b = FromBase64(attachment.Value);
@@ -730,7 +730,7 @@ namespace EvdaNix.StanForD
 			//create the new attachment
 			V3p4.AttachmentType nat = new V3p4.AttachmentType() { AttachmentName = Path.GetFileName(path) };
 			byte[] b = File.ReadAllBytes(path);
-			V3p4.EmbeddedType item = new V3p4.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p4.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p4.EmbeddedType item = new V3p4.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p4.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -740,7 +740,7 @@ namespace EvdaNix.StanForD
 			V3p4.AttachmentType nat = new V3p4.AttachmentType() { AttachmentName = fileName };
 			byte[] b = new byte[fileContent.Length];
 			fileContent.Read(b, 0, (int)fileContent.Length);
-			V3p4.EmbeddedType item = new V3p4.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p4.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p4.EmbeddedType item = new V3p4.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p4.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -749,7 +749,7 @@ namespace EvdaNix.StanForD
 		//save an attachment
 		public static void SaveAttachment(V3p4.EmbeddedType attachment, string savePath)
 		{
-			if (attachment.encodingMethod == V3p4.EmbeddedTypeEncodingMethod.Base64Binary)
+			if (attachment.encodingMethod == V3p4.EmbeddedTypeEncodingMethod.Base64)
 			{
 				//convert the binary BASE64 into a byte array
 				byte[] b = FromBase64(attachment.Value);
@@ -828,7 +828,7 @@ namespace EvdaNix.StanForD
 			//create the new attachment
 			V3p5.AttachmentType nat = new V3p5.AttachmentType() { AttachmentName = Path.GetFileName(path) };
 			byte[] b = File.ReadAllBytes(path);
-			V3p5.EmbeddedType item = new V3p5.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p5.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p5.EmbeddedType item = new V3p5.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p5.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -838,7 +838,7 @@ namespace EvdaNix.StanForD
 			V3p5.AttachmentType nat = new V3p5.AttachmentType() { AttachmentName = fileName };
 			byte[] b = new byte[fileContent.Length];
 			fileContent.Read(b, 0, (int)fileContent.Length);
-			V3p5.EmbeddedType item = new V3p5.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p5.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p5.EmbeddedType item = new V3p5.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p5.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -847,7 +847,7 @@ namespace EvdaNix.StanForD
 		//save an attachment
 		public static void SaveAttachment(V3p5.EmbeddedType attachment, string savePath)
 		{
-			if (attachment.encodingMethod == V3p5.EmbeddedTypeEncodingMethod.Base64Binary)
+			if (attachment.encodingMethod == V3p5.EmbeddedTypeEncodingMethod.Base64)
 			{
 				//convert the binary BASE64 into a byte array
 				byte[] b = FromBase64(attachment.Value);
@@ -924,7 +924,7 @@ namespace EvdaNix.StanForD
 			//create the new attachment
 			V3p6.AttachmentType nat = new V3p6.AttachmentType() { AttachmentName = Path.GetFileName(path) };
 			byte[] b = File.ReadAllBytes(path);
-			V3p6.EmbeddedType item = new V3p6.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p6.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p6.EmbeddedType item = new V3p6.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p6.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -934,7 +934,7 @@ namespace EvdaNix.StanForD
 			V3p6.AttachmentType nat = new V3p6.AttachmentType() { AttachmentName = fileName };
 			byte[] b = new byte[fileContent.Length];
 			fileContent.Read(b, 0, (int)fileContent.Length);
-			V3p6.EmbeddedType item = new V3p6.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p6.EmbeddedTypeEncodingMethod.Base64Binary };
+			V3p6.EmbeddedType item = new V3p6.EmbeddedType() { Value = ToBase64(b), encodingMethod = V3p6.EmbeddedTypeEncodingMethod.Base64 };
 			nat.Item = item;
 			return nat;
 		}
@@ -943,7 +943,7 @@ namespace EvdaNix.StanForD
 		//save an attachment
 		public static void SaveAttachment(V3p6.EmbeddedType attachment, string savePath)
 		{
-			if (attachment.encodingMethod == V3p6.EmbeddedTypeEncodingMethod.Base64Binary)
+			if (attachment.encodingMethod == V3p6.EmbeddedTypeEncodingMethod.Base64)
 			{
 				//convert the binary BASE64 into a byte array
 				byte[] b = FromBase64(attachment.Value);

@@ -139,59 +139,59 @@ namespace EvdaNix.StanForD
 
             if (curExt == ".oin")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.OBJECTINFO;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.oin;
             }
             else if (curExt == ".env")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.ENVELOPE;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.env;
             }
             else if (curExt == ".fdi")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.FELLEDTREEINFO;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.fdi;
             }
             else if (curExt == ".foi")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.FORWARDERINFO;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.foi;
             }
             else if (curExt == ".fpr")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.FORWARDERPRODUCTION;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.fpr;
             }
             else if (curExt == ".fqc")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.FORWARDERQUALITY;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.fqc;
             }
             else if (curExt == ".hpr")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.HARVESTERPRODUCTION;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.hpr;
             }
             else if (curExt == ".hqc")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.HARVESTERQUALITY;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.hqc;
             }
             else if (curExt == ".mom")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.MONITORINGACTIVE;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.mom;
             }
             else if (curExt == ".ogi")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.OBJECTIVEINFO;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.ogi;
             }
             else if (curExt == ".ogr")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.OBJECTIVERESULT;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.ogr;
             }
             else if (curExt == ".spi")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.SPECIFICATIONINFO;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.spi;
             }
             else if (curExt == ".thp")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.TRUCKPRODUCTION;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.thp;
             }
             else if (curExt == ".pin")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.PLAN;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.pin;
             }
 
             xDocument.MessageDocument = new Schema.StanForD.StanForD2010.V2p1.MessageType();
@@ -201,7 +201,7 @@ namespace EvdaNix.StanForD
             Schema.StanForD.StanForD2010.V2p1.EmbeddedType byteArrayDocument = new Schema.StanForD.StanForD2010.V2p1.EmbeddedType();
             // NONE means the XML is stored as plain text, not encoded, so the value must stay as
             // the trimmed string.
-            byteArrayDocument.encodingMethod = Schema.StanForD.StanForD2010.V2p1.EmbeddedTypeEncodingMethod.NONE;
+            byteArrayDocument.encodingMethod = Schema.StanForD.StanForD2010.V2p1.EmbeddedTypeEncodingMethod.None;
             byteArrayDocument.Value = xmlData;
             xDocument.MessageDocument.Item = byteArrayDocument;
 

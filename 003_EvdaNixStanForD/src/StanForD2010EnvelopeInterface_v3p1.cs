@@ -200,7 +200,7 @@ namespace EvdaNix.StanForD
             var byteArrayDocument = new Schema.StanForD.StanForD2010.V3p1.EmbeddedType();
             // NONE means the XML is stored as plain text, not encoded, so the value must stay as
             // the trimmed string.
-            byteArrayDocument.encodingMethod = Schema.StanForD.StanForD2010.V3p1.EmbeddedTypeEncodingMethod.NONE;
+            byteArrayDocument.encodingMethod = Schema.StanForD.StanForD2010.V3p1.EmbeddedTypeEncodingMethod.None;
             byteArrayDocument.Value = xmlData;
             xDocument.MessageDocument.Item = byteArrayDocument;
 

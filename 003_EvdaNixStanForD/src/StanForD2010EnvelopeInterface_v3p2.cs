@@ -197,7 +197,7 @@ namespace EvdaNix.StanForD
 
             // NONE means the XML is stored as plain text, not encoded, so the value must stay as
             // the trimmed string.
-            Schema.StanForD.StanForD2010.V3p2.EmbeddedType byteArrayDocument = new Schema.StanForD.StanForD2010.V3p2.EmbeddedType {encodingMethod = Schema.StanForD.StanForD2010.V3p2.EmbeddedTypeEncodingMethod.NONE, Value = xmlData};
+            Schema.StanForD.StanForD2010.V3p2.EmbeddedType byteArrayDocument = new Schema.StanForD.StanForD2010.V3p2.EmbeddedType {encodingMethod = Schema.StanForD.StanForD2010.V3p2.EmbeddedTypeEncodingMethod.None, Value = xmlData};
             xDocument.MessageDocument.Item = byteArrayDocument;
 
             // Messages keep the order of the AddObject calls, and the same object added twice

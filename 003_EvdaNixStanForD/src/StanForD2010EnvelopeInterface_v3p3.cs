@@ -141,7 +141,7 @@ namespace EvdaNix.StanForD
             }
             else if(curExt == ".env")
             {
-                xDocument.messageCategory = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.ENVELOPE;
+                xDocument.messageCategory = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.env;
             }
             else if (curExt == ".fdi")
             {
@@ -197,7 +197,7 @@ namespace EvdaNix.StanForD
 
             // NONE means the XML is stored as plain text, not encoded, so the value must stay as
             // the trimmed string.
-            var byteArrayDocument = new Schema.StanForD.StanForD2010.V3p3.EmbeddedType {encodingMethod = Schema.StanForD.StanForD2010.V3p3.EmbeddedTypeEncodingMethod.NONE, Value = xmlData};
+            var byteArrayDocument = new Schema.StanForD.StanForD2010.V3p3.EmbeddedType {encodingMethod = Schema.StanForD.StanForD2010.V3p3.EmbeddedTypeEncodingMethod.None, Value = xmlData};
             xDocument.MessageDocument.Item = byteArrayDocument;
 
             // Messages keep the order of the AddObject calls, and the same object added twice

@@ -128,7 +128,7 @@ namespace EvdaNix.StanForD.Anonymisering
                     // The calling application is recorded as the modifier of the file, so the
                     // output shows it has been changed after it left the machine.
                     hprAnonymizer.HarvestedProduction.HarvestedProductionHeader.ApplicationVersionModified = application;
-                    EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedProductionHeaderType harvestedProductionHeader = hprAnonymizer.HarvestedProduction.HarvestedProductionHeader;
+                    EvdaNix.Schema.StanForD.StanForD2010.V2p1.MessageHeaderType harvestedProductionHeader = hprAnonymizer.HarvestedProduction.HarvestedProductionHeader;
                     EvdaNix.Schema.StanForD.StanForD2010.V2p1.ModificationDateType val = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ModificationDateType();
                     val.Value = timeOfAnonymization;
                     harvestedProductionHeader.ModificationDate = val;
@@ -598,7 +598,7 @@ namespace EvdaNix.StanForD.Anonymisering
                     hprAnonymizer.HarvestedProduction.version = StanForD2010VersionEnum.V3P6.EnumStringValue();
                     hprAnonymizer.HarvestedProduction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(StanForD2010VersionEnum.V3P6);
                     hprAnonymizer.HarvestedProduction.HarvestedProductionHeader.ApplicationVersionModified = application;
-                    EvdaNix.Schema.StanForD.StanForD2010.V3p6.HarvestedProductionHeaderType harvestedProductionHeader = hprAnonymizer.HarvestedProduction.HarvestedProductionHeader;
+                    EvdaNix.Schema.StanForD.StanForD2010.V3p6.MessageHeaderType harvestedProductionHeader = hprAnonymizer.HarvestedProduction.HarvestedProductionHeader;
                     EvdaNix.Schema.StanForD.StanForD2010.V3p6.ModificationDateType val = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.ModificationDateType();
                     val.Value = timeOfAnonymization;
                     harvestedProductionHeader.ModificationDate = val;

@@ -1133,7 +1133,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p3.AgencyType.AKD;
 
                 case V3p2.AgencyType.AKDEnt:
-                    return V3p3.AgencyType.AKDEnt;
+                    return V3p3.AgencyType.AKD;
 
                 case V3p2.AgencyType.AlmunteBeteendeAB:
                     return V3p3.AgencyType.AlmunteBeteendeAB;
@@ -1167,7 +1167,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p3.AgencyType.AKD;
 
                 case V3p4.AgencyType.AKDEnt:
-                    return V3p3.AgencyType.AKDEnt;
+                    return V3p3.AgencyType.AKD;
 
                 case V3p4.AgencyType.AlmunteBeteendeAB:
                     return V3p3.AgencyType.AlmunteBeteendeAB;
@@ -1201,7 +1201,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p4.AgencyType.AKD;
 
                 case V3p3.AgencyType.AKDEnt:
-                    return V3p4.AgencyType.AKDEnt;
+                    return V3p4.AgencyType.AKD;
 
                 case V3p3.AgencyType.AlmunteBeteendeAB:
                     return V3p4.AgencyType.AlmunteBeteendeAB;
@@ -1235,7 +1235,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p4.AgencyType.AKD;
 
                 case V3p5.AgencyType.AKDEnt:
-                    return V3p4.AgencyType.AKDEnt;
+                    return V3p4.AgencyType.AKD;
 
                 case V3p5.AgencyType.AlmunteBeteendeAB:
                     return V3p4.AgencyType.AlmunteBeteendeAB;
@@ -1737,7 +1737,7 @@ namespace EvdaNix.StanForD.Converters
             // The fallback is used only when the whole code object is null. A non-null code whose
             // Value is null or blank is copied through unchanged and gets no region fallback.
             if (oldType == null) return new V3p4.CountryCodeType()
-                 { countryCodeCategory = V3p4.CountryCodeCategoryType.ISO, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
+                 { countryCodeCategory = V3p4.CountryCodeCategoryType.ISO3166, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
 
             // Value and the specified flag are copied before the category is set. The category is
             // assigned afterwards only when it is ISO.
@@ -1755,7 +1755,7 @@ namespace EvdaNix.StanForD.Converters
             {
                 if (oldType.countryCodeCategory == V3p5.CountryCodeCategoryType.ISO)
                 {
-                    newType.countryCodeCategory = V3p4.CountryCodeCategoryType.ISO;
+                    newType.countryCodeCategory = V3p4.CountryCodeCategoryType.ISO3166;
                 }
             }
 
@@ -1781,7 +1781,7 @@ namespace EvdaNix.StanForD.Converters
 
             if (oldType.countryCodeCategorySpecified)
             {
-                if (oldType.countryCodeCategory == V3p4.CountryCodeCategoryType.ISO)
+                if (oldType.countryCodeCategory == V3p4.CountryCodeCategoryType.ISO3166)
                 {
                     newType.countryCodeCategory = V3p5.CountryCodeCategoryType.ISO;
                 }
@@ -1878,13 +1878,13 @@ namespace EvdaNix.StanForD.Converters
             // default.
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p0.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V2p1.LatitudeCategoryType.N;
+                case V3p0.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V2p1.LatitudeCategoryType.North;
 
                     break;
 
-                case V3p0.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V2p1.LatitudeCategoryType.S;
+                case V3p0.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V2p1.LatitudeCategoryType.South;
 
                     break;
             }
@@ -1929,12 +1929,12 @@ namespace EvdaNix.StanForD.Converters
             switch (oldType.Latitude.latitudeCategory)
             {
                 case V3p1.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.N;
+                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.North;
 
                     break;
 
                 case V3p1.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.S;
+                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.South;
 
                     break;
             }
@@ -1975,13 +1975,13 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V2p1.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.N;
+                case V2p1.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.North;
 
                     break;
 
-                case V2p1.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.S;
+                case V2p1.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2067,12 +2067,12 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p0.LatitudeCategoryType.N:
+                case V3p0.LatitudeCategoryType.North:
                     newType.Latitude.latitudeCategory = V3p1.LatitudeCategoryType.N;
 
                     break;
 
-                case V3p0.LatitudeCategoryType.S:
+                case V3p0.LatitudeCategoryType.South:
                     newType.Latitude.latitudeCategory = V3p1.LatitudeCategoryType.S;
 
                     break;
@@ -2113,11 +2113,11 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p3.LatitudeCategoryType.N:
+                case V3p3.LatitudeCategoryType.North:
                     newType.Latitude.latitudeCategory = V3p2.LatitudeCategoryType.N;
 
                     break;
-                case V3p3.LatitudeCategoryType.S:
+                case V3p3.LatitudeCategoryType.South:
                     newType.Latitude.latitudeCategory = V3p2.LatitudeCategoryType.S;
 
                     break;
@@ -2205,12 +2205,12 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p4.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.N;
+                case V3p4.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.North;
 
                     break;
-                case V3p4.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.S;
+                case V3p4.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2252,12 +2252,12 @@ namespace EvdaNix.StanForD.Converters
             switch (oldType.Latitude.latitudeCategory)
             {
                 case V3p2.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.N;
+                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.North;
 
                     break;
 
                 case V3p2.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.S;
+                    newType.Latitude.latitudeCategory = V3p3.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2297,13 +2297,13 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p5.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.N;
+                case V3p5.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.North;
 
                     break;
 
-                case V3p5.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.S;
+                case V3p5.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2343,12 +2343,12 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p3.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.N;
+                case V3p3.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.North;
 
                     break;
-                case V3p3.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.S;
+                case V3p3.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p4.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2389,12 +2389,12 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p4.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.N;
+                case V3p4.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.North;
 
                     break;
-                case V3p4.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.S;
+                case V3p4.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2434,13 +2434,13 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p6.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.N;
+                case V3p6.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.North;
 
                     break;
 
-                case V3p6.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.S;
+                case V3p6.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p5.LatitudeCategoryType.South;
 
                     break;
             }
@@ -2480,13 +2480,13 @@ namespace EvdaNix.StanForD.Converters
 
             switch (oldType.Latitude.latitudeCategory)
             {
-                case V3p5.LatitudeCategoryType.N:
-                    newType.Latitude.latitudeCategory = V3p6.LatitudeCategoryType.N;
+                case V3p5.LatitudeCategoryType.North:
+                    newType.Latitude.latitudeCategory = V3p6.LatitudeCategoryType.North;
 
                     break;
 
-                case V3p5.LatitudeCategoryType.S:
-                    newType.Latitude.latitudeCategory = V3p6.LatitudeCategoryType.S;
+                case V3p5.LatitudeCategoryType.South:
+                    newType.Latitude.latitudeCategory = V3p6.LatitudeCategoryType.South;
 
                     break;
             }

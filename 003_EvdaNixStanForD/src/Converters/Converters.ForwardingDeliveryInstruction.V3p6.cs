@@ -78,7 +78,7 @@ namespace EvdaNix.StanForD.Converters
                 if (d36.DeliveryUserID.agencySpecified)
                 {
                     dd.DeliveryUserID.agencySpecified = true;
-                    dd.DeliveryUserID.agency = d36.DeliveryUserID.agency;
+                    dd.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(d36.DeliveryUserID.agency);
                 }
 
                 if (d36.DeliveryVersion != null)
@@ -98,7 +98,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         densities.Add(new s2010V35.DensityType
                         {
-                            densityCategory = d.densityCategory,
+                            densityCategory = (s2010V35.DensityCategoryType)d.densityCategory,
                             Value = d.Value
                         });
                     }
@@ -125,7 +125,7 @@ namespace EvdaNix.StanForD.Converters
                             // Last() is the UserIDType added just above, so the agency is attached
                             // to the ID that belongs to this item.
                             productUserIDs.Last().agencySpecified = true;
-                            productUserIDs.Last().agency = item.agency;
+                            productUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(item.agency);
                         }
                     }
                     dd.ProductUserID = productUserIDs.ToArray();
@@ -170,7 +170,7 @@ namespace EvdaNix.StanForD.Converters
                     if (def.ProductUserID.agencySpecified)
                     {
                         pd.ProductUserID.agencySpecified = true;
-                        pd.ProductUserID.agency = def.ProductUserID.agency;
+                        pd.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(def.ProductUserID.agency);
                     }
                     #endregion
 
@@ -251,7 +251,7 @@ namespace EvdaNix.StanForD.Converters
                         if (def.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             pd.Item.SpeciesGroupUserID.agencySpecified = true;
-                            pd.Item.SpeciesGroupUserID.agency = def.Item.SpeciesGroupUserID.agency;
+                            pd.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(def.Item.SpeciesGroupUserID.agency);
                         }
                     }
                     #endregion
@@ -310,7 +310,7 @@ namespace EvdaNix.StanForD.Converters
                     if (sgd.SpeciesGroupUserID.agencySpecified)
                     {
                         s.SpeciesGroupUserID.agencySpecified = true;
-                        s.SpeciesGroupUserID.agency = sgd.SpeciesGroupUserID.agency;
+                        s.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(sgd.SpeciesGroupUserID.agency);
                     }
                     if (sgd.SpeciesGroupVersion != null)
                     {

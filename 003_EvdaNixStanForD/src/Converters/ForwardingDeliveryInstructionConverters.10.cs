@@ -92,7 +92,7 @@ namespace EvdaNix.StanForD.Converters
                 {
                     newSourceDelDef.DeliveryUserID.agencySpecified = true;
                     newSourceDelDef.DeliveryUserID.agency =
-                        sourceDelDef.DeliveryUserID.agency;
+                        CommonConverters.ConvertAgencyFromV3p2ToV3p1(sourceDelDef.DeliveryUserID.agency);
                 }
 
                 if (sourceDelDef.DeliveryVersion != null)
@@ -124,7 +124,7 @@ namespace EvdaNix.StanForD.Converters
                         densities.Add(new DensityType
                                           {
                                               densityCategory =
-                                                  den.
+                                                  (DensityCategoryType)den.
                                                   densityCategory,
                                               Value = den.Value
                                           });
@@ -159,7 +159,7 @@ namespace EvdaNix.StanForD.Converters
                             // Last() is the UserIDType added just above, so the agency lands on
                             // the entry for the same source id.
                             prodUserIDs.Last().agencySpecified = true;
-                            prodUserIDs.Last().agency = id.agency;
+                            prodUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(id.agency);
                         }
                     }
 
@@ -214,7 +214,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         newProdDef.ProductUserID.agencySpecified = true;
                         newProdDef.ProductUserID.agency =
-                            prodDef.ProductUserID.agency;
+                            CommonConverters.ConvertAgencyFromV3p2ToV3p1(prodDef.ProductUserID.agency);
                     }
 
                     // Item is always built as the classified V3.2 shape. prodDef.Item is read
@@ -339,7 +339,7 @@ namespace EvdaNix.StanForD.Converters
                             newProdDef.Item.SpeciesGroupUserID.
                                        agencySpecified = true;
                             newProdDef.Item.SpeciesGroupUserID.agency =
-                                prodDef.Item.SpeciesGroupUserID.agency;
+                                CommonConverters.ConvertAgencyFromV3p2ToV3p1(prodDef.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -357,7 +357,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         newProdDef.ProductUserID.agencySpecified = true;
                         newProdDef.ProductUserID.agency =
-                            prodDef.ProductUserID.agency;
+                            CommonConverters.ConvertAgencyFromV3p2ToV3p1(prodDef.ProductUserID.agency);
                     }
 
                     productDefinitions.Add(newProdDef);
@@ -431,7 +431,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         newSpGrpDef.SpeciesGroupUserID.agencySpecified = true;
                         newSpGrpDef.SpeciesGroupUserID.agency =
-                            spGrpDef.SpeciesGroupUserID.agency;
+                            CommonConverters.ConvertAgencyFromV3p2ToV3p1(spGrpDef.SpeciesGroupUserID.agency);
                     }
 
                     if (spGrpDef.SpeciesGroupVersion != null)

@@ -24,14 +24,14 @@ namespace EvdaNix.StanForD.Converters
             // whatever the source declared; values are copied as they stand and are not rescaled.
             var convertTo = new ForwarderHelper.ForwardingDeliveryInstructionType
             {
-                areaUnit = ForwarderHelper.AreaUnitType.m2,
+                areaUnit = ForwarderHelper.AreaUnitType.ha,
                 diameterUnit = ForwarderHelper.DiameterUnitType.mm,
-                lengthUnit = ForwarderHelper.LengthUnitType.dm,
-                messageType = ForwarderHelper.MessageCategoryType.StanForD_2010_Skidder_2nd_log,
+                lengthUnit = ForwarderHelper.LengthUnitType.cm,
+                messageType = ForwarderHelper.MessageCategoryType.fdi,
                 weightUnit = ForwarderHelper.WeightUnitType.kg,
                 version = "3.0",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
-                volumeUnit = ForwarderHelper.VolumeUnitType.m3sub
+                volumeUnit = ForwarderHelper.VolumeUnitType.m3
             };
 
             var fdis = new List<ForwarderHelper.DeliveryDefinitionForwardingDeliveryInstructionType>();
@@ -62,7 +62,7 @@ namespace EvdaNix.StanForD.Converters
                 if (fdi.DeliveryUserID.agencySpecified)
                 {
                     fdiConverted.DeliveryUserID.agencySpecified = true;
-                    fdiConverted.DeliveryUserID.agency = fdi.DeliveryUserID.agency;
+                    fdiConverted.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(fdi.DeliveryUserID.agency);
                 }
 
                 if (fdi.DeliveryVersion != null)
@@ -81,7 +81,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         densities.Add(new ForwarderHelper.DensityType
                         {
-                            densityCategory = density.densityCategory,
+                            densityCategory = (ForwarderHelper.DensityCategoryType)density.densityCategory,
                             Value = density.Value
                         });
                     }
@@ -108,7 +108,7 @@ namespace EvdaNix.StanForD.Converters
                         if (description.agencySpecified)
                         {
                             descriptions.Last().agencySpecified = true;
-                            descriptions.Last().agency = description.agency;
+                            descriptions.Last().agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(description.agency);
                         }
                     }
 
@@ -145,7 +145,7 @@ namespace EvdaNix.StanForD.Converters
                     if (product.ProductUserID.agencySpecified)
                     {
                         productConverted.ProductUserID.agencySpecified = true;
-                        productConverted.ProductUserID.agency = product.ProductUserID.agency;
+                        productConverted.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(product.ProductUserID.agency);
                     }
 
                     productConverted.Item = new ForwarderHelper.ClassifiedProductDefinitionForwardingDeliveryInstructionType();
@@ -207,7 +207,7 @@ namespace EvdaNix.StanForD.Converters
                         if (product.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             productConverted.Item.SpeciesGroupUserID.agencySpecified = true;
-                            productConverted.Item.SpeciesGroupUserID.agency = product.Item.SpeciesGroupUserID.agency;
+                            productConverted.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(product.Item.SpeciesGroupUserID.agency);
                         }
                     }
                     productConverted.Item.StemTypeCode = product.Item.StemTypeCode;
@@ -217,7 +217,7 @@ namespace EvdaNix.StanForD.Converters
                     if (product.ProductUserID.agencySpecified)
                     {
                         productConverted.ProductUserID.agencySpecified = true;
-                        productConverted.ProductUserID.agency = product.ProductUserID.agency;
+                        productConverted.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(product.ProductUserID.agency);
                     }
 
                     products.Add(productConverted);
@@ -262,7 +262,7 @@ namespace EvdaNix.StanForD.Converters
                     if (species.SpeciesGroupUserID.agencySpecified)
                     {
                         speciesConverted.SpeciesGroupUserID.agencySpecified = true;
-                        speciesConverted.SpeciesGroupUserID.agency = species.SpeciesGroupUserID.agency;
+                        speciesConverted.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(species.SpeciesGroupUserID.agency);
                     }
 
                     if (species.SpeciesGroupVersion != null)

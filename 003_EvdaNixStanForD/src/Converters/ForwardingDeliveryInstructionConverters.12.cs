@@ -29,14 +29,14 @@ namespace EvdaNix.StanForD.Converters
             // conversion.
             var convertTo = new V2p1.ForwardingDeliveryInstructionType
             {
-                areaUnit = V2p1.AreaUnitType.Hectares,
-                diameterUnit = V2p1.DiameterUnitType.Centimetres,
-                lengthUnit = V2p1.LengthUnitType.Metres,
-                messageType = V2p1.MessageCategoryType.StanForD2010,
-                weightUnit = V2p1.WeightUnitType.Kilograms,
+                areaUnit = V2p1.AreaUnitType.ha,
+                diameterUnit = V2p1.DiameterUnitType.mm,
+                lengthUnit = V2p1.LengthUnitType.cm,
+                messageType = V2p1.MessageCategoryType.fdi,
+                weightUnit = V2p1.WeightUnitType.kg,
                 version = "2.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("2.1"),
-                volumeUnit = V2p1.VolumeUnitType.CubicMetres
+                volumeUnit = V2p1.VolumeUnitType.m3
             };
 
             var deliveryDefinition = new List<V2p1.DeliveryDefinitionForwardingDeliveryInstructionType>();
@@ -58,7 +58,7 @@ namespace EvdaNix.StanForD.Converters
                 if (item.DeliveryUserID.agencySpecified)
                 {
                     fdi.DeliveryUserID.agencySpecified = true;
-                    fdi.DeliveryUserID.agency = item.DeliveryUserID.agency;
+                    fdi.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(item.DeliveryUserID.agency);
                 }
 
                 // Density, ProductUserID and the other optional arrays are left null when absent
@@ -72,7 +72,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         densities.Add(new V2p1.DensityType()
                         {
-                            densityCategory = density.densityCategory,
+                            densityCategory = (V2p1.DensityCategoryType)density.densityCategory,
                             Value = density.Value,   
                         });
                     }
@@ -97,7 +97,7 @@ namespace EvdaNix.StanForD.Converters
                             // Last() is the UserIDType added just above, so the agency lands on
                             // the matching entry.
                             productUserIDs.Last().agencySpecified = true;
-                            productUserIDs.Last().agency = productUserID.agency;
+                            productUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(productUserID.agency);
                         }
                     }
 
@@ -135,7 +135,7 @@ namespace EvdaNix.StanForD.Converters
                     if (item.ProductUserID.agencySpecified)
                     {
                         fdi.ProductUserID.agencySpecified = true;
-                        fdi.ProductUserID.agency = item.ProductUserID.agency;
+                        fdi.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(item.ProductUserID.agency);
                     }
 
                     // Item is created before the optional fields are filled so that every later
@@ -190,7 +190,7 @@ namespace EvdaNix.StanForD.Converters
                         if (item.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             fdi.Item.SpeciesGroupUserID.agencySpecified = true;
-                            fdi.Item.SpeciesGroupUserID.agency = item.Item.SpeciesGroupUserID.agency;
+                            fdi.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(item.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -204,7 +204,7 @@ namespace EvdaNix.StanForD.Converters
                     if (item.ProductUserID.agencySpecified)
                     {
                         fdi.ProductUserID.agencySpecified = true;
-                        fdi.ProductUserID.agency = item.ProductUserID.agency;
+                        fdi.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(item.ProductUserID.agency);
                     }
 
                     productDefinition.Add(fdi);
@@ -246,7 +246,7 @@ namespace EvdaNix.StanForD.Converters
                     if (item.SpeciesGroupUserID.agencySpecified)
                     {
                         fdi.SpeciesGroupUserID.agencySpecified = true;
-                        fdi.SpeciesGroupUserID.agency = item.SpeciesGroupUserID.agency;
+                        fdi.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(item.SpeciesGroupUserID.agency);
                     }
 
                     if (item.SpeciesGroupVersion != null)

@@ -27,14 +27,14 @@ namespace EvdaNix.StanForD.Converters
             // numbers they had in the source.
             var convertTo = new FT.ForwardingDeliveryInstructionType
             {
-                areaUnit = FT.AreaUnitType.SquareMetre,
-                diameterUnit = FT.DiameterUnitType.Centimetre,
+                areaUnit = FT.AreaUnitType.m2,
+                diameterUnit = FT.DiameterUnitType.cm,
                 lengthUnit = FT.LengthUnitType.Decimetre,
                 messageType = FT.MessageCategoryType.DirectDialog,
-                weightUnit = FT.WeightUnitType.Kilogram,
+                weightUnit = FT.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = FT.VolumeUnitType.CubicMetre
+                volumeUnit = FT.VolumeUnitType.m3
             };
 
             var tmpDeliveryDefinition = new List<FT.DeliveryDefinitionForwardingDeliveryInstructionType>();
@@ -70,7 +70,7 @@ namespace EvdaNix.StanForD.Converters
                 if (dd.DeliveryUserID.agencySpecified)
                 {
                     tmpRwDd.DeliveryUserID.agencySpecified = true;
-                    tmpRwDd.DeliveryUserID.agency = dd.DeliveryUserID.agency;
+                    tmpRwDd.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(dd.DeliveryUserID.agency);
                 }
 
                 if (dd.DeliveryVersion != null)
@@ -91,7 +91,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         tmpRwDensity.Add(new FT.DensityType
                         {
-                            densityCategory = densityType.densityCategory,
+                            densityCategory = (FT.DensityCategoryType)densityType.densityCategory,
                             Value = densityType.Value
                         });
                     }
@@ -118,7 +118,7 @@ namespace EvdaNix.StanForD.Converters
                         if (uid.agencySpecified)
                         {
                             tmpProductUserId.Last().agencySpecified = true;
-                            tmpProductUserId.Last().agency = uid.agency;
+                            tmpProductUserId.Last().agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(uid.agency);
                         }
                     }
 
@@ -159,7 +159,7 @@ namespace EvdaNix.StanForD.Converters
                     if (pd.ProductUserID.agencySpecified)
                     {
                         tmpRwPd.ProductUserID.agencySpecified = true;
-                        tmpRwPd.ProductUserID.agency = pd.ProductUserID.agency;
+                        tmpRwPd.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(pd.ProductUserID.agency);
                     }
 
                     // Item is always built as the classified product definition type, whatever
@@ -228,7 +228,7 @@ namespace EvdaNix.StanForD.Converters
                         if (pd.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             tmpRwPd.Item.SpeciesGroupUserID.agencySpecified = true;
-                            tmpRwPd.Item.SpeciesGroupUserID.agency = pd.Item.SpeciesGroupUserID.agency;
+                            tmpRwPd.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(pd.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -240,7 +240,7 @@ namespace EvdaNix.StanForD.Converters
                     if (pd.ProductUserID.agencySpecified)
                     {
                         tmpRwPd.ProductUserID.agencySpecified = true;
-                        tmpRwPd.ProductUserID.agency = pd.ProductUserID.agency;
+                        tmpRwPd.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(pd.ProductUserID.agency);
                     }
 
                     tmpProductDefinition.Add(tmpRwPd);
@@ -283,7 +283,7 @@ namespace EvdaNix.StanForD.Converters
                     if (sd.SpeciesGroupUserID.agencySpecified)
                     {
                         tmpRwSd.SpeciesGroupUserID.agencySpecified = true;
-                        tmpRwSd.SpeciesGroupUserID.agency = sd.SpeciesGroupUserID.agency;
+                        tmpRwSd.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(sd.SpeciesGroupUserID.agency);
                     }
 
                     if (sd.SpeciesGroupVersion != null)

@@ -29,9 +29,9 @@ namespace EvdaNix.StanForD.Converters
             {
                 areaUnit = StanForD2010.V3p3.AreaUnitType.m2,
                 diameterUnit = StanForD2010.V3p3.DiameterUnitType.cm,
-                lengthUnit = StanForD2010.V3p3.LengthUnitType.m,
+                lengthUnit = StanForD2010.V3p3.LengthUnitType.Metre,
                 messageType = StanForD2010.V3p3.MessageCategoryType.eventbased,
-                weightUnit = StanForD2010.V3p3.WeightUnitType.kilograms,
+                weightUnit = StanForD2010.V3p3.WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
                 volumeUnit = StanForD2010.V3p3.VolumeUnitType.m3
@@ -76,7 +76,7 @@ namespace EvdaNix.StanForD.Converters
                     // attribute. If the flag stayed false, the copied agency would be dropped on
                     // output.
                     v33DeliveryDefinition.DeliveryUserID.agencySpecified = true;
-                    v33DeliveryDefinition.DeliveryUserID.agency = v32DeliveryDefinition.DeliveryUserID.agency;
+                    v33DeliveryDefinition.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(v32DeliveryDefinition.DeliveryUserID.agency);
                 }
 
                 if (v32DeliveryDefinition.DeliveryVersion != null)
@@ -97,7 +97,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         densities.Add(new StanForD2010.V3p3.DensityType
                         {
-                            densityCategory = v32Density.densityCategory,
+                            densityCategory = (StanForD2010.V3p3.DensityCategoryType)v32Density.densityCategory,
                             Value = v32Density.Value
                         });
                     }
@@ -124,7 +124,7 @@ namespace EvdaNix.StanForD.Converters
                             // Last() is the UserIDType added just above, so the agency lands on
                             // the matching product ID.
                             productUserIDs.Last().agencySpecified = true;
-                            productUserIDs.Last().agency = v32ProductUserId.agency;
+                            productUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(v32ProductUserId.agency);
                         }
                     }
 
@@ -170,7 +170,7 @@ namespace EvdaNix.StanForD.Converters
                     if (productDefinition.ProductUserID.agencySpecified)
                     {
                         pdfdit.ProductUserID.agencySpecified = true;
-                        pdfdit.ProductUserID.agency = productDefinition.ProductUserID.agency;
+                        pdfdit.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(productDefinition.ProductUserID.agency);
                     }
 
                     // Item is always a classified product definition in 3.3, whatever the source
@@ -254,7 +254,7 @@ namespace EvdaNix.StanForD.Converters
                         if (productDefinition.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             pdfdit.Item.SpeciesGroupUserID.agencySpecified = true;
-                            pdfdit.Item.SpeciesGroupUserID.agency = productDefinition.Item.SpeciesGroupUserID.agency;
+                            pdfdit.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(productDefinition.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -270,7 +270,7 @@ namespace EvdaNix.StanForD.Converters
                     if (productDefinition.ProductUserID.agencySpecified)
                     {
                         pdfdit.ProductUserID.agencySpecified = true;
-                        pdfdit.ProductUserID.agency = productDefinition.ProductUserID.agency;
+                        pdfdit.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(productDefinition.ProductUserID.agency);
                     }
 
                     productDefinitions.Add(pdfdit);
@@ -326,7 +326,7 @@ namespace EvdaNix.StanForD.Converters
                     if (v32SpeciesGroupDefinition.SpeciesGroupUserID.agencySpecified)
                     {
                         speciesGroupDefinition.SpeciesGroupUserID.agencySpecified = true;
-                        speciesGroupDefinition.SpeciesGroupUserID.agency = v32SpeciesGroupDefinition.SpeciesGroupUserID.agency;
+                        speciesGroupDefinition.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(v32SpeciesGroupDefinition.SpeciesGroupUserID.agency);
                     }
 
                     if (v32SpeciesGroupDefinition.SpeciesGroupVersion != null)

@@ -24,14 +24,14 @@ namespace EvdaNix.StanForD.Converters
             // and its version date describe the output schema.
             var convertedTo = new V3p4.ForwardingDeliveryInstructionType
             {
-                areaUnit = V3p4.AreaUnitType.m2,
+                areaUnit = V3p4.AreaUnitType.M2,
                 diameterUnit = DiameterUnitType.mm,
-                lengthUnit = V3p4.LengthUnitType.m,
+                lengthUnit = V3p4.LengthUnitType.M,
                 messageType = V3p4.MessageCategoryType.productpresentation,
                 weightUnit = V3p4.WeightUnitType.kg,
                 version = "3.4",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
-                volumeUnit = V3p4.VolumeUnitType.m3sub
+                volumeUnit = V3p4.VolumeUnitType.m3
             };
 
 
@@ -66,7 +66,7 @@ namespace EvdaNix.StanForD.Converters
                 if (delDef.DeliveryUserID.agencySpecified)
                 {
                     delDefiner.DeliveryUserID.agencySpecified = true;
-                    delDefiner.DeliveryUserID.agency = delDef.DeliveryUserID.agency;
+                    delDefiner.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(delDef.DeliveryUserID.agency);
                 }
                 if (delDef.DeliveryVersion is object)
                 {
@@ -86,7 +86,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         listOfDensities.Add(new DensityType
                         {
-                            densityCategory = dens.densityCategory,
+                            densityCategory = (DensityCategoryType)dens.densityCategory,
                             Value = dens.Value
                         });
                     }
@@ -110,7 +110,7 @@ namespace EvdaNix.StanForD.Converters
                         if (userId.agencySpecified)
                         {
                             listOfProdUserIDs.Last().agencySpecified = true;
-                            listOfProdUserIDs.Last().agency = userId.agency;
+                            listOfProdUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(userId.agency);
                         }
                     }
                     delDefiner.ProductUserID = listOfProdUserIDs.ToArray();                    
@@ -152,7 +152,7 @@ namespace EvdaNix.StanForD.Converters
                     if (prodDefType.ProductUserID.agencySpecified)
                     {
                         prodDefer.ProductUserID.agencySpecified = true;
-                        prodDefer.ProductUserID.agency = prodDefType.ProductUserID.agency;
+                        prodDefer.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(prodDefType.ProductUserID.agency);
                     }
 
                     // A classified product definition is always created. It assumes the V3p3 Item
@@ -221,7 +221,7 @@ namespace EvdaNix.StanForD.Converters
                         if (prodDefType.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             prodDefer.Item.SpeciesGroupUserID.agencySpecified = true;
-                            prodDefer.Item.SpeciesGroupUserID.agency = prodDefType.Item.SpeciesGroupUserID.agency;
+                            prodDefer.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(prodDefType.Item.SpeciesGroupUserID.agency);
                         }
                     }
                     prodDefer.Item.StemTypeCode = prodDefType.Item.StemTypeCode;
@@ -235,7 +235,7 @@ namespace EvdaNix.StanForD.Converters
                     if (prodDefType.ProductUserID.agencySpecified)
                     {
                         prodDefer.ProductUserID.agencySpecified = true;
-                        prodDefer.ProductUserID.agency = prodDefType.ProductUserID.agency;
+                        prodDefer.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(prodDefType.ProductUserID.agency);
                     }
                     prodDef.Add(prodDefer);
                 }
@@ -280,7 +280,7 @@ namespace EvdaNix.StanForD.Converters
                     if(specDef.SpeciesGroupUserID.agencySpecified)
                     {
                         specGroupDef.SpeciesGroupUserID.agencySpecified = true;
-                        specGroupDef.SpeciesGroupUserID.agency = specDef.SpeciesGroupUserID.agency;
+                        specGroupDef.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(specDef.SpeciesGroupUserID.agency);
                     }
                     if(!(specDef.SpeciesGroupVersion is null))
                     {

@@ -23,11 +23,11 @@ namespace EvdaNix.StanForD.Converters
             // under bark, and declares version "3.5" with the date that version maps to.
             Schema.StanForD.StanForD2010.V3p5.ForwardingDeliveryInstructionType newObject = new Schema.StanForD.StanForD2010.V3p5.ForwardingDeliveryInstructionType()
             {
-                areaUnit = Schema.StanForD.StanForD2010.V3p5.AreaUnitType.square_metres,
-                diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.millimetres,
-                lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.metres,
+                areaUnit = Schema.StanForD.StanForD2010.V3p5.AreaUnitType.m2,
+                diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.mm,
+                lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.m,
                 messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.FRWRDINST,
-                weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kilograms,
+                weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),
                 volumeUnit = Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.cubic_metre_under_bark
@@ -61,7 +61,7 @@ namespace EvdaNix.StanForD.Converters
                 if (deliveryDefinition.DeliveryUserID.agencySpecified)
                 {
                     newDeliveryDefinition.DeliveryUserID.agencySpecified = true;
-                    newDeliveryDefinition.DeliveryUserID.agency = deliveryDefinition.DeliveryUserID.agency;
+                    newDeliveryDefinition.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(deliveryDefinition.DeliveryUserID.agency);
                 }
                 if (deliveryDefinition.DeliveryVersion != null)
                 {
@@ -80,7 +80,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         // Each density keeps its category with its value. Order follows the
                         // source, so index positions still match between the versions.
-                        newDensityList.Add(new Schema.StanForD.StanForD2010.V3p5.DensityType() { densityCategory = density.densityCategory, Value = density.Value });
+                        newDensityList.Add(new Schema.StanForD.StanForD2010.V3p5.DensityType() { densityCategory = (Schema.StanForD.StanForD2010.V3p5.DensityCategoryType)density.densityCategory, Value = density.Value });
                     }
                     newDeliveryDefinition.Density = newDensityList.ToArray();
                 }
@@ -100,7 +100,7 @@ namespace EvdaNix.StanForD.Converters
                             // Last() is the identifier just added in this iteration. This is how
                             // the agency is attached to the correct entry.
                             productUserIDList.Last().agencySpecified = true;
-                            productUserIDList.Last().agency = productUserID.agency;
+                            productUserIDList.Last().agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(productUserID.agency);
                         }
                     }
                     newDeliveryDefinition.ProductUserID = productUserIDList.ToArray();
@@ -135,7 +135,7 @@ namespace EvdaNix.StanForD.Converters
                     if (productDefinition.ProductUserID.agencySpecified)
                     {
                         newProductDefinition.ProductUserID.agencySpecified = true;
-                        newProductDefinition.ProductUserID.agency = productDefinition.ProductUserID.agency;
+                        newProductDefinition.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(productDefinition.ProductUserID.agency);
                     }
 
                     {
@@ -199,7 +199,7 @@ namespace EvdaNix.StanForD.Converters
                             if (productDefinition.Item.SpeciesGroupUserID.agencySpecified)
                             {
                                 newProductDefinition.Item.SpeciesGroupUserID.agencySpecified = true;
-                                newProductDefinition.Item.SpeciesGroupUserID.agency = productDefinition.Item.SpeciesGroupUserID.agency;
+                                newProductDefinition.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(productDefinition.Item.SpeciesGroupUserID.agency);
                             }
                         }
                         newProductDefinition.Item.StemTypeCode = productDefinition.Item.StemTypeCode;
@@ -211,7 +211,7 @@ namespace EvdaNix.StanForD.Converters
                     if (productDefinition.ProductUserID.agencySpecified)
                     {
                         newProductDefinition.ProductUserID.agencySpecified = true;
-                        newProductDefinition.ProductUserID.agency = productDefinition.ProductUserID.agency;
+                        newProductDefinition.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(productDefinition.ProductUserID.agency);
                     }
 
                     newProductDefinitionList.Add(newProductDefinition);
@@ -256,7 +256,7 @@ namespace EvdaNix.StanForD.Converters
                     if (speciesGroupDefinition.SpeciesGroupUserID.agencySpecified)
                     {
                         newSpeciesGroupDefinition.SpeciesGroupUserID.agencySpecified = true;
-                        newSpeciesGroupDefinition.SpeciesGroupUserID.agency = speciesGroupDefinition.SpeciesGroupUserID.agency;
+                        newSpeciesGroupDefinition.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(speciesGroupDefinition.SpeciesGroupUserID.agency);
                     }
                     if (speciesGroupDefinition.SpeciesGroupVersion != null)
                     {

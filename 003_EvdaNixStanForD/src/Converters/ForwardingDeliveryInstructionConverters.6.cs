@@ -63,7 +63,7 @@ namespace EvdaNix.StanForD.Converters
                 if (deliveryDefinitionToConvert.DeliveryUserID.agencySpecified)
                 {
                     tempDeliveryDef.DeliveryUserID.agencySpecified = true;
-                    tempDeliveryDef.DeliveryUserID.agency = deliveryDefinitionToConvert.DeliveryUserID.agency;
+                    tempDeliveryDef.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(deliveryDefinitionToConvert.DeliveryUserID.agency);
                 }
 
                 if (deliveryDefinitionToConvert.DeliveryVersion != null)
@@ -79,7 +79,7 @@ namespace EvdaNix.StanForD.Converters
                     foreach (var densityToConvert in deliveryDefinitionToConvert.Density)
                         tempDensities.Add(new V3p6.DensityType
                         {
-                            densityCategory = densityToConvert.densityCategory,
+                            densityCategory = (V3p6.DensityCategoryType)densityToConvert.densityCategory,
                             Value = densityToConvert.Value
                         });
                     tempDeliveryDef.Density = tempDensities.ToArray();
@@ -103,7 +103,7 @@ namespace EvdaNix.StanForD.Converters
                         if (productUserIDToConvert.agencySpecified)
                         {
                             tempProductIDList.Last().agencySpecified = true;
-                            tempProductIDList.Last().agency = productUserIDToConvert.agency;
+                            tempProductIDList.Last().agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(productUserIDToConvert.agency);
                         }
                     }
                     // An empty source array gives an empty target array, while a null source
@@ -143,7 +143,7 @@ namespace EvdaNix.StanForD.Converters
                     if (pDefToConvert.ProductUserID.agencySpecified)
                     {
                         tempProdType.ProductUserID.agencySpecified = true;
-                        tempProdType.ProductUserID.agency = pDefToConvert.ProductUserID.agency;
+                        tempProdType.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(pDefToConvert.ProductUserID.agency);
                     }
 
                     // A fresh classified item is created for every product, whatever the source
@@ -202,7 +202,7 @@ namespace EvdaNix.StanForD.Converters
                         if (pDefToConvert.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             tempProdType.Item.SpeciesGroupUserID.agencySpecified = true;
-                            tempProdType.Item.SpeciesGroupUserID.agency = pDefToConvert.Item.SpeciesGroupUserID.agency;
+                            tempProdType.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(pDefToConvert.Item.SpeciesGroupUserID.agency);
                         }
                     }
                     tempProdType.Item.StemTypeCode = pDefToConvert.Item.StemTypeCode;
@@ -216,7 +216,7 @@ namespace EvdaNix.StanForD.Converters
                     if (pDefToConvert.ProductUserID.agencySpecified)
                     {
                         tempProdType.ProductUserID.agencySpecified = true;
-                        tempProdType.ProductUserID.agency = pDefToConvert.ProductUserID.agency;
+                        tempProdType.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(pDefToConvert.ProductUserID.agency);
                     }
                     tempProdDEf.Add(tempProdType);
                 }
@@ -258,7 +258,7 @@ namespace EvdaNix.StanForD.Converters
                     if (sToConvert.SpeciesGroupUserID.agencySpecified)
                     {
                         tempS.SpeciesGroupUserID.agencySpecified = true;
-                        tempS.SpeciesGroupUserID.agency = sToConvert.SpeciesGroupUserID.agency;
+                        tempS.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(sToConvert.SpeciesGroupUserID.agency);
                     }
                     if (sToConvert.SpeciesGroupVersion != null)
                         tempS.SpeciesGroupVersion = new V3p6.VersionType

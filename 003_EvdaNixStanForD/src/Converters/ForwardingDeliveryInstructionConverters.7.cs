@@ -27,12 +27,12 @@ namespace EvdaNix.StanForD.Converters
       {
         areaUnit           = V3p4.AreaUnitType.square_metre,
         diameterUnit       = V3p4.DiameterUnitType.millimetre_over_bark,
-        lengthUnit         = V3p4.LengthUnitType.metre,
+        lengthUnit         = V3p4.LengthUnitType.M,
         messageType        = V3p4.MessageCategoryType.Normal,
-        weightUnit         = V3p4.WeightUnitType.kilogram,
+        weightUnit         = V3p4.WeightUnitType.kg,
         version            = "3.4",
         versionDate        = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
-        volumeUnit         = V3p4.VolumeUnitType.cubic_metre
+        volumeUnit         = V3p4.VolumeUnitType.m3
       };
 
       var tempConv = new List<V3p4.DeliveryDefinitionForwardingDeliveryInstructionType>();
@@ -66,7 +66,7 @@ namespace EvdaNix.StanForD.Converters
         if(deliveryDefinition.DeliveryUserID.agencySpecified)
         {
           tempDeliveryConv.DeliveryUserID.agencySpecified = true;
-          tempDeliveryConv.DeliveryUserID.agency = deliveryDefinition.DeliveryUserID.agency;
+          tempDeliveryConv.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(deliveryDefinition.DeliveryUserID.agency);
         }
 
         if(deliveryDefinition.DeliveryVersion != null)
@@ -86,7 +86,7 @@ namespace EvdaNix.StanForD.Converters
           {
             tmpDensityConv.Add(new V3p4.DensityType
             {
-              densityCategory = density.densityCategory,
+              densityCategory = (V3p4.DensityCategoryType)density.densityCategory,
               Value = density.Value
             });
           }
@@ -117,7 +117,7 @@ namespace EvdaNix.StanForD.Converters
             if(userID.agencySpecified)
             {
               tempUserIDconv.Last().agencySpecified = true;
-              tempUserIDconv.Last().agency = userID.agency;
+              tempUserIDconv.Last().agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(userID.agency);
             }
           }
 
@@ -164,7 +164,7 @@ namespace EvdaNix.StanForD.Converters
           if(product.ProductUserID.agencySpecified)
           {
             tempCon.ProductUserID.agencySpecified = true;
-            tempCon.ProductUserID.agency = product.ProductUserID.agency;
+            tempCon.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(product.ProductUserID.agency);
           }
 
           // Item is always created as the classified product variant, whatever the source Item
@@ -248,7 +248,7 @@ namespace EvdaNix.StanForD.Converters
             if(product.Item.SpeciesGroupUserID.agencySpecified)
             {
               tempCon.Item.SpeciesGroupUserID.agencySpecified = true;
-              tempCon.Item.SpeciesGroupUserID.agency = product.Item.SpeciesGroupUserID.agency;
+              tempCon.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(product.Item.SpeciesGroupUserID.agency);
             }
           }
 
@@ -262,7 +262,7 @@ namespace EvdaNix.StanForD.Converters
           if(product.ProductUserID.agencySpecified)
           {
             tempCon.ProductUserID.agencySpecified = true;
-            tempCon.ProductUserID.agency = product.ProductUserID.agency;
+            tempCon.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(product.ProductUserID.agency);
           }
 
           tempProd.Add(tempCon);
@@ -315,7 +315,7 @@ namespace EvdaNix.StanForD.Converters
           if (sp.SpeciesGroupUserID.agencySpecified)
           {
             tempSp.SpeciesGroupUserID.agencySpecified = true;
-            tempSp.SpeciesGroupUserID.agency = sp.SpeciesGroupUserID.agency;
+            tempSp.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(sp.SpeciesGroupUserID.agency);
           }
 
           if (sp.SpeciesGroupVersion != null)

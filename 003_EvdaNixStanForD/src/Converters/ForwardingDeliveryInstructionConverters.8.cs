@@ -27,7 +27,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.dm2,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.cm,
-                messageType = MessageCategoryType.FDI,
+                messageType = MessageCategoryType.fdi,
                 weightUnit = WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
@@ -70,7 +70,7 @@ namespace EvdaNix.StanForD.Converters
                 if (d.DeliveryUserID.agencySpecified)
                 {
                     newItem.DeliveryUserID.agencySpecified = true;
-                    newItem.DeliveryUserID.agency = d.DeliveryUserID.agency;
+                    newItem.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(d.DeliveryUserID.agency);
                 }
                 if (d.DeliveryVersion != null)
                 {
@@ -87,7 +87,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         newDensity.Add(new DensityType
                         {
-                            densityCategory = den.densityCategory,
+                            densityCategory = (DensityCategoryType)den.densityCategory,
                             Value = den.Value
                         });
                     }
@@ -107,7 +107,7 @@ namespace EvdaNix.StanForD.Converters
                         if (uid.agencySpecified)
                         {
                             newUserIds.Last().agencySpecified = true;
-                            newUserIds.Last().agency = uid.agency;
+                            newUserIds.Last().agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(uid.agency);
                         }
                     }
                     newItem.ProductUserID = newUserIds.ToArray();
@@ -150,7 +150,7 @@ namespace EvdaNix.StanForD.Converters
                     if (pd.ProductUserID.agencySpecified)
                     {
                         add.ProductUserID.agencySpecified = true;
-                        add.ProductUserID.agency = pd.ProductUserID.agency;
+                        add.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(pd.ProductUserID.agency);
                     }
 
                     add.Item = new ClassifiedProductDefinitionForwardingDeliveryInstructionType();
@@ -226,7 +226,7 @@ namespace EvdaNix.StanForD.Converters
                         if (pd.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             add.Item.SpeciesGroupUserID.agencySpecified = true;
-                            add.Item.SpeciesGroupUserID.agency = pd.Item.SpeciesGroupUserID.agency;
+                            add.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(pd.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -241,7 +241,7 @@ namespace EvdaNix.StanForD.Converters
                     if (pd.ProductUserID.agencySpecified)
                     {
                         add.ProductUserID.agencySpecified = true;
-                        add.ProductUserID.agency = pd.ProductUserID.agency;
+                        add.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(pd.ProductUserID.agency);
                     }
 
                     newProDef.Add(add);
@@ -295,7 +295,7 @@ namespace EvdaNix.StanForD.Converters
                     if (spgDef.SpeciesGroupUserID.agencySpecified)
                     {
                         addItem.SpeciesGroupUserID.agencySpecified = true;
-                        addItem.SpeciesGroupUserID.agency = spgDef.SpeciesGroupUserID.agency;
+                        addItem.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(spgDef.SpeciesGroupUserID.agency);
                     }
 
                     if (spgDef.SpeciesGroupVersion != null)

@@ -24,13 +24,13 @@ namespace EvdaNix.StanForD.Converters
             var result = new Schema.StanForD.StanForD2010.V3p2.ForwardingDeliveryInstructionType
             {
                 areaUnit = Schema.StanForD.StanForD2010.V3p2.AreaUnitType.cubicmetresperhectare,
-                diameterUnit = Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.centimetres,
-                lengthUnit = Schema.StanForD.StanForD2010.V3p2.LengthUnitType.metres,
+                diameterUnit = Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.cm,
+                lengthUnit = Schema.StanForD.StanForD2010.V3p2.LengthUnitType.m,
                 messageType = Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.Update,
                 weightUnit = Schema.StanForD.StanForD2010.V3p2.WeightUnitType.tonnes,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.cubicmetres
+                volumeUnit = Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.m3
             };
 
             // (1) deliver definition
@@ -73,7 +73,7 @@ namespace EvdaNix.StanForD.Converters
                 if (deliveryDefinition3p3.DeliveryUserID.agencySpecified)
                 {
                     deliveryDefinition3p2.DeliveryUserID.agencySpecified = true;
-                    deliveryDefinition3p2.DeliveryUserID.agency = deliveryDefinition3p3.DeliveryUserID.agency;
+                    deliveryDefinition3p2.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(deliveryDefinition3p3.DeliveryUserID.agency);
                 }
 
                 if (deliveryDefinition3p3.DeliveryVersion != null)
@@ -95,7 +95,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         densityList.Add(new Schema.StanForD.StanForD2010.V3p2.DensityType()
                         {
-                            densityCategory = density3p3.densityCategory,
+                            densityCategory = (Schema.StanForD.StanForD2010.V3p2.DensityCategoryType)density3p3.densityCategory,
                             Value = density3p3.Value
                         });
                     }
@@ -126,7 +126,7 @@ namespace EvdaNix.StanForD.Converters
                         if (userId3p3.agencySpecified)
                         {
                             productUserIdList.Last().agencySpecified = true;
-                            productUserIdList.Last().agency = userId3p3.agency;
+                            productUserIdList.Last().agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(userId3p3.agency);
                         }
                     }
 
@@ -172,7 +172,7 @@ namespace EvdaNix.StanForD.Converters
                     if (productDefinition3p3.ProductUserID.agencySpecified)
                     {
                         productDefinition3p2.ProductUserID.agencySpecified = true;
-                        productDefinition3p2.ProductUserID.agency = productDefinition3p3.ProductUserID.agency;
+                        productDefinition3p2.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(productDefinition3p3.ProductUserID.agency);
                     }
 
                     // Item is always created as the classified product type, whatever the 3.3 item
@@ -249,7 +249,7 @@ namespace EvdaNix.StanForD.Converters
                         if (productDefinition3p3.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             productDefinition3p2.Item.SpeciesGroupUserID.agencySpecified = true;
-                            productDefinition3p2.Item.SpeciesGroupUserID.agency = productDefinition3p3.Item.SpeciesGroupUserID.agency;
+                            productDefinition3p2.Item.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(productDefinition3p3.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -265,7 +265,7 @@ namespace EvdaNix.StanForD.Converters
                     if (productDefinition3p3.ProductUserID.agencySpecified)
                     {
                         productDefinition3p2.ProductUserID.agencySpecified = true;
-                        productDefinition3p2.ProductUserID.agency = productDefinition3p3.ProductUserID.agency;
+                        productDefinition3p2.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(productDefinition3p3.ProductUserID.agency);
                     }
 
                     productDefinitionList.Add(productDefinition3p2);
@@ -322,7 +322,7 @@ namespace EvdaNix.StanForD.Converters
                     if (speciesGroupDefinition3p3.SpeciesGroupUserID.agencySpecified)
                     {
                         speciesGroupDefinition3p2.SpeciesGroupUserID.agencySpecified = true;
-                        speciesGroupDefinition3p2.SpeciesGroupUserID.agency = speciesGroupDefinition3p3.SpeciesGroupUserID.agency;
+                        speciesGroupDefinition3p2.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(speciesGroupDefinition3p3.SpeciesGroupUserID.agency);
                     }
 
                     if (speciesGroupDefinition3p3.SpeciesGroupVersion != null)

@@ -107,14 +107,14 @@ namespace EvdaNix.StanForD.Converters
 
             var convertTo = new EvdaNix.Schema.StanForD.StanForD2010.V3p1.ForwardingDeliveryInstructionType()
             {
-                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.AreaUnitType.square_meter,
-                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.millimetre,
-                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.LengthUnitType.metre,
+                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.AreaUnitType.m2,
+                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.mm,
+                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.LengthUnitType.m,
                 messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MessageCategoryType.ProductDefinition,
-                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.WeightUnitType.kilogram,
+                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
-                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.VolumeUnitType.cubic_meter
+                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.VolumeUnitType.m3
             };
 
             var deliveryDefinition = new List<V3p1.DeliveryDefinitionForwardingDeliveryInstructionType>();
@@ -148,7 +148,7 @@ namespace EvdaNix.StanForD.Converters
                 if (dd.DeliveryUserID.agencySpecified)
                 {
                     d.DeliveryUserID.agencySpecified = true;
-                    d.DeliveryUserID.agency = dd.DeliveryUserID.agency;
+                    d.DeliveryUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(dd.DeliveryUserID.agency);
                 }
 
                 if (dd.DeliveryVersion != null)
@@ -168,7 +168,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         listOfDensities.Add(new V3p1.DensityType()
                         {
-                            densityCategory = density.densityCategory,
+                            densityCategory = (V3p1.DensityCategoryType)density.densityCategory,
                             Value = density.Value
                         });
                     }
@@ -200,7 +200,7 @@ namespace EvdaNix.StanForD.Converters
                             // Last() is the UserIDType added just above, so the agency lands on
                             // the matching ID.
                             listOfUIDs.Last().agencySpecified = true;
-                            listOfUIDs.Last().agency = p.agency;
+                            listOfUIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(p.agency);
                         }
                     }
 
@@ -243,7 +243,7 @@ namespace EvdaNix.StanForD.Converters
                     if (p.ProductUserID.agencySpecified)
                     {
                         convertedProductDefinition.ProductUserID.agencySpecified = true;
-                        convertedProductDefinition.ProductUserID.agency = p.ProductUserID.agency;
+                        convertedProductDefinition.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(p.ProductUserID.agency);
                     }
 
                     // Item is always created as the classified type. The casts to
@@ -323,7 +323,7 @@ namespace EvdaNix.StanForD.Converters
                         if (p.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             ((V3p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType)convertedProductDefinition.Item).SpeciesGroupUserID.agencySpecified = true;
-                            ((V3p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType)convertedProductDefinition.Item).SpeciesGroupUserID.agency = p.Item.SpeciesGroupUserID.agency;
+                            ((V3p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType)convertedProductDefinition.Item).SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(p.Item.SpeciesGroupUserID.agency);
                         }
                     }
 
@@ -337,7 +337,7 @@ namespace EvdaNix.StanForD.Converters
                     if (p.ProductUserID.agencySpecified)
                     {
                         convertedProductDefinition.ProductUserID.agencySpecified = true;
-                        convertedProductDefinition.ProductUserID.agency = p.ProductUserID.agency;
+                        convertedProductDefinition.ProductUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(p.ProductUserID.agency);
                     }
 
                     lProductDefinition.Add(convertedProductDefinition);
@@ -390,7 +390,7 @@ namespace EvdaNix.StanForD.Converters
                     if (sgd.SpeciesGroupUserID.agencySpecified)
                     {
                         convertedSgd.SpeciesGroupUserID.agencySpecified = true;
-                        convertedSgd.SpeciesGroupUserID.agency = sgd.SpeciesGroupUserID.agency;
+                        convertedSgd.SpeciesGroupUserID.agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(sgd.SpeciesGroupUserID.agency);
                     }
 
                     if (!(sgd.SpeciesGroupVersion is null))

@@ -22,14 +22,14 @@ namespace EvdaNix.StanForD.Converters
             // ObjectArea are copied unchanged, so they are read in these units.
             var convertedFoi = new Schema.StanForD.StanForD2010.V3p2.ForwardingObjectInstructionType
             {
-                areaUnit = Schema.StanForD.StanForD2010.V3p2.AreaUnitType.M2,
-                diameterUnit = Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.CM,
-                lengthUnit = Schema.StanForD.StanForD2010.V3p2.LengthUnitType.M,
+                areaUnit = Schema.StanForD.StanForD2010.V3p2.AreaUnitType.m2,
+                diameterUnit = Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.cm,
+                lengthUnit = Schema.StanForD.StanForD2010.V3p2.LengthUnitType.m,
                 messageType = Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.INSTRUCTION,
-                weightUnit = Schema.StanForD.StanForD2010.V3p2.WeightUnitType.KG,
+                weightUnit = Schema.StanForD.StanForD2010.V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.M3,
+                volumeUnit = Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.m3,
                 ForwardingObjectInstructionHeader = new Schema.StanForD.StanForD2010.V3p2.MessageHeaderType
                 {
                     ApplicationVersionCreated = convertFrom.ForwardingObjectInstructionHeader.ApplicationVersionCreated,
@@ -65,18 +65,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = locDef.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = locDef.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = locDef.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = locDef.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<Schema.StanForD.StanForD2010.V3p2.CoordinateReferenceSystemType>(locDef.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new Schema.StanForD.StanForD2010.V3p2.LatitudeType
                         {
-                            latitudeCategory = locDef.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = Enum.Parse<Schema.StanForD.StanForD2010.V3p2.LatitudeCategoryType>(locDef.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                             Value = locDef.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new Schema.StanForD.StanForD2010.V3p2.LongitudeType
                         {
-                            longitudeCategory = locDef.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = Enum.Parse<Schema.StanForD.StanForD2010.V3p2.LongitudeCategoryType>(locDef.LocationCoordinates.Longitude.longitudeCategory.ToString()),
                             Value = locDef.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = locDef.LocationCoordinates.receiverPosition
+                        receiverPosition = (Schema.StanForD.StanForD2010.V3p2.ReceiverPositionType)locDef.LocationCoordinates.receiverPosition
                     };
                 }
 

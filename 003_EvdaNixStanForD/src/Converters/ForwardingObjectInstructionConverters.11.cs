@@ -28,14 +28,14 @@ namespace EvdaNix.StanForD.Converters
             // through unscaled, which assumes the V3p2 message uses the same units.
             var convertTo = new EvdaNix.Schema.StanForD.StanForD2010.V3p1.ForwardingObjectInstructionType()
             {
-                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.AreaUnitType.hectare,
-                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.millimetre,
-                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.LengthUnitType.metre,
+                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.AreaUnitType.ha,
+                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.mm,
+                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.LengthUnitType.m,
                 messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MessageCategoryType.objectData,
-                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.WeightUnitType.kilogram,
+                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
-                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.VolumeUnitType.cubicMetre
+                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.VolumeUnitType.m3
             };
 
             // Creation data is kept from the source. ApplicationVersionModified and
@@ -76,18 +76,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = locationDefinition.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = locationDefinition.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = locationDefinition.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = locationDefinition.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<CoordinateReferenceSystemType>(locationDefinition.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new V3p1.LatitudeType()
                         {
-                            latitudeCategory = locationDefinition.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = Enum.Parse<LatitudeCategoryType>(locationDefinition.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                             Value = locationDefinition.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new V3p1.LongitudeType()
                         {
-                            longitudeCategory = locationDefinition.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = Enum.Parse<LongitudeCategoryType>(locationDefinition.LocationCoordinates.Longitude.longitudeCategory.ToString()),
                             Value = locationDefinition.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = locationDefinition.LocationCoordinates.receiverPosition
+                        receiverPosition = (ReceiverPositionType)locationDefinition.LocationCoordinates.receiverPosition
                     };
                 }
                 lLocationDefinition.LocationDescription = locationDefinition.LocationDescription;

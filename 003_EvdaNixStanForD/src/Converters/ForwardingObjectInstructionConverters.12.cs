@@ -26,11 +26,11 @@ namespace EvdaNix.StanForD.Converters
             // units.
             var foitype = new ForwardingObjectInstructionType
             {
-                areaUnit = AreaUnitType.Item1dm2,
+                areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.mm,
-                lengthUnit = LengthUnitType.dm,
-                messageType = MessageCategoryType.FinalOutput,
-                volumeUnit = VolumeUnitType.m3sub,
+                lengthUnit = LengthUnitType.cm,
+                messageType = MessageCategoryType.foi,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.0",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
                 weightUnit = WeightUnitType.kg,
@@ -71,10 +71,10 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = loc.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = loc.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = loc.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = loc.LocationCoordinates.coordinateReferenceSystem,
-                        Latitude = new LatitudeType { latitudeCategory = loc.LocationCoordinates.Latitude.latitudeCategory, Value = loc.LocationCoordinates.Latitude.Value },
-                        Longitude = new LongitudeType { longitudeCategory = loc.LocationCoordinates.Longitude.longitudeCategory, Value = loc.LocationCoordinates.Longitude.Value },
-                        receiverPosition = loc.LocationCoordinates.receiverPosition,
+                        coordinateReferenceSystem = (CoordinateReferenceSystemType)loc.LocationCoordinates.coordinateReferenceSystem,
+                        Latitude = new LatitudeType { latitudeCategory = Enum.Parse<LatitudeCategoryType>(loc.LocationCoordinates.Latitude.latitudeCategory.ToString()), Value = loc.LocationCoordinates.Latitude.Value },
+                        Longitude = new LongitudeType { longitudeCategory = Enum.Parse<LongitudeCategoryType>(loc.LocationCoordinates.Longitude.longitudeCategory.ToString()), Value = loc.LocationCoordinates.Longitude.Value },
+                        receiverPosition = (ReceiverPositionType)loc.LocationCoordinates.receiverPosition,
                     };
                 }
                 locationDefinitionType.LocationDescription = loc.LocationDescription;

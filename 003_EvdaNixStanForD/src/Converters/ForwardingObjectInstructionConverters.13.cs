@@ -23,14 +23,14 @@ namespace EvdaNix.StanForD.Converters
             // numeric values such as ObjectArea are copied below without rescaling.
             var FOI = new drivingForward.ForwardingObjectInstructionType()
             {
-                areaUnit = drivingForward.AreaUnitType.Item1haNoDecimals,
-                diameterUnit = drivingForward.DiameterUnitType.Item1cm,
-                lengthUnit = drivingForward.LengthUnitType.Item1mNoDecimals,
-                messageType = drivingForward.MessageCategoryType.Value,
-                weightUnit = drivingForward.WeightUnitType.Item1kg,
+                areaUnit = drivingForward.AreaUnitType.ha,
+                diameterUnit = drivingForward.DiameterUnitType.mm,
+                lengthUnit = drivingForward.LengthUnitType.cm,
+                messageType = drivingForward.MessageCategoryType.foi,
+                weightUnit = drivingForward.WeightUnitType.kg,
                 version = "2.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("2.1"),
-                volumeUnit = drivingForward.VolumeUnitType.Item1m3sobNoDecimals
+                volumeUnit = drivingForward.VolumeUnitType.m3
             };
 
             // The source header must be non-null; CreationDate and ApplicationVersionCreated keep
@@ -86,18 +86,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = ld.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = ld.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = ld.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = ld.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = (drivingForward.CoordinateReferenceSystemType)ld.LocationCoordinates.coordinateReferenceSystem,
                         Latitude = new drivingForward.LatitudeType()
                         {
-                            latitudeCategory = ld.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = (drivingForward.LatitudeCategoryType)ld.LocationCoordinates.Latitude.latitudeCategory,
                             Value = ld.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new drivingForward.LongitudeType()
                         {
-                            longitudeCategory = ld.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = (drivingForward.LongitudeCategoryType)ld.LocationCoordinates.Longitude.longitudeCategory,
                             Value = ld.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = ld.LocationCoordinates.receiverPosition
+                        receiverPosition = (drivingForward.ReceiverPositionType)ld.LocationCoordinates.receiverPosition
                     };
                 }
 

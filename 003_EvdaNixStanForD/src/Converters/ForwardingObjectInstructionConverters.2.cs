@@ -78,18 +78,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = itemLocationDefinition.LocationCoordinates.Altitude,
                         CoordinateDate = itemLocationDefinition.LocationCoordinates.CoordinateDate,
                         CoordinateDateSpecified = itemLocationDefinition.LocationCoordinates.CoordinateDateSpecified,
-                        coordinateReferenceSystem = itemLocationDefinition.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<Schema.StanForD.StanForD2010.V3p2.CoordinateReferenceSystemType>(itemLocationDefinition.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.LatitudeType()
                         {
-                            latitudeCategory = itemLocationDefinition.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = Enum.Parse<Schema.StanForD.StanForD2010.V3p2.LatitudeCategoryType>(itemLocationDefinition.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                             Value = itemLocationDefinition.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.LongitudeType()
                         {
-                            longitudeCategory = itemLocationDefinition.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = Enum.Parse<Schema.StanForD.StanForD2010.V3p2.LongitudeCategoryType>(itemLocationDefinition.LocationCoordinates.Longitude.longitudeCategory.ToString()),
                             Value = itemLocationDefinition.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = itemLocationDefinition.LocationCoordinates.receiverPosition,
+                        receiverPosition = (Schema.StanForD.StanForD2010.V3p2.ReceiverPositionType)itemLocationDefinition.LocationCoordinates.receiverPosition,
                     };
                 }
 

@@ -37,7 +37,7 @@ namespace EvdaNix.StanForD.Converters
             weightUnit = WeightUnitType.kg,
             version = "3.3",
             versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
-            volumeUnit = VolumeUnitType.m3fub,
+            volumeUnit = VolumeUnitType.m3,
          };
 
          // Creation data is carried over from the source, while the modifying application and
@@ -75,18 +75,18 @@ namespace EvdaNix.StanForD.Converters
                   Altitude = v32ld.LocationCoordinates.Altitude,
                   CoordinateDateSpecified = v32ld.LocationCoordinates.CoordinateDateSpecified,
                   CoordinateDate = v32ld.LocationCoordinates.CoordinateDate,
-                  coordinateReferenceSystem = v32ld.LocationCoordinates.coordinateReferenceSystem,
+                  coordinateReferenceSystem = Enum.Parse<CoordinateReferenceSystemType>(v32ld.LocationCoordinates.coordinateReferenceSystem.ToString()),
                   Latitude = new LatitudeType()
                   {
-                     latitudeCategory = v32ld.LocationCoordinates.Latitude.latitudeCategory,
+                     latitudeCategory = Enum.Parse<LatitudeCategoryType>(v32ld.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                      Value = v32ld.LocationCoordinates.Latitude.Value
                   },
                   Longitude = new LongitudeType()
                   {
-                     longitudeCategory = v32ld.LocationCoordinates.Longitude.longitudeCategory,
+                     longitudeCategory = Enum.Parse<LongitudeCategoryType>(v32ld.LocationCoordinates.Longitude.longitudeCategory.ToString()),
                      Value = v32ld.LocationCoordinates.Longitude.Value
                   },
-                  receiverPosition = v32ld.LocationCoordinates.receiverPosition
+                  receiverPosition = (ReceiverPositionType)v32ld.LocationCoordinates.receiverPosition
                };
             }
 

@@ -26,14 +26,14 @@ namespace EvdaNix.StanForD.Converters
       // carried a different unit in the V3p3 message is not rescaled here.
       var convertTo = new V3p4.ForwardingObjectInstructionType
       {
-        areaUnit = V3p4.AreaUnitType.hectare,
-        diameterUnit = V3p4.DiameterUnitType.millimetre,
-        lengthUnit = V3p4.LengthUnitType.metre,
+        areaUnit = V3p4.AreaUnitType.ha,
+        diameterUnit = V3p4.DiameterUnitType.mm,
+        lengthUnit = V3p4.LengthUnitType.M,
         messageType = V3p4.MessageCategoryType.ForwardingObjectInstruction,
-        weightUnit = V3p4.WeightUnitType.kilogram,
+        weightUnit = V3p4.WeightUnitType.kg,
         version = "3.4",
         versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
-        volumeUnit = V3p4.VolumeUnitType.cubicMetre
+        volumeUnit = V3p4.VolumeUnitType.m3
       };
 
 
@@ -70,18 +70,18 @@ namespace EvdaNix.StanForD.Converters
             Altitude = loc.LocationCoordinates.Altitude,
             CoordinateDateSpecified = loc.LocationCoordinates.CoordinateDateSpecified,
             CoordinateDate = loc.LocationCoordinates.CoordinateDate,
-            coordinateReferenceSystem = loc.LocationCoordinates.coordinateReferenceSystem,
+            coordinateReferenceSystem = Enum.Parse<V3p4.CoordinateReferenceSystemType>(loc.LocationCoordinates.coordinateReferenceSystem.ToString()),
             Latitude = new V3p4.LatitudeType
             {
-              latitudeCategory = loc.LocationCoordinates.Latitude.latitudeCategory,
+              latitudeCategory = Enum.Parse<V3p4.LatitudeCategoryType>(loc.LocationCoordinates.Latitude.latitudeCategory.ToString()),
               Value = loc.LocationCoordinates.Latitude.Value
             },
             Longitude = new V3p4.LongitudeType
             {
-              longitudeCategory = loc.LocationCoordinates.Longitude.longitudeCategory,
+              longitudeCategory = Enum.Parse<V3p4.LongitudeCategoryType>(loc.LocationCoordinates.Longitude.longitudeCategory.ToString()),
               Value = loc.LocationCoordinates.Longitude.Value
             },
-            receiverPosition = loc.LocationCoordinates.receiverPosition
+            receiverPosition = (V3p4.ReceiverPositionType)loc.LocationCoordinates.receiverPosition
           };
 
         olddef.LocationDescription = loc.LocationDescription;

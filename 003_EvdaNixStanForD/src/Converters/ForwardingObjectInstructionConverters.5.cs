@@ -73,18 +73,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = locationDef.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = locationDef.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = locationDef.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = locationDef.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<CoordinateReferenceSystemType>(locationDef.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new LatitudeType()
                         {
-                            latitudeCategory = locationDef.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = (LatitudeCategoryType)locationDef.LocationCoordinates.Latitude.latitudeCategory,
                             Value = locationDef.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new LongitudeType()
                         {
-                            longitudeCategory = locationDef.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = (LongitudeCategoryType)locationDef.LocationCoordinates.Longitude.longitudeCategory,
                             Value = locationDef.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = locationDef.LocationCoordinates.receiverPosition
+                        receiverPosition = (ReceiverPositionType)locationDef.LocationCoordinates.receiverPosition
                     };
                 }
                 // Plain values such as description, name and road condition are assigned directly;
@@ -179,13 +179,13 @@ namespace EvdaNix.StanForD.Converters
                     // than the input.
                     switch (fct)
                     {
-                        case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.FSC_Chain_of_custody_certification):
+                        case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.FSC):
                             _fcts.Add(ForestCertificationType.FSC_Chain_of_custody_certification);
                             break;
-                        case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFC_Certification):
+                        case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFC):
                             _fcts.Add(ForestCertificationType.PEFC_Certification);
                             break;
-                        case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.SFI_Certification):
+                        case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.SFI):
                             _fcts.Add(ForestCertificationType.SFI_Certification);
                             break;
                         case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.FSC_Forest_management_certification):

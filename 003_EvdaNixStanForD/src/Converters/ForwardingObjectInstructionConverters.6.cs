@@ -77,18 +77,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = location.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = location.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = location.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = location.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<CoordinateReferenceSystemType>(location.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new LatitudeType
                         {
-                            latitudeCategory = location.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = Enum.Parse<LatitudeCategoryType>(location.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                             Value = location.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new LongitudeType
                         {
-                            longitudeCategory = location.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = (LongitudeCategoryType)location.LocationCoordinates.Longitude.longitudeCategory,
                             Value = location.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = location.LocationCoordinates.receiverPosition
+                        receiverPosition = (ReceiverPositionType)location.LocationCoordinates.receiverPosition
                     };
                 }
 

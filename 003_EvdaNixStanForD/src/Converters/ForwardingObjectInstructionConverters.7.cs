@@ -73,18 +73,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = location.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = location.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = location.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = location.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<V3p5.CoordinateReferenceSystemType>(location.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new V3p5.LatitudeType
                         {
-                            latitudeCategory = location.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = Enum.Parse<V3p5.LatitudeCategoryType>(location.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                             Value = location.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new V3p5.LongitudeType
                         {
-                            longitudeCategory = location.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = (V3p5.LongitudeCategoryType)location.LocationCoordinates.Longitude.longitudeCategory,
                             Value = location.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = location.LocationCoordinates.receiverPosition
+                        receiverPosition = (V3p5.ReceiverPositionType)location.LocationCoordinates.receiverPosition
                     };
                 }
                 loc.LocationDescription = location.LocationDescription;

@@ -26,10 +26,10 @@ namespace EvdaNix.StanForD.Converters
             // 3.5 message are not read or rescaled here.
             conversionTarget.areaUnit = Schema.StanForD.StanForD2010.V3p4.AreaUnitType.dam2;
             conversionTarget.diameterUnit = Schema.StanForD.StanForD2010.V3p4.DiameterUnitType.centimetre;
-            conversionTarget.lengthUnit = Schema.StanForD.StanForD2010.V3p4.LengthUnitType.metre;
+            conversionTarget.lengthUnit = Schema.StanForD.StanForD2010.V3p4.LengthUnitType.M;
             conversionTarget.messageType = Schema.StanForD.StanForD2010.V3p4.MessageCategoryType.Item3;
-            conversionTarget.volumeUnit = Schema.StanForD.StanForD2010.V3p4.VolumeUnitType.cubicmetre;
-            conversionTarget.weightUnit = Schema.StanForD.StanForD2010.V3p4.WeightUnitType.tonne;
+            conversionTarget.volumeUnit = Schema.StanForD.StanForD2010.V3p4.VolumeUnitType.m3;
+            conversionTarget.weightUnit = Schema.StanForD.StanForD2010.V3p4.WeightUnitType.TONNE;
             // The version and versionDate stamped here must agree, so both use the literal "3.4".
             conversionTarget.version = "3.4";
             conversionTarget.versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4");
@@ -83,18 +83,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = ldt.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = ldt.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = ldt.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = ldt.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = Enum.Parse<Schema.StanForD.StanForD2010.V3p4.CoordinateReferenceSystemType>(ldt.LocationCoordinates.coordinateReferenceSystem.ToString()),
                         Latitude = new Schema.StanForD.StanForD2010.V3p4.LatitudeType()
                         {
-                            latitudeCategory = ldt.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = (Schema.StanForD.StanForD2010.V3p4.LatitudeCategoryType)ldt.LocationCoordinates.Latitude.latitudeCategory,
                             Value = ldt.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new Schema.StanForD.StanForD2010.V3p4.LongitudeType()
                         {
-                            longitudeCategory = ldt.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = (Schema.StanForD.StanForD2010.V3p4.LongitudeCategoryType)ldt.LocationCoordinates.Longitude.longitudeCategory,
                             Value = ldt.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = ldt.LocationCoordinates.receiverPosition
+                        receiverPosition = (Schema.StanForD.StanForD2010.V3p4.ReceiverPositionType)ldt.LocationCoordinates.receiverPosition
                     };
                 }
                 

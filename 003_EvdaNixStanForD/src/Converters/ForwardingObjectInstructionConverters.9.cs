@@ -23,14 +23,14 @@ namespace EvdaNix.StanForD.Converters
 			// source instruction.
 			var convertTo = new ForwardingObjectInstructionType()
 			{
-				areaUnit = Schema.StanForD.StanForD2010.V3p3.AreaUnitType.Item10m2,
+				areaUnit = Schema.StanForD.StanForD2010.V3p3.AreaUnitType.Item1,
 				diameterUnit = Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.cm,
-				lengthUnit = Schema.StanForD.StanForD2010.V3p3.LengthUnitType.m,
+				lengthUnit = Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
 				messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.forwarderOriented,
 				weightUnit = Schema.StanForD.StanForD2010.V3p3.WeightUnitType.kg,
 				version = "3.4",
 				versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
-				volumeUnit = Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.m3fub
+				volumeUnit = Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.m3
 			};
 
 			convertTo.ForwardingObjectInstructionHeader = new Schema.StanForD.StanForD2010.V3p3.MessageHeaderType()
@@ -67,18 +67,18 @@ namespace EvdaNix.StanForD.Converters
 						Altitude = originalLocationDefinition.LocationCoordinates.Altitude,
 						CoordinateDateSpecified = originalLocationDefinition.LocationCoordinates.CoordinateDateSpecified,
 						CoordinateDate = originalLocationDefinition.LocationCoordinates.CoordinateDate,
-						coordinateReferenceSystem = originalLocationDefinition.LocationCoordinates.coordinateReferenceSystem,
+						coordinateReferenceSystem = Enum.Parse<CoordinateReferenceSystemType>(originalLocationDefinition.LocationCoordinates.coordinateReferenceSystem.ToString()),
 						Latitude = new Schema.StanForD.StanForD2010.V3p3.LatitudeType() 
 						{ 
-							latitudeCategory = originalLocationDefinition.LocationCoordinates.Latitude.latitudeCategory,
+							latitudeCategory = Enum.Parse<LatitudeCategoryType>(originalLocationDefinition.LocationCoordinates.Latitude.latitudeCategory.ToString()),
 							Value = originalLocationDefinition.LocationCoordinates.Latitude.Value
 						},
 						Longitude = new Schema.StanForD.StanForD2010.V3p3.LongitudeType()
 						{
-							longitudeCategory = originalLocationDefinition.LocationCoordinates.Longitude.longitudeCategory,
+							longitudeCategory = Enum.Parse<LongitudeCategoryType>(originalLocationDefinition.LocationCoordinates.Longitude.longitudeCategory.ToString()),
 							Value = originalLocationDefinition.LocationCoordinates.Longitude.Value
 						},
-						receiverPosition = originalLocationDefinition.LocationCoordinates.receiverPosition
+						receiverPosition = (ReceiverPositionType)originalLocationDefinition.LocationCoordinates.receiverPosition
 					};
 				}
 

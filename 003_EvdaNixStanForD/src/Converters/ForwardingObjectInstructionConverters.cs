@@ -29,14 +29,14 @@ namespace EvdaNix.StanForD.Converters
             // local time replace the modification fields while creation data is carried over.
             v3p1.ForwardingObjectInstructionType _convertTo = new v3p1.ForwardingObjectInstructionType
             {
-                areaUnit = v3p1.AreaUnitType.HectareUnit,
-                diameterUnit = v3p1.DiameterUnitType.MillimeterUnit,
-                lengthUnit = v3p1.LengthUnitType.DecimeterUnit,
+                areaUnit = v3p1.AreaUnitType.ha,
+                diameterUnit = v3p1.DiameterUnitType.mm,
+                lengthUnit = v3p1.LengthUnitType.dm,
                 messageType = v3p1.MessageCategoryType.InitialMessage,
-                weightUnit = v3p1.WeightUnitType.KilogrammeUnit,
+                weightUnit = v3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
-                volumeUnit = v3p1.VolumeUnitType.CubicMeterUnit,
+                volumeUnit = v3p1.VolumeUnitType.m3,
                 ForwardingObjectInstructionHeader = new v3p1.MessageHeaderType
                 {
                     ApplicationVersionCreated = convertFrom.ForwardingObjectInstructionHeader.ApplicationVersionCreated,
@@ -71,18 +71,18 @@ namespace EvdaNix.StanForD.Converters
                         Altitude = l.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = l.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = l.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = l.LocationCoordinates.coordinateReferenceSystem,
+                        coordinateReferenceSystem = (v3p1.CoordinateReferenceSystemType)l.LocationCoordinates.coordinateReferenceSystem,
                         Latitude = new v3p1.LatitudeType
                         {
-                            latitudeCategory = l.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = Enum.Parse<v3p1.LatitudeCategoryType>(l.LocationCoordinates.Latitude.latitudeCategory.ToString()),
                             Value = l.LocationCoordinates.Latitude.Value
                         },
                         Longitude = new v3p1.LongitudeType
                         {
-                            longitudeCategory = l.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = Enum.Parse<v3p1.LongitudeCategoryType>(l.LocationCoordinates.Longitude.longitudeCategory.ToString()),
                             Value = l.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = l.LocationCoordinates.receiverPosition
+                        receiverPosition = (v3p1.ReceiverPositionType)l.LocationCoordinates.receiverPosition
                     };
                 }
                 _tempLocation.LocationDescription = l.LocationDescription;
@@ -169,8 +169,8 @@ namespace EvdaNix.StanForD.Converters
                     // input.
                     switch (f)
                     {
-                        case v3p0.ForestCertificationType.other:
-                            _tempForestCertification.Add(v3p1.ForestCertificationType.other);
+                        case v3p0.ForestCertificationType.Other:
+                            _tempForestCertification.Add(v3p1.ForestCertificationType.Other);
                             break;
                         case v3p0.ForestCertificationType.FStypeAD:
                             _tempForestCertification.Add(v3p1.ForestCertificationType.FSAD);

@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p4.AreaUnitType.Item1,
                 diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p4.DiameterUnitType.Item1,
                 lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LengthUnitType.Item1,
-                messageType = MessageCategoryType.objectinstruction,
+                messageType = MessageCategoryType.ObjectInstruction,
                 weightUnit = WeightUnitType.Item1,
                 version = "3.4",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
@@ -50,7 +50,7 @@ namespace EvdaNix.StanForD.Converters
                 // code.
                 header.CountryCode = new CountryCodeType
                 {
-                    countryCodeCategory = CountryCodeCategoryType.Item2,
+                    countryCodeCategory = CountryCodeCategoryType.Item,
                     countryCodeCategorySpecified = true,
                     Value = oinV3P3.ObjectInstructionHeader.CountryCode
                 };
@@ -89,11 +89,11 @@ namespace EvdaNix.StanForD.Converters
                     // cast by number. A value with no case here leaves the 3.4 default in place.
                     switch (oinV3P3.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LatitudeCategoryType.N:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LatitudeCategoryType.N;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LatitudeCategoryType.North:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LatitudeCategoryType.North;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LatitudeCategoryType.S:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LatitudeCategoryType.S;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LatitudeCategoryType.South:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LatitudeCategoryType.South;
                             break;
                     }
                     oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude = new LongitudeType
@@ -104,11 +104,11 @@ namespace EvdaNix.StanForD.Converters
                     // value with no case here keeps the 3.4 default.
                     switch (oinV3P3.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LongitudeCategoryType.E:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LongitudeCategoryType.E;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LongitudeCategoryType.East:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LongitudeCategoryType.East;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LongitudeCategoryType.W:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LongitudeCategoryType.W;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.LongitudeCategoryType.West:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LongitudeCategoryType.West;
                             break;
                     }
                 }

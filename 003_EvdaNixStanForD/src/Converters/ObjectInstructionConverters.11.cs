@@ -36,11 +36,11 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.sqm,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.cm,
-                messageType = MessageCategoryType.OIN,
+                messageType = MessageCategoryType.oin,
                 weightUnit = WeightUnitType.kg,
                 version = "3.4",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
-                volumeUnit = VolumeUnitType.cum
+                volumeUnit = VolumeUnitType.m3
             };
 
             #region ObjectInstructionHeader
@@ -93,11 +93,11 @@ namespace EvdaNix.StanForD.Converters
                     // enum default in place.
                     switch (oinV3P5.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
-                        case V3p5Types.LatitudeCategoryType.N:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p4Types.LatitudeCategoryType.N;
+                        case V3p5Types.LatitudeCategoryType.North:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p4Types.LatitudeCategoryType.North;
                             break;
-                        case V3p5Types.LatitudeCategoryType.S:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p4Types.LatitudeCategoryType.S;
+                        case V3p5Types.LatitudeCategoryType.South:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p4Types.LatitudeCategoryType.South;
                             break;
                         default:
                             break;
@@ -112,11 +112,11 @@ namespace EvdaNix.StanForD.Converters
                     // same way as latitude.
                     switch (oinV3P5.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
-                        case V3p5Types.LongitudeCategoryType.E:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p4Types.LongitudeCategoryType.E;
+                        case V3p5Types.LongitudeCategoryType.East:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p4Types.LongitudeCategoryType.East;
                             break;
-                        case V3p5Types.LongitudeCategoryType.W:
-                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p4Types.LongitudeCategoryType.W;
+                        case V3p5Types.LongitudeCategoryType.West:
+                            oinV3P4.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p4Types.LongitudeCategoryType.West;
                             break;
                         default:
                             break;
@@ -194,8 +194,8 @@ namespace EvdaNix.StanForD.Converters
                         case V3p5Types.ForestCertificationType.FSC:
                             forestCertificationL.Add(V3p4Types.ForestCertificationType.FSC);
                             break;
-                        case V3p5Types.ForestCertificationType.OTHER:
-                            forestCertificationL.Add(V3p4Types.ForestCertificationType.OTHER);
+                        case V3p5Types.ForestCertificationType.Other:
+                            forestCertificationL.Add(V3p4Types.ForestCertificationType.Other);
                             break;
                         case V3p5Types.ForestCertificationType.NOLOGO:
                             forestCertificationL.Add(V3p4Types.ForestCertificationType.NOLOGO);
@@ -204,7 +204,7 @@ namespace EvdaNix.StanForD.Converters
                             forestCertificationL.Add(V3p4Types.ForestCertificationType.PEFC);
                             break;
                         case V3p5Types.ForestCertificationType.FSCPEFC:
-                            forestCertificationL.Add(V3p4Types.ForestCertificationType.FSCPEFC);
+                            forestCertificationL.Add(V3p4Types.ForestCertificationType.FSC);
                             break;
                         default:
                             break;

@@ -30,10 +30,10 @@ namespace EvdaNix.StanForD.Converters
             var oinV3P5 = new Schema.StanForD.StanForD2010.V3p5.ObjectInstructionType()
             {
                 areaUnit = AreaUnitType.Item6400SquareMetres,
-                diameterUnit = DiameterUnitType.Millimetre,
-                lengthUnit = LengthUnitType.Metre,
-                messageType = MessageCategoryType.ObjectInstruction,
-                weightUnit = WeightUnitType.Kilogram,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.m,
+                messageType = MessageCategoryType.OBJECT_INSTRUCTION,
+                weightUnit = WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),
                 volumeUnit = VolumeUnitType.Item1000CubicMetres,

@@ -20,14 +20,14 @@ namespace EvdaNix.StanForD.Converters
             // MM, M, KG and M3.
             Schema.StanForD.StanForD2010.V3p5.ObjectInstructionType oinV3P5 = new Schema.StanForD.StanForD2010.V3p5.ObjectInstructionType
             {
-                areaUnit = Schema.StanForD.StanForD2010.V3p5.AreaUnitType.M2,
-                diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.MM,
-                lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.M,
+                areaUnit = Schema.StanForD.StanForD2010.V3p5.AreaUnitType.m2,
+                diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.mm,
+                lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.m,
                 messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.OBJECT_INSTRUCTION,
-                weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.KG,
+                weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),
-                volumeUnit = Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.M3
+                volumeUnit = Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.m3
             };
 
             if (oinV3P6.ObjectInstructionHeader != null)
@@ -82,11 +82,11 @@ namespace EvdaNix.StanForD.Converters
                     // below.
                     switch (oinV3P6.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.LatitudeCategoryType.NORTH:
-                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = Schema.StanForD.StanForD2010.V3p5.LatitudeCategoryType.NORTH;
+                        case Schema.StanForD.StanForD2010.V3p6.LatitudeCategoryType.North:
+                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = Schema.StanForD.StanForD2010.V3p5.LatitudeCategoryType.North;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LatitudeCategoryType.SOUTH:
-                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = Schema.StanForD.StanForD2010.V3p5.LatitudeCategoryType.SOUTH;
+                        case Schema.StanForD.StanForD2010.V3p6.LatitudeCategoryType.South:
+                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = Schema.StanForD.StanForD2010.V3p5.LatitudeCategoryType.South;
                             break;
                     }
 
@@ -97,11 +97,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oinV3P6.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.LongitudeCategoryType.EAST:
-                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = Schema.StanForD.StanForD2010.V3p5.LongitudeCategoryType.EAST;
+                        case Schema.StanForD.StanForD2010.V3p6.LongitudeCategoryType.East:
+                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = Schema.StanForD.StanForD2010.V3p5.LongitudeCategoryType.East;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LongitudeCategoryType.WEST:
-                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = Schema.StanForD.StanForD2010.V3p5.LongitudeCategoryType.WEST;
+                        case Schema.StanForD.StanForD2010.V3p6.LongitudeCategoryType.West:
+                            oinV3P5.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = Schema.StanForD.StanForD2010.V3p5.LongitudeCategoryType.West;
                             break;
                     }
                 }

@@ -27,14 +27,14 @@ namespace EvdaNix.StanForD.Converters
             // kilograms and cubic metres whatever the input declared.
             ObjectInstructionType oinV3P6 = new ObjectInstructionType()
             {
-                areaUnit = V3p6.AreaUnitType.SquareMetres,
-                diameterUnit = V3p6.DiameterUnitType.Centimetres,
-                lengthUnit = V3p6.LengthUnitType.Metres,
+                areaUnit = V3p6.AreaUnitType.m2,
+                diameterUnit = V3p6.DiameterUnitType.cm,
+                lengthUnit = V3p6.LengthUnitType.m,
                 messageType = V3p6.MessageCategoryType.ObjectInstructionMessagesFromTheFles,
-                weightUnit = V3p6.WeightUnitType.Kilograms,
+                weightUnit = V3p6.WeightUnitType.kg,
                 version = "3.6",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6"),
-                volumeUnit = V3p6.VolumeUnitType.CubicMetres
+                volumeUnit = V3p6.VolumeUnitType.m3
             };
             if (oinV3P5.ObjectInstructionHeader != null)
             {

@@ -22,13 +22,13 @@ namespace EvdaNix.StanForD.Converters
             V3p0.ObjectInstructionType oinV3P0 = new V3p0.ObjectInstructionType
             {
                 areaUnit = V3p0.AreaUnitType.ha,
-                diameterUnit = V3p0.DiameterUnitType.centimeter,
-                lengthUnit = V3p0.LengthUnitType.meter,
-                messageType = V3p0.MessageCategoryType.OIN,
-                weightUnit = V3p0.WeightUnitType.ton,
+                diameterUnit = V3p0.DiameterUnitType.mm,
+                lengthUnit = V3p0.LengthUnitType.cm,
+                messageType = V3p0.MessageCategoryType.oin,
+                weightUnit = V3p0.WeightUnitType.kg,
                 version = "3.0",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
-                volumeUnit = V3p0.VolumeUnitType.m3sub
+                volumeUnit = V3p0.VolumeUnitType.m3
             };
 
             // Header
@@ -74,11 +74,11 @@ namespace EvdaNix.StanForD.Converters
                     // default.
                     switch (oinV2P1.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
-                        case LatitudeCategoryType.north:
-                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.north;
+                        case LatitudeCategoryType.North:
+                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.North;
                             break;
-                        case LatitudeCategoryType.south:
-                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.south;
+                        case LatitudeCategoryType.South:
+                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p0.LatitudeCategoryType.South;
                             break;
                         default:
                             break;
@@ -93,11 +93,11 @@ namespace EvdaNix.StanForD.Converters
                     // default.
                     switch (oinV2P1.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
-                        case LongitudeCategoryType.east:
-                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p0.LongitudeCategoryType.east;
+                        case LongitudeCategoryType.East:
+                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p0.LongitudeCategoryType.East;
                             break;
-                        case LongitudeCategoryType.west:
-                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p0.LongitudeCategoryType.west;
+                        case LongitudeCategoryType.West:
+                            oinV3P0.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p0.LongitudeCategoryType.West;
                             break;
                         default:
                             break;
@@ -174,14 +174,14 @@ namespace EvdaNix.StanForD.Converters
                             case ForestCertificationType.FSC:
                                 certifications.Add(V3p0.ForestCertificationType.FSC);
                                 break;
-                            case ForestCertificationType.none:
-                                certifications.Add(V3p0.ForestCertificationType.none);
+                            case ForestCertificationType.None:
+                                certifications.Add(V3p0.ForestCertificationType.None);
                                 break;
-                            case ForestCertificationType.unknown:
-                                certifications.Add(V3p0.ForestCertificationType.unknown);
+                            case ForestCertificationType.Notknown:
+                                certifications.Add(V3p0.ForestCertificationType.Notknown);
                                 break;
-                            case ForestCertificationType.other:
-                                certifications.Add(V3p0.ForestCertificationType.other);
+                            case ForestCertificationType.Other:
+                                certifications.Add(V3p0.ForestCertificationType.Other);
                                 break;
                             case ForestCertificationType.PEFC:
                                 certifications.Add(V3p0.ForestCertificationType.PEFC);

@@ -12,7 +12,7 @@ namespace EvdaNix.StanForD.Converters
 			// whatever the source message declared.
 			EvdaNix.Schema.StanForD.StanForD2010.V3p0.ObjectInstructionType oinV3P0 =
 				new EvdaNix.Schema.StanForD.StanForD2010.V3p0.ObjectInstructionType()
-				{	areaUnit = 0, diameterUnit = 0, lengthUnit = 0, messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageCategoryType.ObjectInstruction,
+				{	areaUnit = 0, diameterUnit = 0, lengthUnit = 0, messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageCategoryType.oin,
 					weightUnit = 0, version = "3.0", versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"), volumeUnit = 0
 				};
 			// When the source has no header, the output has none either; none of the header

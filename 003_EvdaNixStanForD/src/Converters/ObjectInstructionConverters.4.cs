@@ -29,10 +29,10 @@ namespace EvdaNix.StanForD.Converters
             // measured values such as ObjectArea are copied as they are, not converted.
             var objectInstructionV3p1 = new V3p1.ObjectInstructionType
             {
-                areaUnit = V3p1.AreaUnitType.Ha,
+                areaUnit = V3p1.AreaUnitType.ha,
                 diameterUnit = V3p1.DiameterUnitType.cm,
                 lengthUnit = V3p1.LengthUnitType.m,
-                messageType = V3p1.MessageCategoryType.OIN,
+                messageType = V3p1.MessageCategoryType.oin,
                 weightUnit = V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
@@ -83,10 +83,10 @@ namespace EvdaNix.StanForD.Converters
                     switch (oinV3P0.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
                         case V3p0.LatitudeCategoryType.North:
-                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p1.LatitudeCategoryType.north;
+                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p1.LatitudeCategoryType.North;
                             break;
                         case V3p0.LatitudeCategoryType.South:
-                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p1.LatitudeCategoryType.south;
+                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p1.LatitudeCategoryType.South;
                             break;
                     }
 
@@ -100,10 +100,10 @@ namespace EvdaNix.StanForD.Converters
                     switch (oinV3P0.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
                         case V3p0.LongitudeCategoryType.East:
-                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p1.LongitudeCategoryType.east;
+                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p1.LongitudeCategoryType.East;
                             break;
                         case V3p0.LongitudeCategoryType.West:
-                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p1.LongitudeCategoryType.west;
+                            objectInstructionV3p1.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p1.LongitudeCategoryType.West;
                             break;
                     }
                 }
@@ -173,7 +173,7 @@ namespace EvdaNix.StanForD.Converters
                     // one, or empty.
                     switch (oldCert)
                     {
-                        case ForestCertificationType.FSC_FM:
+                        case ForestCertificationType.FSCFM:
                             foresCertifications.Add(V3p1.ForestCertificationType.FSC_FM);
                             break;
                         case ForestCertificationType.PEFC_PFS:

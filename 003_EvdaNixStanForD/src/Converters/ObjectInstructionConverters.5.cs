@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = Schema.StanForD.StanForD2010.V3p1.AreaUnitType.ha,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p1.LengthUnitType.cm,
-                messageType = MessageCategoryType.OIN,
+                messageType = MessageCategoryType.oin,
                 weightUnit = WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),

@@ -27,14 +27,14 @@ namespace EvdaNix.StanForD.Converters
             // declared. Measured values below are copied without any unit conversion.
             var oin = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.ObjectInstructionType
             {
-                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.AreaUnitType.square_meter,
-                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.millimeter,
-                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LengthUnitType.meter,
+                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.AreaUnitType.m2,
+                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.mm,
+                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LengthUnitType.m,
                 messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.OBJECT_INSTRUCTION,
-                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.WeightUnitType.kilogram,
+                weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.cubic_meter
+                volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.m3
             };
 
             if (oinV3P1.ObjectInstructionHeader != null)
@@ -85,11 +85,11 @@ namespace EvdaNix.StanForD.Converters
                     // default enum value. The same holds for the longitude switch below.
                     switch (oinV3P1.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
-                        case LatitudeCategoryType.north:
-                            oin.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LatitudeCategoryType.north;
+                        case LatitudeCategoryType.North:
+                            oin.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LatitudeCategoryType.North;
                             break;
-                        case LatitudeCategoryType.south:
-                            oin.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LatitudeCategoryType.south;
+                        case LatitudeCategoryType.South:
+                            oin.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LatitudeCategoryType.South;
                             break;
                     }
 
@@ -99,11 +99,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (oinV3P1.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
-                        case LongitudeCategoryType.east:
-                            oin.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LongitudeCategoryType.east;
+                        case LongitudeCategoryType.East:
+                            oin.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LongitudeCategoryType.East;
                             break;
-                        case LongitudeCategoryType.west:
-                            oin.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LongitudeCategoryType.west;
+                        case LongitudeCategoryType.West:
+                            oin.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LongitudeCategoryType.West;
                             break;
                     }
 

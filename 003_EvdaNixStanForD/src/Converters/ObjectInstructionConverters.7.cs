@@ -22,14 +22,14 @@ namespace EvdaNix.StanForD.Converters
             // over.
             STV.ObjectInstructionType oinRet = new STV.ObjectInstructionType
             {
-                areaUnit = STV.AreaUnitType.AREA_UNIT_HECTARES,
-                diameterUnit = STV.DiameterUnitType.DIAMETER_UNIT_MILLIMETRES,
-                lengthUnit = STV.LengthUnitType.LENGTH_UNIT_METRES,
+                areaUnit = STV.AreaUnitType.ha,
+                diameterUnit = STV.DiameterUnitType.mm,
+                lengthUnit = STV.LengthUnitType.m,
                 messageType = STV.MessageCategoryType.MESSAGE_OBJECT_INSTRUCTION,
-                weightUnit = STV.WeightUnitType.WEIGHT_UNIT_KILOGRAMS,
+                weightUnit = STV.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = STV.VolumeUnitType.VOLUME_UNIT_CBM
+                volumeUnit = STV.VolumeUnitType.m3
             };
 
             if (null != oinV3P3.ObjectInstructionHeader)

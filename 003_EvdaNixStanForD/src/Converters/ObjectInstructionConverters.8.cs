@@ -27,14 +27,14 @@ namespace EvdaNix.StanForD.Converters
             // unit conversion.
             var newOin = new Schema.StanForD.StanForD2010.V3p3.ObjectInstructionType()
             {
-                areaUnit = Schema.StanForD.StanForD2010.V3p3.AreaUnitType.Hectare,
-                diameterUnit = Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.Centimetre,
+                areaUnit = Schema.StanForD.StanForD2010.V3p3.AreaUnitType.ha,
+                diameterUnit = Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
                 messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.OBJECTINSTRUCTION,
                 weightUnit = Schema.StanForD.StanForD2010.V3p3.WeightUnitType.Tonne,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
-                volumeUnit = Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.CubicMetre
+                volumeUnit = Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.m3
             };
             #region ObjectInstructionHeader
             // A missing header leaves ObjectInstructionHeader unset on the output; no header is
@@ -179,7 +179,7 @@ namespace EvdaNix.StanForD.Converters
                             certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.VIOLA);
                             break;
                         case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FFC:
-                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.FFC);
+                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.FF);
                             break;
                         default:
                             break;

@@ -29,10 +29,10 @@ namespace EvdaNix.StanForD.Converters
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
                 areaUnit = AreaUnitType.QaMetre,
-                diameterUnit = DiameterUnitType.Centimetre,
-                lengthUnit = LengthUnitType.Decimetre,
+                diameterUnit = DiameterUnitType.cm,
+                lengthUnit = LengthUnitType.Metre,
                 messageType = MessageCategoryType.Item9,
-                weightUnit = WeightUnitType.Kilogramme,
+                weightUnit = WeightUnitType.kg,
                 volumeUnit = VolumeUnitType.Decimetre
             };
 

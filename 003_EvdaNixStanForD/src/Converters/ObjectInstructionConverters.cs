@@ -15,7 +15,7 @@ namespace EvdaNix.StanForD.Converters
         {
             if (oinV3P0 == null) { return null; }
 
-            EvdaNix.Schema.StanForD.StanForD2010.V2p1.ObjectInstructionType oinV2p1 = new Schema.StanForD.StanForD2010.V2p1.ObjectInstructionType() { areaUnit = Schema.StanForD.StanForD2010.V2p1.AreaUnitType.Sqm, diameterUnit = Schema.StanForD.StanForD2010.V2p1.DiameterUnitType.Cm, lengthUnit = Schema.StanForD.StanForD2010.V2p1.LengthUnitType.m, messageType = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.OIN, weightUnit = Schema.StanForD.StanForD2010.V2p1.WeightUnitType.kg, version = "2.1", versionDate = StanForD2010Helpers.GetDateTimeForVersion("2.1"), volumeUnit = Schema.StanForD.StanForD2010.V2p1.VolumeUnitType.m3 };
+            EvdaNix.Schema.StanForD.StanForD2010.V2p1.ObjectInstructionType oinV2p1 = new Schema.StanForD.StanForD2010.V2p1.ObjectInstructionType() { areaUnit = Schema.StanForD.StanForD2010.V2p1.AreaUnitType.ha, diameterUnit = Schema.StanForD.StanForD2010.V2p1.DiameterUnitType.mm, lengthUnit = Schema.StanForD.StanForD2010.V2p1.LengthUnitType.cm, messageType = Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.oin, weightUnit = Schema.StanForD.StanForD2010.V2p1.WeightUnitType.kg, version = "2.1", versionDate = StanForD2010Helpers.GetDateTimeForVersion("2.1"), volumeUnit = Schema.StanForD.StanForD2010.V2p1.VolumeUnitType.m3 };
 
             if (oinV3P0.ObjectInstructionHeader != null)
             {

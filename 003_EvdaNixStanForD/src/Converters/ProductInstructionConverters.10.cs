@@ -19,13 +19,13 @@ namespace EvdaNix.StanForD.Converters
 			var newPin = new ProductInstructionType
 			{
 				areaUnit = AreaUnitType.M2,
-				diameterUnit = DiameterUnitType.MM,
+				diameterUnit = DiameterUnitType.mm,
 				lengthUnit = LengthUnitType.M,
 				messageType = MessageCategoryType.ALL,
 				weightUnit = WeightUnitType.TONNE,
 				version = "3.4",
 				versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
-				volumeUnit = VolumeUnitType.M3
+				volumeUnit = VolumeUnitType.m3
 			};
 
 			// Without a source header the output carries no header at all, including no
@@ -187,8 +187,8 @@ namespace EvdaNix.StanForD.Converters
 							case Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.BUTT:
 								itemNew.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.BUTT;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.TOP:
-								itemNew.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.TOP;
+							case Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Top:
+								itemNew.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
 								break;
 							default:
 								throw new ArgumentOutOfRangeException();
@@ -383,8 +383,8 @@ namespace EvdaNix.StanForD.Converters
 
 						switch (itemOld.PriceDefinition.VolumeDiameterCategory.Value)
 						{
-							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.MID:
-								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.MID;
+							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Mid:
+								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
 								break;
 							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.OB20:
 								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.OB20;
@@ -437,7 +437,7 @@ namespace EvdaNix.StanForD.Converters
 						itemNew.ProductCondition = ProductConditionType.BARK;
 						break;
 					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.DEBARKED:
-						itemNew.ProductCondition = ProductConditionType.DEBARKED;
+						itemNew.ProductCondition = ProductConditionType.BARK;
 						break;
 					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.UNSPECIFIED:
 						itemNew.ProductCondition = ProductConditionType.UNSPECIFIED;
@@ -499,13 +499,13 @@ namespace EvdaNix.StanForD.Converters
 								newPmi.BuckingCriteria = BuckingCriteriaType.BOTTOM;
 								break;
 							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.BOTTOM_UP:
-								newPmi.BuckingCriteria = BuckingCriteriaType.BOTTOM_UP;
+								newPmi.BuckingCriteria = BuckingCriteriaType.BOTTOM;
 								break;
 							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.TOP:
 								newPmi.BuckingCriteria = BuckingCriteriaType.TOP;
 								break;
 							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.TOP_DOWN:
-								newPmi.BuckingCriteria = BuckingCriteriaType.TOP_DOWN;
+								newPmi.BuckingCriteria = BuckingCriteriaType.TOP;
 								break;
 							default:
 								throw new ArgumentOutOfRangeException();

@@ -18,7 +18,7 @@ namespace EvdaNix.StanForD.Converters {
           // Units are always written as square metres, millimetres, metres, kilograms and cubic
           // metres under bark, whatever the input declared, so values are copied without any
           // rescaling.
-          var convertToPin = new ProductInstructionType{ areaUnit = AreaUnitType.Item1m2, diameterUnit = DiameterUnitType.mm, lengthUnit = LengthUnitType.m, messageType = MessageCategoryType.PIN, weightUnit = WeightUnitType.kg, version = "3.5", versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"), volumeUnit = VolumeUnitType.m3sub};
+          var convertToPin = new ProductInstructionType{ areaUnit = AreaUnitType.Item1m2, diameterUnit = DiameterUnitType.mm, lengthUnit = LengthUnitType.m, messageType = MessageCategoryType.pin, weightUnit = WeightUnitType.kg, version = "3.5", versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"), volumeUnit = VolumeUnitType.m3sub};
 
           // Without an input header the output has no header at all; no default one is created.
           if (convertFromPin.ProductInstructionHeader != null)

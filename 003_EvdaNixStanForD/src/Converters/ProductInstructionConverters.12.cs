@@ -24,10 +24,10 @@ namespace EvdaNix.StanForD.Converters
             var result = new ProductInstructionType
             {
                 areaUnit = AreaUnitType.centimetersquared,
-                diameterUnit = DiameterUnitType.millimeters,
+                diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.centimeters,
                 messageType = MessageCategoryType.ProductInstruction,
-                weightUnit = WeightUnitType.kilogram,
+                weightUnit = WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),
                 volumeUnit = VolumeUnitType.dm3
@@ -161,7 +161,7 @@ namespace EvdaNix.StanForD.Converters
                         }
                         switch (item.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.SmallEnd:
+                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.SMALLEND:
                                 singleProductDefinition.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.SmallEnd;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.Middle:
@@ -330,7 +330,7 @@ namespace EvdaNix.StanForD.Converters
                     switch (item.PriceDefinition.VolumeDiameterAdjustment)
                     {
                         case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.None:
-                            singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.None;
+                            singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.NONE;
                             break;
                         case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.Length:
                             singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Length;
@@ -353,7 +353,7 @@ namespace EvdaNix.StanForD.Converters
                                 singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.LargeEnd;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Middle:
-                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Middle;
+                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.MIDDLE;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Index:
                                 singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Index;

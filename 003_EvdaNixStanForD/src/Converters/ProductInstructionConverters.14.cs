@@ -310,7 +310,7 @@ namespace EvdaNix.StanForD.Converters
                         case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.optimized:
                             newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.optimized;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.restricted:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.RESTRICTED:
                             newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.restricted;
                             break;
                         default:

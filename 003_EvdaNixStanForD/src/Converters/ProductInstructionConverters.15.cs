@@ -21,7 +21,7 @@ namespace EvdaNix.StanForD.Converters
         {
             var pin = new V3p6.ProductInstructionType()
             {
-                areaUnit = V3p6.AreaUnitType.hectare,
+                areaUnit = V3p6.AreaUnitType.ha,
                 diameterUnit = V3p6.DiameterUnitType.cm,
                 lengthUnit = V3p6.LengthUnitType.dm,
                 messageType = V3p6.MessageCategoryType.Instruction,

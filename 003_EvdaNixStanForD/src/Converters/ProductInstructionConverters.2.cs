@@ -24,14 +24,14 @@ namespace EvdaNix.StanForD.Converters
             // between units.
             var convertedPin = new V2p1.ProductInstructionType
             {
-                areaUnit = AreaUnitType.SquareMetre,
-                diameterUnit = DiameterUnitType.Mm,
-                lengthUnit = LengthUnitType.M,
-                messageType = MessageCategoryType.PIN,
-                weightUnit = WeightUnitType.Kg,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.cm,
+                messageType = MessageCategoryType.pin,
+                weightUnit = WeightUnitType.kg,
                 version = "2.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("2.1"),
-                volumeUnit = VolumeUnitType.M3fub
+                volumeUnit = VolumeUnitType.m3
             };
             // Without an input header the output has no header at all. A header is not synthesised
             // from defaults.
@@ -282,9 +282,9 @@ namespace EvdaNix.StanForD.Converters
                             classifiedProductDefinition.LengthDistributionDefinition.DistributionCategory =
                                 V2p1.DistributionCategoryType.Length;
                             break;
-                        case V3p0.DistributionCategoryType.Volume:
+                        case V3p0.DistributionCategoryType.Volumeoflogs:
                             classifiedProductDefinition.LengthDistributionDefinition.DistributionCategory =
-                                V2p1.DistributionCategoryType.Volume;
+                                V2p1.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();

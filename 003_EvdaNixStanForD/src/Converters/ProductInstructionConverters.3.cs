@@ -23,16 +23,16 @@ namespace EvdaNix.StanForD.Converters
             // Units and message type are always fixed to these values, whatever the source holds.
             // Measured values further down are copied as they are, with no unit conversion.
             var convertToPIn120 = new ProductInstructionType();
-            convertToPIn120.areaUnit = AreaUnitType.Squaremetre;
-            convertToPIn120.diameterUnit = DiameterUnitType.Millimetre;
-            convertToPIn120.lengthUnit = LengthUnitType.Decimetre;
-            convertToPIn120.messageType = MessageCategoryType.Pins;
-            convertToPIn120.weightUnit = WeightUnitType.kilogram;
+            convertToPIn120.areaUnit = AreaUnitType.ha;
+            convertToPIn120.diameterUnit = DiameterUnitType.mm;
+            convertToPIn120.lengthUnit = LengthUnitType.cm;
+            convertToPIn120.messageType = MessageCategoryType.pin;
+            convertToPIn120.weightUnit = WeightUnitType.kg;
             convertToPIn120.version = "3.0";
             // The version date comes from the same "3.0" key as the version string above. Change
             // both together so they stay in step.
             convertToPIn120.versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0");
-            convertToPIn120.volumeUnit = VolumeUnitType.CubicMetre;
+            convertToPIn120.volumeUnit = VolumeUnitType.m3;
 
             if (convertFromPin.ProductInstructionHeader != null)
             {
@@ -176,10 +176,10 @@ namespace EvdaNix.StanForD.Converters
                         switch (oldItem.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
                             case Schema.StanForD.StanForD2010.V3p1.DiameterClassCategoryType.MiddleDiameter:
-                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.MiddleDiameter;
+                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p1.DiameterClassCategoryType.TopDiameter:
-                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.TopDiameter;
+                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
                             default: throw new ArgumentOutOfRangeException();
                         }
@@ -376,11 +376,11 @@ namespace EvdaNix.StanForD.Converters
                         switch (oldItem.PriceDefinition.VolumeDiameterCategory.Value)
                         {
                             case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.MiddleDiameter:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.MiddleDiameter;
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.TopDiameter:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.TopDiameter;
+                                    VolumeDiameterCategoryType.Top;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.ButtDiameter:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =

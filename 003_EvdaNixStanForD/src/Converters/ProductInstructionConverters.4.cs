@@ -23,9 +23,9 @@ namespace EvdaNix.StanForD.Converters
             // and m3fub together with version 3.1 and its version date.
             var convertedPin = new V3_1.ProductInstructionType
             {
-                areaUnit = V3_1.AreaUnitType.AreaUnit_ha,
-                diameterUnit = V3_1.DiameterUnitType.DiameterUnit_mm,
-                lengthUnit = V3_1.LengthUnitType.LengthUnit_m,
+                areaUnit = V3_1.AreaUnitType.ha,
+                diameterUnit = V3_1.DiameterUnitType.mm,
+                lengthUnit = V3_1.LengthUnitType.m,
                 messageType = MessageCategoryType.ProductInstruction_PIN,
                 weightUnit = V3_1.WeightUnitType.WeightUnit_t,
                 version = "3.1",
@@ -192,7 +192,7 @@ namespace EvdaNix.StanForD.Converters
                         switch (oldClassified.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
                             case V3_2.DiameterClassCategoryType.DiameterClassCategory_TopDiameter:
-                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.DiameterClassCategory_TopDiameter;
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.TopDiameter;
                                 break;
                             case V3_2.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter:
                                 newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter;
@@ -302,9 +302,9 @@ namespace EvdaNix.StanForD.Converters
                             newClassified.LimitationDefinition.LimitationCategory = 
                                 V3_1.LimitationCategoryType.LimitationCategory_Crook;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_Damage:
+                        case V3_2.LimitationCategoryType.damage:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_Damage;
+                                V3_1.LimitationCategoryType.damage;
                             break;
                         case V3_2.LimitationCategoryType.LimitationCategory_Defect:
                             newClassified.LimitationDefinition.LimitationCategory =
@@ -322,9 +322,9 @@ namespace EvdaNix.StanForD.Converters
                             newClassified.LimitationDefinition.LimitationCategory =
                                 V3_1.LimitationCategoryType.LimitationCategory_Rot;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_Sweep:
+                        case V3_2.LimitationCategoryType.sweep:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_Sweep;
+                                V3_1.LimitationCategoryType.sweep;
                             break;
                         case V3_2.LimitationCategoryType.LimitationCategory_Taper:
                             newClassified.LimitationDefinition.LimitationCategory =
@@ -457,7 +457,7 @@ namespace EvdaNix.StanForD.Converters
                             newClassified.PriceDefinition.VolumeLengthCategory =
                                 V3_1.VolumeLengthCategoryType.VolumeLengthCategory_LogLength;
                             break;
-                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_Meter:
+                        case V3_2.VolumeLengthCategoryType.meter:
                             newClassified.PriceDefinition.VolumeLengthCategory =
                                 V3_1.VolumeLengthCategoryType.VolumeLengthCategory_Meter;
                             break;

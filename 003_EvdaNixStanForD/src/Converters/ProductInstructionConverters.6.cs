@@ -22,14 +22,14 @@ namespace EvdaNix.StanForD.Converters
             // solid over bark, whatever the source declared.
             var convertedPin = new ProductInstructionType()
             {
-                areaUnit = AreaUnitType.HA,
-                diameterUnit = DiameterUnitType.MM,
-                lengthUnit = LengthUnitType.M,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.m,
                 messageType = MessageCategoryType.ProductInstructions,
-                weightUnit = WeightUnitType.KG,
+                weightUnit = WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = VolumeUnitType.M3SOB
+                volumeUnit = VolumeUnitType.m3sob
             };
             // Without a source header the converted message has no header at all.
             if (convertFromPin.ProductInstructionHeader != null)

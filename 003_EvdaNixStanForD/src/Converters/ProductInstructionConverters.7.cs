@@ -25,7 +25,7 @@ namespace EvdaNix.StanForD.Converters
             //Setup new version of PPIN
             var convertToPin = new V3p3.ProductInstructionType()
             {
-                areaUnit = V3p3.AreaUnitType.areaM2,
+                areaUnit = V3p3.AreaUnitType.Ar,
                 diameterUnit = V3p3.DiameterUnitType.diameterCM,
                 lengthUnit = V3p3.LengthUnitType.lengthM,
                 messageType = V3p3.MessageCategoryType.ProductInstruction,
@@ -287,10 +287,10 @@ namespace EvdaNix.StanForD.Converters
                             outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.bend;
                             break;
                         case V3p2.LimitationCategoryType.decayEyeCheck:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.decayEyeCheck;
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Decay;
                             break;
                         case V3p2.LimitationCategoryType.decayOccurrenceDepthDistance:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.decayOccurrenceDepthDistance;
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Decay;
                             break;
                         case V3p2.LimitationCategoryType.grainDeviation:
                             outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.grainDeviation;

@@ -174,8 +174,8 @@ namespace EvdaNix.StanForD.Converters
                             case V3p4.DiameterClassAdjustmentType.none:
                                 newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.none;
                                 break;
-                            case V3p4.DiameterClassAdjustmentType.down:
-                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.down;
+                            case V3p4.DiameterClassAdjustmentType.Down:
+                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DOWN;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -239,8 +239,8 @@ namespace EvdaNix.StanForD.Converters
                         case V3p4.LengthClassAdjustmentType.none:
                             newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.none;
                             break;
-                        case V3p4.LengthClassAdjustmentType.down:
-                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.down;
+                        case V3p4.LengthClassAdjustmentType.Down:
+                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.DOWN;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -285,7 +285,7 @@ namespace EvdaNix.StanForD.Converters
                     switch (oldItem.LimitationDefinition.LimitationCategory)
                     {
                         case V3p4.LimitationCategoryType.none:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.none;
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.None;
                             break;
                         case V3p4.LimitationCategoryType.DefectType:
                             newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.DefectType;
@@ -318,7 +318,7 @@ namespace EvdaNix.StanForD.Converters
                     switch (oldItem.LimitationDefinition.LimitationResult)
                     {
                         case V3p4.LimitationResultType.none:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.none;
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.None;
                             break;
                         case V3p4.LimitationResultType.notLimited:
                             newItem.LimitationDefinition.LimitationResult = LimitationResultType.notLimited;
@@ -372,11 +372,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p4.VolumeDiameterAdjustmentType.none:
+                        case V3p4.VolumeDiameterAdjustmentType.None:
                             newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.none;
                             break;
-                        case V3p4.VolumeDiameterAdjustmentType.down:
-                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.down;
+                        case V3p4.VolumeDiameterAdjustmentType.Down:
+                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.DOWN;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -394,7 +394,7 @@ namespace EvdaNix.StanForD.Converters
                         switch (oldItem.PriceDefinition.VolumeDiameterCategory.Value)
                         {
                             case V3p4.VolumeDiameterCategoryType.none:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.none;
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.None;
                                 break;
                             case V3p4.VolumeDiameterCategoryType.theSame:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.theSame;
@@ -415,8 +415,8 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3p4.VolumeLengthCategoryType.none:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.none;
+                        case V3p4.VolumeLengthCategoryType.None:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.None;
                             break;
                         case V3p4.VolumeLengthCategoryType.over:
                             newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.over;

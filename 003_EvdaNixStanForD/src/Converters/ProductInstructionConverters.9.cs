@@ -21,13 +21,13 @@ namespace EvdaNix.StanForD.Converters
             var convertPinV3p4 = new EvdaNix.Schema.StanForD.StanForD2010.V3p4.ProductInstructionType()
             {
                 areaUnit = AreaUnitType.M2,
-                diameterUnit = DiameterUnitType.M,
+                diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.M,
-                messageType = MessageCategoryType.PIN,
-                weightUnit = WeightUnitType.KG,
+                messageType = MessageCategoryType.pin,
+                weightUnit = WeightUnitType.kg,
                 version = version,
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion(version),
-                volumeUnit = VolumeUnitType.M3
+                volumeUnit = VolumeUnitType.m3
             };
 
             // Without a source header the output has no header at all, and so no modification date
@@ -172,11 +172,11 @@ namespace EvdaNix.StanForD.Converters
                         // with ArgumentOutOfRangeException; nothing is partly returned.
                         switch (itemV3P3.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case V3p3.DiameterClassAdjustmentType.Up:
+                            case V3p3.DiameterClassAdjustmentType.UP:
                                 classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.
-                                    DiameterClassAdjustment= DiameterClassAdjustmentType.Up;
+                                    DiameterClassAdjustment= DiameterClassAdjustmentType.UPWARDS;
                                 break;
-                            case V3p3.DiameterClassAdjustmentType.Down:
+                            case V3p3.DiameterClassAdjustmentType.DOWN:
                                 classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.
                                     DiameterClassAdjustment = DiameterClassAdjustmentType.Down;
                                 break;
@@ -240,10 +240,10 @@ namespace EvdaNix.StanForD.Converters
                     // without classes still needs a valid adjustment value.
                     switch (itemV3P3.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3p3.LengthClassAdjustmentType.Up:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.Up;
+                        case V3p3.LengthClassAdjustmentType.UP:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.UPWARDS;
                             break;
-                        case V3p3.LengthClassAdjustmentType.Down:
+                        case V3p3.LengthClassAdjustmentType.DOWN:
                             classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.Down;
                             break;
                         default:
@@ -294,14 +294,14 @@ namespace EvdaNix.StanForD.Converters
                         case V3p3.LimitationCategoryType.Hole:
                             classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Hole;
                             break;
-                        case V3p3.LimitationCategoryType.TopDiameterLimit:
+                        case V3p3.LimitationCategoryType.Diameter:
                             classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.TopDiameterLimit;
                             break;
                         case V3p3.LimitationCategoryType.Crack:
                             classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Crack;
                             break;
                         case V3p3.LimitationCategoryType.LongCrack:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.LongCrack;
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Crack;
                             break;
                         case V3p3.LimitationCategoryType.Insect:
                             classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Insect;
@@ -367,10 +367,10 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (itemV3P3.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p3.VolumeDiameterAdjustmentType.Up:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Up;
+                        case V3p3.VolumeDiameterAdjustmentType.UP:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.UPWARDS;
                             break;
-                        case V3p3.VolumeDiameterAdjustmentType.Down:
+                        case V3p3.VolumeDiameterAdjustmentType.DOWN:
                             classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Down;
                             break;
                         default:
@@ -401,7 +401,7 @@ namespace EvdaNix.StanForD.Converters
                                 classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.BarkStartLimit;
                                 break;
                             case V3p3.VolumeDiameterCategoryType.BarkBand:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.BarkBand;
+                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Band;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -420,7 +420,7 @@ namespace EvdaNix.StanForD.Converters
                             classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.MetricFoot;
                             break;
                         case V3p3.VolumeLengthCategoryType.LargerClass:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LargerClass;
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Class;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -443,7 +443,7 @@ namespace EvdaNix.StanForD.Converters
                         classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.SeasonedProduct;
                         break;
                     case V3p3.ProductConditionType.SeasonedProductWithBark:
-                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.SeasonedProductWithBark;
+                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.BARK;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();

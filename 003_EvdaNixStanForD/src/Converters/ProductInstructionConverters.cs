@@ -29,14 +29,14 @@ namespace EvdaNix.StanForD.Converters
             // source message declared; values below are copied without rescaling.
             ConvertToms3.ProductInstructionType newpin = new ConvertToms3.ProductInstructionType
             {
-                areaUnit = ConvertToms3.AreaUnitType.M2,
-                diameterUnit = ConvertToms3.DiameterUnitType.MM,
-                lengthUnit = ConvertToms3.LengthUnitType.CM,
-                messageType = ConvertToms3.MessageCategoryType.PIN,
-                weightUnit = ConvertToms3.WeightUnitType.KG,
+                areaUnit = ConvertToms3.AreaUnitType.ha,
+                diameterUnit = ConvertToms3.DiameterUnitType.mm,
+                lengthUnit = ConvertToms3.LengthUnitType.cm,
+                messageType = ConvertToms3.MessageCategoryType.pin,
+                weightUnit = ConvertToms3.WeightUnitType.kg,
                 version = "3.0",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
-                volumeUnit = ConvertToms3.VolumeUnitType.M3
+                volumeUnit = ConvertToms3.VolumeUnitType.m3
             };
 
             // Without a source header the new message has no header at all; nothing is
@@ -248,11 +248,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (classProdDef.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case DistributionCategoryType.Count:
-                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Count;
+                        case DistributionCategoryType.Numberoflogs:
+                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Numberoflogs;
                             break;
-                        case DistributionCategoryType.Volume:
-                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Volume;
+                        case DistributionCategoryType.Volumeoflogs:
+                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -473,8 +473,8 @@ namespace EvdaNix.StanForD.Converters
                             case BuckingCriteriaType.Nailed:
                                 pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Nailed;
                                 break;
-                            case BuckingCriteriaType.None:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.None;
+                            case BuckingCriteriaType.Nolimit:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Nolimit;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

@@ -22,10 +22,10 @@ namespace EvdaNix.StanForD.Converters
             // unchanged on the assumption that they are already in these units.
             var returnPin = new v3p1.ProductInstructionType();
             returnPin.areaUnit = v3p1.AreaUnitType.CM2;
-            returnPin.diameterUnit = v3p1.DiameterUnitType.MM;
-            returnPin.lengthUnit = v3p1.LengthUnitType.CM;
+            returnPin.diameterUnit = v3p1.DiameterUnitType.mm;
+            returnPin.lengthUnit = v3p1.LengthUnitType.cm;
             returnPin.messageType = v3p1.MessageCategoryType.ProductInstruction;
-            returnPin.weightUnit = v3p1.WeightUnitType.KG;
+            returnPin.weightUnit = v3p1.WeightUnitType.kg;
             returnPin.version = "3.1";
             // The version date is looked up by the same string written to version, so the two stay
             // consistent only while both use "3.1".
@@ -297,7 +297,7 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (convertFrom.LimitationDefinition.LimitationResult)
                     {
-                        case LimitationResultType.None:
+                        case LimitationResultType.Noaction:
                             convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.None;
                             break;
                         case LimitationResultType.Pulpwood:

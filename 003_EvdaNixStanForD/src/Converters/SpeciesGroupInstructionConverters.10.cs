@@ -21,7 +21,7 @@ namespace EvdaNix.StanForD.Converters
             {
                 areaUnit = (Schema.StanForD.StanForD2010.V3p4.AreaUnitType)Schema.StanForD.StanForD2010.V3p3.AreaUnitType.sqm1,
                 diameterUnit = (Schema.StanForD.StanForD2010.V3p4.DiameterUnitType)Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.mm,
-                lengthUnit = (Schema.StanForD.StanForD2010.V3p4.LengthUnitType)Schema.StanForD.StanForD2010.V3p3.LengthUnitType.m,
+                lengthUnit = (Schema.StanForD.StanForD2010.V3p4.LengthUnitType)Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
                 messageType = Schema.StanForD.StanForD2010.V3p4.MessageCategoryType.SpeciesGroupInstruction,
                 weightUnit = (Schema.StanForD.StanForD2010.V3p4.WeightUnitType)Schema.StanForD.StanForD2010.V3p3.WeightUnitType.g,
                 version = "3.4",
@@ -43,7 +43,7 @@ namespace EvdaNix.StanForD.Converters
                 // is, without checking that it fits that format.
                 newSpi.SpeciesGroupInstructionHeader.CountryCode = new Schema.StanForD.StanForD2010.V3p4.CountryCodeType
                 {
-                    countryCodeCategory = Schema.StanForD.StanForD2010.V3p4.CountryCodeCategoryType.ISO3166_1_Alpha_2,
+                    countryCodeCategory = Schema.StanForD.StanForD2010.V3p4.CountryCodeCategoryType.ISO3166,
                     countryCodeCategorySpecified = true,
                     Value = oldInst.SpeciesGroupInstructionHeader.CountryCode
                 };
@@ -187,17 +187,17 @@ namespace EvdaNix.StanForD.Converters
                     case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.NoDeduction:
                         newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.NoDeduction;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Swedish_Zacco:
-                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Swedish_Zacco;
+                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.SwedishZacco:
+                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.SwedishZacco;
                         break;
                     case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Finnish_Laasasenaho:
                         newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Finnish_Laasasenaho;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Skogforsk2004_ScotsPine:
-                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Skogforsk2004_ScotsPine;
+                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Skogforsk2004_NorwaySpruce:
-                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Skogforsk2004_NorwaySpruce;
+                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                 }
                 newSpegDef.BarkFunction.modificationRestricted = spegDef.BarkFunction.modificationRestricted;
@@ -311,8 +311,8 @@ namespace EvdaNix.StanForD.Converters
                             case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.MultiplicativeApproach:
                                 newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.MultiplicativeApproach;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.TablesOfExtrapolationCoefficients:
-                                newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.TablesOfExtrapolationCoefficients;
+                            case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.Table:
+                                newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.Table;
                                 break;
                         }
                         newExtrap.modificationRestricted = spegDef.ButtEndProfileExtrapolation.modificationRestricted;

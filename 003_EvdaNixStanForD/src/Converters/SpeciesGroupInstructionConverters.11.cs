@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p4.AreaUnitType.Item1,
                 diameterUnit = V3p4.DiameterUnitType.Item1,
                 lengthUnit = V3p4.LengthUnitType.Item1,
-                messageType = V3p4.MessageCategoryType.SPI,
+                messageType = V3p4.MessageCategoryType.spi,
                 version = "3.4",
                 volumeUnit = V3p4.VolumeUnitType.Item1,
                 weightUnit = V3p4.WeightUnitType.Item1,
@@ -121,11 +121,11 @@ namespace EvdaNix.StanForD.Converters
                     case V3p5.BarkFunctionCategoryType.German:
                         newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.German;
                         break;
-                    case V3p5.BarkFunctionCategoryType.Skogforsk2004ScotsPine:
-                        newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                    case V3p5.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
-                    case V3p5.BarkFunctionCategoryType.Skogforsk2004NorwaySpruce:
-                        newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                    case V3p5.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                 }
                 newSpg.BarkFunction.modificationRestricted = oldSpg.BarkFunction.modificationRestricted;

@@ -172,17 +172,17 @@ namespace EvdaNix.StanForD.Converters
                 // here leaves the 3.5 enum at its default value.
                 switch (speciesGroupDef.BarkFunction.barkFunctionCategory)
                 {
-                    case BarkFunctionCategoryType.noDeductionWillBeCalculatedForSpeciesGroup:
+                    case BarkFunctionCategoryType.NoDeduction:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.noDeductionWillBeCalculatedForSpeciesGroup;
                         break;
-                    case BarkFunctionCategoryType.swedishBarkFunction:
+                    case BarkFunctionCategoryType.Bark:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.swedishBarkFunction;
                         break;
-                    case BarkFunctionCategoryType.germanBarkFunction:
+                    case BarkFunctionCategoryType.German:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.germanBarkFunction;
                         break;
-                    case BarkFunctionCategoryType.skogforsk2004ScotsPine:
-                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.skogforsk2004ScotsPine;
+                    case BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
                     case BarkFunctionCategoryType.bitterlichBarkFunctionEE:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.bitterlichBarkFunctionEE;

@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
                     areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.AreaUnitType.m2,
                     diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.cm,
                     lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthUnitType.m,
-                    messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.SPI,
+                    messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.spi,
                     weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.WeightUnitType.t,
                     volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeUnitType.m3
                 };

@@ -43,14 +43,14 @@ namespace EvdaNix.StanForD.Converters
             var ret = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.SpeciesGroupInstructionType();
             // The units, message type and version are fixed values for 3.6. None of them is read
             // from the input.
-            ret.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.AreaUnitType.metreSquared;
-            ret.diameterUnit = Schema.StanForD.StanForD2010.V3p6.DiameterUnitType.millimetre;
-            ret.lengthUnit = Schema.StanForD.StanForD2010.V3p6.LengthUnitType.metre;
+            ret.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.AreaUnitType.m2;
+            ret.diameterUnit = Schema.StanForD.StanForD2010.V3p6.DiameterUnitType.mm;
+            ret.lengthUnit = Schema.StanForD.StanForD2010.V3p6.LengthUnitType.m;
             ret.messageType = Schema.StanForD.StanForD2010.V3p6.MessageCategoryType.Item175_COMM_SPGI;
-            ret.weightUnit = Schema.StanForD.StanForD2010.V3p6.WeightUnitType.kilogramme;
+            ret.weightUnit = Schema.StanForD.StanForD2010.V3p6.WeightUnitType.kg;
             ret.version = "3.6";
             ret.versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6");
-            ret.volumeUnit = Schema.StanForD.StanForD2010.V3p6.VolumeUnitType.metreCubed;
+            ret.volumeUnit = Schema.StanForD.StanForD2010.V3p6.VolumeUnitType.m3;
             // Without a source header, the output has no header at all, rather than an empty one.
             if (oldInst.SpeciesGroupInstructionHeader != null)
             {
@@ -195,8 +195,8 @@ namespace EvdaNix.StanForD.Converters
                         }
                         switch (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.function: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.function; break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.table: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.table; break;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Function: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.function; break;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Table: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.table; break;
                             case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.functiontable: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.functiontable; break;
                         }
                         // This repeats the values already set in the initializer above, so the

@@ -20,14 +20,14 @@ namespace EvdaNix.StanForD.Converters
       // across as they stand, without unit conversion.
       var newInst = new SpeciesGroupInstructionType
       {
-        areaUnit = AreaUnitType.sqm,
-        diameterUnit = DiameterUnitType.cm,
-        lengthUnit = LengthUnitType.m,
-        messageType = MessageCategoryType.SpeciesGroupInstruction,
+        areaUnit = AreaUnitType.ha,
+        diameterUnit = DiameterUnitType.mm,
+        lengthUnit = LengthUnitType.cm,
+        messageType = MessageCategoryType.spi,
         weightUnit = WeightUnitType.kg,
         version = "3.0",
         versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
-        volumeUnit = VolumeUnitType.cbm
+        volumeUnit = VolumeUnitType.m3
       };
 
       // When the old header is null, the new message has no header.
@@ -131,11 +131,11 @@ namespace EvdaNix.StanForD.Converters
           case V2p1.BarkFunctionCategoryType.EstonianType:
             newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.EstonianType;
             break;
-          case V2p1.BarkFunctionCategoryType.GermanType:
-            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.GermanType;
+          case V2p1.BarkFunctionCategoryType.German:
+            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
             break;
-          case V2p1.BarkFunctionCategoryType.SwedishZaccoType:
-            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZaccoType;
+          case V2p1.BarkFunctionCategoryType.SwedishZacco:
+            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
             break;
         }
 
@@ -241,14 +241,14 @@ namespace EvdaNix.StanForD.Converters
             // An extrapolation method without a case here keeps its default value.
             switch (sgDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
             {
-              case V2p1.ButtEndProfileExtrapolationMethodType.Function:
-                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Function;
+              case V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationFunction:
+                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationFunction;
                 break;
-              case V2p1.ButtEndProfileExtrapolationMethodType.Table:
-                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Table;
+              case V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
                 break;
-              case V2p1.ButtEndProfileExtrapolationMethodType.TableOrFunction:
-                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.TableOrFunction;
+              case V2p1.ButtEndProfileExtrapolationMethodType.Both:
+                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Both;
                 break;
             }
 

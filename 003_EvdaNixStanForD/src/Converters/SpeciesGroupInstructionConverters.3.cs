@@ -23,14 +23,14 @@ namespace EvdaNix.StanForD.Converters
             // input, so the output always declares dm2, cm, kg and m3sob with version "3.0".
             var newInst = new StanForD2010.V3p0.SpeciesGroupInstructionType()
             {
-                areaUnit = StanForD2010.V3p0.AreaUnitType.dm2,
-                diameterUnit = StanForD2010.V3p0.DiameterUnitType.cm,
+                areaUnit = StanForD2010.V3p0.AreaUnitType.ha,
+                diameterUnit = StanForD2010.V3p0.DiameterUnitType.mm,
                 lengthUnit = StanForD2010.V3p0.LengthUnitType.cm,
-                messageType = StanForD2010.V3p0.MessageCategoryType.SPI,
+                messageType = StanForD2010.V3p0.MessageCategoryType.spi,
                 weightUnit = StanForD2010.V3p0.WeightUnitType.kg,
                 version = "3.0",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
-                volumeUnit = StanForD2010.V3p0.VolumeUnitType.m3sob
+                volumeUnit = StanForD2010.V3p0.VolumeUnitType.m3
             };
 
             // Without a source header the output has no header at all, so the converter name and
@@ -177,12 +177,12 @@ namespace EvdaNix.StanForD.Converters
                         newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.FinnishBorkenFSC;
                         break;
 
-                    case StanForD2010.V3p1.BarkFunctionCategoryType.Skogforsk2004ScotsPine:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                    case StanForD2010.V3p1.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
 
-                    case StanForD2010.V3p1.BarkFunctionCategoryType.Skogforsk2004NorwaySpruce:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004NorwaySpruce;
+                    case StanForD2010.V3p1.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                 }
                 newDef.BarkFunction.modificationRestricted = oldDef.BarkFunction.modificationRestricted;

@@ -24,14 +24,14 @@ namespace EvdaNix.StanForD.Converters
             // message always declares 3.1 with mm, cm, m2, m3 and kg.
             var inst = new V3p1.SpeciesGroupInstructionType
             {
-                areaUnit = V3p1.AreaUnitType.M2,
-                diameterUnit = V3p1.DiameterUnitType.MM,
-                lengthUnit = V3p1.LengthUnitType.CM,
+                areaUnit = V3p1.AreaUnitType.m2,
+                diameterUnit = V3p1.DiameterUnitType.mm,
+                lengthUnit = V3p1.LengthUnitType.cm,
                 messageType = V3p1.MessageCategoryType.StanForD2010SpeciesGroupInstruction,
-                weightUnit = V3p1.WeightUnitType.KG,
+                weightUnit = V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
-                volumeUnit = V3p1.VolumeUnitType.M3
+                volumeUnit = V3p1.VolumeUnitType.m3
             };
 
             if (oldInst.SpeciesGroupInstructionHeader != null)

@@ -20,10 +20,10 @@ public static partial class SpeciesGroupInstructionConverters
         // conversion, so they keep whatever scale the input used.
         var spi = new SpeciesGroupInstructionType
         {
-            areaUnit = AreaUnitType.M2,
+            areaUnit = AreaUnitType.m2,
             diameterUnit = DiameterUnitType.mm,
             lengthUnit = LengthUnitType.dm,
-            messageType = MessageCategoryType.SPI,
+            messageType = MessageCategoryType.spi,
             weightUnit = WeightUnitType.kg,
             version = "3.1",
             versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
@@ -172,17 +172,17 @@ public static partial class SpeciesGroupInstructionConverters
                 case StanForD2010.V3p2.BarkFunctionCategoryType.constant:
                     newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.constant;
                     break;
-                case StanForD2010.V3p2.BarkFunctionCategoryType.swedishZacco:
-                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.swedishZacco;
+                case StanForD2010.V3p2.BarkFunctionCategoryType.SwedishZacco:
+                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
                     break;
-                case StanForD2010.V3p2.BarkFunctionCategoryType.german:
-                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.german;
+                case StanForD2010.V3p2.BarkFunctionCategoryType.German:
+                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
                     break;
                 case StanForD2010.V3p2.BarkFunctionCategoryType.barkTableOrFunctionReference:
                     newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.barkTableOrFunctionReference;
                     break;
-                case StanForD2010.V3p2.BarkFunctionCategoryType.skogforsk2004ScotsPine:
-                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.skogforsk2004ScotsPine;
+                case StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                     break;
             }
 

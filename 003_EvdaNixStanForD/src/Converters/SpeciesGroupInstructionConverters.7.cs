@@ -174,8 +174,8 @@ namespace EvdaNix.StanForD.Converters
                     case V3p3.BarkFunctionCategoryType.NorwegianWeightedAverage:
                         speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.NorwegianWeightedAverage;
                         break;
-                    case V3p3.BarkFunctionCategoryType.Skogforsk2004ScotsPine:
-                        speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                    case V3p3.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
                     case V3p3.BarkFunctionCategoryType.German:
                         speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.German;
@@ -267,7 +267,7 @@ namespace EvdaNix.StanForD.Converters
                         case V3p3.ButtEndProfileExtrapolationMethodType.PreCalculatedTable:
                             newProfile.buttEndProfileExtrapolationMethod = V3p2.ButtEndProfileExtrapolationMethodType.PreCalculatedTable;
                             break;
-                        case V3p3.ButtEndProfileExtrapolationMethodType.MathematicalFunction:
+                        case V3p3.ButtEndProfileExtrapolationMethodType.Function:
                             newProfile.buttEndProfileExtrapolationMethod = V3p2.ButtEndProfileExtrapolationMethodType.MathematicalFunction;
                             break;
                     }

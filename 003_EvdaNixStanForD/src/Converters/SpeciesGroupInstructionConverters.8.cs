@@ -27,11 +27,11 @@ namespace EvdaNix.StanForD.Converters
             // units.
             var retVal = new SpeciesGroupInstructionType
             {
-                areaUnit = AreaUnitType.Square_metre,
-                diameterUnit = DiameterUnitType.Millimetre,
+                areaUnit = AreaUnitType.SquareMetre,
+                diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.Metre,
                 messageType = MessageCategoryType.SpeciesGroupInstruction,
-                weightUnit = WeightUnitType.Kilogram,
+                weightUnit = WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
                 volumeUnit = VolumeUnitType.Cubic_decimetre
@@ -194,7 +194,7 @@ namespace EvdaNix.StanForD.Converters
                     // value falls to the default branch and the output keeps the V3.3 enum's
                     // default value.
                     case V3p2.BarkFunctionCategoryType.Skogforsk_1995_Norway_Spruce:
-                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Skogforsk_1995_Norway_Spruce;
+                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Norway;
                         break;
                     case V3p2.BarkFunctionCategoryType.Swedish_Stenberg_Pine_Birch:
                         newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Swedish_Stenberg_Pine_Birch;
@@ -205,8 +205,8 @@ namespace EvdaNix.StanForD.Converters
                     case V3p2.BarkFunctionCategoryType.Isacsson:
                         newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Isacsson;
                         break;
-                    case V3p2.BarkFunctionCategoryType.Skogforsk_2004_Scots_Pine:
-                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Skogforsk_2004_Scots_Pine;
+                    case V3p2.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
                     default:
                         break;

@@ -18,14 +18,14 @@ public static partial class SpeciesGroupInstructionConverters
         // and m3sub volume whatever the input used.
         var speciesGroupInstructionType = new SpeciesGroupInstructionType()
         {
-            areaUnit = AreaUnitType.ar,
+            areaUnit = AreaUnitType.Ar,
             diameterUnit = DiameterUnitType.cm,
-            lengthUnit = LengthUnitType.metre,
-            messageType = MessageCategoryType.SPI,
+            lengthUnit = LengthUnitType.Metre,
+            messageType = MessageCategoryType.spi,
             weightUnit = WeightUnitType.kg,
             version = "3.3",
             versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
-            volumeUnit = VolumeUnitType.M3sub30,
+            volumeUnit = VolumeUnitType.m3,
         };
 
         if (oldInst.SpeciesGroupInstructionHeader != null)
@@ -169,17 +169,17 @@ public static partial class SpeciesGroupInstructionConverters
             // 3.3 enum.
             switch (oldSpeciesGroupDefinition.BarkFunction.barkFunctionCategory)
             {
-                case V3p4.BarkFunctionCategoryType.NONE:
-                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.NONE;
+                case V3p4.BarkFunctionCategoryType.None:
+                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
                     break;
                 case V3p4.BarkFunctionCategoryType.ZACCO:
                     newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.ZACCO;
                     break;
-                case V3p4.BarkFunctionCategoryType.GERMAN:
-                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.GERMAN;
+                case V3p4.BarkFunctionCategoryType.German:
+                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
                     break;
-                case V3p4.BarkFunctionCategoryType.Skogforsk2004ScotsPine:
-                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004ScotsPine;
+                case V3p4.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                     break;
                 case V3p4.BarkFunctionCategoryType.Norway:
                     newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Norway;

@@ -28,10 +28,10 @@ namespace EvdaNix.StanForD.Converters
             // and the group data are carried over from the source.
             SpeciesGroupInstructionType newSpi = new SpeciesGroupInstructionType();
             newSpi.areaUnit = AreaUnitType.ha;
-            newSpi.diameterUnit = DiameterUnitType.cm;
-            newSpi.lengthUnit = LengthUnitType.m;
-            newSpi.messageType = EvdaNix.Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.Item30;
-            newSpi.weightUnit = WeightUnitType.tonne;
+            newSpi.diameterUnit = DiameterUnitType.mm;
+            newSpi.lengthUnit = LengthUnitType.cm;
+            newSpi.messageType = EvdaNix.Schema.StanForD.StanForD2010.V2p1.MessageCategoryType.spi;
+            newSpi.weightUnit = WeightUnitType.kg;
             newSpi.version = "2.1";
             // The version date is looked up from the version string, so it stays consistent with
             // the "2.1" set above.

@@ -2,6 +2,7 @@
 
 namespace EvdaNix.StanForD.HprYield_Results_V0p9 {
     using System.Xml.Serialization;
+    using EvdaNix.Schema.StanForD.HprYieldResults.V0p9;
     
 
     /// <remarks/>
