@@ -304,6 +304,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
 	public abstract class Serializer<T> : BaseSerializer<T> where T : IMessageDocumentType
 	{
 		internal override List<Stream> GetSchemaStreams() => Serializer.GetSchemaStreams(typeof(T));
+		internal static string GetVersion(Stream s) => Serializer.GetVersion(s);
 
 		#region Validation
 		public static bool TryValidate(string path, out string validationError)

@@ -460,7 +460,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
         internal static string AsNonNegativeInteger(this string x) => IsNonNegativeInteger(x) ? x : NonNegativeInteger;
         internal static bool IsNonNegativeInteger(this string x) => !(TryParseToNonNegativeInteger(x, out var v) is false);
         internal static string AsPositiveInteger(this string x) => IsPositiveInteger(x) ? x : PositiveInteger;
-        internal static bool IsPositiveInteger(this string x) => !(TryParseToPositiveInteger(x, out var v) is false);
+        internal static bool IsPositiveInteger(string x) => !(TryParseToPositiveInteger(x, out var v) is false);
         /// <summary>
         /// "0" parses but fails the range check, so AsPositiveInteger replaces it with "1".
         /// </summary>

@@ -10,6 +10,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 
         
         private CuttingReasonType cuttingReasonField;
+        
+        private CuttingReasonSpecificationType[] cuttingReasonSpecificationField;
 
         ICuttingReasonType ICuttingCategoryType.CuttingReason { get => Transform.To(CuttingReason); set => CuttingReason = Transform.To(value); }
 
@@ -23,6 +25,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
             set {
                 this.cuttingReasonField = value;
                 this.RaisePropertyChanged("CuttingReason");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CuttingReasonSpecification", Order=1)]
+        public CuttingReasonSpecificationType[] CuttingReasonSpecification {
+            get {
+                return this.cuttingReasonSpecificationField;
+            }
+            set {
+                this.cuttingReasonSpecificationField = value;
+                this.RaisePropertyChanged("CuttingReasonSpecification");
             }
         }
         

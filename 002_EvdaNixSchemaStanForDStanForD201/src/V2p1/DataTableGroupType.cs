@@ -13,6 +13,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         private string tableGroupNameField;
 
+        public DataTableGroupType() {
+        }
+
+        public DataTableGroupType(IDataTableGroupType x) {
+            this.DataTable = Transform.To(x.DataTable);
+            this.tableGroupID = x.tableGroupID;
+            this.tableGroupName = x.tableGroupName;
+        }
+
         IDataTableType[] IDataTableGroupType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
         
         /// <remarks/>

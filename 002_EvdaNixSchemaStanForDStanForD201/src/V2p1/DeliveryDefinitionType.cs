@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     public partial class DeliveryDefinitionType : IDeliveryDefinitionWithDetailsType, INotifyPropertyChanged {
         IUserIDType IDeliveryDefinitionWithDetailsType.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType; }
         IDensityType[] IDeliveryDefinitionWithDetailsType.Density { get => Density; set => Density = value as DensityType[]; }
-        IModificationDateType IDeliveryDefinitionWithDetailsType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IDeliveryDefinitionWithDetailsType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
 
         
         private string deliveryKeyField;

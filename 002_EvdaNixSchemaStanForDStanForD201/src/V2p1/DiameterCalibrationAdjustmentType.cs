@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationAdjustmentType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class DiameterCalibrationAdjustmentType : object, EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationAdjustmentType, System.ComponentModel.INotifyPropertyChanged {
         
         private string diameterCalibrationPositionField;
         

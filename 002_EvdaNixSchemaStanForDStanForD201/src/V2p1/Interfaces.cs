@@ -108,7 +108,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         IDensityType[] Density {get;set;}
         
         /// <remarks/>
-        IModificationDateType ModificationDate {get;set;}
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ModificationDate {get;set;}
         
         /// <remarks/>
         string[] ProductKey {get;set;}
@@ -127,10 +127,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         IUserIDType SpeciesGroupUserID {get;set;}
-    }
-    
-    /// <remarks/>
-    public interface IDisturbanceTypeDisturbanceStandardCode : EvdaNix.Schema.StanForD.StanForD2010.IDisturbanceTypeDisturbanceStandardCode {
     }
     
     /// <remarks/>
@@ -154,6 +150,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         string SpeciesGroupKey {get;set;}
+    }
+    
+    /// <remarks/>
+    public interface IHarvestingHeadRepairReasonType : EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType {
     }
     
     /// <remarks/>
@@ -220,6 +220,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         IUserIDType MachineUserID {get;set;}
+    }
+    
+    /// <remarks/>
+    public interface IManufacturerCodeType : EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType {
+    }
+    
+    /// <remarks/>
+    public interface IModificationDateType : EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType {
     }
     
     /// <remarks/>
@@ -350,7 +358,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     }
     
     /// <remarks/>
-    public interface ISpeciesGroupDefinitionMachineForwardedProductionType : IHasExtension, ICommonSpeciesGroupDefinitionType, IHasSpeciesGroupUserID {
+    public interface ISpeciesGroupDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, IHasExtension, ICommonSpeciesGroupDefinitionType, IHasSpeciesGroupUserID {
         
         /// <remarks/>
         IExtensionType Extension {get;set;}
@@ -365,7 +373,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         string SpeciesGroupKey {get;set;}
         
         /// <remarks/>
-        IModificationDateType SpeciesGroupModificationDate {get;set;}
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType SpeciesGroupModificationDate {get;set;}
         
         /// <remarks/>
         string SpeciesGroupName {get;set;}
@@ -440,7 +448,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         string SpeciesGroupKey {get;set;}
         
         /// <remarks/>
-        IModificationDateType SpeciesGroupModificationDate {get;set;}
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType SpeciesGroupModificationDate {get;set;}
         
         /// <remarks/>
         string SpeciesGroupName {get;set;}

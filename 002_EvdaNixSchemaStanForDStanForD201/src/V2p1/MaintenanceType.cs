@@ -48,7 +48,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
             set => MaintenanceStandardCode = value.To();
         }
 
-        IManufacturerCodeType StanForD2010.IMaintenanceType.MaintenanceManufacturerCode
+        EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType StanForD2010.IMaintenanceType.MaintenanceManufacturerCode
         {
             get => MaintenanceManufacturerCode;
             set => MaintenanceManufacturerCode = value as ManufacturerCodeType;

@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         private ModificationDateType objectModificationDateField;
         
-        IModificationDateType IObjectDefinitionBase.ObjectModificationDate {
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IObjectDefinitionBase.ObjectModificationDate {
             get {
                 return this.ObjectModificationDate;
             }

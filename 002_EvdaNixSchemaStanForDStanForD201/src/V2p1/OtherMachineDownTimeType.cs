@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
             set => this.OtherMachineDownTimeStandardCode = Transform.To(value);
         }
         
-        IManufacturerCodeType EvdaNix.Schema.StanForD.StanForD2010.IOtherMachineDownTimeType.OtherMachineDownTimeManufacturerCode
+        EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType EvdaNix.Schema.StanForD.StanForD2010.IOtherMachineDownTimeType.OtherMachineDownTimeManufacturerCode
         {
             get => this.OtherMachineDownTimeManufacturerCode;
             set => this.OtherMachineDownTimeManufacturerCode = value as ManufacturerCodeType;

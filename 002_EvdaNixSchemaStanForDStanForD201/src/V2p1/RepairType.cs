@@ -7,13 +7,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class RepairType : IRepairType, System.ComponentModel.INotifyPropertyChanged {
         
-        OneOf<EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType, IOtherRepairReasonType> IRepairType.Item
+        OneOf<EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType, IOtherRepairReasonType> IRepairType.Item
         {
-            get => this.Item switch { CarrierRepairReasonType        c => c, HarvestingHeadRepairReasonType      h => h, LoaderLinkageRepairReasonType     l => l, OtherRepairReasonType             o => Transform.To(o), _ => (OneOf<EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType, IOtherRepairReasonType>)default};
+            get => this.Item switch { CarrierRepairReasonType        c => c, HarvestingHeadRepairReasonType      h => h, LoaderLinkageRepairReasonType     l => l, OtherRepairReasonType             o => Transform.To(o), _ => (OneOf<EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType, IOtherRepairReasonType>)default};
             set => this.Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
         }
         
-        IManufacturerCodeType IRepairType.RepairManufacturerCode
+        EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType IRepairType.RepairManufacturerCode
         {
             get => this.RepairManufacturerCode;
             set => this.RepairManufacturerCode = value as ManufacturerCodeType;

@@ -707,12 +707,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     public interface IRepairType : EvdaNix.Schema.StanForD.StanForD2010.IRepairType {
         
         /// <remarks/>
-        OneOf<EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType, IOtherRepairReasonType> Item {get;set;}
+        OneOf<EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType, EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonType, IOtherRepairReasonType> Item {get;set;}
         
         /// <summary>
         /// Manufacturer code.
         /// </summary>
-        IManufacturerCodeType RepairManufacturerCode {get;set;}
+        EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType RepairManufacturerCode {get;set;}
     }
 
     /// <remarks/>
@@ -744,7 +744,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     public interface IObjectDefinitionBase {
         
         /// <remarks/>
-        IModificationDateType ObjectModificationDate {get;set;}
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ObjectModificationDate {get;set;}
     }
 
     /// <summary>
@@ -1172,6 +1172,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         ICompressionType Compression {
             get;
                 set;
+        }
+
+        string SchemaName {
+            get;
+            set;
         }
     }
 

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     public partial class SpeciesGroupDefinitionMachineForwardedProductionType : ISpeciesGroupDefinitionMachineForwardedProductionType, INotifyPropertyChanged {
         EvdaNix.Schema.StanForD.StanForD2010.IExtensionType ISpeciesGroupDefinitionMachineForwardedProductionType.Extension { get => Extension; set => Extension = value as ExtensionType; }
         EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType ISpeciesGroupDefinitionMachineForwardedProductionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
-        IModificationDateType ISpeciesGroupDefinitionMachineForwardedProductionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ISpeciesGroupDefinitionMachineForwardedProductionType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
         IUserIDType ISpeciesGroupDefinitionMachineForwardedProductionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
         EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType[] ISpeciesGroupDefinitionMachineForwardedProductionType.StemTypeDefinition { get => StemTypeDefinition; set => StemTypeDefinition = value as StemTypeDefinitionType[]; }
 

@@ -124,7 +124,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
           set { DiameterSectionUserID = value as UserIDType[]; }
         }    
 
-        IModificationDateType IObjectDefinitionBase.ObjectModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IObjectDefinitionBase.ObjectModificationDate
         {
           get { return ObjectModificationDate; }
           set { ObjectModificationDate = value as ModificationDateType; }
@@ -719,7 +719,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
           set { DisturbanceStandardCode = Transform.To(value); }
         }    
 
-        IManufacturerCodeType StanForD2010.IDisturbanceType.DisturbanceManufacturerCode
+        EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType StanForD2010.IDisturbanceType.DisturbanceManufacturerCode
         {
           get { return DisturbanceManufacturerCode; }
           set { DisturbanceManufacturerCode = value as ManufacturerCodeType; }

@@ -279,7 +279,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Tested from newest to oldest version (V4p0, V3p4, V3p3, V3p0, then V2p1). The first
 		/// match wins, so a type implementing several versions is read as its newest one.
 		/// </summary>
-		public static MachineOperationalMonitoringType To(this T46 x, IModificationDateType modificationDate) {
+		public static MachineOperationalMonitoringType To(this T46 x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) {
 			if (StanForD2010.Transform.IsDefault(x)) return null;
 			var v47 = x as T47;
 			if (v47 != null) return new MachineOperationalMonitoringType(v47);
@@ -297,7 +297,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// The same modificationDate is passed to every element. A null array gives null.
 		/// </summary>
 		[return: NotNullIfNotNull("xs")]
-		public static MachineOperationalMonitoringType[] To(this T46[] xs, IModificationDateType modificationDate = null) => StanForD2010.Transform.To<T46, MachineOperationalMonitoringType>(xs, x => To(x, modificationDate));
+		public static MachineOperationalMonitoringType[] To(this T46[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null) => StanForD2010.Transform.To<T46, MachineOperationalMonitoringType>(xs, x => To(x, modificationDate));
 		[return: NotNullIfNotNull("x")]
 		public static MachineRunTimeCategoryType To(this T52 x) {
 			var v53 = x as T53;
@@ -377,7 +377,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				} : null;
 
 		[return: NotNullIfNotNull("x")]
-		public static ManufacturerCodeType To(this IManufacturerCodeType x) => x != null ? new ManufacturerCodeType() {
+		public static ManufacturerCodeType To(this EvdaNix.Schema.StanForD.StanForD2010.IManufacturerCodeType x) => x != null ? new ManufacturerCodeType() {
 					Code = x.Code,
 					CodeDescription = x.CodeDescription,
 				} : null;
@@ -425,6 +425,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// </summary>
 		public static object To(this OneOf<IAttachmentRepairReasonType, T4, T76, IRepairTypeOtherRepairReason> x) => x.Match<object>(y => To(y), y => To(y), y => To(y), y => To(y));
 		public static object To(this OneOf<ICarrierAirRepairReasonCodeType, ICarrierElectricalRepairReasonCodeType, ICarrierHydraulicsRepairReasonCodeType, ICarrierMechanicalRepairReasonCodeType> x) => x.Match<object>(y => To(y), y => To(y), y => To(y), y => To(y));
-		public static object To(this OneOf<T4, IHarvestingHeadRepairReasonType, T76, IOtherRepairReasonType> x) => x.Match<object>(y => To(y), y => To(y), y => To(y), y => To(y));
+		public static object To(this OneOf<T4, EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType, T76, IOtherRepairReasonType> x) => x.Match<object>(y => To(y), y => To(y), y => To(y), y => To(y));
 		public static object To(this OneOf<ICombinedMachineWorkTimeType, T100> x) => x.Match<object>(y => To(y), y => To(y));	}
 }

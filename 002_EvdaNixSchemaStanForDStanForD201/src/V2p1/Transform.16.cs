@@ -471,9 +471,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
             return res;
         }
 
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode x) => x.Value.To<HarvestingHeadElectricalRepairReasonCodeType>();
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode x) => x.Value.To<HarvestingHeadHydraulicsRepairReasonCodeType>();
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode x) => x.Value.To<HarvestingHeadMechanicalRepairReasonCodeType>();
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this Schema.StanForD.StanForD2010.V4p0.IAttachmentRepairReasonTypeElectricalCode x) => x.Value.To<HarvestingHeadElectricalRepairReasonCodeType>();
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this Schema.StanForD.StanForD2010.V4p0.IAttachmentRepairReasonTypeHydraulicsCode x) => x.Value.To<HarvestingHeadHydraulicsRepairReasonCodeType>();
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this Schema.StanForD.StanForD2010.V4p0.IAttachmentRepairReasonTypeMechanicalCode x) => x.Value.To<HarvestingHeadMechanicalRepairReasonCodeType>();
 
         /// <summary>
         /// Only V4p0 attachment repair reasons are converted; any other non-default input gives
@@ -512,10 +512,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// Only the first code is kept. First throws InvalidOperationException on an empty array,
         /// and a null first element passes a null value to the conversion.
         /// </summary>
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode[] xs) => (xs.First()?.Value).To<HarvestingHeadElectricalRepairReasonCodeType>();
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode[] xs) => (xs.First()?.Value).To<HarvestingHeadHydraulicsRepairReasonCodeType>();
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode[] xs) => (xs.First()?.Value).To<HarvestingHeadMechanicalRepairReasonCodeType>();
-        public static HarvestingHeadRepairReasonType To(this IHarvestingHeadRepairReasonType x) => new HarvestingHeadRepairReasonType { Item = x.Item.To() };
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this Schema.StanForD.StanForD2010.V4p0.IAttachmentRepairReasonTypeElectricalCode[] xs) => (xs.First()?.Value).To<HarvestingHeadElectricalRepairReasonCodeType>();
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this Schema.StanForD.StanForD2010.V4p0.IAttachmentRepairReasonTypeHydraulicsCode[] xs) => (xs.First()?.Value).To<HarvestingHeadHydraulicsRepairReasonCodeType>();
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this Schema.StanForD.StanForD2010.V4p0.IAttachmentRepairReasonTypeMechanicalCode[] xs) => (xs.First()?.Value).To<HarvestingHeadMechanicalRepairReasonCodeType>();
+        public static HarvestingHeadRepairReasonType To(this EvdaNix.Schema.StanForD.StanForD2010.IHarvestingHeadRepairReasonType x) => new HarvestingHeadRepairReasonType { Item = x.Item.To() };
         public static object To(this OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType> x)
             => x.Match<object>(electrical => electrical.To(), hydraulics => hydraulics.To(), mechanical => mechanical.To());
 

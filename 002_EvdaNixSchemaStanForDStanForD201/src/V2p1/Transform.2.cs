@@ -322,7 +322,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// <summary>
         /// Author and value are copied together. Empty input gives null.
         /// </summary>
-        public static ModificationDateType To(this IModificationDateType x)
+        public static ModificationDateType To(this EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType x)
         => IsDefault(x) ? null :
                 new ModificationDateType
                 {

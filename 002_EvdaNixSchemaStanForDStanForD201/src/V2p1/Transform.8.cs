@@ -173,7 +173,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				default: throw new System.NotSupportedException(EnumHelper.GetTypeAndNameOf(x));
 			}
 		}
-		public static LoadVolumeType To(this ILoadVolumeType x) {
+		public static LoadVolumeType To(this SchmStanford.ILoadVolumeType x) {
 			
 			LoadVolumeType y;
 			if (!SchmStanford.Transform.IsDefault(x)) {

@@ -203,7 +203,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         EvdaNix.Schema.StanForD.StanForD2010.IGradesType ISpeciesGroupDefinitionWithDetailsAndKeyType.Grades { get => Grades; set => Grades = value as GradesType; }
         EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType ISpeciesGroupDefinitionWithDetailsAndKeyType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
         EvdaNix.Schema.StanForD.StanForD2010.ISoundKnotFunctionType ISpeciesGroupDefinitionWithDetailsAndKeyType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = value as SoundKnotFunctionType; }
-        IModificationDateType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupModificationDate { get => SpeciesGroupModificationDate; set => SpeciesGroupModificationDate = value as ModificationDateType; }
         IUserIDType ISpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
         EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType[] ISpeciesGroupDefinitionWithDetailsAndKeyType.StemTypeDefinition { get => StemTypeDefinition; set => StemTypeDefinition = value as StemTypeDefinitionType[]; }
 

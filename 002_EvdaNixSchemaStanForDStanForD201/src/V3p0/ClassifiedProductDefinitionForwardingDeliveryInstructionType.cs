@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ClassifiedProductDefinitionForwardingDeliveryInstructionType : CommonProductDefinitionType, IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID
+    public class ClassifiedProductDefinitionForwardingDeliveryInstructionType : CommonProductDefinitionType, IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID
     {
         IInfoType IClassifiedProductDefinitionForwardingDeliveryInstructionType.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
         IVersionType IClassifiedProductDefinitionForwardingDeliveryInstructionType.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         private System.DateTime productCreationDateField;
         private bool productCreationDateFieldSpecified;
 
-        ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.LoggingOrganisation
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.LoggingOrganisation
         {
             get {
                 return this.LoggingOrganisation;
@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.ProductBuyer
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.ProductBuyer
         {
             get {
                 return this.ProductBuyer;
@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IContactInformationType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.ProductDestination
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType.ProductDestination
         {
             get {
                 return this.ProductDestination;
@@ -64,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType.ModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType.ModificationDate
         {
             get {
                 return this.ModificationDate;
@@ -74,7 +74,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get {
                 return this.Extension;

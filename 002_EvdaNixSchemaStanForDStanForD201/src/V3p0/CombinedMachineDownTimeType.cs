@@ -7,9 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CombinedMachineDownTimeType : MachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICombinedMachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineDownTimeType, IMachineDownTimeType, ICombinedMachineDownTimeType, IHasExtension
+    public class CombinedMachineDownTimeType : MachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICombinedMachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineDownTimeType, IMachineDownTimeType, ICombinedMachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension
     {
-        IExtensionType IHasExtension.Extension {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
             get => Extension;
             set => Extension = value as ExtensionType;
         }

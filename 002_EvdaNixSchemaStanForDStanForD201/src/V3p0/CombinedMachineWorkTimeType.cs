@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, IHasExtension, System.ComponentModel.INotifyPropertyChanged
+    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged
     {
         
         IOtherMachineDataType ICombinedMachineWorkTimeType.OtherMachineData
@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             set => CombinedUnutilizedTime = value as CombinedUnutilizedTimeType[];
         }
         
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get => Extension;
             set => Extension = value as ExtensionType;

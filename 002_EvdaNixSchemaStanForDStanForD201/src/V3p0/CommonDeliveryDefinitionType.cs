@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeliveryDefinitionWithDetailsType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeliveryDefinitionForwardingDeliveryInstructionType))]
-    public class CommonDeliveryDefinitionType : ICommonDeliveryDefinitionType, StanForD2010.ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class CommonDeliveryDefinitionType : ICommonDeliveryDefinitionType, StanForD2010.ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private UserIDType deliveryUserIDField;
         
@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private string deliveryDescriptionField;
         
-        IModificationDateType StanForD2010.ICommonDeliveryDefinitionType.ModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType StanForD2010.ICommonDeliveryDefinitionType.ModificationDate
         {
             get
             {
@@ -96,7 +96,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get
             {

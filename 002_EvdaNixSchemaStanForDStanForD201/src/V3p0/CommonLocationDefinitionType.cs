@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private string locationDescriptionField;
         
-        ICoordinatesType StanForD2010.ICommonLocationDefinitionType.LocationCoordinates
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType StanForD2010.ICommonLocationDefinitionType.LocationCoordinates
         {
             get
             {

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionForwardingObjectInstructionType))]
-    public class CommonObjectDefinitionType : ICommonObjectDefinitionType, StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, V2p1.ICommonObjectDefinitionBase, V2p1.IHasObjectUserID, V2p1.IHasRealEstateIDObject, V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, System.ComponentModel.INotifyPropertyChanged {
+    public class CommonObjectDefinitionType : ICommonObjectDefinitionType, StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, V2p1.ICommonObjectDefinitionBase, V2p1.IHasObjectUserID, V2p1.IHasRealEstateIDObject, V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, System.ComponentModel.INotifyPropertyChanged {
         
         private UserIDType objectUserIDField;
         
@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private ExtensionType extensionField;
 
-        IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate; set => ObjectModificationDate = value as ModificationDateType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate; set => ObjectModificationDate = value as ModificationDateType;}
 
         ILoggingFormType StanForD2010.ICommonObjectDefinitionType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType;}
 
@@ -54,17 +54,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         IForestCertificationType[] StanForD2010.ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification); set => ForestCertification = Transform.To(value);}
 
-        ILoggingOrganisationType StanForD2010.ICommonObjectDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType;}
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType StanForD2010.ICommonObjectDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType;}
 
-        IContactInformationType StanForD2010.ICommonObjectDefinitionType.ForestOwner { get => ForestOwner; set => ForestOwner = value as ContactInformationType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType StanForD2010.ICommonObjectDefinitionType.ForestOwner { get => ForestOwner; set => ForestOwner = value as ContactInformationType;}
 
         IContractNumberType StanForD2010.ICommonObjectDefinitionType.ContractNumber { get => ContractNumber; set => ContractNumber = value as ContractNumberType;}
 
         V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => RealEstateIDObject; set => RealEstateIDObject = value as RealEstateIDObjectType;}
 
-        IContactInformationType StanForD2010.ICommonObjectDefinitionType.AuditingOrganisation { get => AuditingOrganisation; set => AuditingOrganisation = value as ContactInformationType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType StanForD2010.ICommonObjectDefinitionType.AuditingOrganisation { get => AuditingOrganisation; set => AuditingOrganisation = value as ContactInformationType;}
         
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType;}
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

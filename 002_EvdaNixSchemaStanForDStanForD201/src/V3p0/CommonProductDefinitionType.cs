@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductDefinitionWithDetailsType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionProductInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClassifiedProductDefinitionMachineHarvestedProductionType))]
-    public abstract class CommonProductDefinitionType : ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, System.ComponentModel.INotifyPropertyChanged {
+    public abstract class CommonProductDefinitionType : ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, System.ComponentModel.INotifyPropertyChanged {
         
         private string productNameField;
         
@@ -45,15 +45,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private string productDescriptionField;
 
-        ILoggingOrganisationType StanForD2010.ICommonProductDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType;}
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType StanForD2010.ICommonProductDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType;}
 
-        IContactInformationType StanForD2010.ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType StanForD2010.ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType;}
 
-        IContactInformationType[] StanForD2010.ICommonProductDefinitionType.ProductDestination { get => ProductDestination; set => ProductDestination = value as ContactInformationType[];}
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType[] StanForD2010.ICommonProductDefinitionType.ProductDestination { get => ProductDestination; set => ProductDestination = value as ContactInformationType[];}
 
-        IModificationDateType StanForD2010.IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType StanForD2010.IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType;}
 
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType;}
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType;}
 
         IVersionType IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType;}
 

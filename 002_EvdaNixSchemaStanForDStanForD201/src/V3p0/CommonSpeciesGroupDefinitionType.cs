@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionSpeciesGroupInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionWithDetailsAndKeyType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
+    public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
         IInfoType ICommonSpeciesGroupDefinitionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
         EvdaNix.Schema.StanForD.StanForD2010.IUserIDType ICommonSpeciesGroupDefinitionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
         IVersionType ICommonSpeciesGroupDefinitionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
@@ -40,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private string speciesGroupPresentationOrderField;
 
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
         {
             get { return this.SpeciesGroupModificationDate; }
             set { this.SpeciesGroupModificationDate = value as ModificationDateType; }
@@ -52,13 +52,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set { this.StemTypeDefinition = value as StemTypeDefinitionType[]; }
         }
 
-        ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
         {
             get { return this.LoggingOrganisation; }
             set { this.LoggingOrganisation = value as LoggingOrganisationType; }
         }
 
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get { return this.Extension; }
             set { this.Extension = value as ExtensionType; }
@@ -84,6 +84,32 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
         public CommonSpeciesGroupDefinitionType()
         {
+        }
+
+        public CommonSpeciesGroupDefinitionType(ICommonSpeciesGroupDefinitionType x)
+        {
+            this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+            this.SpeciesGroupUserID = Transform.To(x.SpeciesGroupUserID, false);
+            this.SpeciesGroupName = x.SpeciesGroupName;
+            this.SpeciesGroupInfo = Transform.To(x.SpeciesGroupInfo);
+            this.SpeciesGroupVersion = Transform.To(x.SpeciesGroupVersion);
+            this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+            this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+            this.Extension = Transform.To(x.Extension);
+            this.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
+        }
+
+        public CommonSpeciesGroupDefinitionType(global::EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICommonSpeciesGroupDefinitionType x)
+        {
+            this.SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
+            this.SpeciesGroupUserID = Transform.To<UserIDType>(x.SpeciesGroupUserID);
+            this.SpeciesGroupName = x.SpeciesGroupName;
+            this.SpeciesGroupInfo = Transform.To(x.SpeciesGroupInfo);
+            this.SpeciesGroupVersion = Transform.To(x.SpeciesGroupVersion);
+            this.StemTypeDefinition = Transform.To(x.StemTypeDefinition);
+            this.LoggingOrganisation = Transform.To(x.LoggingOrganisation);
+            this.Extension = Transform.To(x.Extension);
+            this.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
         }
 
 

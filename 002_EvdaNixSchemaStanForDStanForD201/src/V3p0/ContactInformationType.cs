@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class ContactInformationType : 
-        IContactInformationType,
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType,
         System.ComponentModel.INotifyPropertyChanged
     {
         private string firstNameField;
@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
         #region Implementation of IContactInformationType
 
-        IAddressType IContactInformationType.Address {
+        IAddressType EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType.Address {
             get => Address;
             set {
                 Address = value as AddressType;

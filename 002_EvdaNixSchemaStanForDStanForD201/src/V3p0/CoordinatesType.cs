@@ -29,8 +29,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         V2p1.IReceiverPositionType V2p1.ICoordinatesType.receiverPosition { get => Transform.To(receiverPosition); set => receiverPosition = Transform.To(value);}
 
-        ILatitudeType  ICoordinatesType.Latitude { get => Latitude; set => Latitude = value as LatitudeType;}
-        ILongitudeType ICoordinatesType.Longitude { get => Longitude; set => Longitude = value as LongitudeType;}
+        ILatitudeType  EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType.Latitude { get => Latitude; set => Latitude = value as LatitudeType;}
+        ILongitudeType EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType.Longitude { get => Longitude; set => Longitude = value as LongitudeType;}
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -7,7 +7,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterClassesType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class DiameterClassesType : object, EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassesType, System.ComponentModel.INotifyPropertyChanged {
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassType[] EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassesType.DiameterClass { get => DiameterClass; set => DiameterClass = value as DiameterClassType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassAdjustmentType EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassesType.DiameterClassAdjustment { get => DiameterClassAdjustment.To(); set => DiameterClassAdjustment = value.To(); }
+        EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassCategoryType EvdaNix.Schema.StanForD.StanForD2010.IDiameterClassesType.diameterClassCategory { get => diameterClassCategory.To(); set => diameterClassCategory = value.To(); }
+
         public static DiameterClassesType GetDefault() =>
             new DiameterClassesType()
             {

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ForwardedProduction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ForwardedProductionType  : Serializer<ForwardedProductionType>, IMessageDocumentType, ISerializeableMessageDocumentType, IForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class ForwardedProductionType  : Serializer<ForwardedProductionType>, IMessageDocumentType, ISerializeableMessageDocumentType, IForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private MessageHeaderType forwardedProductionHeaderField;
         
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 : Common.ForwardedProductionType.Deserialize(stream, version).To();
         }
 
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = (value as ExtensionType); }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = (value as ExtensionType); }
 
         IMessageHeaderType EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType.ForwardedProductionHeader { get => ForwardedProductionHeader; set => ForwardedProductionHeader = value as MessageHeaderType; }
         EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType[] EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType.Machine { get => Machine; set => Machine = (value as MachineForwardedProductionType[]); }

@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		Namespace = "urn:skogforsk:stanford2010",
 		IsNullable = false
 		)]
-    public class ForwardingDeliveryInstructionType : Serializer<ForwardingDeliveryInstructionType>, IForwardingDeliveryInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, INotifyPropertyChanged {
+    public class ForwardingDeliveryInstructionType : Serializer<ForwardingDeliveryInstructionType>, IForwardingDeliveryInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, INotifyPropertyChanged {
         
         private MessageHeaderType forwardingDeliveryInstructionHeaderField;
         
@@ -96,7 +96,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             set => this.messageType = Transform.To(value); 
         }
 
-        IExtensionType IHasExtension.Extension 
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension 
         {
             get => Extension;
             set => Extension = value as ExtensionType;

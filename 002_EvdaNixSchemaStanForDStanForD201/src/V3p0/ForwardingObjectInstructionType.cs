@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         EvdaNix.Schema.StanForD.StanForD2010.IForwardingObjectInstructionType,
         IMessageDocumentType,
         ISerializeableMessageDocumentType,
-        IHasExtension,
+        EvdaNix.Schema.StanForD.StanForD2010.IHasExtension,
         System.ComponentModel.INotifyPropertyChanged {
         
         [XmlAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
@@ -260,7 +260,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => messageType = Transform.To(value);
         }
 
-        IExtensionType IHasExtension.Extension {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
             get => Extension;
             set => Extension = value as ExtensionType;
         }

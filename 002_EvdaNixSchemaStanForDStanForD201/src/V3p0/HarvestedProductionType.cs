@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         IMessageDocumentType,
         ISerializeableMessageDocumentType,
         IHarvestedProductionType,
-        IHasExtension,
+        EvdaNix.Schema.StanForD.StanForD2010.IHasExtension,
         System.ComponentModel.INotifyPropertyChanged {
         
         [XmlAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
@@ -232,7 +232,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
         EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType[] IHarvestedProductionType.Machine { get => Machine; set => Machine = value as MachineHarvestedProductionType[]; }
 
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         public new static IEnumerable<HarvestedProductionType> Merge(IEnumerable<string> hprFiles) => V3p6.HarvestedProductionType.Merge(hprFiles).Select(x => x.ToV3p0());
 

@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [DesignerCategory("code")]
     [XmlType(Namespace="urn:skogforsk:stanford2010")]
     [XmlRoot("HarvestingQualityControl", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class HarvestingQualityControlType : Serializer<HarvestingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, IHarvestingQualityControlType, IHasExtension, INotifyPropertyChanged
+    public class HarvestingQualityControlType : Serializer<HarvestingQualityControlType>, IMessageDocumentType, ISerializeableMessageDocumentType, IHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, INotifyPropertyChanged
     {
 
         IMessageCategoryType IMessageDocumentType.messageType {
@@ -234,7 +234,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
           set => Machine = value as MachineHarvestingQualityControlType[];
         }
 
-        IExtensionType IHasExtension.Extension {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
           get => Extension;
           set => Extension = value as ExtensionType;
         }

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Serializable()]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class IndividualMachineWorkTimeType : MonitoringTimeType, V2p1.IIndividualMachineWorkTimeType, IHasExtension, IIndividualMachineWorkTimeType {
+    public class IndividualMachineWorkTimeType : MonitoringTimeType, V2p1.IIndividualMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IIndividualMachineWorkTimeType {
         
         private string monitoringSettingsKeyField;
         
@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private object itemField;
 
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get => this.Extension;
             set => this.Extension = value as ExtensionType;

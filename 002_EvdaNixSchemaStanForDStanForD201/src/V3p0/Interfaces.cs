@@ -35,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IClassifiedProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
+    public interface IClassifiedProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
         
         /// <remarks/>
         string ProductDescription {get;set;}
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IClassifiedProductDefinitionMachineForwardedProductionType : ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
+    public interface IClassifiedProductDefinitionMachineForwardedProductionType : ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
         
         /// <remarks/>
         string ProductDescription {get;set;}
@@ -83,7 +83,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IClassifiedProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, IHasSpeciesGroupUserID, IHasSpeciesGroupKey, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, IProductDefinitionMachineHarvestedProductionItemType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestedProductionItemType, IClassifiedProductDefinitionMachineBase, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType {
+    public interface IClassifiedProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, IHasSpeciesGroupUserID, IHasSpeciesGroupKey, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, IProductDefinitionMachineHarvestedProductionItemType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestedProductionItemType, IClassifiedProductDefinitionMachineBase, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType {
         
         /// <remarks/>
         string ProductDescription {get;set;}
@@ -105,7 +105,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IClassifiedProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
+    public interface IClassifiedProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
         
         /// <remarks/>
         string ProductDescription {get;set;}
@@ -127,7 +127,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IClassifiedProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineTotalHarvestedProductionType, IClassifiedProductDefinitionMachineBase, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
+    public interface IClassifiedProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineTotalHarvestedProductionType, IClassifiedProductDefinitionMachineBase, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
         
         /// <remarks/>
         string ProductDescription {get;set;}
@@ -149,7 +149,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IClassifiedProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IClassifiedProductDefinitionProductInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType {
+    public interface IClassifiedProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IClassifiedProductDefinitionProductInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, ICommonProductDefinitionType, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType {
         
         /// <remarks/>
         string ProductDescription {get;set;}
@@ -175,7 +175,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ICommonDeliveryDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, IHasExtension {
+    public interface ICommonDeliveryDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
     }
     
     /// <remarks/>
@@ -191,7 +191,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ICommonObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, V2p1.ICommonObjectDefinitionBase, V2p1.IHasObjectUserID, V2p1.IHasRealEstateIDObject, V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase {
+    public interface ICommonObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, V2p1.ICommonObjectDefinitionBase, V2p1.IHasObjectUserID, V2p1.IHasRealEstateIDObject, V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase {
     }
     
     /// <remarks/>
@@ -199,7 +199,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ICommonProductDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
+    public interface ICommonProductDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
     }
     
     /// <remarks/>
@@ -207,7 +207,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ICommonSpeciesGroupDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID {
+    public interface ICommonSpeciesGroupDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID {
         
         /// <remarks/>
         IInfoType SpeciesGroupInfo {get;set;}
@@ -220,7 +220,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
+    public interface IContactInformationType : EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType {
+    }
+    
+    /// <remarks/>
     public interface IControlValuesType : EvdaNix.Schema.StanForD.StanForD2010.IControlValuesType {
+    }
+    
+    /// <remarks/>
+    public interface ICoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType {
     }
     
     /// <remarks/>
@@ -228,7 +236,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IDeliveryDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs, IHasProductUserIDs {
+    public interface IDeliveryDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs, IHasProductUserIDs {
         
         /// <remarks/>
         string DeliveryDescription {get;set;}
@@ -244,7 +252,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IDeliveryDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType, ICommonDeliveryDefinitionType, StanForD2010.ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, IHasExtension {
+    public interface IDeliveryDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType, ICommonDeliveryDefinitionType, StanForD2010.ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, ICommonDeliveryDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
         
         /// <remarks/>
         string DeliveryDescription {get;set;}
@@ -270,6 +278,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
+    public interface IExtensionType : EvdaNix.Schema.StanForD.StanForD2010.IExtensionType {
+    }
+    
+    /// <remarks/>
     public interface IExternalDocumentType : EvdaNix.Schema.StanForD.StanForD2010.IExternalDocumentType, IMessageItemType {
         
         /// <remarks/>
@@ -277,7 +289,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType, IHasExtension {
+    public interface IForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
     }
     
     /// <remarks/>
@@ -285,7 +297,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IForwardingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IForwardingObjectInstructionType, IHasExtension {
+    public interface IForwardingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
         
         /// <remarks/>
         EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType ObjectDefinition {get;set;}
@@ -293,6 +305,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     
     /// <remarks/>
     public interface IHarvesterDataType : EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHarvesterDataType, IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
+    }
+    
+    /// <remarks/>
+    public interface IHasExtension : EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+        
+        /// <remarks/>
+        new IExtensionType Extension {get;set;}
     }
     
     /// <remarks/>
@@ -399,6 +418,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
+    public interface ILoggingOrganisationType : EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType {
+    }
+    
+    /// <remarks/>
     public interface IMachineBase {
         
         /// <remarks/>
@@ -406,21 +429,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasObjectDefinitionMachineType {
+    public interface IMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasObjectDefinitionMachineType {
         
         /// <remarks/>
         string BaseMachineManufacturerID {get;set;}
     }
     
     /// <remarks/>
-    public interface IMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, IHasObjectDefinitionMachineType, IHasDiameterSectionDefinitionMachineType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
+    public interface IMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, IHasObjectDefinitionMachineType, IHasDiameterSectionDefinitionMachineType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
         
         /// <remarks/>
         string BaseMachineManufacturerID {get;set;}
     }
     
     /// <remarks/>
-    public interface IMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestingQualityControlType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasSpeciesGroupDefinitionWithDetailsAndKeyType {
+    public interface IMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestingQualityControlType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasSpeciesGroupDefinitionWithDetailsAndKeyType {
         
         /// <remarks/>
         string BaseMachineManufacturerID {get;set;}
@@ -430,7 +453,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IMachineOperationalMonitoringType : EvdaNix.Schema.StanForD.StanForD2010.IMachineOperationalMonitoringType, V2p1.IMachineOperationalMonitoringType, StanForD2010.IHasObjectDefinitionMachineType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
+    public interface IMachineOperationalMonitoringType : EvdaNix.Schema.StanForD.StanForD2010.IMachineOperationalMonitoringType, V2p1.IMachineOperationalMonitoringType, StanForD2010.IHasObjectDefinitionMachineType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
     }
     
     /// <remarks/>
@@ -441,7 +464,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, IMachineTotalHarvestedProductionBase {
+    public interface IMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, IMachineTotalHarvestedProductionBase {
         
         /// <remarks/>
         string BaseMachineManufacturerID {get;set;}
@@ -454,14 +477,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IMachineType : EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
+    public interface IMachineType : EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
         
         /// <remarks/>
         string BaseMachineManufacturerID {get;set;}
     }
     
     /// <remarks/>
-    public interface IMachineWithHeadType : EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
+    public interface IMachineWithHeadType : EvdaNix.Schema.StanForD.StanForD2010.IMachineWithHeadType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase {
     }
     
     /// <remarks/>
@@ -472,6 +495,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
+    public interface IModificationDateType : EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType {
+    }
+    
+    /// <remarks/>
     public interface IObjectDefinitionForwardingObjectInstructionBase {
         
         /// <remarks/>
@@ -479,28 +506,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IObjectDefinitionForwardingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase, IObjectDefinitionForwardingObjectInstructionBase {
+    public interface IObjectDefinitionForwardingObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase, IObjectDefinitionForwardingObjectInstructionBase {
         
         /// <remarks/>
         IUserIDType[] LocationUserID {get;set;}
     }
     
     /// <remarks/>
-    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionType, ICommonObjectDefinitionBase {
+    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionType, ICommonObjectDefinitionBase {
     }
     
     /// <remarks/>
-    public interface IObjectDefinitionObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionObjectInstructionType, IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, V2p1.IObjectDefinitionObjectInstructionType {
-        
-        /// <remarks/>
-        IUserIDType[] DiameterSectionUserID {get;set;}
-        
-        /// <remarks/>
-        IUserIDType[] ProductUserID {get;set;}
+    public interface IObjectDefinitionObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionObjectInstructionType, IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, V2p1.IObjectDefinitionObjectInstructionType {
     }
     
     /// <remarks/>
-    public interface IObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase {
+    public interface IObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType, ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, ICommonObjectDefinitionBase {
     }
     
     /// <remarks/>
@@ -511,7 +532,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectInstructionType, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase, IObjectInstructionBase {
+    public interface IObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase, IObjectInstructionBase {
         
         /// <remarks/>
         IObjectDefinitionObjectInstructionType ObjectDefinition {get;set;}
@@ -541,11 +562,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IProductDefinitionWithCommonDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
+    public interface IProductDefinitionWithCommonDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
     }
     
     /// <remarks/>
-    public interface IProductDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
+    public interface IProductDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, StanForD2010.IHasProductInfo, StanForD2010.IHasProductVersion, IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, ICommonProductDefinitionBase {
     }
     
     /// <remarks/>
@@ -568,7 +589,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ISpeciesGroupDefinitionForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
+    public interface ISpeciesGroupDefinitionForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
         
         /// <remarks/>
         IInfoType SpeciesGroupInfo {get;set;}
@@ -578,14 +599,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ISpeciesGroupDefinitionOperationalMonitoringType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, ISpeciesGroupDefinitionOperationalMonitoringBase, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
+    public interface ISpeciesGroupDefinitionOperationalMonitoringType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, ISpeciesGroupDefinitionOperationalMonitoringBase, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
         
         /// <remarks/>
         IStemCodeType[] StemCode {get;set;}
     }
     
     /// <remarks/>
-    public interface ISpeciesGroupDefinitionSpeciesGroupInstructionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionWithDetailsBase, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID {
+    public interface ISpeciesGroupDefinitionSpeciesGroupInstructionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, ISpeciesGroupDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionWithDetailsBase, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID {
         
         /// <remarks/>
         IBarkFunctionType BarkFunction {get;set;}
@@ -601,7 +622,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ISpeciesGroupDefinitionWithDetailsAndKeyType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType, ISpeciesGroupDefinitionWithDetailsType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
+    public interface ISpeciesGroupDefinitionWithDetailsAndKeyType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType, ISpeciesGroupDefinitionWithDetailsType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
         
         /// <remarks/>
         IBarkFunctionType BarkFunction {get;set;}
@@ -623,7 +644,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface ISpeciesGroupDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, V2p1.ISpeciesGroupDefinitionWithDetailsBase {
+    public interface ISpeciesGroupDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, V2p1.ISpeciesGroupDefinitionWithDetailsBase {
         
         /// <remarks/>
         IStemCodeType[] StemCode {get;set;}
@@ -638,7 +659,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType, IStemType, StanForD2010.V2p1.IStemType, StanForD2010.IStemType, IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase {
+    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType, IStemType, StanForD2010.V2p1.IStemType, StanForD2010.IStemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase {
         
         /// <remarks/>
         string StemCode {get;set;}
@@ -654,7 +675,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IStemHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType, IStemType, StanForD2010.V2p1.IStemType, StanForD2010.IStemType, IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase {
+    public interface IStemHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType, IStemType, StanForD2010.V2p1.IStemType, StanForD2010.IStemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase {
         
         /// <remarks/>
         string StemCode {get;set;}
@@ -670,17 +691,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     }
     
     /// <remarks/>
-    public interface IStemType : EvdaNix.Schema.StanForD.StanForD2010.IStemType, StanForD2010.V2p1.IStemType, IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase {
+    public interface IStemType : EvdaNix.Schema.StanForD.StanForD2010.IStemType, StanForD2010.V2p1.IStemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase {
     }
     
     /// <remarks/>
-    public interface IUnclassifiedProductDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IUnclassifiedProductDefinitionMachineType {
-        
-        /// <remarks/>
-        IInfoType ProductInfo {get;set;}
-        
-        /// <remarks/>
-        IVersionType ProductVersion {get;set;}
+    public interface IUnclassifiedProductDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IUnclassifiedProductDefinitionMachineType, IHasProductInfo, IHasProductVersion {
     }
     
     /// <remarks/>

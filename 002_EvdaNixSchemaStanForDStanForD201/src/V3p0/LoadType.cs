@@ -27,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private ExtensionType extensionField;
         
-        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get { return this.Extension; }
             set { this.Extension = value as ExtensionType; }

@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         private ModificationDateType modificationDateField;
 
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType.ModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType.ModificationDate
         {
             get {
                 return this.ModificationDate;

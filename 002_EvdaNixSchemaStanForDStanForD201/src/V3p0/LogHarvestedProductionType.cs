@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LogHarvestedProductionType : LogType, V2p1.ILogHarvestedProductionType, ILogHarvestedProductionType, ILogType, IHasExtension {
+    public partial class LogHarvestedProductionType : LogType, V2p1.ILogHarvestedProductionType, ILogHarvestedProductionType, ILogType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
         
         private LogMeasurementType logMeasurementField;
 

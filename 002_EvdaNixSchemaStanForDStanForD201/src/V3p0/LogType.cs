@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LogHarvestingQualityControlType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LogHarvestedProductionType))]
-    public class LogType : ILogType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class LogType : ILogType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private string logKeyField;
         
@@ -41,7 +41,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
         IDiameterSectionProductionType[] ILogType.DiameterSectionProduction { get => DiameterSectionProduction; set => DiameterSectionProduction = value as DiameterSectionProductionType[]; }
 
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
         public string LogKey {

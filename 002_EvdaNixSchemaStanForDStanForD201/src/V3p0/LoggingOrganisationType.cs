@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private string teamField;
 
-        IContactInformationType ILoggingOrganisationType.ContactInformation { get => ContactInformation; set => ContactInformation = value as ContactInformationType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType.ContactInformation { get => ContactInformation; set => ContactInformation = value as ContactInformationType; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ContactInformationType ContactInformation {

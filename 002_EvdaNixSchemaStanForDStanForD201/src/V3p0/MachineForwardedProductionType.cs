@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineForwardedProductionType : MachineType, IMachineForwardedProductionType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType
+    public class MachineForwardedProductionType : MachineType, IMachineForwardedProductionType, IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, IMachineBase, IHasObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType
     {
 
         private SpeciesGroupDefinitionForwardedProductionType[] speciesGroupDefinitionField;

@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
-        OneOf<V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items { get => Items.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(); set => value.To<OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.Value); }
+        OneOf<V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items { get => Items.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(); set => value.To<OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.Value); }
 
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1 { get => Items1.As<IShortDownTimeType>(); set => Items1 = value as ShortDownTimeType[]; }
 
@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         public MachineOperationalMonitoringType() {
         }
 
-        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, IModificationDateType modificationDate) : base(x) {
+        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) : base(x) {
             if (x.IsDefault()) return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             ObjectDefinition = Transform.To(x.ObjectDefinition, modificationDate);
@@ -510,7 +510,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MonitoringTimeType : V2p1.IMonitoringTimeType, IMonitoringTimeType, IHasExtension, V2p1.IHasOperatorKey, IHasOperatorKey, V2p1.IHasObjectKey, IHasObjectKey, V2p1.IHasSubObjectKey, IHasSubObjectKey, System.ComponentModel.INotifyPropertyChanged {
+    public class MonitoringTimeType : V2p1.IMonitoringTimeType, IMonitoringTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, V2p1.IHasOperatorKey, IHasOperatorKey, V2p1.IHasObjectKey, IHasObjectKey, V2p1.IHasSubObjectKey, IHasSubObjectKey, System.ComponentModel.INotifyPropertyChanged {
         
         private string operatorKeyField;
         
@@ -524,7 +524,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private ExtensionType extensionField;
 
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         public MonitoringTimeType() { }
 

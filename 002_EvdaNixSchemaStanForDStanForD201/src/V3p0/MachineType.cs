@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     IMachineType,
     EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType,
     EvdaNix.Schema.StanForD.StanForD2010.IMachineType,
-    IHasExtension,
+    EvdaNix.Schema.StanForD.StanForD2010.IHasExtension,
     IHasMachineUserID,
     EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID,
     IMachineBase,
@@ -50,12 +50,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
       get => MachineBaseModel;
       set => MachineBaseModel = value as MachineBaseModelType;
     }
-    IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.IMachineType.MachineOwner
+    EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.IMachineType.MachineOwner
     {
       get => MachineOwner;
       set => MachineOwner = value as ContactInformationType;
     }
-    IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.IMachineType.LoggingContractor
+    EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType EvdaNix.Schema.StanForD.StanForD2010.IMachineType.LoggingContractor
     {
       get => LoggingContractor;
       set => LoggingContractor = value as ContactInformationType;
@@ -65,7 +65,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
       get => OperatorDefinition;
       set => OperatorDefinition = value as OperatorDefinitionType[];
     }
-    IExtensionType IHasExtension.Extension
+    EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
     {
       get => Extension;
       set => Extension = value as ExtensionType;

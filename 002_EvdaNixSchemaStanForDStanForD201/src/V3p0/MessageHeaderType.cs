@@ -21,12 +21,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     private string countryCodeField;
     private CoordinatesType creationCoordinatesField;
 
-    IModificationDateType IMessageHeaderType.ModificationDate
+    EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IMessageHeaderType.ModificationDate
     {
       get => ModificationDate;
       set => ModificationDate = value as ModificationDateType;
     }
-    ICoordinatesType IMessageHeaderType.CreationCoordinates
+    EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IMessageHeaderType.CreationCoordinates
     {
       get => CreationCoordinates;
       set => CreationCoordinates = value as CoordinatesType;

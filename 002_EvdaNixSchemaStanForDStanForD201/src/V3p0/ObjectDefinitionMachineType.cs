@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionMachineType,
     EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType,
     EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType,
-    IHasExtension,
+    EvdaNix.Schema.StanForD.StanForD2010.IHasExtension,
     IHasObjectUserID,
     IHasRealEstateIDObject,
     IHasObjectKey,

@@ -8,10 +8,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class ObjectDefinitionObjectInstructionType : ObjectDefinitionType, IObjectDefinitionObjectInstructionType {
-        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType[] IObjectDefinitionObjectInstructionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType[]; }
-        EvdaNix.Schema.StanForD.StanForD2010.IUserIDType[] IObjectDefinitionObjectInstructionType.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType[]; }
-
-
         
         private UserIDType[] productUserIDField;
         
@@ -29,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => DiameterSectionUserID = value as UserIDType[];
         }
 
-        IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate
         {
             get => ObjectModificationDate;
             set => ObjectModificationDate = value as ModificationDateType;
@@ -53,13 +49,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => LoggingForm = value as LoggingFormType;
         }
 
-        ILoggingOrganisationType StanForD2010.ICommonObjectDefinitionType.LoggingOrganisation
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType StanForD2010.ICommonObjectDefinitionType.LoggingOrganisation
         { 
             get => LoggingOrganisation;
             set => LoggingOrganisation = value as LoggingOrganisationType;
         }
 
-        IContactInformationType StanForD2010.ICommonObjectDefinitionType.ForestOwner
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType StanForD2010.ICommonObjectDefinitionType.ForestOwner
         { 
             get => ForestOwner;
             set => ForestOwner = value as ContactInformationType;
@@ -71,7 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => ContractNumber = value as ContractNumberType;
         }
 
-        IContactInformationType StanForD2010.ICommonObjectDefinitionType.AuditingOrganisation
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType StanForD2010.ICommonObjectDefinitionType.AuditingOrganisation
         { 
             get => AuditingOrganisation;
             set => AuditingOrganisation = value as ContactInformationType;
@@ -89,7 +85,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => RealEstateIDObject = value as RealEstateIDObjectType;
         }
 
-        IExtensionType StanForD2010.IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType StanForD2010.IHasExtension.Extension
         {
             get => Extension;
             set => Extension = value as ExtensionType;

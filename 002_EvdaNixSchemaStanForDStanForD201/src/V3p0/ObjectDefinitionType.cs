@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     IObjectDefinitionType,
     ICommonObjectDefinitionType,
     EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType,
-    IHasExtension,
+    EvdaNix.Schema.StanForD.StanForD2010.IHasExtension,
     IHasObjectUserID,
     IHasRealEstateIDObject,
     EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase,

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         EvdaNix.Schema.StanForD.StanForD2010.IObjectInstructionType,
         IMessageDocumentType,
         ISerializeableMessageDocumentType,
-        IHasExtension,
+        EvdaNix.Schema.StanForD.StanForD2010.IHasExtension,
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase,
         IObjectInstructionBase,
         System.ComponentModel.INotifyPropertyChanged {
@@ -250,7 +250,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
         IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(messageType); set => messageType = Transform.To(value); }
 
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         IDiameterSectionDefinitionObjectInstructionType[] V2p1.IObjectInstructionBase.DiameterSectionDefinition { 
             get => DiameterSectionDefinition;

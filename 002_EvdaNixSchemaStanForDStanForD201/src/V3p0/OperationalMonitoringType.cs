@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		Namespace = "urn:skogforsk:stanford2010",
 		IsNullable = false
 		)]
-    public class OperationalMonitoringType : Serializer<OperationalMonitoringType>, IMessageDocumentType, ISerializeableMessageDocumentType, IOperationalMonitoringType, IHasExtension, INotifyPropertyChanged
+    public class OperationalMonitoringType : Serializer<OperationalMonitoringType>, IMessageDocumentType, ISerializeableMessageDocumentType, IOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, INotifyPropertyChanged
     {
         
         private MessageHeaderType operationalMonitoringHeaderField;
@@ -79,7 +79,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             set => Machine = value as MachineOperationalMonitoringType[];
         }
 
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get => Extension;
             set => Extension = value as ExtensionType;

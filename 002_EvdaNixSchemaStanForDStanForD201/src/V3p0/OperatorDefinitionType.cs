@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         OperatorUserID = value as UserIDType;
       }
     }
-    IContactInformationType IOperatorDefinitionType.ContactInformation
+    EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType IOperatorDefinitionType.ContactInformation
     {
       get => ContactInformation;
       set

@@ -19,12 +19,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         
         private CoordinatesType operatorLogOutCoordinatesField;
         
-        ICoordinatesType IOperatorLoginTimeType.OperatorLogInCoordinates {
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IOperatorLoginTimeType.OperatorLogInCoordinates {
             get => this.OperatorLogInCoordinates;
             set => this.OperatorLogInCoordinates = value as CoordinatesType;
         }
 
-        ICoordinatesType IOperatorLoginTimeType.OperatorLogOutCoordinates {
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IOperatorLoginTimeType.OperatorLogOutCoordinates {
             get => this.OperatorLogOutCoordinates;
             set => this.OperatorLogOutCoordinates = value as CoordinatesType;
         }

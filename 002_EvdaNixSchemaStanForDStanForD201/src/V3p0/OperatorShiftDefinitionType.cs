@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class OperatorShiftDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IOperatorShiftDefinitionType, IOperatorShiftDefinitionType, IHasExtension, IHasShiftKey, IHasOperatorKey, IHasObjectKey, IHasSubObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasShiftKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSubObjectKey, System.ComponentModel.INotifyPropertyChanged {
+    public class OperatorShiftDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IOperatorShiftDefinitionType, IOperatorShiftDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasShiftKey, IHasOperatorKey, IHasObjectKey, IHasSubObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasShiftKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSubObjectKey, System.ComponentModel.INotifyPropertyChanged {
         
         private string shifKeyField;
         
@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             set => this.ShiftCategory = Transform.To(value);
         }
 
-        IExtensionType IHasExtension.Extension {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
             get => this.Extension;
             set => this.Extension = value as ExtensionType;
         }

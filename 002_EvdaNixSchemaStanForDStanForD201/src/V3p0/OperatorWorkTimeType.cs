@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class OperatorWorkTimeType : MonitoringTimeType, V2p1.IOperatorWorkTimeType, V2p1.IMonitoringTimeType, IMonitoringTimeType, IHasExtension, V2p1.IHasOperatorKey, IHasOperatorKey, V2p1.IHasObjectKey, IHasObjectKey, V2p1.IHasSubObjectKey, IHasSubObjectKey, IOperatorWorkTimeType {
+    public class OperatorWorkTimeType : MonitoringTimeType, V2p1.IOperatorWorkTimeType, V2p1.IMonitoringTimeType, IMonitoringTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, V2p1.IHasOperatorKey, IHasOperatorKey, V2p1.IHasObjectKey, IHasObjectKey, V2p1.IHasSubObjectKey, IHasSubObjectKey, IOperatorWorkTimeType {
         
         private string shifKeyField;
 
@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             set => this.OperatorWorkTimeCategory = Transform.To(value);
         }
 
-        IExtensionType IHasExtension.Extension {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
             get => this.Extension;
             set => this.Extension = value as ExtensionType;
         }

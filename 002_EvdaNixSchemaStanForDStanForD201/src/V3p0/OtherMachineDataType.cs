@@ -23,8 +23,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         private object[] itemsField;
 
         OneOf<EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType, EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType>[] IOtherMachineDataType.Items {
-            get => StanForD2010.Transform.AsOneOf<IForwarderDataType, IHarvesterDataType>(this.Items);
-            set => this.Items = Transform.To<OneOf<IForwarderDataType, IHarvesterDataType>, object>(value, x => x.Value);
+            get => StanForD2010.Transform.AsOneOf<EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType, EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType>(this.Items);
+            set => this.Items = StanForD2010.Transform.To<OneOf<EvdaNix.Schema.StanForD.StanForD2010.IForwarderDataType, EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType>, object>(value, x => x.Value);
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="nonNegativeInteger")]

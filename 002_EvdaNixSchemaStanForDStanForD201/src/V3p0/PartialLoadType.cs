@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType.LoadingCoordinates
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IPartialLoadType.LoadingCoordinates
         {
             get
             {

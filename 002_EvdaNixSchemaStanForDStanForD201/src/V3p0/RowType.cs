@@ -24,8 +24,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         private string rowOrderField;
 
         #region IRowType
-        IModificationDateType IRowType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
-        ICoordinatesType IRowType.Coordinates { get => Coordinates; set => Coordinates = value as CoordinatesType; }
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IRowType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IRowType.Coordinates { get => Coordinates; set => Coordinates = value as CoordinatesType; }
         IColumnDataType[] IRowType.ColumnData { get => ColumnData; set => ColumnData = value as ColumnDataType[]; }
         #endregion
         /// <remarks/>

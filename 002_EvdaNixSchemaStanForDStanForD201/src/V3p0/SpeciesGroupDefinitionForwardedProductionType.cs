@@ -5,14 +5,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class SpeciesGroupDefinitionForwardedProductionType : CommonSpeciesGroupDefinitionType, ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey
+    public class SpeciesGroupDefinitionForwardedProductionType : CommonSpeciesGroupDefinitionType, ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupVersion, IHasSpeciesGroupKey, ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, ICommonSpeciesGroupDefinitionBase, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey
     {
         IInfoType ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
         IVersionType ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
 
         private string speciesGroupKeyField;
 
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get {
                 return this.Extension;
@@ -22,7 +22,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
+        EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
         {
             get {
                 return this.LoggingOrganisation;
@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             }
         }
 
-        IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
+        EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
         {
             get {
                 return this.SpeciesGroupModificationDate;

@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("SpeciesGroupInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
-    public class SpeciesGroupInstructionType : Serializer<SpeciesGroupInstructionType>, ISpeciesGroupInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class SpeciesGroupInstructionType : Serializer<SpeciesGroupInstructionType>, ISpeciesGroupInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private MessageHeaderType speciesGroupInstructionHeaderField;
         
@@ -83,7 +83,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 			set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionSpeciesGroupInstructionType[];
 		}
 
-		IExtensionType IHasExtension.Extension {
+		EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
 			get => Extension;
 			set => Extension = value as ExtensionType;
 		}

@@ -540,7 +540,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             set => LoggingForm = value as LoggingFormType;
         }
 
-        IExtensionType IHasExtension.Extension {
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
             get => Extension;
             set => Extension = value as ExtensionType;
         }

@@ -62,12 +62,12 @@ get => this.TransmissionInfo;
             set => this.TransmissionInfo = value as TransmissionInfoType[];
         }
 
-        IContactInformationType IStanForD2010EnvelopeHeaderType.BusinessSender { 
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType IStanForD2010EnvelopeHeaderType.BusinessSender { 
 get => this.BusinessSender; 
             set => this.BusinessSender = value as ContactInformationType;
         }
 
-        IContactInformationType IStanForD2010EnvelopeHeaderType.BusinessReceiver { 
+        EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType IStanForD2010EnvelopeHeaderType.BusinessReceiver { 
 get => this.BusinessReceiver; 
             set => this.BusinessReceiver = value as ContactInformationType;
         }

@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("StanForD2010Envelope", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
-    public class StanForD2010EnvelopeType : Serializer<StanForD2010EnvelopeType>, IMessageDocumentType, ISerializeableMessageDocumentType, IStanForD2010EnvelopeType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class StanForD2010EnvelopeType : Serializer<StanForD2010EnvelopeType>, IMessageDocumentType, ISerializeableMessageDocumentType, IStanForD2010EnvelopeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private StanForD2010EnvelopeHeaderType stanForD2010EnvelopeHeaderField;
         
@@ -68,7 +68,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 			set => StanForD2010Message = value as StanForD2010MessageType[];
 		}
 
-		IExtensionType IHasExtension.Extension {
+		EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension {
 			get => Extension;
 			set => Extension = value as ExtensionType;
 		}

@@ -18,6 +18,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         public StanForD2010MessageType() {
         }
         
+        public StanForD2010MessageType(IMessageDocumentType message, string documentName = null) {
+            this.messageCategory = Transform.To(message.messageType);
+            this.MessageDocument = new MessageType() {
+                DocumentName = documentName,
+                Item = new EmbeddedType() {
+                    Value = ((ISerializeableMessageDocumentType)message).SerializeToString(false)
+                }
+            };
+        }
+        
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MessageType MessageDocument {

@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StemHarvestingQualityControlType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StemHarvestedProductionType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemType : IStemType, StanForD2010.V2p1.IStemType, StanForD2010.IStemType, IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase, System.ComponentModel.INotifyPropertyChanged {
+    public class StemType : IStemType, StanForD2010.V2p1.IStemType, StanForD2010.IStemType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, IHasObjectKey, IHasSubObjectKey, IHasSpeciesGroupKey, IHasOperatorKey, StanForD2010.V2p1.IStemBase, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey, StanForD2010.V2p1.IHasSpeciesGroupKey, StanForD2010.V2p1.IHasOperatorKey, IStemBase, System.ComponentModel.INotifyPropertyChanged {
         
         private string stemKeyField;
         
@@ -61,7 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             }
         }
 
-        ICoordinatesType[] StanForD2010.IStemType.StemCoordinates
+        EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType[] StanForD2010.IStemType.StemCoordinates
         {
             get
             {
@@ -73,7 +73,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             }
         }
         
-        IExtensionType IHasExtension.Extension
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension
         {
             get
             {

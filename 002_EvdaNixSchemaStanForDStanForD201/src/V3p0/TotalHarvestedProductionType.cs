@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("TotalHarvestedProduction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class TotalHarvestedProductionType : Serializer<TotalHarvestedProductionType>, IMessageDocumentType, ISerializeableMessageDocumentType, ITotalHarvestedProductionType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class TotalHarvestedProductionType : Serializer<TotalHarvestedProductionType>, IMessageDocumentType, ISerializeableMessageDocumentType, ITotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, System.ComponentModel.INotifyPropertyChanged {
         
         private MessageHeaderType totalHarvestedProductionHeaderField;
         
@@ -61,7 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         IMessageHeaderType ITotalHarvestedProductionType.TotalHarvestedProductionHeader { get => TotalHarvestedProductionHeader; set => TotalHarvestedProductionHeader = (value as MessageHeaderType); }
         EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType[] ITotalHarvestedProductionType.Machine { get => Machine; set => Machine = (value as MachineTotalHarvestedProductionType[]); }
-        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = (value as ExtensionType); }
+        EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = (value as ExtensionType); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]

@@ -363,7 +363,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// receives modificationDate. Every other path ignores it, and an unrecognised edition
 		/// gives null.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this StanForD2010.IMachineHarvestedProductionType x, IModificationDateType modificationDate)
+		public static MachineHarvestedProductionType To(this StanForD2010.IMachineHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
 		{
 			var v4p0 = x as StanForD2010.V4p0.IMachineHarvestedProductionType;
 
@@ -410,7 +410,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// The only machine mapping that forwards the header's modification date to the object
 		/// definitions. 2.1 has no BaseMachineManufacturerID, so that field is left unset.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this StanForD2010.V2p1.IMachineHarvestedProductionType x, IModificationDateType modificationDate)
+		public static MachineHarvestedProductionType To(this StanForD2010.V2p1.IMachineHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
 			=>
 				!StanForD2010.Transform.IsDefault(x)
 				? new MachineHarvestedProductionType
@@ -565,7 +565,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// The same modificationDate is applied to every machine in the array. Only 2.1 elements
 		/// make use of it.
 		/// </summary>
-		public static MachineHarvestedProductionType[] To(this StanForD2010.IMachineHarvestedProductionType[] xs, IModificationDateType modificationDate)
+		public static MachineHarvestedProductionType[] To(this StanForD2010.IMachineHarvestedProductionType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
 			=> StanForD2010.Transform.To(xs, x => To(x, modificationDate));
 
 		/// <summary>

@@ -144,7 +144,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 	    /// modificationDate is used only on the Fom path. Fam3 and same-version sources are
 	    /// converted without it.
 	    /// </summary>
-	    public static ControlValuesType To(this Inh.IControlValuesType x, IModificationDateType modificationDate = null)
+	    public static ControlValuesType To(this Inh.IControlValuesType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null)
 	    {
 	        // Order matters: Fam3 is tested before this version's own interface, and both before
 	        // Fom. An object implementing more than one takes the first match.
@@ -160,7 +160,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// Fom object definitions need the document's modification date, so it is passed down to
 		/// ObjectDefinition.
 		/// </summary>
-		public static ControlValuesType To(this Fom.IControlValuesType x, IModificationDateType modificationDate) =>
+		public static ControlValuesType To(this Fom.IControlValuesType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
 			x.IsDefault()
 				? null
 				: new ControlValuesType()
@@ -511,7 +511,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// several interfaces takes the first match. modificationDate is used only by the Fom
         /// mapping.
         /// </summary>
-        public static MachineHarvestingQualityControlType To(this Inh.IMachineHarvestingQualityControlType x, IModificationDateType modificationDate) 
+        public static MachineHarvestingQualityControlType To(this Inh.IMachineHarvestingQualityControlType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) 
 	    {
 	        switch (x)
 	        {
@@ -527,7 +527,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// Species groups come from GetSpeciesGroupDefinition() instead of a property. Items
         /// receive the modification date. This mapping leaves BaseMachineManufacturerID unset.
         /// </summary>
-        public static MachineHarvestingQualityControlType To(this Fom.IMachineHarvestingQualityControlType x, IModificationDateType modificationDate) =>
+        public static MachineHarvestingQualityControlType To(this Fom.IMachineHarvestingQualityControlType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
             x.IsDefault()
                 ? null
                 : new MachineHarvestingQualityControlType()

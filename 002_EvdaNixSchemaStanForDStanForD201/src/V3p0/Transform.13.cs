@@ -313,7 +313,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// fallback code.
         /// </summary>
         public static DisturbanceCodeType To(this IDisturbanceTypeDisturbanceStandardCode x) =>
-            x.Value.To(DisturbanceCodeType.Miscellaneousother);
+            EnumHelper.To(x.Value, DisturbanceCodeType.Miscellaneousother);
 
         /// <summary>
         /// V4p0 comes first. Null and unknown implementations give null.
@@ -421,7 +421,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// </summary>
         public static MachineOperationalMonitoringType To(
             this StanForD2010.IMachineOperationalMonitoringType x,
-            IModificationDateType modificationDate
+            EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate
         ) =>
             IsDefault(x)
                 ? null
@@ -441,7 +441,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// </summary>
         public static MachineOperationalMonitoringType[] To(
             this StanForD2010.IMachineOperationalMonitoringType[] xs,
-            IModificationDateType modificationDate = null
+            EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null
         ) => xs.To(x => x.To(modificationDate));
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         public static MaintenanceCodeType To(
             this IMaintenanceTypeMaintenanceStandardCode x
         ) =>
-            x.Value.TryParse(out MaintenanceCodeType y)
+            EnumHelper.TryParse(x.Value, out MaintenanceCodeType y)
                 ? y
                 : MaintenanceCodeType.Miscellaneousother;
 

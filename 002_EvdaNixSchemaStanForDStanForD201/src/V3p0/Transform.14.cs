@@ -52,13 +52,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 y => y.To());
 
         public static object To(
-            this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x) =>
+            this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x) =>
             x.Match<object>(
                 y => y.To(),
                 y => y.To());
 
-        public static object[] To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs) =>
-            xs.To<OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.To());
+        public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs) =>
+            xs.To<OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.To());
 
         public static object To(
             this OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> x) =>

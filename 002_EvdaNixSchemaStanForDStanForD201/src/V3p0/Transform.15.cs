@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// Match runs the lambda for whichever of the three cases the OneOf holds, so the result's
         /// runtime type is the matching enum.
         /// </summary>
-        public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x) => x.Match<object>(
+        public static object To(this OneOf<StanForD2010.V4p0.ILoaderLinkageRepairReasonTypeElectricalCode, StanForD2010.V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode, StanForD2010.V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x) => x.Match<object>(
             y => y.To(),
             y => y.To(),
             y => y.To()

@@ -331,7 +331,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// one. modificationDate is used only on the V2p1 path; the other versions ignore it. Null
 		/// or any other implementation gives the default.
 		/// </summary>
-		public static MachineTotalHarvestedProductionType To(this Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType x, IModificationDateType modificationDate)
+		public static MachineTotalHarvestedProductionType To(this Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
 		{
 			switch (x)
 			{
@@ -348,7 +348,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// This is the only overload that receives modificationDate, and it reaches only
 		/// ObjectDefinition.
 		/// </summary>
-		public static MachineTotalHarvestedProductionType To(this Schema.StanForD.StanForD2010.V2p1.IMachineTotalHarvestedProductionType x, IModificationDateType modificationDate) =>
+		public static MachineTotalHarvestedProductionType To(this Schema.StanForD.StanForD2010.V2p1.IMachineTotalHarvestedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
 			x.IsDefault() ? default(MachineTotalHarvestedProductionType) : new MachineTotalHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
@@ -542,7 +542,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// The same modificationDate is passed for every element, but only V2p1 elements make use
 		/// of it.
 		/// </summary>
-		public static MachineTotalHarvestedProductionType[] To(this Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType[] xs, IModificationDateType modificationDate) =>
+		public static MachineTotalHarvestedProductionType[] To(this Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
 			xs.To(x => x.To(modificationDate));
 		#endregion
 

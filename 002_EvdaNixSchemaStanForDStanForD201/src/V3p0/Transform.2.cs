@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// <summary>
         /// An empty extension gives null, so no ExtensionType wrapper is written for it.
         /// </summary>
-        public static ExtensionType To(this IExtensionType x)
+        public static ExtensionType To(this EvdaNix.Schema.StanForD.StanForD2010.IExtensionType x)
             => StanForD2010.Transform.IsDefault(x) ? null : new ExtensionType
             {
                 Any = x.Any
@@ -187,7 +187,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 agencySpecified = x.agencySpecified
             };
 
-        public static LoggingOrganisationType To(this ILoggingOrganisationType x)
+        public static LoggingOrganisationType To(this EvdaNix.Schema.StanForD.StanForD2010.ILoggingOrganisationType x)
             => StanForD2010.Transform.IsDefault(x) ? null : new LoggingOrganisationType
             {
                 ContactInformation = x.ContactInformation.To(),
@@ -297,7 +297,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// <summary>
         /// Empty input gives null.
         /// </summary>
-        public static ModificationDateType To(this IModificationDateType x)
+        public static ModificationDateType To(this EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType x)
             => StanForD2010.Transform.IsDefault(x) ? null : new ModificationDateType
             {
                 modificationAuthor = x.modificationAuthor,
@@ -310,7 +310,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// ObjectModificationDate from the object itself. Any other implementation, or null, gives
         /// null.
         /// </summary>
-        public static ObjectDefinitionMachineType To(this StanForD2010.IObjectDefinitionMachineType x, IModificationDateType modificationDate)
+        public static ObjectDefinitionMachineType To(this StanForD2010.IObjectDefinitionMachineType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
             => x is V4p0.IObjectDefinitionMachineType v4p0 ? v4p0.To() :
                x is IObjectDefinitionMachineType v3p0 ? v3p0.To() :
                x is V2p1.IObjectDefinitionMachineType v2p1 ? v2p1.To(modificationDate) :
@@ -320,7 +320,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// V2p1 objects have no modification date of their own, so ObjectModificationDate is built
         /// from the date the caller passes in.
         /// </summary>
-        public static ObjectDefinitionMachineType To(this V2p1.IObjectDefinitionMachineType x, IModificationDateType modificationDate)
+        public static ObjectDefinitionMachineType To(this V2p1.IObjectDefinitionMachineType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
             => StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionMachineType
             {
                 ObjectUserID = x.ObjectUserID.To(),
@@ -404,7 +404,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// The same modificationDate goes to every element. It defaults to null and only affects
         /// V2p1 elements.
         /// </summary>
-        public static ObjectDefinitionMachineType[] To(this StanForD2010.IObjectDefinitionMachineType[] xs, IModificationDateType modificationDate = null) 
+        public static ObjectDefinitionMachineType[] To(this StanForD2010.IObjectDefinitionMachineType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null) 
             => StanForD2010.Transform.To(xs, x => x.To(modificationDate));
 
         /// <summary>

@@ -374,7 +374,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// implements more than one of these interfaces, moving a check changes which overload
         /// handles it.
         /// </summary>
-        public static MachineForwardedProductionType To(this global::EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType x, IModificationDateType modificationDate)
+        public static MachineForwardedProductionType To(this global::EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
         {
             var x4p0 = x as V4p0.IMachineForwardedProductionType;
             if (x4p0 != null) return To(x4p0);
@@ -396,7 +396,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             return null;
         }
 
-        public static MachineForwardedProductionType To(this V2p1.IMachineForwardedProductionType x, IModificationDateType modificationDate)
+        public static MachineForwardedProductionType To(this V2p1.IMachineForwardedProductionType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
         {
             return IsDefault(x) ? null : new MachineForwardedProductionType()
             {
@@ -556,7 +556,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// The same modificationDate is applied to every element. It only has an effect on elements
         /// that are V2p1.
         /// </summary>
-        public static MachineForwardedProductionType[] To(this global::EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType[] xs, IModificationDateType modificationDate)
+        public static MachineForwardedProductionType[] To(this global::EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
             => global::EvdaNix.Schema.StanForD.StanForD2010.Transform.To<global::EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType, MachineForwardedProductionType>(xs, x => To(x, modificationDate));
 
         /// <summary>

@@ -375,7 +375,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             else
                 return null;
         }
-        public static CoordinatesType[] To(this ICoordinatesType[] xs)
+        public static CoordinatesType[] To(this EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType[] xs)
         {
             return xs.To(x => x.To());
         }
@@ -384,7 +384,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// When required is true, empty input gives an empty instance instead of null, so callers
         /// that need the element always get an object.
         /// </summary>
-        public static ContactInformationType To(this IContactInformationType x, bool required = false)
+        public static ContactInformationType To(this EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType x, bool required = false)
         {
             if (!IsDefault(x))
                 return new ContactInformationType()
@@ -401,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             else
                 return (required ? new ContactInformationType() : null);
         }
-        public static ContactInformationType[] To(this IContactInformationType[] xs)
+        public static ContactInformationType[] To(this EvdaNix.Schema.StanForD.StanForD2010.IContactInformationType[] xs)
         {
             // The array overload uses required = false, so empty elements become null here.
             return xs.To(x => x.To());

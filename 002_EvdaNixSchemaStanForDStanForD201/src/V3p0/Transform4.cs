@@ -64,13 +64,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// modificationDate is handed unchanged to the conversion of every element. It defaults to
         /// null when the caller has none.
         /// </summary>
-        public static MachineHarvestingQualityControlType[] To(this StanForD2010.IMachineHarvestingQualityControlType[] xs, IModificationDateType modificationDate = null) => xs.To(x => x.To(modificationDate));
+        public static MachineHarvestingQualityControlType[] To(this StanForD2010.IMachineHarvestingQualityControlType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null) => xs.To(x => x.To(modificationDate));
 
         /// <summary>
         /// This dispatches a quality-control item by its runtime type. Only control values make use
         /// of the modification date.
         /// </summary>
-        public static object To(this IMachineHarvestingQualityControlItemType x, IModificationDateType modificationDate)
+        public static object To(this IMachineHarvestingQualityControlItemType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate)
         {
             // A switch takes the first matching case, so an item that implements both interfaces
             // is treated as calibration values. Calibration values ignore modificationDate; only
@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// <summary>
         /// When called without a date, null is passed down to each item conversion.
         /// </summary>
-        public static object[] To(this IMachineHarvestingQualityControlItemType[] xs, IModificationDateType modificationDate = null) => xs.To(x => x.To(modificationDate));
+        public static object[] To(this IMachineHarvestingQualityControlItemType[] xs, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null) => xs.To(x => x.To(modificationDate));
 
         /// <summary>
         /// V4p0 is tested before V2p1, so an input that implements both takes the V4p0 mapping. Any

@@ -12,8 +12,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     public partial class UnclassifiedProductDefinitionMachineType : IUnclassifiedProductDefinitionMachineType, System.ComponentModel.INotifyPropertyChanged {
         EvdaNix.Schema.StanForD.StanForD2010.IExtensionType EvdaNix.Schema.StanForD.StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
-        IInfoType IUnclassifiedProductDefinitionMachineType.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
-        IVersionType IUnclassifiedProductDefinitionMachineType.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+        IInfoType IHasProductInfo.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+        IVersionType IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
 
         
         private string productNameField;

@@ -77,7 +77,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 			set => ProductDestination = value as ContactInformationType[];
 		}
 
-		IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
+		V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
 			get => ProductInfo;
 			set => ProductInfo = value as InfoType;
 		}
@@ -87,12 +87,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 			set => ProductMatrixes = value as ProductMatrixType;
 		}
 
-		IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
+		V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
 			get => ProductVersion;
 			set => ProductVersion = value as VersionType;
 		}
 
-		IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+		V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
 			get => SpeciesGroupUserID;
 			set => SpeciesGroupUserID = value as UserIDType;
 		}

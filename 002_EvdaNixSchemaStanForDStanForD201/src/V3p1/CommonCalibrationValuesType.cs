@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         
         private System.DateTime calibrationDateField;
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

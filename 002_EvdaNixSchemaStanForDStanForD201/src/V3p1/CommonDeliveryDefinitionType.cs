@@ -36,25 +36,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             set => ModificationDate = value as ModificationDateType;
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
         {
             get => DeliveryUserID;
             set => DeliveryUserID = value as UserIDType;
         }
 
-        IDensityType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density
+        V2p1.IDensityType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density
         {
             get => Density;
             set => Density = value as DensityType[];
         }
 
-        IInfoType V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
+        V3p0.IInfoType V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
         {
             get => DeliveryInfo;
             set => DeliveryInfo = value as InfoType;
         }
 
-        IVersionType V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
+        V3p0.IVersionType V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
         {
             get => DeliveryVersion;
             set => DeliveryVersion = value as VersionType;

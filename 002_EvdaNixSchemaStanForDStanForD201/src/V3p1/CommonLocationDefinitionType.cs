@@ -34,19 +34,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             set => LocationCoordinates = value as CoordinatesType;
         }
 
-        IInfoType V3p0.IHasLocationInfo.LocationInfo
+        V3p0.IInfoType V3p0.IHasLocationInfo.LocationInfo
         {
             get => LocationInfo;
             set => LocationInfo = value as InfoType;
         }
 
-        IVersionType V3p0.IHasLocationVersion.LocationVersion
+        V3p0.IVersionType V3p0.IHasLocationVersion.LocationVersion
         {
             get => LocationVersion;
             set => LocationVersion = value as VersionType;
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID.LocationUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID.LocationUserID
         {
             get => LocationUserID;
             set => LocationUserID = value as UserIDType;

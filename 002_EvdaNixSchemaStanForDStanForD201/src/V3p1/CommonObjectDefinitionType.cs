@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             set => ObjectModificationDate = value as ModificationDateType;
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
         {
             get => ObjectUserID;
             set => ObjectUserID = value as UserIDType;
@@ -82,7 +82,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             set => ContractNumber = value as ContractNumberType;
         }
 
-        IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
+        V2p1.IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
         {
             get => RealEstateIDObject;
             set => RealEstateIDObject = value as RealEstateIDObjectType;

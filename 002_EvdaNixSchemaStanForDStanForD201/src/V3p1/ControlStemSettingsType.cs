@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         IProcessingCategoryType IControlStemSettingsType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => ProcessingCategory = Transform.To(value); }
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="nonNegativeInteger")]

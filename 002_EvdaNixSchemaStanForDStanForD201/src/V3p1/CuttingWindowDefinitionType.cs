@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ICuttingWindowDefinitionType {
         
         private string lowerLengthLimitField;
         

@@ -19,8 +19,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         EvdaNix.Schema.StanForD.StanForD2010.IItemChoiceType EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupProductionType.ItemElementName
         {
-            get { return StanForD2010.Transform.To(this.ItemElementName); }
-            set { this.ItemElementName = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.ItemElementName); }
+            set { this.ItemElementName = Transform.To(value); }
         }
         
         EvdaNix.Schema.StanForD.StanForD2010.IDataTableType[] IDataTableGroupType.DataTable

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DataTableGroupHarvestedProductionType : DataTableGroupType {
+    public class DataTableGroupHarvestedProductionType : DataTableGroupType, IDataTableGroupHarvestedProductionType {
         
         private string objectKeyField;
         

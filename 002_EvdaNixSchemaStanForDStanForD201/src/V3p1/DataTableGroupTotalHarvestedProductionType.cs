@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class DataTableGroupTotalHarvestedProductionType : DataTableGroupType {
+    public partial class DataTableGroupTotalHarvestedProductionType : DataTableGroupType, StanForD2010.IDataTableGroupTotalHarvestedProductionType {
         
         private string objectKeyField;
 

@@ -20,10 +20,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         ICommonDeliveryDefinitionType,
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase,
         EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase,
-        IHasExtension,
+        StanForD2010.IHasExtension,
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasDeliveryKey,
         IHasDeliveryKey,
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductKeys {
+        V3p0.IInfoType V3p0.IDeliveryDefinitionWithDetailsType.DeliveryInfo { get => DeliveryInfo; set => DeliveryInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.IDeliveryDefinitionWithDetailsType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
+
         
         private string deliveryKeyField;
         
@@ -66,7 +70,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         #region IDeliveryDefinitionWithDetailsType implementation
 
-        IModificationDateType StanForD2010.ICommonDeliveryDefinitionType.ModificationDate {
+        StanForD2010.IModificationDateType StanForD2010.ICommonDeliveryDefinitionType.ModificationDate {
             get => ModificationDate;
             set => ModificationDate = value as ModificationDateType;
         }
@@ -96,7 +100,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             set => DeliveryVersion = value as VersionType;
         }
 
-        IExtensionType IHasExtension.Extension {
+        StanForD2010.IExtensionType StanForD2010.IHasExtension.Extension {
             get => Extension;
             set => Extension = value as ExtensionType;
         }

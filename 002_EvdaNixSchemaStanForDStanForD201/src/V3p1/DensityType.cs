@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [XmlType(Namespace="urn:skogforsk:stanford2010")]
-    public class DensityType : IDensityType, INotifyPropertyChanged {
+    public class DensityType : IDensityType, INotifyPropertyChanged, V2p1.IDensityType {
         
         private DensityCategoryType densityCategoryField;
         

@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationAdjustmentType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class DiameterCalibrationAdjustmentType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.IDiameterCalibrationAdjustmentType {
         
         private string diameterCalibrationPositionField;
         

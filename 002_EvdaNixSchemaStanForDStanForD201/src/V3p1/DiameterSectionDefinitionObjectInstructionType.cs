@@ -9,10 +9,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IDiameterSectionDefinitionObjectInstructionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+
         
         private UserIDType speciesGroupUserIDField;
         
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get => SpeciesGroupUserID;
             set => SpeciesGroupUserID = value as UserIDType;
         }

@@ -27,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         private bool diameterSectionUsageFieldSpecified;
 
-        IUserIDType StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
+        V2p1.IUserIDType StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
         IDiameterSectionUsageType IDiameterSectionDefinitionType.DiameterSectionUsage { get => Transform.To(DiameterSectionUsage); set => DiameterSectionUsage = Transform.To(value); }
 
         /// <remarks/>

@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             NoOfShortDownTimes = y.NoOfShortDownTimes;
             StartTime = x.MonitoringStartTime;
             StartTimeSpecified = true; // MonitoringStartTime is mandatory
-            CombinedEndTime = Transform.AddSeconds(x.MonitoringStartTime, x.MonitoringTimeLength);
+            CombinedEndTime = StanForD2010.Transform.AddSeconds(x.MonitoringStartTime, x.MonitoringTimeLength);
             CombinedEndTimeSpecified = StartTime != CombinedEndTime;
         }
 

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         IOtherMachineDataType IIndividualMachineWorkTimeType.OtherMachineData { get => OtherMachineData; set => OtherMachineData = value as OtherMachineDataType; }
-        OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> EvdaNix.Schema.StanForD.StanForD2010.V2p1.IIndividualMachineWorkTimeType.Item { get => Item switch { MachineDownTimeType x => Transform.To(x), MachineRunTimeCategoryType x => Transform.To(x), UnutilizedTimeCategoryType x => Transform.To(x), _ => default, }; set => Item = value.Value; }
+        OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> EvdaNix.Schema.StanForD.StanForD2010.V2p1.IIndividualMachineWorkTimeType.Item { get => Item switch { MachineDownTimeType x => x, MachineRunTimeCategoryType x => x, UnutilizedTimeCategoryType x => Transform.To(x), _ => default, }; set => Item = value.Value; }
         
         public IndividualMachineWorkTimeType() { }
 

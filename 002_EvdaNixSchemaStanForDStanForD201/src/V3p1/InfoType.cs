@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class InfoType : IInfoType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class InfoType : IInfoType, System.ComponentModel.INotifyPropertyChanged, V3p0.IInfoType {
         
         private bool modificationRestrictedField;
         

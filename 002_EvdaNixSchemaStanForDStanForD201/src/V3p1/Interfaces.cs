@@ -150,10 +150,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     }
     
     /// <remarks/>
-    public interface IDataTableGroupHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupHarvestedProductionType {
-    }
-    
-    /// <remarks/>
     public interface IDeliveryDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType {
     }
     
@@ -181,10 +177,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     }
     
     /// <remarks/>
-    public interface IHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IHarvestedProductionType {
-    }
-    
-    /// <remarks/>
     public interface IHasProductInfo : EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo {
         
         /// <remarks/>
@@ -199,19 +191,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     }
     
     /// <remarks/>
-    public interface ILogHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestedProductionType {
-    }
-    
-    /// <remarks/>
-    public interface ILogMeasurementType : EvdaNix.Schema.StanForD.StanForD2010.ILogMeasurementType {
-    }
-    
-    /// <remarks/>
     public interface IMachineBase {
-    }
-    
-    /// <remarks/>
-    public interface IMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType {
     }
     
     /// <remarks/>

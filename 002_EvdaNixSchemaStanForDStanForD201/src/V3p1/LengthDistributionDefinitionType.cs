@@ -8,7 +8,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILengthDistributionDefinitionType {
+        IDistributionCategoryType StanForD2010.ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
+
         
         private bool distributionAllowedField;
         

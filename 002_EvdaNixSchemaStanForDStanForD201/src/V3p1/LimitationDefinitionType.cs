@@ -8,7 +8,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILimitationDefinitionType {
+        ILimitationCategoryType StanForD2010.ILimitationDefinitionType.LimitationCategory { get => Transform.To(LimitationCategory); set => LimitationCategory = Transform.To(value); }
+
+        ILimitationResultType StanForD2010.ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
+
         
         private LimitationCategoryType limitationCategoryField;
         

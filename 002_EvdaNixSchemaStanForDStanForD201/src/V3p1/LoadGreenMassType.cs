@@ -21,8 +21,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         ILoadGreenMassMethodType ILoadGreenMassType.loadGreenMassMethod
         {
-            get { return StanForD2010.Transform.To(this.loadGreenMassMethod); }
-            set { this.loadGreenMassMethod = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.loadGreenMassMethod); }
+            set { this.loadGreenMassMethod = Transform.To(value); }
         }
         
         /// <remarks/>

@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [GeneratedCode("xsd", "4.8.3928.0")]
-    public partial class LoadVolumeType : ILoadVolumeType, INotifyPropertyChanged {
+    public partial class LoadVolumeType : ILoadVolumeType, INotifyPropertyChanged, V2p1.ILoadVolumeType {
         
         private LoadVolumeCategoryType loadVolumeCategoryField;
         
@@ -19,8 +19,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         ILoadVolumeCategoryType EvdaNix.Schema.StanForD.StanForD2010.ILoadVolumeType.loadVolumeCategory
         {
-            get { return StanForD2010.Transform.To(this.loadVolumeCategory); }
-            set { this.loadVolumeCategory = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.loadVolumeCategory); }
+            set { this.loadVolumeCategory = Transform.To(value); }
         }
         
         /// <remarks/>

@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class MachineBaseModelType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class MachineBaseModelType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.IMachineBaseModelType {
         private string baseModelYearField;
 		
 		[System.Xml.Serialization.XmlAttributeAttribute(DataType="gYear")]

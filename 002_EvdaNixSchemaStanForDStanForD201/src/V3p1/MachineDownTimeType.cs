@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         private SparePartsType[] sparePartsField;
 
-        OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> IMachineDownTimeType.Item { get => Item switch { DisturbanceType x => Transform.To(x), MaintenanceType x => Transform.To(x), OtherMachineDownTimeType x => Transform.To(x), RepairType x => Transform.To(x), _ => default, }; set => Item = value.Value; }
+        OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> IMachineDownTimeType.Item { get => Item switch { DisturbanceType x => x, MaintenanceType x => x, OtherMachineDownTimeType x => x, RepairType x => x, _ => default, }; set => Item = value.Value; }
         ISparePartsType[] IMachineDownTimeType.SpareParts { get => SpareParts; set => SpareParts = value as SparePartsType[]; }
 
         public MachineDownTimeType() { }

@@ -8,7 +8,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineTotalHarvestedProductionType : MachineWithHeadType {
+    public class MachineTotalHarvestedProductionType : MachineWithHeadType, StanForD2010.IMachineTotalHarvestedProductionType {
+        ITotalType[] StanForD2010.IMachineTotalHarvestedProductionType.Total { get => Total; set => Total = value as TotalType[]; }
+
+        IDataTableGroupTotalHarvestedProductionType[] StanForD2010.IMachineTotalHarvestedProductionType.UserDefinedData { get => UserDefinedData; set => UserDefinedData = value as DataTableGroupTotalHarvestedProductionType[]; }
+
+        IObjectDefinitionMachineType[] StanForD2010.IHasObjectDefinitionMachineType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
+
         
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         

@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     private ExtensionType extensionField;
     private MachineCategoryType machineCategoryField;
 
-    IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID.MachineUserID
+    V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID.MachineUserID
     {
       get => MachineUserID;
       set => MachineUserID = value as UserIDType;

@@ -8,8 +8,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class LogHarvestingQualityControlType : LogType
+    public class LogHarvestingQualityControlType : LogType, StanForD2010.ILogHarvestingQualityControlType
     {
+        ILogMeasurementHarvestingQualityControlType[] StanForD2010.ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
+
 
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
 
@@ -103,8 +105,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class LogHarvestedProductionType : LogType
+    public class LogHarvestedProductionType : LogType, ILogHarvestedProductionType, V2p1.ILogHarvestedProductionType
     {
+        StanForD2010.ILogMeasurementType StanForD2010.ILogHarvestedProductionType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementType; }
+
 
         private LogMeasurementType logMeasurementField;
 

@@ -7,7 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType {
+    public partial class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, StanForD2010.IObjectDefinitionForwardingObjectInstructionType {
+        StanForD2010.ISubObjectDefinitionType[] StanForD2010.IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[]; }
+
         
         private UserIDType[] deliveryUserIDField;
         

@@ -6,6 +6,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ObjectInstructionType : Serializer<ObjectInstructionType>, Schema.StanForD.StanForD2010.V3p0.IObjectInstructionType, IObjectInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase, Schema.StanForD.StanForD2010.V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged {
+        V3p0.IObjectDefinitionObjectInstructionType V3p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
+
         private MessageHeaderType objectInstructionHeaderField;
         
         private ObjectDefinitionObjectInstructionType objectDefinitionField;

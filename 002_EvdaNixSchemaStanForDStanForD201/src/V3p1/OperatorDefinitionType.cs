@@ -15,7 +15,7 @@ public class OperatorDefinitionType : V2p1.IOperatorDefinitionType, IOperatorDef
     /// Set through the V2p1 interface, any IUserIDType that is not a UserIDType is stored as null.
     /// The user ID is cleared and nothing is thrown.
     /// </summary>
-    IUserIDType V2p1.IHasOperatorUserID.OperatorUserID {
+    V2p1.IUserIDType V2p1.IHasOperatorUserID.OperatorUserID {
         get => OperatorUserID;
         set => OperatorUserID = value as UserIDType;
     }

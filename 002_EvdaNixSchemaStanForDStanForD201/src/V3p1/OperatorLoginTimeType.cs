@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     /// their sequence.
     /// </summary>
     [Serializable, GeneratedCode("xsd", "4.8.3928.0"), DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="urn:skogforsk:stanford2010")] 
-    public class OperatorLoginTimeType : IOperatorLoginTimeType, INotifyPropertyChanged {
+    public class OperatorLoginTimeType : IOperatorLoginTimeType, INotifyPropertyChanged, V2p1.IOperatorLoginTimeType {
         private string operatorKeyField;
         private System.DateTime monitoringStartTimeField;
         private string monitoringTimeLengthField;

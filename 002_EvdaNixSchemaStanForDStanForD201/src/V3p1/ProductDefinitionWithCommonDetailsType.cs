@@ -8,6 +8,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 [Serializable, DebuggerStepThrough, DesignerCategory("code"), GeneratedCode("xsd", "4.8.3928.0"), XmlInclude(typeof(ClassifiedProductDefinitionMachineTotalHarvestedProductionType)), XmlInclude(typeof(ClassifiedProductDefinitionMachineHarvestingQualityControlType)), XmlInclude(typeof(ProductDefinitionWithDetailsType)), XmlInclude(typeof(ClassifiedProductDefinitionProductInstructionType)), XmlInclude(typeof(ClassifiedProductDefinitionMachineHarvestedProductionType)), XmlType(Namespace="urn:skogforsk:stanford2010")]
 public class ProductDefinitionWithCommonDetailsType : CommonProductDefinitionType, V3p0.IProductDefinitionWithCommonDetailsType, V3p0.ICommonProductDefinitionType, StanForD2010.ICommonProductDefinitionType, IProductDefinitionItemType, IHasExtension, IHasProductInfo, IHasProductVersion, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.ICommonProductDefinitionBase, IProductDefinitionWithCommonDetailsType 
 {
+    V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+
+    V3p0.IVersionType V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+
     private DiameterDefinitionType diameterDefinitionField;
     private LengthDefinitionType lengthDefinitionField;
     private PriceDefinitionType priceDefinitionField;

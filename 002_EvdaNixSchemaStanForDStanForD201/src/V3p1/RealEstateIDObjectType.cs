@@ -1,7 +1,7 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 
 [Serializable, DebuggerStepThrough, DesignerCategory("code"), GeneratedCode("xsd", "4.8.3928.0"), XmlType(Namespace="urn:skogforsk:stanford2010")]
-public class RealEstateIDObjectType : IRealEstateIDObjectType, INotifyPropertyChanged 
+public class RealEstateIDObjectType : IRealEstateIDObjectType, INotifyPropertyChanged, V2p1.IRealEstateIDObjectType 
 {
     private AgencyType agencyField;
     private bool agencyFieldSpecified;

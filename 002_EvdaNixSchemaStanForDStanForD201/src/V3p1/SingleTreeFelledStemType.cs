@@ -9,6 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SingleTreeFelledStemType : V2p1.ISingleTreeFelledStemType, ISingleTreeFelledStemType, INotifyPropertyChanged {
+        StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume { get => StemVolume; set => StemVolume = value as StemVolumeType[]; }
+
         
         private string dBHField;
         

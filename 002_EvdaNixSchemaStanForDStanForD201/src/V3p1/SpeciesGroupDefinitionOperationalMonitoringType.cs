@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 		
 		private StemCodeType[] stemCodeField;
 
-		IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode {
+		V3p0.IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode {
 			get => StemCode;
 			set => StemCode = value as StemCodeType[];
 		}

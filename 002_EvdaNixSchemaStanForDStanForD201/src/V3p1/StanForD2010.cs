@@ -7,6 +7,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionMachineType : StanForD.StanForD2010.V3p1.CommonLocationDefinitionType, StanForD.StanForD2010.V3p0.ILocationDefinitionMachineType, StanForD.StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, StanForD.StanForD2010.V3p0.ICommonLocationDefinitionBase, StanForD.StanForD2010.V3p0.IHasLocationInfo, StanForD.StanForD2010.V3p0.IHasLocationVersion, StanForD.StanForD2010.V2p1.IHasLocationUserID, ILocationDefinitionMachineType, IHasLocationKey, IHasObjectKey, IHasSubObjectKey, StanForD.StanForD2010.V2p1.IHasSubObjectKey, StanForD.StanForD2010.V2p1.IHasLocationKey, StanForD.StanForD2010.V2p1.IHasObjectKey {
+        V3p0.IInfoType V3p0.ILocationDefinitionMachineType.LocationInfo { get => LocationInfo; set => LocationInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionMachineType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
+
         
         private string locationKeyField;
         
@@ -23,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IInfoType V3p0.IHasLocationInfo.LocationInfo {
+        V3p0.IInfoType V3p0.IHasLocationInfo.LocationInfo {
             get {
                 return this.LocationInfo;
             }
@@ -32,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IUserIDType V2p1.IHasLocationUserID.LocationUserID {
+        V2p1.IUserIDType V2p1.IHasLocationUserID.LocationUserID {
             get {
                 return this.LocationUserID;
             }
@@ -41,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IVersionType V3p0.IHasLocationVersion.LocationVersion {
+        V3p0.IVersionType V3p0.IHasLocationVersion.LocationVersion {
             get {
                 return this.LocationVersion;
             }
@@ -341,7 +345,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        ILoadVolumeType[] StanForD.StanForD2010.V2p1.IPartialLoadType.LoadVolume {
+        V2p1.ILoadVolumeType[] StanForD.StanForD2010.V2p1.IPartialLoadType.LoadVolume {
             get {
                 return this.LoadVolume;
             }
@@ -507,6 +511,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionForwardedProductionType : StanForD.StanForD2010.V3p1.CommonSpeciesGroupDefinitionType, StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionForwardedProductionType, ISpeciesGroupDefinitionForwardedProductionType, StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType, ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey, StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionBase, StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion, StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
+        V3p0.IInfoType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+
         
         private string speciesGroupKeyField;
 
@@ -528,7 +536,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IInfoType V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
+        V3p0.IInfoType V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
             get {
                 return this.SpeciesGroupInfo;
             }
@@ -546,7 +554,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }
@@ -555,7 +563,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IVersionType V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
+        V3p0.IVersionType V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
             get {
                 return this.SpeciesGroupVersion;
             }
@@ -625,7 +633,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IInfoType V3p0.IHasProductInfo.ProductInfo {
+        V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo {
             get {
                 return this.ProductInfo;
             }
@@ -634,7 +642,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IVersionType V3p0.IHasProductVersion.ProductVersion {
+        V3p0.IVersionType V3p0.IHasProductVersion.ProductVersion {
             get {
                 return this.ProductVersion;
             }
@@ -661,7 +669,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }
@@ -710,10 +718,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionForwardingDeliveryInstructionType : StanForD.StanForD2010.V3p1.CommonDeliveryDefinitionType, StanForD.StanForD2010.V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType, IDeliveryDefinitionForwardingDeliveryInstructionType, ICommonDeliveryDefinitionType, StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionType, StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase, StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase, IHasExtension, StanForD.StanForD2010.V2p1.IHasProductUserIDs, IHasProductUserIDs {
+        V3p0.IInfoType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryInfo { get => DeliveryInfo; set => DeliveryInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
+
         
         private UserIDType[] productUserIDField;
 
-        IUserIDType[] V2p1.IHasProductUserIDs.ProductUserID {
+        V2p1.IUserIDType[] V2p1.IHasProductUserIDs.ProductUserID {
             get {
                 return this.ProductUserID;
             }
@@ -754,7 +766,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
             }
         }
 
-        IUserIDType V2p1.IHasProductUserID.ProductUserID {
+        V2p1.IUserIDType V2p1.IHasProductUserID.ProductUserID {
             get {
                 return this.ProductUserID;
             }
@@ -801,6 +813,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionType : StanForD.StanForD2010.V3p1.CommonLocationDefinitionType, StanForD.StanForD2010.V3p0.ILocationDefinitionType, ILocationDefinitionType, StanForD.StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, StanForD.StanForD2010.V3p0.ICommonLocationDefinitionBase, StanForD.StanForD2010.V3p0.IHasLocationInfo, StanForD.StanForD2010.V3p0.IHasLocationVersion, StanForD.StanForD2010.V2p1.IHasLocationUserID {
+        V3p0.IInfoType V3p0.ILocationDefinitionType.LocationInfo { get => LocationInfo; set => LocationInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
+
         
         private ModificationDateType modificationDateField;
 

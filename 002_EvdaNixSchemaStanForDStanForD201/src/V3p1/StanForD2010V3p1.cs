@@ -17,9 +17,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         private UserIDType[] diameterSectionUserIDField;
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID { get => this.ProductUserID; set => this.ProductUserID = value as UserIDType[]; }
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID { get => this.ProductUserID; set => this.ProductUserID = value as UserIDType[]; }
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID { get => this.DiameterSectionUserID; set => this.DiameterSectionUserID = value as UserIDType[]; }
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID { get => this.DiameterSectionUserID; set => this.DiameterSectionUserID = value as UserIDType[]; }
 
         IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate { get => this.ObjectModificationDate; set => this.ObjectModificationDate = value as ModificationDateType; }
 
@@ -59,9 +59,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         IContactInformationType ICommonObjectDefinitionType.AuditingOrganisation { get => this.AuditingOrganisation; set => this.AuditingOrganisation = value as ContactInformationType; }
 
-        IUserIDType V2p1.IHasObjectUserID.ObjectUserID { get => this.ObjectUserID; set => this.ObjectUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IHasObjectUserID.ObjectUserID { get => this.ObjectUserID; set => this.ObjectUserID = value as UserIDType; }
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => this.RealEstateIDObject; set => this.RealEstateIDObject = value as RealEstateIDObjectType; }
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject { get => this.RealEstateIDObject; set => this.RealEstateIDObject = value as RealEstateIDObjectType; }
 
         IExtensionType IHasExtension.Extension { get => this.Extension; set => this.Extension = value as ExtensionType; }
     }
@@ -256,7 +256,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, IHasExtension, INotifyPropertyChanged {
+    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, IHasExtension, INotifyPropertyChanged, V2p1.ICombinedMachineWorkTimeType {
         
         private string operatorKeyField;
         

@@ -10,7 +10,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubObjectDefinitionObjectInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubObjectDefinitionMachineType))]
-    public partial class SubObjectDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SubObjectDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ISubObjectDefinitionType {
+        ILoggingFormType StanForD2010.ISubObjectDefinitionType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType; }
+
+        IExtensionType StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
+
         
         private UserIDType subObjectUserIDField;
         

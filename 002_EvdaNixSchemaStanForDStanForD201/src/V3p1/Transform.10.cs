@@ -20,6 +20,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             => x.Match<object>(y => y.To(), y => y.To());
         public static object[] To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
             => xs.To(x => x.To());
+        public static object To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x)
+            => x.Match<object>(y => y.To(), y => y.To());
+        public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
+            => xs.To(x => x.To());
 
         public static object To(this OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> x)
             => x.Match<object>(y => y.To(), y => y.To(), y => y.To(), y => y.To());
@@ -227,7 +231,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> x)
             => x.Match<object>(y => y.To(), y => y.To(), y => y.To());
 
-        public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x)
+        public static object To(this OneOf<V4p0.IMachineDownTimeType, IMachineRunTimeCategoryType, V4p0.IIndividualUnutilizedTimeCategoryType> x)
             => x.Match<object>(y => y.To(), y => y.To(), y => y.To());
 
         /// <summary>

@@ -32,6 +32,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// </summary>
         public static ScaleDefinitionType[]  To(this V4p0.IScaleDefinitionType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
+        public static ScaleDefinitionType[]  To(this IScaleDefinitionType[] xs)
+        => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
         /// Unlike the ISkogforsk2004ScotsPineType overload below, default input here gives
@@ -67,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// Default input gives null. The coefficients and modificationRestricted are copied as they
         /// are, and only GradeIncluded goes through a converter.
         /// </summary>
-        public static SoundKnotFunctionType  To(this V4p0.ISoundKnotFunctionType x)
+        public static SoundKnotFunctionType  To(this ISoundKnotFunctionType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {
@@ -183,6 +185,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         }
         public static SpeciesGroupDefinitionWithDetailsAndKeyType[]  To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[]  To(this V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
+        => To((StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[])xs);
         /// <summary>
         /// Only the V4p0 implementation is recognised here. Every other implementation of this
         /// interface gives null.
@@ -285,7 +289,7 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this StanForD2010.ISpeciesGroupD
         /// <summary>
         /// Default input gives null. Both the code and the name pass through IsRequired.
         /// </summary>
-        public static StemTypeDefinitionType  To(this V3p4.IStemTypeDefinitionType x)
+        public static StemTypeDefinitionType  To(this IStemTypeDefinitionType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {
@@ -296,7 +300,7 @@ SpeciesGroupDefinitionWithDetailsAndKeyType  To(this StanForD2010.ISpeciesGroupD
             }
             else return null; ;
         }
-        public static StemTypeDefinitionType[]  To(this V3p4.IStemTypeDefinitionType[] xs)
+        public static StemTypeDefinitionType[]  To(this IStemTypeDefinitionType[] xs)
         => StanForD2010.Transform.To(xs, x => x.To());
 
         /// <summary>
@@ -546,7 +550,7 @@ SubObjectDefinitionType  To(this V4p0.ISubObjectDefinitionType x)
         /// <summary>
         /// Default input gives VolumeDiameterCategoryBaseType.GetDefault() rather than null.
         /// </summary>
-        public static VolumeDiameterCategoryBaseType  To(this V3p3.IVolumeDiameterCategoryBaseType x)
+        public static VolumeDiameterCategoryBaseType  To(this StanForD2010.IVolumeDiameterCategoryBaseType x)
         {
             if (StanForD2010.Transform.IsDefault(x) == false)
             {

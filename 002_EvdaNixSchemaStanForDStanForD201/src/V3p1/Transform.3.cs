@@ -549,7 +549,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     /// matching both is converted as V4. Null, or an object of any other implementation, returns
     /// null instead of throwing.
     /// </summary>
-    public static nm.DataTableGroupForwardedProductionType To(this indV3.IDataTableGroupProductionType x) {
+    public static nm.DataTableGroupForwardedProductionType To(this IDataTableGroupProductionType x) {
       switch (x) {
 	      case indMV4.IDataTableGroupProductionType v4:  return v4.To();
 	      case indM1.IDataTableGroupProductionType v1:   return v1.To();
@@ -583,14 +583,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Each element goes through the runtime-type dispatch above. An element of an unrecognised
 	    /// implementation converts to null rather than raising an error.
 	    /// </summary>
-	    public static nm.DataTableGroupForwardedProductionType[] To(this indV3.IDataTableGroupProductionType[] xs)
+	    public static nm.DataTableGroupForwardedProductionType[] To(this IDataTableGroupProductionType[] xs)
 	      => xs.To(x => x.To());
 
     /// <summary>
     /// The machine conversion receives the header's ModificationDate. Because of the
     /// null-conditional operator, a missing header passes null instead of throwing.
     /// </summary>
-    public static nm.ForwardedProductionType To(this indV3.IForwardedProductionType x)
+    public static nm.ForwardedProductionType To(this IForwardedProductionType x)
 	      => x.IsDefault() ? null : new nm.ForwardedProductionType {
 	        ForwardedProductionHeader = x.ForwardedProductionHeader.To(),
 	        Machine                   = x.Machine.To(x.ForwardedProductionHeader?.ModificationDate),

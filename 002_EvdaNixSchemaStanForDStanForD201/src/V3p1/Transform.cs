@@ -479,7 +479,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// category is first mapped through StanForD2010.Transform.ToDensityCategoryType and then
         /// converted. The density passes through unchanged, e.g. 450.5 stays 450.5.
         /// </summary>
-        public static DensityType[] ToDensity(decimal density, ILoadVolumeCategoryType category)
+        public static DensityType[] ToDensity(this decimal density, ILoadVolumeCategoryType category)
         {
             return new DensityType[]
             {

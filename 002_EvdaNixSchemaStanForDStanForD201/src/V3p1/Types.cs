@@ -9,6 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineOperationalMonitoringType : MachineWithHeadType, V3p0.IMachineOperationalMonitoringType, V3p0.IMachineType, V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, V2p1.IHasMachineUserID, V3p0.IMachineBase, V2p1.IMachineOperationalMonitoringType, V2p1.IMachineWithHeadType, IMachineWithHeadType, IMachineOperationalMonitoringType, IHasObjectDefinitionMachineType
     {
+        V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+
 
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
 
@@ -36,8 +38,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
-        OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items {
-            get => StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
+        OneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items {
+            get => StanForD2010.Transform.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
             set => this.Items = StanForD2010.Transform.To(value, x => x.Value);
         }
 
@@ -49,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             }
             set => this.Items1 = value as ShortDownTimeType[];
         }
-        IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime {
+        V2p1.IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime {
             get => this.OperatorLoginTime;
             set => this.OperatorLoginTime = value as OperatorLoginTimeType[];
         }
@@ -621,7 +623,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public MonitoringTimeType(V4p0.IOperatorWorkTimeType x, V4p0.IIndividualMachineWorkTimeType[] ys)
         {
             if (x == null) return;
-            this.OperatorKey = Transform.ToStr(x.OperatorKey);
+            this.OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey);
             if (x.Item.IsT0)
             {
                 if (StanForD2010.Transform.IsNullOrEmpty(ys)) return;
@@ -642,8 +644,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             if (x.Item.IsT1)
             {
                 var i = x.Item.AsT1;
-                this.ObjectKey = Transform.ToStr(i.ObjectKey);
-                this.SubObjectKey = Transform.ToStr(i.SubObjectKey);
+                this.ObjectKey = StanForD2010.Transform.ToStr(i.ObjectKey);
+                this.SubObjectKey = StanForD2010.Transform.ToStr(i.SubObjectKey);
                 this.MonitoringStartTime = i.MonitoringStartTime;
                 this.MonitoringTimeLength = i.MonitoringTimeLength;
                 this.Extension = Transform.To(i.Extension);

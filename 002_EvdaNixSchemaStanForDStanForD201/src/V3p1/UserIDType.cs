@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [GeneratedCode("xsd", "4.8.3928.0")]
-    public partial class UserIDType : IUserIDType, INotifyPropertyChanged {
+    public partial class UserIDType : IUserIDType, INotifyPropertyChanged, V2p1.IUserIDType {
         
         private AgencyType agencyField;
         
@@ -21,8 +21,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         IAgencyType StanForD2010.IUserIDType.agency
         {
-            get { return StanForD2010.Transform.To(this.agency); }
-            set { this.agency = StanForD2010.Transform.To(value); }
+            get { return Transform.To(this.agency); }
+            set { this.agency = Transform.To(value); }
         }
         
         /// <remarks/>

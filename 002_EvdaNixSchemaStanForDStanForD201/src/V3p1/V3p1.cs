@@ -44,7 +44,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationType : CommonCalibrationValuesType {
+    public class DiameterCalibrationType : CommonCalibrationValuesType, StanForD2010.IDiameterCalibrationType {
+        ICalibrationReasonType StanForD2010.IDiameterCalibrationType.DiameterCalibrationReason { get => Transform.To(DiameterCalibrationReason); set => DiameterCalibrationReason = Transform.To(value); }
+
+        IDiameterCalibrationAdjustmentType[] StanForD2010.IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
+
         
         private CalibrationReasonType diameterCalibrationReasonField;
         
@@ -91,7 +95,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthCalibrationType : CommonCalibrationValuesType {
+    public class LengthCalibrationType : CommonCalibrationValuesType, StanForD2010.ILengthCalibrationType {
+        ICalibrationReasonType StanForD2010.ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+
+        ILengthCalibrationAdjustmentType[] StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+
+        ILengthCalibrationAdjustmentButtLogType StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
+
         
         private CalibrationReasonType lengthCalibrationReasonField;
         
@@ -151,7 +161,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemHarvestingQualityControlType : StemType {
+    public class StemHarvestingQualityControlType : StemType, StanForD2010.IStemHarvestingQualityControlType {
+        IControlMeasurementDefinitionType[] StanForD2010.IStemHarvestingQualityControlType.ControlMeasurementDefinition { get => ControlMeasurementDefinition; set => ControlMeasurementDefinition = value as ControlMeasurementDefinitionType[]; }
+
+        IControlStemInfoType StanForD2010.IStemHarvestingQualityControlType.ControlStemInfo { get => ControlStemInfo; set => ControlStemInfo = value as ControlStemInfoType; }
+
+        ISingleTreeProcessedStemHarvestingQualityControlType StanForD2010.IStemHarvestingQualityControlType.Item { get => Item; set => Item = value as SingleTreeProcessedStemHarvestingQualityControlType; }
+
         
         private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
         

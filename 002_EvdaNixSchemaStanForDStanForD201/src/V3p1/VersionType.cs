@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [XmlType(Namespace = "urn:skogforsk:stanford2010")]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
-    public class VersionType : IVersionType, INotifyPropertyChanged {
+    public class VersionType : IVersionType, INotifyPropertyChanged, V3p0.IVersionType {
         private bool modificationRestrictedField;
 
         private string valueField;

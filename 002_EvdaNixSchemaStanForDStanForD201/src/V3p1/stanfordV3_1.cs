@@ -44,7 +44,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalReportType))]
-    public class ObjectDefinitionMachineType : CommonObjectDefinitionType {
+    public class ObjectDefinitionMachineType : CommonObjectDefinitionType, StanForD2010.IObjectDefinitionMachineType {
+        ISubObjectDefinitionMachineType[] StanForD2010.IObjectDefinitionMachineType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionMachineType[]; }
+
         
         private string objectKeyField;
         
@@ -137,7 +139,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class SubObjectDefinitionMachineType : SubObjectDefinitionType {
+    public class SubObjectDefinitionMachineType : SubObjectDefinitionType, StanForD2010.ISubObjectDefinitionMachineType {
         
         private string subObjectKeyField;
         

@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         private System.DateTime calibrationDateField;
 
         /// <remarks/>
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         IProcessingCategoryType IControlStemSettingsType.ProcessingCategory { get => ProcessingCategory.To(); set => ProcessingCategory = value.To(); }
 
         /// <remarks/>
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => this.SpeciesGroupUserID; set => this.SpeciesGroupUserID = value as UserIDType; }
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID { get => this.SpeciesGroupUserID; set => this.SpeciesGroupUserID = value as UserIDType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]

@@ -82,7 +82,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlType(Namespace="urn:skogforsk:stanford2010")]
-    public partial class DiameterCalibrationAdjustmentType : object, global::System.ComponentModel.INotifyPropertyChanged {
+    public partial class DiameterCalibrationAdjustmentType : object, global::System.ComponentModel.INotifyPropertyChanged, StanForD2010.IDiameterCalibrationAdjustmentType {
         
         private string diameterCalibrationPositionField;
         

@@ -17,6 +17,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     System.ComponentModel.DesignerCategoryAttribute("code"),
     System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType, V3p0.IDeliveryDefinitionWithDetailsType, IDeliveryDefinitionWithDetailsType, IHasProductKeys, V3p0.ICommonDeliveryDefinitionType, ICommonDeliveryDefinitionType, V2p1.ICommonDeliveryDefinitionBase, V3p0.ICommonDeliveryDefinitionBase, IHasExtension, V2p1.IHasDeliveryKey, IHasDeliveryKey, V2p1.IHasProductKeys {
+        V3p0.IInfoType V3p0.IDeliveryDefinitionWithDetailsType.DeliveryInfo { get => DeliveryInfo; set => DeliveryInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.IDeliveryDefinitionWithDetailsType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
+
         private string deliveryKeyField;
         private DeliveryEstimationType deliveryEstimationField;
         private string[] productKeyField;
@@ -27,10 +31,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// </summary>
         IModificationDateType ICommonDeliveryDefinitionType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         IDeliveryEstimationType IDeliveryDefinitionWithDetailsType.DeliveryEstimation { get => DeliveryEstimation; set => DeliveryEstimation = value as DeliveryEstimationType; }
-        IUserIDType V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType; }
-        IDensityType[] V2p1.ICommonDeliveryDefinitionBase.Density { get => Density; set => Density = value as DensityType[]; }
-        IInfoType V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo { get => DeliveryInfo; set => DeliveryInfo = value as InfoType; }
-        IVersionType V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
+        V2p1.IUserIDType V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType; }
+        V2p1.IDensityType[] V2p1.ICommonDeliveryDefinitionBase.Density { get => Density; set => Density = value as DensityType[]; }
+        V3p0.IInfoType V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo { get => DeliveryInfo; set => DeliveryInfo = value as InfoType; }
+        V3p0.IVersionType V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
         /// <summary>

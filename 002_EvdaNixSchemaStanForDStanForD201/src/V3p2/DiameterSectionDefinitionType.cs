@@ -110,7 +110,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// <summary>
         /// The V2p1 setter uses as. A user ID of another implementing class is stored as null.
         /// </summary>
-        IUserIDType V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
         /// <summary>
         /// The enum is exposed through To() in both directions.
         /// </summary>

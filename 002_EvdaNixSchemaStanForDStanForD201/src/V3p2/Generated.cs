@@ -104,6 +104,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineOperationalMonitoringType : MachineWithHeadType, Machine3p0.IMachineOperationalMonitoringType, Machine3p0.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, Machine3p0.IMachineBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineWithHeadType, IMachineWithHeadType, IMachineOperationalMonitoringType, IHasObjectDefinitionMachineType {
+        V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+
         
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
         
@@ -131,9 +133,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
-        OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items
+        OneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items
         {
-            get => Items.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>();  
+            get => Items.AsOneOf<EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>();  
             set => Items = StanForD2010.Transform.To(value, x => x.Value);
         }
 
@@ -146,7 +148,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             set => Items1 = value as ShortDownTimeType[];
         }
 
-        IOperatorLoginTimeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
+        V2p1.IOperatorLoginTimeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
         { 
             get => OperatorLoginTime; 
             set => OperatorLoginTime = value as OperatorLoginTimeType[]; 

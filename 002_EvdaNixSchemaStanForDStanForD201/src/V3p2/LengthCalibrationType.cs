@@ -14,7 +14,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthCalibrationType : CommonCalibrationValuesType {
+    public class LengthCalibrationType : CommonCalibrationValuesType, StanForD2010.ILengthCalibrationType {
+        ICalibrationReasonType StanForD2010.ILengthCalibrationType.LengthCalibrationReason { get => Transform.To(LengthCalibrationReason); set => LengthCalibrationReason = Transform.To(value); }
+
+        ILengthCalibrationAdjustmentType[] StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustment { get => LengthCalibrationAdjustment; set => LengthCalibrationAdjustment = value as LengthCalibrationAdjustmentType[]; }
+
+        ILengthCalibrationAdjustmentButtLogType StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
+
         
         private CalibrationReasonType lengthCalibrationReasonField;
         

@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [XmlType(Namespace = "urn:skogforsk:stanford2010")]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
-    public class LoadVolumeType : ILoadVolumeType, INotifyPropertyChanged {
+    public class LoadVolumeType : ILoadVolumeType, INotifyPropertyChanged, V2p1.ILoadVolumeType {
         ILoadVolumeCategoryType ILoadVolumeType.loadVolumeCategory {
             get => Transform.To(loadVolumeCategory);
             set => loadVolumeCategory = Transform.To(value);

@@ -14,7 +14,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogHarvestingQualityControlType : LogType {
+    public class LogHarvestingQualityControlType : LogType, StanForD2010.ILogHarvestingQualityControlType {
+        ILogMeasurementHarvestingQualityControlType[] StanForD2010.ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
+
         
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         

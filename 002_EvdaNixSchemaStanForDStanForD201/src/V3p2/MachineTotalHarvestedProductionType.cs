@@ -13,6 +13,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2;
 [XmlType(Namespace = "urn:skogforsk:stanford2010")]
 public class MachineTotalHarvestedProductionType : MachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineBase, IMachineWithHeadType, IMachineTotalHarvestedProductionType, IHasObjectDefinitionMachineType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineTotalHarvestedProductionBase
 {
+    V3p0.IProductDefinitionMachineTotalHarvestedProductionType[] V3p0.IMachineTotalHarvestedProductionType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionMachineTotalHarvestedProductionType[]; }
+
+    V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] V3p0.IMachineTotalHarvestedProductionType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }
+
 
     private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
 

@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         private MachineCategoryType machineCategoryField;
 
-        IUserIDType V2p1.IHasMachineUserID.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.IHasMachineUserID.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
 
         IMachineBaseModelType StanForD2010.IMachineType.MachineBaseModel { get => MachineBaseModel; set => MachineBaseModel = value as MachineBaseModelType; }
 

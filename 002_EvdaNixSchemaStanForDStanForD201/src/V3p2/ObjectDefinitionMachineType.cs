@@ -6,7 +6,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDefinitionObjectGeographicalReportType))]
-    public class ObjectDefinitionMachineType : CommonObjectDefinitionType {
+    public class ObjectDefinitionMachineType : CommonObjectDefinitionType, StanForD2010.IObjectDefinitionMachineType {
+        ISubObjectDefinitionMachineType[] StanForD2010.IObjectDefinitionMachineType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionMachineType[]; }
+
         
         private string objectKeyField;
         

@@ -16,6 +16,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 	[XmlRootAttribute("ObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
     public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectInstructionBase, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, INotifyPropertyChanged, IUnitHeaderType
     {
+		V3p0.IObjectDefinitionObjectInstructionType V3p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
+
 		public static ObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null) => doTransform ?
 			EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ObjectInstructionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(path);
 		public static ObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform ?

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class OperatorDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.IOperatorDefinitionType, IOperatorDefinitionType, IHasOperatorKey, IHasOperatorUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorUserID, INotifyPropertyChanged
     {
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorUserID.OperatorUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorUserID.OperatorUserID
             { get => OperatorUserID; set => OperatorUserID = value as UserIDType; }
 
         IContactInformationType IOperatorDefinitionType.ContactInformation

@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 			set => Item = value as ClassifiedProductDefinitionProductInstructionType;
 		}
 
-		IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID {
+		V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID {
 			get => ProductUserID;
 			set => ProductUserID = value as UserIDType;
 		}

@@ -214,7 +214,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ICuttingWindowDefinitionType {
         
         private string lowerLengthLimitField;
         
@@ -270,7 +270,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILengthDistributionDefinitionType {
+        IDistributionCategoryType StanForD2010.ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
+
         
         private bool distributionAllowedField;
         
@@ -354,7 +356,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILimitationDefinitionType {
+        ILimitationCategoryType StanForD2010.ILimitationDefinitionType.LimitationCategory { get => Transform.To(LimitationCategory); set => LimitationCategory = Transform.To(value); }
+
+        ILimitationResultType StanForD2010.ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
+
         
         private LimitationCategoryType limitationCategoryField;
         
@@ -412,7 +418,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILogColorMarkingType {
         
         private bool color1Field;
         

@@ -18,6 +18,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class ProductDefinitionWithCommonDetailsType : CommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IProductDefinitionWithCommonDetailsType, IProductDefinitionWithCommonDetailsType
     {
+        V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+
         IDiameterDefinitionType IProductDefinitionWithCommonDetailsType.DiameterDefinition
             { get => DiameterDefinition; set => DiameterDefinition = value as DiameterDefinitionType; }
 

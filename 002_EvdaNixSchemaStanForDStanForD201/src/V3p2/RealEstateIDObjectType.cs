@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class RealEstateIDObjectType : IRealEstateIDObjectType, INotifyPropertyChanged
+    public class RealEstateIDObjectType : IRealEstateIDObjectType, INotifyPropertyChanged, V2p1.IRealEstateIDObjectType
     {
         IAgencyType IRealEstateIDObjectType.agency { get => Transform.To(agency); set => agency = Transform.To(value); }
 

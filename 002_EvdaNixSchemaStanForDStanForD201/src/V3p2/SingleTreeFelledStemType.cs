@@ -10,6 +10,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SingleTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISingleTreeFelledStemType, ISingleTreeFelledStemType, IStemTypeItem, IStemHarvestedProductionTypeItem, IStemFelledBunchedProductionTypeItem, ISingleTreeStem, IFelledStem, System.ComponentModel.INotifyPropertyChanged
     {
+        StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume { get => StemVolume; set => StemVolume = value as StemVolumeType[]; }
+
         private string dBHField;
         private ReferenceDiameterType referenceDiameterField;
         private StemVolumeType[] stemVolumeField;

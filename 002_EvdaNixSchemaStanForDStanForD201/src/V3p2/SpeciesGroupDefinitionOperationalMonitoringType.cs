@@ -2,7 +2,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 {
 	public partial class SpeciesGroupDefinitionOperationalMonitoringType : EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType, ISpeciesGroupDefinitionOperationalMonitoringType {
 
-		IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode {
+		V3p0.IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode {
 			get => StemCode;
 			set => StemCode = value as StemCodeType[];
 		}

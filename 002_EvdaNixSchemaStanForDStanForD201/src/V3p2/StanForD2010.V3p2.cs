@@ -5,6 +5,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionMachineType : CommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ILocationDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID, ILocationDefinitionMachineType, IHasLocationKey, IHasObjectKey, IHasSubObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSubObjectKey {
+        V3p0.IInfoType V3p0.ILocationDefinitionMachineType.LocationInfo { get => LocationInfo; set => LocationInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionMachineType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
+
         
         private string locationKeyField;
         
@@ -54,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
         
-        IInfoType StanForD2010.V3p0.IHasLocationInfo.LocationInfo {
+        V3p0.IInfoType StanForD2010.V3p0.IHasLocationInfo.LocationInfo {
             get {
                 return this.LocationInfo;
             }
@@ -63,7 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
         
-        IUserIDType StanForD2010.V2p1.IHasLocationUserID.LocationUserID {
+        V2p1.IUserIDType StanForD2010.V2p1.IHasLocationUserID.LocationUserID {
             get {
                 return this.LocationUserID;
             }
@@ -72,7 +76,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
         
-        IVersionType StanForD2010.V3p0.IHasLocationVersion.LocationVersion {
+        V3p0.IVersionType StanForD2010.V3p0.IHasLocationVersion.LocationVersion {
             get {
                 return this.LocationVersion;
             }
@@ -427,7 +431,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
         
-        ILoadVolumeType[] StanForD2010.V2p1.IPartialLoadType.LoadVolume {
+        V2p1.ILoadVolumeType[] StanForD2010.V2p1.IPartialLoadType.LoadVolume {
             get {
                 return this.LoadVolume;
             }
@@ -505,6 +509,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionForwardedProductionType : CommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionForwardedProductionType, ISpeciesGroupDefinitionForwardedProductionType, ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupKey {
+        V3p0.IInfoType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+
         
         private string speciesGroupKeyField;
         
@@ -708,6 +716,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionForwardingDeliveryInstructionType : CommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType, IDeliveryDefinitionForwardingDeliveryInstructionType, ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase, IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs, IHasProductUserIDs {
+        V3p0.IInfoType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryInfo { get => DeliveryInfo; set => DeliveryInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
+
         
         private UserIDType[] productUserIDField;
 
@@ -798,6 +810,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionType : CommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ILocationDefinitionType, ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID {
+        V3p0.IInfoType V3p0.ILocationDefinitionType.LocationInfo { get => LocationInfo; set => LocationInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
+
         
         private ModificationDateType modificationDateField;
         

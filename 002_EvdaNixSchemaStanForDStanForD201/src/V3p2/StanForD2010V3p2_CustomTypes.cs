@@ -14,13 +14,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, V3p0.IObjectDefinitionForwardingObjectInstructionType, IObjectDefinitionForwardingObjectInstructionType, V2p1.IObjectDefinitionForwardingObjectInstructionBase, V3p0.IObjectDefinitionForwardingObjectInstructionBase
     {
+        StanForD2010.ISubObjectDefinitionType[] StanForD2010.IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[]; }
+
+        StanForD2010.IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionType.LocationUserID { get => LocationUserID; set => LocationUserID = value as UserIDType[]; }
+
 
         private UserIDType[] deliveryUserIDField;
 
         private UserIDType[] locationUserIDField;
 
         #region Implementation of V3p0.IObjectDefinitionForwardingObjectInstructionType
-        IUserIDType[] V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType[]; }
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType[]; }
         IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionBase.LocationUserID { get => LocationUserID; set => LocationUserID = value as UserIDType[]; }
         #endregion
 

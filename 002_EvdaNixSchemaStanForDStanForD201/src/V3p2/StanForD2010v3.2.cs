@@ -88,10 +88,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, V2p1.IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionType, V2p1.IDiameterSectionDefinitionType, V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IDiameterSectionDefinitionObjectInstructionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+
         
         private UserIDType speciesGroupUserIDField;
 
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get {
                 return this.SpeciesGroupUserID;
             }
@@ -123,7 +125,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         private UserIDType[] diameterSectionUserIDField;
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID {
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.ProductUserID {
             get {
                 return this.ProductUserID;
             }
@@ -132,7 +134,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
 
-        IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID {
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID {
             get {
                 return this.DiameterSectionUserID;
             }
@@ -213,7 +215,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
 
-        IUserIDType V2p1.IHasObjectUserID.ObjectUserID {
+        V2p1.IUserIDType V2p1.IHasObjectUserID.ObjectUserID {
             get {
                 return this.ObjectUserID;
             }
@@ -222,7 +224,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject {
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDObject.RealEstateIDObject {
             get {
                 return this.RealEstateIDObject;
             }
@@ -472,7 +474,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, IHasExtension, System.ComponentModel.INotifyPropertyChanged {
+    public class CombinedMachineWorkTimeType : ICombinedMachineWorkTimeType, IHasExtension, System.ComponentModel.INotifyPropertyChanged, V2p1.ICombinedMachineWorkTimeType {
         
         private string operatorKeyField;
         

@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ClassifiedProductDefinitionProductInstructionType : ProductDefinitionWithDetailsType {
+    public class ClassifiedProductDefinitionProductInstructionType : ProductDefinitionWithDetailsType, StanForD2010.IClassifiedProductDefinitionProductInstructionType {
         
         private UserIDType speciesGroupUserIDField;
         

@@ -153,8 +153,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class SpeciesGroupDefinitionSpeciesGroupInstructionType : SpeciesGroupDefinitionWithDetailsType
+    public class SpeciesGroupDefinitionSpeciesGroupInstructionType : SpeciesGroupDefinitionWithDetailsType, StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType
     {
+        ISpeciesDefinitionType[] StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesDefinition { get => SpeciesDefinition; set => SpeciesDefinition = value as SpeciesDefinitionType[]; }
+
 
         private SpeciesDefinitionType[] speciesDefinitionField;
 

@@ -13,6 +13,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     public class SubObjectDefinitionType : V2p1.ISubObjectDefinitionType, ISubObjectDefinitionType, IHasExtension, IHasSubObjectUserID, IHasRealEstateIDSubObject, V2p1.IHasSubObjectUserID, V2p1.IHasRealEstateIDSubObject, INotifyPropertyChanged {
+        V2p1.IRealEstateIDObjectType V2p1.ISubObjectDefinitionType.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
+
+        V2p1.IUserIDType V2p1.ISubObjectDefinitionType.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
+
         ILoggingFormType ISubObjectDefinitionType.LoggingForm {
             get => LoggingForm;
             set => LoggingForm = value as LoggingFormType;
@@ -23,12 +27,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             set => Extension = value as ExtensionType;
         }
 
-        IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
+        V2p1.IUserIDType V2p1.IHasSubObjectUserID.SubObjectUserID {
             get => SubObjectUserID;
             set => SubObjectUserID = value as UserIDType;
         }
 
-        IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
+        V2p1.IRealEstateIDObjectType V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject {
             get => RealEstateIDSubObject;
             set => RealEstateIDSubObject = value as RealEstateIDObjectType;
         }

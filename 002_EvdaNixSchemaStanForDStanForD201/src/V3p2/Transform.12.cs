@@ -296,6 +296,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             v1 => v1.To(),
             v2 => v2.To());
 
+        public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs) => StanForD2010.Transform.To(xs, x => x.To());
+
+        public static object To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x) => x.Match<object>(
+            v1 => v1.To(),
+            v2 => v2.To());
+
         public static RepairType To(this IRepairType x)
         {
             switch (x)
@@ -526,7 +532,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             v2 => v2.To(),
             v3 => v3.To());
 
-        public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x) => x.Match<object>(
+        public static object To(this OneOf<V4p0.IMachineDownTimeType, IMachineRunTimeCategoryType, V4p0.IIndividualUnutilizedTimeCategoryType> x) => x.Match<object>(
             v1 => v1.To(),
             v2 => v2.To(),
             v3 => v3.To());

@@ -181,6 +181,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs) =>
             StanForD2010.Transform.To<ISpeciesGroupDefinitionWithDetailsAndKeyType, SpeciesGroupDefinitionWithDetailsAndKeyType>(xs, x => x.To());
 
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs) =>
+            To((ISpeciesGroupDefinitionWithDetailsAndKeyType[])xs);
+
 
         public static SpeciesGroupDefinitionWithDetailsAndKeyType To(this ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x)
         {

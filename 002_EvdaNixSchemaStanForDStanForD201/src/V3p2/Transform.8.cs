@@ -332,7 +332,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// neither interface gets its result from the last Match only.
         /// </summary>
         public static V3p2.DataTableGroupHarvestedProductionType
-            To(this V3p1.IDataTableGroupHarvestedProductionType x) 
+            To(this EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupHarvestedProductionType x) 
             => new V3p2.DataTableGroupHarvestedProductionType().Match(
                 x as V4p0.IDataTableGroupHarvestedProductionType,
                 (n) => n.To()
@@ -385,7 +385,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Converts each data table group through the version-dispatching overload above.
         /// </summary>
         public static V3p2.DataTableGroupHarvestedProductionType[] 
-            To(this V3p1.IDataTableGroupHarvestedProductionType[] xs)
+            To(this EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupHarvestedProductionType[] xs)
             => xs.To((x) => x.To());
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// passes a null date instead of throwing.
         /// </summary>
         public static V3p2.HarvestedProductionType 
-            To (this V3p1.IHarvestedProductionType x) => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.HarvestedProductionType()
+            To (this EvdaNix.Schema.StanForD.StanForD2010.IHarvestedProductionType x) => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.HarvestedProductionType()
             {
                 HarvestedProductionHeader = x.HarvestedProductionHeader.To()
                 ,
@@ -516,7 +516,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// tables and log measurements. The first non-null result wins.
         /// </summary>
         public static V3p2.LogHarvestedProductionType 
-            To (this V3p1.ILogHarvestedProductionType x) => new V3p2.LogHarvestedProductionType().Match(
+            To (this EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestedProductionType x) => new V3p2.LogHarvestedProductionType().Match(
                 x as V2p1.ILogHarvestedProductionType,
                 (n) => n.To()
             ) ?? 
@@ -586,7 +586,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Converts each log through the version-dispatching overload.
         /// </summary>
         public static V3p2.LogHarvestedProductionType[]
-            To (this V3p1.ILogHarvestedProductionType[] xs) => xs.To((x) => x.To());
+            To (this EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestedProductionType[] xs) => xs.To((x) => x.To());
 
         #endregion
 
@@ -594,7 +594,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Tries V4p0 before V2p1; the first non-null conversion is used.
         /// </summary>
         public static V3p2.LogMeasurementType
-            To (this V3p1.ILogMeasurementType x) => new V3p2.LogMeasurementType().Match(
+            To (this EvdaNix.Schema.StanForD.StanForD2010.ILogMeasurementType x) => new V3p2.LogMeasurementType().Match(
                 x as V4p0.ILogMeasurementType,
                 (n) => n.To()
             ) ?? 
@@ -635,7 +635,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// result wins. Only the V2p1 branch receives modificationDate; the others ignore it.
         /// </summary>
         public static V3p2.MachineHarvestedProductionType 
-            To (this V3p1.IMachineHarvestedProductionType x, V4p0.IModificationDateType modificationDate) => new V3p2.MachineHarvestedProductionType().Match(
+            To (this EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType x, V4p0.IModificationDateType modificationDate) => new V3p2.MachineHarvestedProductionType().Match(
                 x as V4p0.IMachineHarvestedProductionType,
                 (n) => n.To()
             ) ?? 

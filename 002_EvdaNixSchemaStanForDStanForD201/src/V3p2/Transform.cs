@@ -269,7 +269,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         /// This always returns exactly one density, with the load volume category mapped to a
         /// density category and then converted.
         /// </summary>
-        public static DensityType[] ToDensity(decimal density, ILoadVolumeCategoryType category) => new[]{new DensityType() {
+        public static DensityType[] ToDensity(this decimal density, ILoadVolumeCategoryType category) => new[]{new DensityType() {
             Value           = density,
             densityCategory = To(StanForD2010.Transform.ToDensityCategoryType(category))
         }};

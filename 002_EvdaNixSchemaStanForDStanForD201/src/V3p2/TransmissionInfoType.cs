@@ -88,6 +88,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
 
-        IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
     }
 }

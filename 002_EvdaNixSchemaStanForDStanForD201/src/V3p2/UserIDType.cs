@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     [XmlType(Namespace = "urn:skogforsk:stanford2010")]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
-    public class UserIDType : IUserIDType, INotifyPropertyChanged {
+    public class UserIDType : IUserIDType, INotifyPropertyChanged, V2p1.IUserIDType {
         IAgencyType IUserIDType.agency {
             get => Transform.To(agency);
             set => agency = Transform.To(value);

@@ -10,8 +10,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         ILoggingOrganisationType        ICommonProductDefinitionType.LoggingOrganisation    { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
         IContactInformationType         ICommonProductDefinitionType.ProductBuyer           { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType; }
         IContactInformationType[]       ICommonProductDefinitionType.ProductDestination     { get => ProductDestination; set => ProductDestination = value as ContactInformationType[]; }
-        IInfoType                       StanForD2010.V3p0.IHasProductInfo.ProductInfo       { get => ProductInfo; set => ProductInfo = value as InfoType; }
-        IVersionType                    StanForD2010.V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+        StanForD2010.V3p0.IInfoType     StanForD2010.V3p0.IHasProductInfo.ProductInfo       { get => ProductInfo; set => ProductInfo = value as InfoType; }
+        StanForD2010.V3p0.IVersionType  StanForD2010.V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
         StanForD2010.IModificationDateType           IProductDefinitionItemType.ModificationDate         { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         IExtensionType                  IHasExtension.Extension                             { get => Extension; set => Extension = value as ExtensionType; }
 

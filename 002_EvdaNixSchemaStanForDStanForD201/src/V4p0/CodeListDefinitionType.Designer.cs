@@ -7,10 +7,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CodeListDefinitionType : CommonCodeListDefinitionType {
+    public class CodeListDefinitionType : CommonCodeListDefinitionType, ICodeListDefinitionType {
         
         private ulong codeListKeyField;
 
+        public CodeListDefinitionType() {
+        }
+        
+        public CodeListDefinitionType(ICodeListDefinitionType x) {
+            this.CodeListInfo = x.CodeListInfo;
+            this.codeListVersion = x.codeListVersion;
+            this.CodeListModificationDate = x.CodeListModificationDate;
+            this.CodeListKey = x.CodeListKey;
+        }
+        
+        public static CodeListDefinitionType[] GetDefault() => new CodeListDefinitionType[] { new CodeListDefinitionType() };
+        
         [System.Xml.Serialization.XmlElement(Order=0)]
         public ulong CodeListKey {
             get {

@@ -93,7 +93,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         #region Implementation of V3p0.IHasProductVersion
 
-        IVersionType V3p0.IHasProductVersion.ProductVersion {
+        V3p0.IVersionType V3p0.IHasProductVersion.ProductVersion {
             get => ProductVersion;
             set => ProductVersion = value as VersionType;
         }
@@ -102,7 +102,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         #region Implementation of V3p0.IHasProductInfo
 
-        IInfoType V3p0.IHasProductInfo.ProductInfo {
+        V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo {
             get => ProductInfo;
             set => ProductInfo = value as InfoType;
         }

@@ -79,7 +79,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         #region Implementation of V3p0.IHasSpeciesGroupInfo
 
-        IInfoType V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
+        V3p0.IInfoType V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
             get => SpeciesGroupInfo;
             set => SpeciesGroupInfo = value as InfoType;
         }
@@ -88,7 +88,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         #region Implementation of V3p0.IHasSpeciesGroupVersion
 
-        IVersionType V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
+        V3p0.IVersionType V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
             get => SpeciesGroupVersion;
             set => SpeciesGroupVersion = value as VersionType;
         }
@@ -114,7 +114,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
         }
 
-        public CommonSpeciesGroupDefinitionType(StanForD2010.ICommonSpeciesGroupDefinitionType x)
+        public CommonSpeciesGroupDefinitionType(ICommonSpeciesGroupDefinitionType x)
         {
             SpeciesGroupModificationDate = Transform.To(x.SpeciesGroupModificationDate);
             SpeciesGroupUserID = x.SpeciesGroupUserID;

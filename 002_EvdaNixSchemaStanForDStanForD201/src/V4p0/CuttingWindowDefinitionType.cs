@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class CuttingWindowDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ICuttingWindowDefinitionType {
         
         private string lowerLengthLimitField;
         

@@ -18,6 +18,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public DataTableGroupOperationalMonitoringType() {
         }
 
+        public DataTableGroupOperationalMonitoringType(V2p1.IDataTableGroupOperationalMonitoringType x) : base(x) {
+            Item = Transform.To<ulong>(x.Item);
+            ItemElementName = Transform.To(x.ItemElementName);
+        }
+
+        public DataTableGroupOperationalMonitoringType(V4p0.IDataTableGroupOperationalMonitoringType x) : base(x) {
+            Item = x.Item;
+            ItemElementName = Transform.To(x.ItemElementName);
+        }
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ObjectKey", typeof(string), DataType="positiveInteger", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ShifKey", typeof(string), DataType="positiveInteger", Order=0)]

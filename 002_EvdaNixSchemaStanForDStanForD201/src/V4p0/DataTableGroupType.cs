@@ -13,6 +13,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         private string tableGroupNameField;
 
+        public DataTableGroupType() {
+        }
+
+        public DataTableGroupType(StanForD2010.IDataTableGroupType x) {
+            this.DataTable = Transform.To(x.DataTable);
+            this.tableGroupID = x.tableGroupID;
+            this.tableGroupName = x.tableGroupName;
+        }
+
         IDataTableType[] StanForD2010.IDataTableGroupType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
         
         /// <remarks/>

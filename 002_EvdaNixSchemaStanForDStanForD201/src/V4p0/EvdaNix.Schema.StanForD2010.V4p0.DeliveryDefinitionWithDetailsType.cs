@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType
+    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType, IDeliveryDefinitionWithDetailsType
     {
         
         private ulong deliveryKeyField;
@@ -17,6 +17,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         private DeliveryEstimationType deliveryEstimationField;
         
         private ulong[] productKeyField;
+
+        ILoadVolumeCategoryType IDeliveryDefinitionWithDetailsType.ForwardingVolumeCategory { get => Transform.To(ForwardingVolumeCategory); set => ForwardingVolumeCategory = Transform.To(value); }
+        IDeliveryEstimationType StanForD2010.IDeliveryDefinitionWithDetailsType.DeliveryEstimation { get => DeliveryEstimation; set => DeliveryEstimation = value as DeliveryEstimationType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -4,11 +4,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DeliveryEstimationType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class DeliveryEstimationType : object, System.ComponentModel.INotifyPropertyChanged, IDeliveryEstimationType {
         
         private DeliveryEstimationMethodType deliveryEstimationMethodField;
         
         private DeliveryEstimationUnitType deliveryEstimationUnitField;
+
+        IDeliveryEstimationMethodType IDeliveryEstimationType.DeliveryEstimationMethod { get => Transform.To(DeliveryEstimationMethod); set => DeliveryEstimationMethod = Transform.To(value); }
+        IDeliveryEstimationUnitType IDeliveryEstimationType.DeliveryEstimationUnit { get => Transform.To(DeliveryEstimationUnit); set => DeliveryEstimationUnit = Transform.To(value); }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public DeliveryEstimationMethodType DeliveryEstimationMethod {

@@ -683,6 +683,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     }
     
     public interface IBoomPositioningType : EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IBoomPositioningBase {
+        
+        string BoomAngle {
+            get;
+            set;
+        }
     }
     
     public interface ICarrierRepairReasonTypeAirCode : EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonTypeAirCode {
@@ -697,7 +702,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface ICarrierRepairReasonTypeMechanicalCode : EvdaNix.Schema.StanForD.StanForD2010.ICarrierRepairReasonTypeMechanicalCode {
     }
     
-    public interface IClassifiedProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+    public interface IClassifiedProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion {
         
         string ProductPresentationOrder {
             get;
@@ -715,7 +720,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IClassifiedProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID {
+    public interface IClassifiedProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey {
         
         string ProductPresentationOrder {
             get;
@@ -733,7 +738,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IClassifiedProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion {
+    public interface IClassifiedProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion {
         
         string ProductDescription {
             get;
@@ -751,7 +756,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IClassifiedProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion {
+    public interface IClassifiedProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion {
         
         string ProductPresentationOrder {
             get;
@@ -769,7 +774,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IClassifiedProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType {
+    public interface IClassifiedProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionProductInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID {
         
         string ProductPresentationOrder {
             get;
@@ -793,19 +798,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface ICommonLocationDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType {
     }
     
-    public interface ICommonSpeciesGroupDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase {
+    public interface ICommonSpeciesGroupDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonSpeciesGroupDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion {
     }
     
-    public interface IControlStemSettingsType : EvdaNix.Schema.StanForD.StanForD2010.IControlStemSettingsType {
+    public interface IControlStemSettingsType : EvdaNix.Schema.StanForD.StanForD2010.IControlStemSettingsType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID {
     }
     
     public interface ICountryCodeType : EvdaNix.Schema.StanForD.StanForD2010.ICountryCodeType {
     }
     
-    public interface IDataTableGroupHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupHarvestedProductionType {
+    public interface IDataTableGroupHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey {
     }
     
-    public interface IDataTableGroupTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectKey {
+    public interface IDataTableGroupTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey {
         
         string tableGroupID {
             get;
@@ -826,7 +831,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface IDataTableGroupType : EvdaNix.Schema.StanForD.StanForD2010.IDataTableGroupType {
     }
     
-    public interface IDeliveryDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+    public interface IDeliveryDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasDeliveryUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserIDs {
         
         decimal Density {
             get;
@@ -849,7 +854,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IDeliveryDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryKey, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryUserID, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+    public interface IDeliveryDefinitionWithDetailsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryDefinitionWithDetailsType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasDeliveryKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasDeliveryUserID, EvdaNix.Schema.StanForD.StanForD2010.ICommonDeliveryDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasDeliveryVersion, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKeys, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase {
         
         decimal Density {
             get;
@@ -878,10 +883,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface IDeliveryUserIDsType : EvdaNix.Schema.StanForD.StanForD2010.IDeliveryUserIDsType {
     }
     
-    public interface IDiameterCalibrationType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationType, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+    public interface IDiameterCalibrationType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterCalibrationType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID {
     }
     
-    public interface IDiameterSectionDefinitionObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionDefinitionObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+    public interface IDiameterSectionDefinitionObjectInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IDiameterSectionDefinitionObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID {
         
         string DiameterSectionUserID {
             get;
@@ -931,16 +936,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface IFelledStemCoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.IFelledStemCoordinatesType {
     }
     
-    public interface IHarvesterDataType : EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType {
+    public interface IHarvesterDataType : EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKeyOptional {
     }
     
-    public interface IIndividualShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension {
+    public interface IIndividualShortDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualShortDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IShortDownTimeType {
     }
     
     public interface IIndividualUnutilizedTimeCategoryType : EvdaNix.Schema.StanForD.StanForD2010.IIndividualUnutilizedTimeCategoryType {
     }
     
-    public interface ILengthCalibrationType : EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupUserID {
+    public interface ILengthCalibrationType : EvdaNix.Schema.StanForD.StanForD2010.ILengthCalibrationType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID {
     }
     
     public interface ILoadChangeType : EvdaNix.Schema.StanForD.StanForD2010.ILoadChangeType {
@@ -955,7 +960,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface ILoaderLinkageRepairReasonTypeMechanicalCode : EvdaNix.Schema.StanForD.StanForD2010.ILoaderLinkageRepairReasonTypeMechanicalCode {
     }
     
-    public interface ILocationDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionMachineType {
+    public interface ILocationDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasLocationKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasLocationUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey {
         
         string RoadCondition {
             get;
@@ -968,7 +973,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface ILocationDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationUserID, EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasLocationVersion {
+    public interface ILocationDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasLocationUserID, EvdaNix.Schema.StanForD.StanForD2010.ICommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion {
         
         string RoadCondition {
             get;
@@ -984,34 +989,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface ILogCoordinatesType : EvdaNix.Schema.StanForD.StanForD2010.ILogCoordinatesType {
     }
     
-    public interface ILogHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface ILogHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
-    public interface ILogHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface ILogHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.ILogHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
     public interface IMachineDownTimeType : EvdaNix.Schema.StanForD.StanForD2010.IMachineDownTimeType {
     }
     
-    public interface IMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType {
-        
-        string BaseMachineManufacturerID {
-            get;
-            set;
-        }
-        
-        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineForwardedProductionType[] ObjectDefinition {
-            get;
-            set;
-        }
-        
-        EvdaNix.Schema.StanForD.StanForD2010.ITrackCoordinatesForwardedProductionType[] TrackCoordinates {
-            get;
-            set;
-        }
-    }
-    
-    public interface IMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectDefinitionMachineWithDiameterSectionDefinitionsType, EvdaNix.Schema.StanForD.StanForD2010.IHasTrackCoordinatesWithStemKeyType {
+    public interface IMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineForwardedProductionBase {
         
         string BaseMachineManufacturerID {
             get;
@@ -1019,7 +1006,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType {
+    public interface IMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.IHasObjectDefinitionMachineWithDiameterSectionDefinitionsType, EvdaNix.Schema.StanForD.StanForD2010.IHasTrackCoordinatesWithStemKeyType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasMachineUserID {
         
         string BaseMachineManufacturerID {
             get;
@@ -1027,7 +1014,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType {
+    public interface IMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasMachineUserID {
+        
+        string BaseMachineManufacturerID {
+            get;
+            set;
+        }
+    }
+    
+    public interface IMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasMachineUserID {
         
         string BaseMachineManufacturerID {
             get;
@@ -1040,7 +1035,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IMachineType : EvdaNix.Schema.StanForD.StanForD2010.IMachineType {
+    public interface IMachineType : EvdaNix.Schema.StanForD.StanForD2010.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasMachineUserID {
         
         string BaseMachineManufacturerID {
             get;
@@ -1060,7 +1055,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface IModificationDateType : EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType {
     }
     
-    public interface IMonitoringSettingsType : EvdaNix.Schema.StanForD.StanForD2010.IMonitoringSettingsType {
+    public interface IMonitoringSettingsType : EvdaNix.Schema.StanForD.StanForD2010.IMonitoringSettingsType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasMonitoringSettingsKey {
     }
     
     public interface IMultiPolygonType : EvdaNix.Schema.StanForD.StanForD2010.IMultiPolygonType {
@@ -1082,10 +1077,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase {
+    public interface IObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasRealEstateIDObject {
     }
     
-    public interface IObjectDefinitionMachineWithDiameterSectionDefinitionsType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineWithDiameterSectionDefinitionsType {
+    public interface IObjectDefinitionMachineWithDiameterSectionDefinitionsType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineWithDiameterSectionDefinitionsType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IObjectDefinitionMachineType {
     }
     
     public interface IObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType {
@@ -1099,10 +1094,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IOperatorDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IOperatorDefinitionType {
+    public interface IOperatorDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IOperatorDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorUserID {
     }
     
-    public interface IOperatorShiftDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IOperatorShiftDefinitionType {
+    public interface IOperatorShiftDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.IOperatorShiftDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKeyOptional, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasShiftKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKeyOptional {
     }
     
     public interface IOperatorWorkTimeType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.IOperatorWorkTimeBase {
@@ -1121,28 +1116,28 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode : EvdaNix.Schema.StanForD.StanForD2010.IOtherMachineDownTimeTypeOtherMachineDownTimeStandardCode {
     }
     
-    public interface IProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionForwardingDeliveryInstructionType {
+    public interface IProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionForwardingDeliveryInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserID {
     }
     
-    public interface IProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface IProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
-    public interface IProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface IProductDefinitionMachineHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
-    public interface IProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface IProductDefinitionMachineHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
-    public interface IProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface IProductDefinitionMachineTotalHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
-    public interface IProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType {
+    public interface IProductDefinitionProductInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionProductInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserID {
     }
     
     public interface IProductUserIDsType : EvdaNix.Schema.StanForD.StanForD2010.IProductUserIDsType {
     }
     
-    public interface IRowType : EvdaNix.Schema.StanForD.StanForD2010.IRowType, EvdaNix.Schema.StanForD.StanForD2010.IHasOperatorKey {
+    public interface IRowType : EvdaNix.Schema.StanForD.StanForD2010.IRowType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey {
     }
     
     public interface ISingleTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.ISingleTreeFelledStemType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IFelledStem {
@@ -1154,10 +1149,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     public interface ISoundKnotFunctionType : EvdaNix.Schema.StanForD.StanForD2010.ISoundKnotFunctionType {
     }
     
-    public interface ISpeciesGroupDefinitionForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase {
+    public interface ISpeciesGroupDefinitionForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion {
     }
     
-    public interface ISpeciesGroupDefinitionSpeciesGroupInstructionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase {
+    public interface ISpeciesGroupDefinitionSpeciesGroupInstructionType : EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion {
         
         string ButtLogMAXStartHeight {
             get;
@@ -1175,7 +1170,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType {
+    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKey {
         
         ulong StemKey {
             get;
@@ -1213,7 +1208,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IStemHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType {
+    public interface IStemHarvestingQualityControlType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKeyOptional {
         
         ulong StemKey {
             get;
@@ -1241,7 +1236,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface ISubObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasRealEstateIDSubObject, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasSubObjectKey {
+    public interface ISubObjectDefinitionMachineType : EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasRealEstateIDSubObject, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKey {
         
         string SubObjectName {
             get;
@@ -1264,13 +1259,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface ISubObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType {
+    public interface ISubObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasRealEstateIDSubObject, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectUserID {
     }
     
-    public interface ITotalLogsType : EvdaNix.Schema.StanForD.StanForD2010.ITotalLogsType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductKey {
+    public interface ITotalLogsType : EvdaNix.Schema.StanForD.StanForD2010.ITotalLogsType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductKey {
     }
     
-    public interface ITotalType : EvdaNix.Schema.StanForD.StanForD2010.ITotalType {
+    public interface ITotalType : EvdaNix.Schema.StanForD.StanForD2010.ITotalType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKeyOptional {
     }
     
     public interface IAttachmentRepairReasonTypeElectricalCode {
@@ -1312,7 +1307,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IClassifiedProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionWithCommonDetailsType, EvdaNix.Schema.StanForD.StanForD2010.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.IHasSpeciesGroupKey {
+    public interface IClassifiedProductDefinitionMachineForwardedProductionType : EvdaNix.Schema.StanForD.StanForD2010.ICommonProductDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.IProductDefinitionItemType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion, EvdaNix.Schema.StanForD.StanForD2010.IHasExtension, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasProductUserID, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey {
         
         string ProductPresentationOrder {
             get;

@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ILengthDistributionDefinitionType {
         
         private bool distributionAllowedField;
         
@@ -16,6 +16,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private bool distributionWithinProductField;
         
         private bool modificationRestrictedField;
+
+        IDistributionCategoryType ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -5,13 +5,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LimitationDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, ILimitationDefinitionType {
         
         private LimitationCategoryType limitationCategoryField;
         
         private LimitationResultType limitationResultField;
         
         private bool modificationRestrictedField;
+
+        ILimitationCategoryType ILimitationDefinitionType.LimitationCategory { get => Transform.To(LimitationCategory); set => LimitationCategory = Transform.To(value); }
+        ILimitationResultType ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

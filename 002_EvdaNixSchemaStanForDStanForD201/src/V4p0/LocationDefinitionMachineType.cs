@@ -15,12 +15,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         
         private ulong objectKeyField;
 
-        IInfoType StanForD2010.V3p0.IHasLocationInfo.LocationInfo {
+        StanForD2010.V3p0.IInfoType StanForD2010.V3p0.IHasLocationInfo.LocationInfo {
             get => LocationInfo;
             set => LocationInfo = value as InfoType;
         }
 
-        IVersionType StanForD2010.V3p0.IHasLocationVersion.LocationVersion {
+        StanForD2010.V3p0.IVersionType StanForD2010.V3p0.IHasLocationVersion.LocationVersion {
             get => LocationVersion;
             set => LocationVersion = value as VersionType;
         }

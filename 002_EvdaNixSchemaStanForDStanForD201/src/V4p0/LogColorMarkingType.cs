@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged {
+    public class LogColorMarkingType : object, System.ComponentModel.INotifyPropertyChanged, ILogColorMarkingType {
         
         private bool color1Field;
         

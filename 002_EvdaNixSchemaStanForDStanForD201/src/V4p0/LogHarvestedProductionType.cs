@@ -7,9 +7,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class LogHarvestedProductionType : LogType {
+    public partial class LogHarvestedProductionType : LogType, ILogHarvestedProductionType {
         
         private LogMeasurementType logMeasurementField;
+
+        StanForD2010.ILogMeasurementType StanForD2010.ILogHarvestedProductionType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

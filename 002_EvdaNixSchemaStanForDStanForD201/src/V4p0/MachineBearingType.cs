@@ -9,13 +9,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [XmlType(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineBearingType : EvdaNix.Schema.StanForD.StanForD2010.IMachineBearingType, EvdaNix.Schema.StanForD.StanForD2010.IHasDecimalValue, System.ComponentModel.INotifyPropertyChanged {
+    public class MachineBearingType : EvdaNix.Schema.StanForD.StanForD2010.IMachineBearingType, EvdaNix.Schema.StanForD.StanForD2010.IHasDecimalValue, IHasDecimalValue, System.ComponentModel.INotifyPropertyChanged {
         
         private decimal accuracyMachineBearingField;
         
         private bool accuracyMachineBearingFieldSpecified;
         
-        private decimal valueField;
+        private string valueField;
 
         [XmlAttribute()]
         public decimal accuracyMachineBearing {
@@ -40,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
         
         [XmlText()]
-        public decimal Value {
+        public string Value {
             get {
                 return this.valueField;
             }

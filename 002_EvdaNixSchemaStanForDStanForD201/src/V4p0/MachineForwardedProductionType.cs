@@ -10,8 +10,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineForwardedProductionType : MachineType, IMachineForwardedProductionType {
-        EvdaNix.Schema.StanForD.StanForD2010.ITrackCoordinatesForwardedProductionType[] IMachineForwardedProductionType.TrackCoordinates { get => TrackCoordinates; set => TrackCoordinates = value as TrackCoordinatesForwardedProductionType[]; }
-        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineForwardedProductionType[] IMachineForwardedProductionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineForwardedProductionType[]; }
         
         private SpeciesGroupDefinitionForwardedProductionType[] speciesGroupDefinitionField;
         

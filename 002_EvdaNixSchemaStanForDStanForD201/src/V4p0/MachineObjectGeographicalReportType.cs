@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class MachineObjectGeographicalReportType : MachineWithHeadType {
+    public partial class MachineObjectGeographicalReportType : MachineWithAttachmentType {
         
         private ObjectDefinitionObjectGeographicalReportType[] objectDefinitionField;
         

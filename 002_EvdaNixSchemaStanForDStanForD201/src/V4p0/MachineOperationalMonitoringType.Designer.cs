@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class MachineOperationalMonitoringType : MachineWithAttachmentType {
+    public class MachineOperationalMonitoringType : MachineWithAttachmentType, IMachineOperationalMonitoringType {
         
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
         
@@ -40,6 +40,135 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private MachineOperationalMonitoringTypeIndividualEngineTime[] individualEngineTimeField;
         
         private TrackCoordinatesOperationalMonitoringType[] trackCoordinatesField;
+
+        ICodeListDefinitionType[] IMachineOperationalMonitoringType.CodeListDefinition { get => CodeListDefinition; set => CodeListDefinition = value as CodeListDefinitionType[]; }
+        StanForD2010.IIndividualMachineWorkTimeType[] IMachineOperationalMonitoringType.IndividualMachineWorkTime { get => IndividualMachineWorkTime; set => IndividualMachineWorkTime = value as IndividualMachineWorkTimeType[]; }
+        IOperatorLoginEventType[] IMachineOperationalMonitoringType.OperatorLoginEvent { get => OperatorLoginEvent; set => OperatorLoginEvent = value as OperatorLoginEventType[]; }
+        StanForD2010.IIndividualShortDownTimeType[] IMachineOperationalMonitoringType.IndividualShortDownTime { get => IndividualShortDownTime; set => IndividualShortDownTime = value as IndividualShortDownTimeType[]; }
+        StanForD2010.ITrackCoordinatesOperationalMonitoringType[] IMachineOperationalMonitoringType.TrackCoordinates { get => TrackCoordinates; set => TrackCoordinates = value as TrackCoordinatesOperationalMonitoringType[]; }
+        StanForD2010.ISpeciesGroupDefinitionOperationalMonitoringType[] StanForD2010.IMachineOperationalMonitoringType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionOperationalMonitoringType[]; }
+        StanForD2010.IOperatorShiftDefinitionType[] StanForD2010.IMachineOperationalMonitoringType.OperatorShiftDefinition { get => OperatorShiftDefinition; set => OperatorShiftDefinition = value as OperatorShiftDefinitionType[]; }
+        StanForD2010.IOperatorWorkTimeType[] StanForD2010.IMachineOperationalMonitoringType.OperatorWorkTime { get => OperatorWorkTime; set => OperatorWorkTime = value as OperatorWorkTimeType[]; }
+        IReportIntervalType StanForD2010.IMachineOperationalMonitoringType.ReportInterval { get => ReportInterval; set => ReportInterval = value as ReportIntervalType; }
+        StanForD2010.IMonitoringSettingsType[] StanForD2010.IMachineOperationalMonitoringType.MonitoringSettings { get => MonitoringSettings; set => MonitoringSettings = value as MonitoringSettingsType[]; }
+        StanForD2010.IDataTableGroupOperationalMonitoringType[] StanForD2010.IMachineOperationalMonitoringType.UserDefinedData { get => UserDefinedData; set => UserDefinedData = value as DataTableGroupOperationalMonitoringType[]; }
+        StanForD2010.IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
+        IMachineOperationalMonitoringTypeIndividualEngineTime[] V3p5.IMachineOperationalMonitoringBase.IndividualEngineTime { get => IndividualEngineTime; set => IndividualEngineTime = value as MachineOperationalMonitoringTypeIndividualEngineTime[]; }
+
+        public MachineOperationalMonitoringType()
+            : base()
+        {
+        }
+
+        public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, StanForD2010.IModificationDateType modificationDate)
+            : base(x)
+        {
+            if (StanForD2010.Transform.IsDefault(x))
+                return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, modificationDate);
+            CodeListDefinition = CodeListDefinitionType.GetDefault();
+            IndividualMachineWorkTime = Transform.To(x.Items);
+            OperatorLoginEvent = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime, IndividualMachineWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            IndividualShortDownTime = Transform.To(x.Items1, IndividualMachineWorkTime);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p0.IMachineOperationalMonitoringType x)
+            : base(x as V3p0.IMachineWithHeadType)
+        {
+            if (StanForD2010.Transform.IsDefault(x))
+                return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null);
+            CodeListDefinition = CodeListDefinitionType.GetDefault();
+            IndividualMachineWorkTime = Transform.To(x.Items);
+            OperatorLoginEvent = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime, IndividualMachineWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            IndividualShortDownTime = Transform.To(x.Items1, IndividualMachineWorkTime);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+        }
+
+        public MachineOperationalMonitoringType(V3p3.IMachineOperationalMonitoringType x)
+            : base(x as V3p3.IMachineWithHeadType)
+        {
+            if (StanForD2010.Transform.IsDefault(x))
+                return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null);
+            CodeListDefinition = CodeListDefinitionType.GetDefault();
+            IndividualMachineWorkTime = Transform.To(x.Items);
+            OperatorLoginEvent = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime, IndividualMachineWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            IndividualShortDownTime = Transform.To(x.Items1, IndividualMachineWorkTime);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+            TrackCoordinates = Transform.ToTrackCoordinates<TrackCoordinatesOperationalMonitoringType>(x.Tracking);
+        }
+
+        public MachineOperationalMonitoringType(V3p4.IMachineOperationalMonitoringType x) : base(x as V3p4.IMachineWithHeadType)
+        {
+            if (StanForD2010.Transform.IsDefault(x))
+                return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null);
+            CodeListDefinition = CodeListDefinitionType.GetDefault();
+            IndividualMachineWorkTime = Transform.To(x.Items);
+            OperatorLoginEvent = Transform.To(x.OperatorLoginTime);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime, IndividualMachineWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            IndividualShortDownTime = Transform.To(x.Items1, IndividualMachineWorkTime);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+            StanForD2010.ICoordinatesType[] b = x.Tracking;
+            TrackCoordinates = Transform.ToTrackCoordinates<TrackCoordinatesOperationalMonitoringType>(b);
+        }
+
+        public MachineOperationalMonitoringType(IMachineOperationalMonitoringType x)
+            : base(x)
+        {
+            if (StanForD2010.Transform.IsDefault(x))
+                return;
+            SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
+            ObjectDefinition = Transform.To(x.ObjectDefinition, null);
+            CodeListDefinition = Transform.To(x.CodeListDefinition);
+            IndividualMachineWorkTime = Transform.To(x.IndividualMachineWorkTime);
+            OperatorLoginEvent = Transform.To(x.OperatorLoginEvent);
+            OperatorShiftDefinition = Transform.To(x.OperatorShiftDefinition);
+            OperatorWorkTime = Transform.To(x.OperatorWorkTime, IndividualMachineWorkTime);
+            ReportInterval = Transform.To(x.ReportInterval);
+            MonitoringSettings = Transform.To(x.MonitoringSettings);
+            MachineEngineTime = x.MachineEngineTime;
+            MachineDrivenDistance = x.MachineDrivenDistance;
+            MachineFuelConsumption = x.MachineFuelConsumption;
+            var b = x.IndividualShortDownTime;
+            IndividualShortDownTime = Transform.To(b, IndividualMachineWorkTime);
+            UserDefinedData = Transform.To(x.UserDefinedData);
+            IndividualEngineTime = Transform.To(x.IndividualEngineTime);
+            TrackCoordinates = Transform.To(x.TrackCoordinates);
+        }
         
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
         public SpeciesGroupDefinitionOperationalMonitoringType[] SpeciesGroupDefinition {

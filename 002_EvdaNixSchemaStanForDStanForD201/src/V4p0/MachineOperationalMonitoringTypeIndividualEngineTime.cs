@@ -5,13 +5,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:skogforsk:stanford2010")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    public partial class MachineOperationalMonitoringTypeIndividualEngineTime : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class MachineOperationalMonitoringTypeIndividualEngineTime : object, System.ComponentModel.INotifyPropertyChanged, IMachineOperationalMonitoringTypeIndividualEngineTime {
         
         private System.DateTime engineStartTimeField;
         
         private string engineTimeLengthField;
         
         private ExtensionType extensionField;
+
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -65,7 +65,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             };
 
 
-        public static ObjectDefinitionMachineForwardedProductionType From (StanForD2010.IObjectDefinitionMachineType x )
+        public static ObjectDefinitionMachineForwardedProductionType From (IObjectDefinitionMachineType x )
             => StanForD2010.Transform.IsDefault(x) ? null
             : new ObjectDefinitionMachineForwardedProductionType {
                 ObjectUserID = x.ObjectUserID,

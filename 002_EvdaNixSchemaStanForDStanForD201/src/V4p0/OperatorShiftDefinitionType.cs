@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    public partial class OperatorShiftDefinitionType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class OperatorShiftDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, IOperatorShiftDefinitionType {
         
         private ulong shiftKeyField;
         
@@ -34,6 +34,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private bool shiftEndTimeFieldSpecified;
         
         private ExtensionType extensionField;
+
+        IShiftCategoryType StanForD2010.IOperatorShiftDefinitionType.ShiftCategory { get => Transform.To(ShiftCategory); set => ShiftCategory = Transform.To(value); }
+        IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

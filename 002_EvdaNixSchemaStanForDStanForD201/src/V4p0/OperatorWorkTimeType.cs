@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    public partial class OperatorWorkTimeType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class OperatorWorkTimeType : object, IOperatorWorkTimeType, StanForD2010.IOperatorWorkTimeType, System.ComponentModel.INotifyPropertyChanged {
         
         private ulong operatorKeyField;
         
@@ -14,6 +14,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private bool shifKeyFieldSpecified;
         
         private object itemField;
+
+        ulong IOperatorWorkTimeType.ShiftKey { get => ShifKey; set => ShifKey = value; }
+        bool IOperatorWorkTimeType.ShiftKeySpecified { get => ShifKeySpecified; set => ShifKeySpecified = value; }
+        OneOf<ulong, IOperatorIndividualWorkTimeType> IOperatorWorkTimeBase.Item {
+            get => Item switch {
+                ulong p => p,
+                OperatorIndividualWorkTimeType x => x,
+                _ => default,
+            };
+            set => Item = value.Value;
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

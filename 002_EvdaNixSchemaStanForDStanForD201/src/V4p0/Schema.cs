@@ -283,9 +283,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         IContactInformationType ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer; set => ProductBuyer = value as ContactInformationType; }
         IProductConditionType IProductDefinitionWithDetailsType.ProductCondition { get => Transform.To(ProductCondition); set => ProductCondition = Transform.To(value); }
         IContactInformationType[] ICommonProductDefinitionType.ProductDestination { get => ProductDestination; set => ProductDestination = value as ContactInformationType[]; }
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
         IProductMatrixType IProductDefinitionWithDetailsType.ProductMatrixes { get => ProductMatrixes; set => ProductMatrixes = value as ProductMatrixType; }
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -50,13 +50,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         } 
         #endregion
 
-        #region public static IndividualMachineWorkTimeType[] To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
+        #region public static IndividualMachineWorkTimeType[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
         /// <summary>
         /// Builds one flat array from a mix of combined and individual records, numbering them with
         /// a single running key that starts at 0, so the first record gets key 1. A null or empty
         /// input gives null, not an empty array.
         /// </summary>
-        public static IndividualMachineWorkTimeType[] To(this OneOf<ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] xs)
+        public static IndividualMachineWorkTimeType[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] xs)
         {
             if (EvdaNix.Schema.StanForD.StanForD2010.Transform.IsNullOrEmpty(xs))
                 return null;
@@ -170,7 +170,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Returns whichever converted type the union holds, typed as object. Each branch calls the
         /// overload for its own alternative.
         /// </summary>
-        public static object To(this OneOf<IMachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> x)
+        public static object To(this OneOf<EvdaNix.Schema.StanForD.StanForD2010.IMachineDownTimeType, EvdaNix.Schema.StanForD.StanForD2010.IMachineRunTimeCategoryType, IUnutilizedTimeCategoryType> x)
         => x.Match<object>
             (
                 x => x.To()

@@ -476,7 +476,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             this.MonitoringTimeLength = x.MonitoringTimeLength;
         }
         
-        public IndividualShortDownTimeType(StanForD2010.IIndividualShortDownTimeType x) : base(x) {
+        public IndividualShortDownTimeType(IIndividualShortDownTimeType x) : base(x) {
             this.MonitoringStartTime = x.MonitoringStartTime;
             this.MonitoringTimeLength = x.MonitoringTimeLength;
         }
@@ -497,7 +497,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
 
         public IndividualShortDownTimeType(EvdaNix.Schema.StanForD.StanForD2010.V3p1.IFrequencyShortDownTimesType x, ulong key) : base(x, key) {
             this.MonitoringStartTime = x.StartTime;
-            this.MonitoringTimeLength = Transform.ToTimeSpanInSecondsAsString(x.StartTime, x.CombinedEndTime);
+            this.MonitoringTimeLength = StanForD2010.Transform.ToTimeSpanInSecondsAsString(x.StartTime, x.CombinedEndTime);
             this.Extension = new ExtensionType() {
                 Any = new[]
                 {

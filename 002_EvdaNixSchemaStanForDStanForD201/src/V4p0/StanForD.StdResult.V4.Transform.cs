@@ -680,7 +680,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// dispatcher above. That dispatcher yields null for unsupported or default elements.
         /// </summary>
         public static CoordinatesType[] To(this StanForD.StanForD2010.ICoordinatesType[] xs) =>
-            To<StanForD.StanForD2010.ICoordinatesType, CoordinatesType>(xs, x => x.To<CoordinatesType>());
+            StanForD.StanForD2010.Transform.To<StanForD.StanForD2010.ICoordinatesType, CoordinatesType>(xs, x => x.To<CoordinatesType>());
             
         /// <summary>
         /// Same as the array conversion above, but the caller chooses the CoordinatesType subtype
@@ -688,7 +688,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static T[] ToCoordinates<T>(this StanForD.StanForD2010.ICoordinatesType[] xs)
             where T : CoordinatesType, new() =>
-            To<StanForD.StanForD2010.ICoordinatesType, T>(xs, x => x.To<T>());
+            StanForD.StanForD2010.Transform.To<StanForD.StanForD2010.ICoordinatesType, T>(xs, x => x.To<T>());
 		
         /// <summary>
         /// Only V2p1 coordinates become tracking points through this overload. Every other version,
@@ -740,7 +740,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static T[] ToTrackCoordinates<T>(this StanForD.StanForD2010.ICoordinatesType[] xs)
             where T : TrackCoordinatesType, new() =>
-            To<StanForD.StanForD2010.ICoordinatesType, T>(xs, (x, i) => x.To<T>(i));
+            StanForD.StanForD2010.Transform.To<StanForD.StanForD2010.ICoordinatesType, T>(xs, (x, i) => x.To<T>(i));
 		
         /// <summary>
         /// Dispatches tracking coordinates by version, newest first. If an object implements

@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class BoomPositioningType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class BoomPositioningType : object, IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.IHasBoomAngle, IHasExtension, IBoomPositioningBase, System.ComponentModel.INotifyPropertyChanged {
         
         private string boomAngleField;
         
@@ -19,6 +19,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private ExtensionType extensionField;
         
         private BoomPositioningCategoryType boomPositioningCategoryField;
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningCategoryType EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType.boomPositioningCategory {
+            get => Transform.To(boomPositioningCategory);
+            set => boomPositioningCategory = Transform.To(value);
+        }
+        
+        EvdaNix.Schema.StanForD.StanForD2010.IMachineBearingType IBoomPositioningBase.MachineBearing {
+            get => MachineBearing;
+            set => MachineBearing = value as MachineBearingType;
+        }
+        
+        IExtensionType IHasExtension.Extension {
+            get => Extension;
+            set => Extension = value as ExtensionType;
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]

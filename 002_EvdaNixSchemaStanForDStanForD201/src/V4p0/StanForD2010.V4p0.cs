@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// <summary>
       /// Converts IDiameterValueType[] to multiple DiameterVectorType, one per diameter measurement category.
       /// </summary>
-      public static DiameterVectorType[] ToDiameterVectorType(this IDiameterValueType[] xs) {
+      public static DiameterVectorType[] ToDiameterVectorType(this StanForD2010.IDiameterValueType[] xs) {
         // A null or empty input gives null, but input with no V2p1 items gives an empty array.
         if (xs == null || xs.Length == 0) return null;
         else {
@@ -63,7 +63,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// <summary>
       /// Null handling and per-item conversion are left to the shared array helper.
       /// </summary>
-      public static DiameterValueType[] To(this IDiameterValueType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
+      public static DiameterValueType[] To(this StanForD2010.IDiameterValueType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
 
       /// <summary>
       /// Unlike ToDiameterVectorType, this copies one vector that is already grouped and does not
@@ -561,7 +561,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       /// Here the IDs and ObjectKey already have the target types, so they are copied without
       /// conversion.
       /// </summary>
-      public static ObjectDefinitionMachineType To(this StanForD2010.IObjectDefinitionMachineType x) {
+      public static ObjectDefinitionMachineType To(this IObjectDefinitionMachineType x) {
         return StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionMachineType {
           ObjectUserID = x.ObjectUserID,
           ObjectName = x.ObjectName,

@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class MachineTotalHarvestedProductionType : MachineWithAttachmentType {
+    public partial class MachineTotalHarvestedProductionType : MachineWithAttachmentType, IMachineTotalHarvestedProductionType {
         
         private SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] speciesGroupDefinitionField;
         
@@ -16,6 +16,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private TotalType[] totalField;
         
         private DataTableGroupTotalHarvestedProductionType[] userDefinedDataField;
+
+        StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType[] IMachineTotalHarvestedProductionType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionMachineTotalHarvestedProductionType[]; }
+        StanForD2010.ITotalType[] StanForD2010.IMachineTotalHarvestedProductionType.Total { get => Total; set => Total = value as TotalType[]; }
+        StanForD2010.IDataTableGroupTotalHarvestedProductionType[] StanForD2010.IMachineTotalHarvestedProductionType.UserDefinedData { get => UserDefinedData; set => UserDefinedData = value as DataTableGroupTotalHarvestedProductionType[]; }
+        StanForD2010.IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
+        StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[]; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
@@ -85,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class BarkFunctionWithKeyType : BarkFunctionType {
+    public partial class BarkFunctionWithKeyType : BarkFunctionType, IBarkFunctionWithKeyType {
         
         private ulong barkFunctionKeyField;
         

@@ -77,7 +77,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         {
             return x switch
             {
-                StanForD2010.IOperatorShiftDefinitionType _x => To(_x),
+                IOperatorShiftDefinitionType _x => To(_x),
                 V2p1.IOperatorShiftDefinitionType _x => To(_x),
                 _ => null
             };

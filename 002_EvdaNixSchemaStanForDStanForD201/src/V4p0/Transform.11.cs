@@ -540,7 +540,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The current version needs no unwrapping. The user ID and the attachment fields are
         /// copied as they are.
         /// </summary>
-        public static MachineTotalHarvestedProductionType To(this StanForD2010.IMachineTotalHarvestedProductionType x)
+        public static MachineTotalHarvestedProductionType To(this IMachineTotalHarvestedProductionType x)
         {
             return !x.IsDefault() ? new MachineTotalHarvestedProductionType
             {

@@ -453,7 +453,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The current version copies MachineUserID and other scalars directly. Nested members
         /// still go through their own To overloads, so unknown enum values in them still throw.
         /// </summary>
-        public static MachineForwardedProductionType To(this StanForD2010.IMachineForwardedProductionType x)
+        public static MachineForwardedProductionType To(this IMachineForwardedProductionType x)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType

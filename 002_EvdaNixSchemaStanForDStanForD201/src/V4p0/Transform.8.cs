@@ -211,7 +211,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             To(
                 this StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType x)
         =>
-            (x as StanForD2010.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
+            (x as IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
             (x as V3p1.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
             (x as V3p0.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To() ??
             (x as V2p1.IClassifiedProductDefinitionMachineHarvestedProductionType)?.To();

@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static object To(this StanForD2010.IMultiTreeFelledStemType x)
         {
-            if (x is StanForD2010.IMultiTreeFelledStemType x_) return x_.To();
+            if (x is IMultiTreeFelledStemType x_) return x_.To();
             if (x is StanForD2010.V2p1.IMultiTreeFelledStemType x__) return x__.To();
             return null;
         }

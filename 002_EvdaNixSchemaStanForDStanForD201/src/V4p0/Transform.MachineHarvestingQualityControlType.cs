@@ -123,7 +123,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// In this version MachineUserID is already the target type and is copied as is, with no
         /// ?.Value unwrap.
         /// </summary>
-        public static MachineHarvestingQualityControlType To( this StanForD2010.IMachineHarvestingQualityControlType x )
+        public static MachineHarvestingQualityControlType To( this IMachineHarvestingQualityControlType x )
             => !x.IsDefault() ? new MachineHarvestingQualityControlType()
             {
                 MachineKey = x.MachineKey,

@@ -580,7 +580,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             this StanForD2010.ICountryCodeType x)
             => x switch
             {
-                StanForD2010.ICountryCodeType y => y.To()
+                ICountryCodeType y => y.To()
             , V3p4.ICountryCodeType y => y.To()
             , _ => null
             }

@@ -666,7 +666,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       MachineAttachmentManufacturer = x.MachineHeadManufacturer;
       MachineAttachmentModel = x.MachineHeadModel.To();
     }
-    public MachineWithAttachmentType(StanForD2010.IMachineWithAttachmentType x)
+    public MachineWithAttachmentType(IMachineWithAttachmentType x)
       : base(x)
     {
       MachineAttachmentManufacturer = x.MachineAttachmentManufacturer;
@@ -840,7 +840,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
       machineCategory = x.machineCategory.To();
       BaseMachineManufacturerID = x.BaseMachineManufacturerID.To();
     }
-    public MachineType(StanForD2010.IMachineType x)
+    public MachineType(IMachineType x)
     {
       MachineKey = x.MachineKey;
       MachineUserID = x.MachineUserID;

@@ -517,7 +517,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The current version already uses the target's shape. It needs no date argument, and its
 		/// object definition converts without separate diameter section definitions.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this StanForD2010.IMachineHarvestedProductionType x)
+		public static MachineHarvestedProductionType To(this IMachineHarvestedProductionType x)
 			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,

@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class BarkFunctionWithKeyType : BarkFunctionType {
+    public partial class BarkFunctionWithKeyType : BarkFunctionType, V4p0.IBarkFunctionWithKeyType {
         
         private ulong barkFunctionKeyField;
         

@@ -63,13 +63,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             set => ProductDestination = value as ContactInformationType[];
         }
 
-        IInfoType StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
+        StanForD.StanForD2010.V3p0.IInfoType StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
         {
             get => ProductInfo;
             set => ProductInfo = value as InfoType;
         }
 
-        IVersionType StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
+        StanForD.StanForD2010.V3p0.IVersionType StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
         {
             get => ProductVersion;
             set => ProductVersion = value as VersionType;

@@ -6,12 +6,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class CodeListDefinitionType : CommonCodeListDefinitionType {
+    public class CodeListDefinitionType : CommonCodeListDefinitionType, ICodeListDefinitionType {
         
-        public static CodeListDefinitionType GetDefault() => new CodeListDefinitionType();
+        public static CodeListDefinitionType[] GetDefault() => new CodeListDefinitionType[] { new CodeListDefinitionType() };
         
         private ulong codeListKeyField;
 
+        public CodeListDefinitionType() {
+        }
+        
+        public CodeListDefinitionType(ICodeListDefinitionType x) {
+            this.CodeListInfo = x.CodeListInfo;
+            this.codeListVersion = x.codeListVersion;
+            this.CodeListModificationDate = x.CodeListModificationDate;
+            this.CodeListKey = x.CodeListKey;
+        }
+        
         [System.Xml.Serialization.XmlElement(Order=0)]
         public ulong CodeListKey {
             get {

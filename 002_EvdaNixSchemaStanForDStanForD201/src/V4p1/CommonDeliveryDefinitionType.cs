@@ -39,13 +39,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             set => ModificationDate = value as ModificationDateType;
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
         {
             get => DeliveryInfo;
             set => DeliveryInfo = value as InfoType;
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
         {
             get => DeliveryVersion;
             set => DeliveryVersion = value as VersionType;

@@ -38,13 +38,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             set => LocationCoordinates = value as CoordinatesType;
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo.LocationInfo
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo.LocationInfo
         {
             get => LocationInfo;
             set => LocationInfo = value as InfoType;
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion.LocationVersion
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion.LocationVersion
         {
             get => LocationVersion;
             set => LocationVersion = value as VersionType;

@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType
+    public class DeliveryDefinitionWithDetailsType : CommonDeliveryDefinitionType, V4p0.IDeliveryDefinitionWithDetailsType
     {
         
         private ulong deliveryKeyField;
@@ -16,6 +16,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         private DeliveryEstimationType deliveryEstimationField;
         
         private ulong[] productKeyField;
+
+        ILoadVolumeCategoryType V4p0.IDeliveryDefinitionWithDetailsType.ForwardingVolumeCategory { get => Transform.To(ForwardingVolumeCategory); set => ForwardingVolumeCategory = Transform.To(value); }
+        IDeliveryEstimationType IDeliveryDefinitionWithDetailsType.DeliveryEstimation { get => DeliveryEstimation; set => DeliveryEstimation = value as DeliveryEstimationType; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

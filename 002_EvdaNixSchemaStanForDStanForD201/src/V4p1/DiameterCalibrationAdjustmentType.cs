@@ -4,7 +4,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class DiameterCalibrationAdjustmentType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class DiameterCalibrationAdjustmentType : object, System.ComponentModel.INotifyPropertyChanged, IDiameterCalibrationAdjustmentType {
         
         private string diameterCalibrationPositionField;
         

@@ -6,13 +6,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DiameterCalibrationType : CommonCalibrationValuesType {
+    public class DiameterCalibrationType : CommonCalibrationValuesType, V4p0.IDiameterCalibrationType {
         
         private CalibrationReasonType diameterCalibrationReasonField;
         
         private string diameterCalibrationDescriptionField;
         
         private DiameterCalibrationAdjustmentType[] diameterCalibrationAdjustmentField;
+
+        ICalibrationReasonType IDiameterCalibrationType.DiameterCalibrationReason { get => Transform.To(DiameterCalibrationReason); set => DiameterCalibrationReason = Transform.To(value); }
+        IDiameterCalibrationAdjustmentType[] IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CalibrationReasonType DiameterCalibrationReason {

@@ -79,7 +79,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionForwardingObjectInstructionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IForwardingObjectInstructionType.ObjectDefinition
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IForwardingObjectInstructionType.ObjectDefinition
         {
             get { return this.ObjectDefinition; }
             set { this.ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType; }

@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             this.IndividualMachineWorkTimeKey = x.IndividualMachineWorkTimeKey;
             this.MonitoringSettingsKey = x.MonitoringSettingsKey;
             this.OtherMachineData = x.OtherMachineData.To();
-            this.Item = x.Item.To();
+            this.Item = x.Item.Match<object>(y => y.To(), y => y.To(), y => y.To());
         }
         
         public IndividualMachineWorkTimeType(ICombinedMachineWorkTimeType x, ulong key) : base(x, (string)null) {

@@ -43,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             this.MonitoringTimeLength = x.MonitoringTimeLength;
         }
         
-        public IndividualShortDownTimeType(StanForD2010.IIndividualShortDownTimeType x) : base(x) {
+        public IndividualShortDownTimeType(V4p0.IIndividualShortDownTimeType x) : base(x) {
             this.MonitoringStartTime = x.MonitoringStartTime;
             this.MonitoringTimeLength = x.MonitoringTimeLength;
         }

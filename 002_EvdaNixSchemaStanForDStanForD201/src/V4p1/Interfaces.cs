@@ -1,6 +1,6 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     
-    public interface IBoomPositioningType : EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IBoomPositioningBase {
+    public interface IBoomPositioningType : EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IBoomPositioningBase, IHasBoomAngle {
     }
     
     public interface IHasBoomAngle : EvdaNix.Schema.StanForD.StanForD2010.IHasBoomAngle {
@@ -52,8 +52,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     }
     
     public interface IProductDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.IProductDefinitionType {
-    }
-    
-    public interface IOperatorWorkTimeType : EvdaNix.Schema.StanForD.StanForD2010.V4p0.IOperatorWorkTimeType {
     }
 }

@@ -4,7 +4,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class LoadChangeType : ILoadChangeType, System.ComponentModel.INotifyPropertyChanged {
+    public class LoadChangeType : ILoadChangeType, System.ComponentModel.INotifyPropertyChanged, V4p0.ILoadChangeType {
         
         private CoordinatesType[] loadChangeCoordinatesField;
         

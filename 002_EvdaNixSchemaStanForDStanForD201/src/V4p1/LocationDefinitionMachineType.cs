@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         private ulong objectKeyField;
         
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo.LocationInfo {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo.LocationInfo {
             get {
                 return this.LocationInfo;
             }
@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             }
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion.LocationVersion {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion.LocationVersion {
             get {
                 return this.LocationVersion;
             }

@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
          public MachineOperationalMonitoringType(V2p1.IMachineOperationalMonitoringType x, IModificationDateType modificationDate)
             : base(x)
         {
-            if (Transform.IsDefault(x))
+            if (StanForD2010.Transform.IsDefault(x))
                 return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             ObjectDefinition = Transform.To(x.ObjectDefinition, modificationDate);
@@ -68,7 +68,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         public MachineOperationalMonitoringType(V3p0.IMachineOperationalMonitoringType x)
             : base(x as V3p0.IMachineWithHeadType)
         {
-            if (Transform.IsDefault(x))
+            if (StanForD2010.Transform.IsDefault(x))
                 return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             ObjectDefinition = Transform.To(x.ObjectDefinition, null);
@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         public MachineOperationalMonitoringType(V3p3.IMachineOperationalMonitoringType x)
             : base(x as V3p3.IMachineWithHeadType)
         {
-            if (Transform.IsDefault(x))
+            if (StanForD2010.Transform.IsDefault(x))
                 return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             ObjectDefinition = Transform.To(x.ObjectDefinition, null);
@@ -110,7 +110,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         public MachineOperationalMonitoringType(V3p4.IMachineOperationalMonitoringType x) : base(x as V3p4.IMachineWithHeadType)
         {
-            if (Transform.IsDefault(x))
+            if (StanForD2010.Transform.IsDefault(x))
                 return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             ObjectDefinition = Transform.To(x.ObjectDefinition, null);
@@ -133,7 +133,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         public MachineOperationalMonitoringType(V4p0.IMachineOperationalMonitoringType x)
             : base(x)
         {
-            if (Transform.IsDefault(x))
+            if (StanForD2010.Transform.IsDefault(x))
                 return;
             SpeciesGroupDefinition = Transform.To(x.SpeciesGroupDefinition);
             ObjectDefinition = Transform.To(x.ObjectDefinition, null);

@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class MachineTotalHarvestedProductionType : MachineWithAttachmentType {
+    public partial class MachineTotalHarvestedProductionType : MachineWithAttachmentType, V4p0.IMachineTotalHarvestedProductionType {
         
         private SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] speciesGroupDefinitionField;
         
@@ -16,6 +16,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         private TotalType[] totalField;
         
         private DataTableGroupTotalHarvestedProductionType[] userDefinedDataField;
+
+        IProductDefinitionMachineTotalHarvestedProductionType[] V4p0.IMachineTotalHarvestedProductionType.ProductDefinition { get => ProductDefinition; set => ProductDefinition = value as ProductDefinitionMachineTotalHarvestedProductionType[]; }
+        ITotalType[] IMachineTotalHarvestedProductionType.Total { get => Total; set => Total = value as TotalType[]; }
+        IDataTableGroupTotalHarvestedProductionType[] IMachineTotalHarvestedProductionType.UserDefinedData { get => UserDefinedData; set => UserDefinedData = value as DataTableGroupTotalHarvestedProductionType[]; }
+        IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
+        ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[]; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]

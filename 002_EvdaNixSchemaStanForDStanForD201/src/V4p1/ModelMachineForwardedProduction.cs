@@ -5,8 +5,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class MachineForwardedProductionType : MachineType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineForwardedProductionType, EvdaNix.Schema.StanForD.StanForD2010.IMachineForwardedProductionType {
-        EvdaNix.Schema.StanForD.StanForD2010.ITrackCoordinatesForwardedProductionType[] V4p0.IMachineForwardedProductionType.TrackCoordinates { get => TrackCoordinates; set => TrackCoordinates = value as TrackCoordinatesForwardedProductionType[]; }
-        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineForwardedProductionType[] V4p0.IMachineForwardedProductionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineForwardedProductionType[]; }
         
         private SpeciesGroupDefinitionForwardedProductionType[] speciesGroupDefinitionField;
         

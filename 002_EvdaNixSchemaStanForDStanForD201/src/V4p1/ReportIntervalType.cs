@@ -5,13 +5,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-    public partial class ReportIntervalType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ReportIntervalType : object, System.ComponentModel.INotifyPropertyChanged, IReportIntervalType {
         
         private System.DateTime reportStartTimeField;
         
         private System.DateTime reportEndTimeField;
         
         private ReportFilterCategoryType reportFilterCategoryField;
+
+        IReportFilterCategoryType IReportIntervalType.ReportFilterCategory { get => Transform.To(ReportFilterCategory); set => ReportFilterCategory = Transform.To(value); }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             IndividualMachineWorkTimeKey = key;
         }
 
-        public ShortDownTimeType(IShortDownTimeType x)
+        public ShortDownTimeType(V4p0.IShortDownTimeType x)
         {
             OperatorKey = x.OperatorKey;
             objectKeyField = x.ObjectKey;

@@ -248,19 +248,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
                 Item = x.Item.Match<object>(e => To(e), h => To(h), m => To(m))
             } : null;
 
-        public static AttachmentRepairReasonTypeElectricalCode To(this IAttachmentRepairReasonTypeElectricalCode x) => !x.IsDefault() ? new AttachmentRepairReasonTypeElectricalCode()
+        public static AttachmentRepairReasonTypeElectricalCode To(this V4p0.IAttachmentRepairReasonTypeElectricalCode x) => !x.IsDefault() ? new AttachmentRepairReasonTypeElectricalCode()
         {
             electricalName = x.electricalName,
             Value = x.Value
         } : null;
 
-        public static AttachmentRepairReasonTypeHydraulicsCode To(this IAttachmentRepairReasonTypeHydraulicsCode x) => !x.IsDefault() ? new AttachmentRepairReasonTypeHydraulicsCode()
+        public static AttachmentRepairReasonTypeHydraulicsCode To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode x) => !x.IsDefault() ? new AttachmentRepairReasonTypeHydraulicsCode()
         {
             hydraulicsName = x.hydraulicsName,
             Value = x.Value
         } : null;
 
-        public static AttachmentRepairReasonTypeMechanicalCode To(this IAttachmentRepairReasonTypeMechanicalCode x) => !x.IsDefault() ? new AttachmentRepairReasonTypeMechanicalCode()
+        public static AttachmentRepairReasonTypeMechanicalCode To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode x) => !x.IsDefault() ? new AttachmentRepairReasonTypeMechanicalCode()
         {
             mechanicalName = x.mechanicalName,
             Value = x.Value
@@ -394,7 +394,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// keys stay unique and keep input order. A null or empty array gives null, not an empty
         /// array.
         /// </summary>
-        public static IndividualMachineWorkTimeType[] To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
+        public static IndividualMachineWorkTimeType[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
         {
             if (xs.IsNullOrEmpty())
                 return null;

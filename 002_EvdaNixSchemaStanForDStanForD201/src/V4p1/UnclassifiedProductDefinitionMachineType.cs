@@ -22,7 +22,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         private ExtensionType extensionField;
         
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
             get {
                 return this.ProductInfo;
             }
@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             }
         }
         
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
             get {
                 return this.ProductVersion;
             }

@@ -4,7 +4,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class VersionType : IVersionType, System.ComponentModel.INotifyPropertyChanged {
+    public class VersionType : IVersionType, System.ComponentModel.INotifyPropertyChanged, V3p0.IVersionType {
         
         private bool modificationRestrictedField;
         

@@ -323,12 +323,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             set { Extension = value as ExtensionType; }
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion {
             get { return ProductVersion; }
             set { ProductVersion = value as VersionType; }
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo {
             get { return ProductInfo; }
             set { ProductInfo = value as InfoType; }
         }
@@ -540,12 +540,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             set { Extension = value as ExtensionType; }
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo {
             get { return SpeciesGroupInfo; }
             set { SpeciesGroupInfo = value as InfoType; }
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
+        EvdaNix.Schema.StanForD.StanForD2010.V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion {
             get { return SpeciesGroupVersion; }
             set { SpeciesGroupVersion = value as VersionType; }
         }
