@@ -40,6 +40,8 @@ namespace App.Threading
             }
         }
 
+        public static FileLauncher FileLauncher { get; } = new FileLauncher();
+
         public static string ProductLabel
         {
             get

@@ -184,7 +184,7 @@ namespace App.Threading
             VolumeDiameterCategoryList.Add(new VolumeDiameterCategoryObject() {Name = LanguageHandler.GetLanguageText("ComboDiameterClassAdjust", "UbU"), Value = VolumeDiameterCategoryType.butUnderbarkOverbarkLength });
             VolumeDiameterCategoryList.Add(new VolumeDiameterCategoryObject() {Name = LanguageHandler.GetLanguageText("ComboDiameterClassAdjust", "UaB"), Value = VolumeDiameterCategoryType.timberUnderbarkOverbarkBranch });
             VolumeDiameterCategoryList.Add(new VolumeDiameterCategoryObject() {Name = LanguageHandler.GetLanguageText("ComboDiameterClassAdjust", "UbB"), Value = VolumeDiameterCategoryType.butUnderbarkOverbarkBranch });
-            VolumeDiameterCategoryList.Add(new VolumeDiameterCategoryObject() {Name = LanguageHandler.GetLanguageText("ComboDiameterClassAdjust", "Topp"), Value = VolumeDiameterCategoryType.topDiameter });
+            VolumeDiameterCategoryList.Add(new VolumeDiameterCategoryObject() {Name = LanguageHandler.GetLanguageText("ComboDiameterClassAdjust", "Topp"), Value = VolumeDiameterCategoryType.Top });
         }
         private VolumeDiameterCategoryType _VolumeDiameterCategory;
         public VolumeDiameterCategoryType VolumeDiameterCategory

@@ -221,7 +221,7 @@ namespace App.Threading
                         val112_7.Add(0);
                         val112_6.Add(4);
                     }
-                    else if (((BarkFunctionType)kvm.BarkFunction).barkFunctionCategory == BarkFunctionCategoryType.skogforskScotsPine) // scotspine
+                    else if (((BarkFunctionType)kvm.BarkFunction).barkFunctionCategory == BarkFunctionCategoryType.Skogforsk2004Scotspine) // scotspine
                     {                        
                         val112_1.Add(2);
                         val112_2.Add(0);                        
@@ -244,7 +244,7 @@ namespace App.Threading
                         
                         val112_6.Add(3);
                     }
-                    else if (((BarkFunctionType)kvm.BarkFunction).barkFunctionCategory == BarkFunctionCategoryType.german) // german
+                    else if (((BarkFunctionType)kvm.BarkFunction).barkFunctionCategory == BarkFunctionCategoryType.German) // german
                     {                        
                         // Only german adds no 113.1 constants. Instead it adds the deduction count
                         // to 112.2 and one 113.2/113.3 pair per deduction.
@@ -259,7 +259,7 @@ namespace App.Threading
                             val112_5.Add(Convert.ToInt32(bds.Value * 100));
                         }
                     }
-                    else if (((BarkFunctionType)kvm.BarkFunction).barkFunctionCategory == BarkFunctionCategoryType.swedish) // swedish
+                    else if (((BarkFunctionType)kvm.BarkFunction).barkFunctionCategory == BarkFunctionCategoryType.SwedishZacco) // swedish
                     {                        
                         val112_1.Add(2);
                         val112_2.Add(0);
@@ -453,7 +453,7 @@ namespace App.Threading
                     }
                     switch (pdt.LimitationDefinition.LimitationCategory)
                     {
-                        case LimitationCategoryType.none:
+                        case LimitationCategoryType.Nolimitation:
                             val190_1.Add(0);
                             break;
                         case LimitationCategoryType.lengthStep:
@@ -485,7 +485,7 @@ namespace App.Threading
                     // nearestDecimetre 2.
                     switch (pdt.LimitationDefinition.LimitationResult)
                     {
-                        case LimitationResultType.none:
+                        case LimitationResultType.Noaction:
                             val196_1.Add(0);
                             break;
                         case LimitationResultType.nearestDecimetre:
@@ -868,7 +868,7 @@ namespace App.Threading
             if (objectInstructionInterface.ObjectInstruction.ObjectDefinition[0].ForestCertification != null)
             {
                 // Only the first certification is checked: none gives 0, any other type gives 1.
-                if (objectInstructionInterface.ObjectInstruction.ObjectDefinition[0].ForestCertification[0] == ForestCertificationType.none)
+                if (objectInstructionInterface.ObjectInstruction.ObjectDefinition[0].ForestCertification[0] == ForestCertificationType.None)
                 {
                     aptfile.ExternalSetVariable(new StanfordVariabel(21, 5, 0)); // Certifikattyp (FSC eller PEFC)                
                 }

@@ -82,6 +82,22 @@ namespace SilviA.Classes
             return value;
         }
 
+        public EvdaNix.Schema.StanForD.StanForD2010.V4p1.AddressType GetAsAddressType_v4p1()
+        {
+            EvdaNix.Schema.StanForD.StanForD2010.V4p1.AddressType value = null;
+            if (HasData())
+            {
+                value = new EvdaNix.Schema.StanForD.StanForD2010.V4p1.AddressType()
+                {
+                    City = this._city,
+                    Country = this._country,
+                    Province = this._province,
+                    Street = this._street
+                };
+            }
+            return value;
+        }
+
         #endregion Methods
     }
 }

@@ -32,36 +32,36 @@ namespace SilviA.Classes
             // that cannot be parsed throws instead of falling back to Transparent.
             switch (index)
             {
-                case 0: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160170));
-                case 1: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160189));
-                case 2: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160208));
-                case 3: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160227));
-                case 4: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160246));
-                case 5: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160265));
-                case 6: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160284));
-                case 7: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160303));
-                case 8: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160322));
-                case 9: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160341));
-                case 10: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160360));
-                case 11: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160379));
-                case 12: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160398));
-                case 13: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160417));
-                case 14: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160436));
-                case 15: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160455));
-                case 16: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160474));
-                case 17: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160493));
-                case 18: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160512));
-                case 19: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160531));
-                case 20: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160550));
-                case 21: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160569));
-                case 22: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160588));
-                case 23: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160607));
-                case 24: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160626));
-                case 25: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160645));
-                case 26: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160664));
-                case 27: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160683));
-                case 28: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160702));
-                case 29: return (Color)ColorConverter.ConvertFromString(Strings.GetString(160721));
+                case 0: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160170));
+                case 1: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160189));
+                case 2: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160208));
+                case 3: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160227));
+                case 4: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160246));
+                case 5: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160265));
+                case 6: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160284));
+                case 7: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160303));
+                case 8: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160322));
+                case 9: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160341));
+                case 10: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160360));
+                case 11: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160379));
+                case 12: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160398));
+                case 13: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160417));
+                case 14: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160436));
+                case 15: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160455));
+                case 16: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160474));
+                case 17: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160493));
+                case 18: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160512));
+                case 19: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160531));
+                case 20: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160550));
+                case 21: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160569));
+                case 22: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160588));
+                case 23: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160607));
+                case 24: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160626));
+                case 25: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160645));
+                case 26: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160664));
+                case 27: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160683));
+                case 28: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160702));
+                case 29: return (Color)System.Windows.Media.ColorConverter.ConvertFromString(Strings.GetString(160721));
                 // Transparent is returned so that a series with an out-of-range index draws
                 // nothing visible instead of failing.
                 default: return Colors.Transparent;

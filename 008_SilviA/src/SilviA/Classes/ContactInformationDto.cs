@@ -130,6 +130,26 @@ namespace SilviA.Classes
             return value;
         }
 
+        public EvdaNix.Schema.StanForD.StanForD2010.V4p1.ContactInformationType GetAsContactInformationType_v4p1()
+        {
+            EvdaNix.Schema.StanForD.StanForD2010.V4p1.ContactInformationType value = null;
+            if (HasData())
+            {
+                value = new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ContactInformationType()
+                {
+                    BusinessID = this._businessID,
+                    BusinessName = this._businessName,
+                    Email = this._email,
+                    Fax = this._fax,
+                    FirstName = this._firstName,
+                    LastName = this._lastName,
+                    Phone = this._phone
+                };
+                value.Address = _address.GetAsAddressType_v4p1();
+            }
+            return value;
+        }
+
         #endregion Methods
     }
 }

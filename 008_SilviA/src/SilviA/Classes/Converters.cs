@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Data;
 using VmProduction_v2p1 =
-    SilviA.ViewModel.StanForD_v2p1.HarvestedProductionHandler;
+    SilviA.ViewModel.HarvestedProductionHandler;
 using VmProduction_v3p6 =
-    SilviA.ViewModel.StanForD_v3p6.HarvestedProductionHandler;
+    SilviA.ViewModel.HarvestedProductionHandler;
 using VmPrd = SilviA.ViewModel.PrdFileHandler;
 using VmSimproj = SilviA.ViewModel.SimprojFileHandler;
 using System.Data;

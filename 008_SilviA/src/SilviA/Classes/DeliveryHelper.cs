@@ -51,6 +51,10 @@ namespace SilviA.Classes
                         ModificationDate = delivery.ModificationDate?.Value.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture),
                         DeliveryDestination = delivery.DeliveryDestination,
                         Density = delivery.Density.ToString(CultureInfo.CurrentCulture),
+                        BestID = delivery.DeliveryDestination,
+                        Virkesaffar = delivery.DeliveryName,
+                        Sortiment = string.Join(", ", delivery.ProductUserID ?? new string[0]),
+                        Byggnr = delivery.DeliveryUserID,
                         Path = fileName,
                         ExportPath = keepPath ? fileName : null
                     });

@@ -119,6 +119,21 @@ namespace SilviA.Classes
         }
 
         /// <summary>
+        /// The columns of the delivery viewer, as DeliveryHelper fills them: the delivery's
+        /// destination, its name, its products and its user ID. Hoppa has no part of the delivery
+        /// to come from and stays empty.
+        /// </summary>
+        public string BestID { get; set; }
+
+        public string Virkesaffar { get; set; }
+
+        public string Sortiment { get; set; }
+
+        public string Hoppa { get; set; }
+
+        public string Byggnr { get; set; }
+
+        /// <summary>
         /// Path is a plain auto-property and, unlike the other properties, does not go through
         /// SetProperty.
         /// </summary>

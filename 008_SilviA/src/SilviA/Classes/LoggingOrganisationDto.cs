@@ -93,6 +93,25 @@ namespace SilviA.Classes
             return value;
         }
 
+        public EvdaNix.Schema.StanForD.StanForD2010.V4p1.LoggingOrganisationType GetAsLoggingOrganisationType_v4p1()
+        {
+            EvdaNix.Schema.StanForD.StanForD2010.V4p1.LoggingOrganisationType value = null;
+            if (HasData())
+            {
+                value = new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LoggingOrganisationType()
+                {
+                    District = this._district,
+                    Team = this._team
+                };
+                value.ContactInformation = _contactInformation.GetAsContactInformationType_v4p1();
+                if (value.ContactInformation == null)
+                {
+                    value.ContactInformation = new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ContactInformationType();
+                }
+            }
+            return value;
+        }
+
         #endregion Methods
     }
 }

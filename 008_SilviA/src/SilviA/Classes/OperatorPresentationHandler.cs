@@ -6,7 +6,7 @@ namespace SilviA.Classes {
     /// Maps operator records from both schema versions into bindable display rows, one per record,
     /// kept in input order.
     /// </summary>
-    public static class OperatorPresentationHandler {
+    public static partial class OperatorPresentationHandler {
 
         /// <summary>
         /// For V2p1 records. An empty array gives an empty collection, and a null array throws at

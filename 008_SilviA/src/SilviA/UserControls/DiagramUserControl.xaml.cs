@@ -23,7 +23,7 @@ namespace SilviA.UserControls {
         /// elements and the chart exist before the language texts are set and before the handler
         /// receives this.chart.
         /// </summary>
-        public DiagramUserControl(FileInfoItem fileInfo, ViewModel.StanForD_v2p1.HarvestedProductionHandler hpr) {
+        public DiagramUserControl(FileInfoItem fileInfo, ViewModel.HarvestedProductionHandler hpr) {
 
             InitializeComponent();
             SetupLanguage();
@@ -31,17 +31,6 @@ namespace SilviA.UserControls {
             this.diagramHandler = new DiagramHandler(fileInfo, this.chart, hpr);
             // The combo boxes are filled and preselected before DataContext is set, so the
             // bindings see the first stem type and species as soon as they attach.
-            SetupComboBoxes();
-
-            this.RootGrid.DataContext = this.diagramHandler;
-        }
-
-        public DiagramUserControl(FileInfoItem fileInfo, ViewModel.StanForD_v3p6.HarvestedProductionHandler hpr) {
-
-            InitializeComponent();
-            SetupLanguage();
-
-            this.diagramHandler = new DiagramHandler(fileInfo, this.chart, hpr);
             SetupComboBoxes();
 
             this.RootGrid.DataContext = this.diagramHandler;
@@ -72,7 +61,7 @@ namespace SilviA.UserControls {
             this.RootGrid.DataContext = this.diagramHandler;
         }
 
-        public DiagramUserControl(FileInfoItem fileInfo, ViewModel.StanForD_v3p6.TotalHarvestedProductionHandler thpr) {
+        public DiagramUserControl(FileInfoItem fileInfo, ViewModel.TotalHarvestedProductionHandler thpr) {
 
             InitializeComponent();
             SetupLanguage();

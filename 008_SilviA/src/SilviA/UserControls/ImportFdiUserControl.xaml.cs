@@ -73,7 +73,7 @@ namespace SilviA.UserControls {
                 var handled = dataGridCell.Focus();
             }
 
-            var dataGrid = dataGridCell.FindVisualParent<DataGrid>();
+            var dataGrid = General.FindVisualParent<DataGrid>(dataGridCell);
             if (dataGrid == null) {
                 return;
             }
@@ -85,7 +85,7 @@ namespace SilviA.UserControls {
                     dataGridCell.IsSelected = true;
             }
             else if (dataGrid.SelectionUnit == DataGridSelectionUnit.FullRow) {
-                var dataGridRow = dataGridCell.FindVisualParent<DataGridRow>();
+                var dataGridRow = General.FindVisualParent<DataGridRow>(dataGridCell);
                 if (dataGridRow == null) return;
                 if (!dataGridRow.IsSelected)
                     dataGridRow.IsSelected = true;
@@ -104,11 +104,11 @@ namespace SilviA.UserControls {
 
             // Om någon cell har markerats så ska bara markerade celler markeras
             if (ImportDataGrid.SelectedCells.Count > 1) {
-                // Each selected item is cast to ImportPresentationObject. Several cells in one row
+                // Each selected item is cast to Leverans. Several cells in one row
                 // just mark that row again.
                 using (IEnumerator<DataGridCellInfo> e2 = ImportDataGrid.SelectedCells.GetEnumerator()) {
                     while (e2.MoveNext()) {
-                        ((ImportPresentationObject)e2.Current.Item).Import = true;
+                        ((Leverans)e2.Current.Item).IsSelected = true;
                     }
                 }
             }

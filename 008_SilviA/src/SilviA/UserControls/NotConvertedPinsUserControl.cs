@@ -84,7 +84,7 @@ namespace SilviA.UserControls
                 return;
             }
 
-            foreach (ProductInstructionInfo pi in mViewmodel.NotUsedVersionList)
+            foreach (NotUsedVersionInfo pi in mViewmodel.NotUsedVersionList)
             {
                 pi.IsSelected = true;
             }
@@ -97,7 +97,7 @@ namespace SilviA.UserControls
                 return;
             }
 
-            foreach (ProductInstructionInfo pi in mViewmodel.NotUsedVersionList)
+            foreach (NotUsedVersionInfo pi in mViewmodel.NotUsedVersionList)
             {
                 pi.IsSelected = false;
             }

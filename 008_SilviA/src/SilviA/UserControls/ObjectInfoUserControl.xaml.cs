@@ -100,13 +100,13 @@ namespace SilviA.UserControls
                             // repeated scheme just ticks the same box again.
                             switch (cert)
                             {
-                                case ForestCertificationType.FSCxxxCOC:
+                                case ForestCertificationType.FSCCoC:
                                     CertificationOption0.IsChecked = true;
                                     break;
                                 case ForestCertificationType.MTCxxxStandard:
                                     CertificationOption4.IsChecked = true;
                                     break;
-                                case ForestCertificationType.PEFCxxxCOC:
+                                case ForestCertificationType.PEFCCoC:
                                     CertificationOption2.IsChecked = true;
                                     break;
                                 case ForestCertificationType.SFIxxxCOC:

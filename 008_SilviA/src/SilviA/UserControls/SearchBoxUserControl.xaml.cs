@@ -7,6 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
+using Timer = System.Windows.Threading.DispatcherTimer;
 
 namespace SilviA.UserControls
 {

@@ -184,13 +184,13 @@ namespace SilviA.ViewModel
                                 // FirstOrDefault result directly. Every product of the species is
                                 // included, keyed by product number, with on-bark volume as the
                                 // value.
-                                totalValues = totalHarvestedProductionV2p1.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpecieKey == SelectedSpecie.SpeciesGroupKey).TotalLogs.Select(x => new { x.ProductNumber, x.Volumes.QuantityOnBark }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
+                                totalValues = totalHarvestedProductionV2p1.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpeciesGroupKey == SelectedSpecie.SpeciesGroupKey).TotalLogs.Select(x => new { ProductNumber = x.ProductKey, QuantityOnBark = (double)x.TotalProductVolume.Where(v => v.totalProductVolumeCategory == EvdaNix.Schema.StanForD.StanForD2010.V2p1.LogVolumeCategoryType.m3sob).Sum(v => v.Value) }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
                             }
                             else if (totalHarvestedProductionV3p6 != null)
                             {
                                 // The same rule applies for the 3.6 format: the first machine
                                 // only, and the species must be present.
-                                totalValues = totalHarvestedProductionV3p6.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpecieKey == SelectedSpecie.SpeciesGroupKey).TotalLogs.Select(x => new { x.ProductNumber, x.Volumes.QuantityOnBark }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
+                                totalValues = totalHarvestedProductionV3p6.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpeciesGroupKey.ToString() == SelectedSpecie.SpeciesGroupKey).TotalLogs.Select(x => new { ProductNumber = x.ProductKey.ToString(), QuantityOnBark = (double)x.TotalProductVolume.Where(v => v.totalProductVolumeCategory == EvdaNix.Schema.StanForD.StanForD2010.V4p1.LogVolumeCategoryType.m3sob).Sum(v => v.Value) }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
                             }
 
                             break;
@@ -202,7 +202,7 @@ namespace SilviA.ViewModel
                             {
                                 // The 2.1 log matrix for the selected species key and product. A
                                 // null result adds nothing.
-                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v2p1.HarvestedProductionHandler.ProductMatrixReportType.LogReport);
+                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.LogReport);
 
                                 if (data != null)
                                 {
@@ -243,7 +243,7 @@ namespace SilviA.ViewModel
                             else if (harvestedProductionV3p6 != null)
                             {
                                 // The 3.6 log matrix, read only when no 2.1 production is loaded.
-                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType.LogReport);
+                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.LogReport);
 
                                 if (data != null)
                                 {
@@ -322,7 +322,7 @@ namespace SilviA.ViewModel
                             {
                                 // Single-tree volume lists use the price-type volume report. The
                                 // log, length and diameter charts all use the log report.
-                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v2p1.HarvestedProductionHandler.ProductMatrixReportType.PriceTypeVolume);
+                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.PriceTypeVolume);
 
                                 if (data != null)
                                 {
@@ -348,7 +348,7 @@ namespace SilviA.ViewModel
                             }
                             else if (harvestedProductionV3p6 != null)
                             {
-                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType.PriceTypeVolume);
+                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.PriceTypeVolume);
 
                                 if (data != null)
                                 {
@@ -415,7 +415,7 @@ namespace SilviA.ViewModel
 
                             if (harvestedProductionV2p1 != null)
                             {
-                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v2p1.HarvestedProductionHandler.ProductMatrixReportType.LogReport);
+                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.LogReport);
 
                                 if (data != null)
                                 {
@@ -441,7 +441,7 @@ namespace SilviA.ViewModel
                             }
                             else if (harvestedProductionV3p6 != null)
                             {
-                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType.LogReport);
+                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.LogReport);
 
                                 if (data != null)
                                 {
@@ -504,7 +504,7 @@ namespace SilviA.ViewModel
 
                             if (harvestedProductionV2p1 != null)
                             {
-                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v2p1.HarvestedProductionHandler.ProductMatrixReportType.LogReport);
+                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.LogReport);
 
                                 if (data != null)
                                 {
@@ -534,7 +534,7 @@ namespace SilviA.ViewModel
                             // appended after the 2.1 ones.
                             if (harvestedProductionV3p6 != null)
                             {
-                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType.LogReport);
+                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.LogReport);
 
                                 if (data != null)
                                 {
@@ -685,7 +685,7 @@ namespace SilviA.ViewModel
                             {
                                 // Multi-tree volume lists come from the bunched on-bark report and
                                 // not from the price-type volume report used for single trees.
-                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v2p1.HarvestedProductionHandler.ProductMatrixReportType.BunchedVolumeOnBarkReport);
+                                var data = harvestedProductionV2p1.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.BunchedVolumeOnBarkReport);
 
                                 if (data != null)
                                 {
@@ -711,7 +711,7 @@ namespace SilviA.ViewModel
                             }
                             else if (harvestedProductionV3p6 != null)
                             {
-                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", SilviA.ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType.BunchedVolumeOnBarkReport);
+                                var data = harvestedProductionV3p6.GetLogMatrix(SelectedSpecie.SpeciesGroupKey, productText, "", HarvestedProductionHandler.ProductMatrixReportType.BunchedVolumeOnBarkReport);
 
                                 if (data != null)
                                 {

@@ -312,6 +312,10 @@ namespace SilviA.ViewModel
 					SetProperty(ref displayString, value, "DisplayString");
 				}
 			}
+			/// <summary>
+			/// The species name, as DisplayString holds it.
+			/// </summary>
+			public string SpeciesGroupName => DisplayString;
 			public DiagramProductInfoCollection Products
 			{
 				get
@@ -428,6 +432,47 @@ namespace SilviA.ViewModel
 			#endregion
 			#region Public functions
 			public DiagramProductInfo() { }
+			/// <summary>
+			/// A product of a production file, read through the 4.1 schema; its species is that
+			/// of its classified definition.
+			/// </summary>
+			public DiagramProductInfo(EvdaNix.Schema.StanForD.StanForD2010.V4p1.ProductDefinitionMachineHarvestedProductionType productDefinition)
+			{
+				var classifiedProduct = productDefinition.Item as EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionMachineHarvestedProductionType;
+				productKey = productDefinition.ProductKey.ToString();
+				speciesGroupKey = classifiedProduct?.SpeciesGroupKey.ToString();
+				displayString = classifiedProduct != null ? classifiedProduct.ProductName : productKey;
+			}
+			/// <summary>
+			/// An assortment of a PRD file; its species is set by the caller.
+			/// </summary>
+			public DiagramProductInfo(AssortmentExtended assortment)
+			{
+				productKey = assortment.ProductUID;
+				displayString = assortment.AssortmentName;
+			}
+			public DiagramProductInfo(EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductDefinitionMachineType productDefinition)
+			{
+				var classifiedProduct = productDefinition.Item as EvdaNix.Schema.StanForD.StanForD2010.V2p1.ClassifiedProductDefinitionMachineType;
+				productKey = productDefinition.ProductKey;
+				speciesGroupKey = classifiedProduct?.SpeciesGroupKey;
+				displayString = classifiedProduct != null ? classifiedProduct.ProductName : productKey;
+			}
+			public DiagramProductInfo(EvdaNix.Schema.StanForD.StanForD2010.V4p1.ProductDefinitionMachineTotalHarvestedProductionType productDefinition)
+			{
+				var classifiedProduct = productDefinition.Item as EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionMachineTotalHarvestedProductionType;
+				productKey = productDefinition.ProductKey.ToString();
+				speciesGroupKey = classifiedProduct?.SpeciesGroupKey.ToString();
+				displayString = classifiedProduct != null ? classifiedProduct.ProductName : productKey;
+			}
+			/// <summary>
+			/// Raised when IsSelected is set.
+			/// </summary>
+			public event EventHandler SelectedChanged;
+			/// <summary>
+			/// The key the charts look the product up by.
+			/// </summary>
+			public string ProductType => ProductKey;
 			public string SpeciesGroupKey
 			{
 				get
@@ -470,6 +515,7 @@ namespace SilviA.ViewModel
 				set
 				{
 					SetProperty(ref isSelected, value, "IsSelected");
+					SelectedChanged?.Invoke(this, EventArgs.Empty);
 					if (parentCollection != null)
 					{
 						// Assigning through the parent makes every item in the collection raise a

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.ViewModel
 {
@@ -15,12 +15,12 @@ namespace SilviA.ViewModel
     {
         #region Fields
 
-        private StanForD_v2p1.HarvestedProductionHandler harvestedProductionV2p1;
-        private StanForD_v3p6.HarvestedProductionHandler harvestedProductionV3p6;
+        private HarvestedProductionHandler harvestedProductionV2p1;
+        private HarvestedProductionHandler harvestedProductionV3p6;
 
         private PrdFileHandler prdFileHandler;
         private StanForD_v2p1.TotalHarvestedProductionHandler totalHarvestedProductionV2p1;
-        private StanForD_v3p6.TotalHarvestedProductionHandler totalHarvestedProductionV3p6;
+        private TotalHarvestedProductionHandler totalHarvestedProductionV3p6;
 
         private string fileType;
         private Visibility chartVisibility;
@@ -74,7 +74,7 @@ namespace SilviA.ViewModel
 		/// handler returns early, so a null argument leaves the list built by the other handlers
 		/// untouched.
 		/// </summary>
-		private DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v2p1.HarvestedProductionHandler hprHandler, PrdFileHandler prdHandler, StanForD_v2p1.TotalHarvestedProductionHandler thpHandler)
+		private DiagramHandler(FileInfoItem fileInfo, C1Chart chart, HarvestedProductionHandler hprHandler, PrdFileHandler prdHandler, StanForD_v2p1.TotalHarvestedProductionHandler thpHandler)
 		{
 			// Lower-casing makes the file-type comparison case-insensitive. Reopening a file of
 			// the same type then keeps the cached chart type lists.
@@ -93,7 +93,7 @@ namespace SilviA.ViewModel
 			this.Chart = chart;
 		}
 
-		private DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v3p6.HarvestedProductionHandler hprHandler, PrdFileHandler prdHandler, StanForD_v3p6.TotalHarvestedProductionHandler thpHandler)
+		private DiagramHandler(FileInfoItem fileInfo, C1Chart chart, HarvestedProductionHandler hprHandler, PrdFileHandler prdHandler, TotalHarvestedProductionHandler thpHandler)
 		{
 			this.FileType = fileInfo.FileType.ToLower();
 			// File type hprx
@@ -107,11 +107,12 @@ namespace SilviA.ViewModel
 			this.Chart = chart;
 		}
 
-		public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v2p1.HarvestedProductionHandler hprHandler) : this(fileInfo, chart, hprHandler, null, null)
+		/// <summary>
+		/// A production of any version is read through the 4.1 schema, and its charts take the
+		/// first production branch.
+		/// </summary>
+		public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, HarvestedProductionHandler hprHandler) : this(fileInfo, chart, hprHandler, null, (StanForD_v2p1.TotalHarvestedProductionHandler)null)
 		{
-        }
-        public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v3p6.HarvestedProductionHandler hprHandler) : this(fileInfo, chart, hprHandler, null, null)
-        {
         }
         public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, PrdFileHandler prdHandler)
         {
@@ -124,16 +125,16 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// The cast is needed because a bare null matches both private constructors; it picks the
-        /// v2p1 one so the handler lands in the v2p1 total-production property.
+        /// The type of the total-production handler picks the v2p1 private constructor, so the
+        /// handler lands in the v2p1 total-production property.
         /// </summary>
-        public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v2p1.TotalHarvestedProductionHandler thpHandler) : this(fileInfo, chart, (StanForD_v2p1.HarvestedProductionHandler)null, null, thpHandler)
+        public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v2p1.TotalHarvestedProductionHandler thpHandler) : this(fileInfo, chart, (HarvestedProductionHandler)null, null, thpHandler)
         {
         }
         /// <summary>
-        /// The cast picks the v3p6 private constructor, because a bare null would match both.
+        /// The type of the total-production handler picks the other private constructor.
         /// </summary>
-        public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, StanForD_v3p6.TotalHarvestedProductionHandler thpHandler) : this(fileInfo, chart, (StanForD_v3p6.HarvestedProductionHandler)null, null, thpHandler)
+        public DiagramHandler(FileInfoItem fileInfo, C1Chart chart, TotalHarvestedProductionHandler thpHandler) : this(fileInfo, chart, (HarvestedProductionHandler)null, null, thpHandler)
         {
         }
 
@@ -142,7 +143,7 @@ namespace SilviA.ViewModel
 		#region Properties
 
 		// StanForD_v2p1
-		private StanForD_v2p1.HarvestedProductionHandler HarvestedProductionHandler_v2p1
+		private HarvestedProductionHandler HarvestedProductionHandler_v2p1
         {
             get
             {
@@ -163,13 +164,13 @@ namespace SilviA.ViewModel
                 // one machine. Products are matched to a species by SpeciesGroupKey. A product
                 // whose key matches no species group is never listed. A species with no products
                 // gets an empty collection.
-                foreach (V2p1.SpeciesGroupDefinitionMachineType speciesGroupDefinition in HarvestedProductionHandler_v2p1.HarvestedProduction.Machine[0].SpeciesGroupDefinition)
+                foreach (V4p1.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType speciesGroupDefinition in HarvestedProductionHandler_v2p1.HarvestedProduction.Machine[0].SpeciesGroupDefinition)
                 {
                     DiagramSpecieInfo diagramSpecieInfo = new DiagramSpecieInfo()
                     {
-                        SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey,
+                        SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey.ToString(),
                         DisplayString = speciesGroupDefinition.SpeciesGroupName,
-                        Products = new DiagramProductInfoCollection(this, HarvestedProductionHandler_v2p1.HarvestedProduction.Machine[0].ProductDefinition.Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey).Select(pd => new DiagramProductInfo(pd)).ToList())
+                        Products = new DiagramProductInfoCollection(this, HarvestedProductionHandler_v2p1.HarvestedProduction.Machine[0].ProductDefinition.Select(pd => new DiagramProductInfo(pd)).Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey.ToString()).ToList())
                     };
 
                     // Every product of every species is subscribed, not only those of the selected
@@ -184,7 +185,7 @@ namespace SilviA.ViewModel
                 SpeciesInfoList = dsiList;
             }
         }
-        private StanForD_v3p6.HarvestedProductionHandler HarvestedProductionHandler_v3p6
+        private HarvestedProductionHandler HarvestedProductionHandler_v3p6
         {
             get
             {
@@ -203,13 +204,13 @@ namespace SilviA.ViewModel
 
                 // Same rules as the v2p1 setter: only Machine[0] is read, and products are grouped
                 // by matching SpeciesGroupKey.
-                foreach (V3p6.SpeciesGroupDefinitionWithDetailsAndKeyType speciesGroupDefinition in HarvestedProductionHandler_v3p6.HarvestedProduction.Machine[0].SpeciesGroupDefinition)
+                foreach (V4p1.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType speciesGroupDefinition in HarvestedProductionHandler_v3p6.HarvestedProduction.Machine[0].SpeciesGroupDefinition)
                 {
                     DiagramSpecieInfo diagramSpecieInfo = new DiagramSpecieInfo()
                     {
-                        SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey,
+                        SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey.ToString(),
                         DisplayString = speciesGroupDefinition.SpeciesGroupName,
-                        Products = new DiagramProductInfoCollection(this, HarvestedProductionHandler_v3p6.HarvestedProduction.Machine[0].ProductDefinition.Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey).Select(pd => new DiagramProductInfo(pd)).ToList())
+                        Products = new DiagramProductInfoCollection(this, HarvestedProductionHandler_v3p6.HarvestedProduction.Machine[0].ProductDefinition.Select(pd => new DiagramProductInfo(pd)).Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey.ToString()).ToList())
                     };
 
                     diagramSpecieInfo.Products.ToList().ForEach(prod => prod.SelectedChanged += OnProductSelectedChanged);
@@ -246,7 +247,7 @@ namespace SilviA.ViewModel
                     {
                         SpeciesGroupKey = specie.SpecieIndex.ToString(),
                         DisplayString = specie.SpecieName,
-                        Products = new DiagramProductInfoCollection(this, specie.AssortmentList.Select(pd => new DiagramProductInfo(pd)).ToList())
+                        Products = new DiagramProductInfoCollection(this, specie.AssortmentList.Select(pd => new DiagramProductInfo(pd) { SpeciesGroupKey = specie.SpecieIndex.ToString() }).ToList())
                     };
 
                     diagramSpecieInfo.Products.ToList().ForEach(prod => prod.SelectedChanged += OnProductSelectedChanged);
@@ -281,7 +282,7 @@ namespace SilviA.ViewModel
                     {
                         SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey,
                         DisplayString = speciesGroupDefinition.SpeciesGroupName,
-                        Products = new DiagramProductInfoCollection(this, TotalHarvestedProductionHandler_v2p1.MachineTotalHarvestedProduction.ProductDefinition.Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey).Select(pd => new DiagramProductInfo(pd)).ToList())
+                        Products = new DiagramProductInfoCollection(this, TotalHarvestedProductionHandler_v2p1.MachineTotalHarvestedProduction.ProductDefinition.Select(pd => new DiagramProductInfo(pd)).Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey).ToList())
                     };
 
                     diagramSpecieInfo.Products.ToList().ForEach(prod => prod.SelectedChanged += OnProductSelectedChanged);
@@ -291,7 +292,7 @@ namespace SilviA.ViewModel
                 SpeciesInfoList = dsiList;
             }
         }
-        private StanForD_v3p6.TotalHarvestedProductionHandler TotalHarvestedProductionHandler_v3p6
+        private TotalHarvestedProductionHandler TotalHarvestedProductionHandler_v3p6
         {
             get
             {
@@ -307,13 +308,13 @@ namespace SilviA.ViewModel
                 {
                     DiagramSpecieInfoCollection dsiList = new DiagramSpecieInfoCollection();
 
-                    foreach (V3p6.SpeciesGroupDefinitionWithDetailsAndKeyType speciesGroupDefinition in TotalHarvestedProductionHandler_v3p6.MachineTotalHarvestedProduction.SpeciesGroupDefinition)
+                    foreach (V4p1.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType speciesGroupDefinition in TotalHarvestedProductionHandler_v3p6.MachineTotalHarvestedProduction.SpeciesGroupDefinition)
                     {
                         DiagramSpecieInfo diagramSpecieInfo = new DiagramSpecieInfo()
                         {
-                            SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey,
+                            SpeciesGroupKey = speciesGroupDefinition.SpeciesGroupKey.ToString(),
                             DisplayString = speciesGroupDefinition.SpeciesGroupName,
-                            Products = new DiagramProductInfoCollection(this, TotalHarvestedProductionHandler_v3p6.MachineTotalHarvestedProduction.ProductDefinition.Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey).Select(pd => new DiagramProductInfo(pd)).ToList())
+                            Products = new DiagramProductInfoCollection(this, TotalHarvestedProductionHandler_v3p6.MachineTotalHarvestedProduction.ProductDefinition.Select(pd => new DiagramProductInfo(pd)).Where(pd => pd.SpeciesGroupKey == speciesGroupDefinition.SpeciesGroupKey.ToString()).ToList())
                         };
 
                         diagramSpecieInfo.Products.ToList().ForEach(prod => prod.SelectedChanged += OnProductSelectedChanged);

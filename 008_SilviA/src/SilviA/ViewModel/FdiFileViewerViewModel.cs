@@ -15,6 +15,13 @@ namespace SilviA.ViewModel
     /// </summary>
     public class FdiFileViewerViewModel : EventHandlingHelperClass, IDialogAware
     {
+        /// <summary>
+        /// The view model that the viewer's XAML creates; it has no dialog service.
+        /// </summary>
+        public FdiFileViewerViewModel()
+        {
+        }
+
         public FdiFileViewerViewModel(DialogService dialogService)
         {
             this.dialogService = dialogService;
@@ -90,8 +97,8 @@ namespace SilviA.ViewModel
             List<string> V_valda_olnfiler = LeveransCollection.Where(x => x.IsSelected == true).Select(x => x.DeliveryUserID.ToLowerInvariant()).ToList();
             // Example: baseline {"a1","c3"}, ticked {"a1","b2"} gives added {"b2"} and removed
             // {"c3"}, so HasChanges is true. Ticking the same set in another order gives false.
-            List<string> Lagts_till_olnfiler = V_valda_olnfiler.Except(ValdaOlnfiler, new Classes.StringComparer()).ToList();
-            List<string> Bortplockade_olnfiler = ValdaOlnfiler.Except(V_valda_olnfiler, new Classes.StringComparer()).ToList();
+            List<string> Lagts_till_olnfiler = V_valda_olnfiler.Except(ValdaOlnfiler, StringComparer.OrdinalIgnoreCase).ToList();
+            List<string> Bortplockade_olnfiler = ValdaOlnfiler.Except(V_valda_olnfiler, StringComparer.OrdinalIgnoreCase).ToList();
 
             HasChanges = Lagts_till_olnfiler.Any() || Bortplockade_olnfiler.Any();
             prms.Add(nameof(HasChanges), HasChanges);

@@ -618,7 +618,7 @@ namespace SilviA.ViewModel
                 {
                     // Only non-blank IDs are filtered to the allowed character set.
                     // Whitespace-only input is stored unchanged, and Save rejects it.
-                    value = Classes.Checks.LegalStanFordCharactersOnly(value);
+                    value = InvalidCharactersUserIDHandler.RemoveInvalidCharacters(value);
                 }
 
                 SetProperty(ref _ObjectUserID, value);

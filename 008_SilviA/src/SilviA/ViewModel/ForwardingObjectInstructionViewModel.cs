@@ -595,7 +595,7 @@ namespace SilviA.ViewModel
             ForwardingObjectInstruction = new ForwardingObjectInstructionType();
             ForwardingObjectInstruction.ObjectDefinition = new ObjectDefinitionForwardingObjectInstructionType();
             ForwardingObjectInstruction.ForwardingObjectInstructionHeader = new MessageHeaderType();
-            ForwardingObjectInstruction.ForwardingObjectInstructionHeader.ApplicationVersionCreated = Application.Instance.CurrentVersion;
+            ForwardingObjectInstruction.ForwardingObjectInstructionHeader.ApplicationVersionCreated = App.GetApplicationVersionCrerated();
             ForwardingObjectInstruction.ForwardingObjectInstructionHeader.CreationDate = DateTime.Now;
 
             // Default contact details are stored in the older v3p6 types and are copied field by
@@ -911,7 +911,7 @@ namespace SilviA.ViewModel
                 throw new Exception(LanguageHandler.GetLanguageText(Const.EvdaNix, nameof(Resources.MissingLocationIDCaption)));
             }
 
-            ForwardingObjectInstruction.ForwardingObjectInstructionHeader.ApplicationVersionModified = Application.Instance.CurrentVersion;
+            ForwardingObjectInstruction.ForwardingObjectInstructionHeader.ApplicationVersionModified = App.GetApplicationVersionCrerated();
             ForwardingObjectInstruction.ForwardingObjectInstructionHeader.ModificationDate = new ModificationDateType { Value = DateTime.Now };
 
 

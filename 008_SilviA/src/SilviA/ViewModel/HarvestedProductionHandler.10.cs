@@ -43,7 +43,7 @@ namespace SilviA.ViewModel
                 int gradeHeight;
                 bool result = Int32.TryParse(stemGradeType.GradeValue.gradeStartPosition, out gradeHeight);
                 string gradeName = "";
-                var sgd = GetSpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType(speciesGroupKey);
+                var sgd = retreiveSpeciesGroupGivenKey(speciesGroupKey);
                 if (sgd.Grades != null)
                 {
                     if (sgd.Grades.Grade != null)
@@ -70,8 +70,8 @@ namespace SilviA.ViewModel
                 if (m_PreviousStemCommand == null)
                 {
                     m_PreviousStemCommand = new RelayCommand(
-                        PreviousStemCommand_Executed,
-                        PreviousStemCommand_CanExecute);
+                        o => SelectPreviousStem(),
+                        o => CanSelectPreviousStem());
                 }
                 return m_PreviousStemCommand;
             }
@@ -106,8 +106,8 @@ namespace SilviA.ViewModel
                 if (m_NextStemCommand == null)
                 {
                     m_NextStemCommand = new RelayCommand(
-                        NextStemCommand_Executed,
-                        NextStemCommand_CanExecute);
+                        o => SelectNextStem(),
+                        o => CanSelectNextStem());
                 }
                 return m_NextStemCommand;
             }
@@ -175,7 +175,7 @@ namespace SilviA.ViewModel
             {
                 // UpdateRelativeValues runs on every assignment, even when the value is unchanged.
                 SetProperty(ref c3de337ff2dac3a8de3400c1d34914c9a, value);
-                UpdateRelativeValues();
+                Load_ProductionGridDataView();
             }
         }
 
@@ -233,7 +233,7 @@ namespace SilviA.ViewModel
             {
                 if (CombineKeys)
                 {
-                    var specieGroup = HarvestedProduction.Machine[0].SpeciesGroupDefinition.FirstOrDefault(x => x.SpeciesGroupKey == Convert.ToInt32(item.SpecieGroupKey));
+                    var specieGroup = HarvestedProduction.Machine[0].SpeciesGroupDefinition.FirstOrDefault(x => x.SpeciesGroupKey == Convert.ToUInt64(item.SpecieGroupKey));
                     if (specieGroup != null)
                     {
                         if (localCollection.All(x => x.SpecieGroupUserId != specieGroup.SpeciesGroupUserID))
@@ -303,9 +303,9 @@ namespace SilviA.ViewModel
                 {
                     SelectedValueListSpecie = CreateListForSpecieKey();
                     if (SelectedValueListSpecie != null)
-                        CreateBarSeriesFromValueChart(SelectedValueListSpecie.ToList());
+                        Summarize_Value_Product(SelectedValueListSpecie.ToList());
                     else
-                        CreateBarSeriesFromValueChart(null);
+                        Summarize_Value_Product(null);
                 }
             }
         }
@@ -326,7 +326,7 @@ namespace SilviA.ViewModel
                 string key = SelectedValueSummarySpecie.SpecieGroupKey;
                 if (CombineKeys)
                 {
-                    if (item.SpecieGroupUserId != GetSpecieGroupUserId(SelectedValueSummarySpecie.SpecieGroupKey))
+                    if (item.SpecieGroupUserId != retrieveSpeciesGroupUserIdGivenID(SelectedValueSummarySpecie.SpecieGroupKey))
                     {
                         continue;
                     }
@@ -385,7 +385,7 @@ namespace SilviA.ViewModel
             get
             {
                 if (m_LoadAptForValueCalculation == null)
-                    m_LoadAptForValueCalculation = new RelayCommand(LoadAptValue_Executed);
+                    m_LoadAptForValueCalculation = new RelayCommand(o => LoadAptValue());
                 return m_LoadAptForValueCalculation;
             }
             set { SetProperty(ref m_LoadAptForValueCalculation, value); }
@@ -470,7 +470,7 @@ namespace SilviA.ViewModel
         {
             try
             {
-                DataTable dataTable = CreateDistributionTable(SelectedSpecieProductListViewItem.ProductKey);
+                DataTable dataTable = GetDeviationMatrix(SelectedSpecieProductListViewItem.ProductKey);
                 if (dataTable != null)
                 {
                     DistributionGridDataView = dataTable.DefaultView;

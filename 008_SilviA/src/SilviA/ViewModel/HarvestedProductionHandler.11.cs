@@ -39,7 +39,7 @@ namespace SilviA.ViewModel
 
             // First throws if no summary row has this product user id and species group.
             ProductionInfoSummaryRow summaryRow = caf3781f098afc41a8f64045a60c8a9f7.First(row => row.ProductUserId == productDefinition.ProductUserID &&
-                                                                                                   row.SpeciesGroupKey == productDefinition.SpeciesGroupKey);
+                                                                                                   row.SpeciesGroupKey == productDefinition.SpeciesGroupKey.ToString());
 
             DataTable logMatrix = GetLogMatrix(
                 summaryRow.SpeciesGroupKey, summaryRow.ProductKey,

@@ -34,7 +34,7 @@ namespace SilviA.ViewModel
         /// </summary>
         DataTable CreateProductionByStemBasedByProductTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable VolumeByProductTable, decimal PriAreaFactor)
         {
-            DataTable DataTable = CreateProductionBasedByTreeSiteTable(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
+            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
 
             // The last column of the created table is dropped, so it gets no value in the loop
             // below.
@@ -95,7 +95,7 @@ namespace SilviA.ViewModel
         /// </summary>
         DataTable CreateProductionInfoTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable TreeCount)
         {
-            DataTable DataTable = CreateProductionBasedByTreeSiteTable(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
+            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
 
             if (DataTable.Columns.Count > 0)
                 DataTable.Columns.RemoveAt(DataTable.Columns.Count - 1);
@@ -168,8 +168,8 @@ namespace SilviA.ViewModel
                 // the same report type again does nothing.
                 if (SetProperty(ref c63ec49ade4d79658025b8943f18981f4, value))
                 {
-                    CreateProductionGridDataViewTable();
-                    CreateDistributionGridDataViewTable();
+                    Load_ProductionGridDataView();
+                    RefreshDistribution();
                 }
             }
 

@@ -15,7 +15,7 @@ namespace SilviA.ViewModel
         /// null-Log exits return an int 0. Column 4 gives int. Column 2 gives decimal or null,
         /// columns 5 to 7 give lists, and column 8 gives DateTime?.
         /// </summary>
-        public override object GetColumnData(object currentRow, int colId)
+        public object GetColumnData(object currentRow, int colId)
         {
 
 

@@ -11,7 +11,7 @@ namespace SilviA.ViewModel
         private int GetDBH(ulong key)
         {
             // Only the first machine's species groups are searched.
-            var sg = HarvestedProduction.Machine[0].SpeciesGroupDefinition.FirstOrDefault(x => x.Key == key);
+            var sg = HarvestedProduction.Machine[0].SpeciesGroupDefinition.FirstOrDefault(x => x.SpeciesGroupKey == key);
             if (sg != null)
             {
                 int dbhHeight = 0;

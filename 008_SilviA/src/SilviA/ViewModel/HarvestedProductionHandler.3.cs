@@ -6,7 +6,6 @@ using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Classes;
 using SilviA.Properties;
 using C1.WPF.FlexGrid;
-using static SilviA.Helpers.http.GetHttpResponseMessageResultHelper;
 using System.Net.Http;
 
 namespace SilviA.ViewModel
@@ -162,7 +161,7 @@ namespace SilviA.ViewModel
 				}
 				else
 				{
-					foreach (var item in ProductInstructionInfoPerSpeciesList.Where(o => o.SpeciesKey == speciesKey))
+					foreach (var item in ProductInstructionInfoPerSpeciesList.Where(o => o.SpeciesGroupKey == speciesKey))
 					{
 						productSearchAttribute.Add(new SearchAttributeValueSelectionListElement<string>(item.ProductName, item.ProductKey));
 					}

@@ -50,11 +50,11 @@ namespace SilviA.ViewModel
 
             ProductInstructionInfoPerSpeciesList.Clear();
 
-            _stemTableBySpecie?.Clear();
+            _keyFigureInfoRowList?.Clear();
 
             var ProductInstructionInfoList = new SortableObservableCollection<ProductInstructionInfo>();
 
-            SetCommonObjects(productionInfoRows);
+            HarvestedProductionSpeciesSummaryHandler(productionInfoRows);
 
             // Only the first machine in the file is read, here and in every lookup below.
             if (HarvestedProduction.Machine[0].ProductDefinition == null)
@@ -63,18 +63,18 @@ namespace SilviA.ViewModel
                 return;
             }
 
-            DeclareProductInstructionInfoList(productionInfoRows, ProductInstructionInfoList);
+            HarvestedProductionProductionInfoSummaryHandler(productionInfoRows, ProductInstructionInfoList);
 
-            DeclareProductionInfoRows(productionInfoRows, ProductInstructionInfoList);
+            AddProductForSpeciesWithoutProduction(productionInfoRows, ProductInstructionInfoList);
 
-            SetKeyDictionaryList(productionInfoRows);
+            UpdateProductInstructionInfoPerSpeciesList(productionInfoRows);
 
             foreach (var specieProductListViewItem in ProductInstructionInfoPerSpeciesList)
             {
                 // Species without a matching entry in SpeciesSelectionList keep the name they
                 // already have.
-                if (SpeciesSelectionList.FirstOrDefault(x => x.ID == specieProductListViewItem.SpecieId) != null)
-                    specieProductListViewItem.SpecieName = SpeciesSelectionList.First(x => x.ID == specieProductListViewItem.SpecieId).Value;
+                if (SpeciesSelectionList.FirstOrDefault(x => x.ID.ToString() == specieProductListViewItem.SpeciesGroupKey) != null)
+                    specieProductListViewItem.SpecieName = SpeciesSelectionList.First(x => x.ID.ToString() == specieProductListViewItem.SpeciesGroupKey).Value;
             }
 
             List<string> badStems = new List<string>();
@@ -117,14 +117,14 @@ namespace SilviA.ViewModel
                                     // Rows are matched by the combined key when CombineKeys is on,
                                     // and by the stem's raw species group key otherwise. The same
                                     // choice is made for every stem kind below.
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == GetCombinedKey(((StemType)stem).SpeciesGroupKey));
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey));
                                     productionRow.NumberOfBunchedStems++;
 
                                     StandInformationList.Add_v4p1ByUserId(productionRow.SpeciesGroupUserId, stem.Item, true, 0, 0, log, stemLog.DBH, timberStackLength.ToString(), useBark);
                                 }
                                 else
                                 {
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == ((StemType)stem).SpeciesGroupKey);
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == ((StemType)stem).SpeciesGroupKey.ToString());
                                     productionRow.NumberOfBunchedStems++;
 
                                     StandInformationList.Add_v4p1ByKey(((StemType)stem).SpeciesGroupKey.ToString(), stem.Item, true, 0, 0, log, stemLog.DBH, timberStackLength.ToString(), useBark);
@@ -269,7 +269,7 @@ namespace SilviA.ViewModel
                                 var useBark = CheckUseBark(stem);
                                 if (CombineKeys)
                                 {
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == GetCombinedKey(((StemType)stem).SpeciesGroupKey));
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey));
                                     // With combined keys, a stem whose combined key has no
                                     // production row is skipped: it is not counted, and nothing
                                     // from it is added to stand information or the species table.
@@ -281,22 +281,19 @@ namespace SilviA.ViewModel
 
                                         if (isDroppedStemCombined) productionRow.NumberOfCombinedDroppedStems++;
 
-                                        AddStemToSpeciesTable(GetSpeciesIdByKey(productionRow.SpeciesGroupUserId), stemLog);
+                                        AttachSpeciesKeyFiguresToRow(retreiveSpeciesGroupGivenSpeciesGroupName(productionRow.Name), stemLog);
                                     }
                                 }
                                 else
                                 {
                                     StandInformationList.Add_v4p1ByKey(((StemType)stem).SpeciesGroupKey.ToString(), stem.Item, true, 0, 0, log, stemLog.DBH, totalStemLegth, useBark);
 
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == ((StemType)stem).SpeciesGroupKey);
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == ((StemType)stem).SpeciesGroupKey.ToString());
                                     productionRow.NumberOfStems++;
 
                                     if (isDroppedStemCombined) productionRow.NumberOfCombinedDroppedStems++;
 
-                                    // The species id is found by matching on the first four
-                                    // characters of the species group key. A key shorter than four
-                                    // characters throws, and the stem is reported as bad.
-                                    AddStemToSpeciesTable(SpeciesKeyDictionaryList.GetKeyValuePairByPartialKey(((StemType)stem).SpeciesGroupKey.ToString().Substring(0, 4)).SpeciesKey, stemLog);
+                                    AttachSpeciesKeyFiguresToRow(retreiveSpeciesGroupGivenKey(((StemType)stem).SpeciesGroupKey), stemLog);
                                 }
                             }
                             else if (stem.Item is MultiTreeFelledStemType)
@@ -328,7 +325,7 @@ namespace SilviA.ViewModel
                                     // Multi-tree felled stems follow the same rule: with no
                                     // production row for the combined key, the stem adds nothing
                                     // to the felled summary or stand information.
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == GetCombinedKey(((StemType)stem).SpeciesGroupKey));
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey));
                                     if (productionRow != null)
                                     {
                                         this.FelledProductionSummaryRowCollection.AddInfoByUserId(productionRow.SpeciesGroupUserId, Convert.ToInt32(stemLog.DBH), 0, 0, volumeOverTop, treeMassAboveStump);
@@ -366,7 +363,7 @@ namespace SilviA.ViewModel
                                 var useBark = CheckUseBark(stem);
                                 if (CombineKeys)
                                 {
-                                    var combinedKey = GetCombinedKey(((StemType)stem).SpeciesGroupKey);
+                                    var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
                                     this.FelledProductionSummaryRowCollection.AddInfoByUserId(combinedKey, Convert.ToInt32(stemLog.DBH), volumeOverTop, treeMassAboveStump, 0, 0);
 
                                     StandInformationList.Add_v3p6ByUserId(combinedKey, stemLog, true, volumeOverTop, treeMassAboveStump, null, stemLog.DBH, "", useBark);
@@ -451,7 +448,7 @@ namespace SilviA.ViewModel
                                 }
 
                                 var diameter = "";
-                                var productObject = GetCurrentUnicumProductById(_log.ProductKey);
+                                var productObject = retreiveProductGivenProductKey(_log.ProductKey);
                                 if (productObject != null)
                                 {
                                     if (productObject is ClassifiedProductDefinitionMachineHarvestedProductionType)
@@ -468,7 +465,7 @@ namespace SilviA.ViewModel
                                             // diameter in place.
                                             foreach (var logDiameter in _log.LogMeasurement.LogDiameter)
                                             {
-                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.TOP)
+                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top)
                                                 {
                                                     if (logDiameter.logDiameterCategory == LogDiameterCategoryType.END_INSIDE_BARK)
                                                     {
@@ -493,7 +490,7 @@ namespace SilviA.ViewModel
                                         {
                                             foreach (var logDiameter in _log.LogMeasurement.LogDiameter)
                                             {
-                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.TOP)
+                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top)
                                                 {
                                                     if (logDiameter.logDiameterCategory == LogDiameterCategoryType.END_OUTSIDE_BARK)
                                                     {
@@ -591,8 +588,8 @@ namespace SilviA.ViewModel
 
                                         if (CombineKeys)
                                         {
-                                            var combinedKey = GetCombinedKey(((StemType)stem).SpeciesGroupKey);
-                                            var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupKey == combinedKey);
+                                            var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                            var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupUserId == combinedKey);
                                             if (productRow != null)
                                             {
                                                 if (string.IsNullOrEmpty(bunchedStemKey))
@@ -626,9 +623,9 @@ namespace SilviA.ViewModel
                                                     barkMass,
                                                     ecVolumeOB);
                                                 }
-                                                AddSpeciesToListByUserIds(combinedKey, productRow.ProductUserId);
+                                                SpeciesWithProductAvailable(productRow.ProductUserId, combinedKey);
                                                 if (ShowGroupedProductionTab)
-                                                    AddLogToGroupedListv4p1(GetCurrentUnicumProductById(productRow.ProductKey) as ClassifiedProductDefinitionMachineHarvestedProductionType, combinedKey, _log, treeMass, barkMass, ecVolumeOB, volumeOverTop, barkVolume);
+                                                    UpdateProductionPerProduct(retreiveProductGivenProductKey(productRow.ProductKey) as ClassifiedProductDefinitionMachineHarvestedProductionType, combinedKey, _log, treeMass, barkMass, ecVolumeOB, volumeOverTop, barkVolume);
                                             }
                                         }
                                         else
@@ -671,11 +668,11 @@ namespace SilviA.ViewModel
                                             {
                                                 // The grouped production list is always keyed by the
                                                 // combined key, even when CombineKeys is off.
-                                                var combinedKey = GetCombinedKey(((StemType)stem).SpeciesGroupKey);
-                                                AddLogToGroupedListv4p1(classifiedProduct, combinedKey, _log, treeMass, barkMass, ecVolumeOB, volumeOverTop, barkVolume);
+                                                var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                                UpdateProductionPerProduct(classifiedProduct, combinedKey, _log, treeMass, barkMass, ecVolumeOB, volumeOverTop, barkVolume);
                                             }
 
-                                            AddSpeciesToList(((StemType)stem).SpeciesGroupKey.ToString(), ((LogType)_log).ProductKey.ToString());
+                                            ProductWithProductionAvailable(((LogType)_log).ProductKey.ToString(), ((StemType)stem).SpeciesGroupKey.ToString());
                                         }
                                     }
 
@@ -685,8 +682,8 @@ namespace SilviA.ViewModel
                                     {
                                         if (CombineKeys)
                                         {
-                                            var combinedKey = GetCombinedKey(((StemType)stem).SpeciesGroupKey);
-                                            var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupKey == combinedKey);
+                                            var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                            var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupUserId == combinedKey);
                                             if (productRow != null)
                                             {
                                                 if (string.IsNullOrEmpty(bunchedStemKey))
@@ -764,7 +761,7 @@ namespace SilviA.ViewModel
             }
 
             /* This is the binding source to the data grid in the production information tab */
-            KeyFigureDataTable = DataTableBuilderHandler.TurnObservableCollectionIntoDataTable(_stemTableBySpecie);
+            KeyFigureDataTable = DataTableBuilderHandler.TurnObservableCollectionIntoDataTable(_keyFigureInfoRowList);
 
             // Runs once after all stems are added, so the summary covers the whole file.
             StandInformationList.CalculateSummary();
@@ -788,11 +785,11 @@ namespace SilviA.ViewModel
 
             }
 
-            DefineRowsInProductionInformationTable(ProductionSummarySpecies.ToList());
+            Summarize_ProductVolume(ProductionSummarySpecies.ToList());
 
-            DefineRowsForProductionPerS2(ProductionSummarySpecies.ToList());
+            Summarize_ProductVolume_Bunched(ProductionSummarySpecies.ToList());
 
-            DefineRowsForGroupProductionPerS2(this.FelledProductionSummaryRowCollection.ToList());
+            Summarize_Felled_Product_Production(this.FelledProductionSummaryRowCollection.ToList());
 
 
             List<string> messages = new List<string>();
@@ -805,9 +802,9 @@ namespace SilviA.ViewModel
                     badStems.Add(message);
             }
 
-            ValueSummarySpecies = GetTotalProductionSumPerSpecies();
+            ValueSummarySpecies = CreateValueSummary();
             if (ShowGroupedProductionTab)
-                GetTotalProductionGroupProuctPerSpecies();
+                AddAverageDimensions();
 
             // Stem errors are raised only after every table and summary above has been filled, so
             // the results are complete except for the stems that failed.

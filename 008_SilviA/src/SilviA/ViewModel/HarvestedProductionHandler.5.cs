@@ -39,7 +39,7 @@ namespace SilviA.ViewModel
                 // The row is matched on species group key alone, and the first match wins. If no
                 // row matches, the log is not counted anywhere.
                 var ProdRow = c5484f98a666a7c190f305dc2c64e8b2a.FirstOrDefault(
-                    row => row.SpeciesGroupKey == Product.SpeciesGroupKey
+                    row => row.SpeciesGroupKey == Product.SpeciesGroupKey.ToString()
                 );
                 if (ProdRow != null)
                 {
@@ -102,28 +102,28 @@ namespace SilviA.ViewModel
                                 // This keeps at most one unclassified entry per species. The
                                 // summary row below is added in the same branch, so the two lists
                                 // grow together.
-                                if (ProductInstructionInfoList.Any(c => c.Unclassified == true && c.SpeciesGroupKey == stemitem.SpeciesGroupKey) == false)
+                                if (ProductInstructionInfoList.Any(c => c.Unclassified == true && c.SpeciesGroupKey == stemitem.SpeciesGroupKey.ToString()) == false)
                                 {
                                     {
                                         // SpeciesGroupKey is null when the species has no row in
                                         // ProductionCollection.
                                         ProductInstructionInfoList.Add(new ProductInstructionInfo()
                                         {
-                                            SpeciesGroupKey = ProductionCollection.FirstOrDefault(c => c.SpeciesGroupKey == stemitem.SpeciesGroupKey)?.SpeciesGroupKey,
-                                            SpeciesGroupUserID = GetUserSpecieName(stemitem.SpeciesGroupKey),
+                                            SpeciesGroupKey = ProductionCollection.FirstOrDefault(c => c.SpeciesGroupKey == stemitem.SpeciesGroupKey.ToString())?.SpeciesGroupKey,
+                                            SpeciesGroupUserID = retrieveSpeciesGroupUserIdGivenID(stemitem.SpeciesGroupKey),
                                             Unclassified = true,
-                                            SpecieSortOrder = GetSpecieSortOrder(stemitem.SpeciesGroupKey),
-                                            ProductName = LanguageHandler.GetLanguageText(TranslationIndex.Unclassified, ID2002TaskName.ToString()),
+                                            SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(stemitem.SpeciesGroupKey),
+                                            ProductName = LanguageHandler.GetLanguageText(global::App.Threading.Strings.GetString(20472), global::App.Threading.Strings.GetString(93993)),
                                         }
                                         );
                                     }
                                     {
                                         caf3781f098afc41a8f64045a60c8a9f7.Add(new ProductionInfoSummaryRow()
                                         {
-                                            SpeciesGroupKey = ProductionCollection.FirstOrDefault(c => c.SpeciesGroupKey == stemitem.SpeciesGroupKey)?.SpeciesGroupKey,
-                                            SpeciesGroupUserId = GetUserSpecieName(stemitem.SpeciesGroupKey),
+                                            SpeciesGroupKey = ProductionCollection.FirstOrDefault(c => c.SpeciesGroupKey == stemitem.SpeciesGroupKey.ToString())?.SpeciesGroupKey,
+                                            SpeciesGroupUserId = retrieveSpeciesGroupUserIdGivenID(stemitem.SpeciesGroupKey),
                                             Unclassified = true,
-                                            Name = LanguageHandler.GetLanguageText(TranslationIndex.Unclassified, ID2002TaskName.ToString()),
+                                            Name = LanguageHandler.GetLanguageText(global::App.Threading.Strings.GetString(20472), global::App.Threading.Strings.GetString(93993)),
                                         }
                                         );
                                     }

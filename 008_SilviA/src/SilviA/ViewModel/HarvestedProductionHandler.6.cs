@@ -69,7 +69,7 @@ namespace SilviA.ViewModel
 				}
 				// Averages are derived only after every species row has been added; calling it
 				// inside the loop would average partial sums.
-				standInformationRow.CreateAverageRowData();
+				standInformationRow.UpdateStemPercentages();
 				return standInformationRow;
 			}
 		}
@@ -130,7 +130,7 @@ namespace SilviA.ViewModel
 					}
 					#endregion // UpperAndLowerLimitCreation
 					#region SpeciesCreation
-					var SpeciesGroupUserID = GetSpeciesUserIDFromSpeciesKey((ulong)((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey);
+					var SpeciesGroupUserID = retrieveSpeciesGroupUserIdGivenID((ulong)((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey);
 					#endregion // SpeciesCreation
 
 					if (this.CombineKeys)
@@ -203,7 +203,7 @@ namespace SilviA.ViewModel
 							{
 								SpeciesGroupKey = productionInfoSummaryRow != null ? productionInfoSummaryRow.SpeciesGroupKey : "",
 								SpeciesGroupUserId = SpeciesGroupUserID,
-								SpeciesGroupName = GetValueFromSpeciesKey(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+								SpeciesGroupName = retrieveSpeciesGroupNameGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
 								Name = productName,
 								ProductKey = pdct.ProductKey.ToString(),
 								ProductUserId = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
@@ -218,7 +218,7 @@ namespace SilviA.ViewModel
 								SpeciesGroupKey = productionInfoSummaryRow != null ? productionInfoSummaryRow.SpeciesGroupKey : "",
 								TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProduct).ModificationDate,
 								SpeciesGroupUserID = SpeciesGroupUserID,
-								SpecieSortOrder = GetSpeciesSortOrder(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+								SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
 								ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), ((CommonProductDefinitionType)classifiedProduct).ProductVersion),
 							});
 						}
@@ -243,7 +243,7 @@ namespace SilviA.ViewModel
 							SpeciesGroupKey = ((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey.ToString(),
 							TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProduct).ModificationDate,
 							SpeciesGroupUserID = SpeciesGroupUserID,
-							SpecieSortOrder = GetSpeciesSortOrder(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+							SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
 							ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), ((CommonProductDefinitionType)classifiedProduct).ProductVersion),
 						});
 					}
@@ -256,8 +256,8 @@ namespace SilviA.ViewModel
 						{
 							SpeciesGroupKey = ((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey.ToString(),
 							SpeciesGroupUserId = SpeciesGroupUserID,
-							SpeciesGroupName = GetValueFromSpeciesKey(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
-							SpeciesGroupPresentationOrder = GetSpeciesCommonData(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey).SpeciesGroupPresentationOrder,
+							SpeciesGroupName = retrieveSpeciesGroupNameGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+							SpeciesGroupPresentationOrder = retreiveSpeciesGroupGivenKey(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey).SpeciesGroupPresentationOrder,
 							Name = productName,
 							ProductKey = pdct.ProductKey.ToString(),
 							ProductUserId = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,

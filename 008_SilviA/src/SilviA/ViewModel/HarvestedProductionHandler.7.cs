@@ -52,15 +52,14 @@ namespace SilviA.ViewModel
                     {
                         if (CombineKeys)
                         {
-                            // With CombineKeys the rows are matched by Name alone, so products of
-                            // the same name from different species are gathered together.
-                            // Otherwise both the StanForD species key and the species description
-                            // must match.
-                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(caf3781f098afc41a8f64045a60c8a9f7.Where(i => i.Name == value.Name));
+                            // With CombineKeys the rows are matched by the species user id, so
+                            // products of species groups that share it are gathered together.
+                            // Otherwise the species group key must match.
+                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(caf3781f098afc41a8f64045a60c8a9f7.Where(i => i.SpeciesGroupUserId == value.SpeciesGroupUserId));
                         }
                         else
                         {
-                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(caf3781f098afc41a8f64045a60c8a9f7.Where(i => i.SpecieStanForKey == value.SpecieStanForKey && i.SpecieDescription == value.SpecieDescription));
+                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(caf3781f098afc41a8f64045a60c8a9f7.Where(i => i.SpeciesGroupKey == value.SpeciesGroupKey));
                         }
                         
                         
@@ -549,13 +548,13 @@ namespace SilviA.ViewModel
             {
                 // Only products whose database object is a classified machine-harvested product
                 // definition are looked up. Any other product key is skipped.
-                if (GetDatabaseObject(spli.ProductKey) is EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionMachineHarvestedProductionType)
+                if (retreiveProductGivenProductKey(spli.ProductKey) is EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionMachineHarvestedProductionType)
                 {
                     if (CombineKeys)
                     {
                         // With CombineKeys the first summary row of that name is taken, so one row
                         // can stand for the same product name across species.
-                        ProductionInfoSummaryRow pis = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(i => i.Name == spli.Name);
+                        ProductionInfoSummaryRow pis = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(i => i.Name == spli.ProductName);
                         if (pis != null)
                         {
                             // Several selected items can resolve to the same summary row. It is
@@ -570,7 +569,7 @@ namespace SilviA.ViewModel
                     {
                         // Without CombineKeys a row must match both the species StanForD key and
                         // the product key.
-                        ProductionInfoSummaryRow pis = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(i => i.SpecieStanForKey == spli.SpecieStanforKey && i.ProductKey == spli.ProductKey);
+                        ProductionInfoSummaryRow pis = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(i => i.SpeciesGroupKey == spli.SpeciesGroupKey && i.ProductKey == spli.ProductKey);
                         if (pis != null)
                         {
                             if (productionInfoSummaryRowList.Contains(pis) == false)
@@ -587,7 +586,7 @@ namespace SilviA.ViewModel
             {
                 return null;
             }
-            DataTable LogLabDGVD = Create_productionInfoSummaryRowList_Table(productionInfoSummaryRowList);
+            DataTable LogLabDGVD = CreateLogTable(productionInfoSummaryRowList);
             foreach (ProductionInfoSummaryRow item in productionInfoSummaryRowList)
             {
                 // The outer loop walks dimension 1 and the inner loop dimension 0. Every cell,
@@ -601,22 +600,22 @@ namespace SilviA.ViewModel
                             case ProductMatrixReportType.LogReport:
                                 // The log report passes the number of logs as text, while the
                                 // other reports pass a volume value.
-                                LogLabDGVD_Add_Value(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].number.ToString());
+                                AddValueToLogMatrix(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].number.ToString());
                                 break;
                             case ProductMatrixReportType.VolumeOnBarkReport:
-                                LogLabDGVD_Add_Value(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalVolumeSob);
+                                AddValueToLogMatrix(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalVolumeSob);
                                 break;
                             case ProductMatrixReportType.VolumeUnderBarkReport:
-                                LogLabDGVD_Add_Value(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalVolumeSub);
+                                AddValueToLogMatrix(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalVolumeSub);
                                 break;
                             case ProductMatrixReportType.BunchedVolumeOnBarkReport:
-                                LogLabDGVD_Add_Value(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalBunchedVolumeSob);
+                                AddValueToLogMatrix(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalBunchedVolumeSob);
                                 break;
                             case ProductMatrixReportType.BunchedVolumeUnderBarkReport:
-                                LogLabDGVD_Add_Value(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalBunchedVolumeSub);
+                                AddValueToLogMatrix(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalBunchedVolumeSub);
                                 break;
                             case ProductMatrixReportType.PriceTypeVolume:
-                                LogLabDGVD_Add_Value(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalVolume);
+                                AddValueToLogMatrix(LogLabDGVD, item.ProductMatrix[i, j].length.ToString(), item.ProductMatrix[i, j].diameter.ToString(), item.ProductMatrix[i, j].TotalVolume);
 
                                 break;
                             // An unlisted report type leaves the table with only what
@@ -631,7 +630,7 @@ namespace SilviA.ViewModel
             // they refer to the combined table.
             if (ShowRelativeValues)
             {
-                Calculate_LogLabDGVD_RelativeFrequency(LogLabDGVD);
+                PadBarkVolumeInLogMatrix(LogLabDGVD);
             }
             return LogLabDGVD;
         }

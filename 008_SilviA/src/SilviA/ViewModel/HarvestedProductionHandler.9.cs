@@ -88,7 +88,7 @@ namespace SilviA.ViewModel
                             int dbh = 0;
 
                             // Ange trädslag
-                            sp.SpecieName = GetSpeciesGroupKeyType(stem[0].SpeciesGroupKey);
+                            sp.SpecieName = retrieveSpeciesGroupNameGivenID(stem[0].SpeciesGroupKey);
 
 
                             if (stem[0].BioEnergyAdaptionSpecified)
@@ -415,7 +415,7 @@ namespace SilviA.ViewModel
 
                                         // Productkey translate
                                         string productDescription = undefined;
-                                        var product = GetProductGradeLogHarvestedProductionType(log.ProductKey);
+                                        var product = retreiveProductGivenProductKey(log.ProductKey);
                                         if (product != null)
                                         {
                                             if (product is ClassifiedProductDefinitionMachineHarvestedProductionType)
@@ -461,12 +461,12 @@ namespace SilviA.ViewModel
                                         // lies before the first log end. For example, sdx {0, 430,
                                         // 800} with position 130 and DBH 250 becomes {0, 130, 430,
                                         // 800}, and sdyb becomes {stump, 250, …}.
-                                        if (GetStemHarvestedIndex(stem[0].SpeciesGroupKey) != 0)
+                                        if (GetDBH(stem[0].SpeciesGroupKey) != 0)
                                         {
                                             if (sdx.Length != 0 && sdyb.Length != 0)
                                             {
                                                 //Diameter measured from snittkanten
-                                                int startDiameter = GetStemHarvestedIndex(stem[0].SpeciesGroupKey);
+                                                int startDiameter = GetDBH(stem[0].SpeciesGroupKey);
                                                 // The length check guards the read of sdx[1].
                                                 if (sdx.Length > 1 && startDiameter < sdx[1])
                                                 {
@@ -850,7 +850,7 @@ namespace SilviA.ViewModel
                             // species key.
                             if (CombineKeys)
                             {
-                                StandInformationList.Add_v4p1ByUserId(GetSpeciesGroupUserId(tempStem.SpeciesGroupKey), tempStem.Item, false, 0, 0, null, "", "", false, sp.FormQuota);
+                                StandInformationList.Add_v4p1ByUserId(retrieveSpeciesGroupUserIdGivenID(tempStem.SpeciesGroupKey), tempStem.Item, false, 0, 0, null, "", "", false, sp.FormQuota);
                             }
                             else
                             {

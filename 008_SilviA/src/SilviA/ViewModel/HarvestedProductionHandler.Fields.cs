@@ -4,6 +4,7 @@ using EvdaNix.Http;
 using EvdaNix.Helpers;
 using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using KeyFigureDefinition = EvdaNix.StanForD.KeyFigureDefinition;
 using SilviA.Classes;
 using System;
 using System.Collections.Generic;
@@ -12,7 +13,6 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using static SilviA.Common;
 
 namespace SilviA.ViewModel
 {
@@ -21,7 +21,7 @@ namespace SilviA.ViewModel
 
         KeyFigureDefinition _keyFigureDefinition;
         DataTable _keyFigureDataTable;
-        List<KeyFigureSummaryRow> _keyFigureInfoRowList;
+        List<KeyFigureSummaryRow> _keyFigureInfoRowList = new List<KeyFigureSummaryRow>();
 
 
         /// <summary>
@@ -45,20 +45,19 @@ namespace SilviA.ViewModel
             }
 
 
-            if (_keyFigureDefinition.SpeciesKeyFigureDefinition.Any() == false)
+            if (_keyFigureDefinition.SpeciesKeyFigureDefinition?.Any() != true)
             {
                 return;
             }
 
 
-            // PrimarySpecieGroupID is a comma-separated list of integers. int.Parse throws on a
-            // blank or non-numeric entry, such as one left by a trailing comma. The first matching
-            // definition wins.
-            var keyFigureDefinitionSpecie = _keyFigureDefinition.SpeciesKeyFigureDefinition.FirstOrDefault(x => x.PrimarySpecieGroupID.Split(',').Select(int.Parse).Contains((int)sp.SpeciesGroupID));
+            // The definition is matched on the species user id. The first matching definition
+            // wins.
+            var keyFigureDefinitionSpecie = _keyFigureDefinition.SpeciesKeyFigureDefinition.FirstOrDefault(x => x.SpeciesUserID == sp.SpeciesGroupUserID);
             if (keyFigureDefinitionSpecie == null)
             {
-                // The fallback requires both the group ID and the reference ID to match.
-                keyFigureDefinitionSpecie = _keyFigureDefinition.SpeciesKeyFigureDefinition.FirstOrDefault(x => x.ConstituentSpeciesKeyFigureDefinition.SpeciesGroupDefinitionReferenceAndKey.SpeciesGroupID == sp.SpeciesGroupID && x.ConstituentSpeciesKeyFigureDefinition.SpeciesGroupDefinitionReferenceAndKey.SpeciesGroupReferenceID == sp.SpeciesGroupReferenceID);
+                // The fallback matches the species name.
+                keyFigureDefinitionSpecie = _keyFigureDefinition.SpeciesKeyFigureDefinition.FirstOrDefault(x => x.SpecieName == sp.SpeciesGroupName);
                 if (keyFigureDefinitionSpecie == null)
                 {
                     return;
@@ -110,9 +109,9 @@ namespace SilviA.ViewModel
 
 
                     // A volume category absent from the log adds 0.
-                    var volSob = log.LogVolume.FirstOrDefault(x => x.VolumeCalculationCategory == VolumeCalculationCategoryType.Ssob)?.Value ?? 0;
-                    var volSub = log.LogVolume.FirstOrDefault(x => x.VolumeCalculationCategory == VolumeCalculationCategoryType.Ssub)?.Value ?? 0;
-                    var volPris = log.LogVolume.FirstOrDefault(x => x.VolumeCalculationCategory == VolumeCalculationCategoryType.Spris)?.Value ?? 0;
+                    var volSob = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sob)?.Value ?? 0;
+                    var volSub = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sub)?.Value ?? 0;
+                    var volPris = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3price)?.Value ?? 0;
 
 
                     r.VolumeSob += volSob;
@@ -120,18 +119,18 @@ namespace SilviA.ViewModel
                     r.VolumePristyp += volPris;
 
 
-                    var p = GetProductDefinition(log.ProductKey) as ClassifiedProductDefinitionMachineHarvestedProductionType;
+                    var p = retreiveProductGivenProductKey(log.ProductKey) as ClassifiedProductDefinitionMachineHarvestedProductionType;
 
 
-                    if (log.CuttingCategory.CuttingReason != LogCuttingCategoryType.cuttingReasonManual)
+                    if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                     {
                         r.NumberOfManualCuts++;
                     }
 
 
-                    // A log without a 3_2_ubark diameter gets the integer value of Item000.
-                    // Convert.ToInt32 throws if the stored value is not numeric.
-                    var smallEndDiameter = Convert.ToInt32(log.LogMeasurement.LogDiameter.FirstOrDefault(x => x.LogDiameterCalculationCategory == LogDiameterCalculationCategoryType._3_2_ubark)?.Value ?? ((int)DiameterUnitInPercentType.Item000).ToString());
+                    // A log without a top diameter under bark gets 0. Convert.ToInt32 throws if
+                    // the stored value is not numeric.
+                    var smallEndDiameter = Convert.ToInt32(log.LogMeasurement.LogDiameter.FirstOrDefault(x => x.logDiameterCategory == LogDiameterCategoryType.Topub)?.Value ?? "0");
 
 
                     if (smallEndDiameter < topDiameterLastCut)
@@ -248,7 +247,7 @@ namespace SilviA.ViewModel
                         }
 
 
-                        if (log.CuttingCategory.CuttingReason != LogCuttingCategoryType.cuttingReasonManual)
+                        if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                         {
                             r.NumberOfManualCutsOnTimber++;
 
@@ -320,84 +319,6 @@ namespace SilviA.ViewModel
         bool KeyFigureSearch(StandInformationRow i)
         {
             return i.SpeciesGroupUserID == SelectedSpecie.ID.ToString();
-        }
-
-
-        void OnKeyFigureAddSpecie(object parameter)
-        {
-            KeyFigureAddSpecie();
-        }
-
-
-        bool OnKeyFigureAddSpecieCanExecute(object parameter)
-        {
-            return KeyFigureAddSpecieCanExecute();
-        }
-
-
-        void OnKeyFigureRemoveSpecie(object parameter)
-        {
-            KeyFigureRemoveSpecie();
-        }
-
-
-        bool OnKeyFigureRemoveSpecieCanExecute(object parameter)
-        {
-            return KeyFigureRemoveSpecieCanExecute();
-        }
-
-
-        void OnKeyFigureCalculate(object parameter)
-        {
-            KeyFigureCalculate();
-        }
-
-
-        void OnKeyFigureReloadTable(object parameter)
-        {
-            KeyFigureReloadTable();
-        }
-
-
-        bool OnKeyFigureReloadTableCanExecute(object parameter)
-        {
-            return KeyFigureReloadTableCanExecute();
-        }
-
-
-        void OnKeyFigureUpdateGrid(object parameter)
-        {
-            KeyFigureUpdateGrid();
-        }
-
-
-        bool OnKeyFigureUpdateGridCanExecute(object parameter)
-        {
-            return KeyFigureUpdateGridCanExecute();
-        }
-
-
-        void OnKeyFigureAddVolume(object parameter)
-        {
-            KeyFigureAddVolume();
-        }
-
-
-        bool OnKeyFigureAddVolumeCanExecute(object parameter)
-        {
-            return KeyFigureAddVolumeCanExecute();
-        }
-
-
-        void OnKeyFigureGoogleSearch(object parameter)
-        {
-            KeyFigureGoogleSearch();
-        }
-
-
-        bool OnKeyFigureGoogleSearchCanExecute(object parameter)
-        {
-            return KeyFigureGoogleSearchCanExecute();
         }
     }
 }

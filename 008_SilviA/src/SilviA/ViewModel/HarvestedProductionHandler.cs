@@ -197,8 +197,8 @@ namespace SilviA.ViewModel
             // loading. Routing this through the property would redisplay the matrix before the
             // product IDs and stem list below are built.
             _CombineKeys = true;
-            createProductIDArray();
-            forwarderAndProcessorMatch();
+            ProductList = GetProductList();
+            AddOperatorNotDefined();
             CreateStemSelectionListByKey("SID");
             ShowReportDataGrid = Visibility.Hidden;
             OperatorDefinition = OperatorPresentationHandler.GetOperatorList(HarvestedProduction.Machine[0].OperatorDefinition, false);
@@ -365,11 +365,11 @@ namespace SilviA.ViewModel
         private SearchAttributeBaseClassCollection _SearchAttributes;
         private SearchAttributeBaseClassCollection _SelectedSearchAttributes;
         private SearchAttributeBaseClass _SelectedSearchAttribute;
-        private EvdaNix.Schema.StanForD.KeyFigureDefinition _SelectedKeyFigure;
+        private EvdaNix.StanForD.KeyFigureDefinition _SelectedKeyFigure;
         private DataTable _ProductionGridDataTable;
-        private ProductionInfoSummaryRowCollection c5484f98a666a7c190f305dc2c64e8b2a = new ProductionInfoSummaryRowCollection();
-        private ProductionInfoSummaryRowCollection caf3781f098afc41a8f64045a60c8a9f7 = new ProductionInfoSummaryRowCollection();
-        private bool c8b7848942d704e5047c83681e3ef3702;
+        private ProductionPerProductRowCollection c5484f98a666a7c190f305dc2c64e8b2a = new ProductionPerProductRowCollection();
+        private ProductionPerProductRowCollection caf3781f098afc41a8f64045a60c8a9f7 = new ProductionPerProductRowCollection();
+        private bool c8b7848942d704e5047c83681e3ef3702 => CaculateForwarderDistance;
 
         /// <summary>
         /// Created eagerly so it is never null.

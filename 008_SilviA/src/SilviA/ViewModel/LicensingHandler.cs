@@ -246,6 +246,8 @@ namespace SilviA.ViewModel
             private set { }
         }
 
+        internal enum LicenseFeature { StanforD2010ProducedValue }
+        internal static bool IsFeatureEnabled(LicenseFeature feature) => StanForD2010Licensed;
         internal static bool StanForD2010Licensed
         {
             get

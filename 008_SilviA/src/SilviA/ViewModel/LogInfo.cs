@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using C1.WPF.FlexGrid;
 using EvdaNix.StanForD;
-using static EvdaNix.StanForD.Enums.Definitions;
 using SilviA.Localization;
 using System.Windows.Forms;
 

@@ -129,8 +129,8 @@ namespace SilviA.ViewModel
 
         /// <summary>
         /// Opens a StanForD 2010 file in a new tab: a version 2.1 file in the 2.1 view of its kind,
-        /// any other version in the 3.6 view, where a kind has both. Object instructions of every
-        /// version open in the object instruction editor, envelopes in the envelope viewer.
+        /// any other version in the 3.6 view, where a kind has both. Object instructions of a version
+        /// up to 3.6 open in the 3.6 editor, later ones in the 4.1 editor; envelopes in the envelope viewer.
         /// </summary>
         public void OpenStanForDDocument(string filePath)
         {
@@ -167,7 +167,7 @@ namespace SilviA.ViewModel
                     view = version2p1 ? new UserControls.StanForD_v2p1.SpeciesGroupDefinitionUserControl(filePath) : (UserControl)new UserControls.StanForD_v3p6.SpeciesGroupDefinitionUserControl(filePath);
                     break;
                 case FileTypeEnum.Oin:
-                    view = new ObjectDefinitionUserControl(filePath);
+                    view = fileInfoItem.StanForD2010Version <= StanForD2010VersionEnum.V3P6 ? new UserControls.StanForD_v3p6.ObjectDefinitionUserControl(filePath) : (UserControl)new ObjectDefinitionUserControl(filePath);
                     break;
                 case FileTypeEnum.Boi:
                     view = new FellerBuncherObjectDefinitionUserControl(filePath);

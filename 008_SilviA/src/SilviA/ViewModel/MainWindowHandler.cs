@@ -309,7 +309,7 @@ namespace SilviA.ViewModel
                             // Only the first object definition is read. The list must hold at
                             // least one, or indexing throws.
                             var productUserIds = objectDefinitionHandler.ObjectInstruction.ObjectDefinition[0]
-                                .ProductUserID.Select(x => x.ProductID).ToList();
+                                .ProductUserID.Select(x => x.Value).ToList();
 
                             if (productUserIds.Count == 0)
                             {
@@ -348,7 +348,7 @@ namespace SilviA.ViewModel
                         {
                             var objectDefinitionHandler =
                                 ((UserControls.StanForD_v3p6.ObjectDefinitionUserControl)SelectedTabItem.Content).GetObjectDefinitionHandler();
-                            var productUserIds = objectDefinitionHandler.ObjectInstruction.ObjectDefinition.ProductUserID.Select(x => x.ProductID).ToList();
+                            var productUserIds = objectDefinitionHandler.ObjectInstruction.ObjectDefinition.ProductUserID.Select(x => x.Value).ToList();
 
                             if (productUserIds.Count == 0)
                             {

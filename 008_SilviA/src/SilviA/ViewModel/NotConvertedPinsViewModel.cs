@@ -11,25 +11,14 @@ namespace SilviA.ViewModel
     public class NotConvertedPinsViewModel : EventHandlingHelperClass
     {
         private string backupFolder;
-        private SortableObservableCollection<ProductInstructionInfo> notUsedVersionList;
+        private SortableObservableCollection<NotUsedVersionInfo> notUsedVersionList;
 
         public NotConvertedPinsViewModel()
         {
-            notUsedVersionList = new SortableObservableCollection<ProductInstructionInfo>();
-            foreach (var notUsed in ImportHandlers.ProductInstructionListHandlerObject.NotUsedVersionList.Where(n => n.FileType == NotUsedVersionInfo.FileTypeEnum.Pin))
-            {
-                notUsedVersionList.Add(new ProductInstructionInfo
-                {
-                    ProductID = notUsed.ID,
-                    ProductName = notUsed.Name,
-                    Path = notUsed.Path,
-                    StanForD2010VersionEnum = notUsed.StanForD2010VersionEnum,
-                    IsSelected = notUsed.IsSelected
-                });
-            }
+            notUsedVersionList = new SortableObservableCollection<NotUsedVersionInfo>(ImportHandlers.ProductInstructionListHandlerObject.NotUsedVersionList.Where(n => n.FileType == NotUsedVersionInfo.FileTypeEnum.Pin));
         }
 
-        public SortableObservableCollection<ProductInstructionInfo> NotUsedVersionList
+        public SortableObservableCollection<NotUsedVersionInfo> NotUsedVersionList
         {
             get { return notUsedVersionList; }
             set { SetProperty(ref notUsedVersionList, value, nameof(NotUsedVersionList)); }

@@ -1,5 +1,6 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.Classes;
+using SilviA.ViewModel.StanForD_v3p6;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -294,6 +294,7 @@ namespace SilviA.ViewModel
         /// TotalProductProductionList are left untouched, so product rows must be merged
         /// separately. A null argument throws.
         /// </summary>
+        public string SpeciesGroupNumber => SpecieGroupKey;
         public void AddProduction(TotalSpecieProduction tpp)
         {
             if (this.SpecieGroupKey != tpp.SpecieGroupKey)
@@ -448,6 +449,10 @@ namespace SilviA.ViewModel
         /// Merges only records with the same ProductKey, compared ordinally. A mismatch is silently
         /// ignored, and Name is kept from this instance.
         /// </summary>
+        public string ProductNumber => ProductKey;
+        public double LogCount => TotalNumberOfLogs;
+        public double Value => (double)TotalVolume;
+        public double Underbark => (double)TotalVolumeSub;
         public void AddProduction(TotalProductProduction tpp)
         {
             if (tpp.ProductKey != this.ProductKey)

@@ -674,6 +674,12 @@ namespace SilviA.ViewModel
                 SetProperty(ref productGroupName, value, "ProductGroupName");
             }
         }
+        public string ProductUID => ProductKey;
+        public string Product => Name;
+        public double NrOfLogs => NumberOfLogs;
+        public double Value => (double)TotalVolume;
+        public double Underbark => (double)TotalVolumeSub;
+        public double Overbark => (double)TotalVolumeSob;
     }
 
     /// <summary>

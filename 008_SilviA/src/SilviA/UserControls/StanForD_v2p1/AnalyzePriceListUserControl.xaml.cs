@@ -288,7 +288,7 @@ namespace SilviA.UserControls.StanForD_v2p1
 					tmpProduct.ProductName = ((CommonProductDefinitionProductInstructionType)product.ProductDefinition[0].Item).ProductName;
 					// Only the diameter category maps to PriceTypeCollection[0], and every other
 					// category maps to index 1, so the order of that collection must stay fixed.
-					tmpProduct.PriceType = product.ProductDefinition[0].Item.PriceDefinition.VolumeDiameterCategory.Value == VolumeDiameterCategoryType.diameter ? tmpProduct.PriceTypeCollection[0] : tmpProduct.PriceTypeCollection[1];
+					tmpProduct.PriceType = product.ProductDefinition[0].Item.PriceDefinition.VolumeDiameterCategory.Value == VolumeDiameterCategoryType.Top ? tmpProduct.PriceTypeCollection[0] : tmpProduct.PriceTypeCollection[1];
 					tmpProduct.MatrixValueRowCollection = new MatrixValueRowCollection();
 					tmpProduct.NoLengthClasses = product.ProductDefinition[0].Item.LengthDefinition.LengthClass.Length;
 					tmpProduct.NoDiameterClasses = product.ProductDefinition[0].Item.DiameterDefinition.DiameterClasses.DiameterClass.Length;

@@ -130,7 +130,7 @@ namespace SilviA.UserControls.StanForD_v2p1
             if (aptFileHandler != null)
             {
                 aptFileHandler.HasChanges = true;
-                aptFileHandler.SelectedProduct.DistributionMatrixSum();
+                aptFileHandler.SelectedProduct.SetSalvageValueSet();
             }
         }
       

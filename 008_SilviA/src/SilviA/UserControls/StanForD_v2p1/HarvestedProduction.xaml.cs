@@ -1,7 +1,7 @@
 using App.Threading;
 using EvdaNix.StanForD;
 
-using SilviA.ViewModel.StanForD_v2p1;
+using SilviA.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -45,7 +45,7 @@ namespace SilviA.UserControls.StanForD_v2p1 {
             InitializeComponent();
             ApplyLocalizedTexts();
 
-            productionHandler.LoadHarvestedProduction(hpr);
+            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.V4p1.HarvestedProductionType.DeserializeFromString(hpr.HarvestedProduction.SerializeToString()), null);
 
             PopulateMetaDataTabItem();
         }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Controls;
-using EvdaNix.StanForD;
-using MachineType = EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineType;
+using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.UserControls.StanForD_v2p1
 {
@@ -21,7 +20,8 @@ namespace SilviA.UserControls.StanForD_v2p1
             _backgroundWorker = new BackgroundWorker();
             _backgroundWorker.DoWork += (sender, e) =>
             {
-                e.Result = new HarvestedProductionInterface_v2p1((string)e.Argument);
+                // Read through the StanForD 2010 4.1 schema, which transforms a 2.1 file.
+                e.Result = HarvestedProductionType.Deserialize((string)e.Argument, true, null);
             };
             _backgroundWorker.RunWorkerCompleted += (sender, e) =>
             {
@@ -30,7 +30,7 @@ namespace SilviA.UserControls.StanForD_v2p1
                     throw e.Error;
                 }
 
-                productionHandler.LoadHarvestedProduction((HarvestedProductionInterface_v2p1)e.Result);
+                productionHandler.LoadHarvestedProduction((HarvestedProductionType)e.Result, FileName);
                 PopulateMetaDataTabItem();
                 this.IsEnabled = true;
             };

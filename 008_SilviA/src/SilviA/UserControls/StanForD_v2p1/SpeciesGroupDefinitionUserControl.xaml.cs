@@ -8,6 +8,7 @@ using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v2p1;
+using SpeciesGroupDefinitionHandler = SilviA.ViewModel.StanForD_v2p1.SpeciesGroupDefinitionHandler;
 using static App.Threading.Strings;
 
 namespace SilviA.UserControls.StanForD_v2p1

@@ -2,6 +2,7 @@ using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v2p1;
+using TotalHarvestedProductionHandler = SilviA.ViewModel.StanForD_v2p1.TotalHarvestedProductionHandler;
 using System;
 using System.Data;
 using System.ComponentModel;

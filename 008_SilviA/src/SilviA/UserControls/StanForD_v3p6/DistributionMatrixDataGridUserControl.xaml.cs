@@ -133,13 +133,13 @@ namespace SilviA.UserControls.StanForD_v3p6
             {
                 var aptFileHandler = DataContext as ViewModel.AptFileHandler;
                 aptFileHandler.HasChanges = true;
-                aptFileHandler.SelectedProduct.UpdateSums();
+                aptFileHandler.SelectedProduct.SetSalvageValueSet();
             }
             else if (DataContext is ViewModel.StanForD_v3p6.ProductDefinitionHandler)
             {
                 var aptFileHandler = DataContext as ViewModel.StanForD_v3p6.ProductDefinitionHandler;
                 aptFileHandler.HasChanges = true;
-                aptFileHandler.SelectedProduct.UpdateSums();
+                aptFileHandler.SelectedProduct.SetSalvageValueSet();
             }
         }
 

@@ -13,6 +13,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// </summary>
         private DeliveryEstimationFormatter _fileObject;
         private System.ComponentModel.BackgroundWorker _backgroundWorker;
+        private const string GlobalResource = "ForwardedProductionUserControl";
   
         /// <summary>
         /// Builds the view disabled and starts loading the file in the background; the view is

@@ -20,7 +20,7 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// One handler per view, readonly, so HarvestedProductionHandler always returns this same
         /// instance.
         /// </summary>
-        private readonly ViewModel.StanForD_v3p6.HarvestedProductionHandler productionHandler = new ViewModel.StanForD_v3p6.HarvestedProductionHandler();
+        private readonly HarvestedProductionHandler productionHandler = new HarvestedProductionHandler();
 
         public HarvestedProductionUserControl()
         {
@@ -55,10 +55,10 @@ namespace SilviA.UserControls.StanForD_v3p6
             LoadLocalizedHeaders();
             FileName = fileName;
             // Unlike the file constructor, this one hides no tab and leaves IsEnabled unchanged.
-            productionHandler.LoadHarvestedProduction(hpr, FileName);
+            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.V4p1.HarvestedProductionType.DeserializeFromString(hpr.HarvestedProduction.SerializeToString()), FileName);
             SetDataContext();
         }
 
-        public ViewModel.StanForD_v3p6.HarvestedProductionHandler HarvestedProductionHandler => productionHandler;
+        public HarvestedProductionHandler HarvestedProductionHandler => productionHandler;
     }
 }

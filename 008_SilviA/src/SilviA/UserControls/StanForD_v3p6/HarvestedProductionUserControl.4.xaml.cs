@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using EvdaNix.StanForD;
 using SilviA.ViewModel;
-using MachineType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.MachineType;
+using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.UserControls.StanForD_v3p6
 {
@@ -24,9 +24,8 @@ namespace SilviA.UserControls.StanForD_v3p6
             backgroundWorker1 = new BackgroundWorker();
             backgroundWorker1.DoWork += (sender, e) =>
             {
-                var harvestedProduction = new HarvestedProductionInterface_v3p6();
-                harvestedProduction.LoadHarvestedProductionFile_v3p6((string)e.Argument);
-                e.Result = harvestedProduction;
+                // Any version is read, and transformed into StanForD 2010 4.1 when it is older.
+                e.Result = HarvestedProductionType.Deserialize((string)e.Argument, true, null);
             };
             backgroundWorker1.RunWorkerCompleted += (sender, e) =>
             {
@@ -35,7 +34,7 @@ namespace SilviA.UserControls.StanForD_v3p6
                     throw e.Error;
                 }
 
-                productionHandler.LoadHarvestedProduction((HarvestedProductionInterface_v3p6)e.Result, FileName);
+                productionHandler.LoadHarvestedProduction((HarvestedProductionType)e.Result, FileName);
                 SetDataContext();
                 this.IsEnabled = true;
             };
@@ -234,7 +233,7 @@ namespace SilviA.UserControls.StanForD_v3p6
                 return;
             }
 
-            var reportType = (ViewModel.StanForD_v3p6.HarvestedProductionHandler.ProductMatrixReportType)reportTabControl.SelectedIndex;
+            var reportType = (HarvestedProductionHandler.ProductMatrixReportType)reportTabControl.SelectedIndex;
             ArchiveGrid.ItemsSource = productionHandler.GetCombinedLogMatrix(selectedProducts, reportType)?.DefaultView;
         }
 

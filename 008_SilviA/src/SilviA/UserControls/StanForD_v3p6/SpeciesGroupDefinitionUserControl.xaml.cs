@@ -12,6 +12,7 @@ using System.Xml.Schema;
 using App.Threading;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v3p6;
+using SpeciesGroupDefinitionHandler = SilviA.ViewModel.StanForD_v3p6.SpeciesGroupDefinitionHandler;
 
 namespace SilviA.UserControls.StanForD_v3p6
 {

@@ -1,5 +1,5 @@
 using App.Threading;
-using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v3p6;
 using System;

@@ -298,13 +298,13 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         // A category not listed here keeps the default TimeRegistrationType.
                         switch (itCR.MachineRunTimeCategory.Value)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.PRODUCTIVE_MACHINE_TIME:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.Processing:
                                 tempTm.TimeRegistrationType = TimeRegistrationType.PROCESSING_ET;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.TOTAL_TERRAIN_TIME:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.Terraintravel:
                                 tempTm.TimeRegistrationType = TimeRegistrationType.TERRAINTRAVEL_ET;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.OTHER_WORK_TIME:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.Otherwork:
                                 tempTm.TimeRegistrationType = TimeRegistrationType.OTHER_WORK_ET;
                                 break;
                         }
@@ -352,10 +352,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                         {
                                             switch (itVol.harvestedLogsVolumeCategory)
                                             {
-                                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.Sub:
+                                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.m3sub:
                                                     newProdInfo.VolumeSub += itVol.Value;
                                                     break;
-                                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.Sob:
+                                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.m3sob:
                                                     newProdInfo.VolumeSob += itVol.Value;
                                                     break;
                                                 case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.SubBunched:
@@ -434,15 +434,15 @@ namespace SilviA.ViewModel.StanForD_v2p1
                             // leaves the type at its default and sets no description.
                             switch (downTimeType.OtherMachineDownTimeStandardCode)
                             {
-                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.MINOR_INTERRUPTION:
+                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Other:
                                     tempTm.TimeRegistrationType = TimeRegistrationType.OTHER_DOWNTIME;
                                     tempTm.Description = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_downtimetype");
                                     break;
-                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.TRAILER_IS_EMPTY:
+                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Trailertransportation:
                                     tempTm.TimeRegistrationType = TimeRegistrationType.TRAILER;
                                     tempTm.Description = LanguageHandler.GetLanguageText("SilviaPluginMessages", "empty_trailer");
                                     break;
-                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.WAITING_REPAIR:
+                                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Waitingforrepair:
                                     tempTm.TimeRegistrationType = TimeRegistrationType.WAITING_FOR_REPAIR;
                                     tempTm.Description = LanguageHandler.GetLanguageText("SilviaPluginMessages", "waiting_for_repair");
                                     break;
@@ -474,10 +474,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                         switch (itCUUT.UnutilizedTimeCategory)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.MEAL_BREAK:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.Mealbreak:
                                 tempTm.TimeRegistrationType = TimeRegistrationType.MEAL_BREAK;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.OTHER_UNUTILIZED_TIME:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.Otherunutilizedtime:
                                 tempTm.TimeRegistrationType = TimeRegistrationType.OTHER_UNUTILIZEDTIME;
                                 break;
                         }
@@ -518,13 +518,13 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 {
                     switch ((itIMWT.Item as EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryType).Value)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.OTHER_WORK_TIME:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.Otherwork:
                             tempTmReg.TimeRegistrationType = TimeRegistrationType.OTHER_WORK_ET;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.PRODUCTIVE_MACHINE_TIME:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.Processing:
                             tempTmReg.TimeRegistrationType = TimeRegistrationType.PROCESSING_ET;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.TOTAL_TERRAIN_TIME:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MachineRunTimeCategoryListType.Terraintravel:
                             tempTmReg.TimeRegistrationType = TimeRegistrationType.TERRAINTRAVEL_ET;
                             break;
                     }
@@ -535,10 +535,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                     // with a cast.
                     switch ((EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType)itIMWT.Item)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.MEAL_BREAK:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.Mealbreak:
                             tempTmReg.TimeRegistrationType = TimeRegistrationType.MEAL_BREAK;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.OTHER_UNUTILIZED_TIME:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.UnutilizedTimeCategoryType.Otherunutilizedtime:
                             tempTmReg.TimeRegistrationType = TimeRegistrationType.OTHER_UNUTILIZEDTIME;
                             break;
                     }
@@ -615,19 +615,19 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         string strText = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
                         switch (machineDownType.OtherMachineDownTimeStandardCode)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.MINOR_INTERRUPTION:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Other:
                                 tempTmReg.TimeRegistrationType = TimeRegistrationType.OTHER_DOWNTIME;
                                 strText = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_downtimetype");
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.TRAILER_IS_EMPTY:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Trailertransportation:
                                 tempTmReg.TimeRegistrationType = TimeRegistrationType.TRAILER;
                                 strText = LanguageHandler.GetLanguageText("SilviaPluginMessages", "empty_trailer");
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.WAITING_REPAIR:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Waitingforrepair:
                                 tempTmReg.TimeRegistrationType = TimeRegistrationType.WAITING_FOR_REPAIR;
                                 strText = LanguageHandler.GetLanguageText("SilviaPluginMessages", "waiting_for_repair");
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.TERRAIN_WORK_NOT_GAINING:
+                            case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Unproductiveterrainwork:
                                 tempTmReg.TimeRegistrationType = TimeRegistrationType.UNPRODUCTIVE_TERRAIN_WORK;
                                 strText = LanguageHandler.GetLanguageText("SilviaPluginMessages", "UnproductiveTerrainWorkTime");
                                 break;
@@ -687,10 +687,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                 {
                                     switch (itVol.harvestedLogsVolumeCategory)
                                     {
-                                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.Sub:
+                                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.m3sub:
                                             newProdInfo.VolumeSub += itVol.Value;
                                             break;
-                                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.Sob:
+                                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.m3sob:
                                             newProdInfo.VolumeSob += itVol.Value;
                                             break;
                                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestedLogsVolumeCategoryType.SubBunched:
@@ -740,8 +740,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                     case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationMethodType.VerifiedByScalingReport:
                                         tempEstType.DeliveryEstimationMethod = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationMethodType.VerifiedByScalingReport;
                                         break;
-                                    case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationMethodType.VerifiedByWeightScale:
-                                        tempEstType.DeliveryEstimationMethod = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationMethodType.VerifiedByWeightScale;
+                                    case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationMethodType.Scale:
+                                        tempEstType.DeliveryEstimationMethod = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationMethodType.Scale;
                                         break;
                                     default:
                                         throw new ArgumentOutOfRangeException();
@@ -754,14 +754,14 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                     case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.orest:
                                         tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.orest;
                                         break;
-                                    case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Sob:
-                                        tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Sob;
+                                    case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Volumem3sob:
+                                        tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Volumem3sob;
                                         break;
                                     case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Sortiment:
                                         tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Sortiment;
                                         break;
-                                    case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Sub:
-                                        tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Sub;
+                                    case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Volumem3sub:
+                                        tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Volumem3sub;
                                         break;
                                     case EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Fastm:
                                         tempEstType.DeliveryEstimationUnit = EvdaNix.Schema.StanForD.StanForD2010.V2p1.DeliveryEstimationUnitType.Fastm;
@@ -900,10 +900,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.SRPreventive:
                     returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "maintenance_preventive");
                     break;
-                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.SRMachineAdjustment:
+                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.Controlandcalibration:
                     returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "maintenance_machine_adjustment");
                     break;
-                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.SRSharpening:
+                case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.Sawmaintenance:
                     returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "maintenance_sharpening");
                     break;
             }
@@ -934,34 +934,34 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Camera:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "camera_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.MachineComputer:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Controls:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "machine_computer_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.OperatorComputer:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "operator_computer_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Display:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Instruments:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "display_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Generator:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Alternator:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "generator_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Glitch:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "glitch_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.WiringlWireIraniumWiring:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Harnesses:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "wire_iranium_ring_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.LightSystem:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Workinglights:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "light_system_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.CBPlate:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Electricalconnectionbox:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "cb_plate_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Radio:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Communicationequipment:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "radio_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Sensor:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Sensors:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "sensor_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierElectricalRepairReasonCodeType.Starter:
@@ -992,7 +992,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.Oil:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "oil_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.Other:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.Miscellaneous:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.OtherWorkchangeOilCleaningFilterChanging:
@@ -1001,7 +1001,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.Pump:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "pump_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.Hose:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierHydraulicsRepairReasonCodeType.Hosepipe:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "hose_problem");
                             break;
                     }
@@ -1038,7 +1038,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Wheels:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "wheels_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Chain:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Tracksandchains:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "chain_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Saft:
@@ -1047,13 +1047,13 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.SlewingGear:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "slewing_gear_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Transmission:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Gearbox:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "transmission_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Other:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Miscellaneous:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Brakes:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.CarrierMechanicalRepairReasonCodeType.Brakesystem:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "brakes_problem");
                             break;
                     }
@@ -1091,7 +1091,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 {
                     switch (loaderElectrical)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.Control:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.Controls:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "control_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.OperatorComputer:
@@ -1106,10 +1106,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.Radio:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "radio_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.WireBroken:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.Harnesses:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "wire_broken_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.Sensor:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageElectricalRepairReasonCodeType.Sensors:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "sensor_problem");
                             break;
                     }
@@ -1124,7 +1124,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.Leakage:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "leakage_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.Other:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.Miscellaneous:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.OtherWorkCange_Oil:
@@ -1136,7 +1136,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.Pump:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "pump_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.Valve:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageHydraulicsRepairReasonCodeType.Valves:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "valve_problem");
                             break;
                     }
@@ -1163,7 +1163,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageMechanicalRepairReasonCodeType.Loader:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "loader_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageMechanicalRepairReasonCodeType.Other:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageMechanicalRepairReasonCodeType.Miscellaneous:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.LoaderLinkageMechanicalRepairReasonCodeType.Sleeve:
@@ -1182,10 +1182,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 {
                     switch (harvElectrical)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadElectricalRepairReasonCodeType.Control:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadElectricalRepairReasonCodeType.Controls:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "control_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadElectricalRepairReasonCodeType.OperatorComputer:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadElectricalRepairReasonCodeType.Buckingcomputer:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "operator_computer_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadElectricalRepairReasonCodeType.Measuring:
@@ -1212,7 +1212,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadHydraulicsRepairReasonCodeType.Filter:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "filter_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadHydraulicsRepairReasonCodeType.Other:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadHydraulicsRepairReasonCodeType.Miscellaneous:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "other_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadHydraulicsRepairReasonCodeType.Pump:
@@ -1242,25 +1242,25 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Bar:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_bar_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.ChainFeed:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Chaintensioner:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_chain_feed_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.ChainCuttingEdge:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_chain_cutting_edge_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Cut:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Sawunit:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_cut_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Feeding:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_feeding_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.FrameHook:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Frame:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_frame_hook_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Hook:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_hook_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Knive:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Delimbingknives:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_knive_problem");
                             break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Saft:
@@ -1275,7 +1275,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Valve:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_valve_problem");
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Roller:
+                        case EvdaNix.Schema.StanForD.StanForD2010.V2p1.HarvestingHeadMechanicalRepairReasonCodeType.Feedroller:
                             returnValue = LanguageHandler.GetLanguageText("SilviaPluginMessages", "harvesting_head_roller_problem");
                             break;
                     }

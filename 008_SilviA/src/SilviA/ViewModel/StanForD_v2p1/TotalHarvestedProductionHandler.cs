@@ -121,13 +121,13 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 // absent leaves the property at its default.
                 foreach (TotalStemVolumeType totStemVolType in totType.TotalStemVolume)
                 {
-                    if (totStemVolType.totalStemVolumeCategory == StemVolumeCategoryType.SOB)
+                    if (totStemVolType.totalStemVolumeCategory == StemVolumeCategoryType.m3sob)
                         totSpecProd.TotalVolumeSob = totStemVolType.Value;
 
                     if (totStemVolType.totalStemVolumeCategory == StemVolumeCategoryType.SOBBunch)
                         totSpecProd.TotalBunchedVolumeSob = totStemVolType.Value;
 
-                    if (totStemVolType.totalStemVolumeCategory == StemVolumeCategoryType.SUB)
+                    if (totStemVolType.totalStemVolumeCategory == StemVolumeCategoryType.m3sub)
                         totSpecProd.TotalVolumeSub = totStemVolType.Value;
 
                     if (totStemVolType.totalStemVolumeCategory == StemVolumeCategoryType.SUBBunch)
@@ -207,13 +207,13 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                         foreach (TotalProductVolumeType prodVolType in logType.TotalProductVolume)
                         {
-                            if (prodVolType.totalProductVolumeCategory == LogVolumeCategoryType.TotalVolume)
+                            if (prodVolType.totalProductVolumeCategory == LogVolumeCategoryType.m3price)
                                 totProdProd.TotalVolume = prodVolType.Value;
 
-                            if (prodVolType.totalProductVolumeCategory == LogVolumeCategoryType.SOB)
+                            if (prodVolType.totalProductVolumeCategory == LogVolumeCategoryType.m3sob)
                                 totProdProd.TotalVolumeSob = prodVolType.Value;
 
-                            if (prodVolType.totalProductVolumeCategory == LogVolumeCategoryType.SUB)
+                            if (prodVolType.totalProductVolumeCategory == LogVolumeCategoryType.m3sub)
                                 totProdProd.TotalVolumeSub = prodVolType.Value;
                         }
 

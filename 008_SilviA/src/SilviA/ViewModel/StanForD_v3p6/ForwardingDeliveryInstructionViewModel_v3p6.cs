@@ -295,14 +295,14 @@ namespace SilviA.ViewModel.StanForD_v3p6
             {
                 if (DensityOnBark.Trim().Any())
                 {
-                    currentDensities.Add(new DensityType() { densityCategory = DensityCategoryType.ONBARK, Value = decimal.Parse(DensityOnBark) });
+                    currentDensities.Add(new DensityType() { densityCategory = DensityCategoryType.Onbark, Value = decimal.Parse(DensityOnBark) });
                 }
             }
             if (DensityBelowBarkChecked)
             {
                 if (DensityBelowBark.Trim().Any())
                 {
-                    currentDensities.Add(new DensityType() { densityCategory = DensityCategoryType.UNDERBARK, Value = decimal.Parse(DensityBelowBark) });
+                    currentDensities.Add(new DensityType() { densityCategory = DensityCategoryType.Underbark, Value = decimal.Parse(DensityBelowBark) });
                 }
             }
             if (currentDensities.Any())
@@ -412,13 +412,13 @@ namespace SilviA.ViewModel.StanForD_v3p6
             DeliveryDestination = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryDestination;
             if (((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).Density != null)
             {
-                var onBark = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).Density.FirstOrDefault(t => t.densityCategory == DensityCategoryType.ONBARK);
+                var onBark = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).Density.FirstOrDefault(t => t.densityCategory == DensityCategoryType.Onbark);
                 if (onBark != null)
                 {
                     DensityOnBarkChecked = true;
                     DensityOnBark = onBark.Value.ToString();
                 }
-                var underBark = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).Density.FirstOrDefault(t => t.densityCategory == DensityCategoryType.UNDERBARK);
+                var underBark = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).Density.FirstOrDefault(t => t.densityCategory == DensityCategoryType.Underbark);
                 if (underBark != null)
                 {
                     DensityBelowBarkChecked = true;

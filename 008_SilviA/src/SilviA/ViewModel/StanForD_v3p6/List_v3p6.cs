@@ -58,7 +58,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
         : base()
     {
       this.Add(new IDValueObject { ID = "Diameter_10mm", Value = LanguageHandler.GetLanguageText("General", "Diameter_10mm") });
-      this.Add(new IDValueObject { ID = DIAMETERMEASURINGTYPE._5, Value = LanguageHandler.GetLanguageText("General", "Diameter_5mm") });
+      this.Add(new IDValueObject { ID = "Diameter_5mm", Value = LanguageHandler.GetLanguageText("General", "Diameter_5mm") });
     }
   }
 

@@ -91,7 +91,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 // Both are marked as ISO 3166-1 codes.
                 ObjectInstruction.ObjectInstructionHeader.CountryCode = new CountryCodeType()
                 {
-                    countryCodeCategory = CountryCodeCategoryType.ISO3166_1,
+                    countryCodeCategory = CountryCodeCategoryType.ISO3166,
                     countryCodeCategorySpecified = true,
                     Value = Properties.Settings.Default.LastSelectedCountryCode,
                 };
@@ -101,7 +101,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 ObjectInstruction.ObjectInstructionHeader.CountryCode = new CountryCodeType()
                 {
                     Value = NationalityList.GetDefaultNationality().Value,
-                    countryCodeCategory = CountryCodeCategoryType.ISO3166_1,
+                    countryCodeCategory = CountryCodeCategoryType.ISO3166,
                     countryCodeCategorySpecified = true,
                 };
             }
@@ -345,7 +345,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 {
                     ObjectInstruction.ObjectInstructionHeader.CountryCode = new CountryCodeType()
                     {
-                        countryCodeCategory = CountryCodeCategoryType.ISO3166_1,
+                        countryCodeCategory = CountryCodeCategoryType.ISO3166,
                         countryCodeCategorySpecified = true,
                         Value = Properties.Settings.Default.LastSelectedCountryCode,
                     };
@@ -355,7 +355,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     ObjectInstruction.ObjectInstructionHeader.CountryCode = new CountryCodeType()
                     {
                         Value = NationalityList.GetDefaultNationality().Value,
-                        countryCodeCategory = CountryCodeCategoryType.ISO3166_1,
+                        countryCodeCategory = CountryCodeCategoryType.ISO3166,
                         countryCodeCategorySpecified = true,
                     };
                 }

@@ -14,6 +14,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
 	using SilviA.Classes;
 	using SilviA.Properties;
 	using ExtensionType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ExtensionType;
+	using ShiftTime = SilviA.ViewModel.ShiftTime;
+	using ShortDownTime = SilviA.ViewModel.ShortDownTime;
+	using TimeRegistrationType = SilviA.ViewModel.TimeRegistrationType;
 
 	#endregion
 
@@ -96,10 +99,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
 			switch (machineCategory)
 			{
-				case MachineCategoryType.HARVESTER:
+				case MachineCategoryType.Harvester:
 					this.ShowHarvestedProduction = Visibility.Visible;
 					break;
-				case MachineCategoryType.FORWARDER:
+				case MachineCategoryType.Forwarder:
 					this.ShowForwardedProduction = Visibility.Visible;
 					break;
 				default:
@@ -374,13 +377,13 @@ namespace SilviA.ViewModel.StanForD_v3p6
 						// A category not listed leaves TimeRegistrationType at its default.
 						switch (machineRunTime.MachineRunTimeCategory.Value)
 						{
-							case MachineRunTimeCategoryListType.PROCESS:
+							case MachineRunTimeCategoryListType.Processing:
 								newTimeRegistration.TimeRegistrationType = TimeRegistrationType.PROCESSING_ET;
 								break;
-							case MachineRunTimeCategoryListType.TERRAIN_TRAVEL:
+							case MachineRunTimeCategoryListType.Terraintravel:
 								newTimeRegistration.TimeRegistrationType = TimeRegistrationType.TERRAINTRAVEL_ET;
 								break;
-							case MachineRunTimeCategoryListType.OTHER_WORK:
+							case MachineRunTimeCategoryListType.Otherwork:
 								newTimeRegistration.TimeRegistrationType = TimeRegistrationType.OTHER_WORK_ET;
 								break;
 						}
@@ -675,13 +678,13 @@ namespace SilviA.ViewModel.StanForD_v3p6
 				{
 					switch ((work.Item as MachineRunTimeCategoryType).Value)
 					{
-						case MachineRunTimeCategoryListType.OTHER_WORK:
+						case MachineRunTimeCategoryListType.Otherwork:
 							newTimeRegistration.TimeRegistrationType = TimeRegistrationType.OTHER_WORK_ET;
 							break;
-						case MachineRunTimeCategoryListType.PROCESS:
+						case MachineRunTimeCategoryListType.Processing:
 							newTimeRegistration.TimeRegistrationType = TimeRegistrationType.PROCESSING_ET;
 							break;
-						case MachineRunTimeCategoryListType.TERRAIN_TRAVEL:
+						case MachineRunTimeCategoryListType.Terraintravel:
 							newTimeRegistration.TimeRegistrationType = TimeRegistrationType.TERRAINTRAVEL_ET;
 							break;
 					}
@@ -1189,13 +1192,13 @@ namespace SilviA.ViewModel.StanForD_v3p6
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextOther, LanguageIndexMom.ResourceManager);
 							break;
-						case CarrierElectricalRepairReasonCodeType.SENSOR:
+						case CarrierElectricalRepairReasonCodeType.Sensors:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextSensorProblem,
 									LanguageIndexMom.ResourceManager);
 							break;
-						case CarrierElectricalRepairReasonCodeType.STARTER:
+						case CarrierElectricalRepairReasonCodeType.Starter:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextProblemWithStarterBatteryOrAlternator,
@@ -1290,7 +1293,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 									StanForD_Language.Id.TextLeakOfHydraulicOilOrLeakingHoses,
 									LanguageIndexMom.ResourceManager);
 							break;
-						case CarrierHydraulicsRepairReasonCodeType.PUMP:
+						case CarrierHydraulicsRepairReasonCodeType.Pump:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextProblemWithHydraulicOilPump,
@@ -1302,7 +1305,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 									StanForD_Language.Id.TextProblemVithMaximumPressureReliefValve,
 									LanguageIndexMom.ResourceManager);
 							break;
-						case CarrierHydraulicsRepairReasonCodeType.VALVE:
+						case CarrierHydraulicsRepairReasonCodeType.Valves:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextProblemValves,
@@ -1409,7 +1412,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 									StanForD_Language.Id.TextProblemWithAirCon,
 									LanguageIndexMom.ResourceManager);
 							break;
-						case CarrierAirRepairReasonCodeType.COMPRESSOR:
+						case CarrierAirRepairReasonCodeType.Compressor:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextProblemCompressor,
@@ -1502,7 +1505,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextOther, LanguageIndexMom.ResourceManager);
 							break;
-						case LoaderLinkageHydraulicsRepairReasonCodeType.ROTATOR:
+						case LoaderLinkageHydraulicsRepairReasonCodeType.Rotator:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextLogRotator,
@@ -1526,7 +1529,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 				{
 					switch (linkageRepair.Item as LoaderLinkageMechanicalRepairReasonCodeType?)
 					{
-						case LoaderLinkageMechanicalRepairReasonCodeType.BOOM:
+						case LoaderLinkageMechanicalRepairReasonCodeType.Boom:
 							description =
 								LanguageHandler.GetLanguageText(
 									StanForD_Language.Id.TextBoom, LanguageIndexMom.ResourceManager);

@@ -1,0 +1,10 @@
+namespace SilviA.ViewModel
+{
+    /// <summary>
+    /// Language sources shared by several views.
+    /// </summary>
+    public static class DataSources
+    {
+        public const string UserControls = "UserControls";
+    }
+}
