@@ -807,7 +807,7 @@ namespace EvdaNix.StanForD
             newCPDMType.PriceDefinition = new PriceDefinitionType
             {
                 modificationRestricted = false,
-                VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.NONE
+                VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.None
             };
 
             // Volume length category

@@ -1993,12 +1993,12 @@ namespace EvdaNix.StanForD
                             if ((CutKoor != null) && (CutKoor.Count > jj) && (CutKoor[jj] >= 50) && (CutKoor[jj] < 100))
                             {
                                 logRel.Last().CuttingCategory.CuttingReasonSpecification = new s.StanForD2010.V2p1.CuttingReasonSpecificationType[1];
-                                logRel.Last().CuttingCategory.CuttingReasonSpecification[0] = s.StanForD2010.V2p1.CuttingReasonSpecificationType.bucing;
+                                logRel.Last().CuttingCategory.CuttingReasonSpecification[0] = s.StanForD2010.V2p1.CuttingReasonSpecificationType.BucksPremature;
                             }
                             else if ((CutKoor != null) && (CutKoor.Count > jj) && (CutKoor[jj] >= 100) && (CutKoor[jj] < 150))
                             {
                                 logRel.Last().CuttingCategory.CuttingReasonSpecification = new s.StanForD2010.V2p1.CuttingReasonSpecificationType[1];
-                                logRel.Last().CuttingCategory.CuttingReasonSpecification[0] = s.StanForD2010.V2p1.CuttingReasonSpecificationType.bucingWithClassification;
+                                logRel.Last().CuttingCategory.CuttingReasonSpecification[0] = s.StanForD2010.V2p1.CuttingReasonSpecificationType.BucksForward;
                             }
 
                             logRel.Last().LogMeasurement = new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType[1];
@@ -2220,20 +2220,20 @@ namespace EvdaNix.StanForD
             productItem.DiameterDefinition.DiameterTopPosition = "10";
             productItem.DiameterDefinition.DiameterClasses = new s.StanForD2010.V2p1.DiameterClassesType();
             productItem.DiameterDefinition.DiameterClasses.diameterClassCategory = s.StanForD2010.V2p1.DiameterClassCategoryType.undefined;
-            productItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = s.StanForD2010.V2p1.DiameterClassAdjustmentType.none;
+            productItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = s.StanForD2010.V2p1.DiameterClassAdjustmentType.None;
             productItem.DiameterDefinition.DiameterClasses.DiameterUnderBark = false;
             productItem.DiameterDefinition.DiameterClasses.DiameterClass = new s.StanForD2010.V2p1.DiameterClassType[1];
             productItem.DiameterDefinition.DiameterClasses.DiameterClassMAX = "999";
             productItem.DiameterDefinition.DiameterClasses.DiameterClass[0] = new s.StanForD2010.V2p1.DiameterClassType() { DiameterClassLowerLimit = "100" };
 
             productItem.LengthDefinition = new s.StanForD2010.V2p1.LengthDefinitionType();
-            productItem.LengthDefinition.LengthClassAdjustment = s.StanForD2010.V2p1.LengthClassAdjustmentType.none;
+            productItem.LengthDefinition.LengthClassAdjustment = s.StanForD2010.V2p1.LengthClassAdjustmentType.None;
             productItem.LengthDefinition.LengthClassMAX = "600";
             productItem.LengthDefinition.LengthClass = new s.StanForD2010.V2p1.LengthClassType[1];
             productItem.LengthDefinition.LengthClass[0] = new s.StanForD2010.V2p1.LengthClassType() { LengthClassLowerLimit = "300", LengthClassMargin = "0" };
 
             productItem.PriceDefinition = new s.StanForD2010.V2p1.PriceDefinitionType();
-            productItem.PriceDefinition.VolumeDiameterAdjustment = s.StanForD2010.V2p1.VolumeDiameterAdjustmentType.none;
+            productItem.PriceDefinition.VolumeDiameterAdjustment = s.StanForD2010.V2p1.VolumeDiameterAdjustmentType.None;
             productItem.PriceDefinition.VolumeLengthCategory = s.StanForD2010.V2p1.VolumeLengthCategoryType.overBark;
             productItem.PriceDefinition.VolumeUnderBark = false;
             productItem.PriceDefinition.VolumeDiameterCategory = new s.StanForD2010.V2p1.VolumeDiameterCategoryBaseType();

@@ -254,6 +254,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         public const string Version = "2.1";
         public const string SchemaVersion = "V2p1";
 
+        public static System.Collections.Generic.IEnumerable<System.Type> Types => _rootTypes;
+
         public static System.Type GetTypeByName(string name) => _rootTypes.Get(name);
 
         private static readonly RootTypes _rootTypes = new RootTypes() {

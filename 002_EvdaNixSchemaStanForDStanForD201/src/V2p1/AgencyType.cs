@@ -38,5 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         SingoScandinavia,
         
         Unknown,
+        
+        undefined,
     }
 }

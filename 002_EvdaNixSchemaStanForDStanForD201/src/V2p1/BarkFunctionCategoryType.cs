@@ -23,5 +23,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         DanishType,
         
         EstonianType,
+        
+        Item0,
+        
+        Item1,
+        
+        Item2,
+        
+        Item3,
+        
+        Item4,
+        
+        undefined,
     }
 }

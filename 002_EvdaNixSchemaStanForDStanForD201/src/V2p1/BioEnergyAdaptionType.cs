@@ -14,5 +14,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Logging residues and stumps")]
         Loggingresiduesandstumps,
+        
+        Bioenergy,
+        
+        Sortsrawmaterial,
     }
 }

@@ -16,5 +16,39 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Only logs bucked manually allowed")]
         Onlylogsbuckedmanuallyallowed,
+        
+        Undefined,
+        
+        Item000,
+        
+        buckingCriteriaBuckingLayer,
+        
+        buckingCriteriaDiameterButt,
+        
+        buckingCriteriaDiameterTop,
+        
+        buckingCriteriaDiameterMiddle,
+        
+        DefSeg,
+        
+        NonDefSeg,
+        
+        NormSeg,
+        
+        PrefSeg,
+        
+        Clear,
+        
+        Free,
+        
+        Nailed,
+        
+        ACCUMULATED,
+        
+        NO_VOLUME,
+        
+        PROHIBITED_CELL,
+        
+        OVERRIDE_CUT,
     }
 }

@@ -7,5 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Poikela 2007")]
         Poikela2007,
+        
+        ExtendedTaper,
+        
+        Item0,
     }
 }

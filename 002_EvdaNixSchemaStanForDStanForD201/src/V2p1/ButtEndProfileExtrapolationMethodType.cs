@@ -10,5 +10,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         ExtrapolationTable,
         
         Both,
+        
+        Item0,
+        
+        Item1,
+        
+        Item2,
     }
 }

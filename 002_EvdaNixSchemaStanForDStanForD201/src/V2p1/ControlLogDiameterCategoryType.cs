@@ -8,5 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         ub,
         
         ob,
+        
+        control,
     }
 }

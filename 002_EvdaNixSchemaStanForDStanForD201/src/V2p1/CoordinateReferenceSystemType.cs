@@ -7,5 +7,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     public enum CoordinateReferenceSystemType {
 
         WGS84,
+
+        unknown,
+
+        ED50,
     }
 }

@@ -13,5 +13,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Unclassified log")]
         Unclassifiedlog,
+        
+        BucksPremature,
+        
+        BucksForward,
     }
 }

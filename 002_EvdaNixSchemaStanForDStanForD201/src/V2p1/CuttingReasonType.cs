@@ -58,5 +58,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         secondClass,
         
         size,
+        
+        FALLEN,
+        
+        QUALITYCONTROLER,
+        
+        PHEROMONE,
+        
+        PRODUCT,
+        
+        STUMP,
+        
+        TIPPED,
+        
+        TOP,
     }
 }

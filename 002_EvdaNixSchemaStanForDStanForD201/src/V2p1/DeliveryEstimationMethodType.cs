@@ -14,5 +14,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         EstimationthroughHarvestedProductionmessage,
         
         Other,
+        
+        bilevel,
+        
+        regional,
+        
+        punktum,
+        
+        load,
     }
 }

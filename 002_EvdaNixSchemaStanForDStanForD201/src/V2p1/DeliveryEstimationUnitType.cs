@@ -31,5 +31,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Number of bundles")]
         Numberofbundles,
+        
+        cubicmeterwobn,
+        
+        cubicmeterwoobn,
+        
+        metricton,
+        
+        meter,
+        
+        squaremetere,
+        
+        unit,
     }
 }

@@ -49,6 +49,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         LengthClassAdjustment2,
+        
+        /// <remarks/>
+        nearestBigger,
+        
+        /// <remarks/>
+        nearestSmaller,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        DownwardRounding,
+        
+        /// <remarks/>
+        Forward,
+        
+        /// <remarks/>
+        Backward,
+        
+        /// <remarks/>
+        no_limitation,
+        
+        /// <remarks/>
+        Truncate,
+        
+        /// <remarks/>
+        Rounded,
     }
     
     /// <remarks/>
@@ -102,6 +129,90 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume per cell (log size class) per product and tree species")]
         Volumepercelllogsizeclassperproductandtreespecies,
+        
+        /// <remarks/>
+        limitationAccordingToNordicFinger,
+        
+        /// <remarks/>
+        limitationBuckingAccuracy,
+        
+        /// <remarks/>
+        limitationCurvature,
+        
+        /// <remarks/>
+        limitationInsectAttack,
+        
+        /// <remarks/>
+        limitationOval,
+        
+        /// <remarks/>
+        limitationRot,
+        
+        /// <remarks/>
+        limitationSweep,
+        
+        /// <remarks/>
+        limitationDiameterOutOfRound,
+        
+        /// <remarks/>
+        limitationSnowball,
+        
+        /// <remarks/>
+        Asp,
+        
+        /// <remarks/>
+        Biometrics,
+        
+        /// <remarks/>
+        DefSeg,
+        
+        /// <remarks/>
+        Hardwood,
+        
+        /// <remarks/>
+        NonDefSeg,
+        
+        /// <remarks/>
+        NonPrefSpcNorms,
+        
+        /// <remarks/>
+        PrefSpcNorms,
+        
+        /// <remarks/>
+        Price,
+        
+        /// <remarks/>
+        StandardCount,
+        
+        /// <remarks/>
+        Blue,
+        
+        /// <remarks/>
+        Curved,
+        
+        /// <remarks/>
+        Hole,
+        
+        /// <remarks/>
+        Quality,
+        
+        /// <remarks/>
+        Rot,
+        
+        /// <remarks/>
+        SapDecay,
+        
+        /// <remarks/>
+        CrookOptimized,
+        
+        /// <remarks/>
+        Twisted,
+        
+        /// <remarks/>
+        Yellow,
+        
+        /// <remarks/>
+        normal_processing,
     }
     
     /// <remarks/>
@@ -121,6 +232,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs including manual bucking of logs")]
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
+        
+        /// <remarks/>
+        limitationWeakerOrEqual,
+        
+        /// <remarks/>
+        limitationStronger,
+        
+        /// <remarks/>
+        limitationWeaker,
+        
+        /// <remarks/>
+        ExcludeStrict,
+        
+        /// <remarks/>
+        ExcludeWeak,
+        
+        /// <remarks/>
+        Include,
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        Surplus,
+        
+        /// <remarks/>
+        Defect,
     }
     
     /// <remarks/>
@@ -176,6 +314,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Solid volume of bundles (length*cross sectional area), m3")]
         Solidvolumeofbundleslengthcrosssectionalaream3,
+        
+        /// <remarks/>
+        timber,
+        
+        /// <remarks/>
+        nontimber,
     }
     
     /// <remarks/>
@@ -312,6 +456,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
         MidHKSub,
+        
+        /// <remarks/>
+        small,
+        
+        /// <remarks/>
+        large,
+        
+        /// <remarks/>
+        DobKant,
+        
+        /// <remarks/>
+        DobTvart,
+        
+        /// <remarks/>
+        ToppDobKant,
+        
+        /// <remarks/>
+        ToppDobTvart,
+        
+        /// <remarks/>
+        BarkPassBottomBombDia,
+        
+        /// <remarks/>
+        BarkPassTopBombDia,
     }
     
     /// <remarks/>
@@ -363,6 +531,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         m3subEstimated,
+        
+        /// <remarks/>
+        solid,
+        
+        /// <remarks/>
+        correction,
+        
+        /// <remarks/>
+        unallocated,
+        
+        /// <remarks/>
+        TopOverBark,
+        
+        /// <remarks/>
+        TopUnderBark,
+        
+        /// <remarks/>
+        DryMassSolid,
     }
     
     /// <remarks/>
@@ -398,6 +584,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Other,
+        
+        /// <remarks/>
+        RUNNER,
+        
+        /// <remarks/>
+        forwarder_2,
+        
+        /// <remarks/>
+        processorfeller,
+        
+        /// <remarks/>
+        processorfeller_2,
+        
+        /// <remarks/>
+        none,
     }
     
     /// <remarks/>
@@ -623,6 +824,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         MultiTreeFelling,
+        
+        /// <remarks/>
+        PROCESSED,
+        
+        /// <remarks/>
+        UPROCESSED,
+        
+        /// <remarks/>
+        HQC,
     }
     
     /// <remarks/>
@@ -639,6 +849,36 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Donotbuckbuttlog,
+        
+        /// <remarks/>
+        productConditionAlive,
+        
+        /// <remarks/>
+        productConditionFrozen,
+        
+        /// <remarks/>
+        productConditionFallen,
+        
+        /// <remarks/>
+        Ordered,
+        
+        /// <remarks/>
+        Specified,
+        
+        /// <remarks/>
+        Suggested,
+        
+        /// <remarks/>
+        Official,
+        
+        /// <remarks/>
+        Planned,
+        
+        /// <remarks/>
+        Test,
+        
+        /// <remarks/>
+        undefined,
     }
     
     /// <remarks/>
@@ -652,6 +892,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Onlylengthsregistered,
+        
+        /// <remarks/>
+        alarm,
+        
+        /// <remarks/>
+        all,
     }
     
     /// <remarks/>
@@ -683,6 +929,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Otherreasonsnotdefined,
+        
+        /// <remarks/>
+        measured,
     }
     
     /// <remarks/>
@@ -696,6 +945,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Manuallybyoperatorselectedstem,
+        
+        /// <remarks/>
+        all,
     }
     
     /// <remarks/>
@@ -715,6 +967,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Notinuse,
+        
+        /// <remarks/>
+        sample,
+        
+        /// <remarks/>
+        max,
     }
     
     /// <remarks/>
@@ -734,6 +992,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Right,
+        
+        /// <remarks/>
+        searchresult,
     }
     
     /// <remarks/>
@@ -829,6 +1090,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         m3subEstimated,
+        
+        /// <remarks/>
+        Calculated,
     }
     
     /// <remarks/>
@@ -869,6 +1133,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Measureddiameterroundeddownwardstocm,
+        
+        /// <remarks/>
+        nearestBigger,
+        
+        /// <remarks/>
+        nearestSmaller,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Rounded,
+        
+        /// <remarks/>
+        Forward,
+        
+        /// <remarks/>
+        Backward,
+        
+        /// <remarks/>
+        limitation,
+        
+        /// <remarks/>
+        no_limitation,
     }
     
     /// <remarks/>
@@ -893,6 +1181,78 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Calculated Estonian mid")]
         CalculatedEstonianmid,
+        
+        /// <remarks/>
+        volumeDiameterNumericalDbhClass,
+        
+        /// <remarks/>
+        volumeDiameterNumericalTopdiameterClass,
+        
+        /// <remarks/>
+        volumeDiameterValue,
+        
+        /// <remarks/>
+        volumeDiameterClasses,
+        
+        /// <remarks/>
+        volumeDiameterClassesMerged,
+        
+        /// <remarks/>
+        Rough,
+        
+        /// <remarks/>
+        ShellChain,
+        
+        /// <remarks/>
+        ShellEdge,
+        
+        /// <remarks/>
+        Solid,
+        
+        /// <remarks/>
+        ThreeSides,
+        
+        /// <remarks/>
+        SvenskTill,
+        
+        /// <remarks/>
+        SvenskFran,
+        
+        /// <remarks/>
+        NorskTill,
+        
+        /// <remarks/>
+        NorskFran,
+        
+        /// <remarks/>
+        FinskTopp,
+        
+        /// <remarks/>
+        ESTIMATED,
+        
+        /// <remarks/>
+        MEASURED,
+        
+        /// <remarks/>
+        REGISTERED,
+        
+        /// <remarks/>
+        overBark,
+        
+        /// <remarks/>
+        softDM,
+        
+        /// <remarks/>
+        hardDM,
+        
+        /// <remarks/>
+        commercial,
+        
+        /// <remarks/>
+        set,
+        
+        /// <remarks/>
+        undefined,
     }
     
     /// <remarks/>
@@ -912,6 +1272,57 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Roundedtonearestmiddm,
+        
+        /// <remarks/>
+        volumeLengthValue,
+        
+        /// <remarks/>
+        volumeLengthClasses,
+        
+        /// <remarks/>
+        volumeLengthClassesMerged,
+        
+        /// <remarks/>
+        volumeLengthNumericalClasses,
+        
+        /// <remarks/>
+        Machined,
+        
+        /// <remarks/>
+        M3Sub,
+        
+        /// <remarks/>
+        MiHigh,
+        
+        /// <remarks/>
+        MiLow,
+        
+        /// <remarks/>
+        SvenskTill,
+        
+        /// <remarks/>
+        SvenskFran,
+        
+        /// <remarks/>
+        ForstaSM,
+        
+        /// <remarks/>
+        SistaSM,
+        
+        /// <remarks/>
+        REGISTERED,
+        
+        /// <remarks/>
+        overBark,
+        
+        /// <remarks/>
+        equal,
+        
+        /// <remarks/>
+        unspecified,
+        
+        /// <remarks/>
+        over,
     }
     
     /// <remarks/>

@@ -239,8 +239,73 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
           set => Extension = value as ExtensionType;
         }
 
+        public static HarvestingQualityControlType Deserialize(
+          string path,
+          bool doTransform = true,
+          string version = null) =>
+          doTransform
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(path, version, DeserializeAndTransformFunction)
+            : BaseSerializer<HarvestingQualityControlType>.Deserialize(path);
 
+        public static HarvestingQualityControlType Deserialize(
+          byte[] data,
+          bool doTransform = true,
+          string version = null) =>
+          doTransform
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(data, version, DeserializeAndTransformFunction)
+            : BaseSerializer<HarvestingQualityControlType>.Deserialize(data);
 
+        public static HarvestingQualityControlType Deserialize(
+          Stream stream,
+          bool doTransform = true,
+          string version = null) =>
+          doTransform
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(stream, version, DeserializeAndTransformFunction)
+            : BaseSerializer<HarvestingQualityControlType>.Deserialize(stream);
 
+        public static HarvestingQualityControlType Deserialize(
+          XmlElement xmlElement,
+          bool doTransform = true,
+          string version = null) =>
+          doTransform
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(xmlElement, version, DeserializeAndTransformFunction)
+            : BaseSerializer<HarvestingQualityControlType>.Deserialize(xmlElement);
+
+        public static HarvestingQualityControlType DeserializeFromString(
+          string data,
+          bool isBase64 = false,
+          bool doTransform = true,
+          string version = null) =>
+          doTransform
+            ? StanForD2010.MessageDocumentType.DeserializeFromString<HarvestingQualityControlType>(data, isBase64, version, DeserializeAndTransformFunction)
+            : BaseSerializer<HarvestingQualityControlType>.DeserializeFromString(data, isBase64);
+
+        internal static HarvestingQualityControlType DeserializeAndTransformFunction(
+          Stream stream,
+          string version)
+        {
+            version = version ?? Serializer.GetVersion(stream);
+            return version == "2.1" ? BaseSerializer<HarvestingQualityControlType>.Deserialize(stream) : Transform.To(Common.HarvestingQualityControlType.Deserialize(stream, version));
+        }
+
+        public static IEnumerable<HarvestingQualityControlType> Merge(
+          IEnumerable<string> hprFiles) =>
+          V3p6.HarvestingQualityControlType.Merge(hprFiles)
+            .Select(x => x.ToV2p1());
+
+        public static IEnumerable<HarvestingQualityControlType> Merge(
+          IEnumerable<Stream> streams) =>
+          V3p6.HarvestingQualityControlType.Merge(streams)
+            .Select(x => x.ToV2p1());
+
+        public static IEnumerable<HarvestingQualityControlType> Merge(
+          IEnumerable<byte[]> bytes) =>
+          V3p6.HarvestingQualityControlType.Merge(bytes)
+            .Select(x => x.ToV2p1());
+
+        public static IEnumerable<HarvestingQualityControlType> Merge(
+          IEnumerable<IHarvestingQualityControlType> hprs) =>
+          V3p6.HarvestingQualityControlType.Merge(hprs)
+            .Select(x => x.ToV2p1());
     }
 }

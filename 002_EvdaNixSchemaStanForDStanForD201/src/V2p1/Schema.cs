@@ -38,6 +38,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         PEFCFM,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item3,
+        
+        /// <remarks/>
+        Item4,
+        
+        /// <remarks/>
+        No,
+        
+        /// <remarks/>
+        Yes,
+        
+        /// <remarks/>
+        PEFC_FSC,
+        
+        /// <remarks/>
+        undefined,
     }
     
     /// <remarks/>
@@ -89,6 +110,42 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Calculated Estonian mid")]
         CalculatedEstonianmid,
+        
+        /// <remarks/>
+        lowerDiameterClass,
+        
+        /// <remarks/>
+        upperDiameterClass,
+        
+        /// <remarks/>
+        UnderBark,
+        
+        /// <remarks/>
+        Root,
+        
+        /// <remarks/>
+        TopSide,
+        
+        /// <remarks/>
+        Small,
+        
+        /// <remarks/>
+        Large,
+        
+        /// <remarks/>
+        TOPFREE1,
+        
+        /// <remarks/>
+        undefined,
+        
+        /// <remarks/>
+        pulpwood,
+        
+        /// <remarks/>
+        round_dm,
+        
+        /// <remarks/>
+        norm,
     }
     
     /// <remarks/>
@@ -128,6 +185,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Second,
+        
+        /// <remarks/>
+        overBark,
+        
+        /// <remarks/>
+        underBark,
+        
+        /// <remarks/>
+        dbh,
     }
     
     /// <remarks/>
@@ -141,6 +207,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         DiameterClassAdjustment2,
+        
+        /// <remarks/>
+        nearestBigger,
+        
+        /// <remarks/>
+        nearestSmaller,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        DownwardRounding,
+        
+        /// <remarks/>
+        Forward,
+        
+        /// <remarks/>
+        Backward,
+        
+        /// <remarks/>
+        no_limitation,
+        
+        /// <remarks/>
+        Truncated,
+        
+        /// <remarks/>
+        Rounded,
     }
     
     /// <remarks/>
@@ -156,6 +249,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume of logs")]
         Volumeoflogs,
+        
+        /// <remarks/>
+        Undefined,
+        
+        /// <remarks/>
+        Item00000000,
+        
+        /// <remarks/>
+        percentageOfMeasurmentsToBeWithinIntervall,
+        
+        /// <remarks/>
+        percentileValueLieWithinInterval,
+        
+        /// <remarks/>
+        Length,
+        
+        /// <remarks/>
+        FIXED,
+        
+        /// <remarks/>
+        VARIABLE,
+        
+        /// <remarks/>
+        no_restriction,
+        
+        /// <remarks/>
+        Main,
     }
     
     /// <remarks/>

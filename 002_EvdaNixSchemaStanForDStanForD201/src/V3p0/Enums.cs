@@ -96,6 +96,36 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Norwegian,
+        
+        /// <remarks/>
+        BokalderType,
+        
+        /// <remarks/>
+        DanishType,
+        
+        /// <remarks/>
+        EstonianType,
+        
+        /// <remarks/>
+        Swedish,
+        
+        /// <remarks/>
+        Scots2004,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
+        
+        /// <remarks/>
+        Item4,
+        
+        /// <remarks/>
+        Item5,
     }
     
     /// <remarks/>
@@ -137,6 +167,60 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Only logs bucked manually allowed")]
         Onlylogsbuckedmanuallyallowed,
+        
+        /// <remarks/>
+        DefSeg,
+        
+        /// <remarks/>
+        NonDefSeg,
+        
+        /// <remarks/>
+        NormSeg,
+        
+        /// <remarks/>
+        PrefSeg,
+        
+        /// <remarks/>
+        ShortestProductFirst,
+        
+        /// <remarks/>
+        LongestProductFirst,
+        
+        /// <remarks/>
+        LowestValueFirst,
+        
+        /// <remarks/>
+        HighestValueFirst,
+        
+        /// <remarks/>
+        Clear,
+        
+        /// <remarks/>
+        Free,
+        
+        /// <remarks/>
+        Nailed,
+        
+        /// <remarks/>
+        BXL,
+        
+        /// <remarks/>
+        MXL,
+        
+        /// <remarks/>
+        PXL,
+        
+        /// <remarks/>
+        XL,
+        
+        /// <remarks/>
+        AlwaysBuck,
+        
+        /// <remarks/>
+        NeverBuck,
+        
+        /// <remarks/>
+        BuckIfTotalPieceCountLargerThanLimitation,
     }
     
     /// <remarks/>
@@ -148,6 +232,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Poikela 2007")]
         Poikela2007,
+        
+        /// <remarks/>
+        ExtendedTaper,
+        
+        /// <remarks/>
+        FinnishFSCET8104,
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Item0,
     }
     
     /// <remarks/>
@@ -164,6 +260,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Both,
+        
+        /// <remarks/>
+        EstonianEMI,
+        
+        /// <remarks/>
+        FinnishMetla,
+        
+        /// <remarks/>
+        FinnishArhimetsa,
+        
+        /// <remarks/>
+        ButtEndReductionTable,
+        
+        /// <remarks/>
+        ButtEndReductionEstimation,
+        
+        /// <remarks/>
+        Taperfunction,
+        
+        /// <remarks/>
+        Item0,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item2,
     }
     
     /// <remarks/>
@@ -397,6 +520,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         WGS84,
+        
+        /// <remarks/>
+        unknown,
     }
     
     /// <remarks/>
@@ -438,6 +564,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Other manual")]
         Othermanual,
+        
+        /// <remarks/>
+        ToppingTree,
+        
+        /// <remarks/>
+        ClimateConditions,
+        
+        /// <remarks/>
+        OperatorForcedLogLength,
+        
+        /// <remarks/>
+        OperatorFreeLogLength,
+        
+        /// <remarks/>
+        QualityAndFunctionality,
+        
+        /// <remarks/>
+        SystemForcedLogLength,
+        
+        /// <remarks/>
+        ToppingBecauseOfObstacle,
+        
+        /// <remarks/>
+        ToppingTreeFaulty,
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>
@@ -560,6 +713,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Over bark")]
         Overbark,
+        
+        /// <remarks/>
+        Measured,
     }
     
     /// <remarks/>
@@ -573,6 +729,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         DiameterClassAdjustment2,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        DownwardRounding,
+        
+        /// <remarks/>
+        CropVolumeToDiameterClassLimit,
+        
+        /// <remarks/>
+        DoNotUse,
+        
+        /// <remarks/>
+        Forward,
+        
+        /// <remarks/>
+        Backward,
+        
+        /// <remarks/>
+        Down,
+        
+        /// <remarks/>
+        Up,
     }
     
     /// <remarks/>
@@ -586,6 +766,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Midpoint,
+        
+        /// <remarks/>
+        UnderBark,
+        
+        /// <remarks/>
+        Root,
+        
+        /// <remarks/>
+        NO,
+        
+        /// <remarks/>
+        US,
+        
+        /// <remarks/>
+        DiameterButtSingleTree,
     }
     
     /// <remarks/>
@@ -602,6 +797,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Second,
+        
+        /// <remarks/>
+        Calculated,
     }
     
     /// <remarks/>
@@ -640,6 +838,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume of logs")]
         Volumeoflogs,
+        
+        /// <remarks/>
+        Length,
+        
+        /// <remarks/>
+        ProductDistribution,
+        
+        /// <remarks/>
+        LengthClassDistribution,
+        
+        /// <remarks/>
+        NO,
+        
+        /// <remarks/>
+        US,
+        
+        /// <remarks/>
+        FreeWise,
+        
+        /// <remarks/>
+        WindowWise,
+        
+        /// <remarks/>
+        PerProduct,
     }
     
     /// <remarks/>
@@ -745,6 +967,48 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         LEI,
+        
+        /// <remarks/>
+        Item13a_2,
+        
+        /// <remarks/>
+        Item13b,
+        
+        /// <remarks/>
+        Item1,
+        
+        /// <remarks/>
+        Item3,
+        
+        /// <remarks/>
+        Item4,
+        
+        /// <remarks/>
+        No,
+        
+        /// <remarks/>
+        Yes,
+        
+        /// <remarks/>
+        FStypeAD,
+        
+        /// <remarks/>
+        PEFCtypeAD,
+        
+        /// <remarks/>
+        SWEtypeAD,
+        
+        /// <remarks/>
+        FSCtypeAD,
+        
+        /// <remarks/>
+        PEFC_PFS,
+        
+        /// <remarks/>
+        RSPO,
+        
+        /// <remarks/>
+        FSC_PEFC,
     }
     
     /// <remarks/>
@@ -1053,6 +1317,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         LengthClassAdjustment2,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        DownwardRounding,
+        
+        /// <remarks/>
+        CropVolumeToLengthClassLimit,
+        
+        /// <remarks/>
+        DoNotUse,
+        
+        /// <remarks/>
+        Forward,
+        
+        /// <remarks/>
+        Backward,
+        
+        /// <remarks/>
+        DOWN,
+        
+        /// <remarks/>
+        UP,
+        
+        /// <remarks/>
+        NEAR,
     }
     
     /// <remarks/>
@@ -1106,6 +1397,153 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume per cell (log size class) per product and tree species")]
         Volumepercelllogsizeclassperproductandtreespecies,
+        
+        /// <remarks/>
+        Asp,
+        
+        /// <remarks/>
+        Biometrics,
+        
+        /// <remarks/>
+        DefSeg,
+        
+        /// <remarks/>
+        Hardwood,
+        
+        /// <remarks/>
+        NonDefSeg,
+        
+        /// <remarks/>
+        NonPrefSpcNorms,
+        
+        /// <remarks/>
+        PrefSpcNorms,
+        
+        /// <remarks/>
+        Price,
+        
+        /// <remarks/>
+        StandardCount,
+        
+        /// <remarks/>
+        LimitationOn,
+        
+        /// <remarks/>
+        LimitationAllowsAll,
+        
+        /// <remarks/>
+        LimitationHasHighest,
+        
+        /// <remarks/>
+        LimitationHasLowest,
+        
+        /// <remarks/>
+        LimitationIsCutOn,
+        
+        /// <remarks/>
+        LimitationHasWeakest,
+        
+        /// <remarks/>
+        LimitationHasStrongest,
+        
+        /// <remarks/>
+        LimitationDefectTypeIsCenter,
+        
+        /// <remarks/>
+        LimitationDefectTypeIsSmallestDefectMargins,
+        
+        /// <remarks/>
+        Blue,
+        
+        /// <remarks/>
+        Curved,
+        
+        /// <remarks/>
+        Hole,
+        
+        /// <remarks/>
+        Quality,
+        
+        /// <remarks/>
+        Rot,
+        
+        /// <remarks/>
+        SapDecay,
+        
+        /// <remarks/>
+        CrookOptimized,
+        
+        /// <remarks/>
+        Twisted,
+        
+        /// <remarks/>
+        Yellow,
+        
+        /// <remarks/>
+        BU,
+        
+        /// <remarks/>
+        CEOf,
+        
+        /// <remarks/>
+        CFOf,
+        
+        /// <remarks/>
+        CHOf,
+        
+        /// <remarks/>
+        CKOf,
+        
+        /// <remarks/>
+        CMDOf,
+        
+        /// <remarks/>
+        CMOf,
+        
+        /// <remarks/>
+        CNOf,
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        AvveragePerPieceVolume,
+        
+        /// <remarks/>
+        AvveragePerPieceCount,
+        
+        /// <remarks/>
+        AvveragePerPieceVolumeInLengthClass,
+        
+        /// <remarks/>
+        AvveragePerPieceCountInLengthClass,
+        
+        /// <remarks/>
+        MinimumPerPieceVolumeInMatrixCell,
+        
+        /// <remarks/>
+        MinimumPerPieceCountInMatrixCell,
+        
+        /// <remarks/>
+        LimitedVolume,
+        
+        /// <remarks/>
+        LimitedVolumeOrPieces,
+        
+        /// <remarks/>
+        PiecesPerDimension,
+        
+        /// <remarks/>
+        PieceVolumePerDimension,
+        
+        /// <remarks/>
+        PiecesPerGroup,
+        
+        /// <remarks/>
+        PieceVolumePerGroup,
+        
+        /// <remarks/>
+        TotalPieceVolume,
     }
     
     /// <remarks/>
@@ -1125,6 +1563,39 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs including manual bucking of logs")]
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
+        
+        /// <remarks/>
+        ExcludeStrict,
+        
+        /// <remarks/>
+        ExcludeWeak,
+        
+        /// <remarks/>
+        Include,
+        
+        /// <remarks/>
+        LimitProductionToDemand,
+        
+        /// <remarks/>
+        PreferVolume,
+        
+        /// <remarks/>
+        PreferValue,
+        
+        /// <remarks/>
+        OK,
+        
+        /// <remarks/>
+        Surplus,
+        
+        /// <remarks/>
+        Defect,
+        
+        /// <remarks/>
+        Pulpwood,
+        
+        /// <remarks/>
+        SawLog,
     }
     
     /// <remarks/>
@@ -1332,6 +1803,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Auditor,
+        
+        /// <remarks/>
+        Calculated,
     }
     
     /// <remarks/>
@@ -1355,6 +1829,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         m3subEstimated,
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>
@@ -1390,6 +1867,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Other,
+        
+        /// <remarks/>
+        Bundler,
     }
     
     /// <remarks/>
@@ -1641,6 +2121,42 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Donotbuckbuttlog,
+        
+        /// <remarks/>
+        Ordered,
+        
+        /// <remarks/>
+        Specified,
+        
+        /// <remarks/>
+        Suggested,
+        
+        /// <remarks/>
+        New,
+        
+        /// <remarks/>
+        ToBeModified,
+        
+        /// <remarks/>
+        Unchanged,
+        
+        /// <remarks/>
+        Official,
+        
+        /// <remarks/>
+        Planned,
+        
+        /// <remarks/>
+        Test,
+        
+        /// <remarks/>
+        F,
+        
+        /// <remarks/>
+        L,
+        
+        /// <remarks/>
+        S,
     }
     
     /// <remarks/>
@@ -1871,6 +2387,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Measureddiameterroundeddownwardstocm,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Rounded,
+        
+        /// <remarks/>
+        CropVolumeToDiameterClassLimit,
+        
+        /// <remarks/>
+        DoNotUse,
+        
+        /// <remarks/>
+        Forward,
+        
+        /// <remarks/>
+        Backward,
+        
+        /// <remarks/>
+        Down,
+        
+        /// <remarks/>
+        Up,
     }
     
     /// <remarks/>
@@ -1895,6 +2435,84 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Calculated Estonian mid")]
         CalculatedEstonianmid,
+        
+        /// <remarks/>
+        Rough,
+        
+        /// <remarks/>
+        ShellChain,
+        
+        /// <remarks/>
+        ShellEdge,
+        
+        /// <remarks/>
+        Solid,
+        
+        /// <remarks/>
+        ThreeSides,
+        
+        /// <remarks/>
+        ButtDiameter,
+        
+        /// <remarks/>
+        ScalingDiameter,
+        
+        /// <remarks/>
+        ProductDiameter,
+        
+        /// <remarks/>
+        SvenskTill,
+        
+        /// <remarks/>
+        SvenskFran,
+        
+        /// <remarks/>
+        NorskTill,
+        
+        /// <remarks/>
+        NorskFran,
+        
+        /// <remarks/>
+        FinskTopp,
+        
+        /// <remarks/>
+        DI,
+        
+        /// <remarks/>
+        DIB,
+        
+        /// <remarks/>
+        DOB,
+        
+        /// <remarks/>
+        DOBSc,
+        
+        /// <remarks/>
+        DOP,
+        
+        /// <remarks/>
+        FITimberSm,
+        
+        /// <remarks/>
+        OITimberMidDiaDe,
+        
+        /// <remarks/>
+        OITimberMidDia,
+        
+        /// <remarks/>
+        Raw_volume_to_actual_top,
+        
+        /// <remarks/>
+        Raw_volume_to_1_cm_top,
+        
+        /// <remarks/>
+        Raw_volume_to_end__piece__mittstamm_,
+        
+        /// <remarks/>
+        Raw_volume,
+        
+        /// <remarks/>
+        Raw_volume_as_in_New_Opti,
     }
     
     /// <remarks/>
@@ -1914,6 +2532,57 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Roundedtonearestmiddm,
+        
+        /// <remarks/>
+        Machined,
+        
+        /// <remarks/>
+        M3Sub,
+        
+        /// <remarks/>
+        MiHigh,
+        
+        /// <remarks/>
+        MiLow,
+        
+        /// <remarks/>
+        MiddleLength,
+        
+        /// <remarks/>
+        ProductLength,
+        
+        /// <remarks/>
+        LengthClassLimit,
+        
+        /// <remarks/>
+        ScalingLength,
+        
+        /// <remarks/>
+        SvenskTill,
+        
+        /// <remarks/>
+        SvenskFran,
+        
+        /// <remarks/>
+        ForstaSM,
+        
+        /// <remarks/>
+        SistaSM,
+        
+        /// <remarks/>
+        LE,
+        
+        /// <remarks/>
+        LM,
+        
+        /// <remarks/>
+        LR,
+        
+        /// <remarks/>
+        LU,
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>

@@ -32,6 +32,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             typeof(TotalHarvestedProductionType),
         };
 
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
+
         public static Type GetTypeByName(string name) => _rootTypes.Get(name);
 
         /// <summary>

@@ -24,19 +24,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         , System.ComponentModel.INotifyPropertyChanged
     {
         public static new ForwardedProductionType Deserialize(string path, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(path);
+            doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(path);
 
         public static new ForwardedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(data);
+            doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(data);
 
         public static new ForwardedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(stream);
+            doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(stream);
 
         public static new ForwardedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement);
+            doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement);
 
         public static new ForwardedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.DeserializeFromString<ForwardedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64);
+            doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64);
 
         internal static ForwardedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {

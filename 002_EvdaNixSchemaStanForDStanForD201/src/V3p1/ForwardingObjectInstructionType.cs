@@ -200,32 +200,32 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         public static ForwardingObjectInstructionType Deserialize(string path,
             bool doTransform = true,
             string version = null) => doTransform
-                ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(path);
 
         public static ForwardingObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(data);
 
         public static ForwardingObjectInstructionType Deserialize(
             System.IO.Stream stream,
             bool doTransform = true,
             string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
 
         public static ForwardingObjectInstructionType Deserialize(
             System.Xml.XmlElement xmlElement,
             bool doTransform = true,
             string version = null) => doTransform
-            ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
 
         public static ForwardingObjectInstructionType DeserializeFromString(string data, 
             bool isBase64 = false, 
             bool doTransform = true, 
             string version = null) => doTransform
-            ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
             : BaseSerializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
 
         internal static ForwardingObjectInstructionType DeserializeAndTransformFunction(

@@ -1,26 +1,5 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     /// <remarks/>
-    public interface IAttachmentRepairReasonTypeElectricalCode {
-        
-        /// <remarks/>
-        string Value {get;set;}
-    }
-    
-    /// <remarks/>
-    public interface IAttachmentRepairReasonTypeHydraulicsCode {
-        
-        /// <remarks/>
-        string Value {get;set;}
-    }
-    
-    /// <remarks/>
-    public interface IAttachmentRepairReasonTypeMechanicalCode {
-        
-        /// <remarks/>
-        string Value {get;set;}
-    }
-    
-    /// <remarks/>
     public interface IClassifiedProductDefinitionForwardingDeliveryInstructionType : EvdaNix.Schema.StanForD.StanForD2010.IClassifiedProductDefinitionForwardingDeliveryInstructionType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V2p1.IHasSpeciesGroupUserID {
         
         /// <remarks/>
@@ -161,19 +140,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     }
     
     /// <remarks/>
-    public interface IFrequencyShortDownTimesType : EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType, V3p2.IShortDownTimeType {
-        
-        /// <remarks/>
-        System.DateTime CombinedEndTime {get;set;}
-        
-        /// <remarks/>
-        bool CombinedEndTimeSpecified {get;set;}
-        
-        /// <remarks/>
-        System.DateTime StartTime {get;set;}
-        
-        /// <remarks/>
-        bool StartTimeSpecified {get;set;}
+    public interface IFrequencyShortDownTimesType : EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType, V3p2.IFrequencyShortDownTimesType {
     }
     
     /// <remarks/>

@@ -30,27 +30,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         public static TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null)
         {
-            return doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
+            return doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
         }
 
         public static TotalHarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
         {
-            return doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
+            return doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
         }
 
         public static TotalHarvestedProductionType Deserialize(Stream stream, bool doTransform = true, string version = null)
         {
-            return doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
+            return doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
         }
 
         public static TotalHarvestedProductionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
         {
-            return doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
+            return doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
         }
 
         public static TotalHarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
         {
-            return doTransform ? MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
+            return doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
         }
 
         internal static TotalHarvestedProductionType DeserializeAndTransformFunction(Stream stream, string version)

@@ -60,7 +60,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 {
                     // V4.0
                     case V4p0.IIndividualMachineWorkTimeType y:
-                        if (x.Extension.ExtensionContains("CombinedMachineWorkTimeType"))
+                        if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"))
                         {
                             if (y.Item.IsT1)
                             {
@@ -84,7 +84,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                                         MonitoringSettingsKey = StanForD2010.Transform.ToStr(y.MonitoringSettingsKey),
                                         OtherMachineData = x.OtherMachineData.To(),
                                         CombinedEndTime = StanForD2010.Transform.AddSeconds(y.MonitoringStartTime, y.MonitoringTimeLength),
-                                        Extension = x.Extension.To().Remove<ExtensionType>("CombinedMachineWorkTimeType"),
+                                        Extension = V4p0.MonitoringTimeTypeExtension.Remove<ExtensionType>(x.Extension.To(), "CombinedMachineWorkTimeType"),
                                     };
                                     // The record is added as soon as it opens. Later entries
                                     // change this same object, so their additions appear in the
@@ -392,13 +392,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 RepairManufacturerCode = x.RepairManufacturerCode.To(),
             };
 
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode x)
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode x)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(x.Value);
 
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode x)
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode x)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(x.Value);
 
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode x)
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode x)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(x.Value);
 
         /// <summary>
@@ -430,13 +430,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// Only the first code in the array is used. A null array or a null first element passes
         /// null to EnumHelper.
         /// </summary>
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode[] xs)
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode[] xs)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(xs?.First()?.Value);
 
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode[] xs)
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode[] xs)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(xs?.First()?.Value);
 
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode[] xs)
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode[] xs)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(xs?.First()?.Value);
 
         public static HarvestingHeadRepairReasonType To(this IHarvestingHeadRepairReasonType x)
@@ -478,7 +478,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 Item = x.Item.To(),
             };
 
-        public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x)
+        public static object To(this OneOf<V4p0.ILoaderLinkageRepairReasonTypeElectricalCode, V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode, V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x)
             => x.Match<object>(
                 electrical => electrical.To(),
                 hydraulics => hydraulics.To(),

@@ -38,9 +38,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             {
                 return new EvdaNix.Schema.StanForD.StanForD2010.V3p1.IndividualShortDownTimeType(v2);
             }
-            // The version-neutral frequency interface is tested before the V2p1 one. A record that
-            // implements both is built through the neutral constructor.
-            if (shortDownTime is EvdaNix.Schema.StanForD.StanForD2010.IFrequencyShortDownTimesType f)
+            // The 3.1 frequency interface, which carries the start and end times, is tested before
+            // the V2p1 one. A record that implements both is built through the 3.1 constructor.
+            if (shortDownTime is EvdaNix.Schema.StanForD.StanForD2010.V3p1.IFrequencyShortDownTimesType f)
             {
                 return new EvdaNix.Schema.StanForD.StanForD2010.V3p1.FrequencyShortDownTimesType(f);
             }

@@ -147,11 +147,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         {
             if (x is IConsolidatedFunctionType x_consolidated)
                 return x_consolidated.To();
-            else if (x is IMatrixDiameterType x_matrixDiameter)
+            else if (x is V4p0.IMatrixDiameterType x_matrixDiameter)
                 return x_matrixDiameter.To();
             else if (x is IMatrixDistanceDBHType x_matrixDistanceDBH)
                 return x_matrixDistanceDBH.To();
-            else if (x is INonLinearLatitudeType x_nonLinearLatitudeType)
+            else if (x is V4p0.INonLinearLatitudeType x_nonLinearLatitudeType)
                 return x_nonLinearLatitudeType.To();
             else if (x is ISwedishZaccoType x_swedishZacco)
                 return x_swedishZacco.To();

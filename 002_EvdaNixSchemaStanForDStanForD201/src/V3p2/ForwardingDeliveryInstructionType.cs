@@ -44,27 +44,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         public static new ForwardingDeliveryInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) :
+                StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) :
                 BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(data);
 
         public static new ForwardingDeliveryInstructionType Deserialize(string path, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) :
+                StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) :
                 BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(path);
 
         public static new ForwardingDeliveryInstructionType Deserialize(System.IO.Stream inStream, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize(inStream, version, DeserializeAndTransformFunction) :
+                StanForD2010.MessageDocumentType.Deserialize(inStream, version, DeserializeAndTransformFunction) :
                 BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(inStream);
 
         public static new ForwardingDeliveryInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) :
+                StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) :
                 BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(xmlElement);
 
         public static new ForwardingDeliveryInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
             doTransform ?
-                MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) :
+                StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) :
                 BaseSerializer<ForwardingDeliveryInstructionType>.DeserializeFromString(data, isBase64);
 
         internal static ForwardingDeliveryInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {

@@ -1,26 +1,5 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     /// <remarks/>
-    public interface IAttachmentRepairReasonTypeElectricalCode {
-        
-        /// <remarks/>
-        string Value {get;set;}
-    }
-    
-    /// <remarks/>
-    public interface IAttachmentRepairReasonTypeHydraulicsCode {
-        
-        /// <remarks/>
-        string Value {get;set;}
-    }
-    
-    /// <remarks/>
-    public interface IAttachmentRepairReasonTypeMechanicalCode {
-        
-        /// <remarks/>
-        string Value {get;set;}
-    }
-    
-    /// <remarks/>
     public interface IBoomPositioningType : EvdaNix.Schema.StanForD.StanForD2010.IBoomPositioningType {
         
         /// <remarks/>

@@ -45,27 +45,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         public static new OperationalMonitoringType Deserialize(string path, bool doTransform = true, string version = null) => 
             doTransform ? 
-                MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : 
+                StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : 
                 BaseSerializer<OperationalMonitoringType>.Deserialize(path);
 
         public static new OperationalMonitoringType Deserialize(byte[] data, bool doTransform = true, string version = null) => 
             doTransform ? 
-                MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : 
+                StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : 
                 BaseSerializer<OperationalMonitoringType>.Deserialize(data);
 
         public static new OperationalMonitoringType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) => 
             doTransform ? 
-                MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : 
+                StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : 
                 BaseSerializer<OperationalMonitoringType>.Deserialize(stream);
 
         public static new OperationalMonitoringType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) => 
             doTransform ? 
-                MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : 
+                StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : 
                 BaseSerializer<OperationalMonitoringType>.Deserialize(xmlElement);
 
         public static new OperationalMonitoringType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) => 
             doTransform ? 
-                MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : 
+                StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : 
                 BaseSerializer<OperationalMonitoringType>.DeserializeFromString(data, isBase64);
 
         internal static OperationalMonitoringType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {

@@ -166,15 +166,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
             }
         }
         public static SpeciesGroupInstructionType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(path, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(path, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(path);
         public static SpeciesGroupInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(data, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(data, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(data);
         public static SpeciesGroupInstructionType Deserialize(Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(stream, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(stream, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(stream);
         public static SpeciesGroupInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(xmlElement, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(xmlElement, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.Deserialize(xmlElement);
         public static SpeciesGroupInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<SpeciesGroupInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<SpeciesGroupInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) : Serializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64);
         internal static SpeciesGroupInstructionType DeserializeAndTransformFunction(Stream stream, string version) {
             version = version ?? GetVersion(stream);
             switch (version) {

@@ -167,15 +167,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         }
         
         public static TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) 
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(path);
         public static TotalHarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(data);
         public static TotalHarvestedProductionType Deserialize(Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(stream);
         public static TotalHarvestedProductionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null) 
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
         public static TotalHarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : Serializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
         internal static TotalHarvestedProductionType DeserializeAndTransformFunction(Stream stream, string version) {
             version = version ?? GetVersion(stream);
             switch (version) {

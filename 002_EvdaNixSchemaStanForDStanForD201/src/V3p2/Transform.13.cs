@@ -6,13 +6,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// The raw Value is handed to EnumHelper, which picks the harvesting head enum member. The
         /// same applies to the hydraulics and mechanical overloads below.
         /// </summary>
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode x)
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode x)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(x.Value);
 
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode x)
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode x)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(x.Value);
 
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode x)
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode x)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(x.Value);
 
         /// <summary>
@@ -39,13 +39,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Only the first element is read and any further codes are ignored. If First returns null,
         /// null is passed on to EnumHelper.
         /// </summary>
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode[] xs)
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode[] xs)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode[] xs)
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode[] xs)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode[] xs)
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode[] xs)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Same shape as the harvesting head overload. The "as object" cast fixes Match's result
         /// type to object, so the three different loader enum types can be returned from one call.
         /// </summary>
-        public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x)
+        public static object To(this OneOf<V4p0.ILoaderLinkageRepairReasonTypeElectricalCode, V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode, V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x)
             => x.Match
                    (y => y.To() as object,
                     y => y.To(),

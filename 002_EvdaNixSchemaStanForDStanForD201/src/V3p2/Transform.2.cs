@@ -53,7 +53,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// A matrix diameter definition becomes a GermanType. Only BarkDeduction is carried over,
         /// and a default input gives GermanType.GetDefault().
         /// </summary>
-        public static GermanType To(this IMatrixDiameterType x)
+        public static GermanType To(this V4p0.IMatrixDiameterType x)
         {
             return IsDefault(x) ? GermanType.GetDefault() : new GermanType
             {

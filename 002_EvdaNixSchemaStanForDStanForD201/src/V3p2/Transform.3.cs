@@ -25,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             StanForD2010.Transform.To<IScaleDefinitionType, ScaleDefinitionType>(xs, x => x.To());
 
 
-        public static Skogforsk2004ScotsPineType To(this INonLinearLatitudeType x)
+        public static Skogforsk2004ScotsPineType To(this V4p0.INonLinearLatitudeType x)
         {
             // A non-linear latitude function is carried into the Scots pine type by copying only
             // Latitude and its Specified flag. Unlike the ISkogforsk2004ScotsPineType overload

@@ -192,7 +192,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// with an empty value.
         /// </summary>
         public static V3p2.UserIDType
-            To(this V4p0.IDeliveryUserIDType x)
+            To(this StanForD2010.IDeliveryUserIDType x)
             => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.UserIDType()
             {
                 Value = x.Value
@@ -202,19 +202,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// DeliveryUserID list, produce null instead of throwing.
         /// </summary>
         public static V3p2.UserIDType[]
-            To(this V4p0.IDeliveryUserIDsType xs)
+            To(this StanForD2010.IDeliveryUserIDsType xs)
             => xs?.DeliveryUserID?.To((x) => x.To());
         /// <summary>
         /// Locations where the transport is going as "userIDType"
         /// </summary>
         public static V3p2.UserIDType[]
-            To(this V3p0.ILocationUserIDsType xs)
+            To(this StanForD2010.ILocationUserIDsType xs)
             => xs?.LocationUserID?.To((x) => x.To<V3p2.UserIDType>());
         /// <summary>
         /// Locations where the transport is going as "userIDType"
         /// </summary>
         public static V3p2.UserIDType[]
-            GetLocationUserIds(this V3p0.ILocationDefinitionType[] xs)
+            GetLocationUserIds(this StanForD2010.ILocationDefinitionType[] xs)
             => xs.To((x) => x.GetLocationUserId());
         /// <summary>
         /// Gives f applied to x, or null when x is null, as after an "as" cast that did not match.
@@ -230,7 +230,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// the ID.
         /// </summary>
         public static V3p2.UserIDType
-            GetLocationUserId(this V3p0.ILocationDefinitionType x) 
+            GetLocationUserId(this StanForD2010.ILocationDefinitionType x) 
             => new V3p2.UserIDType().Match(
                 x as V2p1.ILocationDefinitionType,
                 (n) => n.LocationUserID.To(false)
@@ -392,7 +392,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Dispatches V4p0 first and V2p1 second. The first non-null result is used.
         /// </summary>
         public static V3p2.DiameterSectionDefinitionMachineType
-            To(this V3p0.IDiameterSectionDefinitionMachineType x) 
+            To(this StanForD2010.IDiameterSectionDefinitionMachineType x) 
             => new V3p2.DiameterSectionDefinitionMachineType().Match(
                 x as V4p0.IDiameterSectionDefinitionMachineType,
                 (n) => n.To()
@@ -470,7 +470,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Converts each diameter section definition through the version-dispatching overload.
         /// </summary>
         public static V3p2.DiameterSectionDefinitionMachineType[] 
-            To(this V3p0.IDiameterSectionDefinitionMachineType[] xs)
+            To(this StanForD2010.IDiameterSectionDefinitionMachineType[] xs)
             => xs.To((x) => x.To());
 
 
@@ -497,7 +497,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Only the diameter category is converted; the measured value is copied unchanged.
         /// </summary>
         public static V3p2.LogDiameterType 
-            To (this V3p0.ILogDiameterType x) => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.LogDiameterType()
+            To (this StanForD2010.ILogDiameterType x) => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.LogDiameterType()
             {
                 logDiameterCategory = x.logDiameterCategory.To()
                 ,
@@ -508,7 +508,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// Converts every log diameter with the single-item overload above.
         /// </summary>
         public static V3p2.LogDiameterType[] 
-            To (this V3p0.ILogDiameterType[] xs) => xs.To((x) => x.To());
+            To (this StanForD2010.ILogDiameterType[] xs) => xs.To((x) => x.To());
 
         #region LogHarvestedProductionTypes
         /// <summary>
@@ -635,7 +635,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// result wins. Only the V2p1 branch receives modificationDate; the others ignore it.
         /// </summary>
         public static V3p2.MachineHarvestedProductionType 
-            To (this EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType x, V4p0.IModificationDateType modificationDate) => new V3p2.MachineHarvestedProductionType().Match(
+            To (this EvdaNix.Schema.StanForD.StanForD2010.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType modificationDate) => new V3p2.MachineHarvestedProductionType().Match(
                 x as V4p0.IMachineHarvestedProductionType,
                 (n) => n.To()
             ) ?? 
@@ -661,7 +661,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// new V3p2 object.
         /// </summary>
         public static V3p2.MachineHarvestedProductionType 
-            To (this V2p1.IMachineHarvestedProductionType x, V4p0.IModificationDateType modificationDate) => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.MachineHarvestedProductionType()
+            To (this V2p1.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType modificationDate) => !EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) ? new V3p2.MachineHarvestedProductionType()
             {
                 MachineKey = x.MachineKey
                 ,
@@ -745,7 +745,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 ,
                 DiameterSectionDefinition = x.DiameterSectionDefinition.To()
                 ,
-                ObjectDefinition = x.ObjectDefinition.To((V4p0.IModificationDateType)null)
+                ObjectDefinition = x.ObjectDefinition.To((StanForD2010.IModificationDateType)null)
                 ,
                 Stem = x.Stem.To()
                 ,
@@ -794,7 +794,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 ,
                 DiameterSectionDefinition = x.DiameterSectionDefinition.To()
                 ,
-                ObjectDefinition = x.ObjectDefinition.To((V4p0.IModificationDateType)null)
+                ObjectDefinition = x.ObjectDefinition.To((StanForD2010.IModificationDateType)null)
                 ,
                 Stem = x.Stem.To()
                 ,
@@ -844,7 +844,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 ,
                 DiameterSectionDefinition = x.DiameterSectionDefinition.To()
                 ,
-                ObjectDefinition = x.ObjectDefinition.To((V4p0.IModificationDateType)null)
+                ObjectDefinition = x.ObjectDefinition.To((StanForD2010.IModificationDateType)null)
                 ,
                 Stem = x.Stem.To()
                 ,

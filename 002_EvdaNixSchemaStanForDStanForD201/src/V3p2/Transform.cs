@@ -89,9 +89,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         public static object To(this IBarkFunctionItemType x) {
             switch (x) {
                 case IConsolidatedFunctionType   consolidated: return To(consolidated);
-                case IMatrixDiameterType         matrix: return To(matrix);
+                case V4p0.IMatrixDiameterType    matrix: return To(matrix);
                 case IMatrixDistanceDBHType      distance: return To(distance);
-                case INonLinearLatitudeType      latitude: return To(latitude);
+                case V4p0.INonLinearLatitudeType latitude: return To(latitude);
                 case ISwedishZaccoType           zacco: return To(zacco);
                 case IGermanType                 german: return To(german);
                 case IGermanDistanceType         germanDistance: return To(germanDistance);

@@ -371,7 +371,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
         /// x is dereferenced directly, so it must not be null. The conversion of Value is given
         /// Miscellaneousother.
         /// </summary>
-        public static DisturbanceCodeType To(this IDisturbanceTypeDisturbanceStandardCode x) => x.Value.To(DisturbanceCodeType.Miscellaneousother);
+        public static DisturbanceCodeType To(this IDisturbanceTypeDisturbanceStandardCode x) => EnumHelper.To<DisturbanceCodeType>(x.Value, DisturbanceCodeType.Miscellaneousother);
 
         public static DisturbanceType To(this IDisturbanceType x)
         {

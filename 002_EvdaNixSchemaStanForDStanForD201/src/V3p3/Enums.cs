@@ -31,6 +31,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         AKD,
         
         /// <remarks/>
+        AKDEnt,
+        
+        /// <remarks/>
         AlmunteBeteendeAB,
         
         /// <remarks/>
@@ -211,7 +214,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Max,
         
         /// <remarks/>
+        MaxRip,
+        
+        /// <remarks/>
         Mid,
+        
+        /// <remarks/>
+        MidRip,
         
         /// <remarks/>
         NeverAt,
@@ -1456,6 +1465,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Diameter,
         
         /// <remarks/>
+        DiameterClassMaximumVolumePercent,
+        
+        /// <remarks/>
+        DiameterCoarse,
+        
+        /// <remarks/>
         DistorsionErosion,
         
         /// <remarks/>
@@ -1481,6 +1496,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         LengthClassMaximumVolume,
+        
+        /// <remarks/>
+        LongCrack,
         
         /// <remarks/>
         MissingLog,
@@ -1595,10 +1613,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Down,
         
         /// <remarks/>
+        DownOrUp,
+        
+        /// <remarks/>
         None,
         
         /// <remarks/>
         SplitProductClass,
+        
+        /// <remarks/>
+        StopProductionAndZeroPrice,
         
         /// <remarks/>
         Undefined,
@@ -2258,6 +2282,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         SeasonedProduct,
         
         /// <remarks/>
+        SeasonedProductWithBark,
+        
+        /// <remarks/>
         Undefined,
         
         /// <remarks/>
@@ -2585,6 +2612,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Band,
         
         /// <remarks/>
+        BarkBand,
+        
+        /// <remarks/>
         BarkClassLimit,
         
         /// <remarks/>
@@ -2639,6 +2669,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Swedish,
         
         /// <remarks/>
+        TopLessDiameterClass,
+        
+        /// <remarks/>
         Undefined,
         
         /// <remarks/>
@@ -2677,6 +2710,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         Interpolation,
+        
+        /// <remarks/>
+        LargerClass,
         
         /// <remarks/>
         List,

@@ -35,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingDeliveryInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction)
                 : Deserialize(data);
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <exception cref="FileNotFoundException">Will be thrown if the file doesn't exist.</exception>
         public static ForwardingDeliveryInstructionType Deserialize(string path, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction)
                 : Deserialize(path);
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingDeliveryInstructionType Deserialize(Stream inStream, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction)
                 : Deserialize(inStream);
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingDeliveryInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
                 : Deserialize(xmlElement);
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingDeliveryInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
                 : DeserializeFromString(data, isBase64);
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <exception cref="FileNotFoundException">Will be thrown if the file doesn't exist.</exception>
         public static ForwardingObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction)
                 : Deserialize(path);
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction)
                 : Deserialize(data);
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingObjectInstructionType Deserialize(Stream stream, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction)
                 : Deserialize(stream);
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingObjectInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
                 : Deserialize(xmlElement);
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static ForwardingObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
                 : DeserializeFromString(data, isBase64);
 
         /// <summary>

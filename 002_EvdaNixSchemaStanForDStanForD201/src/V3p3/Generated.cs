@@ -692,6 +692,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionWithDetailsAndKeyType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
+        V3p0.IInfoType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+
+        StanForD2010.IUserIDType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
+
+        V3p0.IVersionType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+
         
         private ModificationDateType speciesGroupModificationDateField;
         

@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// <exception cref="FileNotFoundException">Will be thrown if the file doesn't exist.</exception>
         public static HarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(path, version, DeserializeAndTransformFunction)
                 : Deserialize(path);
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(data, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(data, version, DeserializeAndTransformFunction)
                 : Deserialize(data);
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static HarvestedProductionType Deserialize(Stream stream, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(stream, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(stream, version, DeserializeAndTransformFunction)
                 : Deserialize(stream);
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction)
                 : Deserialize(xmlElement);
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         /// returned instance will always be StanForD v3.3.</returns>
         public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform
-                ? MessageDocumentType.DeserializeFromString<HarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<HarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction)
                 : DeserializeFromString(data, isBase64);
 
         /// <summary>

@@ -8,6 +8,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionType : CommonLocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ILocationDefinitionType, ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonLocationDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationInfo, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasLocationVersion, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasLocationUserID {
+        V3p0.IInfoType V3p0.ILocationDefinitionType.LocationInfo { get => LocationInfo; set => LocationInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
+
         
         private ModificationDateType modificationDateField;
 

@@ -8,6 +8,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionForwardingObjectInstructionType, IObjectDefinitionForwardingObjectInstructionType, IObjectDefinitionType, ICommonObjectDefinitionType, IHasExtension, IHasObjectUserID, IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonObjectDefinitionBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectDefinitionForwardingObjectInstructionBase {
+        StanForD2010.IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionType.LocationUserID { get => LocationUserID; set => LocationUserID = value as UserIDType[]; }
+
         
         private UserIDType[] deliveryUserIDField;
         

@@ -9,6 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
     public class ObjectInstructionType : Serializer<ObjectInstructionType>, V3p0.IObjectInstructionType, IObjectInstructionType, IMessageDocumentType, ISerializeableMessageDocumentType, IHasExtension, V2p1.IObjectInstructionBase, V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged {
+        V3p0.IObjectDefinitionObjectInstructionType V3p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
+
         private MessageHeaderType objectInstructionHeaderField;
         
         private ObjectDefinitionObjectInstructionType objectDefinitionField;

@@ -21,6 +21,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         ISingleTreeStem,
         IFelledStem, INotifyPropertyChanged
     {
+        StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume { get => StemVolume; set => StemVolume = value as StemVolumeType[]; }
+
         private string dBHField;
 
         private ReferenceDiameterType referenceDiameterField;

@@ -16,6 +16,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
       V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType,
       ISpeciesGroupDefinitionSpeciesGroupInstructionType
     {
+        V3p0.IBarkFunctionType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType; }
+
+        V3p0.IInfoType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+
+        V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
+
 
         private SpeciesDefinitionType[] speciesDefinitionField;
 
@@ -252,6 +260,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         V2p1.IDataTableGroupTotalHarvestedProductionType,
         IDataTableGroupTotalHarvestedProductionType
     {
+        StanForD2010.IDataTableType[] V2p1.IDataTableGroupTotalHarvestedProductionType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
+
 
         private string objectKeyField;
 

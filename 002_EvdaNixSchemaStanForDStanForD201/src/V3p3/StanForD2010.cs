@@ -572,6 +572,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class ClassifiedProductDefinitionProductInstructionType : ProductDefinitionWithDetailsType, V3p1.IClassifiedProductDefinitionProductInstructionType, IClassifiedProductDefinitionProductInstructionType, IProductDefinitionWithDetailsType, IProductDefinitionWithCommonDetailsType, ICommonProductDefinitionType, IProductDefinitionItemType, IHasExtension, IHasProductInfo, IHasProductVersion, IHasSpeciesGroupUserID, V3p0.IClassifiedProductDefinitionProductInstructionType, V2p1.IClassifiedProductDefinitionProductInstructionBase, V2p1.IHasSpeciesGroupUserID, V3p0.ICommonProductDefinitionType, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.ICommonProductDefinitionBase, V3p0.IProductDefinitionWithDetailsType, V3p0.IProductDefinitionWithCommonDetailsType, V3p1.ICommonProductDefinitionType
     {
+        V3p0.IInfoType V3p0.IClassifiedProductDefinitionProductInstructionType.ProductInfo { get => ProductInfo; set => ProductInfo = value as InfoType; }
+
+        V3p0.IVersionType V3p0.IClassifiedProductDefinitionProductInstructionType.ProductVersion { get => ProductVersion; set => ProductVersion = value as VersionType; }
+
         
         private UserIDType speciesGroupUserIDField;
 

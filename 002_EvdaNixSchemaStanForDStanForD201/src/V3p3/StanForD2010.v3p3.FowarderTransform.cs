@@ -207,6 +207,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             return StanForD2010.Transform.To<ISpeciesGroupDefinitionWithDetailsAndKeyType, SpeciesGroupDefinitionWithDetailsAndKeyType>(xs, x => x.To());
         }
 
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
+        {
+            return StanForD2010.Transform.To<V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType, SpeciesGroupDefinitionWithDetailsAndKeyType>(xs, x => x.To());
+        }
+
         /// <summary>
         /// From dynamic type version 4.0.
         /// </summary>

@@ -41,7 +41,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 		/// <returns>The object of suitable type</returns>
 		public static new StanForD2010EnvelopeType Deserialize(string path, bool doTransform = true, string version = null) =>
 			doTransform ?
-			MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(path,
+			StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(path,
 				version,
 				DeserializeAndTransformFunction) :
 			BaseSerializer<StanForD2010EnvelopeType>.Deserialize(path);
@@ -57,7 +57,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 		/// <param name="version">Version if known, saves a few ms on getting version if not know.</param>
 		/// <returns>The object of suitable type</returns>
 		public static new StanForD2010EnvelopeType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
-			doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(data,
+			doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(data,
 				version, DeserializeAndTransformFunction) :
 			BaseSerializer<StanForD2010EnvelopeType>.Deserialize(data);
 
@@ -72,7 +72,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 		/// <param name="version">Version if known, saves a few ms on getting version if not know.</param>
 		/// <returns>The object of suitable type</returns>
 		public static new StanForD2010EnvelopeType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
-			doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(stream,
+			doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(stream,
 				version, DeserializeAndTransformFunction) :
 			BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream);
 
@@ -87,7 +87,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 		/// <param name="version">Version if known, saves a few ms on getting version if not know.</param>
 		/// <returns>The object of suitable type</returns>
 		public static new StanForD2010EnvelopeType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null) =>
-			doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(xmlElement,
+			doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(xmlElement,
 				version, DeserializeAndTransformFunction) :
 			BaseSerializer<StanForD2010EnvelopeType>.Deserialize(xmlElement);
 
@@ -104,7 +104,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
 		/// <returns>The object of suitable type</returns>
 		public static new StanForD2010EnvelopeType DeserializeFromString(string data,
 			bool isBase64 = false, bool doTransform = true, string version = null) =>
-			doTransform ? MessageDocumentType.DeserializeFromString<StanForD2010EnvelopeType>(data, isBase64,
+			doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<StanForD2010EnvelopeType>(data, isBase64,
 				version, DeserializeAndTransformFunction) :
 			BaseSerializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
 

@@ -31,6 +31,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         AKD,
         
         /// <remarks/>
+        AKDEnt,
+        
+        /// <remarks/>
         AlmunteBeteendeAB,
         
         /// <remarks/>
@@ -124,6 +127,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         ZACCO,
+        
+        /// <remarks/>
+        bitterlichBarkFunctionEE,
     }
     
     /// <remarks/>
@@ -290,6 +296,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         stemWallGrowth,
+        
+        /// <remarks/>
+        stemWallGrowthUpToMax200,
         
         /// <remarks/>
         taper,
@@ -1001,6 +1010,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         FF,
         
         /// <remarks/>
+        FSC_Forest_management_certification,
+        
+        /// <remarks/>
         Invalid,
         
         /// <remarks/>
@@ -1011,6 +1023,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         NOLOGO,
+        
+        /// <remarks/>
+        PEFCF,
+        
+        /// <remarks/>
+        PEFCdPEFC,
         
         /// <remarks/>
         PFSC,

@@ -210,15 +210,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
             => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
         public static ForwardedProductionType Deserialize(string path, bool doTransform = true, string version = null)
-             => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(path);
+             => doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(path);
         public static ForwardedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(data);
         public static ForwardedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(stream);
         public static ForwardedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement);
         public static ForwardedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<ForwardedProductionType>(data,isBase64, version, DeserializeAndTransformFunction): BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardedProductionType>(data,isBase64, version, DeserializeAndTransformFunction): BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64);
         
         internal static ForwardedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {

@@ -49,7 +49,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingDeliveryInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data,
                 version,
                 DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(data);
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingDeliveryInstructionType Deserialize(string path, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path,
                     version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(path);
@@ -67,7 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingDeliveryInstructionType Deserialize(Stream inStream, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, 
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, 
                     version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(inStream);
@@ -76,7 +76,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingDeliveryInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement,
                 version,
                 DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(xmlElement);
@@ -85,7 +85,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingDeliveryInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64,
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64,
                 version,
                 DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.DeserializeFromString(data, isBase64);

@@ -48,7 +48,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(path);
         }
@@ -56,7 +56,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(data);
         }
@@ -65,7 +65,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingObjectInstructionType Deserialize(Stream stream, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
         }
@@ -73,7 +73,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingObjectInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version,
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
         }
@@ -81,7 +81,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static ForwardingObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version,
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
         }

@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static HarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(path,
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(path,
                     version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<HarvestedProductionType>.Deserialize(path);
@@ -60,7 +60,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(data,
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(data,
                     version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<HarvestedProductionType>.Deserialize(data);
@@ -70,7 +70,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static HarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(stream,
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(stream,
                     version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<HarvestedProductionType>.Deserialize(stream);
@@ -79,7 +79,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.Deserialize<HarvestedProductionType>(xmlElement,
+                ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(xmlElement,
                     version,
                     DeserializeAndTransformFunction)
                 : BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement);
@@ -88,7 +88,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
         {
             return doTransform
-                ? MessageDocumentType.DeserializeFromString<HarvestedProductionType>(data,
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<HarvestedProductionType>(data,
                     isBase64,
                     version,
                     DeserializeAndTransformFunction)

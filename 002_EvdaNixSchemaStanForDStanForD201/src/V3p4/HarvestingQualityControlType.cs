@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         {
             if (doTransform)
             {
-                return MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction);
+                return StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction);
             }
             else
             {
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         {
             if (doTransform)
             {
-                return MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction);
+                return StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction);
             }
             else
             {
@@ -70,7 +70,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         {
             if (doTransform)
             {
-                return MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction);
+                return StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction);
             }
             else
             {
@@ -82,7 +82,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         {
             if (doTransform)
             {
-                return MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction);
+                return StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction);
             }
             else
             {
@@ -94,7 +94,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         {
             if (doTransform)
             {
-                return MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction);
+                return StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction);
             }
             else
             {

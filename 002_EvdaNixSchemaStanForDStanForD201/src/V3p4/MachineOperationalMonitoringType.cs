@@ -11,6 +11,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
     public class MachineOperationalMonitoringType : MachineWithHeadType, IMachineOperationalMonitoringType, IHasMachineUserID, IHasObjectDefinitionMachineType
     {
+        V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
+
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
 
         private ObjectDefinitionMachineType[] objectDefinitionField;

@@ -13,6 +13,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
     public class ObjectInstructionType : Serializer<ObjectInstructionType>, V3p0.IObjectInstructionType, IObjectInstructionType, V2p1.IObjectInstructionBase, V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged {
+        V3p0.IObjectDefinitionObjectInstructionType V3p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
+
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="schemaLocation", Namespace="http://www.w3.org/2001/XMLSchema-instance")]
         public string schemaLocation = "urn:skogforsk:stanford2010 ObjectInstruction_V3p4.xsd";
 

@@ -8,6 +8,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class SingleTreeFelledStemType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISingleTreeFelledStemType, ISingleTreeFelledStemType, IFelledStem, System.ComponentModel.INotifyPropertyChanged {
+        StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume { get => StemVolume; set => StemVolume = value as StemVolumeType[]; }
+
         
         private string dBHField;
         

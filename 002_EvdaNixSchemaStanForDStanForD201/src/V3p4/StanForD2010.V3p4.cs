@@ -103,7 +103,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class ObjectDefinitionObjectInstructionType : ObjectDefinitionType, V2p1.IObjectDefinitionObjectInstructionType {
+    public partial class ObjectDefinitionObjectInstructionType : ObjectDefinitionType, V2p1.IObjectDefinitionObjectInstructionType, V3p0.IObjectDefinitionObjectInstructionType {
 
         private UserIDType[] productUserIDField;
 

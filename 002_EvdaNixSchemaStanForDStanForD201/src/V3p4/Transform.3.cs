@@ -156,6 +156,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 			To( this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs ) =>
 			F.To<EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType>
 				( xs, x => x.To() );
+		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType[]
+			To( this EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs ) =>
+			F.To<EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType>
+				( xs, x => x.To() );
 		public static EvdaNix.Schema.StanForD.StanForD2010.V3p4.SpeciesGroupDefinitionWithDetailsAndKeyType
 			To( this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x ) {
 				// Only V4p0 sources are handled; every other implementation, and null, returns

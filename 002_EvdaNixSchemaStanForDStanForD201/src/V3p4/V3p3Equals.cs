@@ -14,6 +14,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 	[XmlType(Namespace="urn:skogforsk:stanford2010")]
 	public class SpeciesGroupDefinitionSpeciesGroupInstructionType : SpeciesGroupDefinitionWithDetailsType, V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType
 	{
+		V3p0.IBarkFunctionType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.BarkFunction { get => BarkFunction; set => BarkFunction = value as BarkFunctionType; }
+
+		V3p0.IInfoType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupInfo { get => SpeciesGroupInfo; set => SpeciesGroupInfo = value as InfoType; }
+
+		V3p0.IVersionType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
+
+		V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
+
 		private SpeciesDefinitionType[] speciesDefinitionField;
 
 		ISpeciesDefinitionType[] ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesDefinition
@@ -85,6 +93,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 	[XmlType(Namespace="urn:skogforsk:stanford2010")]
 	public class DataTableGroupTotalHarvestedProductionType : DataTableGroupType, V2p1.IDataTableGroupTotalHarvestedProductionType
 	{
+		StanForD2010.IDataTableType[] V2p1.IDataTableGroupTotalHarvestedProductionType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
+
 		private string objectKeyField;
 
 		[XmlElement(DataType="positiveInteger", Order=0)]

@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         V3p1.IClassifiedProductDefinitionForwardingDeliveryInstructionType, V2p1.IHasSpeciesGroupUserID,
         IClassifiedProductDefinitionForwardingDeliveryInstructionType, ICommonProductDefinitionType,
         IProductDefinitionItemType, IHasProductInfo, IHasProductVersion, IHasSpeciesGroupUserID,
-        V3p0.ICommonProductDefinitionType, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion
+        V3p0.ICommonProductDefinitionType, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.IHasExtension
     {
         private UserIDType speciesGroupUserIDField;
         private System.DateTime productCreationDateField;
@@ -64,19 +64,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p0.ILoggingOrganisationType V3p0.ICommonProductDefinitionType.LoggingOrganisation
+        ILoggingOrganisationType ICommonProductDefinitionType.LoggingOrganisation
         {
             get { return LoggingOrganisation; }
             set { LoggingOrganisation = value as LoggingOrganisationType; }
         }
 
-        V3p0.IContactInformationType V3p0.ICommonProductDefinitionType.ProductBuyer
+        IContactInformationType ICommonProductDefinitionType.ProductBuyer
         {
             get { return ProductBuyer; }
             set { ProductBuyer = value as ContactInformationType; }
         }
 
-        V3p0.IContactInformationType[] V3p0.ICommonProductDefinitionType.ProductDestination
+        IContactInformationType[] ICommonProductDefinitionType.ProductDestination
         {
             get { return ProductDestination; }
             set { ProductDestination = value as ContactInformationType[]; }
@@ -94,7 +94,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { ProductVersion = value as VersionType; }
         }
 
-        V3p0.IModificationDateType V3p0.IProductDefinitionItemType.ModificationDate
+        IModificationDateType IProductDefinitionItemType.ModificationDate
         {
             get { return ModificationDate; }
             set { ModificationDate = value as ModificationDateType; }

@@ -9,23 +9,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class ClassifiedProductDefinitionMachineHarvestingQualityControlType : ProductDefinitionWithCommonDetailsType, StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType {
+    public partial class ClassifiedProductDefinitionMachineHarvestingQualityControlType : ProductDefinitionWithCommonDetailsType, StanForD2010.IClassifiedProductDefinitionMachineHarvestingQualityControlType, StanForD2010.IProductDefinitionWithCommonDetailsType, V3p0.IClassifiedProductDefinitionMachineBase {
         
         private UserIDType productUserIDField;
         
         private string speciesGroupKeyField;
 
-        IDiameterDefinitionType IProductDefinitionWithCommonDetailsType.DiameterDefinition {
+        IDiameterDefinitionType StanForD2010.IProductDefinitionWithCommonDetailsType.DiameterDefinition {
             get => DiameterDefinition;
             set => DiameterDefinition = value as DiameterDefinitionType;
         }
 
-        ILengthDefinitionType IProductDefinitionWithCommonDetailsType.LengthDefinition {
+        ILengthDefinitionType StanForD2010.IProductDefinitionWithCommonDetailsType.LengthDefinition {
             get => LengthDefinition;
             set => LengthDefinition = value as LengthDefinitionType;
         }
 
-        IPriceDefinitionType IProductDefinitionWithCommonDetailsType.PriceDefinition {
+        IPriceDefinitionType StanForD2010.IProductDefinitionWithCommonDetailsType.PriceDefinition {
             get => PriceDefinition;
             set => PriceDefinition = value as PriceDefinitionType;
         }

@@ -158,6 +158,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         IMessageItemType IMessageType.Item { get => this.Item as IMessageItemType; set => this.Item = value; }
         ISignatureType[] IMessageType.Signature { get => this.Signature; set => this.Signature = value as SignatureType[]; }
+        // This version carries Compression on ExternalDocumentType, not on the message itself.
+        ICompressionType V3.IMessageType.Compression { get => null; set { } }
 
         [System.Xml.Serialization.XmlElement("EmbeddedDocument", typeof(EmbeddedType), Order = 0)]
         [System.Xml.Serialization.XmlElement("ExternalDocument", typeof(ExternalDocumentType), Order = 0)]
@@ -314,7 +316,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         private string transmissionSenderField;
         private string transmissionReceiverField;
 
-        IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
 
         [System.Xml.Serialization.XmlElement(Order = 0)]
         public UserIDType TransmissionID {

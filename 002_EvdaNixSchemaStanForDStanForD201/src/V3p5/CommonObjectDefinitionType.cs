@@ -148,7 +148,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { this.extensionField = value; this.RaisePropertyChanged("Extension"); }
         }
 
-        V2p1.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate
+        StanForD2010.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate
         {
             get => this.ObjectModificationDate;
             set => this.ObjectModificationDate = value as ModificationDateType;

@@ -16,6 +16,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpeciesGroupDefinitionWithDetailsAndKeyType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class CommonSpeciesGroupDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType, ICommonSpeciesGroupDefinitionType, Schema.StanForD.StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion {
+        V3p0.IInfoType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupInfo
+        {
+            get { return SpeciesGroupInfo; }
+            set { SpeciesGroupInfo = value as InfoType; }
+        }
+
+        StanForD2010.IUserIDType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupUserID
+        {
+            get { return SpeciesGroupUserID; }
+            set { SpeciesGroupUserID = value as UserIDType; }
+        }
+
+        V3p0.IVersionType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupVersion
+        {
+            get { return SpeciesGroupVersion; }
+            set { SpeciesGroupVersion = value as VersionType; }
+        }
         
         private ModificationDateType speciesGroupModificationDateField;
         
@@ -59,19 +76,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set { this.Extension = value as ExtensionType; }
         }
 
-        IInfoType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo
+        V3p0.IInfoType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupInfo.SpeciesGroupInfo
         {
             get { return this.SpeciesGroupInfo; }
             set { this.SpeciesGroupInfo = value as InfoType; }
         }
 
-        IVersionType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion
+        V3p0.IVersionType Schema.StanForD.StanForD2010.V3p0.IHasSpeciesGroupVersion.SpeciesGroupVersion
         {
             get { return this.SpeciesGroupVersion; }
             set { this.SpeciesGroupVersion = value as VersionType; }
         }
 
-        IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get { return this.SpeciesGroupUserID; }
             set { this.SpeciesGroupUserID = value as UserIDType; }

@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set => this.ProcessingCategory = Transform.To(value);
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get => this.SpeciesGroupUserID;
             set => this.SpeciesGroupUserID = value as UserIDType;
         }

@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ForwardingObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ForwardingObjectInstructionType : Serializer<ForwardingObjectInstructionType>, IForwardingObjectInstructionType, System.ComponentModel.INotifyPropertyChanged {
+    public class ForwardingObjectInstructionType : Serializer<ForwardingObjectInstructionType>, IForwardingObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IForwardingObjectInstructionType, System.ComponentModel.INotifyPropertyChanged {
         
         private MessageHeaderType forwardingObjectInstructionHeaderField;
         
@@ -184,19 +184,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
 
         public static ForwardingObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(path);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(path);
 
         public static ForwardingObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(data);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(data);
 
         public static ForwardingObjectInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
         
         public static ForwardingObjectInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
 
         public static ForwardingObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
         
         internal static ForwardingObjectInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);

@@ -179,19 +179,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         }
 
         public static HarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(path);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(path);
 
         public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(data);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(data);
 
         public static HarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(stream);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(stream);
         
         public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement);
 
         public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.DeserializeFromString(data, isBase64);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<HarvestedProductionType>.DeserializeFromString(data, isBase64);
         
         internal static HarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);

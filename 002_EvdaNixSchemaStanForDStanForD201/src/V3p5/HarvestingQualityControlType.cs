@@ -22,23 +22,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         public static HarvestingQualityControlType Deserialize(string path, bool doTransform = true, string version = null) =>
             doTransform
-            ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
             : BaseSerializer<HarvestingQualityControlType>.Deserialize(path);
         public static HarvestingQualityControlType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
             doTransform
-            ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
             : BaseSerializer<HarvestingQualityControlType>.Deserialize(data);
         public static HarvestingQualityControlType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
             doTransform
-            ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
             : BaseSerializer<HarvestingQualityControlType>.Deserialize(stream);
         public static HarvestingQualityControlType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null) =>
             doTransform
-            ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
             : BaseSerializer<HarvestingQualityControlType>.Deserialize(xmlElement);
         public static HarvestingQualityControlType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
             doTransform
-            ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+            ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
             : BaseSerializer<HarvestingQualityControlType>.DeserializeFromString(data, isBase64);
 
         internal static HarvestingQualityControlType DeserializeAndTransformFunction(System.IO.Stream stream, string version)

@@ -249,12 +249,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V3p0.IObjectDefinitionMachineType[] V3p0.IHasObjectDefinitionMachineType.ObjectDefinition
-        {
-            get { return ObjectDefinition; }
-            set { ObjectDefinition = value as ObjectDefinitionMachineType[]; }
-        }
-
         IObjectDefinitionMachineType[] IHasObjectDefinitionMachineType.ObjectDefinition
         {
             get { return ObjectDefinition; }

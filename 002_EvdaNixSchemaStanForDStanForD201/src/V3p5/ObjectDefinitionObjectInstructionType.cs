@@ -13,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private UserIDType[] diameterSectionUserIDField;
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.ProductUserID {
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.ProductUserID {
             get {
                 return this.ProductUserID;
             }
@@ -22,7 +22,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             }
         }
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID {
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID {
             get {
                 return this.DiameterSectionUserID;
             }
@@ -103,7 +103,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectUserID.ObjectUserID {
             get {
                 return this.ObjectUserID;
             }
@@ -112,7 +112,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             }
         }
 
-        IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject {
+        V2p1.IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject {
             get {
                 return this.RealEstateIDObject;
             }

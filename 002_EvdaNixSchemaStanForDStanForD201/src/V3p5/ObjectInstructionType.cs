@@ -9,7 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
-    public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, System.ComponentModel.INotifyPropertyChanged {
+    public class ObjectInstructionType : Serializer<ObjectInstructionType>, IObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IObjectInstructionType, System.ComponentModel.INotifyPropertyChanged {
+        V3p0.IObjectDefinitionObjectInstructionType V3p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
         
         private MessageHeaderType objectInstructionHeaderField;
         
@@ -183,19 +184,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         }
 
         public static ObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(path);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(path);
 
         public static ObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(data);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(data);
 
         public static ObjectInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(stream);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(stream);
         
         public static ObjectInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(xmlElement);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.Deserialize(xmlElement);
 
         public static ObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.DeserializeFromString(data, isBase64);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<ObjectInstructionType>.DeserializeFromString(data, isBase64);
         
         internal static ObjectInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version = version ?? Serializer.GetVersion(stream);

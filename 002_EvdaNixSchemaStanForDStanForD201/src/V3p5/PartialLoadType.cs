@@ -164,13 +164,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { LoadNumberOfItems = value as LoadNumberOfItemsType; }
         }
 
-        V3p0.ICoordinatesType V2p1.IPartialLoadType.LoadingCoordinates
+        StanForD2010.ICoordinatesType V2p1.IPartialLoadType.LoadingCoordinates
         {
             get { return LoadingCoordinates; }
             set { LoadingCoordinates = value as CoordinatesType; }
         }
 
-        V3p0.ILoadVolumeType[] V2p1.IPartialLoadType.LoadVolume
+        V2p1.ILoadVolumeType[] V2p1.IPartialLoadType.LoadVolume
         {
             get { return LoadVolume; }
             set { LoadVolume = value as LoadVolumeType[]; }

@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set { this.Item = value as ClassifiedProductDefinitionProductInstructionType; }
         }
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID {
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID {
             get { return this.ProductUserID; }
             set { this.ProductUserID = value as UserIDType; }
         }

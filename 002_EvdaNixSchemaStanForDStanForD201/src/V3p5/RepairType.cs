@@ -13,14 +13,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         private ManufacturerCodeType repairManufacturerCodeField;
 
-        OneOf<V2p1.ICarrierRepairReasonType, V2p1.IHarvestingHeadRepairReasonType, V2p1.ILoaderLinkageRepairReasonType, V2p1.IOtherRepairReasonType> V2p1.IRepairType.Item
+        OneOf<ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, ILoaderLinkageRepairReasonType, IOtherRepairReasonType> V2p1.IRepairType.Item
         {
             get
             {
                 return Item switch {
-                    CarrierRepairReasonType x => (V2p1.ICarrierRepairReasonType)Transform.To(x),
-                    HarvestingHeadRepairReasonType x => (V2p1.IHarvestingHeadRepairReasonType)Transform.To(x),
-                    LoaderLinkageRepairReasonType x => (V2p1.ILoaderLinkageRepairReasonType)Transform.To(x),
+                    CarrierRepairReasonType x => Transform.To((V2p1.ICarrierRepairReasonType)x),
+                    HarvestingHeadRepairReasonType x => Transform.To((IHarvestingHeadRepairReasonType)x),
+                    LoaderLinkageRepairReasonType x => Transform.To((V2p1.ILoaderLinkageRepairReasonType)x),
                     OtherRepairReasonType x => Transform.To(x),
                     _ => default
                 };
@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
         }
 
-        V2p1.IManufacturerCodeType V2p1.IRepairType.RepairManufacturerCode
+        StanForD2010.IManufacturerCodeType V2p1.IRepairType.RepairManufacturerCode
         {
             get { return RepairManufacturerCode; }
             set { RepairManufacturerCode = value as ManufacturerCodeType; }

@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private bool diameterSectionUsageFieldSpecified;
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType; }
 
         IDiameterSectionUsageType IDiameterSectionDefinitionType.DiameterSectionUsage { get => Transform.To(DiameterSectionUsage); set => DiameterSectionUsage = Transform.To(value); }
         

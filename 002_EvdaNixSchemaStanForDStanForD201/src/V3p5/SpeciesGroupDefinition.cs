@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         ISoundKnotFunctionType ISpeciesGroupDefinitionWithDetailsType.SoundKnotFunction { get => SoundKnotFunction; set => SoundKnotFunction = value as SoundKnotFunctionType; }
         IButtEndProfileExtrapolationType ISpeciesGroupDefinitionWithDetailsType.ButtEndProfileExtrapolation { get => ButtEndProfileExtrapolation; set => ButtEndProfileExtrapolation = value as ButtEndProfileExtrapolationType; }
         IEstonianVolumeParametersType ISpeciesGroupDefinitionWithDetailsType.EstonianVolumeParameters { get => EstonianVolumeParameters; set => EstonianVolumeParameters = value as EstonianVolumeParametersType; }
-        IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
+        V3p0.IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

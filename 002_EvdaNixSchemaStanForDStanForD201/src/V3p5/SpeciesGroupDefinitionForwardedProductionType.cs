@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         CommonSpeciesGroupDefinitionType,
         V3p0.ISpeciesGroupDefinitionForwardedProductionType, V2p1.IHasSpeciesGroupKey,
         ISpeciesGroupDefinitionForwardedProductionType, ICommonSpeciesGroupDefinitionType, V3p0.ICommonSpeciesGroupDefinitionType,
-        IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey
+        IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey, V3p0.IHasExtension
     {
         private string speciesGroupKeyField;
 
@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { Extension = value as ExtensionType; }
         }
 
-        V3p0.ILoggingOrganisationType V3p0.ICommonSpeciesGroupDefinitionType.LoggingOrganisation
+        ILoggingOrganisationType ICommonSpeciesGroupDefinitionType.LoggingOrganisation
         {
             get { return LoggingOrganisation; }
             set { LoggingOrganisation = value as LoggingOrganisationType; }
@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             set { SpeciesGroupInfo = value as InfoType; }
         }
 
-        V3p0.IModificationDateType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
+        IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate
         {
             get { return SpeciesGroupModificationDate; }
             set { SpeciesGroupModificationDate = value as ModificationDateType; }

@@ -45,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         /// Unlike the overload below, a default input yields Skogforsk2004ScotsPineType.Empty()
         /// instead of null. Callers of this overload always get an object back.
         /// </summary>
-        public static Skogforsk2004ScotsPineType To(this INonLinearLatitudeType x) {
+        public static Skogforsk2004ScotsPineType To(this V4p0.INonLinearLatitudeType x) {
             Skogforsk2004ScotsPineType t;
             if ((EvdaNix.Schema.StanForD.StanForD2010.Transform.IsDefault(x) == false)) {
                 t = new Skogforsk2004ScotsPineType();
@@ -229,6 +229,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         /// </summary>
         public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs) {
             return EvdaNix.Schema.StanForD.StanForD2010.Transform.To(xs, (ISpeciesGroupDefinitionWithDetailsAndKeyType x) => x.To());
+        }
+        
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs) {
+            return To((ISpeciesGroupDefinitionWithDetailsAndKeyType[])xs);
         }
         
         /// <summary>

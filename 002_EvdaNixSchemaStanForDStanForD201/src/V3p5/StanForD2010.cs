@@ -209,8 +209,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         private MachineOperationalMonitoringTypeIndividualEngineTime[] individualEngineTimeField;
 
-        OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items {
-            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
+        OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items {
+            get => EvdaNix.Schema.StanForD.StanForD2010.Transform.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
             set => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value, x => x.Value);
         }
 
@@ -222,7 +222,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
             set => this.Items1 = value as ShortDownTimeType[];
         }
 
-        IOperatorLoginTimeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.OperatorLoginTime {
+        V2p1.IOperatorLoginTimeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.OperatorLoginTime {
             get => this.OperatorLoginTime;
             set => this.OperatorLoginTime = value as OperatorLoginTimeType[];
         }

@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private UserIDType[] locationUserIDField;
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID
         {
             get => this.DeliveryUserID;
             set => this.DeliveryUserID = value as UserIDType[];

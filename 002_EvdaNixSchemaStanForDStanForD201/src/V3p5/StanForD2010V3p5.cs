@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         private MachineCategoryType machineCategoryField;
 
-        IUserIDType global::EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID.MachineUserID { 
+        V2p1.IUserIDType global::EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID.MachineUserID { 
             get => MachineUserID;
             set => MachineUserID = value as UserIDType;
         }
@@ -709,7 +709,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         private ContactInformationType contactInformationField;
 
-        IUserIDType global::EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorUserID.OperatorUserID { 
+        V2p1.IUserIDType global::EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasOperatorUserID.OperatorUserID { 
             get => OperatorUserID;
             set { OperatorUserID = value as UserIDType; }
         }

@@ -346,7 +346,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class OperatorLoginTimeType : IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged {
+    public class OperatorLoginTimeType : IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged, V2p1.IOperatorLoginTimeType {
         
         private string operatorKeyField;
         

@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     /// A matrix diameter definition maps onto GermanType. Only BarkDeduction is carried over. An
     /// empty source gives the GermanType default.
     /// </summary>
-    public static GermanType To(this IMatrixDiameterType x)
+    public static GermanType To(this V4p0.IMatrixDiameterType x)
     {
       if (!IsDefault(x))
       {
@@ -251,7 +251,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     /// coefficients a1 to a3 and b1 to b3 are copied unchanged. An empty source gives the bark
     /// model default.
     /// </summary>
-    public static LogisticTypeBarkModelType To(this ILogisticDistanceDiameterType x)
+    public static LogisticTypeBarkModelType To(this V4p0.ILogisticDistanceDiameterType x)
     {
       if (!IsDefault(x))
       {

@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         // listed member has a case. It throws NotSupportedException instead of returning a
         // fallback, and EnumHelper.GetTypeAndNameOf builds the message from the source type and
         // value.
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LimitationResultType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LimitationResultType>(x));
       }
     }
     /// <summary>
@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         
         // This is reached for any value outside the seven listed members, including undefined
         // integers cast to the enum.
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILoaderLinkageElectricalRepairReasonCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILoaderLinkageElectricalRepairReasonCodeType>(x));
       }
     }
     /// <summary>
@@ -68,7 +68,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LoaderLinkageElectricalRepairReasonCodeType.Solenoide: return ILoaderLinkageElectricalRepairReasonCodeType.Solenoide;
         case LoaderLinkageElectricalRepairReasonCodeType.Miscellaneous: return ILoaderLinkageElectricalRepairReasonCodeType.Miscellaneous;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LoaderLinkageElectricalRepairReasonCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LoaderLinkageElectricalRepairReasonCodeType>(x));
       }
     }
     /// <summary>
@@ -89,7 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILoaderLinkageHydraulicsRepairReasonCodeType.Rotator: return LoaderLinkageHydraulicsRepairReasonCodeType.Rotator;
         case ILoaderLinkageHydraulicsRepairReasonCodeType.Miscellaneous: return LoaderLinkageHydraulicsRepairReasonCodeType.Miscellaneous;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILoaderLinkageHydraulicsRepairReasonCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILoaderLinkageHydraulicsRepairReasonCodeType>(x));
       }
     }
     /// <summary>
@@ -110,7 +110,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LoaderLinkageHydraulicsRepairReasonCodeType.Rotator: return ILoaderLinkageHydraulicsRepairReasonCodeType.Rotator;
         case LoaderLinkageHydraulicsRepairReasonCodeType.Miscellaneous: return ILoaderLinkageHydraulicsRepairReasonCodeType.Miscellaneous;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LoaderLinkageHydraulicsRepairReasonCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LoaderLinkageHydraulicsRepairReasonCodeType>(x));
       }
     }
     /// <summary>
@@ -133,7 +133,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILoaderLinkageMechanicalRepairReasonCodeType.Dampinglinkage: return LoaderLinkageMechanicalRepairReasonCodeType.Dampinglinkage;
         case ILoaderLinkageMechanicalRepairReasonCodeType.Miscellaneous: return LoaderLinkageMechanicalRepairReasonCodeType.Miscellaneous;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILoaderLinkageMechanicalRepairReasonCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILoaderLinkageMechanicalRepairReasonCodeType>(x));
       }
     }
     /// <summary>
@@ -156,7 +156,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LoaderLinkageMechanicalRepairReasonCodeType.Dampinglinkage: return ILoaderLinkageMechanicalRepairReasonCodeType.Dampinglinkage;
         case LoaderLinkageMechanicalRepairReasonCodeType.Miscellaneous: return ILoaderLinkageMechanicalRepairReasonCodeType.Miscellaneous;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LoaderLinkageMechanicalRepairReasonCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LoaderLinkageMechanicalRepairReasonCodeType>(x));
       }
     }
     /// <summary>
@@ -171,7 +171,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILoadNumberCategoryType.Estimatednumberoflogs: return LoadNumberCategoryType.Estimatednumberoflogs;
         case ILoadNumberCategoryType.Numberofbundles: return LoadNumberCategoryType.Numberofbundles;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILoadNumberCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILoadNumberCategoryType>(x));
       }
     }
     /// <summary>
@@ -186,7 +186,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LoadNumberCategoryType.Estimatednumberoflogs: return ILoadNumberCategoryType.Estimatednumberoflogs;
         case LoadNumberCategoryType.Numberofbundles: return ILoadNumberCategoryType.Numberofbundles;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LoadNumberCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LoadNumberCategoryType>(x));
       }
     }
     /// <summary>
@@ -202,7 +202,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILongitudeCategoryType.East: return LongitudeCategoryType.East;
         case ILongitudeCategoryType.West: return LongitudeCategoryType.West;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILongitudeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILongitudeCategoryType>(x));
       }
     }
     /// <summary>
@@ -218,7 +218,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LongitudeCategoryType.East: return ILongitudeCategoryType.East;
         case LongitudeCategoryType.West: return ILongitudeCategoryType.West;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LongitudeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LongitudeCategoryType>(x));
       }
     }
     /// <summary>
@@ -240,7 +240,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILogDiameterCategoryType.MidHKSob: return LogDiameterCategoryType.MidHKSob;
         case ILogDiameterCategoryType.MidHKSub: return LogDiameterCategoryType.MidHKSub;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILogDiameterCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILogDiameterCategoryType>(x));
       }
     }
     /// <summary>
@@ -261,7 +261,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LogDiameterCategoryType.MidHKSob: return ILogDiameterCategoryType.MidHKSob;
         case LogDiameterCategoryType.MidHKSub: return ILogDiameterCategoryType.MidHKSub;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LogDiameterCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LogDiameterCategoryType>(x));
       }
     }
     /// <summary>
@@ -277,7 +277,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILogMeasurementCategoryType.Operator: return LogMeasurementCategoryType.Operator;
         case ILogMeasurementCategoryType.Auditor: return LogMeasurementCategoryType.Auditor;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILogMeasurementCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILogMeasurementCategoryType>(x));
       }
     }
     /// <summary>
@@ -293,7 +293,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LogMeasurementCategoryType.Operator: return ILogMeasurementCategoryType.Operator;
         case LogMeasurementCategoryType.Auditor: return ILogMeasurementCategoryType.Auditor;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LogMeasurementCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LogMeasurementCategoryType>(x));
       }
     }
     /// <summary>
@@ -313,7 +313,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case ILogVolumeCategoryType.m3sobEstimated: return LogVolumeCategoryType.m3sobEstimated;
         case ILogVolumeCategoryType.m3subEstimated: return LogVolumeCategoryType.m3subEstimated;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<ILogVolumeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<ILogVolumeCategoryType>(x));
       }
     }
     /// <summary>
@@ -332,7 +332,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case LogVolumeCategoryType.m3sobEstimated: return ILogVolumeCategoryType.m3sobEstimated;
         case LogVolumeCategoryType.m3subEstimated: return ILogVolumeCategoryType.m3subEstimated;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<LogVolumeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<LogVolumeCategoryType>(x));
       }
     }
     /// <summary>
@@ -351,7 +351,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case MachineCategoryType.Scarifier: return IMachineCategoryType.Scarifier;
         case MachineCategoryType.Other: return IMachineCategoryType.Other;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<MachineCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<MachineCategoryType>(x));
       }
     }
     /// <summary>
@@ -369,7 +369,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IMachineCategoryType.Scarifier: return MachineCategoryType.Scarifier;
         case IMachineCategoryType.Other: return MachineCategoryType.Other;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IMachineCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IMachineCategoryType>(x));
       }
     }
     /// <summary>
@@ -385,7 +385,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IMachineRunTimeCategoryListType.Terraintravel: return MachineRunTimeCategoryListType.Terraintravel;
         case IMachineRunTimeCategoryListType.Otherwork: return MachineRunTimeCategoryListType.Otherwork;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IMachineRunTimeCategoryListType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IMachineRunTimeCategoryListType>(x));
       }
     }
     /// <summary>
@@ -401,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case MachineRunTimeCategoryListType.Terraintravel: return IMachineRunTimeCategoryListType.Terraintravel;
         case MachineRunTimeCategoryListType.Otherwork: return IMachineRunTimeCategoryListType.Otherwork;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<MachineRunTimeCategoryListType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<MachineRunTimeCategoryListType>(x));
       }
     }
     /// <summary>
@@ -428,7 +428,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         // converted value with its source must allow for this.
         case IMaintenanceCodeType.Refillingaddblue: return MaintenanceCodeType.Othermaintenance;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IMaintenanceCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IMaintenanceCodeType>(x));
       }
     }
     /// <summary>
@@ -450,7 +450,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case MaintenanceCodeType.Machinewash: return IMaintenanceCodeType.Machinewash;
         case MaintenanceCodeType.Outoffuel: return IMaintenanceCodeType.Outoffuel;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<MaintenanceCodeType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<MaintenanceCodeType>(x));
       }
     }
     /// <summary>
@@ -480,7 +480,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case MessageCategoryType.udi: return IMessageCategoryType.udi;
         
         // A value outside the fifteen listed members throws instead of being passed through.
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<MessageCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<MessageCategoryType>(x));
       }
     }
     /// <summary>
@@ -508,7 +508,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IMessageCategoryType.thp: return MessageCategoryType.thp;
         case IMessageCategoryType.udi: return MessageCategoryType.udi;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IMessageCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IMessageCategoryType>(x));
       }
     }
     /// <summary>
@@ -523,7 +523,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IOtherRepairReasonType.Other: return OtherRepairReasonType.Other;
         case IOtherRepairReasonType.Notdefined: return OtherRepairReasonType.Notdefined;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IOtherRepairReasonType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IOtherRepairReasonType>(x));
       }
     }
     /// <summary>
@@ -538,7 +538,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case OtherRepairReasonType.Other: return IOtherRepairReasonType.Other;
         case OtherRepairReasonType.Notdefined: return IOtherRepairReasonType.Notdefined;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<OtherRepairReasonType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<OtherRepairReasonType>(x));
       }
     }
     /// <summary>
@@ -557,7 +557,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IOtherWorkCategoryType.Roadsideloadingoftruck: return OtherWorkCategoryType.Roadsideloadingoftruck;
         case IOtherWorkCategoryType.Unspecified: return OtherWorkCategoryType.Unspecified;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IOtherWorkCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IOtherWorkCategoryType>(x));
       }
     }
     /// <summary>
@@ -575,7 +575,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case OtherWorkCategoryType.Roadsideloadingoftruck: return IOtherWorkCategoryType.Roadsideloadingoftruck;
         case OtherWorkCategoryType.Unspecified: return IOtherWorkCategoryType.Unspecified;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<OtherWorkCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<OtherWorkCategoryType>(x));
       }
     }
     /// <summary>
@@ -603,7 +603,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IOperatorWorkTimeCategoryType.Travellingtoworkoutsidemachine: return OperatorWorkTimeCategoryType.Travellingtoworkoutsidemachine;
         case IOperatorWorkTimeCategoryType.Otherworkoutsidemachine: return OperatorWorkTimeCategoryType.Otherworkoutsidemachine;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IOperatorWorkTimeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IOperatorWorkTimeCategoryType>(x));
       }
     }
     /// <summary>
@@ -623,7 +623,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case OperatorWorkTimeCategoryType.Otherworkoutsidemachine: return IOperatorWorkTimeCategoryType.Otherworkoutsidemachine;
         case OperatorWorkTimeCategoryType.MachineWorkTime: return IOperatorWorkTimeCategoryType.MachineRunOrWorkTime;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<OperatorWorkTimeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<OperatorWorkTimeCategoryType>(x));
       }
     }
     /// <summary>
@@ -641,7 +641,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IOtherMachineDownTimeCodeCategoryType.Unproductiveterrainwork: return OtherMachineDownTimeCodeCategoryType.Unproductiveterrainwork;
         case IOtherMachineDownTimeCodeCategoryType.Other: return OtherMachineDownTimeCodeCategoryType.Other;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IOtherMachineDownTimeCodeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IOtherMachineDownTimeCodeCategoryType>(x));
       }
     }
     /// <summary>
@@ -658,7 +658,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case OtherMachineDownTimeCodeCategoryType.Unproductiveterrainwork: return IOtherMachineDownTimeCodeCategoryType.Unproductiveterrainwork;
         case OtherMachineDownTimeCodeCategoryType.Other: return IOtherMachineDownTimeCodeCategoryType.Other;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<OtherMachineDownTimeCodeCategoryType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<OtherMachineDownTimeCodeCategoryType>(x));
       }
     }
     /// <summary>
@@ -675,7 +675,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         case IProductConditionType.Donotbuckbuttlog: return ProductConditionType.Donotbuckbuttlog;
         case IProductConditionType.Buckbuttlogonly: return ProductConditionType.Buckbuttlogonly;
         
-        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.EnumHelper.GetTypeAndNameOf<IProductConditionType>(x));
+        default: throw new System.NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf<IProductConditionType>(x));
       }
     }
   }

@@ -331,13 +331,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     /// Combined and individual work times convert independently here. The folding of marked entries
     /// happens only in the IIndividualMachineWorkTimeType[] overload.
     /// </summary>
-    public static object To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x)
+    public static object To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType> x)
       => x.Match<object>(
         y => y.To(),
         y => y.To());
 
-    public static object[] To(this OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
-      => StanForD2010.Transform.To<OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(xs,
+    public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] xs)
+      => StanForD2010.Transform.To<OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(xs,
         x => x.To());
 
     public static object To(this OneOf<IDisturbanceType, IMaintenanceType, IOtherMachineDownTimeType, IRepairType> x)

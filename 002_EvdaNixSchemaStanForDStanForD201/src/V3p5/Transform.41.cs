@@ -54,7 +54,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// This differs from the overload above only in the third branch, which takes the
         /// individual unutilized time category.
         /// </summary>
-        public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x)
+        public static object To(this OneOf<V4p0.IMachineDownTimeType, IMachineRunTimeCategoryType, V4p0.IIndividualUnutilizedTimeCategoryType> x)
             => x.Match<object>(
                 MachineDownTimeType => MachineDownTimeType.To(),
                 MachineRunTimeCategory => MachineRunTimeCategory.To(),
@@ -243,13 +243,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             };
         }
 
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode x)
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode x)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(x.Value);
 
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode x)
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode x)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(x.Value);
 
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode x)
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode x)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(x.Value);
 
         /// <summary>
@@ -284,19 +284,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// Only the first code of the array is converted and the rest are dropped. An empty or null
         /// array passes a null value on to EnumHelper.
         /// </summary>
-        public static HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode[] xs)
+        public static HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode[] xs)
             => EnumHelper.To<HarvestingHeadElectricalRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         /// <summary>
         /// Only the first code is kept. An empty or null array passes null to EnumHelper.
         /// </summary>
-        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode[] xs)
+        public static HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode[] xs)
             => EnumHelper.To<HarvestingHeadHydraulicsRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         /// <summary>
         /// Only the first code is kept. An empty or null array passes null to EnumHelper.
         /// </summary>
-        public static HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode[] xs)
+        public static HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode[] xs)
             => EnumHelper.To<HarvestingHeadMechanicalRepairReasonCodeType>(StanForD2010.Transform.First(xs)?.Value);
 
         public static HarvestingHeadRepairReasonType To(this IHarvestingHeadRepairReasonType x)
@@ -345,7 +345,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         /// Each loader linkage code branch goes through its own overload, and the result is typed
         /// object because the branches differ in type.
         /// </summary>
-        public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x)
+        public static object To(this OneOf<V4p0.ILoaderLinkageRepairReasonTypeElectricalCode, V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode, V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x)
             => x.Match<object>(
                 electrical => electrical.To(),
                 hydraulics => hydraulics.To(),

@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             {
                 return x1.To();
             }
-            else if (x0 is IMatrixDiameterType x2)
+            else if (x0 is V4p0.IMatrixDiameterType x2)
             {
                 return x2.To();
             }
@@ -23,11 +23,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             {
                 return x3.To();
             }
-            else if (x0 is INonLinearLatitudeType x4)
+            else if (x0 is V4p0.INonLinearLatitudeType x4)
             {
                 return x4.To();
             }
-            else if (x0 is ILogisticDistanceDiameterType x5)
+            else if (x0 is V4p0.ILogisticDistanceDiameterType x5)
             {
                 return x5.To();
             }

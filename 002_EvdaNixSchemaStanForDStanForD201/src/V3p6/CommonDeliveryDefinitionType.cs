@@ -41,7 +41,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IUserIDType StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
+        V2p1.IUserIDType StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID
         {
             get
             {
@@ -53,7 +53,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IDensityType[] StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density
+        V2p1.IDensityType[] StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density
         {
             get
             {
@@ -65,7 +65,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IInfoType StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
+        V3p0.IInfoType StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo
         {
             get
             {
@@ -77,7 +77,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IVersionType StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
+        V3p0.IVersionType StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryVersion
         {
             get
             {

@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IInfoType StanForD2010.V3p0.IHasLocationInfo.LocationInfo
+        V3p0.IInfoType StanForD2010.V3p0.IHasLocationInfo.LocationInfo
         {
             get
             {
@@ -51,7 +51,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IVersionType StanForD2010.V3p0.IHasLocationVersion.LocationVersion
+        V3p0.IVersionType StanForD2010.V3p0.IHasLocationVersion.LocationVersion
         {
             get
             {
@@ -63,7 +63,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IUserIDType StanForD2010.V2p1.IHasLocationUserID.LocationUserID
+        V2p1.IUserIDType StanForD2010.V2p1.IHasLocationUserID.LocationUserID
         {
             get
             {

@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IUserIDType StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
+        V2p1.IUserIDType StanForD2010.V2p1.IHasObjectUserID.ObjectUserID
         {
             get
             {
@@ -124,7 +124,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IRealEstateIDObjectType StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
+        V2p1.IRealEstateIDObjectType StanForD2010.V2p1.IHasRealEstateIDObject.RealEstateIDObject
         {
             get
             {

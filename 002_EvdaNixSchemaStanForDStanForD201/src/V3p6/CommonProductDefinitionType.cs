@@ -101,7 +101,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IVersionType StanForD2010.V3p0.IHasProductVersion.ProductVersion
+        V3p0.IVersionType StanForD2010.V3p0.IHasProductVersion.ProductVersion
         {
             get
             {
@@ -113,7 +113,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
         
-        IInfoType StanForD2010.V3p0.IHasProductInfo.ProductInfo
+        V3p0.IInfoType StanForD2010.V3p0.IHasProductInfo.ProductInfo
         {
             get
             {

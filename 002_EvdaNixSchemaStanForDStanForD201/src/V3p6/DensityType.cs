@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     System.Diagnostics.DebuggerStepThroughAttribute(),
     System.ComponentModel.DesignerCategoryAttribute("code"),
     System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class DensityType : IDensityType, System.ComponentModel.INotifyPropertyChanged {
+    public class DensityType : IDensityType, System.ComponentModel.INotifyPropertyChanged, V2p1.IDensityType {
         private DensityCategoryType densityCategoryField;
         private decimal valueField;
 

@@ -26,7 +26,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 this.RaisePropertyChanged("SpeciesGroupUserID");
             }
         }
-        IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {
             get { return this.SpeciesGroupUserID; }
             set { this.SpeciesGroupUserID = value as UserIDType; }
         }

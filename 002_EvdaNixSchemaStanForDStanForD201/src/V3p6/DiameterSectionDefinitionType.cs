@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
     private bool diameterSectionUsageFieldSpecified;
     
-    IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID
+    V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionType.DiameterSectionUserID
     {
       get { return DiameterSectionUserID; } 
       set { DiameterSectionUserID = value as UserIDType; }

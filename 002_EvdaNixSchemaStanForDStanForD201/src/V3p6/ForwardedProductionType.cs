@@ -25,35 +25,35 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// Deserialize an instance of this class from a file.
         /// </summary>
         public static new ForwardedProductionType Deserialize(string path, bool doTransform = true, string version = null)
-           => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(path, version, DeserializeAndTransformFunction)
+           => doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(path, version, DeserializeAndTransformFunction)
                                            : BaseSerializer<ForwardedProductionType>.Deserialize(path);
 
         /// <summary>
         /// Deserialize an instance of this class from a byte array.
         /// </summary>
         public static new ForwardedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(data, version, DeserializeAndTransformFunction)
+            => doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(data, version, DeserializeAndTransformFunction)
                                            : BaseSerializer<ForwardedProductionType>.Deserialize(data);
 
         /// <summary>
         /// Deserialize an instance of this class from a Stream.
         /// </summary>
         public static new ForwardedProductionType Deserialize(Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(stream, version, DeserializeAndTransformFunction)
+            => doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(stream, version, DeserializeAndTransformFunction)
                                            : BaseSerializer<ForwardedProductionType>.Deserialize(stream);
 
         /// <summary>
         /// Deserialize an instance of this class from an XmlElement.
         /// </summary>
         public static new ForwardedProductionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<ForwardedProductionType>(xmlElement, version, DeserializeAndTransformFunction)
+            => doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<ForwardedProductionType>(xmlElement, version, DeserializeAndTransformFunction)
                                            : BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement);
 
         /// <summary>
         /// Deserialize an instance of this class from a string.
         /// </summary>
         public static new ForwardedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<ForwardedProductionType>(data, isBase64, version, DeserializeAndTransformFunction)
+            => doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<ForwardedProductionType>(data, isBase64, version, DeserializeAndTransformFunction)
                                            : BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64);
         internal static ForwardedProductionType DeserializeAndTransformFunction(Stream stream, string version)
         {

@@ -45,21 +45,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         public static HarvestingQualityControlType Deserialize(string path, bool doTransform = true, string version = null)
         {
             return doTransform ?
-                MessageDocumentType.Deserialize<HarvestingQualityControlType>(path, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(path, version, DeserializeAndTransformFunction) :
                 BaseSerializer<HarvestingQualityControlType>.Deserialize(path);
         }
 
         public static HarvestingQualityControlType Deserialize(byte[] data, bool doTransform = true, string version = null)
         {
             return doTransform ?
-                MessageDocumentType.Deserialize<HarvestingQualityControlType>(data, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(data, version, DeserializeAndTransformFunction) :
                 BaseSerializer<HarvestingQualityControlType>.Deserialize(data);
         }
 
         public static HarvestingQualityControlType Deserialize(Stream stream, bool doTransform = true, string version = null)
         {
             return doTransform ?
-                MessageDocumentType.Deserialize<HarvestingQualityControlType>(stream, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(stream, version, DeserializeAndTransformFunction) :
                 BaseSerializer<HarvestingQualityControlType>.Deserialize(stream);
         }
 
@@ -67,7 +67,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         {
 
             return doTransform ?
-                MessageDocumentType.Deserialize<HarvestingQualityControlType>(xmlElement, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(xmlElement, version, DeserializeAndTransformFunction) :
                 BaseSerializer<HarvestingQualityControlType>.Deserialize(xmlElement);
         }
 
@@ -75,7 +75,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         {
 
             return doTransform ?
-                MessageDocumentType.DeserializeFromString<HarvestingQualityControlType>(data, isBase64, version, DeserializeAndTransformFunction) :
+                EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<HarvestingQualityControlType>(data, isBase64, version, DeserializeAndTransformFunction) :
                 BaseSerializer<HarvestingQualityControlType>.DeserializeFromString(data, isBase64);
 
         }

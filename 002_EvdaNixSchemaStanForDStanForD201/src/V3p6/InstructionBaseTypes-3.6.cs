@@ -35,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     {
         private UserIDType speciesGroupUserIDField;
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
         {
             get => SpeciesGroupUserID;
             set => SpeciesGroupUserID = value as UserIDType;
@@ -83,13 +83,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             set => ProductDestination = value as ContactInformationType[];
         }
 
-        IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
+        V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductInfo.ProductInfo
         {
             get => ProductInfo;
             set => ProductInfo = value as InfoType;
         }
 
-        IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
+        V3p0.IVersionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IHasProductVersion.ProductVersion
         {
             get => ProductVersion;
             set => ProductVersion = value as VersionType;
@@ -165,7 +165,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         private ClassifiedProductDefinitionProductInstructionType itemField;
 
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserID.ProductUserID
         {
             get => ProductUserID;
             set => ProductUserID = value as UserIDType;

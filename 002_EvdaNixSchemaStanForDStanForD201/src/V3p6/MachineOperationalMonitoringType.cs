@@ -206,10 +206,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             }
         }
 
-        OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
+        OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
         {
-            get => StanForD2010.Transform.AsOneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(Items);
-            set => Items = StanForD2010.Transform.To<OneOf<ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(value, x => x.Value);
+            get => StanForD2010.Transform.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(Items);
+            set => Items = StanForD2010.Transform.To<OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(value, x => x.Value);
         }
 
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1
@@ -218,7 +218,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             set => Items1 = value as ShortDownTimeType[];
         }
 
-        IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
+        V2p1.IOperatorLoginTimeType[] V2p1.IMachineOperationalMonitoringType.OperatorLoginTime
         {
             get => OperatorLoginTime;
             set => OperatorLoginTime = value as OperatorLoginTimeType[];

@@ -378,7 +378,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
       }
     }
     #region Interface properties
-    IUserIDType CV.IHasMachineUserID.MachineUserID
+    V2p1.IUserIDType CV.IHasMachineUserID.MachineUserID
     {
       get { return this.MachineUserID; }
       set { this.MachineUserID = value as UserIDType; }

@@ -40,9 +40,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
 
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType[]; } 
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.DiameterSectionUserID { get => DiameterSectionUserID; set => DiameterSectionUserID = value as UserIDType[]; } 
  
-        IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType[]; } 
+        V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionObjectInstructionType.ProductUserID { get => ProductUserID; set => ProductUserID = value as UserIDType[]; } 
 
     }
 

@@ -17,6 +17,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.Xml.Serialization.XmlRootAttribute("ObjectInstruction", Namespace = "urn:skogforsk:stanford2010", IsNullable = false)]
     public class ObjectInstructionType : Serializer<ObjectInstructionType>, StanForD2010.V3p0.IObjectInstructionType, IObjectInstructionType, StanForD2010.V2p1.IObjectInstructionBase, StanForD2010.V3p0.IObjectInstructionBase, System.ComponentModel.INotifyPropertyChanged
     {
+        StanForD2010.V3p0.IObjectDefinitionObjectInstructionType StanForD2010.V3p0.IObjectInstructionType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionObjectInstructionType; }
+
         private MessageHeaderType objectInstructionHeaderField;
 
         private ObjectDefinitionObjectInstructionType objectDefinitionField;

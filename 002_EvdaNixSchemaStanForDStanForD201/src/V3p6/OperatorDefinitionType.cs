@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
     private ContactInformationType contactInformationField;
     #region Interface properties
-    IUserIDType CV.IHasOperatorUserID.OperatorUserID
+    V2p1.IUserIDType CV.IHasOperatorUserID.OperatorUserID
     {
       get { return this.OperatorUserID; }
       set { this.OperatorUserID = value as UserIDType; }

@@ -23,9 +23,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     V2p1.IRepairType.Item {
       get {
         return Item switch {
-          CarrierRepairReasonType c => (ICarrierRepairReasonType)Transform.To(c),
-          HarvestingHeadRepairReasonType h => (IHarvestingHeadRepairReasonType)Transform.To(h),
-          LoaderLinkageRepairReasonType l => (ILoaderLinkageRepairReasonType)Transform.To(l),
+          CarrierRepairReasonType c => Transform.To((V2p1.ICarrierRepairReasonType)c),
+          HarvestingHeadRepairReasonType h => Transform.To((IHarvestingHeadRepairReasonType)h),
+          LoaderLinkageRepairReasonType l => Transform.To((V2p1.ILoaderLinkageRepairReasonType)l),
           OtherRepairReasonType o => (IOtherRepairReasonType)Transform.To(o),
           _ => default
         };

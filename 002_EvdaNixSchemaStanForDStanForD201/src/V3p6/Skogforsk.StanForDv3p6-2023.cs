@@ -697,7 +697,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class RealEstateIDObjectType : IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged {
+    public class RealEstateIDObjectType : IRealEstateIDObjectType, System.ComponentModel.INotifyPropertyChanged, V2p1.IRealEstateIDObjectType {
 
         private AgencyType agencyField;
 

@@ -35,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     private string speciesGroupKeyField;
 
     #region ISpeciesGroupDefinitionOperationalMonitoringType Members
-    IStemCodeType[] V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode {
+    V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionOperationalMonitoringType.StemCode {
       get { return StemCode; }
       set { StemCode = value as StemCodeType[]; }
     }

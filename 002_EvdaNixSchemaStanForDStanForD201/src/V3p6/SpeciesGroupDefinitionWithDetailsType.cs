@@ -82,7 +82,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
 
-        IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode {
+        V3p0.IStemCodeType[] EvdaNix.Schema.StanForD.StanForD2010.V3p0.ISpeciesGroupDefinitionWithDetailsType.StemCode {
             get {
                 return this.StemCode;
             }

@@ -180,31 +180,31 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
 
         public static SpeciesGroupInstructionType Deserialize(string path, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
                 : Serializer<SpeciesGroupInstructionType>.Deserialize(path)
                 ;
         
         public static SpeciesGroupInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
                 : Serializer<SpeciesGroupInstructionType>.Deserialize(data)
                 ;
 
         public static SpeciesGroupInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
                 : Serializer<SpeciesGroupInstructionType>.Deserialize(stream)
                 ;
 
         public static SpeciesGroupInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
                 : Serializer<SpeciesGroupInstructionType>.Deserialize(xmlElement)
                 ;
 
         public static SpeciesGroupInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
                 : Serializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64)
                 ;
         

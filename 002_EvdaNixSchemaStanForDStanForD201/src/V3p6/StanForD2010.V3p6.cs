@@ -620,7 +620,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             set => Extension = value as ExtensionType;
         }
         
-        StanForD2010.V3p0.ILoggingOrganisationType StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType.LoggingOrganisation {
+        ILoggingOrganisationType ICommonSpeciesGroupDefinitionType.LoggingOrganisation {
             get => LoggingOrganisation;
             set => LoggingOrganisation = value as LoggingOrganisationType;
         }
@@ -630,7 +630,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             set => SpeciesGroupInfo = value as InfoType;
         }
         
-        StanForD2010.V3p0.IModificationDateType StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate {
+        IModificationDateType ICommonSpeciesGroupDefinitionType.SpeciesGroupModificationDate {
             get => SpeciesGroupModificationDate;
             set => SpeciesGroupModificationDate = value as ModificationDateType;
         }
@@ -675,17 +675,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         private bool productCreationDateFieldSpecified;
         
-        StanForD2010.V3p0.ILoggingOrganisationType StanForD2010.V3p0.ICommonProductDefinitionType.LoggingOrganisation {
+        ILoggingOrganisationType ICommonProductDefinitionType.LoggingOrganisation {
             get => LoggingOrganisation;
             set => LoggingOrganisation = value as LoggingOrganisationType;
         }
         
-        StanForD2010.V3p0.IContactInformationType StanForD2010.V3p0.ICommonProductDefinitionType.ProductBuyer {
+        IContactInformationType ICommonProductDefinitionType.ProductBuyer {
             get => ProductBuyer;
             set => ProductBuyer = value as ContactInformationType;
         }
         
-        StanForD2010.V3p0.IContactInformationType[] StanForD2010.V3p0.ICommonProductDefinitionType.ProductDestination {
+        IContactInformationType[] ICommonProductDefinitionType.ProductDestination {
             get => ProductDestination;
             set => ProductDestination = value as ContactInformationType[];
         }
@@ -700,7 +700,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             set => ProductVersion = value as VersionType;
         }
         
-        StanForD2010.V3p0.IModificationDateType StanForD2010.V3p0.IProductDefinitionItemType.ModificationDate {
+        IModificationDateType IProductDefinitionItemType.ModificationDate {
             get => ModificationDate;
             set => ModificationDate = value as ModificationDateType;
         }

@@ -27,31 +27,31 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
 
         public static StanForD2010EnvelopeType Deserialize(string path, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction)
                 : Serializer<StanForD2010EnvelopeType>.Deserialize(path)
                 ;
         
         public static StanForD2010EnvelopeType Deserialize(byte[] data, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction)
                 : Serializer<StanForD2010EnvelopeType>.Deserialize(data)
                 ;
 
         public static StanForD2010EnvelopeType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction)
                 : Serializer<StanForD2010EnvelopeType>.Deserialize(stream)
                 ;
 
         public static StanForD2010EnvelopeType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction)
                 : Serializer<StanForD2010EnvelopeType>.Deserialize(xmlElement)
                 ;
 
         public static StanForD2010EnvelopeType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) 
             => doTransform 
-                ? MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
+                ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction)
                 : Serializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64)
                 ;
         

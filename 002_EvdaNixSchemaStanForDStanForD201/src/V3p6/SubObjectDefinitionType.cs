@@ -26,8 +26,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         ILoggingFormType ISubObjectDefinitionType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType; }
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
-        IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSubObjectUserID.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
-        IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
+        V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSubObjectUserID.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
+        V2p1.IRealEstateIDObjectType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDSubObject.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -16,19 +16,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         }
         
         public static new TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
 
         public static new TotalHarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
 
         public static new TotalHarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
         
         public static new TotalHarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
 
         public static new TotalHarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
-            doTransform ? MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
+            doTransform ? EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : Schema.StanForD.StanForD2010.BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
 
         internal static TotalHarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             #pragma warning disable CS8073

@@ -497,11 +497,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// Combined and individual work times convert to different target types, so the result is
         /// typed as object.
         /// </summary>
-        public static object To(this OneOf<ICombinedMachineWorkTimeType,
+        public static object To(this OneOf<V2p1.ICombinedMachineWorkTimeType,
                 IIndividualMachineWorkTimeType> x) =>
             x.Match<object>(y => y.To(), y => y.To());
 
-        public static object[] To(this OneOf<ICombinedMachineWorkTimeType,
+        public static object[] To(this OneOf<V2p1.ICombinedMachineWorkTimeType,
                 IIndividualMachineWorkTimeType>[] xs) =>
             xs.To(x => x.To());
 

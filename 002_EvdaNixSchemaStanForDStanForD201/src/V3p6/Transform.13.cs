@@ -195,7 +195,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 y => y.To(),
                 y => y.To() as object);
 
-        public static object To(this OneOf<IMachineDownTimeType, IMachineRunTimeCategoryType, IIndividualUnutilizedTimeCategoryType> x)
+        public static object To(this OneOf<V4p0.IMachineDownTimeType, IMachineRunTimeCategoryType, V4p0.IIndividualUnutilizedTimeCategoryType> x)
             => x.Match(
                 y => y.To(),
                 y => y.To(),
@@ -356,11 +356,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             RepairManufacturerCode = x.RepairManufacturerCode.To()
         };
 
-        public static StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode x) => x.Value.To<StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType>();
+        public static StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode x) => x.Value.To<StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType>();
 
-        public static StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode x) => x.Value.To<StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType>();
+        public static StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode x) => x.Value.To<StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType>();
 
-        public static StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode x) => x.Value.To<StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType>();
+        public static StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode x) => x.Value.To<StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType>();
 
         /// <summary>
         /// Only the V4p0 shape is converted. Other versions return null even when not default.
@@ -398,11 +398,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// Only the first code in the array is kept. First() throws on an empty array, so callers
         /// must supply at least one code.
         /// </summary>
-        public static StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType To(this IAttachmentRepairReasonTypeElectricalCode[] xs) => (xs.First()?.Value).To<StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType>();
+        public static StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeElectricalCode[] xs) => (xs.First()?.Value).To<StanForD2010.V3p6.HarvestingHeadElectricalRepairReasonCodeType>();
 
-        public static StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType To(this IAttachmentRepairReasonTypeHydraulicsCode[] xs) => (xs.First()?.Value).To<StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType>();
+        public static StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeHydraulicsCode[] xs) => (xs.First()?.Value).To<StanForD2010.V3p6.HarvestingHeadHydraulicsRepairReasonCodeType>();
 
-        public static StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType To(this IAttachmentRepairReasonTypeMechanicalCode[] xs) => (xs.First()?.Value).To<StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType>();
+        public static StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType To(this V4p0.IAttachmentRepairReasonTypeMechanicalCode[] xs) => (xs.First()?.Value).To<StanForD2010.V3p6.HarvestingHeadMechanicalRepairReasonCodeType>();
 
         /// <summary>
         /// No null check, so x must not be null.
@@ -440,7 +440,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             Item = x.Item.To()
         };
 
-        public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x)
+        public static object To(this OneOf<V4p0.ILoaderLinkageRepairReasonTypeElectricalCode, V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode, V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x)
             => x.Match(
                 electrical => electrical.To() as object,
                 hydraulics => hydraulics.To() as object,

@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// <summary>
         /// A matrix diameter definition maps onto GermanType. Only BarkDeduction is carried over.
         /// </summary>
-        public static GermanType To(this IMatrixDiameterType x)
+        public static GermanType To(this V4p0.IMatrixDiameterType x)
         {
             return !x.IsDefault()
                 ? new GermanType()
@@ -178,7 +178,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// A logistic distance-diameter model maps onto the bark model type. The six coefficients
         /// a1 to b3 are copied unchanged.
         /// </summary>
-        public static LogisticTypeBarkModelType To(this ILogisticDistanceDiameterType x)
+        public static LogisticTypeBarkModelType To(this V4p0.ILogisticDistanceDiameterType x)
         {
             return !x.IsDefault()
                 ? new LogisticTypeBarkModelType()

@@ -50,7 +50,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// Unlike the ISkogforsk2004ScotsPineType overload, missing or default input here gives
         /// Skogforsk2004ScotsPineType.Empty() rather than null.
         /// </summary>
-        public static Skogforsk2004ScotsPineType To(this INonLinearLatitudeType x)
+        public static Skogforsk2004ScotsPineType To(this V4p0.INonLinearLatitudeType x)
             => x != null && !x.IsDefault() ? new Skogforsk2004ScotsPineType
             {
                 Latitude = x.Latitude,
@@ -179,6 +179,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
             => xs.To(x => x.To());
+
+        public static SpeciesGroupDefinitionWithDetailsAndKeyType[] To(this V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] xs)
+            => To((StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[])xs);
 
         /// <summary>
         /// Only the V4p0 implementation is converted. Null and every other implementation give

@@ -138,10 +138,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             switch (x)
             {
                 case IConsolidatedFunctionType y: return y.To();
-                case IMatrixDiameterType y: return y.To();
+                case V4p0.IMatrixDiameterType y: return y.To();
                 case IMatrixDistanceDBHType y: return y.To();
-                case INonLinearLatitudeType y: return y.To();
-                case ILogisticDistanceDiameterType y: return y.To();
+                case V4p0.INonLinearLatitudeType y: return y.To();
+                case V4p0.ILogisticDistanceDiameterType y: return y.To();
                 case ISwedishZaccoType y: return y.To();
                 case IGermanType y: return y.To();
                 case IGermanDistanceType y: return y.To();

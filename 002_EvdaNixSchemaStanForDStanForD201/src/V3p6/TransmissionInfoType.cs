@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         private string transmissionSenderField;
         private string transmissionReceiverField;
 
-        IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
+        V2p1.IUserIDType V2p1.ITransmissionInfoType.TransmissionID { get => this.TransmissionID; set => this.TransmissionID = value as UserIDType; }
 
         [System.Xml.Serialization.XmlElement(Order = 0)]
         public UserIDType TransmissionID {

@@ -11,12 +11,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     public class UnclassifiedProductDefinitionMachineType : IUnclassifiedProductDefinitionMachineType, V3p0.IUnclassifiedProductDefinitionMachineType, IProductDefinitionItemType, IHasExtension, IHasProductInfo, IHasProductVersion, IProductDefinitionMachineForwardedProductionItemType, IProductDefinitionMachineHarvestedProductionItemType, IProductDefinitionMachineHarvestingQualityControlItemType, IProductDefinitionMachineTotalHarvestedProductionTypeItem, V3p0.IProductDefinitionMachineForwardedProductionItemType, V3p0.IProductDefinitionItemType, V3p0.IHasProductInfo, V3p0.IHasProductVersion, V3p0.IProductDefinitionMachineHarvestedProductionItemType, INotifyPropertyChanged {
-        IInfoType V3p0.IHasProductInfo.ProductInfo {
+        V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo {
             get => ProductInfo;
             set => ProductInfo = value as InfoType;
         }
 
-        IVersionType V3p0.IHasProductVersion.ProductVersion {
+        V3p0.IVersionType V3p0.IHasProductVersion.ProductVersion {
             get => ProductVersion;
             set => ProductVersion = value as VersionType;
         }

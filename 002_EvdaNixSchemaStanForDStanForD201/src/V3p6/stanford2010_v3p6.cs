@@ -399,7 +399,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class OperatorLoginTimeType : IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged {
+    public class OperatorLoginTimeType : IOperatorLoginTimeType, System.ComponentModel.INotifyPropertyChanged, V2p1.IOperatorLoginTimeType {
 
         ICoordinatesType IOperatorLoginTimeType.OperatorLogInCoordinates { get => OperatorLogInCoordinates; set => OperatorLogInCoordinates = value as CoordinatesType; }
         ICoordinatesType IOperatorLoginTimeType.OperatorLogOutCoordinates { get => OperatorLogOutCoordinates; set => OperatorLogOutCoordinates = value as CoordinatesType; }

@@ -292,7 +292,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IBarkFunctionType : EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IBarkFunctionBase {
+    public interface IBarkFunctionType : EvdaNix.Schema.StanForD.StanForD2010.IBarkFunctionType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IBarkFunctionBase, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IBarkFunctionType {
         
         string BarkFunctionUserID {
             get;
@@ -1043,7 +1043,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IMachineWithAttachmentType : EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType {
+    public interface IMachineWithAttachmentType : EvdaNix.Schema.StanForD.StanForD2010.IMachineWithAttachmentType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineType {
     }
     
     public interface IMaintenanceTypeMaintenanceStandardCode : EvdaNix.Schema.StanForD.StanForD2010.IMaintenanceTypeMaintenanceStandardCode {

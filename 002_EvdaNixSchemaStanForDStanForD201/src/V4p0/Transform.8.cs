@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         {
             // A source for which IsDefault holds maps to null rather than to an empty object, so
             // callers and the dispatching overloads must expect null. ForestOwner and
-            // AuditingOrganisation pass allow_null: false, unlike the other organisation-like
+            // AuditingOrganisation pass required: true, unlike the other organisation-like
             // fields here.
             return IsDefault(x) ? null
             :
@@ -29,10 +29,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 ObjectArea = x.ObjectArea,
                 ObjectAreaSpecified = x.ObjectAreaSpecified,
                 LoggingOrganisation = To(x.LoggingOrganisation),
-                ForestOwner = To(x.ForestOwner, allow_null: false),
+                ForestOwner = To(x.ForestOwner, required: true),
                 ContractNumber = To(x.ContractNumber),
                 RealEstateIDObject = x.RealEstateIDObject?.Value,
-                AuditingOrganisation = To(x.AuditingOrganisation, allow_null: false),
+                AuditingOrganisation = To(x.AuditingOrganisation, required: true),
                 Extension = To(x.Extension),
                 ObjectKey = To<ulong>(x.ObjectKey),
                 TextFromMachine = x.TextFromMachine,
@@ -67,10 +67,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 ObjectArea = x.ObjectArea,
                 ObjectAreaSpecified = x.ObjectAreaSpecified,
                 LoggingOrganisation = To(x.LoggingOrganisation),
-                ForestOwner = To(x.ForestOwner, allow_null: false),
+                ForestOwner = To(x.ForestOwner, required: true),
                 ContractNumber = To(x.ContractNumber),
                 RealEstateIDObject = x.RealEstateIDObject?.Value,
-                AuditingOrganisation = To(x.AuditingOrganisation, allow_null: false),
+                AuditingOrganisation = To(x.AuditingOrganisation, required: true),
                 Extension = To(x.Extension),
                 ObjectKey = To<ulong>(x.ObjectKey),
                 TextFromMachine = x.TextFromMachine,
@@ -123,10 +123,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 ObjectArea = x.ObjectArea,
                 ObjectAreaSpecified = x.ObjectAreaSpecified,
                 LoggingOrganisation = To(x.LoggingOrganisation),
-                ForestOwner = To(x.ForestOwner, allow_null: false),
+                ForestOwner = To(x.ForestOwner, required: true),
                 ContractNumber = To(x.ContractNumber),
                 RealEstateIDObject = x.RealEstateIDObject,
-                AuditingOrganisation = To(x.AuditingOrganisation, allow_null: false),
+                AuditingOrganisation = To(x.AuditingOrganisation, required: true),
                 Extension = To(x.Extension),
                 ObjectKey = x.ObjectKey,
                 TextFromMachine = x.TextFromMachine,
@@ -231,7 +231,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             {
                 ProductName = x.ProductName,
                 ModificationDate = To(x.ModificationDate),
-                ProductBuyer = To(x.ProductBuyer, allow_null: false),
+                ProductBuyer = To(x.ProductBuyer, required: true),
                 LoggingOrganisation = To(x.LoggingOrganisation),
                 ProductDestination = To(x.ProductDestination),
                 ProductGroupName = x.ProductGroupName,
@@ -272,7 +272,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             {
                 ProductName = x.ProductName,
                 ModificationDate = To(x.ModificationDate),
-                ProductBuyer = To(x.ProductBuyer, allow_null: false),
+                ProductBuyer = To(x.ProductBuyer, required: true),
                 LoggingOrganisation = To(x.LoggingOrganisation),
                 ProductDestination = To(x.ProductDestination),
                 ProductGroupName = x.ProductGroupName,
@@ -315,7 +315,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             {
                 ProductName = x.ProductName,
                 ModificationDate = To(x.ModificationDate),
-                ProductBuyer = To(x.ProductBuyer, allow_null: false),
+                ProductBuyer = To(x.ProductBuyer, required: true),
                 LoggingOrganisation = To(x.LoggingOrganisation),
                 ProductDestination = To(x.ProductDestination),
                 ProductGroupName = x.ProductGroupName,
@@ -359,7 +359,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             {
                 ProductName = x.ProductName,
                 ModificationDate = To(x.ModificationDate),
-                ProductBuyer = To(x.ProductBuyer, allow_null: false),
+                ProductBuyer = To(x.ProductBuyer, required: true),
                 LoggingOrganisation = To(x.LoggingOrganisation),
                 ProductDestination = To(x.ProductDestination),
                 ProductGroupName = x.ProductGroupName,

@@ -35,6 +35,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             }
         }
 
+        public string GetDeliveryEstimationMethodDescription() => DeliveryEstimationMethod.GetName();
+
+        public string GetDeliveryEstimationUnitDescription() => DeliveryEstimationUnit.GetName();
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

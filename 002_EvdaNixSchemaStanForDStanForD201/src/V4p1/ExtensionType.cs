@@ -61,6 +61,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             }
         }
 
+        /// <summary>
+        /// Copies the Any elements as children of one new Extension element in a document of its own.
+        /// </summary>
+        public System.Xml.XmlElement CreateExtensionObject() {
+            var document = new System.Xml.XmlDocument();
+            var element = document.CreateElement("Extension");
+            foreach (var item in this.Any ?? new System.Xml.XmlElement[0]) {
+                element.AppendChild(document.ImportNode(item, true));
+            }
+            return element;
+        }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {

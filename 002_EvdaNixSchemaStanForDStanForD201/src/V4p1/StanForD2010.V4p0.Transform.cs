@@ -69,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     /// <summary>
     /// Same boxing pattern, for carrier codes that already have a name and value.
     /// </summary>
-    public static object To(this OneOf<ICarrierRepairReasonTypeElectricalCode, ICarrierRepairReasonTypeHydraulicsCode, ICarrierRepairReasonTypeMechanicalCode, ICarrierRepairReasonTypeAirCode> x)
+    public static object To(this OneOf<V4p0.ICarrierRepairReasonTypeElectricalCode, V4p0.ICarrierRepairReasonTypeHydraulicsCode, V4p0.ICarrierRepairReasonTypeMechanicalCode, V4p0.ICarrierRepairReasonTypeAirCode> x)
       => x.Match(y => (object)y.To(),
                  y => (object)y.To(),
                  y => (object)y.To(),
@@ -255,7 +255,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
       /// <summary>
       /// Loader linkage codes that already carry a name keep that name unchanged.
       /// </summary>
-      public static object To(this OneOf<ILoaderLinkageRepairReasonTypeElectricalCode, ILoaderLinkageRepairReasonTypeHydraulicsCode, ILoaderLinkageRepairReasonTypeMechanicalCode> x)
+      public static object To(this OneOf<V4p0.ILoaderLinkageRepairReasonTypeElectricalCode, V4p0.ILoaderLinkageRepairReasonTypeHydraulicsCode, V4p0.ILoaderLinkageRepairReasonTypeMechanicalCode> x)
       => x.Match(y => (object)y.To(),
                  y => (object)y.To(),
                  y => (object)y.To()

@@ -91,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         /// <remarks/>
         public StanForD2010EnvelopeType Add(IMessageDocumentType message, string documentName = null) {
-            this.StanForD2010Message = Transform.Add(this.StanForD2010Message, new StanForD2010MessageType(message, documentName));
+            this.StanForD2010Message = StanForD2010.Transform.Add(this.StanForD2010Message, new StanForD2010MessageType(message, documentName));
             return this;
         }
         

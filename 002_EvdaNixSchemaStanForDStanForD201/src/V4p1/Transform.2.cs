@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
                 return null;
 
             // The capacity is only a starting size; the dictionary grows if more categories occur.
-            var categories = new System.Collections.Generic.Dictionary<StanForD2010.V2p1.IDiameterMeasurementCategoryType, System.Collections.Generic.List<DiameterValueType>>(3);
+            var categories = new System.Collections.Generic.Dictionary<StanForD2010.IDiameterMeasurementCategoryType, System.Collections.Generic.List<DiameterValueType>>(3);
             foreach (var interfaceX in xs)
             {
                 // Only readings that also carry the V2p1 category are kept. Any other reading is
