@@ -6,6 +6,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DataTableGroupTotalHarvestedProductionType : DataTableGroupType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDataTableGroupTotalHarvestedProductionType, IDataTableGroupTotalHarvestedProductionType, IDataTableGroupType, IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasObjectKey {
+        StanForD2010.IDataTableType[] V2p1.IDataTableGroupTotalHarvestedProductionType.DataTable
+        {
+            get { return DataTable; }
+            set { DataTable = value as DataTableType[]; }
+        }
         
         private string objectKeyField;
         

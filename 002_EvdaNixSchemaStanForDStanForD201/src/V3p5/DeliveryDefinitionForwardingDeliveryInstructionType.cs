@@ -16,6 +16,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType, V2p1.IHasProductUserIDs,
         IDeliveryDefinitionForwardingDeliveryInstructionType, ICommonDeliveryDefinitionType, IHasProductUserIDs
     {
+        V3p0.IVersionType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryVersion
+        {
+            get { return DeliveryVersion; }
+            set { DeliveryVersion = value as VersionType; }
+        }
+
+        V3p0.IInfoType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryInfo
+        {
+            get { return DeliveryInfo; }
+            set { DeliveryInfo = value as InfoType; }
+        }
+
         private UserIDType[] productUserIDField;
 
         [XmlElement("ProductUserID", Order=0)]

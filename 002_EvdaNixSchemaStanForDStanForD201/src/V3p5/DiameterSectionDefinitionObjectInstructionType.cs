@@ -8,6 +8,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID, IDiameterSectionDefinitionObjectInstructionType {
+        V2p1.IUserIDType V2p1.IDiameterSectionDefinitionObjectInstructionType.SpeciesGroupUserID
+        {
+            get { return SpeciesGroupUserID; }
+            set { SpeciesGroupUserID = value as UserIDType; }
+        }
         
         private UserIDType speciesGroupUserIDField;
 

@@ -17,6 +17,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion,
         ILocationDefinitionMachineType, IHasLocationKey, IHasObjectKey, IHasSubObjectKey
     {
+        V3p0.IInfoType V3p0.ILocationDefinitionMachineType.LocationInfo
+        {
+            get { return LocationInfo; }
+            set { LocationInfo = value as InfoType; }
+        }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionMachineType.LocationVersion
+        {
+            get { return LocationVersion; }
+            set { LocationVersion = value as VersionType; }
+        }
+
         private string locationKeyField;
         private string objectKeyField;
         private string subObjectKeyField;

@@ -16,6 +16,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         V3p0.ILocationDefinitionType,
         ILocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion
     {
+        V3p0.IInfoType V3p0.ILocationDefinitionType.LocationInfo
+        {
+            get { return LocationInfo; }
+            set { LocationInfo = value as InfoType; }
+        }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionType.LocationVersion
+        {
+            get { return LocationVersion; }
+            set { LocationVersion = value as VersionType; }
+        }
+
         private ModificationDateType modificationDateField;
 
         [XmlElement(Order=0)]

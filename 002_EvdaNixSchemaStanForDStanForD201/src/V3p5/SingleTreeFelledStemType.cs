@@ -9,6 +9,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class SingleTreeFelledStemType : object, ISingleTreeFelledStemType, System.ComponentModel.INotifyPropertyChanged {
+        StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume {
+            get => StemVolume;
+            set => StemVolume = value as StemVolumeType[];
+        }
         
         private string dBHField;
         

@@ -17,6 +17,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         ISpeciesGroupDefinitionForwardedProductionType, ICommonSpeciesGroupDefinitionType, V3p0.ICommonSpeciesGroupDefinitionType,
         IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey, V3p0.IHasExtension
     {
+        V3p0.IVersionType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion
+        {
+            get { return SpeciesGroupVersion; }
+            set { SpeciesGroupVersion = value as VersionType; }
+        }
+
+        V3p0.IInfoType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupInfo
+        {
+            get { return SpeciesGroupInfo; }
+            set { SpeciesGroupInfo = value as InfoType; }
+        }
+
         private string speciesGroupKeyField;
 
         [XmlElement(DataType="positiveInteger", Order=0)]

@@ -180,6 +180,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineOperationalMonitoringType : MachineWithHeadType, IMachineOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineBase, EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineWithHeadType, IMachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.IMachineOperationalMonitoringType, IHasObjectDefinitionMachineType, IMachineOperationalMonitoringBase {
+        V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID {
+            get => MachineUserID;
+            set => MachineUserID = value as UserIDType;
+        }
 
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
 

@@ -9,6 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubObjectDefinitionObjectInstructionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubObjectDefinitionMachineType))]
     public partial class SubObjectDefinitionType : EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISubObjectDefinitionType, ISubObjectDefinitionType, IHasExtension, IHasSubObjectUserID, IHasRealEstateIDSubObject, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSubObjectUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasRealEstateIDSubObject, System.ComponentModel.INotifyPropertyChanged {
+        V2p1.IRealEstateIDObjectType V2p1.ISubObjectDefinitionType.RealEstateIDSubObject { get => RealEstateIDSubObject; set => RealEstateIDSubObject = value as RealEstateIDObjectType; }
+        V2p1.IUserIDType V2p1.ISubObjectDefinitionType.SubObjectUserID { get => SubObjectUserID; set => SubObjectUserID = value as UserIDType; }
         
         private UserIDType subObjectUserIDField;
         

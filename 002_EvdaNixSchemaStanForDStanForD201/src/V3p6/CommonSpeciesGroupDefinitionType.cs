@@ -33,7 +33,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             get { return SpeciesGroupUserID; }
             set { SpeciesGroupUserID = value as UserIDType; }
         }
-
         
         private ModificationDateType speciesGroupModificationDateField;
         

@@ -13,6 +13,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, V2p1.IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionType, V2p1.IDiameterSectionDefinitionType, V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
+        V2p1.IUserIDType V2p1.IDiameterSectionDefinitionObjectInstructionType.SpeciesGroupUserID
+        {
+            get { return SpeciesGroupUserID; }
+            set { SpeciesGroupUserID = value as UserIDType; }
+        }
+
         private UserIDType speciesGroupUserIDField;
         
         /// <remarks/>

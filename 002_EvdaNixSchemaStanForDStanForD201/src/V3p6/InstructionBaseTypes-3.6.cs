@@ -33,6 +33,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         EvdaNix.Schema.StanForD.StanForD2010.V3p0.IProductDefinitionWithCommonDetailsType,
         EvdaNix.Schema.StanForD.StanForD2010.V3p1.ICommonProductDefinitionType
     {
+        V3p0.IVersionType V3p0.IClassifiedProductDefinitionProductInstructionType.ProductVersion {
+            get => ProductVersion;
+            set => ProductVersion = value as VersionType;
+        }
+
+        V3p0.IInfoType V3p0.IClassifiedProductDefinitionProductInstructionType.ProductInfo {
+            get => ProductInfo;
+            set => ProductInfo = value as InfoType;
+        }
+
         private UserIDType speciesGroupUserIDField;
 
         V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID
@@ -276,6 +286,26 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasSpeciesGroupUserID,
         ISpeciesGroupDefinitionSpeciesGroupInstructionType
     {
+        V3p0.IBarkFunctionType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.BarkFunction {
+            get => BarkFunction;
+            set => BarkFunction = value as BarkFunctionType;
+        }
+
+        V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.StemCode {
+            get => StemCode;
+            set => StemCode = value as StemCodeType[];
+        }
+
+        V3p0.IInfoType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupInfo {
+            get => SpeciesGroupInfo;
+            set => SpeciesGroupInfo = value as InfoType;
+        }
+
+        V3p0.IVersionType V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesGroupVersion {
+            get => SpeciesGroupVersion;
+            set => SpeciesGroupVersion = value as VersionType;
+        }
+
         private SpeciesDefinitionType[] speciesDefinitionField;
 
         ISpeciesDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesDefinition

@@ -9,6 +9,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineHarvestingQualityControlType : MachineWithHeadType, EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineHarvestingQualityControlType, EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineHarvestingQualityControlType, IMachineHarvestingQualityControlType, IHasSpeciesGroupDefinitionWithDetailsAndKeyType {
+        V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] V3p0.IMachineHarvestingQualityControlType.SpeciesGroupDefinition {
+            get => SpeciesGroupDefinition;
+            set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[];
+        }
 
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
 

@@ -9,6 +9,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineOperationalMonitoringType : MachineWithHeadType, IMachineOperationalMonitoringType, V2p1.IMachineOperationalMonitoringType, V3p5.IMachineOperationalMonitoringBase, IHasObjectDefinitionMachineType
     {
+        V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID {
+            get => MachineUserID;
+            set => MachineUserID = value as UserIDType;
+        }
+
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
 
         private ObjectDefinitionMachineType[] objectDefinitionField;

@@ -5,6 +5,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, V3p0.IObjectDefinitionForwardingObjectInstructionType {
+        StanForD2010.IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionType.LocationUserID {
+            get => LocationUserID;
+            set => LocationUserID = value as UserIDType[];
+        }
         
         private UserIDType[] deliveryUserIDField;
         

@@ -13,6 +13,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [GeneratedCode("xsd", "4.8.3928.0")]
     [System.Xml.Serialization.XmlType(Namespace="urn:skogforsk:stanford2010")]
     public partial class SingleTreeFelledStemType : V2p1.ISingleTreeFelledStemType, INotifyPropertyChanged {
+        StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume
+        {
+            get { return StemVolume; }
+            set { StemVolume = value as StemVolumeType[]; }
+        }
         
         private string dBHField;
         

@@ -171,6 +171,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class LocationDefinitionMachineType : CommonLocationDefinitionType, StanForD2010.V3p0.ILocationDefinitionMachineType, StanForD2010.V3p0.ICommonLocationDefinitionType, ICommonLocationDefinitionType, IHasLocationUserID, IHasLocationInfo, IHasLocationVersion, StanForD2010.V3p0.ICommonLocationDefinitionBase, StanForD2010.V3p0.IHasLocationInfo, StanForD2010.V3p0.IHasLocationVersion, StanForD2010.V2p1.IHasLocationUserID, ILocationDefinitionMachineType, IHasLocationKey, IHasObjectKey, IHasSubObjectKey, StanForD2010.V2p1.IHasLocationKey, StanForD2010.V2p1.IHasObjectKey, StanForD2010.V2p1.IHasSubObjectKey {
+        V3p0.IInfoType V3p0.ILocationDefinitionMachineType.LocationInfo {
+            get => LocationInfo;
+            set => LocationInfo = value as InfoType;
+        }
+
+        V3p0.IVersionType V3p0.ILocationDefinitionMachineType.LocationVersion {
+            get => LocationVersion;
+            set => LocationVersion = value as VersionType;
+        }
         
         private string locationKeyField;
         
@@ -612,6 +621,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SpeciesGroupDefinitionForwardedProductionType : CommonSpeciesGroupDefinitionType, StanForD2010.V3p0.ISpeciesGroupDefinitionForwardedProductionType, ISpeciesGroupDefinitionForwardedProductionType, ICommonSpeciesGroupDefinitionType, IHasExtension, IHasSpeciesGroupUserID, IHasSpeciesGroupInfo, IHasSpeciesGroupVersion, IHasSpeciesGroupKey, StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType, StanForD2010.V2p1.ICommonSpeciesGroupDefinitionBase, StanForD2010.V3p0.ICommonSpeciesGroupDefinitionBase, StanForD2010.V3p0.IHasSpeciesGroupInfo, StanForD2010.V3p0.IHasSpeciesGroupVersion, StanForD2010.V2p1.ISpeciesGroupDefinitionBase, StanForD2010.V2p1.IHasSpeciesGroupUserID, StanForD2010.V2p1.IHasSpeciesGroupKey {
+        V3p0.IVersionType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion {
+            get => SpeciesGroupVersion;
+            set => SpeciesGroupVersion = value as VersionType;
+        }
+
+        V3p0.IInfoType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupInfo {
+            get => SpeciesGroupInfo;
+            set => SpeciesGroupInfo = value as InfoType;
+        }
         
         private string speciesGroupKeyField;
         
@@ -755,6 +773,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class DeliveryDefinitionForwardingDeliveryInstructionType : CommonDeliveryDefinitionType, StanForD2010.V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType, IDeliveryDefinitionForwardingDeliveryInstructionType, ICommonDeliveryDefinitionType, StanForD2010.V3p0.ICommonDeliveryDefinitionType, StanForD2010.V2p1.ICommonDeliveryDefinitionBase, StanForD2010.V3p0.ICommonDeliveryDefinitionBase, IHasExtension, StanForD2010.V2p1.IHasProductUserIDs, IHasProductUserIDs {
+        V3p0.IInfoType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryInfo {
+            get => DeliveryInfo;
+            set => DeliveryInfo = value as InfoType;
+        }
+
+        V3p0.IVersionType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryVersion {
+            get => DeliveryVersion;
+            set => DeliveryVersion = value as VersionType;
+        }
         
         private UserIDType[] productUserIDField;
         
