@@ -28,7 +28,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         V3p0.IVersionType V3p0.IDeliveryDefinitionWithDetailsType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
 
-        
         private string deliveryKeyField;
         
         private DeliveryEstimationType deliveryEstimationField;

@@ -11,7 +11,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     public partial class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILengthDistributionDefinitionType {
         IDistributionCategoryType StanForD2010.ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
 
-        
         private bool distributionAllowedField;
         
         private DistributionCategoryType distributionCategoryField;

@@ -13,7 +13,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         ILimitationResultType StanForD2010.ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
 
-        
         private LimitationCategoryType limitationCategoryField;
         
         private LimitationResultType limitationResultField;

@@ -15,7 +15,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         IObjectDefinitionMachineType[] StanForD2010.IHasObjectDefinitionMachineType.ObjectDefinition { get => ObjectDefinition; set => ObjectDefinition = value as ObjectDefinitionMachineType[]; }
 
-        
         private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
         
         private ProductDefinitionMachineTotalHarvestedProductionType[] productDefinitionField;

@@ -12,7 +12,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     {
         ILogMeasurementHarvestingQualityControlType[] StanForD2010.ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
 
-
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
 
         private bool calibrationUseLogField;
@@ -108,7 +107,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     public class LogHarvestedProductionType : LogType, ILogHarvestedProductionType, V2p1.ILogHarvestedProductionType
     {
         StanForD2010.ILogMeasurementType StanForD2010.ILogHarvestedProductionType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementType; }
-
 
         private LogMeasurementType logMeasurementField;
 

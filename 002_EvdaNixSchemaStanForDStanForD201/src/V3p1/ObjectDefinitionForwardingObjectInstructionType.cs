@@ -10,7 +10,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     public partial class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, StanForD2010.IObjectDefinitionForwardingObjectInstructionType {
         StanForD2010.ISubObjectDefinitionType[] StanForD2010.IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[]; }
 
-        
         private UserIDType[] deliveryUserIDField;
         
         private UserIDType[] locationUserIDField;

@@ -11,7 +11,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     public class SingleTreeFelledStemType : V2p1.ISingleTreeFelledStemType, ISingleTreeFelledStemType, INotifyPropertyChanged {
         StanForD2010.IStemVolumeType[] V2p1.ISingleTreeFelledStemType.StemVolume { get => StemVolume; set => StemVolume = value as StemVolumeType[]; }
 
-        
         private string dBHField;
         
         private ReferenceDiameterType referenceDiameterField;

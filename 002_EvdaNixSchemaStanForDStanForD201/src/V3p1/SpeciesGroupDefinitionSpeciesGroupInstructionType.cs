@@ -21,7 +21,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
 		V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
 
-		
 		private SpeciesDefinitionType[] speciesDefinitionField;
 
 		ISpeciesDefinitionType[] ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesDefinition {

@@ -11,7 +11,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         V3p0.IVersionType V3p0.ILocationDefinitionMachineType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
 
-        
         private string locationKeyField;
         
         private string objectKeyField;
@@ -515,7 +514,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         V3p0.IVersionType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
 
-        
         private string speciesGroupKeyField;
 
         IExtensionType IHasExtension.Extension {
@@ -722,7 +720,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         V3p0.IVersionType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
 
-        
         private UserIDType[] productUserIDField;
 
         V2p1.IUserIDType[] V2p1.IHasProductUserIDs.ProductUserID {
@@ -817,7 +814,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         V3p0.IVersionType V3p0.ILocationDefinitionType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
 
-        
         private ModificationDateType modificationDateField;
 
         IModificationDateType ILocationDefinitionType.ModificationDate {

@@ -380,7 +380,6 @@ private static Skogforsk2004ScotsPineType _Empty = new Skogforsk2004ScotsPineTyp
 
         V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
 
-        
         private string speciesGroupKeyField;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="positiveInteger")]
@@ -524,7 +523,6 @@ private static Skogforsk2004ScotsPineType _Empty = new Skogforsk2004ScotsPineTyp
         };
         private GradeValueType gradeValueField;
         IGradeValueType StanForD2010.IStemGradeType.GradeValue { get => GradeValue; set => GradeValue = (object)value as GradeValueType; }
-
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public GradeValueType GradeValue {

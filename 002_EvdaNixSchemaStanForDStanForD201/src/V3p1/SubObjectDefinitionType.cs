@@ -15,7 +15,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         IExtensionType StanForD2010.IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
 
-        
         private UserIDType subObjectUserIDField;
         
         private string subObjectNameField;

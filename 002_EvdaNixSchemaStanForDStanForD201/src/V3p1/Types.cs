@@ -11,7 +11,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     {
         V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
 
-
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
 
         private ObjectDefinitionMachineType[] objectDefinitionField;

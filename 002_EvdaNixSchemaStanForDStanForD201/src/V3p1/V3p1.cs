@@ -49,7 +49,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         IDiameterCalibrationAdjustmentType[] StanForD2010.IDiameterCalibrationType.DiameterCalibrationAdjustment { get => DiameterCalibrationAdjustment; set => DiameterCalibrationAdjustment = value as DiameterCalibrationAdjustmentType[]; }
 
-        
         private CalibrationReasonType diameterCalibrationReasonField;
         
         private string diameterCalibrationDescriptionField;
@@ -102,7 +101,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         ILengthCalibrationAdjustmentButtLogType StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
 
-        
         private CalibrationReasonType lengthCalibrationReasonField;
         
         private string lengthCalibrationDescriptionField;
@@ -168,7 +166,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
         ISingleTreeProcessedStemHarvestingQualityControlType StanForD2010.IStemHarvestingQualityControlType.Item { get => Item; set => Item = value as SingleTreeProcessedStemHarvestingQualityControlType; }
 
-        
         private ControlMeasurementDefinitionType[] controlMeasurementDefinitionField;
         
         private ControlStemInfoType controlStemInfoField;

@@ -22,7 +22,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         V3p0.IVersionType V3p0.ICommonSpeciesGroupDefinitionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
 
-        
         private ModificationDateType speciesGroupModificationDateField;
         
         private UserIDType speciesGroupUserIDField;

@@ -15,7 +15,6 @@ public class DataTableGroupTotalHarvestedProductionType : DataTableGroupType, Ev
 {
     StanForD2010.IDataTableType[] V2p1.IDataTableGroupTotalHarvestedProductionType.DataTable { get => DataTable; set => DataTable = value as DataTableType[]; }
 
-
     private string objectKeyField;
 
     [XmlElement(DataType = "positiveInteger", Order = 0)]

@@ -106,7 +106,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     public class MachineOperationalMonitoringType : MachineWithHeadType, Machine3p0.IMachineOperationalMonitoringType, Machine3p0.IMachineType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasMachineUserID, Machine3p0.IMachineBase, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineWithHeadType, IMachineWithHeadType, IMachineOperationalMonitoringType, IHasObjectDefinitionMachineType {
         V2p1.IUserIDType V2p1.IMachineWithHeadType.MachineUserID { get => MachineUserID; set => MachineUserID = value as UserIDType; }
 
-        
         private SpeciesGroupDefinitionOperationalMonitoringType[] speciesGroupDefinitionField;
         
         private ObjectDefinitionMachineType[] objectDefinitionField;

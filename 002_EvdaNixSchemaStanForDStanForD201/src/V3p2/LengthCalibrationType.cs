@@ -21,7 +21,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         ILengthCalibrationAdjustmentButtLogType StanForD2010.ILengthCalibrationType.LengthCalibrationAdjustmentButtLog { get => LengthCalibrationAdjustmentButtLog; set => LengthCalibrationAdjustmentButtLog = value as LengthCalibrationAdjustmentButtLogType; }
 
-        
         private CalibrationReasonType lengthCalibrationReasonField;
         
         private string lengthCalibrationDescriptionField;

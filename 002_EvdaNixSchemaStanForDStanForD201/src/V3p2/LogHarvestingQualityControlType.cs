@@ -17,7 +17,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     public class LogHarvestingQualityControlType : LogType, StanForD2010.ILogHarvestingQualityControlType {
         ILogMeasurementHarvestingQualityControlType[] StanForD2010.ILogHarvestingQualityControlType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[]; }
 
-        
         private LogMeasurementHarvestingQualityControlType[] logMeasurementField;
         
         private bool calibrationUseLogField;

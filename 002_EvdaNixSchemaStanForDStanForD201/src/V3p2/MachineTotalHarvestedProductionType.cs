@@ -17,7 +17,6 @@ public class MachineTotalHarvestedProductionType : MachineWithHeadType, EvdaNix.
 
     V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType[] V3p0.IMachineTotalHarvestedProductionType.SpeciesGroupDefinition { get => SpeciesGroupDefinition; set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; }
 
-
     private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
 
     private ProductDefinitionMachineTotalHarvestedProductionType[] productDefinitionField;

@@ -9,7 +9,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     public class ObjectDefinitionMachineType : CommonObjectDefinitionType, StanForD2010.IObjectDefinitionMachineType {
         ISubObjectDefinitionMachineType[] StanForD2010.IObjectDefinitionMachineType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionMachineType[]; }
 
-        
         private string objectKeyField;
         
         private string textFromMachineField;

@@ -273,7 +273,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     public class LengthDistributionDefinitionType : object, System.ComponentModel.INotifyPropertyChanged, StanForD2010.ILengthDistributionDefinitionType {
         IDistributionCategoryType StanForD2010.ILengthDistributionDefinitionType.DistributionCategory { get => Transform.To(DistributionCategory); set => DistributionCategory = Transform.To(value); }
 
-        
         private bool distributionAllowedField;
         
         private DistributionCategoryType distributionCategoryField;
@@ -361,7 +360,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 
         ILimitationResultType StanForD2010.ILimitationDefinitionType.LimitationResult { get => Transform.To(LimitationResult); set => LimitationResult = Transform.To(value); }
 
-        
         private LimitationCategoryType limitationCategoryField;
         
         private LimitationResultType limitationResultField;

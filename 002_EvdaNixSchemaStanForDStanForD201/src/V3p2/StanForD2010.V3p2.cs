@@ -9,7 +9,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         V3p0.IVersionType V3p0.ILocationDefinitionMachineType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
 
-        
         private string locationKeyField;
         
         private string objectKeyField;
@@ -513,7 +512,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         V3p0.IVersionType V3p0.ISpeciesGroupDefinitionForwardedProductionType.SpeciesGroupVersion { get => SpeciesGroupVersion; set => SpeciesGroupVersion = value as VersionType; }
 
-        
         private string speciesGroupKeyField;
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
@@ -720,7 +718,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         V3p0.IVersionType V3p0.IDeliveryDefinitionForwardingDeliveryInstructionType.DeliveryVersion { get => DeliveryVersion; set => DeliveryVersion = value as VersionType; }
 
-        
         private UserIDType[] productUserIDField;
 
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IUserIDType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHasProductUserIDs.ProductUserID {
@@ -814,7 +811,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         V3p0.IVersionType V3p0.ILocationDefinitionType.LocationVersion { get => LocationVersion; set => LocationVersion = value as VersionType; }
 
-        
         private ModificationDateType modificationDateField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]

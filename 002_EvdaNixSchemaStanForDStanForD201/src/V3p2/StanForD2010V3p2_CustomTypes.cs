@@ -18,7 +18,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 
         StanForD2010.IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionType.LocationUserID { get => LocationUserID; set => LocationUserID = value as UserIDType[]; }
 
-
         private UserIDType[] deliveryUserIDField;
 
         private UserIDType[] locationUserIDField;

@@ -90,7 +90,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
     public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType, V2p1.IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionObjectInstructionType, IDiameterSectionDefinitionType, V2p1.IDiameterSectionDefinitionType, V2p1.IHasSpeciesGroupUserID, IHasSpeciesGroupUserID {
         V2p1.IUserIDType V2p1.IDiameterSectionDefinitionObjectInstructionType.SpeciesGroupUserID { get => SpeciesGroupUserID; set => SpeciesGroupUserID = value as UserIDType; }
 
-        
         private UserIDType speciesGroupUserIDField;
 
         V2p1.IUserIDType V2p1.IHasSpeciesGroupUserID.SpeciesGroupUserID {

@@ -272,7 +272,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         V3p0.IStemCodeType[] V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType.StemCode { get => StemCode; set => StemCode = value as StemCodeType[]; }
 
-        
         private string speciesGroupKeyField;
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]

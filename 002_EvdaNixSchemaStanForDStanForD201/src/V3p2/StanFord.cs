@@ -157,7 +157,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
     {
         ISpeciesDefinitionType[] StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesDefinition { get => SpeciesDefinition; set => SpeciesDefinition = value as SpeciesDefinitionType[]; }
 
-
         private SpeciesDefinitionType[] speciesDefinitionField;
 
         /// <remarks/>

@@ -47,6 +47,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
       }
     }
 
+    public static explicit operator System.DateTime(ModificationDateType x) => x.Value;
+
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
     protected void RaisePropertyChanged(string propertyName)

@@ -29,8 +29,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ObjectKey", typeof(string), DataType="positiveInteger", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("ShifKey", typeof(string), DataType="positiveInteger", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("ObjectKey", typeof(ulong), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("ShifKey", typeof(ulong), Order=0)]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public ulong Item {
             get {
