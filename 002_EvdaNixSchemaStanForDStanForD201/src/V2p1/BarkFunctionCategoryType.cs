@@ -35,5 +35,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Item4,
         
         undefined,
+        
+        constant,
+        
+        loggingTools,
+        
+        Barkreduktion,
+        
+        Rotröta,
+        
+        Topptorka,
+        
+        Brockighet,
+        
+        Aska,
     }
 }

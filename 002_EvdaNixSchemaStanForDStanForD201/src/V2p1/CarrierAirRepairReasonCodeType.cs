@@ -18,5 +18,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Antifreezecoolantequipment,
         
         Miscellaneous,
+        
+        Cooling,
+        
+        CoolingDryer,
+        
+        Conditioner,
+        
+        Filter,
+        
+        Merger,
+        
+        Work,
     }
 }

@@ -39,5 +39,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Fireextinguisher,
         
         Miscellaneous,
+        
+        Battery,
+        
+        Camera,
+        
+        OperatorComputer,
+        
+        Glitch,
+        
+        SignalGiver,
     }
 }

@@ -26,5 +26,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Filter,
         
         Miscellaneous,
+        
+        GenaralWork,
+        
+        Leakage,
+        
+        NotificationScrew,
+        
+        Oil,
+        
+        OtherWorkchangeOilCleaningFilterChanging,
     }
 }

@@ -43,5 +43,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Fireextinguisher,
         
         Miscellaneous,
+        
+        Body,
+        
+        Bars,
+        
+        Buffer,
+        
+        Window,
+        
+        DamagaWiper,
+        
+        Hand,
+        
+        Plate,
+        
+        Wheels,
+        
+        Saft,
+        
+        SlewingGear,
     }
 }

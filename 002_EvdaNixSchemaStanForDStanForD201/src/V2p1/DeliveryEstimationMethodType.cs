@@ -22,5 +22,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         punktum,
         
         load,
+        
+        OverEstimatedByOperator,
+        
+        UnderEstimatedByOperator,
+        
+        VerifiedByScalingReport,
     }
 }

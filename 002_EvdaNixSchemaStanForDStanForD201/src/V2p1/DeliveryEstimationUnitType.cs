@@ -43,5 +43,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         squaremetere,
         
         unit,
+        
+        orest,
+        
+        Sortiment,
+        
+        Fastm,
+        
+        Ustm,
+        
+        Terrasse,
+        
+        Traversal,
+        
+        KuvertVirke,
     }
 }

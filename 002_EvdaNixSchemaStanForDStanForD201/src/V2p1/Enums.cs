@@ -76,6 +76,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Rounded,
+        
+        /// <remarks/>
+        noAdjustment,
+        
+        /// <remarks/>
+        proportionalAdjustment,
     }
     
     /// <remarks/>
@@ -213,6 +219,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         normal_processing,
+        
+        /// <remarks/>
+        lengthStep,
+        
+        /// <remarks/>
+        bulb,
+        
+        /// <remarks/>
+        crook,
+        
+        /// <remarks/>
+        userDefined,
+        
+        /// <remarks/>
+        longestStemInTheLayer,
+        
+        /// <remarks/>
+        shortestStemInTheLayer,
+        
+        /// <remarks/>
+        percentageOfVolume,
+        
+        /// <remarks/>
+        shortestLogIsValueMaximizing,
     }
     
     /// <remarks/>
@@ -259,6 +289,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Defect,
+        
+        /// <remarks/>
+        nearestDecimetre,
+        
+        /// <remarks/>
+        shortestLogInLayerInDecimetre,
     }
     
     /// <remarks/>
@@ -351,6 +387,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Miscellaneous,
+        
+        /// <remarks/>
+        OperatorComputer,
+        
+        /// <remarks/>
+        Glitch,
+        
+        /// <remarks/>
+        CBPlate,
+        
+        /// <remarks/>
+        Radio,
     }
     
     /// <remarks/>
@@ -382,6 +430,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Miscellaneous,
+        
+        /// <remarks/>
+        Filter,
+        
+        /// <remarks/>
+        Leakage,
+        
+        /// <remarks/>
+        OtherWorkCange_Oil,
+        
+        /// <remarks/>
+        Oil,
+        
+        /// <remarks/>
+        Pump,
     }
     
     /// <remarks/>
@@ -417,6 +480,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Miscellaneous,
+        
+        /// <remarks/>
+        Hydraulic,
+        
+        /// <remarks/>
+        Tube,
+        
+        /// <remarks/>
+        Electric,
+        
+        /// <remarks/>
+        Counter,
+        
+        /// <remarks/>
+        Joint,
+        
+        /// <remarks/>
+        Loader,
+        
+        /// <remarks/>
+        Sleeve,
+        
+        /// <remarks/>
+        Bearing,
     }
     
     /// <remarks/>
@@ -480,6 +567,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         BarkPassTopBombDia,
+        
+        /// <remarks/>
+        inbark_bottom,
+        
+        /// <remarks/>
+        underbark_bottom,
+        
+        /// <remarks/>
+        underbark,
+        
+        /// <remarks/>
+        inbark,
     }
     
     /// <remarks/>
@@ -549,6 +648,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         DryMassSolid,
+        
+        /// <remarks/>
+        stamved_under_bark_m3,
+        
+        /// <remarks/>
+        stamved_inglar_m3,
+        
+        /// <remarks/>
+        ubark_m3_fub,
+        
+        /// <remarks/>
+        inbark_m3_fub,
+        
+        /// <remarks/>
+        innebark_m3,
     }
     
     /// <remarks/>
@@ -636,6 +750,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Refillingandlubrication,
+        
+        /// <remarks/>
+        SRTransport,
+        
+        /// <remarks/>
+        SRPreventive,
     }
     
     /// <remarks/>
@@ -764,6 +884,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Not defined")]
         Notdefined,
+        
+        /// <remarks/>
+        Phone,
     }
     
     /// <remarks/>
@@ -833,6 +956,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         HQC,
+        
+        /// <remarks/>
+        Skotat,
+        
+        /// <remarks/>
+        Avkvistade,
+        
+        /// <remarks/>
+        ProccessedStems,
+        
+        /// <remarks/>
+        SortingCategoryUnKnown,
+        
+        /// <remarks/>
+        PartiallyProccessedStems,
+        
+        /// <remarks/>
+        NotProcessedBucked,
     }
     
     /// <remarks/>
@@ -879,6 +1020,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         undefined,
+        
+        /// <remarks/>
+        green,
+        
+        /// <remarks/>
+        rot,
     }
     
     /// <remarks/>
@@ -1093,6 +1240,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Calculated,
+        
+        /// <remarks/>
+        innebark_m3,
+        
+        /// <remarks/>
+        ubark_m3,
+        
+        /// <remarks/>
+        SOBBunch,
+        
+        /// <remarks/>
+        SUBBunch,
     }
     
     /// <remarks/>
@@ -1157,6 +1316,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         no_limitation,
+        
+        /// <remarks/>
+        noAdjustment,
+        
+        /// <remarks/>
+        toWholeNumber,
+        
+        /// <remarks/>
+        lowerEnd,
     }
     
     /// <remarks/>
@@ -1253,6 +1421,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         undefined,
+        
+        /// <remarks/>
+        butUnderbarkOverbarkLength,
+        
+        /// <remarks/>
+        timberUnderbarkOverbarkLength,
+        
+        /// <remarks/>
+        timberUnderbarkOverbarkBranch,
+        
+        /// <remarks/>
+        butUnderbarkOverbarkBranch,
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        squared,
+        
+        /// <remarks/>
+        constantWhenX,
+        
+        /// <remarks/>
+        CNNXATB,
     }
     
     /// <remarks/>
@@ -1323,6 +1515,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         over,
+        
+        /// <remarks/>
+        length,
+        
+        /// <remarks/>
+        normal,
+        
+        /// <remarks/>
+        trim,
+        
+        /// <remarks/>
+        measured,
+        
+        /// <remarks/>
+        evenMetre,
+        
+        /// <remarks/>
+        decimetre,
     }
     
     /// <remarks/>

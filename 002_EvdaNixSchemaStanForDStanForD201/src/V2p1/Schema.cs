@@ -59,6 +59,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         undefined,
+        
+        /// <remarks/>
+        MTCxxxStandard,
+        
+        /// <remarks/>
+        SFIxxxCOC,
     }
     
     /// <remarks/>
@@ -146,6 +152,39 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         norm,
+        
+        /// <remarks/>
+        normal,
+        
+        /// <remarks/>
+        dolk,
+        
+        /// <remarks/>
+        license,
+        
+        /// <remarks/>
+        production,
+        
+        /// <remarks/>
+        variable,
+        
+        /// <remarks/>
+        evenDiametersMM,
+        
+        /// <remarks/>
+        evenDiametersCM,
+        
+        /// <remarks/>
+        ubark_mm,
+        
+        /// <remarks/>
+        ubark_toppdiameter_mm,
+        
+        /// <remarks/>
+        ubark_underkant_topp_mm,
+        
+        /// <remarks/>
+        ubark_bottom,
     }
     
     /// <remarks/>
@@ -234,6 +273,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Rounded,
+        
+        /// <remarks/>
+        noAdjustment,
+        
+        /// <remarks/>
+        alignedToRounded,
     }
     
     /// <remarks/>
@@ -276,6 +321,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Main,
+        
+        /// <remarks/>
+        equalDistributionFor0Max100,
     }
     
     /// <remarks/>
@@ -390,6 +438,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Solid volume of bundles (length*cross sectional area), m3")]
         Solidvolumeofbundleslengthcrosssectionalaream3,
+
+        /// <remarks/>
+        Total,
     }
     
     /// <remarks/>
@@ -409,6 +460,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         m3subEstimated,
+        
+        /// <remarks/>
+        SubBunched,
+        
+        /// <remarks/>
+        SobBunched,
     }
 
     /// <remarks/>
@@ -467,6 +524,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Ordered stop")]
         Orderedstop,
+        
+        /// <remarks/>
+        DisturbanceOfCapacity,
+        
+        /// <remarks/>
+        DisturbanceOfCooperation,
+        
+        /// <remarks/>
+        DisturbanceOfEnvironment,
+        
+        /// <remarks/>
+        DisturbanceOfForestStand,
+        
+        /// <remarks/>
+        DisturbanceOfWireRelated,
     }
 
     /// <remarks/>
@@ -497,6 +569,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Miscellaneous,
+        
+        /// <remarks/>
+        Measuring,
+        
+        /// <remarks/>
+        Glitch,
+        
+        /// <remarks/>
+        CBPlate,
+        
+        /// <remarks/>
+        MeasuringDevice,
     }
     
     /// <remarks/>
@@ -534,6 +618,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Miscellaneous,
+        
+        /// <remarks/>
+        Filter,
+        
+        /// <remarks/>
+        Pump,
+        
+        /// <remarks/>
+        OtherWorkCangeOil,
+        
+        /// <remarks/>
+        GeneralWork,
+        
+        /// <remarks/>
+        CutterLeakage,
+        
+        /// <remarks/>
+        FeedLeakage,
+        
+        /// <remarks/>
+        Oil,
     }
 
     /// <remarks/>
@@ -590,6 +695,30 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Miscellaneous,
+        
+        /// <remarks/>
+        Bar,
+        
+        /// <remarks/>
+        ChainCuttingEdge,
+        
+        /// <remarks/>
+        Feeding,
+        
+        /// <remarks/>
+        Hook,
+        
+        /// <remarks/>
+        Saft,
+        
+        /// <remarks/>
+        Gate,
+        
+        /// <remarks/>
+        Tube,
+        
+        /// <remarks/>
+        Valve,
     }
 
     /// <summary>
