@@ -215,7 +215,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items {
             get => EvdaNix.Schema.StanForD.StanForD2010.Transform.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(this.Items);
-            set => EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value, x => x.Value);
+            set => this.Items = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(value, x => x.Value);
         }
 
         IShortDownTimeType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType.Items1 {

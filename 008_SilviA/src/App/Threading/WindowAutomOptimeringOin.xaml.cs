@@ -429,7 +429,7 @@ namespace App.Threading
                         case ProductConditionType.rot:
                             val136_1.Add(2);
                             break;
-                        case ProductConditionType.frozen:
+                        case ProductConditionType.productConditionFrozen:
                             val136_1.Add(3);
                             break;
                     }

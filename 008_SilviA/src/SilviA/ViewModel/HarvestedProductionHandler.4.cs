@@ -589,7 +589,7 @@ namespace SilviA.ViewModel
                                         if (CombineKeys)
                                         {
                                             var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
-                                            var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupUserId == combinedKey);
+                                            var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupUserId == combinedKey && x.ProductUserId == classifiedProduct.ProductUserID);
                                             if (productRow != null)
                                             {
                                                 if (string.IsNullOrEmpty(bunchedStemKey))

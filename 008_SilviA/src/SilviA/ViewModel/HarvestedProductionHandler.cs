@@ -35,12 +35,12 @@ namespace SilviA.ViewModel
 
         public ProductionPerProductRowCollection ProductionPerProduct
         {
-            get { return _ProductionPerProduct; }
+            get { return ProductionPerProductRowsPerSpecie; }
         }
 
         public ProductionPerProductRowCollection ProductionPerProductgroup
         {
-            get { return _ProductionPerProductgroup; }
+            get { return ProductionPerGroupedProductRowsPerSpecie; }
         }
 
         public string FileName { get; set; }

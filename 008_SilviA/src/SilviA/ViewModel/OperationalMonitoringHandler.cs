@@ -264,10 +264,10 @@ namespace SilviA.ViewModel
             // keeps both tabs collapsed.
             switch (_operationalMonitoring.Machine[0].machineCategory)
             {
-                case MachineCategoryType.harvester:
+                case MachineCategoryType.Harvester:
                     ShowHarvestedProduction = Visibility.Visible;
                     break;
-                case MachineCategoryType.forwarder:
+                case MachineCategoryType.Forwarder:
                     ShowForwardedProduction = Visibility.Visible;
                     break;
                 case MachineCategoryType.combinedbrancher:
@@ -280,7 +280,7 @@ namespace SilviA.ViewModel
                     break;
                 case MachineCategoryType.processorbrancher:
                     break;
-                case MachineCategoryType.skidder:
+                case MachineCategoryType.Skidder:
                     break;
                 case MachineCategoryType.excavatorbased:
                     break;
@@ -467,10 +467,10 @@ namespace SilviA.ViewModel
                         {
                             switch (category.Value)
                             {
-                                case MachineRunTimeCategoryListType.processing:
+                                case MachineRunTimeCategoryListType.Processing:
                                     time.TimeRegistrationType = TimeRegistrationType.PROCESSING_ET;
                                     break;
-                                case MachineRunTimeCategoryListType.terrainTravel:
+                                case MachineRunTimeCategoryListType.Terraintravel:
                                     time.TimeRegistrationType = TimeRegistrationType.TERRAINTRAVEL_ET;
                                     break;
                                 case MachineRunTimeCategoryListType.other:

@@ -392,8 +392,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         var tempTm = new TimeRegistrationMom { StartTime = itMDT.StartTime, TimeLength = Convert.ToInt32(itMDT.TimeLength) };
                         // Manufacturer code and description show the unknown-value text unless the
                         // entry carries a manufacturer code.
-                        string strManucode = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
-                        string strManuDesc = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                        string strManucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string strManuDesc = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
 
                         if (itMDT.Item is EvdaNix.Schema.StanForD.StanForD2010.V2p1.RepairType)
                         {
@@ -554,8 +554,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         EvdaNix.Schema.StanForD.StanForD2010.V2p1.RepairType tempReparitionType = dummy.Item as EvdaNix.Schema.StanForD.StanForD2010.V2p1.RepairType;
 
                         var strText = GetRepairTypeText(tempReparitionType);
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
                         if (tempReparitionType.RepairManufacturerCode != null)
                         {
                             manucode = tempReparitionType.RepairManufacturerCode.Code;
@@ -573,8 +573,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                         var strText = GetDisturbanceText(disTyp);
 
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
                         if (disTyp.DisturbanceManufacturerCode != null)
                         {
                             manucode = disTyp.DisturbanceManufacturerCode.Code;
@@ -594,8 +594,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                         var strText = GetMaintenanceText(mantyp);
 
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
                         if (mantyp.MaintenanceManufacturerCode != null)
                         {
                             manucode = mantyp.MaintenanceManufacturerCode.Code;
@@ -612,7 +612,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeType machineDownType = dummy.Item as EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeType;
                         // The text stays the unknown value for any standard code not handled
                         // below.
-                        string strText = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                        string strText = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
                         switch (machineDownType.OtherMachineDownTimeStandardCode)
                         {
                             case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Other:
@@ -634,8 +634,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         }
 
 
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
 
                         if (machineDownType.OtherMachineDownTimeManufacturerCode != null)
                         {
@@ -891,7 +891,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// </summary>
         private static string GetMaintenanceText(EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceType mantyp)
         {
-            string returnValue = EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+            string returnValue = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
             switch (mantyp.MaintenanceStandardCode)
             {
                 case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.SRTransport:
@@ -1390,7 +1390,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                     decimal timeAsKm = timeAsMeters / 1000;
                     return timeAsKm.ToString("0.#");
                 }
-                return EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                return EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
             }
             // The setter stores nothing. It only raises PropertyChanged so bindings read the
             // computed value again.
@@ -1414,7 +1414,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                     var timeAsHours = ts.TotalHours;
                     return timeAsHours.ToString("0.#");
                 }
-                return EvdaNix.Schema.StanForD.StanForD2010.V2p0.LocalizationHandler.UnknownValue();
+                return EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
             }
             set
             {
