@@ -48,10 +48,10 @@ namespace SilviA.ViewModel
                 {
                     if (sgd.Grades.Grade != null)
                     {
-                        var gt = sgd.Grades.Grade.FirstOrDefault(x => x.GradeKey.classKey == stemGradeType.GradeKey.classKey);
+                        var gt = sgd.Grades.Grade.FirstOrDefault(x => x.GradeNumber == stemGradeType.GradeValue.Value);
                         if (gt != null)
                         {
-                            gradeName = sgd.Grades.Grade.First(x => x.GradeKey.classKey == stemGradeType.GradeKey.classKey).GradeName;
+                            gradeName = sgd.Grades.Grade.First(x => x.GradeNumber == stemGradeType.GradeValue.Value).GradeName;
                         }
 
                         so.GradeDataSeries.Add(new GradeData { GradeHeight = gradeHeight, GradeName = gradeName });

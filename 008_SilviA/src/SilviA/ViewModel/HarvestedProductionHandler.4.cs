@@ -258,11 +258,11 @@ namespace SilviA.ViewModel
                                         totalStemLegth = timberStackLength.ToString();
                                     }
 
-                                    // When diameter vectors exist, the sum of their Row0 values
-                                    // replaces the log length sum computed just above.
+                                    // When diameter vectors exist, their diameters, one per 10 cm,
+                                    // replace the log length sum computed just above.
                                     if (stemLog.StemDiameters != null)
                                     {
-                                        totalStemLegth = stemLog.StemDiameters.DiameterVector.Sum(x => x.Row0).ToString();
+                                        totalStemLegth = stemLog.StemDiameters.DiameterVector.Sum(x => x.DIA.Length * 10).ToString();
                                     }
                                 }
 

@@ -69,12 +69,12 @@ namespace SilviA.ViewModel
 
             // Definitions whose species key starts with "ALL" are left out, and stems with such
             // keys are filtered the same way below.
-            var tmpProductDefinitionCollectionSorted = HarvestedProduction.Machine[0].ProductDefinition.Where(c => !c.SpeciesGroupKey.StartsWith("ALL")).ToList();
+            var tmpProductDefinitionCollectionSorted = HarvestedProduction.Machine[0].ProductDefinition.Where(c => !((c.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.SpeciesGroupKey.ToString() ?? "").StartsWith("ALL")).ToList();
 
             // create empty products update for species not existing in the production pool
             if (tmpProductDefinitionCollectionSorted.Any())
             {
-                foreach (var stemitem in HarvestedProduction.Machine[0].Stem.Where(l => !l.SpeciesGroupKey.StartsWith("ALL")))
+                foreach (var stemitem in HarvestedProduction.Machine[0].Stem.Where(l => !l.SpeciesGroupKey.ToString().StartsWith("ALL")))
                 {
                     LogHarvestedProductionType[] logarray = null;
                     // A stem holds either a single-tree or a multi-tree item. If it is neither,

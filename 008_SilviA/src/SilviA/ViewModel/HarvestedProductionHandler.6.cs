@@ -130,7 +130,7 @@ namespace SilviA.ViewModel
 					}
 					#endregion // UpperAndLowerLimitCreation
 					#region SpeciesCreation
-					var SpeciesGroupUserID = retrieveSpeciesGroupUserIdGivenID((ulong)((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey);
+					var SpeciesGroupUserID = retrieveSpeciesGroupUserIdGivenID((ulong)classifiedProduct.SpeciesGroupKey);
 					#endregion // SpeciesCreation
 
 					if (this.CombineKeys)
@@ -185,11 +185,11 @@ namespace SilviA.ViewModel
 
 								caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex] = new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
 								{
-									SpeciesGroupKey = ((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey.ToString(),
+									SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
 									SpeciesGroupUserId = SpeciesGroupUserID,
 									Name = productName,
 									ProductKey = pdct.ProductKey.ToString(),
-									ProductUserId = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
+									ProductUserId = classifiedProduct.ProductUserID,
 									ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName
 								};
 							}
@@ -203,22 +203,22 @@ namespace SilviA.ViewModel
 							{
 								SpeciesGroupKey = productionInfoSummaryRow != null ? productionInfoSummaryRow.SpeciesGroupKey : "",
 								SpeciesGroupUserId = SpeciesGroupUserID,
-								SpeciesGroupName = retrieveSpeciesGroupNameGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+								SpeciesGroupName = retrieveSpeciesGroupNameGivenID(classifiedProduct.SpeciesGroupKey),
 								Name = productName,
 								ProductKey = pdct.ProductKey.ToString(),
-								ProductUserId = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
+								ProductUserId = classifiedProduct.ProductUserID,
 								ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName
 							});
 
 							availableProductsList.Add(new ProductInstructionInfo()
 							{
 								ProductKey = pdct.ProductKey.ToString(),
-								ProductID = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
+								ProductID = classifiedProduct.ProductUserID,
 								ProductName = ((CommonProductDefinitionType)classifiedProduct).ProductName,
 								SpeciesGroupKey = productionInfoSummaryRow != null ? productionInfoSummaryRow.SpeciesGroupKey : "",
 								TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProduct).ModificationDate,
 								SpeciesGroupUserID = SpeciesGroupUserID,
-								SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+								SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(classifiedProduct.SpeciesGroupKey),
 								ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), ((CommonProductDefinitionType)classifiedProduct).ProductVersion),
 							});
 						}
@@ -227,23 +227,23 @@ namespace SilviA.ViewModel
 					{
 						caf3781f098afc41a8f64045a60c8a9f7.Add(new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
 						{
-							SpeciesGroupKey = ((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey.ToString(),
+							SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
 							SpeciesGroupUserId = SpeciesGroupUserID,
 							Name = productName,
 							ProductKey = pdct.ProductKey.ToString(),
-							ProductUserId = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
+							ProductUserId = classifiedProduct.ProductUserID,
 							ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName
 						});
 
 						availableProductsList.Add(new ProductInstructionInfo()
 						{
 							ProductKey = pdct.ProductKey.ToString(),
-							ProductID = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
+							ProductID = classifiedProduct.ProductUserID,
 							ProductName = ((CommonProductDefinitionType)classifiedProduct).ProductName,
-							SpeciesGroupKey = ((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey.ToString(),
+							SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
 							TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProduct).ModificationDate,
 							SpeciesGroupUserID = SpeciesGroupUserID,
-							SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
+							SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(classifiedProduct.SpeciesGroupKey),
 							ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), ((CommonProductDefinitionType)classifiedProduct).ProductVersion),
 						});
 					}
@@ -254,13 +254,13 @@ namespace SilviA.ViewModel
 					{
 						productionInfoSummaryListCompany.Add(new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
 						{
-							SpeciesGroupKey = ((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey.ToString(),
+							SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
 							SpeciesGroupUserId = SpeciesGroupUserID,
-							SpeciesGroupName = retrieveSpeciesGroupNameGivenID(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey),
-							SpeciesGroupPresentationOrder = retreiveSpeciesGroupGivenKey(((CommonProductDefinitionType)classifiedProduct).SpeciesGroupKey).SpeciesGroupPresentationOrder,
+							SpeciesGroupName = retrieveSpeciesGroupNameGivenID(classifiedProduct.SpeciesGroupKey),
+							SpeciesGroupPresentationOrder = retreiveSpeciesGroupGivenKey(classifiedProduct.SpeciesGroupKey).SpeciesGroupPresentationOrder,
 							Name = productName,
 							ProductKey = pdct.ProductKey.ToString(),
-							ProductUserId = ((CommonProductDefinitionType)classifiedProduct).ProductUserID,
+							ProductUserId = classifiedProduct.ProductUserID,
 							ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName,
 							ProductPresentationOrder = ((CommonProductDefinitionType)classifiedProduct).ProductPresentationOrder
 						});

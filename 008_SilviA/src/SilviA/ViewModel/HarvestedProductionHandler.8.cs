@@ -376,7 +376,7 @@ namespace SilviA.ViewModel
             }
             else
             {
-                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => p.SpeciesGroup == speciesGroupKey);
+                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => p.SpeciesGroupKey.ToString() == speciesGroupKey);
             }
 
             StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
@@ -431,8 +431,8 @@ namespace SilviA.ViewModel
             {
                 // One user id can map to several species group keys. ToList fixes that set once,
                 // so the stem filter does not re-run the definition query.
-                var speciesGroupKeys = HarvestedProduction.Machine[0].SpeciesGroupDefinition.Where(p => p.Item == speciesGroupUserId).Select(p => p.SpeciesGroupKey).ToList();
-                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => speciesGroupKeys.Contains(p.SpeciesGroup));
+                var speciesGroupKeys = HarvestedProduction.Machine[0].SpeciesGroupDefinition.Where(p => p.SpeciesGroupUserID == speciesGroupUserId).Select(p => p.SpeciesGroupKey).ToList();
+                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => speciesGroupKeys.Contains(p.SpeciesGroupKey));
             }
 
             StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
