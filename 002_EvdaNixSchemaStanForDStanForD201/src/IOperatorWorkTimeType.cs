@@ -1,6 +1,6 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010 {
     
     
-    public partial interface IOperatorWorkTimeType : IMonitoringTimeType, IHasExtension, IHasOperatorKey, IHasObjectKey, IHasSubObjectKey {
+    public partial interface IOperatorWorkTimeType {
     }
 }

@@ -1,6 +1,6 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010 {
     
     
-    public partial interface ISpeciesGroupDefinitionWithDetailsAndKeyType {
+    public partial interface ISpeciesGroupDefinitionWithDetailsAndKeyType : ISpeciesGroupDefinitionWithDetailsType {
     }
 }

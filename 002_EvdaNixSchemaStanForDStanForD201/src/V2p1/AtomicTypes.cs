@@ -80,9 +80,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SingleTreeProcessedStemType : IStemTypeItem, IStemHarvestedProductionTypeItem, ISingleTreeProcessedStemType, EvdaNix.Schema.StanForD.StanForD2010.ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
-        ILogHarvestedProductionType[] ISingleTreeProcessedStemType.Log { get => Log; set => Log = value as LogHarvestedProductionType[]; }
-        IStemDiametersType ISingleTreeProcessedStemType.StemDiameters { get => StemDiameters; set => StemDiameters = value as StemDiametersType; }
-        EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType[] ISingleTreeProcessedStemType.StemGrade { get => StemGrade; set => StemGrade = value as StemGradeType[]; }
 
         
         private string dBHField;

@@ -338,15 +338,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     
     /// <remarks/>
     public interface ISingleTreeProcessedStemType : EvdaNix.Schema.StanForD.StanForD2010.ISingleTreeProcessedStemType, IStemTypeItem, IStemHarvestedProductionTypeItem, IHarvestedStem, IHasStemDiameters, IProcessedStem {
-        
-        /// <remarks/>
-        ILogHarvestedProductionType[] Log {get;set;}
-        
-        /// <remarks/>
-        IStemDiametersType StemDiameters {get;set;}
-        
-        /// <remarks/>
-        IStemGradeType[] StemGrade {get;set;}
     }
     
     /// <remarks/>

@@ -489,9 +489,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     
     /// <remarks/>
     public interface IMessageType : EvdaNix.Schema.StanForD.StanForD2010.IMessageType {
-        
-        /// <remarks/>
-        EvdaNix.Schema.StanForD.StanForD2010.ICompressionType Compression {get;set;}
     }
     
     /// <remarks/>

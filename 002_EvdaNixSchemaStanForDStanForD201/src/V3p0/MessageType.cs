@@ -93,10 +93,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
             get => this.Signature; 
             set => this.Signature = value as SignatureType[];
         }
-
-        ICompressionType IMessageType.Compression { 
-            get => this.Compression; 
-            set => this.Compression = value as CompressionType;
-        }
     }
 }

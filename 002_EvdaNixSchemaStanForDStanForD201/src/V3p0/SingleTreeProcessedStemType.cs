@@ -11,9 +11,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class SingleTreeProcessedStemType : V2p1.ISingleTreeProcessedStemType, ISingleTreeProcessedStemType, INotifyPropertyChanged {
-        V2p1.ILogHarvestedProductionType[] V2p1.ISingleTreeProcessedStemType.Log { get => Log; set => Log = value as LogHarvestedProductionType[]; }
-        V2p1.IStemDiametersType V2p1.ISingleTreeProcessedStemType.StemDiameters { get => StemDiameters; set => StemDiameters = value as StemDiametersType; }
-        EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType[] V2p1.ISingleTreeProcessedStemType.StemGrade { get => StemGrade; set => StemGrade = value as StemGradeType[]; }
 
         
         private string dBHField;

@@ -18,8 +18,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
 
         IMessageItemType IMessageType.Item { get => this.Item as IMessageItemType; set => this.Item = value; }
         ISignatureType[] IMessageType.Signature { get => this.Signature; set => this.Signature = value as SignatureType[]; }
-        // This version carries Compression on ExternalDocumentType, not on the message itself.
-        ICompressionType V3.IMessageType.Compression { get => null; set { } }
 
         [System.Xml.Serialization.XmlElement("EmbeddedDocument", typeof(EmbeddedType), Order = 0)]
         [System.Xml.Serialization.XmlElement("ExternalDocument", typeof(ExternalDocumentType), Order = 0)]

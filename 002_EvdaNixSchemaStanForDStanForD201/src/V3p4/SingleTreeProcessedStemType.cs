@@ -9,11 +9,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public partial class SingleTreeProcessedStemType : EvdaNix.Schema.StanForD.StanForD2010.V3p3.ISingleTreeProcessedStemType, EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISingleTreeProcessedStemType, ISingleTreeProcessedStemType, System.ComponentModel.INotifyPropertyChanged {
-        V2p1.ILogHarvestedProductionType[] V2p1.ISingleTreeProcessedStemType.Log { get => Log; set => Log = value as LogHarvestedProductionType[]; }
-
-        V2p1.IStemDiametersType V2p1.ISingleTreeProcessedStemType.StemDiameters { get => StemDiameters; set => StemDiameters = value as StemDiametersType; }
-
-        StanForD2010.IStemGradeType[] V2p1.ISingleTreeProcessedStemType.StemGrade { get => StemGrade; set => StemGrade = value as StemGradeType[]; }
 
         
         private string dBHField;

@@ -302,6 +302,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public const string Version = "4.0";
         public const string SchemaVersion = "V4p0";
 
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
         public static Type GetTypeByName(string name) => _rootTypes.Get(name);
         private static readonly RootTypes _rootTypes = new RootTypes {
             typeof(FelledBunchedProductionType),

@@ -195,19 +195,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public static ForwardedProductionType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform switch { true => MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction), _ => BaseSerializer.Deserialize(path) };
+            => doTransform switch { true => StanForD2010.MessageDocumentType.Deserialize(path, version, DeserializeAndTransformFunction), _ => BaseSerializer<ForwardedProductionType>.Deserialize(path) };
         public static ForwardedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform switch { true => MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction), _ => BaseSerializer.Deserialize(data) };
+            => doTransform switch { true => StanForD2010.MessageDocumentType.Deserialize(data, version, DeserializeAndTransformFunction), _ => BaseSerializer<ForwardedProductionType>.Deserialize(data) };
         public static ForwardedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform switch { true => MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction), _ => BaseSerializer.Deserialize(stream) };
+            => doTransform switch { true => StanForD2010.MessageDocumentType.Deserialize(stream, version, DeserializeAndTransformFunction), _ => BaseSerializer<ForwardedProductionType>.Deserialize(stream) };
         public static ForwardedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform switch { true => MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction), _ => BaseSerializer.Deserialize(xmlElement) };
+            => doTransform switch { true => StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, DeserializeAndTransformFunction), _ => BaseSerializer<ForwardedProductionType>.Deserialize(xmlElement) };
         public static ForwardedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform switch { true => MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction), _ => BaseSerializer.DeserializeFromString(data, isBase64) };
+            => doTransform switch { true => StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, DeserializeAndTransformFunction), _ => BaseSerializer<ForwardedProductionType>.DeserializeFromString(data, isBase64) };
         internal static ForwardedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {
             version ??= Serializer.GetVersion(stream);
             return version switch {
-                "4.0" => BaseSerializer.Deserialize(stream),
+                "4.0" => BaseSerializer<ForwardedProductionType>.Deserialize(stream),
                 _ => Common.ForwardedProductionType.Deserialize(stream, version).To()
             };
         }

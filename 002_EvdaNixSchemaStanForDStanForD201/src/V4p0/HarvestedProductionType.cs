@@ -190,35 +190,35 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public static HarvestedProductionType Deserialize(string path, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<HarvestedProductionType>(path, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(path, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<HarvestedProductionType>.Deserialize(path),
             };
 
         public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<HarvestedProductionType>(data, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(data, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<HarvestedProductionType>.Deserialize(data),
             };
 
         public static HarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<HarvestedProductionType>(stream, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(stream, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<HarvestedProductionType>.Deserialize(stream),
             };
 
         public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<HarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement),
             };
 
         public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = default, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => DeserializeFromString<HarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.DeserializeFromString<HarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<HarvestedProductionType>.DeserializeFromString(data, isBase64),
             };
 

@@ -1170,7 +1170,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         }
     }
     
-    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKey {
+    public interface IStemHarvestedProductionType : EvdaNix.Schema.StanForD.StanForD2010.IStemHarvestedProductionType, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasObjectKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasOperatorKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSpeciesGroupKey, EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHasSubObjectKeyOptional {
         
         ulong StemKey {
             get;

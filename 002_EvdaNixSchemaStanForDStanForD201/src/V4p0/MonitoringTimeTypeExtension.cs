@@ -14,11 +14,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             };
         }
         
-        public static bool ExtensionContains(IExtensionType extension, string name) {
+        public static bool ExtensionContains(this IExtensionType extension, string name) {
             return extension?.Any != null && extension.Any.Any(x => x != null && x.LocalName == name);
         }
         
-        public static T Remove<T>(T extension, string name) where T : IExtensionType {
+        public static T Remove<T>(this T extension, string name) where T : IExtensionType {
             if (extension?.Any != null) {
                 extension.Any = extension.Any.Where(x => x == null || x.LocalName != name).ToArray();
             }

@@ -200,35 +200,35 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public static ObjectInstructionType Deserialize(string path, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ObjectInstructionType>(path, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ObjectInstructionType>(path, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ObjectInstructionType>.Deserialize(path),
             };
 
         public static ObjectInstructionType Deserialize(byte[] data, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ObjectInstructionType>(data, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ObjectInstructionType>(data, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ObjectInstructionType>.Deserialize(data),
             };
 
         public static ObjectInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ObjectInstructionType>(stream, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ObjectInstructionType>(stream, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ObjectInstructionType>.Deserialize(stream),
             };
 
         public static ObjectInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ObjectInstructionType>.Deserialize(xmlElement),
             };
 
         public static ObjectInstructionType DeserializeFromString(string data, bool isBase64 = default, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => DeserializeFromString<ObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.DeserializeFromString<ObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ObjectInstructionType>.DeserializeFromString(data, isBase64),
             };
 

@@ -197,35 +197,35 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public static ProductInstructionType Deserialize(string path, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ProductInstructionType>(path, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ProductInstructionType>(path, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ProductInstructionType>.Deserialize(path),
             };
 
         public static ProductInstructionType Deserialize(byte[] data, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ProductInstructionType>(data, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ProductInstructionType>(data, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ProductInstructionType>.Deserialize(data),
             };
 
         public static ProductInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ProductInstructionType>(stream, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ProductInstructionType>(stream, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ProductInstructionType>.Deserialize(stream),
             };
 
         public static ProductInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => Deserialize<ProductInstructionType>(xmlElement, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.Deserialize<ProductInstructionType>(xmlElement, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ProductInstructionType>.Deserialize(xmlElement),
             };
 
         public static ProductInstructionType DeserializeFromString(string data, bool isBase64 = default, bool doTransform = true,
             string version = default)
             => doTransform switch {
-                true => DeserializeFromString<ProductInstructionType>(data, isBase64, version, DeserializeAndTransformFunction),
+                true => StanForD2010.MessageDocumentType.DeserializeFromString<ProductInstructionType>(data, isBase64, version, DeserializeAndTransformFunction),
                 false => BaseSerializer<ProductInstructionType>.DeserializeFromString(data, isBase64),
             };
 

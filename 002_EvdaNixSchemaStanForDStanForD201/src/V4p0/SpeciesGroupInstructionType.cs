@@ -39,15 +39,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private CoordinateReferenceSystemType coordinateReferenceSystemField;
 
         public static SpeciesGroupInstructionType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(path);
         public static SpeciesGroupInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(data);
         public static SpeciesGroupInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(stream,version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(stream,version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream);
         public static SpeciesGroupInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(xmlElement, version,DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<SpeciesGroupInstructionType>(xmlElement, version,DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(xmlElement);
         public static SpeciesGroupInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<SpeciesGroupInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<SpeciesGroupInstructionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64);
 
         internal static SpeciesGroupInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {

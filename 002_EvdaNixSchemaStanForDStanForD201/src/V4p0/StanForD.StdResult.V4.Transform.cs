@@ -782,7 +782,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 i.Extension = x.Extension.To();
 				i.ObjectKey = x.ObjectKey.To<ulong>();
 				i.SubObjectKey = x.SubObjectKey.To<ulong>();
-				i.TrackingKey = x.TrackingKey.To<ulong>();
+				i.TrackingKey = (x.TrackingKey as string ?? (x.TrackingKey is System.Xml.XmlNode[] n && n.Length > 0 ? n[0].Value : null)).To<ulong>();
 				// The Specified flags follow the source text, not the parsed number. A null, empty
 				// or whitespace key leaves the flag false, so the key is marked absent.
 				// TrackingKey gets no such flag.

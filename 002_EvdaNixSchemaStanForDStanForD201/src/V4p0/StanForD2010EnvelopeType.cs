@@ -26,15 +26,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         private System.DateTime versionDateField = new System.DateTime(2022, 8, 15);
 
         public static StanForD2010EnvelopeType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(path);
         public static StanForD2010EnvelopeType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(data);
         public static StanForD2010EnvelopeType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(stream,version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(stream,version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream);
         public static StanForD2010EnvelopeType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(xmlElement, version,DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<StanForD2010EnvelopeType>(xmlElement, version,DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(xmlElement);
         public static StanForD2010EnvelopeType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<StanForD2010EnvelopeType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<StanForD2010EnvelopeType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
 
         internal static StanForD2010EnvelopeType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {

@@ -39,15 +39,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(this.messageType); set => this.messageType = Transform.To(value); }
 
         public static TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(path, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
         public static TotalHarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(data, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
         public static TotalHarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream,version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(stream,version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
         public static TotalHarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version,DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize<TotalHarvestedProductionType>(xmlElement, version,DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
         public static TotalHarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString<TotalHarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction) : BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
 
         internal static TotalHarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {

@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 // present is decided separately below, from the source text.
                 y.ObjectKey = To<ulong>(x.ObjectKey);
                 y.SubObjectKey = To<ulong>(x.SubObjectKey);
-                y.TrackingKey = To<ulong>(x.TrackingKey);
+                y.TrackingKey = To<ulong>(x.TrackingKey as string ?? (x.TrackingKey is System.Xml.XmlNode[] n && n.Length > 0 ? n[0].Value : null));
                 // The Specified flags come from the source text, not from the parsed number. A key
                 // given as whitespace is marked absent, while any non-blank text marks it present.
                 // TrackingKey has no such flag.

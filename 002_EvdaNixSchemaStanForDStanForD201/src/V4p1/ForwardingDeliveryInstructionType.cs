@@ -51,27 +51,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 
         public static ForwardingDeliveryInstructionType Deserialize(Byte[] data, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(data);
 
         public static ForwardingDeliveryInstructionType Deserialize(string path, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(path);
 
         public static ForwardingDeliveryInstructionType Deserialize(Stream inStream, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(inStream);
 
         public static ForwardingDeliveryInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(xmlElement);
         
         public static ForwardingDeliveryInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingDeliveryInstructionType>.DeserializeFromString(data, isBase64);
         
 

@@ -252,27 +252,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         }
         public static ForwardingObjectInstructionType Deserialize(String path, bool doTransform = true, string version = null) =>
             doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(path);
 
         public static ForwardingObjectInstructionType Deserialize(Byte[] data, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(data);
 
         public static ForwardingObjectInstructionType Deserialize(Stream stream, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
 
         public static ForwardingObjectInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
 
         public static ForwardingObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
                 : BaseSerializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
 
         internal static ForwardingObjectInstructionType DeserializeAndTransformFunction(Stream stream, string version)

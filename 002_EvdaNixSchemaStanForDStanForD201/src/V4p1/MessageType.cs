@@ -12,8 +12,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         IMessageItemType IMessageType.Item { get => this.Item as IMessageItemType; set => this.Item = value; }
         ISignatureType[] IMessageType.Signature { get => this.Signature; set => this.Signature = value as SignatureType[]; }
-        // This version carries Compression on ExternalDocumentType, not on the message itself.
-        ICompressionType EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMessageType.Compression { get => null; set { } }
 
         [System.Xml.Serialization.XmlElement("EmbeddedDocument", typeof(EmbeddedType), Order = 0)]
         [System.Xml.Serialization.XmlElement("ExternalDocument", typeof(ExternalDocumentType), Order = 0)]

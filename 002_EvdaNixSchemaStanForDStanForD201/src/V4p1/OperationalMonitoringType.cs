@@ -53,27 +53,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 
         public static OperationalMonitoringType Deserialize(string path, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<OperationalMonitoringType>(path, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(path, version, DeserializeAndTransformFunction)
                 : BaseSerializer<OperationalMonitoringType>.Deserialize(path);
 
         public static OperationalMonitoringType Deserialize(Byte[] data, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<OperationalMonitoringType>(data, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(data, version, DeserializeAndTransformFunction)
                 : BaseSerializer<OperationalMonitoringType>.Deserialize(data);
 
         public static OperationalMonitoringType Deserialize(Stream stream, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<OperationalMonitoringType>(stream, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(stream, version, DeserializeAndTransformFunction)
                 : BaseSerializer<OperationalMonitoringType>.Deserialize(stream);
 
         public static OperationalMonitoringType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.Deserialize<OperationalMonitoringType>(xmlElement, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.Deserialize<OperationalMonitoringType>(xmlElement, version, DeserializeAndTransformFunction)
                 : BaseSerializer<OperationalMonitoringType>.Deserialize(xmlElement);
 
         public static OperationalMonitoringType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) =>
                 doTransform
-                ? MessageDocumentType.DeserializeFromString<OperationalMonitoringType>(data, isBase64, version, DeserializeAndTransformFunction)
+                ? StanForD2010.MessageDocumentType.DeserializeFromString<OperationalMonitoringType>(data, isBase64, version, DeserializeAndTransformFunction)
                 : BaseSerializer<OperationalMonitoringType>.DeserializeFromString(data, isBase64);
 
         internal static OperationalMonitoringType DeserializeAndTransformFunction(Stream stream, string version)

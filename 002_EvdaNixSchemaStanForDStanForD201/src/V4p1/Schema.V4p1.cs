@@ -49,6 +49,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
     {
         public const string Version = "4.1";
         public const string SchemaVersion = "V4p1";
+        public static System.Collections.Generic.IEnumerable<Type> Types => _rootTypes;
         public static Type GetTypeByName(string name) { return _rootTypes.Get(name); }
 
         public static IMessageDocumentType To(this IMessageDocumentType x)

@@ -538,23 +538,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         IMessageCategoryType IMessageDocumentType.messageType { get => Transform.To(this.messageType); set => this.messageType = Transform.To(value); }
         
         public static new HarvestingQualityControlType Deserialize(string path, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize<HarvestingQualityControlType>(path, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(path, version, DeserializeAndTransformFunction)
             : Serializer<HarvestingQualityControlType>.Deserialize(path);
 
         public static new HarvestingQualityControlType Deserialize(byte[] data, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize<HarvestingQualityControlType>(data, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(data, version, DeserializeAndTransformFunction)
             : Serializer<HarvestingQualityControlType>.Deserialize(data);
 
         public static new HarvestingQualityControlType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null) => doTransform 
-            ? MessageDocumentType.Deserialize<HarvestingQualityControlType>(stream, version, DeserializeAndTransformFunction) 
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(stream, version, DeserializeAndTransformFunction) 
             : Serializer<HarvestingQualityControlType>.Deserialize(stream);
 
         public static new HarvestingQualityControlType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.Deserialize<HarvestingQualityControlType>(xmlElement, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.Deserialize<HarvestingQualityControlType>(xmlElement, version, DeserializeAndTransformFunction)
             : Serializer<HarvestingQualityControlType>.Deserialize(xmlElement);
 
         public static new HarvestingQualityControlType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null) => doTransform
-            ? MessageDocumentType.DeserializeFromString<HarvestingQualityControlType>(data, isBase64, version, DeserializeAndTransformFunction)
+            ? StanForD2010.MessageDocumentType.DeserializeFromString<HarvestingQualityControlType>(data, isBase64, version, DeserializeAndTransformFunction)
             : Serializer<HarvestingQualityControlType>.DeserializeFromString(data, isBase64);
 
         internal static HarvestingQualityControlType DeserializeAndTransformFunction(System.IO.Stream stream, string version) {

@@ -38,18 +38,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         private string versionField = "4.1" ;
         public static SpeciesGroupInstructionType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(path, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(path, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<SpeciesGroupInstructionType>.Deserialize(path);
         public static SpeciesGroupInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(data, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(data, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<SpeciesGroupInstructionType>.Deserialize(data);
         public static SpeciesGroupInstructionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(stream, version, (strm, vrsn) => DeserializeAndTransformFunction(strm, vrsn)) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(stream, version, (strm, vrsn) => DeserializeAndTransformFunction(strm, vrsn)) : StanForD2010.BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream);
         public static SpeciesGroupInstructionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(xmlElement, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<SpeciesGroupInstructionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<SpeciesGroupInstructionType>.Deserialize(xmlElement);
         public static new SpeciesGroupInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<SpeciesGroupInstructionType>.DeserializeFromString(data, isBase64);
         internal static SpeciesGroupInstructionType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {
-            version = version ?? Serializer.GetVersion(stream); return version == "4.1" ? BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream)
+            version = version ?? Serializer.GetVersion(stream); return version == "4.1" ? StanForD2010.BaseSerializer<SpeciesGroupInstructionType>.Deserialize(stream)
                 : (SpeciesGroupInstructionType)Transform.To(StanForD2010.Common.SpeciesGroupInstructionType.Deserialize(stream, version)); 
         }
 

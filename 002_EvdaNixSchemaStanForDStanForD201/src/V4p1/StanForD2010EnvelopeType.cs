@@ -26,18 +26,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         private string versionField = "4.1" ;
         public static StanForD2010EnvelopeType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(path, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(path, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<StanForD2010EnvelopeType>.Deserialize(path);
         public static StanForD2010EnvelopeType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(data, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(data, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<StanForD2010EnvelopeType>.Deserialize(data);
         public static StanForD2010EnvelopeType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(stream, version, (strm, vrsn) => DeserializeAndTransformFunction(strm, vrsn)) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(stream, version, (strm, vrsn) => DeserializeAndTransformFunction(strm, vrsn)) : StanForD2010.BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream);
         public static StanForD2010EnvelopeType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(xmlElement, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<StanForD2010EnvelopeType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<StanForD2010EnvelopeType>.Deserialize(xmlElement);
         public static new StanForD2010EnvelopeType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<StanForD2010EnvelopeType>.DeserializeFromString(data, isBase64);
         internal static StanForD2010EnvelopeType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {
-            version = version ?? Serializer.GetVersion(stream); return version == "4.1" ? BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream)
+            version = version ?? Serializer.GetVersion(stream); return version == "4.1" ? StanForD2010.BaseSerializer<StanForD2010EnvelopeType>.Deserialize(stream)
                 : (StanForD2010EnvelopeType)Transform.To(StanForD2010.Common.StanForD2010EnvelopeType.Deserialize(stream, version)); 
         }
 

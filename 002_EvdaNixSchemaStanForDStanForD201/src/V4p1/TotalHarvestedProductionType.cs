@@ -48,18 +48,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         private string versionField = "4.1" ;
         public static TotalHarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(path, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(path, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(path);
         public static TotalHarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(data, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(data, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(data);
         public static TotalHarvestedProductionType Deserialize(System.IO.Stream stream, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(stream, version, (strm, vrsn) => DeserializeAndTransformFunction(strm, vrsn)) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(stream, version, (strm, vrsn) => DeserializeAndTransformFunction(strm, vrsn)) : StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream);
         public static TotalHarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.Deserialize(xmlElement, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
+            => doTransform ? StanForD2010.MessageDocumentType.Deserialize(xmlElement, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(xmlElement);
         public static new TotalHarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
-            => doTransform ? MessageDocumentType.DeserializeFromString(data, isBase64, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
+            => doTransform ? StanForD2010.MessageDocumentType.DeserializeFromString(data, isBase64, version, (stream, vrsn) => DeserializeAndTransformFunction(stream, vrsn)) : StanForD2010.BaseSerializer<TotalHarvestedProductionType>.DeserializeFromString(data, isBase64);
         internal static TotalHarvestedProductionType DeserializeAndTransformFunction(System.IO.Stream stream, string version)
         {
-            version = version ?? Serializer.GetVersion(stream); return version == "4.1" ? BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream)
+            version = version ?? Serializer.GetVersion(stream); return version == "4.1" ? StanForD2010.BaseSerializer<TotalHarvestedProductionType>.Deserialize(stream)
                 : (TotalHarvestedProductionType)Transform.To(StanForD2010.Common.TotalHarvestedProductionType.Deserialize(stream, version)); 
         }
 

@@ -684,7 +684,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 				Extension = x.Extension.To(),
 				ObjectKey = x.ObjectKey.To<ulong>(),
 				SubObjectKey = x.SubObjectKey.To<ulong>(),
-				TrackingKey = x.TrackingKey.To<ulong>(),
+				TrackingKey = (x.TrackingKey as string ?? (x.TrackingKey is System.Xml.XmlNode[] n && n.Length > 0 ? n[0].Value : null)).To<ulong>(),
 				ObjectKeySpecified = !string.IsNullOrWhiteSpace(x.ObjectKey),
 				SubObjectKeySpecified = !string.IsNullOrWhiteSpace(x.SubObjectKey),
 			};
@@ -708,7 +708,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 				Extension = x.Extension.To(),
 				ObjectKey = x.ObjectKey.To<ulong>(),
 				SubObjectKey = x.SubObjectKey.To<ulong>(),
-				TrackingKey = x.TrackingKey.To<ulong>(),
+				TrackingKey = (x.TrackingKey as string ?? (x.TrackingKey is System.Xml.XmlNode[] n && n.Length > 0 ? n[0].Value : null)).To<ulong>(),
 				ObjectKeySpecified = !string.IsNullOrWhiteSpace(x.ObjectKey),
 				SubObjectKeySpecified = !string.IsNullOrWhiteSpace(x.SubObjectKey),
 				CableTractionAssist = x.CableTractionAssist,
