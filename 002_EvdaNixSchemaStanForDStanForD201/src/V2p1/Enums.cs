@@ -1175,6 +1175,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleControlCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1182,6 +1185,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleWorkCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1259,6 +1265,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1266,6 +1275,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>

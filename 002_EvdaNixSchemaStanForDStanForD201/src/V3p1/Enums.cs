@@ -2564,6 +2564,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>

@@ -4,5 +4,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
 }

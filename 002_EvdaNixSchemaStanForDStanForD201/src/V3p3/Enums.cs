@@ -2534,6 +2534,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2541,6 +2544,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>

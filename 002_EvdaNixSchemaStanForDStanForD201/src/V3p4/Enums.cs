@@ -2481,6 +2481,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StanForD2010AcknowledgementStatusType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2507,6 +2510,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2514,6 +2520,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>

@@ -2570,6 +2570,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleControlCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2577,6 +2580,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleWorkCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2619,6 +2625,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StanForD2010AcknowledgementStatusType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2645,6 +2654,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -2652,6 +2664,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>

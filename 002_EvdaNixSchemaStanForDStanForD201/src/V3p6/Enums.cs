@@ -2995,6 +2995,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleControlCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -3002,6 +3005,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleWorkCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -3044,6 +3050,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StanForD2010AcknowledgementStatusType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -3088,6 +3097,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -3095,6 +3107,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>

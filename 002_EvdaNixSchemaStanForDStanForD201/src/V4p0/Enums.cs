@@ -1309,6 +1309,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleWorkCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1316,6 +1319,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleControlCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1323,6 +1329,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1330,6 +1339,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StanForD2010AcknowledgementStatusType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1337,6 +1349,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1344,6 +1359,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemLoadYardedProductionTypeYarderRiggingSystem {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1351,6 +1369,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemLoadYardedProductionTypeYarderTailHold {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1358,5 +1379,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemVolumeCategoryStemVolumeTableInstructionType {
+        
+        /// <remarks/>
+        Unknown,
     }
 }

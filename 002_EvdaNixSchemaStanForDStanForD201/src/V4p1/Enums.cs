@@ -1865,6 +1865,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleWorkCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1872,6 +1875,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum ScaleControlCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1879,6 +1885,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TrackingCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1886,6 +1895,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StanForD2010AcknowledgementStatusType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1893,6 +1905,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum TableTriggerPointType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1900,6 +1915,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemLoadYardedProductionTypeYarderRiggingSystem {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1907,6 +1925,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemLoadYardedProductionTypeYarderTailHold {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1914,6 +1935,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemVolumeCategoryStemVolumeTableInstructionType {
+        
+        /// <remarks/>
+        Unknown,
     }
     
     /// <remarks/>
@@ -1921,5 +1945,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public enum StemLoadVolumeCategoryType {
+        
+        /// <remarks/>
+        Unknown,
     }
 }
