@@ -1589,7 +1589,7 @@ namespace EvdaNix.StanForD
 
             // Nothing is written unless the species count and the assortment counts both have
             // values. Otherwise the method returns an error string and leaves the file untouched.
-            if (NumTreeSpec_111t1.HasValues() && this.NumAsst_116t1.HasValues())
+            if (NumTreeSpec_111t1?.HasValues() == true && this.NumAsst_116t1?.HasValues() == true)
             {
                 if (!Directory.Exists(Path.GetDirectoryName(FileName)))
                 {

@@ -436,7 +436,7 @@ namespace EvdaNix.StanForD
             var1 = prlFil.ExternalGetVariable(6, 1);
             if (var1 != null)
             {
-                fpr.ForwardedProductionHeader.CountryCode = var1.AlfaNumeriskVardeLista[0];
+                fpr.ForwardedProductionHeader.CountryCode = FixSVA(var1).AlfaNumeriskVardeLista[0];
             }
             else
             {
@@ -894,7 +894,7 @@ namespace EvdaNix.StanForD
             if (prlFil.ExternalGetVariable(31, 6) != null)
             {
                 obd1.LoggingOrganisation.ContactInformation.LastName =
-                  prlFil.ExternalGetVariable(35, 6).AlfaNumeriskVardeLista[0];
+                  prlFil.ExternalGetVariable(31, 6).AlfaNumeriskVardeLista[0];
             }
             else
             {

@@ -1,0 +1,221 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using EvdaNix.StanForD;
+using Xunit;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+
+namespace Tests
+{
+    /// <summary>
+    /// The classic StanForD files (ISO-8859-1 "variable type values ~" text) read, changed, saved
+    /// and converted to StanForD 2010 2.1 through 003's readers. The files under data/003/classic
+    /// are laid out the way 003's writers lay them out.
+    /// </summary>
+    public class ClassicStanForDTests
+    {
+        private static string Data(string name) => Path.Combine(AppContext.BaseDirectory, "data", "003", "classic", name);
+
+        /// <summary>
+        /// The processed stem (266/267 type 1) and its log (256/257 type 1) come over with species,
+        /// DBH, product, length and volume; the product takes its name from 121.
+        /// </summary>
+        [Fact]
+        public void PriConvertsToHpr21()
+        {
+            var machine = PriFil.ConvertPriToHprV2(Data("production.pri")).HarvestedProduction.Machine[0];
+
+            var product = (V2p1.ClassifiedProductDefinitionMachineHarvestedProductionType)machine.ProductDefinition.Single(p => p.ProductKey == "1").Item;
+            Assert.Equal("Talltimmer", product.ProductName);
+            var stem = Assert.Single(machine.Stem);
+            Assert.Equal("17", stem.StemNumber);
+            Assert.Equal("1", stem.SpeciesGroupKey);
+            var single = (V2p1.SingleTreeProcessedStemType)stem.Item;
+            Assert.Equal("251", single.DBH);
+            var log = Assert.Single(single.Log);
+            Assert.Equal("1", log.ProductKey);
+            Assert.Equal("430", log.LogMeasurement.LogLength);
+            Assert.Equal(0.1234m, log.LogVolume.Single(v => v.logVolumeCategory == V2p1.LogVolumeCategoryType.m3sob).Value);
+        }
+
+        /// <summary>
+        /// Header, species and receiving place of the production file; the stem count takes the
+        /// largest single-stem count and adds the bunched stems. The Latin-1 names come through.
+        /// </summary>
+        [Fact]
+        public void PrdReads()
+        {
+            var prd = new PrdFil(Data("production.prd"));
+
+            Assert.False(prd.FelVidInläsning);
+            Assert.Equal("Apt 1", prd.ApteringsIdentitet());
+            Assert.Equal("2024-03-15 08:30:45", prd.HamtaSpardatum());
+            Assert.Equal("Björk", prd.HamtaTradslagsNamn(2));
+            Assert.Equal("Södra", prd.Mottagningsplats(1, 1));
+            Assert.Equal(9 + 2, prd.AntalStam);
+        }
+
+        /// <summary>
+        /// The operating report is approved; its span runs over the login times, the run times and
+        /// down times are summed per type, and the operator gets the shift and its registrations.
+        /// </summary>
+        [Fact]
+        public void DrfReads()
+        {
+            var drf = new DrfFil(Data("operating.drf"));
+
+            Assert.True(drf.FilGodkand);
+            Assert.Equal(new DateTime(2024, 3, 15, 6, 0, 0), drf.Starttid);
+            Assert.Equal(new DateTime(2024, 3, 15, 16, 0, 0), drf.Sluttid);
+            Assert.Equal(5400, drf.UtnyttjadTid);
+            Assert.Equal(15m, drf.Utnyttjandegrad);
+            Assert.Equal(900, drf.Reparationstid);
+            var oper = Assert.Single(drf.OperatorInfoList);
+            Assert.Equal("Operatör", oper.OperatorName);
+            Assert.Equal(new DateTime(2024, 3, 15, 16, 0, 0), Assert.Single(oper.ShiftTimeList).EndTime.Time);
+            Assert.Equal(600, oper.UtilizedTimeE0);
+        }
+
+        /// <summary>
+        /// Each load record (446/447) becomes a load keyed by machine, transport object and load
+        /// number, with its volume, delivery place and location; the time from 16/4 to 12/4 is
+        /// spread over the loads.
+        /// </summary>
+        [Fact]
+        public void PrlConvertsToFpr()
+        {
+            var fpr = new PrlToFprConverter().ConvertPrl2Fpr_v2p1(Data("forwarding.prl"));
+            var machine = fpr.Machine[0];
+
+            Assert.Equal("752", fpr.ForwardedProductionHeader.CountryCode);
+            Assert.Equal("Skogslaget", machine.ObjectDefinition[0].LoggingOrganisation.ContactInformation.LastName);
+            Assert.Equal("Grantimmer", ((V2p1.ClassifiedProductDefinitionMachineType)machine.ProductDefinition[0].Item).ProductName);
+            var delivery = Assert.Single(machine.DeliveryDefinition);
+            Assert.Equal("Sågverket", delivery.DeliveryName);
+            Assert.Equal(new[] { "0101", "0102" }, machine.Load.Select(l => l.LoadKey));
+            Assert.Equal(new DateTime(2024, 3, 15, 12, 0, 0), machine.Load[0].UnloadingTime);
+            var partial = Assert.Single(machine.Load[1].PartialLoad);
+            Assert.Equal(8.25m, Assert.Single(partial.LoadVolume).Value);
+            Assert.Equal(delivery.DeliveryKey, partial.DeliveryKey);
+            Assert.Equal(machine.LocationDefinition[0].LocationKey, partial.LocationKey);
+        }
+
+        /// <summary>
+        /// The .ktr is converted on loading (LoadHarvestingQualityControlFile); the control-measured
+        /// stem comes over with its species, its log's product, length, volume, butt diameter and
+        /// the control diameters at their positions.
+        /// </summary>
+        [Fact]
+        public void KtrConvertsToHqc()
+        {
+            var hqc = new HarvestingQualityControlInterface_v2p1();
+            hqc.LoadHarvestingQualityControlFile(Data("control.ktr"));
+            var controlValues = (V2p1.ControlValuesType)hqc.HarvestingQualityControl.Machine[0].Items.Single();
+
+            Assert.Equal("Talltimmer", ((V2p1.ClassifiedProductDefinitionMachineType)controlValues.ProductDefinition[0].Item).ProductName);
+            var stem = Assert.Single(controlValues.Stem);
+            Assert.Equal("17", stem.StemNumber);
+            Assert.Equal("1", stem.SpeciesGroupKey);
+            var log = Assert.Single(((V2p1.SingleTreeProcessedStemHarvestingQualityControlType)stem.Item).Log);
+            Assert.Equal("1", log.ProductKey);
+            Assert.Equal(0.1234m, log.LogVolume.Single().Value);
+            var measurement = log.LogMeasurement.Single();
+            Assert.Equal("430", measurement.LogLength);
+            Assert.Equal("260", measurement.LogDiameter.Single(d => d.logDiameterCategory == V2p1.LogDiameterCategoryType.large).Value);
+            Assert.Equal(new[] { "250@50", "240@150" }, measurement.ControlLogDiameter.Select(d => d.Value + "@" + d.diameterPosition));
+        }
+
+        /// <summary>
+        /// A name with å/ä/ö and the latitude are changed and saved; the file reads back with the
+        /// change, is written one byte per character, and its closing 991 checksum holds over the
+        /// bytes before it.
+        /// </summary>
+        [Fact]
+        public void AptChangedAndSaved()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N"), "prices.apt");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.Copy(Data("prices.apt"), path);
+            try
+            {
+                var apt = new Aptfil(path);
+                apt.ExternalSetVariable(new StanfordVariabel(2, 2, "Gräsö åkrar"));
+                apt.ExternalSetVariable(new StanfordVariabel(113, 4, 5912345));
+                Assert.Equal("OK", apt.SaveToFile());
+
+                var saved = new Aptfil(path);
+                Assert.Equal("Gräsö åkrar", saved.ApteringsNamn());
+                Assert.Equal(new[] { 5912345 }, saved.HamtaStanfordNumeriskVariabel(113, 4));
+                Assert.Equal("Talltimmer", saved.HamtaStanfordStrangVariabel(121, 1).Single());
+
+                byte[] bytes = File.ReadAllBytes(path);
+                Assert.Contains((byte)0xE4, bytes);
+                string text = Encoding.Latin1.GetString(bytes);
+                int at = text.LastIndexOf("~991 ", StringComparison.Ordinal) + 5;
+                int sum = bytes.Take(at).Sum(b => (int)b);
+                Assert.Equal(((sum + ((sum & 0xC0) / 0x40)) & 0x3F).ToString() + "~", text.Substring(at));
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(path), true);
+            }
+        }
+
+        /// <summary>
+        /// The stems of an .stm file (110 to the next 110) get species, number and the diameter
+        /// profile, the decreases of 273 type 3 added up, as far as the stem length reaches; the
+        /// HPR carries them with their diameter positions.
+        /// </summary>
+        [Fact]
+        public void StmReadsAndConvertsToHpr()
+        {
+            var stems = new StmFil(Data("stems.stm")).HandleStemFil().ToList();
+
+            Assert.Equal(new[] { 5, 6 }, stems.Select(s => s.Stamnummer));
+            Assert.Equal("Gran", stems[0].TradslagsNamn);
+            Assert.Equal(new[] { 300, 290, 270, 265 }, stems[0].DiameterPerDmOb);
+
+            var machine = StmFil.ConvertStmToHprV2(Data("stems.stm")).HarvestedProduction.Machine[0];
+            Assert.Equal(new[] { "Tall", "Gran" }, machine.SpeciesGroupDefinition.Select(s => ((V2p1.SpeciesGroupDefinitionType)s).SpeciesGroupName));
+            var stem = machine.Stem[1];
+            Assert.Equal("6", stem.StemNumber);
+            Assert.Equal("1", stem.SpeciesGroupKey);
+            Assert.Equal(new[] { "250@0", "240@10", "230@20" }, ((V2p1.SingleTreeProcessedStemType)stem.Item).StemDiameters.DiameterValue.Select(d => d.Value + "@" + d.diameterPosition));
+        }
+
+        /// <summary>
+        /// A missing mandatory variable: the operating report without 316/5 is refused, the load
+        /// file without 446/1 is not converted, and an instruction without a species count is not
+        /// saved.
+        /// </summary>
+        [Fact]
+        public void MissingMandatoryVariable()
+        {
+            var drf = new DrfFil(Data("no3165.drf"));
+            Assert.False(drf.FilGodkand);
+            Assert.Contains(drf.Messages, m => m.MessageCode == nameof(StandForDNETMessageEnum.ERROR_MISSING_MANDATORY_VARIABLE) && m.Parameters.SequenceEqual(new object[] { 316, 5 }));
+
+            var e = Assert.Throws<Exception>(() => new PrlToFprConverter().ConvertPrl2Fpr_v2p1(Data("no446.prl")));
+            Assert.Contains("v446_t1", e.Message);
+
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".apt");
+            Assert.Equal("Felaktiga data.", new Aptfil(path).SaveToFile());
+            Assert.False(File.Exists(path));
+        }
+
+        /// <summary>
+        /// A stem without diameters is flagged and reported, and left out of the HPR.
+        /// </summary>
+        [Fact]
+        public void StemWithoutDiametersIsLeftOut()
+        {
+            var stm = new StmFil(Data("nodiameters.stm"));
+            var stems = stm.HandleStemFil().ToList();
+
+            Assert.Equal(new[] { false, true }, stems.Select(s => s.StemIsOK));
+            Assert.Contains(stm.Messages, m => m.MessageCode == nameof(StandForDNETMessageEnum.ERROR_MISSING_STEM_DIAMETER));
+            Assert.Equal("8", Assert.Single(StmFil.ConvertStmToHprV2(Data("nodiameters.stm")).HarvestedProduction.Machine[0].Stem).StemNumber);
+        }
+    }
+}
