@@ -881,8 +881,8 @@ namespace EvdaNix.StanForD.Converters
         }
 
         /// <summary>
-        /// Maps each agency member to the member of the same name in the target version. Every
-        /// member must be listed, or conversion throws for it.
+        /// Maps each agency member to the member of the same name in the target version. A member
+        /// without a case is mapped by its name; a name the target lacks throws.
         /// </summary>
         public static V2p1.AgencyType ConvertAgencyFromV3p0ToV2p1(V3p0.AgencyType oldType)
         {
@@ -909,17 +909,16 @@ namespace EvdaNix.StanForD.Converters
                 case V3p0.AgencyType.Unknown:
                     return V2p1.AgencyType.Unknown;
 
-                // Any value not listed above throws, for example an integer cast to AgencyType
-                // that matches no member. A member added to the source enum also lands here until
-                // a case is added for it.
+                // Any value not listed above is mapped by its name; a name the target lacks, or an
+                // integer cast to AgencyType that matches no member, throws.
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V2p1.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping, with one case for each source member. Unlisted values throw
-        /// ArgumentOutOfRangeException.
+        /// Same-name mapping; a member without a case is mapped by its name, and a name the target
+        /// lacks throws ArgumentException.
         /// </summary>
         public static V3p0.AgencyType ConvertAgencyFromV2p1ToV3p0(V2p1.AgencyType oldType)
         {
@@ -947,12 +946,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p0.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p0.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping. The default case throws instead of guessing a target value.
+        /// Same-name mapping. The default case maps by name and throws for a name the target lacks.
         /// </summary>
         public static V3p0.AgencyType ConvertAgencyFromV3p1ToV3p0(V3p1.AgencyType oldType)
         {
@@ -980,13 +979,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p0.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p0.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping. A missing case surfaces as ArgumentOutOfRangeException at run time,
-        /// not at compile time.
+        /// Same-name mapping. A member without a case is mapped by its name at run time.
         /// </summary>
         public static V3p1.AgencyType ConvertAgencyFromV3p0ToV3p1(V3p0.AgencyType oldType)
         {
@@ -1014,13 +1012,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p1.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p1.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping. Unknown maps to Unknown; only values outside the listed members
-        /// throw.
+        /// Same-name mapping. Unknown maps to Unknown; other members are mapped by name.
         /// </summary>
         public static V3p1.AgencyType ConvertAgencyFromV3p2ToV3p1(V3p2.AgencyType oldType)
         {
@@ -1049,12 +1046,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p1.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p1.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p2.AgencyType ConvertAgencyFromV3p1ToV3p2(V3p1.AgencyType oldType)
         {
@@ -1083,12 +1080,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p2.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p2.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p2.AgencyType ConvertAgencyFromV3p3ToV3p2(V3p3.AgencyType oldType)
         {
@@ -1117,12 +1114,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p2.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p2.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p3.AgencyType ConvertAgencyFromV3p2ToV3p3(V3p2.AgencyType oldType)
         {
@@ -1151,12 +1148,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p3.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p3.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p3.AgencyType ConvertAgencyFromV3p4ToV3p3(V3p4.AgencyType oldType)
         {
@@ -1185,12 +1182,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p3.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p3.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p4.AgencyType ConvertAgencyFromV3p3ToV3p4(V3p3.AgencyType oldType)
         {
@@ -1219,12 +1216,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p4.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p4.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p4.AgencyType ConvertAgencyFromV3p5ToV3p4(V3p5.AgencyType oldType)
         {
@@ -1253,12 +1250,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p4.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p4.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p5.AgencyType ConvertAgencyFromV3p4ToV3p5(V3p4.AgencyType oldType)
         {
@@ -1287,11 +1284,11 @@ namespace EvdaNix.StanForD.Converters
                     return V3p5.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p5.AgencyType>(oldType.ToString());
             }
         }
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p5.AgencyType ConvertAgencyFromV3p6ToV3p5(V3p6.AgencyType oldType)
         {
@@ -1320,12 +1317,12 @@ namespace EvdaNix.StanForD.Converters
                     return V3p5.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p5.AgencyType>(oldType.ToString());
             }
         }
 
         /// <summary>
-        /// Same-name mapping; unmapped values throw.
+        /// Same-name mapping; members without a case are mapped by name.
         /// </summary>
         public static V3p6.AgencyType ConvertAgencyFromV3p5ToV3p6(V3p5.AgencyType oldType)
         {
@@ -1354,7 +1351,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p6.AgencyType.Unknown;
 
                 default:
-                    throw new ArgumentOutOfRangeException();
+                    return Enum.Parse<V3p6.AgencyType>(oldType.ToString());
             }
         }
 

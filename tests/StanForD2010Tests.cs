@@ -1,0 +1,261 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using EvdaNix.StanForD;
+using EvdaNix.StanForD.Anonymisering;
+using EvdaNix.StanForD.Converters;
+using EvdaNix.StanForD.HprYield;
+using Xunit;
+using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+
+namespace Tests
+{
+    /// <summary>
+    /// The StanForD 2010 jobs of EvdaNix.StanForD, on the small files in data/003/sf2010: load and
+    /// save with StanForD2010Helpers, the version converters, HPR key figures, HprYield results and
+    /// the HPR anonymiser.
+    /// </summary>
+    public class StanForD2010Tests : IDisposable
+    {
+        private readonly string m_TempDir = Path.Combine(Path.GetTempPath(), "sf2010-" + Guid.NewGuid().ToString("N"));
+
+        public StanForD2010Tests()
+        {
+            Directory.CreateDirectory(m_TempDir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_TempDir, true);
+        }
+
+        private static string Data(string name) => Path.Combine(AppContext.BaseDirectory, "data", "003", "sf2010", name);
+
+        /// <summary>
+        /// A 3.6 HPR read from disk is saved plain, zipped with ZipAFile and read back both by path
+        /// (a name ending in "z" is a zip) and by stream; the version is read from each.
+        /// </summary>
+        [Fact]
+        public void HprLoadsAndSavesPlainAndZipped()
+        {
+            Assert.Equal("3.6", StanForD2010Helpers.GetStanForD2010FileVersion(Data("production.hpr")));
+            var hpr = StanForD2010Helpers.LoadStanForD2010File<V3p6.HarvestedProductionType>(Data("production.hpr"));
+            Assert.Equal("M-4711", hpr.Machine[0].MachineKey);
+
+            string plain = Path.Combine(m_TempDir, "saved.hpr");
+            Assert.True(StanForD2010Helpers.SaveStanForD2010File(plain, hpr));
+            string zipped = StanForD2010Helpers.ZipAFile(plain, Path.Combine(m_TempDir, "saved.hprz"));
+
+            Assert.Equal(StanForD2010VersionEnum.V3P6, StanForD2010Helpers.GetStanForD2010FileVersionEnum(zipped));
+            var fromPath = StanForD2010Helpers.LoadStanForD2010File<V3p6.HarvestedProductionType>(zipped);
+            V3p6.HarvestedProductionType fromStream;
+            using (var stream = File.OpenRead(zipped))
+            {
+                Assert.Equal("3.6", StanForD2010Helpers.GetStanForD2010FileVersion(stream, true, false));
+                fromStream = StanForD2010Helpers.LoadStanForD2010File<V3p6.HarvestedProductionType>(stream, true);
+            }
+
+            foreach (var loaded in new[] { fromPath, fromStream })
+            {
+                var log = ((V3p6.SingleTreeProcessedStemType)loaded.Machine[0].Stem[0].Item).Log[1];
+                Assert.Equal("Per", loaded.Machine[0].OperatorDefinition[0].ContactInformation.FirstName);
+                Assert.Equal(new[] { 0.15m, 0.20m, 0.15m }, log.LogVolume.Select(v => v.Value));
+                Assert.Equal("401", log.LogMeasurement.LogLength);
+            }
+        }
+
+        /// <summary>
+        /// A 2.1 object instruction opened by ObjectInstructionInterface_v2p1 becomes a 3.6 one
+        /// that keeps the object's values and saves.
+        /// </summary>
+        [Fact]
+        public void ObjectInstructionConvertsFrom21To36()
+        {
+            var oin21 = new ObjectInstructionInterface_v2p1();
+            oin21.OpenObjectInstruction_v2p1(Data("object21.oin"));
+
+            V3p6.ObjectInstructionType oin36 = ObjectInstructionConverters.ConvertOinFromV2P1ToV3P6(oin21.ObjectInstruction);
+
+            Assert.Equal("3.6", oin36.version);
+            Assert.Equal(new DateTime(2021, 3, 1, 8, 0, 0), oin36.ObjectInstructionHeader.CreationDate);
+            Assert.Equal("Planering 2.0", oin36.ObjectInstructionHeader.ApplicationVersionCreated);
+            var obj = oin36.ObjectDefinition;
+            Assert.Equal("Skifte 12", obj.ObjectUserID.Value);
+            Assert.Equal("Norrskogen", obj.ObjectName);
+            Assert.Equal("Skogsbolaget", obj.ForestOwner.BusinessName);
+            Assert.Equal("K-77", obj.ContractNumber.Value);
+            Assert.Equal("Byn 1:23", obj.RealEstateIDObject.Value);
+            Assert.Equal("2", obj.LoggingForm.LoggingFormCode);
+            Assert.Equal("Spara högstubbar", obj.TextToMachine);
+            Assert.Equal(new[] { "Tall 43", "Gran 52" }, obj.ProductUserID.Select(p => p.Value));
+            Assert.True(StanForD2010Helpers.SaveStanForD2010File(Path.Combine(m_TempDir, "object36.oin"), oin36));
+        }
+
+        /// <summary>
+        /// A 3.6 forwarding object instruction goes down the step converters to 3.0, as the
+        /// forwarding screen saves it, with the object, deliveries and locations kept.
+        /// </summary>
+        [Fact]
+        public void ForwardingObjectInstructionConvertsFrom36To30()
+        {
+            var foi = new ForwardingObjectInstruction_v3p6();
+            foi.Load(Data("forwarding36.foi"));
+
+            V3p0.ForwardingObjectInstructionType foi30 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p1toV3p0(ForwardingObjectInstructionConverters.ConvertFoiFromV3p2toV3p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p3toV3p2(ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi.ForwardingObjectInstruction))))));
+
+            Assert.Equal("3.0", foi30.version);
+            Assert.Equal(new DateTime(2021, 3, 1, 8, 0, 0), foi30.ForwardingObjectInstructionHeader.CreationDate);
+            Assert.Equal("Planering 2.0", foi30.ForwardingObjectInstructionHeader.ApplicationVersionCreated);
+            var obj = foi30.ObjectDefinition;
+            Assert.Equal("Skifte 7", obj.ObjectUserID.Value);
+            Assert.Equal("Södra skiftet", obj.ObjectName);
+            Assert.Equal("K-78", obj.ContractNumber.Value);
+            Assert.Equal("Kör på tjäle", obj.TextToMachine);
+            Assert.Equal(new[] { "L1", "L2" }, obj.DeliveryUserID.Select(d => d.Value));
+            Assert.Equal(new[] { "V1" }, obj.LocationUserID.Select(l => l.Value));
+            Assert.Equal("Vägkanten", foi30.LocationDefinition.Single().LocationName);
+            Assert.True(StanForD2010Helpers.SaveStanForD2010File(Path.Combine(m_TempDir, "forwarding30.foi"), foi30));
+        }
+
+        /// <summary>
+        /// Key figures per species from the HPR and the key-figure settings: timber and wood-fault
+        /// logs by product code above the diameter limit, manual cuts, and the median top diameter
+        /// of the last cut.
+        /// </summary>
+        [Fact]
+        public void HprKeyFiguresFollowTheDefinition()
+        {
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            var hpr = new HarvestedProductionInterface_v3p6(Data("production.hpr"));
+            hpr.LoadKeyFigureDefinition(File.ReadAllText(Data("keyfigures.xml")));
+
+            var tall = hpr.GetKeyFigureDtos().Result.Single();
+
+            Assert.Equal("SE1_Tall", tall.SpeciesGroupUserId);
+            Assert.Equal((2, 3, 2), (tall.NumberOfStems, tall.NumberOfLogs, tall.NumberOfTimberLogs));
+            Assert.Equal((0.62m, 0.50m, 0.25m), (tall.M3SobVolume, tall.M3SubVolume, tall.AvgStemM3sub));
+            Assert.Equal("80 %", tall.TimberPartOfTotalVolume);
+            Assert.Equal(("33 %", "50 %", "0 %"), (tall.PartManualCuts, tall.PartManualCutsInTimberLogs, tall.PartManualCutsInTimberRootLogs));
+            Assert.Equal(("20 %", "20 %", "29 %"), (tall.PartDamageInTotalVolume, tall.PartDamageInTimberVolume, tall.PartDamageOnRootLogsInTimberVolume));
+            Assert.Equal(("190", "180"), (tall.TopDiameterLastCut, tall.TopDiameterLastTimberCut));
+        }
+
+        /// <summary>
+        /// An HprYield 0.10 result, plain or gzip, gives the sub volume per product summed over
+        /// species and diameter classes, without the "Totalt" row.
+        /// </summary>
+        [Theory]
+        [InlineData("hpryield.xml")]
+        [InlineData("hpryield.xml.gz")]
+        public void HprYieldGivesVolumePerProduct(string file)
+        {
+            var yield = new HprYieldInterface_v0p10(Data(file));
+
+            var volumes = yield.GetVolumePerProduct().Volume.Select(v => $"{v.Product} {v.VolumeM3fub.ToString(CultureInfo.InvariantCulture)}");
+
+            Assert.Equal(new[] { "Timmer 3.5", "Massaved 1.25" }, volumes);
+        }
+
+        /// <summary>
+        /// The chosen fields are blanked or replaced, stems follow the renumbered operator, and
+        /// fields whose flag is off are kept.
+        /// </summary>
+        [Fact]
+        public void HprAnonymizerBlanksTheChosenFields()
+        {
+            Stream result;
+            using (var settings = File.OpenRead(Data("anonymisering.xml")))
+            using (var hprFile = File.OpenRead(Data("production.hpr")))
+            {
+                result = Anonymizer.Create(settings, "hpr").Anonymize(hprFile, "Test 1.0");
+            }
+
+            var hpr = StanForD2010Helpers.LoadStanForD2010File<V3p6.HarvestedProductionType>(result, false);
+            var machine = hpr.Machine[0];
+            Assert.Equal("Test 1.0", hpr.HarvestedProductionHeader.ApplicationVersionModified);
+            Assert.Equal(("Anonymiserad_1", "Anonymiserad_1"), (machine.MachineKey, machine.MachineUserID.Value));
+            Assert.Equal(("1", "Anonymiserad_1"), (machine.OperatorDefinition[0].OperatorKey, machine.OperatorDefinition[0].OperatorUserID.Value));
+            Assert.Null(machine.OperatorDefinition[0].ContactInformation);
+            Assert.Equal(new[] { "1", "1" }, machine.Stem.Select(s => s.OperatorKey));
+            Assert.Null(machine.Stem[0].StemCoordinates);
+            Assert.Equal(new[] { "Anonymiserad_1", "Anonymiserad_2" }, machine.ProductDefinition.Select(p => ((V3p6.ClassifiedProductDefinitionMachineHarvestedProductionType)p.Item).ProductName));
+            Assert.Null(machine.ObjectDefinition[0].ForestOwner);
+
+            Assert.Equal(("Ägare 3", "ABC123", "Anna"), (machine.MachineOwnerID, machine.RegistrationNumber, machine.MachineOwner.FirstName));
+            Assert.Equal("010", ((V3p6.ClassifiedProductDefinitionMachineHarvestedProductionType)machine.ProductDefinition[0].Item).ProductInfo.Value);
+            Assert.Equal("Norrskogen", machine.ObjectDefinition[0].ObjectName);
+        }
+
+        /// <summary>
+        /// Zip is chosen by the caller's flag for a stream and by a trailing "z" for a path: a zip
+        /// read as plain, or a plain file named .hprz, gives no message and no version.
+        /// </summary>
+        [Fact]
+        public void ZipRuleDecidesHowAMessageIsRead()
+        {
+            string zipped = StanForD2010Helpers.ZipAFile(Data("production.hpr"), Path.Combine(m_TempDir, "production.hprz"));
+            using (var stream = File.OpenRead(zipped))
+            {
+                Assert.Equal("", StanForD2010Helpers.GetStanForD2010FileVersion(stream, false, false));
+                Assert.Null(StanForD2010Helpers.LoadStanForD2010File<V3p6.HarvestedProductionType>(stream, false));
+            }
+
+            string plainNamedZip = Path.Combine(m_TempDir, "plain.hprz");
+            File.Copy(Data("production.hpr"), plainNamedZip);
+            Assert.Null(StanForD2010Helpers.LoadStanForD2010File<V3p6.HarvestedProductionType>(plainNamedZip));
+            Assert.Equal(StanForD2010VersionEnum.Unknown, StanForD2010Helpers.GetStanForD2010FileVersionEnum(plainNamedZip));
+        }
+
+        /// <summary>
+        /// Version texts outside the known list: "2.0" is read as 2.1 and "3.7" as Unknown, while
+        /// the anonymiser goes by the major version and refuses 4.x, for which it has no model.
+        /// </summary>
+        [Theory]
+        [InlineData("2.0", StanForD2010VersionEnum.V2P1, true)]
+        [InlineData("3.7", StanForD2010VersionEnum.Unknown, true)]
+        [InlineData("4.1", StanForD2010VersionEnum.V4P1, false)]
+        public void VersionTextsDecideTheModel(string version, StanForD2010VersionEnum expected, bool anonymizable)
+        {
+            string file = Path.Combine(m_TempDir, "message.hpr");
+            File.WriteAllText(file, $"<HarvestedProduction xmlns=\"urn:skogforsk:stanford2010\" version=\"{version}\" />");
+
+            Assert.Equal(expected, StanForD2010Helpers.GetStanForD2010FileVersionEnum(file));
+            using (var settings = File.OpenRead(Data("anonymisering.xml")))
+            using (var hprFile = File.OpenRead(file))
+            {
+                var anonymizer = Anonymizer.Create(settings, "hpr");
+                Assert.Equal(anonymizable, Record.Exception(() => anonymizer.Anonymize(hprFile, "Test 1.0")) == null);
+            }
+        }
+
+        /// <summary>
+        /// The message type is matched case-sensitively: "hqc" has an anonymiser, "HPR" has none.
+        /// </summary>
+        [Fact]
+        public void AnonymizerMatchesTheMessageTypeExactly()
+        {
+            using (var settings = File.OpenRead(Data("anonymisering.xml")))
+            {
+                Assert.IsType<HqcAnonymizer>(Anonymizer.Create(settings, "hqc"));
+                settings.Position = 0;
+                Assert.Contains("'HPR'", Assert.Throws<Exception>(() => Anonymizer.Create(settings, "HPR")).Message);
+            }
+        }
+
+        /// <summary>
+        /// Key figures need a loaded definition; an empty settings text loads none.
+        /// </summary>
+        [Fact]
+        public async Task KeyFiguresNeedADefinition()
+        {
+            var hpr = new HarvestedProductionInterface_v3p6(Data("production.hpr"));
+            hpr.LoadKeyFigureDefinition(" ");
+
+            var error = await Assert.ThrowsAsync<Exception>(() => hpr.GetKeyFigureDtos());
+            Assert.Contains(nameof(hpr.LoadKeyFigureDefinition), error.Message);
+        }
+    }
+}
