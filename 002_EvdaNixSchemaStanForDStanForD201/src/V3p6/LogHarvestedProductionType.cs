@@ -6,7 +6,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class LogHarvestedProductionType : LogType, ILogHarvestedProductionType {
+    public partial class LogHarvestedProductionType : LogType, ILogHarvestedProductionType, V2p1.ILogHarvestedProductionType {
         private LogMeasurementType logMeasurementField;
 
         ILogMeasurementType ILogHarvestedProductionType.LogMeasurement { get => LogMeasurement; set => LogMeasurement = value as LogMeasurementType; }

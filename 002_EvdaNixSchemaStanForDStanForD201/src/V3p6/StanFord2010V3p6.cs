@@ -40,11 +40,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ClassifiedProductDefinitionMachineHarvestedProductionType : ProductDefinitionWithDetailsType {
+    public class ClassifiedProductDefinitionMachineHarvestedProductionType : ProductDefinitionWithDetailsType, V3p1.IClassifiedProductDefinitionMachineHarvestedProductionType {
         
         private UserIDType productUserIDField;
 
         private string speciesGroupKeyField;
+
+        IUserIDType V3p0.IClassifiedProductDefinitionMachineBase.ProductUserID {
+            get => this.ProductUserID;
+            set => this.ProductUserID = value as UserIDType;
+        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public UserIDType ProductUserID {

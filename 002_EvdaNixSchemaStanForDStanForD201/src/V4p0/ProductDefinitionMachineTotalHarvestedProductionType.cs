@@ -17,7 +17,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         #region Interface members
         IProductDefinitionMachineTotalHarvestedProductionTypeItem StanForD2010.IProductDefinitionMachineTotalHarvestedProductionType.Item { get => Item as IProductDefinitionMachineTotalHarvestedProductionTypeItem; set => Item = value; }
         #endregion
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ulong ProductKey
         {
             get

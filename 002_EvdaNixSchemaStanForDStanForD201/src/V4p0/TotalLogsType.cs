@@ -25,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         ITotalProductVolumeType[] StanForD2010.ITotalLogsType.TotalProductVolume { get => TotalProductVolume; set => TotalProductVolume = value as TotalProductVolumeType[]; }
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
         #endregion
-        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ulong ProductKey
         {
             get

@@ -477,6 +477,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 	{
 		ObjectKey,
 
+		[System.Xml.Serialization.XmlEnumAttribute("ShifKey")]
 		ShiftKey,
 	}
 }

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 
         #region Interface members
         #endregion
-        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ulong ObjectKey
         {
             get

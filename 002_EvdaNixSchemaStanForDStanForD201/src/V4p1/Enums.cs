@@ -607,6 +607,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 	{
 		ObjectKey,
 
+		[System.Xml.Serialization.XmlEnumAttribute("ShifKey")]
 		ShiftKey,
 	}
 
