@@ -119,7 +119,7 @@ namespace EvdaNix.StanForD
                         if (isText)
                         {
                             myVar.AlfaNumeriskVardeLista = new List<string>();
-                            string[] rader = strVarde.Split(new char[] { '\n' });
+                            string[] rader = teststring.Split(new char[] { '\n' });
                             // A text record with no line after the header is skipped.
                             if (rader.Length == 1)
                             {	// rad behöver inte läsas in då förändring ej möjlig

@@ -392,7 +392,7 @@ namespace EvdaNix.SilviCalc
 
         private void SetSpecieInfoOnAssortments_v2p1(List<Assortment> assortmentList, Schema.StanForD.StanForD2010.V2p1.SpeciesGroupInstructionType speciesGroupInstruction)
         {
-            int i = 1;
+            int i = 0;
             foreach (var item in speciesGroupInstruction.SpeciesGroupDefinition)
             {
                 // Keys are upper-cased, so ids differing only in case share one index. Indices
@@ -435,10 +435,10 @@ namespace EvdaNix.SilviCalc
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V2p1.BarkFunctionCategoryType.SwedishZacco)
                             {
-                                // The species index is 1-based (dictionary values start at 1), so
-                                // one is subtracted to address the BarkPar array, which has one
-                                // slot per distinct species group.
-                                int speciesIndex = assortment.SpeciesIndex - 1;
+                                // The species index is 0-based (dictionary values start at 0), as
+                                // from a price list, so it addresses the BarkPar array directly,
+                                // which has one slot per distinct species group.
+                                int speciesIndex = assortment.SpeciesIndex;
                                 assortment.BarkPar[speciesIndex] = new BarkPar();
                                 // ConstantA is stored as an integer scaled by 100 and FactorB
                                 // scaled by 10000; for example ConstantA 1.25 becomes 125 and
@@ -481,7 +481,7 @@ namespace EvdaNix.SilviCalc
             if (speciesGroupInstruction == null || speciesGroupInstruction.SpeciesGroupDefinition == null || speciesGroupInstruction.SpeciesGroupDefinition.Length == 0)
                 return;
 
-            int i = 1;
+            int i = 0;
             Dictionary<string, int> speciesIndexDic = new Dictionary<string, int>();
             foreach (var item in speciesGroupInstruction.SpeciesGroupDefinition)
             {
@@ -521,11 +521,11 @@ namespace EvdaNix.SilviCalc
                             }
                             else if (sgItem.BarkFunction.barkFunctionCategory == Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SwedishZacco)
                             {
-                                // The index is 1-based because speciesIndexDic values start at 1,
-                                // so one is subtracted to address BarkPar. An assortment matched
-                                // here always has SpeciesIndex set just above, so the slot is
-                                // within the array.
-                                int speciesIndex = assortment.SpeciesIndex - 1;
+                                // The index is 0-based because speciesIndexDic values start at 0,
+                                // so it addresses BarkPar directly. An assortment matched here
+                                // always has SpeciesIndex set just above, so the slot is within
+                                // the array.
+                                int speciesIndex = assortment.SpeciesIndex;
                                 assortment.BarkPar[speciesIndex] = new BarkPar();
                                 // Same scaling as the v2p1 path: ConstantA times 100 and FactorB
                                 // times 10000, truncated to int.
