@@ -165,7 +165,8 @@ namespace Tests
         /// <summary>
         /// The stems of an .stm file (110 to the next 110) get species, number and the diameter
         /// profile, the decreases of 273 type 3 added up, as far as the stem length reaches; the
-        /// HPR carries them with their diameter positions.
+        /// HPR carries them with their diameter positions, and the grades (bit codes 1 and 4 in the
+        /// file) as grade numbers.
         /// </summary>
         [Fact]
         public void StmReadsAndConvertsToHpr()
@@ -182,6 +183,7 @@ namespace Tests
             Assert.Equal("6", stem.StemNumber);
             Assert.Equal("1", stem.SpeciesGroupKey);
             Assert.Equal(new[] { "250@0", "240@10", "230@20" }, ((V2p1.SingleTreeProcessedStemType)stem.Item).StemDiameters.DiameterValue.Select(d => d.Value + "@" + d.diameterPosition));
+            Assert.Equal(new[] { "1@0", "3@20" }, ((V2p1.SingleTreeProcessedStemType)stem.Item).StemGrade.Select(g => g.GradeValue.Value + "@" + g.GradeValue.gradeStartPosition));
         }
 
         /// <summary>

@@ -13,7 +13,8 @@ namespace EvdaNix.StanForD
     /// following ones, holding the stem's tree species number (1-based position in 120). The stem
     /// variables that follow, up to the next 110, belong to that stem: 269 step length, 270 stem
     /// number, 271 start height, 272 stem length, 273 diameter profile, 274-276 grade breaks and
-    /// grades, 304-305 markings. Type 1 of 269, 271 and 272 is in dm, type 2 in cm. Types 3 and 4 of
+    /// grades (bit codes, as in the price list's 141; kept so for the bucking), 304-305 markings.
+    /// Type 1 of 269, 271 and 272 is in dm, type 2 in cm. Types 3 and 4 of
     /// 273 hold the first diameter followed by decreases, other types the diameters themselves.
     /// Bark function, bark parameters and latitude are read per tree species from 113.</remarks>
     public class StmFil : StanForDFil
@@ -248,6 +249,10 @@ namespace EvdaNix.StanForD
 
             foreach (var stem in stmFile.HandleStemFil().Where(x => x.StemIsOK))
             {
+                // The file's grades are bit codes (grade n is 2^(n-1)); the HPR carries the grade
+                // number, that of the highest bit set.
+                foreach (var q in stem.QualityList)
+                    q.quality = 0 < q.quality ? System.Numerics.BitOperations.Log2((uint)q.quality) + 1 : 0;
                 var stemType = HarvestedProductionInterface_v2p1.NewSingleTreeProcessedStemType(stem, stem.UtfallMaskin1);
                 stemType.SpeciesGroupKey = stem.SpecieCode;
 
