@@ -205,6 +205,7 @@ namespace EvdaNix.SilviCalc.VirtualCalc
         /// <summary>
         /// The group's qualities follow each other from the butt, each over its share (percent of
         /// the stem length) drawn with the given deviation. What is left above them is pulpwood.
+        /// A quality is written as the stem file's bit code: quality n is 2^(n-1).
         /// </summary>
         private void SattKvaliteter(StamDef.StamRec stam, QualityDto kvalitetsgrupp)
         {
@@ -215,14 +216,14 @@ namespace EvdaNix.SilviCalc.VirtualCalc
                 int slut = Math.Min(stam.Langd, start + (int)Math.Round(stam.Langd * andel / 100));
                 if (slut > start)
                 {
-                    stam.Kval.Add(new StamDef.KvalRec { Start = start * 10, Slut = slut * 10, Orsak = StamDef.kvalGrans, Typ = kvalitetsgrupp.NumList[i] });
+                    stam.Kval.Add(new StamDef.KvalRec { Start = start * 10, Slut = slut * 10, Orsak = StamDef.kvalGrans, Typ = 1 << (kvalitetsgrupp.NumList[i] - 1) });
                     start = slut;
                 }
             }
 
             if (start < stam.Langd)
             {
-                stam.Kval.Add(new StamDef.KvalRec { Start = start * 10, Slut = stam.Langd * 10, Orsak = StamDef.massaKval, Typ = UppDef.mav });
+                stam.Kval.Add(new StamDef.KvalRec { Start = start * 10, Slut = stam.Langd * 10, Orsak = StamDef.massaKval, Typ = 1 << (UppDef.mav - 1) });
             }
         }
 
