@@ -122,7 +122,7 @@ namespace Tests
             Assert.Equal(0.1234m, log.LogVolume.Single().Value);
             var measurement = log.LogMeasurement.Single();
             Assert.Equal("430", measurement.LogLength);
-            Assert.Equal("260", measurement.LogDiameter.Single(d => d.logDiameterCategory == V2p1.LogDiameterCategoryType.large).Value);
+            Assert.Equal("260", measurement.LogDiameter.Single(d => d.logDiameterCategory == V2p1.LogDiameterCategoryType.Buttob).Value);
             Assert.Equal(new[] { "250@50", "240@150" }, measurement.ControlLogDiameter.Select(d => d.Value + "@" + d.diameterPosition));
         }
 

@@ -54,8 +54,8 @@ namespace Tests
             var volumes = new HarvestedProductionInterface_v3p6(Path.Combine(folder, "SimProj_SC_1.hpr")).HarvestedProduction.Machine[0].Stem
                 .SelectMany(s => ((V3p6.SingleTreeProcessedStemType)s.Item).Log).SelectMany(l => l.LogVolume).ToList();
             Assert.Equal(3, simulering.AntalStammar);
-            Assert.Equal(volumes.Where(v => v.logVolumeCategory == V3p6.LogVolumeCategoryType.lvcUnderBarkVolumeDisregardingCavities).Sum(v => v.Value), simulering.Utfallm3fub);
-            Assert.Equal(volumes.Where(v => v.logVolumeCategory == V3p6.LogVolumeCategoryType.lvcOverBarkVolumeIncludingCavities).Sum(v => v.Value), simulering.Utfallm3fpb);
+            Assert.Equal(volumes.Where(v => v.logVolumeCategory == V3p6.LogVolumeCategoryType.m3sub).Sum(v => v.Value), simulering.Utfallm3fub);
+            Assert.Equal(volumes.Where(v => v.logVolumeCategory == V3p6.LogVolumeCategoryType.m3sob).Sum(v => v.Value), simulering.Utfallm3fpb);
             Assert.True(simulering.Utfallm3fub > 0);
         }
 

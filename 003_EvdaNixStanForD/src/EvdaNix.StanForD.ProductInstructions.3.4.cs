@@ -224,10 +224,10 @@ namespace EvdaNix.StanForD
             {
                 messageType = MessageCategoryType.pin,
                 areaUnit = AreaUnitType.AREA_UNITY_METERS2,
-                diameterUnit = DiameterUnitType.DIAMETER_UNITY_MILLIMETERS,
+                diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.DISTANCE_UNITY_METERS,
-                weightUnit = WeightUnitType.WEIGHT_UNITY_kg,
-                volumeUnit = VolumeUnitType.VOLUME_UNITY_m3,
+                weightUnit = WeightUnitType.kg,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.4"                
             };
             m_ProductInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_ProductInstruction.version);
@@ -354,35 +354,35 @@ namespace EvdaNix.StanForD
 
                 switch (productDefinitionProductInstructionType.LimitationDefinition.LimitationCategory)
                 {
-                    case LimitationCategoryType.LIMIT_VOLUME_IN_DC:
+                    case LimitationCategoryType.Volumeperdiameterclassperproduct:
                         tmp.LimitationType = LimitationType.InDiameterClass;
                         tmp.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.LIMIT_PIECES_IN_DC:
+                    case LimitationCategoryType.Numberperdiameterclassperproduct:
                         tmp.LimitationType = LimitationType.InDiameterClass;
                         tmp.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.LIMIT_VOLUME_IN_LC:
+                    case LimitationCategoryType.Volumeperlengthclassperproduct:
                         tmp.LimitationType = LimitationType.InLengthClass;
                         tmp.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.LIMIT_PIECES_IN_LC:
+                    case LimitationCategoryType.Numberperlengthclassperproduct:
                         tmp.LimitationType = LimitationType.InLengthClass;
                         tmp.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.LIMIT_VOLUME_IN_CELL:
+                    case LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                         tmp.LimitationType = LimitationType.PerCell;
                         tmp.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.LIMIT_PIECES_IN_CELL:
+                    case LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                         tmp.LimitationType = LimitationType.PerCell;
                         tmp.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.LIMIT_VOLUME_TOTAL_PRODUCTION:
+                    case LimitationCategoryType.Totalvolumem3perproduct:
                         tmp.LimitationType = LimitationType.Total;
                         tmp.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.LIMIT_PIECES_TOTAL_PRODUCTION:
+                    case LimitationCategoryType.Totalnumberquantityperproduct:
                         tmp.LimitationType = LimitationType.Total;
                         tmp.LimitationAsVolume = false;
                         break;

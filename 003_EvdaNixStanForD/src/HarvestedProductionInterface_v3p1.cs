@@ -202,7 +202,7 @@ namespace EvdaNix.StanForD
                 new MachineTypeObject_v3p1{Name ="Skotare", value = MachineCategoryType.Forwarder},
                 new MachineTypeObject_v3p1{Name ="Buntare", value = MachineCategoryType.Baler},
                 new MachineTypeObject_v3p1{Name ="Drivare", value = MachineCategoryType.Feller},
-                new MachineTypeObject_v3p1{Name ="Markberedare", value = MachineCategoryType.SiteTiller},
+                new MachineTypeObject_v3p1{Name ="Markberedare", value = MachineCategoryType.Scarifier},
                 new MachineTypeObject_v3p1{Name ="Annan", value = MachineCategoryType.Other}
             };
         }
@@ -704,34 +704,34 @@ namespace EvdaNix.StanForD
                     // Each limitation type has a count form and a volume form, selected by
                     // LimitationAsVolume.
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.DiametreClassVolume;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                     else
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.DiameterClass;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                     break;
 
                 case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.LengthClassVolume;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                     else
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.LengthClass;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                     break;
 
                 case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.ParCellVolume;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     else
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.PerCell;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     break;
 
                 case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.TotalVolume;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                     else
-                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Total;
+                        classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                     break;
 
                 default:
-                    classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.None;
+                    classifiedProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                     break;
             }
 
@@ -747,7 +747,7 @@ namespace EvdaNix.StanForD
                     break;
 
                 default:
-                    classifiedProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.None;
+                    classifiedProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                     break;
             }
 
@@ -802,15 +802,15 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    classifiedProductDefinition.ProductCondition = ProductConditionType.always;
+                    classifiedProductDefinition.ProductCondition = ProductConditionType.Buckalways;
                     break;
 
                 case BuckingConditions.Only_on_butt_log:
-                    classifiedProductDefinition.ProductCondition = ProductConditionType.OnlyOnButtLog;
+                    classifiedProductDefinition.ProductCondition = ProductConditionType.Buckbuttlogonly;
                     break;
 
                 case BuckingConditions.Never_on_butt_log:
-                    classifiedProductDefinition.ProductCondition = ProductConditionType.NeverOnButtLog;
+                    classifiedProductDefinition.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                     break;
             }
             classifiedProductDefinition.ProductMatrixes = new ProductMatrixType();
@@ -1053,11 +1053,11 @@ namespace EvdaNix.StanForD
                         {
                             switch (diameterType[i].logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.OverBark:
+                                case LogDiameterCategoryType.Topob:
                                     log.TopDiaOb = int.Parse(diameterType[i].Value);
                                     break;
 
-                                case LogDiameterCategoryType.UnderBark:
+                                case LogDiameterCategoryType.Topub:
                                     log.TopDiaUb = int.Parse(diameterType[i].Value);
                                     break;
                             }
@@ -1070,11 +1070,11 @@ namespace EvdaNix.StanForD
                         {
                             switch (logVolumeType[i].logVolumeCategory)
                             {
-                                case LogVolumeCategoryType.OverBark:
+                                case LogVolumeCategoryType.m3sob:
                                     log.VolM3fpb = logVolumeType[i].Value;
                                     break;
 
-                                case LogVolumeCategoryType.UnderBark:
+                                case LogVolumeCategoryType.m3sub:
                                     log.VolM3fub = logVolumeType[i].Value;
                                     break;
                             }
@@ -1298,11 +1298,11 @@ namespace EvdaNix.StanForD
                 LogMeasurementType logMeasurementType = new LogMeasurementType();
                 List<LogDiameterType> logDiameterTypeList = new List<LogDiameterType>();
                 LogDiameterType logDiameterType = new LogDiameterType();
-                logDiameterType.logDiameterCategory = LogDiameterCategoryType.OverBark;
+                logDiameterType.logDiameterCategory = LogDiameterCategoryType.Topob;
                 logDiameterType.Value = log.TopDiaOb.ToString();
                 logDiameterTypeList.Add(logDiameterType);
                 logDiameterType = new LogDiameterType();
-                logDiameterType.logDiameterCategory = LogDiameterCategoryType.UnderBark;
+                logDiameterType.logDiameterCategory = LogDiameterCategoryType.Topub;
                 logDiameterType.Value = log.TopDiaUb.ToString();
                 logDiameterTypeList.Add(logDiameterType);
                 logMeasurementType.LogDiameter = logDiameterTypeList.ToArray();
@@ -1313,20 +1313,20 @@ namespace EvdaNix.StanForD
                 List<LogVolumeType> log_volType_list = new List<LogVolumeType>();
                 LogVolumeType logVolumeType = new LogVolumeType();
 
-                logVolumeType.logVolumeCategory = LogVolumeCategoryType.OverBark;
+                logVolumeType.logVolumeCategory = LogVolumeCategoryType.m3sob;
                 logVolumeType.logMeasurementCategory = LogMeasurementCategoryType.Crossing;
                 // Volumes are rounded to three decimals before they are written.
                 logVolumeType.Value = Math.Round(log.VolM3fpb, 3);
                 log_volType_list.Add(logVolumeType);
 
                 logVolumeType = new LogVolumeType();
-                logVolumeType.logVolumeCategory = LogVolumeCategoryType.UnderBark;
+                logVolumeType.logVolumeCategory = LogVolumeCategoryType.m3sub;
                 logVolumeType.logMeasurementCategory = LogMeasurementCategoryType.Crossing;
                 logVolumeType.Value = Math.Round(log.VolM3fub, 3);
                 log_volType_list.Add(logVolumeType);
 
                 logVolumeType = new LogVolumeType();
-                logVolumeType.logVolumeCategory = LogVolumeCategoryType.Price;
+                logVolumeType.logVolumeCategory = LogVolumeCategoryType.m3price;
                 logVolumeType.logMeasurementCategory = LogMeasurementCategoryType.Crossing;
                 logVolumeType.Value = Math.Round(log.BokVol, 3);
                 log_volType_list.Add(logVolumeType);

@@ -426,7 +426,7 @@ namespace EvdaNix.StanForD
             singleTreeProcessedStemType.ObjectKey = "1";
             singleTreeProcessedStemType.OperatorKey = "1";
             singleTreeProcessedStemType.StemNumber = stem.Stamnummer.ToString();
-            singleTreeProcessedStemType.ProcessingCategory = ProcessingCategoryType.Single_tree_processed;
+            singleTreeProcessedStemType.ProcessingCategory = ProcessingCategoryType.SingleTreeProcessing;
             // The DBH is written three times: as the DBH, as the reference diameter and as its
             // height.
             SingleTreeProcessedStemType singleTreeProcessedStem = new SingleTreeProcessedStemType { DBH = stem.DBH.ToString(), ReferenceDiameter = new ReferenceDiameterType { referenceDiameterHeight = stem.DBH.ToString(), Value = stem.DBH.ToString() } };
@@ -659,30 +659,30 @@ namespace EvdaNix.StanForD
             {
                 case LimitationType.InDiameterClass:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.PER_DIAMETER_CLASS_VOLUME;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                     else
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.PER_DIAMETER_CLASS_PIECE;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                     break;
                 case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.PER_LENGTH_CLASS_VOLUME;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                     else
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.PER_LENGTH_CLASS_PIECE;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                     break;
                 case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.PER_CELL_VOLUME;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     else
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.PER_CELL_PIECE;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     break;
                 case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.TOTAL_VOLUME;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                     else
-                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.TOTAL_PIECE;
+                        classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                     break;
                 default:
-                    classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.NONE;
+                    classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                     break;
             }
 
@@ -695,7 +695,7 @@ namespace EvdaNix.StanForD
                     classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationResult = LimitationResultType.STOP_PRODUCTION_AND_SET_ZERO;
                     break;
                 default:
-                    classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationResult = LimitationResultType.NONE;
+                    classifiedProductDefinitionMachineHarvestedProductionType.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                     break;
             }
 
@@ -738,13 +738,13 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    classifiedProductDefinitionMachineHarvestedProductionType.ProductCondition = ProductConditionType.Alltid;
+                    classifiedProductDefinitionMachineHarvestedProductionType.ProductCondition = ProductConditionType.Buckalways;
                     break;
                 case BuckingConditions.Only_on_butt_log:
-                    classifiedProductDefinitionMachineHarvestedProductionType.ProductCondition = ProductConditionType.Endast_på_rotändan;
+                    classifiedProductDefinitionMachineHarvestedProductionType.ProductCondition = ProductConditionType.Buckbuttlogonly;
                     break;
                 case BuckingConditions.Never_on_butt_log:
-                    classifiedProductDefinitionMachineHarvestedProductionType.ProductCondition = ProductConditionType.Aldrig_rotändan;
+                    classifiedProductDefinitionMachineHarvestedProductionType.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                     break;
             }
 
@@ -1008,7 +1008,7 @@ namespace EvdaNix.StanForD
                                 case LogDiameterCategoryType.RootEnd_Overbark:
                                     newLog.TopDiaOb = int.Parse(diameter.Value);
                                     break;
-                                case LogDiameterCategoryType.TopEnd_Underbark:
+                                case LogDiameterCategoryType.Topub:
                                     newLog.TopDiaUb = int.Parse(diameter.Value);
                                     break;
                                 default:
@@ -1026,10 +1026,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (logVolume.logVolumeCategory)
                             {
-                                case LogVolumeCategoryType.ProductivityMeasure_Overbark:
+                                case LogVolumeCategoryType.m3sob:
                                     newLog.VolM3fpb = logVolume.Value;
                                     break;
-                                case LogVolumeCategoryType.ProductivityMeasure_Underbark:
+                                case LogVolumeCategoryType.m3sub:
                                     newLog.VolM3fub = logVolume.Value;
                                     break;
                                 default:
@@ -1156,7 +1156,7 @@ namespace EvdaNix.StanForD
                     if (data.Limitation > -1)
                     {
                         productMatrixItemType.Limitation = data.Limitation.ToString();
-                        productMatrixItemType.BuckingCriteria = BuckingCriteriaType.no_limitation;
+                        productMatrixItemType.BuckingCriteria = BuckingCriteriaType.Nolimit;
                     }
                     else
                     {
@@ -1269,7 +1269,7 @@ namespace EvdaNix.StanForD
 
                 LogDiameterType oBTop = new LogDiameterType { logDiameterCategory = LogDiameterCategoryType.RootEnd_Overbark, Value = log.TopDiaOb.ToString() };
                 toplogDiakType.Add(oBTop);
-                LogDiameterType uBTop = new LogDiameterType { logDiameterCategory = LogDiameterCategoryType.TopEnd_Underbark, Value = log.TopDiaUb.ToString() };
+                LogDiameterType uBTop = new LogDiameterType { logDiameterCategory = LogDiameterCategoryType.Topub, Value = log.TopDiaUb.ToString() };
                 toplogDiakType.Add(uBTop);
                 logMeasurementType.LogDiameter = toplogDiakType.ToArray();
                 logMeasurementType.LogLength = log.FysLangd.ToString();
@@ -1280,9 +1280,9 @@ namespace EvdaNix.StanForD
                 List<LogVolumeType> logVolumeTypeList = new List<LogVolumeType>();
                 // Volumes are rounded to three decimals. The estimated volume is written with the
                 // Measured category as well.
-                LogVolumeType logVolumeType = new LogVolumeType { logVolumeCategory = LogVolumeCategoryType.ProductivityMeasure_Overbark, logMeasurementCategory = LogMeasurementCategoryType.Measured, Value = Math.Round(log.VolM3fpb, 3) };
+                LogVolumeType logVolumeType = new LogVolumeType { logVolumeCategory = LogVolumeCategoryType.m3sob, logMeasurementCategory = LogMeasurementCategoryType.Measured, Value = Math.Round(log.VolM3fpb, 3) };
                 logVolumeTypeList.Add(logVolumeType);
-                logVolumeType = new LogVolumeType { logVolumeCategory = LogVolumeCategoryType.ProductivityMeasure_Underbark, logMeasurementCategory = LogMeasurementCategoryType.Measured, Value = Math.Round(log.VolM3fub, 3) };
+                logVolumeType = new LogVolumeType { logVolumeCategory = LogVolumeCategoryType.m3sub, logMeasurementCategory = LogMeasurementCategoryType.Measured, Value = Math.Round(log.VolM3fub, 3) };
                 logVolumeTypeList.Add(logVolumeType);
                 logVolumeType = new LogVolumeType { logVolumeCategory = LogVolumeCategoryType.DbEstimatedVolume_Overbark, logMeasurementCategory = LogMeasurementCategoryType.Measured, Value = Math.Round(log.BokVol, 3) };
                 logVolumeTypeList.Add(logVolumeType);

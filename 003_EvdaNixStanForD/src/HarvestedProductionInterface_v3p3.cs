@@ -184,7 +184,7 @@ namespace EvdaNix.StanForD
             res.Add(new MachineTypeObject_v3p3() { Name = "Skotare", value = MachineCategoryType.Forwarder });
             res.Add(new MachineTypeObject_v3p3() { Name = "Buntare", value = MachineCategoryType.Processor });
             res.Add(new MachineTypeObject_v3p3() { Name = "Drivare", value = MachineCategoryType.Processor });
-            res.Add(new MachineTypeObject_v3p3() { Name = "Markberedare", value = MachineCategoryType.SiteprepMachine });
+            res.Add(new MachineTypeObject_v3p3() { Name = "Markberedare", value = MachineCategoryType.Scarifier });
             res.Add(new MachineTypeObject_v3p3() { Name = "Annan", value = MachineCategoryType.Other });
 
             return res;
@@ -387,7 +387,7 @@ namespace EvdaNix.StanForD
             m_HarvestedProduction.diameterUnit = DiameterUnitType.mm;
             m_HarvestedProduction.lengthUnit = LengthUnitType.Meters;
             m_HarvestedProduction.weightUnit = WeightUnitType.kg;
-            m_HarvestedProduction.volumeUnit = VolumeUnitType.Cub_m;
+            m_HarvestedProduction.volumeUnit = VolumeUnitType.m3;
             m_HarvestedProduction.version = "3.3";
             m_HarvestedProduction.versionDate = new DateTime(2017, 02, 06);
 
@@ -667,27 +667,27 @@ namespace EvdaNix.StanForD
 
                 case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.VolumePerLengthClass;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                     else
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.NumberPerLengthClass;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                     break;
 
                 case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.VolumePerCell;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     else
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.NumberPerCell;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     break;
 
                 case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.TotalVolume;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                     else
-                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.TotalNumber;
+                        cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                     break;
 
                 default:
-                    cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.None;
+                    cpdm.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                     break;
             }
 
@@ -702,7 +702,7 @@ namespace EvdaNix.StanForD
                     break;
 
                 default:
-                    cpdm.LimitationDefinition.LimitationResult = LimitationResultType.None;
+                    cpdm.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                     break;
             }
 
@@ -742,15 +742,15 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    cpdm.ProductCondition = ProductConditionType.AnywhereInTree;
+                    cpdm.ProductCondition = ProductConditionType.Buckalways;
                     break;
 
                 case BuckingConditions.Only_on_butt_log:
-                    cpdm.ProductCondition = ProductConditionType.OnlyOfButtLog;
+                    cpdm.ProductCondition = ProductConditionType.Buckbuttlogonly;
                     break;
 
                 case BuckingConditions.Never_on_butt_log:
-                    cpdm.ProductCondition = ProductConditionType.NeverOfButtLog;
+                    cpdm.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                     break;
             }
 
@@ -1030,11 +1030,11 @@ namespace EvdaNix.StanForD
                         {
                             switch (logVol.logVolumeCategory)
                             {
-                                case LogVolumeCategoryType.VolumeOverBark:
+                                case LogVolumeCategoryType.m3sob:
                                     l.VolM3fpb = logVol.Value;
                                     break;
 
-                                case LogVolumeCategoryType.VolumeUnderBark:
+                                case LogVolumeCategoryType.m3sub:
                                     l.VolM3fub = logVol.Value;
                                     break;
                             }
@@ -1165,7 +1165,7 @@ namespace EvdaNix.StanForD
                     if (d.Limitation > -1)
                     {
                         item.Limitation = d.Limitation.ToString();
-                        item.BuckingCriteria = BuckingCriteriaType.NoCriteria;
+                        item.BuckingCriteria = BuckingCriteriaType.Nolimit;
                     }
                     else
                     {
@@ -1292,7 +1292,7 @@ namespace EvdaNix.StanForD
 
                 LogVolumeType logVol = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.VolumeOverBark,
+                    logVolumeCategory = LogVolumeCategoryType.m3sob,
                     logMeasurementCategory = LogMeasurementCategoryType.BucklingLength,
                     Value = Math.Round(item.VolM3fpb, 3)
                 };
@@ -1300,7 +1300,7 @@ namespace EvdaNix.StanForD
 
                 logVol = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.VolumeUnderBark,
+                    logVolumeCategory = LogVolumeCategoryType.m3sub,
                     logMeasurementCategory = LogMeasurementCategoryType.BucklingLength,
                     Value = Math.Round(item.VolM3fub, 3)
                 };

@@ -188,7 +188,7 @@ namespace EvdaNix.StanForD
                 new MachineTypeObject_v3p4() { Name="Skotare", value=MachineCategoryType.Forwarder },
                 new MachineTypeObject_v3p4() { Name="Buntare", value=MachineCategoryType.Roadside_processor },
                 new MachineTypeObject_v3p4() { Name="Drivare", value=MachineCategoryType.Harvester },
-                new MachineTypeObject_v3p4() { Name="Markberedare", value=MachineCategoryType.Mounding_machine },
+                new MachineTypeObject_v3p4() { Name="Markberedare", value=MachineCategoryType.Scarifier },
                 new MachineTypeObject_v3p4() { Name="Annan", value=MachineCategoryType.Other }
             };
         }
@@ -707,46 +707,46 @@ namespace EvdaNix.StanForD
                     if (assortment.LimitationAsVolume)
                     {
                         classAssortmentDef.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.DiameterClass_Volume;
+                            LimitationCategoryType.Volumeperdiameterclassperproduct;
                     }
                     else
                     {
                         classAssortmentDef.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.DiameterClass_Pieces;
+                            LimitationCategoryType.Numberperdiameterclassperproduct;
                     }
                     break;
                 case LimitationType.InLengthClass:
                     if (assortment.LimitationAsVolume)
                     {
                         classAssortmentDef.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.LengthClass_Volume;
+                            LimitationCategoryType.Volumeperlengthclassperproduct;
                     }
                     else
                     {
                         classAssortmentDef.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.LengthClass_Pieces;
+                            LimitationCategoryType.Numberperlengthclassperproduct;
                     }
                     break;
                 case LimitationType.PerCell:
                     if (assortment.LimitationAsVolume)
                     {
-                        classAssortmentDef.LimitationDefinition.LimitationCategory = LimitationCategoryType.Cell_Volume;
+                        classAssortmentDef.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     }
                     else
                     {
-                        classAssortmentDef.LimitationDefinition.LimitationCategory = LimitationCategoryType.Cell_Pieces;
+                        classAssortmentDef.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     }
                     break;
                 case LimitationType.Total:
                     if (assortment.LimitationAsVolume)
                     {
                         classAssortmentDef.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.Product_Volume;
+                            LimitationCategoryType.Totalvolumem3perproduct;
                     }
                     else
                     {
                         classAssortmentDef.LimitationDefinition.LimitationCategory =
-                            LimitationCategoryType.Product_Pieces;
+                            LimitationCategoryType.Totalnumberquantityperproduct;
                     }
                     break;
                 default:
@@ -1064,10 +1064,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (logDiam.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.Overbark:
+                                case LogDiameterCategoryType.Topob:
                                     log.TopDiaOb = int.Parse(logDiam.Value);
                                     break;
-                                case LogDiameterCategoryType.Underbark:
+                                case LogDiameterCategoryType.Topub:
                                     log.TopDiaUb = int.Parse(logDiam.Value);
                                     break;
                             }
@@ -1083,10 +1083,10 @@ namespace EvdaNix.StanForD
                         {
                             switch (logVolume.logVolumeCategory)
                             {
-                                case LogVolumeCategoryType.Overbark:
+                                case LogVolumeCategoryType.m3sob:
                                     log.VolM3fpb = logVolume.Value;
                                     break;
-                                case LogVolumeCategoryType.Underbark:
+                                case LogVolumeCategoryType.m3sub:
                                     log.VolM3fub = logVolume.Value;
                                     break;
                             }
@@ -1317,13 +1317,13 @@ namespace EvdaNix.StanForD
                 List<LogDiameterType> diameters = new List<LogDiameterType>();
                 LogDiameterType md1 = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.Overbark,
+                    logDiameterCategory = LogDiameterCategoryType.Topob,
                     Value = log.TopDiaOb.ToString()
                 };
                 diameters.Add(md1);
                 LogDiameterType md2 = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.Underbark,
+                    logDiameterCategory = LogDiameterCategoryType.Topub,
                     Value = log.TopDiaUb.ToString()
                 };
                 diameters.Add(md2);
@@ -1335,14 +1335,14 @@ namespace EvdaNix.StanForD
                 List<LogVolumeType> volExt = new List<LogVolumeType>();
                 LogVolumeType lvt1 = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.Overbark,
+                    logVolumeCategory = LogVolumeCategoryType.m3sob,
                     logMeasurementCategory = LogMeasurementCategoryType.EndPoint,
                     Value = Math.Round(log.VolM3fpb, 3)
                 };
                 volExt.Add(lvt1);
                 LogVolumeType lvt2 = new LogVolumeType
                 {
-                    logVolumeCategory = LogVolumeCategoryType.Underbark,
+                    logVolumeCategory = LogVolumeCategoryType.m3sub,
                     logMeasurementCategory = LogMeasurementCategoryType.EndPoint,
                     Value = Math.Round(log.VolM3fub, 3)
                 };

@@ -189,7 +189,7 @@ namespace EvdaNix.StanForD
             new MachineTypeObject_v3p5
             {
                 Name = "Markberedare" ,
-                value = MachineCategoryType.SoilPreparator
+                value = MachineCategoryType.Scarifier
             },
             new MachineTypeObject_v3p5
             {
@@ -314,12 +314,12 @@ namespace EvdaNix.StanForD
                             break;
 
                         case BarkFunctionCategory.Skogforsk2004NorwaySpruce:
-                            sp.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.NorwaySpruce;
+                            sp.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                             break;
 
                         case BarkFunctionCategory.Skogforsk2004ScotsPine:
 
-                            sp.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.ScotsPine;
+                            sp.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                             sp.BarkFunction.Item = new Skogforsk2004ScotsPineType()
                             {
                                 Latitude = item.Barklat,
@@ -722,11 +722,11 @@ namespace EvdaNix.StanForD
 
                     if (assortment.LimitationAsVolume)
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.VOLUMELIMITATIONINDIAMETERCLASS;   
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;   
                     }
                     else
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.PIECELIMITATIONINDIAMETERCLASS;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                     }                                        
                     break;
 
@@ -734,11 +734,11 @@ namespace EvdaNix.StanForD
 
                     if (assortment.LimitationAsVolume)
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.VOLUMELIMITATIONINLENGTHCLASS;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                     }
                     else
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.PIECELIMITATIONINLENGTHCLASS;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                     }
                     break;
 
@@ -746,11 +746,11 @@ namespace EvdaNix.StanForD
 
                     if (assortment.LimitationAsVolume)
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.VOLUMELIMITATIONINMATRIXCELL;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                     }
                     else
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.PIECELIMITATIONINMATRIXCELL;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                     }
                     break;
 
@@ -758,11 +758,11 @@ namespace EvdaNix.StanForD
 
                     if (assortment.LimitationAsVolume)
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.VOLUMELIMITATIONTOTAL;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                     }
                     else
                     {
-                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.PIECELIMITATIONTOTAL;
+                        product.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                     }
                     break;
 
@@ -828,12 +828,12 @@ namespace EvdaNix.StanForD
                 case PriceTypes.m3sm:
                 case PriceTypes.m3miDE:
                     {
-                        product.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.TOPEND;
+                        product.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                         break;
                     }
                 default:
                     {
-                        product.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.MIDDLE;
+                        product.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                         break;
                     }
             }
@@ -844,15 +844,15 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    product.ProductCondition = ProductConditionType.ALL;
+                    product.ProductCondition = ProductConditionType.Buckalways;
                     break;
 
                 case BuckingConditions.Only_on_butt_log:
-                    product.ProductCondition = ProductConditionType.ONLYBUTTLOG;
+                    product.ProductCondition = ProductConditionType.Buckbuttlogonly;
                     break;
 
                 case BuckingConditions.Never_on_butt_log:
-                    product.ProductCondition = ProductConditionType.NOTBUTTLOG;
+                    product.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                     break;
             }
 
@@ -1026,7 +1026,7 @@ namespace EvdaNix.StanForD
                                 stem.VMR2 = (int)(((SwedishZaccoType)item.BarkFunction.Item).FactorB * 10000);
                                 break;
 
-                            case BarkFunctionCategoryType.ScotsPine:
+                            case BarkFunctionCategoryType.Skogforsk2004Scotspine:
 
                                 if (((Skogforsk2004ScotsPineType)item.BarkFunction.Item).LatitudeSpecified)
                                 {
@@ -1129,11 +1129,11 @@ namespace EvdaNix.StanForD
                         {
                             switch (diameter.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.TopEndOB:
+                                case LogDiameterCategoryType.Topob:
                                     stock.TopDiaOb = int.Parse(diameter.Value);
                                     break;
 
-                                case LogDiameterCategoryType.TopEndUB:
+                                case LogDiameterCategoryType.Topub:
                                     stock.TopDiaUb = int.Parse(diameter.Value);
                                     break;
 
@@ -1672,7 +1672,7 @@ namespace EvdaNix.StanForD
 
                                 // A missing top-end diameter over bark reads as 0, which also
                                 // becomes the stem's smallest top diameter.
-                                int topDiameterLastCutPerLog = Convert.ToInt32(log.LogMeasurement.LogDiameter.FirstOrDefault(x => x.logDiameterCategory == LogDiameterCategoryType.TopEndOB)?.Value ?? "0");
+                                int topDiameterLastCutPerLog = Convert.ToInt32(log.LogMeasurement.LogDiameter.FirstOrDefault(x => x.logDiameterCategory == LogDiameterCategoryType.Topob)?.Value ?? "0");
                                 if (topDiameterLastCutPerLog < topDiameterLastCutPerStem)
                                 {
                                     topDiameterLastCutPerStem = topDiameterLastCutPerLog;
@@ -1808,8 +1808,8 @@ namespace EvdaNix.StanForD
                                                 }
                                                 else if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.DIMETERCLASS)
                                                 {
-                                                    if ((diameter.logDiameterCategory == LogDiameterCategoryType.TopEndUB) ||
-                                                        (diameter.logDiameterCategory == LogDiameterCategoryType.TopEndUB))
+                                                    if ((diameter.logDiameterCategory == LogDiameterCategoryType.Topub) ||
+                                                        (diameter.logDiameterCategory == LogDiameterCategoryType.Topub))
                                                     {
                                                         diameterEndToriginatePriceEnd = diameter.Value;
                                                         break;
@@ -1831,7 +1831,7 @@ namespace EvdaNix.StanForD
                                                 }
                                                 else if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.DIMETERCLASS)
                                                 {
-                                                    if ((diameter.logDiameterCategory == LogDiameterCategoryType.TopEndOB))
+                                                    if ((diameter.logDiameterCategory == LogDiameterCategoryType.Topob))
                                                     {
                                                         diameterEndToriginatePriceEnd = diameter.Value;
                                                         break;
@@ -1854,7 +1854,7 @@ namespace EvdaNix.StanForD
                                                 }
                                                 else if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.DIMETERCLASS)
                                                 {
-                                                    if ((diameter.logDiameterCategory == LogDiameterCategoryType.TopEndOB))
+                                                    if ((diameter.logDiameterCategory == LogDiameterCategoryType.Topob))
                                                     {
                                                         diameterEndToriginatePriceEnd = diameter.Value;
                                                         break;
@@ -2253,12 +2253,12 @@ namespace EvdaNix.StanForD
                 {
                     new LogDiameterType
                     {
-                        logDiameterCategory = LogDiameterCategoryType.TopEndOB,
+                        logDiameterCategory = LogDiameterCategoryType.Topob,
                         Value = sortiment.TopDiaOb.ToString()
                     },
                     new LogDiameterType
                     {
-                        logDiameterCategory = LogDiameterCategoryType.TopEndUB,
+                        logDiameterCategory = LogDiameterCategoryType.Topub,
                         Value = sortiment.TopDiaUb.ToString()
                     }
                 };

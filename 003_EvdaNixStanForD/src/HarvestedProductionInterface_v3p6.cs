@@ -309,7 +309,7 @@ namespace EvdaNix.StanForD
             mtos.Add(new MachineTypeObject_v3p6() { Name = "Skotare", value = MachineCategoryType.Forwarder });
             mtos.Add(new MachineTypeObject_v3p6() { Name = "Buntare", value = MachineCategoryType.Baler });
             mtos.Add(new MachineTypeObject_v3p6() { Name = "Drivare", value = MachineCategoryType.ProcessorHead });
-            mtos.Add(new MachineTypeObject_v3p6() { Name = "Markberedare", value = MachineCategoryType.SoilPreparationMachine });
+            mtos.Add(new MachineTypeObject_v3p6() { Name = "Markberedare", value = MachineCategoryType.Scarifier });
             mtos.Add(new MachineTypeObject_v3p6() { Name = "Annan", value = MachineCategoryType.Other });
             return mtos;
         }
@@ -579,7 +579,7 @@ namespace EvdaNix.StanForD
             stemType.ObjectKey = "1";
             stemType.OperatorKey = "1";
             stemType.StemNumber = stem.Stamnummer.ToString();
-            stemType.ProcessingCategory = ProcessingCategoryType.ToDestination;
+            stemType.ProcessingCategory = ProcessingCategoryType.SingleTreeProcessing;
 
             var processedStem = new SingleTreeProcessedStemType
             {
@@ -815,7 +815,7 @@ namespace EvdaNix.StanForD
             classifiedproductDef.DiameterDefinition.DiameterClasses.DiameterClassMAX = assortment.MaxDiameter.ToString();
             classifiedproductDef.DiameterDefinition.DiameterTopPosition = assortment.TopDiameterPosition.ToString();
             classifiedproductDef.DiameterDefinition.DiameterClasses.DiameterClass = GetDiameterClasses(assortment.PriceMatrix);
-            classifiedproductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.dccUnderBarkDiameter;
+            classifiedproductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
             classifiedproductDef.LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthDefinitionType
             {
                 modificationRestricted = false,
@@ -849,23 +849,23 @@ namespace EvdaNix.StanForD
             switch (assortment.LimitationType)
             {
                 case LimitationType.InDiameterClass:
-                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.lctWithinDiameterClassAsVolume : LimitationCategoryType.lctWithinDiameterClassAsStems;
+                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.Volumeperdiameterclassperproduct : LimitationCategoryType.Numberperdiameterclassperproduct;
 
                     break;
                 case LimitationType.InLengthClass:
-                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.lctWithinLengthClassAsVolume : LimitationCategoryType.lctWithinLengthClassAsStems;
+                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.Volumeperlengthclassperproduct : LimitationCategoryType.Numberperlengthclassperproduct;
 
                     break;
                 case LimitationType.PerCell:
-                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.lctWithinCellAsVolume : LimitationCategoryType.lctWithinCellAsStems;
+                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies : LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
 
                     break;
                 case LimitationType.Total:
-                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.lctTotalAsVolume : LimitationCategoryType.lctTotalAsStems;
+                    classifiedproductDef.LimitationDefinition.LimitationCategory = assortment.LimitationAsVolume ? LimitationCategoryType.Totalvolumem3perproduct : LimitationCategoryType.Totalnumberquantityperproduct;
 
                     break;
                 default:
-                    classifiedproductDef.LimitationDefinition.LimitationCategory = LimitationCategoryType.lctNone;
+                    classifiedproductDef.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                     break;
             }
 
@@ -880,7 +880,7 @@ namespace EvdaNix.StanForD
                     break;
 
                 default:
-                    classifiedproductDef.LimitationDefinition.LimitationResult = LimitationResultType.lrtNone;
+                    classifiedproductDef.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                     break;
             }
 
@@ -908,7 +908,7 @@ namespace EvdaNix.StanForD
             switch (assortment.VolumeType)
             {
                 default:
-                    classifiedproductDef.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.vlcActualLength;
+                    classifiedproductDef.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                     break;
             }
 
@@ -936,15 +936,15 @@ namespace EvdaNix.StanForD
             switch (assortment.BuckingCondition)
             {
                 case BuckingConditions.Always:
-                    classifiedproductDef.ProductCondition = ProductConditionType.pcBuckAllLogs;
+                    classifiedproductDef.ProductCondition = ProductConditionType.Buckalways;
                     break;
 
                 case BuckingConditions.Only_on_butt_log:
-                    classifiedproductDef.ProductCondition = ProductConditionType.pcBuckOnlyOnTheButt;
+                    classifiedproductDef.ProductCondition = ProductConditionType.Buckbuttlogonly;
                     break;
 
                 case BuckingConditions.Never_on_butt_log:
-                    classifiedproductDef.ProductCondition = ProductConditionType.pcBuckAllLogsButTheButt;
+                    classifiedproductDef.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                     break;
             }
             classifiedproductDef.ProductMatrixes = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductMatrixType
@@ -1200,14 +1200,14 @@ namespace EvdaNix.StanForD
                         {
                             switch (diameter.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.ldcSmallEndLargestDiameterUnderBarkOrLoggersAverage:
+                                case LogDiameterCategoryType.Topub:
                                     // These category-to-field assignments mirror GetLogTypeList,
                                     // so a stem written and then read back gets the same
                                     // TopDiaOb/TopDiaUb values.
                                     utfall.TopDiaOb = int.Parse(diameter.Value);
                                     break;
 
-                                case LogDiameterCategoryType.ldcSmallEndLargestDiameterOverBark:
+                                case LogDiameterCategoryType.Topob:
                                     utfall.TopDiaUb = int.Parse(diameter.Value);
                                     break;
                             }
@@ -1223,11 +1223,11 @@ namespace EvdaNix.StanForD
                         {
                             switch (volume.logVolumeCategory)
                             {
-                                case LogVolumeCategoryType.lvcOverBarkVolumeIncludingCavities:
+                                case LogVolumeCategoryType.m3sob:
                                     utfall.VolM3fpb = volume.Value;
                                     break;
 
-                                case LogVolumeCategoryType.lvcUnderBarkVolumeDisregardingCavities:
+                                case LogVolumeCategoryType.m3sub:
                                     utfall.VolM3fub = volume.Value;
                                     break;
 
@@ -1242,7 +1242,7 @@ namespace EvdaNix.StanForD
                             {
                                 // These numbers are the same ForcedCut codes that GetLogTypeList
                                 // turns back into cutting reasons. Any other reason becomes 9.
-                                case CuttingReasonType.InEndOfClass:
+                                case CuttingReasonType.Automatic:
                                     utfall.ForcedCut = 0;
                                     break;
                                 case CuttingReasonType.FrontImbalance:
@@ -1662,20 +1662,20 @@ namespace EvdaNix.StanForD
                         // volumes come only from stems processed to destination.
                         if (stem.ProcessingCategory == ProcessingCategoryType.ToLog)
                         {
-                            var LoggSarVolM3sob = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.lvcOverBarkVolumeOfTimberLog)?.Value ?? 0;
-                            var LoggSarVolM3sub = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.lvcUnderBarkVolumeOfTimberLog)?.Value ?? 0;
-                            PriceTypeVolume = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.lvcAsPriced)?.Value ?? 0;
+                            var LoggSarVolM3sob = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sob)?.Value ?? 0;
+                            var LoggSarVolM3sub = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sub)?.Value ?? 0;
+                            PriceTypeVolume = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3price)?.Value ?? 0;
 
                             ppp.M3SobVolume += LoggSarVolM3sob;
                             ppp.M3SubVolume += LoggSarVolM3sub;
                             ppp.PriceTypeVolume += PriceTypeVolume;
                         }
-                        else if (stem.ProcessingCategory == ProcessingCategoryType.ToDestination)
+                        else if (stem.ProcessingCategory == ProcessingCategoryType.SingleTreeProcessing)
                         {
                             // Summerar upp kvoter och volymer
-                            M3SobVolume     = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.lvcOverBarkVolumeIncludingCavities)?.Value ?? 0;
-                            M3SubVolume     = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.lvcUnderBarkVolumeDisregardingCavities)?.Value ?? 0;
-                            PriceTypeVolume = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.lvcAsPriced)?.Value ?? 0;
+                            M3SobVolume     = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sob)?.Value ?? 0;
+                            M3SubVolume     = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3sub)?.Value ?? 0;
+                            PriceTypeVolume = log.LogVolume.FirstOrDefault(x => x.logVolumeCategory == LogVolumeCategoryType.m3price)?.Value ?? 0;
 
                             ppp.M3SobVolume += M3SobVolume;
                             ppp.M3SubVolume += M3SubVolume;
@@ -1688,7 +1688,7 @@ namespace EvdaNix.StanForD
                             drvkff.M3SubVolume += M3SubVolume;
 
                             // Any cutting reason other than end of class counts as a manual cut.
-                            if (log.CuttingCategory.CuttingReason != CuttingReasonType.InEndOfClass)
+                            if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                             {
                                 kff.NumberOfManualCuts += 1;
                                 drvkff.NumberOfManualCuts += 1;
@@ -1696,7 +1696,7 @@ namespace EvdaNix.StanForD
                         }
 
                         // A missing over-bark small-end diameter counts as 0.
-                        var diameter = Convert.ToInt32(log.LogMeasurement.LogDiameter.FirstOrDefault(x => x.logDiameterCategory == LogDiameterCategoryType.ldcSmallEndLargestDiameterOverBark)?.Value ?? "0");
+                        var diameter = Convert.ToInt32(log.LogMeasurement.LogDiameter.FirstOrDefault(x => x.logDiameterCategory == LogDiameterCategoryType.Topob)?.Value ?? "0");
                         if (diameter < iSmallestTopDiaOverBarkLastLog)
                         {
                             iSmallestTopDiaOverBarkLastLog = diameter;
@@ -1713,7 +1713,7 @@ namespace EvdaNix.StanForD
                                 {
                                     bool isTimber = false;
                                     bool isWoodFault = false;
-                                    bool isManual = (log.CuttingCategory.CuttingReason != CuttingReasonType.InEndOfClass);
+                                    bool isManual = (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic);
 
                                     if (!string.IsNullOrEmpty(productDefinitionItem?.ProductInfo?.Value))
                                     {
@@ -1795,13 +1795,13 @@ namespace EvdaNix.StanForD
                                     //Under-bark
                                     foreach (var logDiameter in log.LogMeasurement.LogDiameter)
                                     {
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.dccUnderBarkMiddleDiameter && logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcMiddleMeasuredDiameterUnderBark) //Under-bark
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint && logDiameter.logDiameterCategory == LogDiameterCategoryType.Midub) //Under-bark
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
                                         }
                                         else
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.dccUnderBarkDiameter && (logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcSmallEndLargestDiameterOverBark || logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcSmallEndLargestDiameterOverBark))
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && (logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob || logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob))
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
@@ -1813,13 +1813,13 @@ namespace EvdaNix.StanForD
                                     //Over bark
                                     foreach (var logDiameter in log.LogMeasurement.LogDiameter)
                                     {
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.dccUnderBarkMiddleDiameter && logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcMiddleMeasuredDiameterOverBark) //Over-bark
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint && logDiameter.logDiameterCategory == LogDiameterCategoryType.Midob) //Over-bark
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
                                         }
                                         else
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.dccUnderBarkDiameter && logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcSmallEndLargestDiameterUnderBarkOrLoggersAverage)
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
@@ -1833,13 +1833,13 @@ namespace EvdaNix.StanForD
                                 {
                                     foreach (var logDiameter in log.LogMeasurement.LogDiameter)
                                     {
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.dccUnderBarkMiddleDiameter && logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcMiddleMeasuredDiameterOverBark) //Over-bark
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint && logDiameter.logDiameterCategory == LogDiameterCategoryType.Midob) //Over-bark
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
                                         }
                                         else
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.dccUnderBarkDiameter && logDiameter.logDiameterCategory == LogDiameterCategoryType.ldcSmallEndLargestDiameterUnderBarkOrLoggersAverage)
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
@@ -2218,19 +2218,19 @@ namespace EvdaNix.StanForD
                 var diameterType = new List<LogDiameterType>();
                 var diameterTypeItem = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.ldcSmallEndLargestDiameterUnderBarkOrLoggersAverage,
+                    logDiameterCategory = LogDiameterCategoryType.Topub,
                     Value = l.TopDiaOb.ToString()
                 };
                 diameterType.Add(diameterTypeItem);
                 var diameterTypeItem2 = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.ldcSmallEndLargestDiameterOverBark,
+                    logDiameterCategory = LogDiameterCategoryType.Topob,
                     Value = l.TopDiaUb.ToString()
                 };
                 diameterType.Add(diameterTypeItem2);
                 logMeasurementType.LogDiameter = diameterType.ToArray();
                 logMeasurementType.LogLength = l.FysLangd.ToString();
-                logMeasurementType.logMeasurementCategory = LogMeasurementCategoryType.lmcAutomatic;
+                logMeasurementType.logMeasurementCategory = LogMeasurementCategoryType.Machine;
                 logHarvestedProductionType.LogMeasurement = logMeasurementType;
 
                 var logVolumeTypeList = new List<LogVolumeType>
@@ -2238,20 +2238,20 @@ namespace EvdaNix.StanForD
                     new LogVolumeType
                     {
                         // Volumes are rounded to 3 decimals on write.
-                        logVolumeCategory = LogVolumeCategoryType.lvcOverBarkVolumeIncludingCavities, 
-                        logMeasurementCategory = LogMeasurementCategoryType.lmcAutomatic,
+                        logVolumeCategory = LogVolumeCategoryType.m3sob, 
+                        logMeasurementCategory = LogMeasurementCategoryType.Machine,
                         Value = Math.Round(l.VolM3fpb, 3)
                     },
                     new LogVolumeType
                     {
-                        logVolumeCategory = LogVolumeCategoryType.lvcUnderBarkVolumeDisregardingCavities,
-                        logMeasurementCategory = LogMeasurementCategoryType.lmcAutomatic,
+                        logVolumeCategory = LogVolumeCategoryType.m3sub,
+                        logMeasurementCategory = LogMeasurementCategoryType.Machine,
                         Value = Math.Round(l.VolM3fub, 3)
                     },
                     new LogVolumeType
                     {
-                        logVolumeCategory = LogVolumeCategoryType.lvcAsPriced,
-                        logMeasurementCategory = LogMeasurementCategoryType.lmcAutomatic,
+                        logVolumeCategory = LogVolumeCategoryType.m3price,
+                        logMeasurementCategory = LogMeasurementCategoryType.Machine,
                         Value = Math.Round(l.BokVol, 3)
                     }
                 };
@@ -2266,7 +2266,7 @@ namespace EvdaNix.StanForD
                     {
 
                         case 0: // "i sortimentändan"
-                            cuttingCategoryType.CuttingReason = CuttingReasonType.InEndOfClass;
+                            cuttingCategoryType.CuttingReason = CuttingReasonType.Automatic;
                             break;
                         case 1: // "i framtråg"
                             cuttingCategoryType.CuttingReason = CuttingReasonType.FrontImbalance;
@@ -2290,7 +2290,7 @@ namespace EvdaNix.StanForD
                             cuttingCategoryType.CuttingReason = CuttingReasonType.TroummelStop;
                             break;
                         default:
-                            cuttingCategoryType.CuttingReason = CuttingReasonType.Other;
+                            cuttingCategoryType.CuttingReason = CuttingReasonType.Othermanual;
                             break;
                     }
 
@@ -2300,7 +2300,7 @@ namespace EvdaNix.StanForD
                 {
                     logHarvestedProductionType.CuttingCategory = new CuttingCategoryType
                     {
-                        CuttingReason = CuttingReasonType.Other
+                        CuttingReason = CuttingReasonType.Othermanual
                     };
                 }
 

@@ -2017,7 +2017,7 @@ namespace EvdaNix.StanForD
 
                             if ((ButtDiaOb != null) && (ButtDiaOb[jj] > 0))
                             {
-                                logDiam.Add(new s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType() { logDiameterCategory = s.StanForD2010.V2p1.LogDiameterCategoryType.large, diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark, Value = ButtDiaOb[jj].ToString() });
+                                logDiam.Add(new s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType() { logDiameterCategory = s.StanForD2010.V2p1.LogDiameterCategoryType.Buttob, diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark, Value = ButtDiaOb[jj].ToString() });
                             }
 
                             if (StartCMfStockSpecID[jj] >= 0)
@@ -2075,7 +2075,7 @@ namespace EvdaNix.StanForD
 
                                 if ((ButtDiaCalOb != null) && (ButtDiaCalOb.Count > jj) && (ButtDiaCalOb[jj] > 0))
                                 {
-                                    LDia.Add(new s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType() { logDiameterCategory = s.StanForD2010.V2p1.LogDiameterCategoryType.large, diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark, Value = ButtDiaCalOb[jj].ToString() });
+                                    LDia.Add(new s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType() { logDiameterCategory = s.StanForD2010.V2p1.LogDiameterCategoryType.Buttob, diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark, Value = ButtDiaCalOb[jj].ToString() });
                                 }
 
                                 if (LogLengthCal[jj] >= 0)

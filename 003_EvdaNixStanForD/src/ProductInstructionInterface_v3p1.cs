@@ -110,7 +110,7 @@ namespace EvdaNix.StanForD
                         m_ProductInstruction.ProductDefinition[ix].Item = new ClassifiedProductDefinitionProductInstructionType();
                         ((ProductDefinitionWithCommonDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).DiameterDefinition = new DiameterDefinitionType();
                         ((ProductDefinitionWithCommonDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).LengthDefinition = new LengthDefinitionType();
-                        ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).ProductCondition = ProductConditionType.always;
+                        ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).ProductCondition = ProductConditionType.Buckalways;
                         ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).PermittedGradesDefinition = new PermittedGradesDefinitionType();
                         ((ProductDefinitionWithCommonDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).PriceDefinition = new PriceDefinitionType();
                         ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[ix].Item).LengthDistributionDefinition = new LengthDistributionDefinitionType();
@@ -137,7 +137,7 @@ namespace EvdaNix.StanForD
                             m_ProductInstruction.ProductDefinition[i].Item = new ClassifiedProductDefinitionProductInstructionType();
                             ((ProductDefinitionWithCommonDetailsType)m_ProductInstruction.ProductDefinition[i].Item).DiameterDefinition = new DiameterDefinitionType();
                             ((ProductDefinitionWithCommonDetailsType)m_ProductInstruction.ProductDefinition[i].Item).LengthDefinition = new LengthDefinitionType();
-                            ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[i].Item).ProductCondition = ProductConditionType.always;
+                            ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[i].Item).ProductCondition = ProductConditionType.Buckalways;
                             ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[i].Item).PermittedGradesDefinition = new PermittedGradesDefinitionType();
                             ((ProductDefinitionWithCommonDetailsType)m_ProductInstruction.ProductDefinition[i].Item).PriceDefinition = new PriceDefinitionType();
                             ((ProductDefinitionWithDetailsType)m_ProductInstruction.ProductDefinition[i].Item).LengthDistributionDefinition = new LengthDistributionDefinitionType();
@@ -411,13 +411,13 @@ namespace EvdaNix.StanForD
 				}
 				switch (ci.ProductCondition)
 				{
-					case ProductConditionType.always:
+					case ProductConditionType.Buckalways:
 						a.BuckingCondition = BuckingConditions.Always;
 						break;
-					case ProductConditionType.OnlyOnButtLog:
+					case ProductConditionType.Buckbuttlogonly:
 						a.BuckingCondition = BuckingConditions.Only_on_butt_log;
 						break;
-					case ProductConditionType.NeverOnButtLog:
+					case ProductConditionType.Donotbuckbuttlog:
 						a.BuckingCondition = BuckingConditions.Never_on_butt_log;
 						break;
 					// Any condition not listed here maps to Never, so the product is not bucked.

@@ -378,12 +378,12 @@ namespace EvdaNix.StanForD
                         a.LimitationAsVolume = false;
                         break;
 
-                    case LimitationCategoryType.LENGTHCLASSVOLUME:
+                    case LimitationCategoryType.Volumeperlengthclassperproduct:
                         a.LimitationType = LimitationType.InLengthClass;
                         a.LimitationAsVolume = true;
                         break;
 
-                    case LimitationCategoryType.LENGTHCLASSNUMBER:
+                    case LimitationCategoryType.Numberperlengthclassperproduct:
                         a.LimitationType = LimitationType.InLengthClass;
                         a.LimitationAsVolume = false;
                         break;

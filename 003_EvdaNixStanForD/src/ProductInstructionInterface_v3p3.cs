@@ -116,7 +116,7 @@ namespace EvdaNix.StanForD
                                                         Item = new ClassifiedProductDefinitionProductInstructionType() {
                                                             DiameterDefinition = new DiameterDefinitionType() { },
                                                             LengthDefinition = new LengthDefinitionType() { },
-                                                            ProductCondition = ProductConditionType.AlwaysToForceBuck,
+                                                            ProductCondition = ProductConditionType.Buckalways,
                                                             PermittedGradesDefinition = new PermittedGradesDefinitionType() { },
                                                             PriceDefinition = new PriceDefinitionType() { },
                                                             LengthDistributionDefinition = new LengthDistributionDefinitionType() { },
@@ -144,7 +144,7 @@ namespace EvdaNix.StanForD
                                     Item = new ClassifiedProductDefinitionProductInstructionType() {
                                         DiameterDefinition = new DiameterDefinitionType() { },
                                         LengthDefinition = new LengthDefinitionType() { },
-                                        ProductCondition = ProductConditionType.AlwaysToForceBuck,
+                                        ProductCondition = ProductConditionType.Buckalways,
                                         PermittedGradesDefinition = new PermittedGradesDefinitionType() { },
                                         PriceDefinition = new PriceDefinitionType() { },
                                         LengthDistributionDefinition = new LengthDistributionDefinitionType() { },
@@ -432,13 +432,13 @@ namespace EvdaNix.StanForD
 
                 // Any condition not listed here maps to Never.
                 switch (cpd.ProductCondition) {
-                    case ProductConditionType.AlwaysToForceBuck:
+                    case ProductConditionType.Buckalways:
                         temporayAssortment.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case ProductConditionType.OnButtLogToForceBuck:
+                    case ProductConditionType.Buckbuttlogonly:
                         temporayAssortment.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case ProductConditionType.NotOnButtLog:
+                    case ProductConditionType.Donotbuckbuttlog:
                         temporayAssortment.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     default:

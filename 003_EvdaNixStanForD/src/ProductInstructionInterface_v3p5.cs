@@ -143,7 +143,7 @@ namespace EvdaNix.StanForD
                             {
                                 DiameterDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterDefinitionType(),
                                 LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthDefinitionType(),
-                                ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Always,
+                                ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways,
                                 PermittedGradesDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.PermittedGradesDefinitionType(),
                                 PriceDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.PriceDefinitionType(),
                                 LengthDistributionDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthDistributionDefinitionType(),
@@ -177,7 +177,7 @@ namespace EvdaNix.StanForD
                                         {
                                             DiameterDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterDefinitionType(),
                                             LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthDefinitionType(),
-                                            ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Always,
+                                            ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways,
                                             PermittedGradesDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.PermittedGradesDefinitionType(),
                                             PriceDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.PriceDefinitionType(),
                                             LengthDistributionDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthDistributionDefinitionType(),
@@ -410,35 +410,35 @@ namespace EvdaNix.StanForD
                 #region LimitationType
                 switch ((EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType)productD.LimitationDefinition.LimitationCategory)
                 {
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.volumePerDiameterclass:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperdiameterclassperproduct:
                         m_assortment.LimitationType = LimitationType.InDiameterClass;
                         m_assortment.LimitationAsVolume = true;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.pieceCountPerDiameterclass:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperdiameterclassperproduct:
                         m_assortment.LimitationType = LimitationType.InDiameterClass;
                         m_assortment.LimitationAsVolume = false;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.volumePerLengthclass:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperlengthclassperproduct:
                         m_assortment.LimitationType = LimitationType.InLengthClass;
                         m_assortment.LimitationAsVolume = true;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.pieceCountPerLengthclass:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperlengthclassperproduct:
                         m_assortment.LimitationType = LimitationType.InLengthClass;
                         m_assortment.LimitationAsVolume = false;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.volumePerMatrixcell:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                         m_assortment.LimitationType = LimitationType.PerCell;
                         m_assortment.LimitationAsVolume = true;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.pieceCountPerMatrixcell:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                         m_assortment.LimitationType = LimitationType.PerCell;
                         m_assortment.LimitationAsVolume = false;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.volumePerMatrix:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalvolumem3perproduct:
                         m_assortment.LimitationType = LimitationType.Total;
                         m_assortment.LimitationAsVolume = true;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.pieceCountPerMatrix:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalnumberquantityperproduct:
                         m_assortment.LimitationType = LimitationType.Total;
                         m_assortment.LimitationAsVolume = false;
                         break;
@@ -557,13 +557,13 @@ namespace EvdaNix.StanForD
                 //Bucking Condition
                 switch (productD.ProductCondition)
                 {
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Always:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways:
                         m_assortment.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.OnlyOnButtLog:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckbuttlogonly:
                         m_assortment.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.NeverOnButtLog:
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Donotbuckbuttlog:
                         m_assortment.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     default:

@@ -134,7 +134,7 @@ namespace EvdaNix.StanForD
                             {
                                 DiameterDefinition = new DiameterDefinitionType(),
                                 LengthDefinition = new LengthDefinitionType(),
-                                ProductCondition = ProductConditionType.Always,
+                                ProductCondition = ProductConditionType.Buckalways,
                                 PermittedGradesDefinition = new PermittedGradesDefinitionType(),
                                 PriceDefinition = new PriceDefinitionType(),
                                 LengthDistributionDefinition = new LengthDistributionDefinitionType(),
@@ -171,7 +171,7 @@ namespace EvdaNix.StanForD
                                 {
                                     DiameterDefinition = new DiameterDefinitionType(),
                                     LengthDefinition = new LengthDefinitionType(),
-                                    ProductCondition = ProductConditionType.Always,
+                                    ProductCondition = ProductConditionType.Buckalways,
                                     PermittedGradesDefinition = new PermittedGradesDefinitionType(),
                                     PriceDefinition = new PriceDefinitionType(),
                                     LengthDistributionDefinition = new LengthDistributionDefinitionType(),
@@ -387,35 +387,35 @@ namespace EvdaNix.StanForD
 
                 switch (pdefCL.LimitationDefinition.LimitationCategory)
                 {
-                    case LimitationCategoryType.m3sIN_DIAMETER_CLASS:
+                    case LimitationCategoryType.Volumeperdiameterclassperproduct:
                         a.LimitationType = LimitationType.InDiameterClass;
                         a.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.stemsIN_DIAMETER_CLASS:
+                    case LimitationCategoryType.Numberperdiameterclassperproduct:
                         a.LimitationType = LimitationType.InDiameterClass;
                         a.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.m3sIN_LENGTH_CLASS:
+                    case LimitationCategoryType.Volumeperlengthclassperproduct:
                         a.LimitationType = LimitationType.InLengthClass;
                         a.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.stemsIN_LENGTH_CLASS:
+                    case LimitationCategoryType.Numberperlengthclassperproduct:
                         a.LimitationType = LimitationType.InLengthClass;
                         a.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.m3sPER_CELL:
+                    case LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                         a.LimitationType = LimitationType.PerCell;
                         a.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.stemsPER_CELL:
+                    case LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                         a.LimitationType = LimitationType.PerCell;
                         a.LimitationAsVolume = false;
                         break;
-                    case LimitationCategoryType.m3s:
+                    case LimitationCategoryType.Totalvolumem3perproduct:
                         a.LimitationType = LimitationType.Total;
                         a.LimitationAsVolume = true;
                         break;
-                    case LimitationCategoryType.stems:
+                    case LimitationCategoryType.Totalnumberquantityperproduct:
                         a.LimitationType = LimitationType.Total;
                         a.LimitationAsVolume = false;
                         break;
@@ -491,13 +491,13 @@ namespace EvdaNix.StanForD
 
                 switch (pdefCL.PriceDefinition.VolumeDiameterCategory.Value)
                 {
-                    case VolumeDiameterCategoryType.volumeEste:
+                    case VolumeDiameterCategoryType.CalculatedEstonianmid:
                         a.PriceType = PriceTypes.m3sEST;
                         break;
                     case VolumeDiameterCategoryType.volumeMed:
                         a.PriceType = PriceTypes.m3sm;
                         break;
-                    case VolumeDiameterCategoryType.volumeToponBark:
+                    case VolumeDiameterCategoryType.Top:
                         a.PriceType = PriceTypes.m3to;
                         break;
                     case VolumeDiameterCategoryType.volumeUnderBark:
@@ -516,13 +516,13 @@ namespace EvdaNix.StanForD
                 //Bucking Condition
                 switch (pdefCL.ProductCondition)
                 {
-                    case ProductConditionType.Always:
+                    case ProductConditionType.Buckalways:
                         a.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case ProductConditionType.OnlyOnButtLog:
+                    case ProductConditionType.Buckbuttlogonly:
                         a.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case ProductConditionType.NeverOnButtLog:
+                    case ProductConditionType.Donotbuckbuttlog:
                         a.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     // Any other product condition becomes Never, so that product is never bucked.

@@ -146,7 +146,7 @@ namespace EvdaNix.SilviCalc
                 var commonDetails = (FSTypes.ProductDefinitionWithCommonDetailsType)pin.ProductDefinition[0].Item;
                 // Only products with at least one matrix cell carrying a bucking criterion are
                 // walked cell by cell.
-                if (productDetails.ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != FSTypes.BuckingCriteriaType.None))
+                if (productDetails.ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit))
                 {
                     for (int lengthIndex = 0; lengthIndex < commonDetails.LengthDefinition.LengthClass.Length; lengthIndex++)
                     {
@@ -155,11 +155,11 @@ namespace EvdaNix.SilviCalc
                             // A cell is matched on the lower limits of its length and diameter
                             // classes. Class pairs without a matrix item are skipped.
                             var matrixItem = productDetails.ProductMatrixes.ProductMatrixItem.FirstOrDefault(x => x.lengthClassLowerLimit == commonDetails.LengthDefinition.LengthClass[lengthIndex].LengthClassLowerLimit && x.diameterClassLowerLimit == commonDetails.DiameterDefinition.DiameterClasses.DiameterClass[diameterIndex].DiameterClassLowerLimit);
-                            if (matrixItem != null && matrixItem.BuckingCriteriaSpecified && matrixItem.BuckingCriteria != FSTypes.BuckingCriteriaType.None)
+                            if (matrixItem != null && matrixItem.BuckingCriteriaSpecified && matrixItem.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit)
                             {
                                 switch (matrixItem.BuckingCriteria)
                                 {
-                                    case FSTypes.BuckingCriteriaType.None:
+                                    case FSTypes.BuckingCriteriaType.Nolimit:
                                         {
                                             break;
                                         }
@@ -472,7 +472,7 @@ namespace EvdaNix.SilviCalc
                             {
                                 assortmentItem.BarkCalcType = BarkFunctionCategory.Skogforsk2004NorwaySpruce;
                             }
-                            else if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.Empty)
+                            else if (barkFunction.barkFunctionCategory == FSTypesV36.BarkFunctionCategoryType.None)
                             {
                                 assortmentItem.BarkCalcType = BarkFunctionCategory.None;
                             }

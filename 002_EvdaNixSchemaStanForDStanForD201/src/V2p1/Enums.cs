@@ -548,9 +548,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         small,
         
         /// <remarks/>
-        large,
-        
-        /// <remarks/>
         DobKant,
         
         /// <remarks/>

@@ -86,9 +86,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         GermanDistanceBased,
         
         /// <remarks/>
-        Absent,
-        
-        /// <remarks/>
         FinnishBorkenFSC,
         
         /// <remarks/>
@@ -108,9 +105,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Swedish,
-        
-        /// <remarks/>
-        Scots2004,
         
         /// <remarks/>
         Item0,
@@ -2417,9 +2411,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Backward,
-        
-        /// <remarks/>
-        Down,
         
         /// <remarks/>
         Up,

@@ -96,9 +96,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         GermanDistanceBased,
         
         /// <remarks/>
-        Absent,
-        
-        /// <remarks/>
         Swedish,
         
         /// <remarks/>
@@ -106,9 +103,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Norwegian,
-        
-        /// <remarks/>
-        Scots2004,
         
         /// <remarks/>
         GermanNBHub,
@@ -793,12 +787,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Extended,
         
         /// <remarks/>
-        TopDiameter,
-        
-        /// <remarks/>
-        MiddleDiameter,
-        
-        /// <remarks/>
         limitationCategory,
         
         /// <remarks/>
@@ -1024,9 +1012,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Item13b,
         
         /// <remarks/>
-        Unknown,
-        
-        /// <remarks/>
         FSCSLIMF,
         
         /// <remarks/>
@@ -1045,25 +1030,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Item13a_2,
         
         /// <remarks/>
-        FSCCertified,
-        
-        /// <remarks/>
         SAF__Program,
-        
-        /// <remarks/>
-        PEFCCertified,
         
         /// <remarks/>
         PEFC_FSC_mixed,
         
         /// <remarks/>
         FSCControlledWood,
-        
-        /// <remarks/>
-        NoObjectCertification,
-        
-        /// <remarks/>
-        OtherCertificationSystem,
     }
     
     /// <remarks/>
@@ -1493,9 +1466,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         CNOf,
         
         /// <remarks/>
-        None,
-        
-        /// <remarks/>
         sweep,
         
         /// <remarks/>
@@ -1503,9 +1473,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Other,
-        
-        /// <remarks/>
-        Total,
         
         /// <remarks/>
         damage,
@@ -1517,19 +1484,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         jamTop,
         
         /// <remarks/>
-        PerCell,
-        
-        /// <remarks/>
         holeSome,
         
         /// <remarks/>
         holesMore,
-        
-        /// <remarks/>
-        LengthClass,
-        
-        /// <remarks/>
-        TotalVolume,
         
         /// <remarks/>
         LimitationOn,
@@ -1538,22 +1496,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         damageToZone,
         
         /// <remarks/>
-        DiameterClass,
-        
-        /// <remarks/>
-        ParCellVolume,
-        
-        /// <remarks/>
         ReducionPerMetre,
         
         /// <remarks/>
-        LengthClassVolume,
-        
-        /// <remarks/>
         LimitationIsCutOn,
-        
-        /// <remarks/>
-        DiametreClassVolume,
         
         /// <remarks/>
         LimitationAllowsAll,
@@ -1639,9 +1585,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Production is stopped, forbidden to buck logs including manual bucking of logs")]
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
-        
-        /// <remarks/>
-        None,
         
         /// <remarks/>
         Item0,
@@ -1875,12 +1818,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
         MidHKSub,
-        
-        /// <remarks/>
-        OverBark,
-        
-        /// <remarks/>
-        UnderBark,
     }
     
     /// <remarks/>
@@ -1923,15 +1860,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         m3subEstimated,
-        
-        /// <remarks/>
-        Price,
-        
-        /// <remarks/>
-        OverBark,
-        
-        /// <remarks/>
-        UnderBark,
     }
     
     /// <remarks/>
@@ -1979,9 +1907,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         Feller,
-        
-        /// <remarks/>
-        SiteTiller,
     }
     
     /// <remarks/>
@@ -2321,9 +2246,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         New,
         
         /// <remarks/>
-        always,
-        
-        /// <remarks/>
         standing,
         
         /// <remarks/>
@@ -2336,13 +2258,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         ToBeModified,
         
         /// <remarks/>
-        OnlyOnButtLog,
-        
-        /// <remarks/>
         transportation,
-        
-        /// <remarks/>
-        NeverOnButtLog,
         
         /// <remarks/>
         ProductCondition_InformationOnly,
@@ -2598,9 +2514,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Up,
         
         /// <remarks/>
-        Down,
-        
-        /// <remarks/>
         Item0,
         
         /// <remarks/>
@@ -2697,13 +2610,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Quader,
         
         /// <remarks/>
-        TopDiameter,
-        
-        /// <remarks/>
         ButtDiameter,
-        
-        /// <remarks/>
-        MiddleDiameter,
         
         /// <remarks/>
         ProductDiameter,

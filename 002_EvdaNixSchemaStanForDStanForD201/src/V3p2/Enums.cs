@@ -214,9 +214,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         MidRip,
         
         /// <remarks/>
-        no_limitation,
-        
-        /// <remarks/>
         ShortLogAtButt,
         
         /// <remarks/>
@@ -825,9 +822,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         simpleSortCategory,
         
         /// <remarks/>
-        DiameterClassCategory_TopDiameter,
-        
-        /// <remarks/>
         DiameterClassCategory_SortingDiameter,
     }
     
@@ -1035,9 +1029,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         FSC_CoC,
         
         /// <remarks/>
-        Unknown,
-        
-        /// <remarks/>
         ISO14001,
         
         /// <remarks/>
@@ -1047,13 +1038,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         undefined,
         
         /// <remarks/>
-        FSCCertified,
-        
-        /// <remarks/>
         SAF__Program,
-        
-        /// <remarks/>
-        PEFCCertified,
         
         /// <remarks/>
         PEFC_FSC_mixed,
@@ -1063,12 +1048,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         FSCControlledWood,
-        
-        /// <remarks/>
-        NoObjectCertification,
-        
-        /// <remarks/>
-        OtherCertificationSystem,
     }
     
     /// <remarks/>
@@ -1492,9 +1471,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         knot,
         
         /// <remarks/>
-        NONE,
-        
-        /// <remarks/>
         Wane,
         
         /// <remarks/>
@@ -1552,12 +1528,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         PIECESALOUD,
         
         /// <remarks/>
-        TOTAL_PIECE,
-        
-        /// <remarks/>
-        TOTAL_VOLUME,
-        
-        /// <remarks/>
         damageToZone,
         
         /// <remarks/>
@@ -1567,13 +1537,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         DiameterCoarse,
         
         /// <remarks/>
-        PER_CELL_PIECE,
-        
-        /// <remarks/>
         grainDeviation,
-        
-        /// <remarks/>
-        PER_CELL_VOLUME,
         
         /// <remarks/>
         propertyOptionA,
@@ -1591,25 +1555,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         ReducionPerMetre,
         
         /// <remarks/>
-        LENGTHCLASSNUMBER,
-        
-        /// <remarks/>
-        LENGTHCLASSVOLUME,
-        
-        /// <remarks/>
         BuckBeyondStumpUpper,
         
         /// <remarks/>
         LimitationCategory_Rot,
         
         /// <remarks/>
-        PER_LENGTH_CLASS_PIECE,
-        
-        /// <remarks/>
         damageInExtractionZone,
-        
-        /// <remarks/>
-        PER_LENGTH_CLASS_VOLUME,
         
         /// <remarks/>
         LimitationCategory_Crook,
@@ -1618,13 +1570,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         LimitationCategory_Taper,
         
         /// <remarks/>
-        PER_DIAMETER_CLASS_PIECE,
-        
-        /// <remarks/>
         LimitationCategory_Defect,
-        
-        /// <remarks/>
-        PER_DIAMETER_CLASS_VOLUME,
         
         /// <remarks/>
         LimitationCategory_Ovality,
@@ -1662,9 +1608,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         HIDE,
-        
-        /// <remarks/>
-        NONE,
         
         /// <remarks/>
         Item0,
@@ -1888,9 +1831,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         RootEnd_Overbark,
-        
-        /// <remarks/>
-        TopEnd_Underbark,
     }
     
     /// <remarks/>
@@ -1936,12 +1876,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         DbEstimatedVolume_Overbark,
-        
-        /// <remarks/>
-        ProductivityMeasure_Overbark,
-        
-        /// <remarks/>
-        ProductivityMeasure_Underbark,
     }
     
     /// <remarks/>
@@ -2306,9 +2240,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         MultiTreeFelling,
-        
-        /// <remarks/>
-        Single_tree_processed,
     }
     
     /// <remarks/>
@@ -2333,9 +2264,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         NOTRB,
         
         /// <remarks/>
-        Alltid,
-        
-        /// <remarks/>
         Felled,
         
         /// <remarks/>
@@ -2355,12 +2283,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         BUCKALLOCATION,
-        
-        /// <remarks/>
-        Aldrig_rotändan,
-        
-        /// <remarks/>
-        Endast_på_rotändan,
         
         /// <remarks/>
         conditionWithTotBark,
@@ -2624,9 +2546,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         UP,
         
         /// <remarks/>
-        DOWN,
-        
-        /// <remarks/>
         Item0,
         
         /// <remarks/>
@@ -2634,12 +2553,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Shigaki,
-        
-        /// <remarks/>
-        actualDiameter,
-        
-        /// <remarks/>
-        adjustedDiameter,
         
         /// <remarks/>
         VolumeDiameterAdjustment_InformationOnly,

@@ -132,19 +132,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Mathematical_Zacco_function,
         
         /// <remarks/>
-        NoDeduction,
-        
-        /// <remarks/>
-        Norway,
-        
-        /// <remarks/>
         NorwegianWeightedAverage,
         
         /// <remarks/>
         Swedish_Stenberg_Pine_Birch,
-        
-        /// <remarks/>
-        ZACCO,
     }
     
     /// <remarks/>
@@ -224,9 +215,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         NeverAt,
-        
-        /// <remarks/>
-        NoCriteria,
         
         /// <remarks/>
         OnAndAbove,
@@ -1507,19 +1495,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         MultiTarget,
         
         /// <remarks/>
-        None,
-        
-        /// <remarks/>
         NotToButt,
         
         /// <remarks/>
         NotToTop,
-        
-        /// <remarks/>
-        NumberPerCell,
-        
-        /// <remarks/>
-        NumberPerLengthClass,
         
         /// <remarks/>
         PerCellMaximumPercent,
@@ -1543,19 +1522,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         TotalMaximumVolume,
         
         /// <remarks/>
-        TotalNumber,
-        
-        /// <remarks/>
-        TotalVolume,
-        
-        /// <remarks/>
         Undefined,
-        
-        /// <remarks/>
-        VolumePerCell,
-        
-        /// <remarks/>
-        VolumePerLengthClass,
         
         /// <remarks/>
         Wane,
@@ -1614,9 +1581,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         DownOrUp,
-        
-        /// <remarks/>
-        None,
         
         /// <remarks/>
         SplitProductClass,
@@ -1875,12 +1839,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         m3subEstimated,
         
         /// <remarks/>
-        VolumeOverBark,
-        
-        /// <remarks/>
-        VolumeUnderBark,
-        
-        /// <remarks/>
         BarkVolume,
     }
     
@@ -1926,9 +1884,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         Processor,
-        
-        /// <remarks/>
-        SiteprepMachine,
     }
     
     /// <remarks/>
@@ -2249,31 +2204,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Buckbuttlogonly,
         
         /// <remarks/>
-        AlwaysToForceBuck,
-        
-        /// <remarks/>
-        AnywhereInTree,
-        
-        /// <remarks/>
         Felled,
         
         /// <remarks/>
         GreenProduct,
         
         /// <remarks/>
-        NeverOfButtLog,
-        
-        /// <remarks/>
-        NotOnButtLog,
-        
-        /// <remarks/>
-        OnButtLogToForceBuck,
-        
-        /// <remarks/>
         OnTheStump,
-        
-        /// <remarks/>
-        OnlyOfButtLog,
         
         /// <remarks/>
         ParkedLog,
@@ -2575,19 +2512,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Measureddiameterroundeddownwardstocm,
         
         /// <remarks/>
-        DOWN,
-        
-        /// <remarks/>
         NearestUp,
         
         /// <remarks/>
         UP,
-        
-        /// <remarks/>
-        actualDiameter,
-        
-        /// <remarks/>
-        adjustedDiameter,
         
         /// <remarks/>
         none,
@@ -2767,9 +2695,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         m3,
         
         /// <remarks/>
-        Cub_m,
-        
-        /// <remarks/>
         Cubic_decimetre,
         
         /// <remarks/>
@@ -2805,8 +2730,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         g,
-        
-        /// <remarks/>
-        weightKG,
     }
 }

@@ -114,19 +114,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Bark,
         
         /// <remarks/>
-        Empty,
-        
-        /// <remarks/>
         Finnish_Laasasenaho,
-        
-        /// <remarks/>
-        NoDeduction,
-        
-        /// <remarks/>
-        Norway,
-        
-        /// <remarks/>
-        ZACCO,
         
         /// <remarks/>
         bitterlichBarkFunctionEE,
@@ -863,9 +851,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Item1,
         
         /// <remarks/>
-        DIAMETER_UNITY_MILLIMETERS,
-        
-        /// <remarks/>
         centimetre,
         
         /// <remarks/>
@@ -1446,12 +1431,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         ALL,
         
         /// <remarks/>
-        Cell_Pieces,
-        
-        /// <remarks/>
-        Cell_Volume,
-        
-        /// <remarks/>
         Crack,
         
         /// <remarks/>
@@ -1468,12 +1447,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         DefectType,
-        
-        /// <remarks/>
-        DiameterClass_Pieces,
-        
-        /// <remarks/>
-        DiameterClass_Volume,
         
         /// <remarks/>
         DistorsionErosion,
@@ -1524,36 +1497,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         KnotQuality,
         
         /// <remarks/>
-        LIMIT_PIECES_IN_CELL,
-        
-        /// <remarks/>
-        LIMIT_PIECES_IN_DC,
-        
-        /// <remarks/>
-        LIMIT_PIECES_IN_LC,
-        
-        /// <remarks/>
-        LIMIT_PIECES_TOTAL_PRODUCTION,
-        
-        /// <remarks/>
-        LIMIT_VOLUME_IN_CELL,
-        
-        /// <remarks/>
-        LIMIT_VOLUME_IN_DC,
-        
-        /// <remarks/>
-        LIMIT_VOLUME_IN_LC,
-        
-        /// <remarks/>
-        LIMIT_VOLUME_TOTAL_PRODUCTION,
-        
-        /// <remarks/>
-        LengthClass_Pieces,
-        
-        /// <remarks/>
-        LengthClass_Volume,
-        
-        /// <remarks/>
         MATRIX_DIA,
         
         /// <remarks/>
@@ -1572,12 +1515,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         MATRIX_USER,
         
         /// <remarks/>
-        Product_Pieces,
-        
-        /// <remarks/>
-        Product_Volume,
-        
-        /// <remarks/>
         Rot,
         
         /// <remarks/>
@@ -1594,9 +1531,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         Unknown,
-        
-        /// <remarks/>
-        none,
     }
     
     /// <remarks/>
@@ -1658,9 +1592,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         Undefined,
-        
-        /// <remarks/>
-        none,
         
         /// <remarks/>
         notLimited,
@@ -1848,12 +1779,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
         MidHKSub,
-        
-        /// <remarks/>
-        Overbark,
-        
-        /// <remarks/>
-        Underbark,
     }
     
     /// <remarks/>
@@ -1898,12 +1823,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         m3subEstimated,
         
         /// <remarks/>
-        Overbark,
-        
-        /// <remarks/>
-        Underbark,
-        
-        /// <remarks/>
         Undefined,
     }
     
@@ -1940,9 +1859,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         Other,
-        
-        /// <remarks/>
-        Mounding_machine,
         
         /// <remarks/>
         Roadside_processor,
@@ -2551,12 +2467,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Measureddiameterroundeddownwardstocm,
         
         /// <remarks/>
-        DOWNWARDS,
-        
-        /// <remarks/>
-        Down,
-        
-        /// <remarks/>
         Item0,
         
         /// <remarks/>
@@ -2738,9 +2648,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         Item1,
-        
-        /// <remarks/>
-        VOLUME_UNITY_m3,
     }
     
     /// <remarks/>
@@ -2757,8 +2664,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         TONNE,
-        
-        /// <remarks/>
-        WEIGHT_UNITY_kg,
     }
 }

@@ -104,19 +104,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         LogisticTypeBarkModel,
         
         /// <remarks/>
-        ScotsPine,
-        
-        /// <remarks/>
-        Empty,
-        
-        /// <remarks/>
         FiFunctionForPineSpruceBirchTreeSpecies,
-        
-        /// <remarks/>
-        NoBark,
-        
-        /// <remarks/>
-        NorwaySpruce,
         
         /// <remarks/>
         NzpbkTableDkIev2ForSpecies,
@@ -138,12 +126,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         fourthgeneration,
-        
-        /// <remarks/>
-        germanBarkFunction,
-        
-        /// <remarks/>
-        noDeductionWillBeCalculatedForSpeciesGroup,
         
         /// <remarks/>
         secondgeneration,
@@ -859,12 +841,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Item1,
         
         /// <remarks/>
-        Middle,
-        
-        /// <remarks/>
-        SmallEnd,
-        
-        /// <remarks/>
         overbark,
         
         /// <remarks/>
@@ -1072,16 +1048,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         FSC_Chain_of_custody_certification,
         
         /// <remarks/>
-        FSC_Forest_management_certification,
-        
-        /// <remarks/>
         FSC_STD_40_005,
         
         /// <remarks/>
         FSC_US,
-        
-        /// <remarks/>
-        FSCcertified,
         
         /// <remarks/>
         FSCcontrolled,
@@ -1097,12 +1067,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         PEFCF,
-        
-        /// <remarks/>
-        PEFC_Certification,
-        
-        /// <remarks/>
-        PEFCcertified,
         
         /// <remarks/>
         PEFCcontrolled,
@@ -1121,9 +1085,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         SFI_Certification,
-        
-        /// <remarks/>
-        Unknown,
     }
     
     /// <remarks/>
@@ -1484,9 +1445,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         dm,
-        
-        /// <remarks/>
-        centimeters,
     }
     
     /// <remarks/>
@@ -1595,21 +1553,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         MATRIX_USER,
         
         /// <remarks/>
-        None,
-        
-        /// <remarks/>
-        PIECELIMITATIONINDIAMETERCLASS,
-        
-        /// <remarks/>
-        PIECELIMITATIONINLENGTHCLASS,
-        
-        /// <remarks/>
-        PIECELIMITATIONINMATRIXCELL,
-        
-        /// <remarks/>
-        PIECELIMITATIONTOTAL,
-        
-        /// <remarks/>
         RotText,
         
         /// <remarks/>
@@ -1622,43 +1565,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         TorsionText,
         
         /// <remarks/>
-        VOLUMELIMITATIONINDIAMETERCLASS,
-        
-        /// <remarks/>
-        VOLUMELIMITATIONINLENGTHCLASS,
-        
-        /// <remarks/>
-        VOLUMELIMITATIONINMATRIXCELL,
-        
-        /// <remarks/>
-        VOLUMELIMITATIONTOTAL,
-        
-        /// <remarks/>
         WindShakeText,
-        
-        /// <remarks/>
-        pieceCountPerDiameterclass,
-        
-        /// <remarks/>
-        pieceCountPerLengthclass,
-        
-        /// <remarks/>
-        pieceCountPerMatrix,
-        
-        /// <remarks/>
-        pieceCountPerMatrixcell,
-        
-        /// <remarks/>
-        volumePerDiameterclass,
-        
-        /// <remarks/>
-        volumePerLengthclass,
-        
-        /// <remarks/>
-        volumePerMatrix,
-        
-        /// <remarks/>
-        volumePerMatrixcell,
     }
     
     /// <remarks/>
@@ -1909,12 +1816,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         MidHKSub,
         
         /// <remarks/>
-        TopEndOB,
-        
-        /// <remarks/>
-        TopEndUB,
-        
-        /// <remarks/>
         VO,
         
         /// <remarks/>
@@ -2021,9 +1922,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         Feller,
-        
-        /// <remarks/>
-        SoilPreparator,
     }
     
     /// <remarks/>
@@ -2368,12 +2266,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Donotbuckbuttlog,
         
         /// <remarks/>
-        Always,
-        
-        /// <remarks/>
-        ALL,
-        
-        /// <remarks/>
         AsBark,
         
         /// <remarks/>
@@ -2384,18 +2276,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         Items,
-        
-        /// <remarks/>
-        NOTBUTTLOG,
-        
-        /// <remarks/>
-        NeverOnButtLog,
-        
-        /// <remarks/>
-        ONLYBUTTLOG,
-        
-        /// <remarks/>
-        OnlyOnButtLog,
         
         /// <remarks/>
         ReducedBark,
@@ -2695,9 +2575,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Measureddiameterroundeddownwardstocm,
         
         /// <remarks/>
-        DOWNWARDS,
-        
-        /// <remarks/>
         Item0,
         
         /// <remarks/>
@@ -2768,9 +2645,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         LargeEnd,
         
         /// <remarks/>
-        MIDDLE,
-        
-        /// <remarks/>
         OB20,
         
         /// <remarks/>
@@ -2781,12 +2655,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         OUB,
-        
-        /// <remarks/>
-        SmallEnd,
-        
-        /// <remarks/>
-        TOPEND,
         
         /// <remarks/>
         allOthers,

@@ -130,9 +130,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Ellipse,
         
         /// <remarks/>
-        Empty,
-        
-        /// <remarks/>
         FiFunctionForPineSpruceBirchTreeSpecies,
         
         /// <remarks/>
@@ -140,9 +137,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         MatrixDiameter,
-        
-        /// <remarks/>
-        NoBark,
         
         /// <remarks/>
         NzpbkTableDkIev2ForSpecies,
@@ -779,9 +773,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Othermanual,
         
         /// <remarks/>
-        InEndOfClass,
-        
-        /// <remarks/>
         ChipSizeChange,
         
         /// <remarks/>
@@ -792,9 +783,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         OperatorChange,
-        
-        /// <remarks/>
-        Other,
         
         /// <remarks/>
         ProductionObstacle,
@@ -1044,21 +1032,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Midpoint,
         
         /// <remarks/>
-        dccUnderBarkDiameter,
-        
-        /// <remarks/>
-        dccUnderBarkMiddleDiameter,
-        
-        /// <remarks/>
-        MIDDLEDIAMETER,
-        
-        /// <remarks/>
-        SMALLEND,
-        
-        /// <remarks/>
-        Middle,
-        
-        /// <remarks/>
         lowerDiameterClass,
         
         /// <remarks/>
@@ -1278,9 +1251,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         EU,
         
         /// <remarks/>
-        NotForestCertifiedObject,
-        
-        /// <remarks/>
         RSPO,
         
         /// <remarks/>
@@ -1302,9 +1272,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         FSC_US,
         
         /// <remarks/>
-        FSCcertified,
-        
-        /// <remarks/>
         FSCcontrolled,
         
         /// <remarks/>
@@ -1314,13 +1281,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         NoValue,
         
         /// <remarks/>
-        PEFCcertified,
-        
-        /// <remarks/>
         PEFCcontrolled,
-        
-        /// <remarks/>
-        Unknown,
     }
     
     /// <remarks/>
@@ -1462,13 +1423,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         m3subEstimated,
         
         /// <remarks/>
-        SOB,
-        
-        /// <remarks/>
         SOBBUNCHED,
-        
-        /// <remarks/>
-        SUB,
         
         /// <remarks/>
         SUBBUNCHED,
@@ -1840,9 +1795,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Item8,
         
         /// <remarks/>
-        None,
-        
-        /// <remarks/>
         RotText,
         
         /// <remarks/>
@@ -1856,33 +1808,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         WindShakeText,
-        
-        /// <remarks/>
-        lctNone,
-        
-        /// <remarks/>
-        lctTotalAsStems,
-        
-        /// <remarks/>
-        lctTotalAsVolume,
-        
-        /// <remarks/>
-        lctWithinCellAsStems,
-        
-        /// <remarks/>
-        lctWithinCellAsVolume,
-        
-        /// <remarks/>
-        lctWithinDiameterClassAsStems,
-        
-        /// <remarks/>
-        lctWithinDiameterClassAsVolume,
-        
-        /// <remarks/>
-        lctWithinLengthClassAsStems,
-        
-        /// <remarks/>
-        lctWithinLengthClassAsVolume,
         
         /// <remarks/>
         limitationAccordingToNordicFinger,
@@ -1910,30 +1835,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         limitationSweep,
-        
-        /// <remarks/>
-        m3s,
-        
-        /// <remarks/>
-        m3sIN_DIAMETER_CLASS,
-        
-        /// <remarks/>
-        m3sIN_LENGTH_CLASS,
-        
-        /// <remarks/>
-        m3sPER_CELL,
-        
-        /// <remarks/>
-        stems,
-        
-        /// <remarks/>
-        stemsIN_DIAMETER_CLASS,
-        
-        /// <remarks/>
-        stemsIN_LENGTH_CLASS,
-        
-        /// <remarks/>
-        stemsPER_CELL,
     }
     
     /// <remarks/>
@@ -1971,9 +1872,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         limitationWeakerOrEqual,
-        
-        /// <remarks/>
-        lrtNone,
         
         /// <remarks/>
         lrtStopProduction,
@@ -2235,37 +2133,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         MidHKSub,
         
         /// <remarks/>
-        ldcSmallEndLargestDiameterOverBark,
-        
-        /// <remarks/>
-        ldcSmallEndLargestDiameterUnderBarkOrLoggersAverage,
-        
-        /// <remarks/>
-        SMALLEND,
-        
-        /// <remarks/>
-        SMALLENDUNDERBARK,
-        
-        /// <remarks/>
-        ldcMiddleMeasuredDiameterOverBark,
-        
-        /// <remarks/>
-        MIDDLE,
-        
-        /// <remarks/>
-        MIDDLEUNDERBARK,
-        
-        /// <remarks/>
         groundtoptub,
-        
-        /// <remarks/>
-        ldcMiddleMeasuredDiameterUnderBark,
-        
-        /// <remarks/>
-        minsob,
-        
-        /// <remarks/>
-        minsub,
     }
     
     /// <remarks/>
@@ -2282,9 +2150,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         Auditor,
-        
-        /// <remarks/>
-        lmcAutomatic,
     }
     
     /// <remarks/>
@@ -2314,15 +2179,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         m3subEstimated,
         
         /// <remarks/>
-        lvcAsPriced,
-        
-        /// <remarks/>
-        lvcOverBarkVolumeIncludingCavities,
-        
-        /// <remarks/>
-        lvcUnderBarkVolumeDisregardingCavities,
-        
-        /// <remarks/>
         FORWARDING,
         
         /// <remarks/>
@@ -2342,18 +2198,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         barkonbutendbarkless,
-        
-        /// <remarks/>
-        lvcOverBarkVolumeOfTimberLog,
-        
-        /// <remarks/>
-        lvcUnderBarkVolumeOfTimberLog,
-        
-        /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        underbark,
     }
     
     /// <remarks/>
@@ -2395,9 +2239,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         ProcessorHead,
-        
-        /// <remarks/>
-        SoilPreparationMachine,
     }
     
     /// <remarks/>
@@ -2765,9 +2606,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         CTLTREE,
         
         /// <remarks/>
-        ToDestination,
-        
-        /// <remarks/>
         PROCESSEDSTEM,
         
         /// <remarks/>
@@ -2793,9 +2631,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Donotbuckbuttlog,
         
         /// <remarks/>
-        Always,
-        
-        /// <remarks/>
         AsBark,
         
         /// <remarks/>
@@ -2808,12 +2643,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Lying,
         
         /// <remarks/>
-        NeverOnButtLog,
-        
-        /// <remarks/>
-        OnlyOnButtLog,
-        
-        /// <remarks/>
         ReducedBark,
         
         /// <remarks/>
@@ -2821,15 +2650,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         normal,
-        
-        /// <remarks/>
-        pcBuckAllLogs,
-        
-        /// <remarks/>
-        pcBuckAllLogsButTheButt,
-        
-        /// <remarks/>
-        pcBuckOnlyOnTheButt,
         
         /// <remarks/>
         preferred,
@@ -3084,12 +2904,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         barkonbutendbarkless,
-        
-        /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        underbark,
     }
     
     /// <remarks/>
@@ -3196,12 +3010,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         LargeEnd,
         
         /// <remarks/>
-        Middle,
-        
-        /// <remarks/>
-        SmallEnd,
-        
-        /// <remarks/>
         noneThisIsNotAValue,
         
         /// <remarks/>
@@ -3241,13 +3049,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         volumeDiameterValue,
         
         /// <remarks/>
-        volumeEste,
-        
-        /// <remarks/>
         volumeMed,
-        
-        /// <remarks/>
-        volumeToponBark,
         
         /// <remarks/>
         volumeUnderBark,
@@ -3297,9 +3099,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         between,
-        
-        /// <remarks/>
-        vlcActualLength,
         
         /// <remarks/>
         volumeLengthClasses,

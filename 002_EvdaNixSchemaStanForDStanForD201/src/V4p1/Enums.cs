@@ -120,8 +120,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         MiddleDiameterUR,
         
-        None,
-        
         TopDiameterUR,
     }
 
@@ -486,10 +484,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         Item3,
         
-        NoCert,
-        
-        NoCertification,
-        
         Unspecified,
     }
 
@@ -582,8 +576,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         m3subEstimated,
         
         solidDenseSubstance,
-        
-        solidOverBark,
         
         solidOverBarkBunched,
         
@@ -799,27 +791,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 		[System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
 		MidHKSub,
 
-		END_INSIDE_BARK,
-
-		END_OUTSIDE_BARK,
-
-		LOG_START_INSIDE_BARK,
-
-		LOG_START_OUTSIDE_BARK,
-
 		MEASUREMENT_POINT_OVER_BARK,
 
 		MEASUREMENT_POINT_WITHOUT_BARK,
 
-		STUMP_DIAMETER_WITHOUT_BARK,
-
 		W03,
 
 		W05,
-
-		diameterInsideBark,
-
-		diameterOutsideBark,
 	}
 
 	[Serializable]
@@ -860,19 +838,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
 		EC_VOLUME,
 
-		OVER_BARK,
-
 		OVER_BARK_MASS,
-
-		OVER_BARK_VOLUME,
 
 		TOTAL_BARK,
 
 		TOTAL_WOOD,
-
-		UNDER_BARK,
-
-		UNDER_BARK_VOLUME,
 
 		Undefined,
 
@@ -880,19 +850,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
 		noclass,
 
-		overbark,
-
 		single,
-
-		sob,
-
-		sub,
 
 		total,
 
 		totalTradeValue,
-
-		underbark,
 	}
 
 	[Serializable]
@@ -1073,10 +1035,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 		LIGHT_HARVEST,
 
 		Writable,
-
-		processing,
-
-		processingBunched,
 
 		terrainTravel,
 
@@ -1737,9 +1695,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         TOTAL_BARK,
         
         /// <remarks/>
-        TOTAL_OUTSIDE_BARK,
-        
-        /// <remarks/>
         TOTAL_WOOD,
         
         /// <remarks/>
@@ -1755,19 +1710,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         logVolumeCalculatedFromSourceData,
         
         /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        sob,
-        
-        /// <remarks/>
-        sub,
-        
-        /// <remarks/>
         totalTradeValue,
-        
-        /// <remarks/>
-        underbark,
     }
     
     /// <remarks/>

@@ -194,7 +194,7 @@ namespace EvdaNix.StanForD.Converters
                     {
                         case ForestCertificationType.FSC:
                             {
-                                temp_ForestCertification.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FSCCertified);
+                                temp_ForestCertification.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FSC);
                                 break;
                             }
                         case ForestCertificationType.FSCControlledWood:
@@ -212,9 +212,9 @@ namespace EvdaNix.StanForD.Converters
                                 temp_ForestCertification.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.None);
                                 break;
                             }
-                        case ForestCertificationType.Unknown:
+                        case ForestCertificationType.Notknown:
                             {
-                                temp_ForestCertification.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Unknown);
+                                temp_ForestCertification.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Notknown);
                                 break;
                             }
                         default:

@@ -183,13 +183,13 @@ namespace EvdaNix.StanForD.Converters
                             _fcts.Add(ForestCertificationType.FSC_Chain_of_custody_certification);
                             break;
                         case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFC):
-                            _fcts.Add(ForestCertificationType.PEFC_Certification);
+                            _fcts.Add(ForestCertificationType.PEFC);
                             break;
                         case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.SFI):
                             _fcts.Add(ForestCertificationType.SFI_Certification);
                             break;
                         case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.FSC_Forest_management_certification):
-                            _fcts.Add(ForestCertificationType.FSC_Forest_management_certification);
+                            _fcts.Add(ForestCertificationType.FSC);
                             break;
                         case (EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFCF):
                             _fcts.Add(ForestCertificationType.PEFCF);

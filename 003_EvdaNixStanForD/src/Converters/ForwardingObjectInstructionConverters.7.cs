@@ -174,8 +174,8 @@ namespace EvdaNix.StanForD.Converters
                     // shorter than the input.
                     switch(fc)
                     {
-                        case V3p6.ForestCertificationType.FSCcertified:
-                            certification.Add(V3p5.ForestCertificationType.FSCcertified);
+                        case V3p6.ForestCertificationType.FSC:
+                            certification.Add(V3p5.ForestCertificationType.FSC);
                             break;
                         case V3p6.ForestCertificationType.FSCcontrolled:
                             certification.Add(V3p5.ForestCertificationType.FSCcontrolled);
@@ -183,8 +183,8 @@ namespace EvdaNix.StanForD.Converters
                         case V3p6.ForestCertificationType.FSCpercentage:
                             certification.Add(V3p5.ForestCertificationType.FSCpercentage);
                             break;
-                        case V3p6.ForestCertificationType.PEFCcertified:
-                            certification.Add(V3p5.ForestCertificationType.PEFCcertified);
+                        case V3p6.ForestCertificationType.PEFC:
+                            certification.Add(V3p5.ForestCertificationType.PEFC);
                             break;
                         case V3p6.ForestCertificationType.PEFCcontrolled:
                             certification.Add(V3p5.ForestCertificationType.PEFCcontrolled);

@@ -156,8 +156,8 @@ namespace EvdaNix.StanForD.Converters
                         case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.SFI:
                             odV3P6FoCs.Add(V3p6.ForestCertificationType.SFI);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.Unknown:
-                            odV3P6FoCs.Add(V3p6.ForestCertificationType.Unknown);
+                        case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.Notknown:
+                            odV3P6FoCs.Add(V3p6.ForestCertificationType.Notknown);
                             break;
                     }
                 }

@@ -150,20 +150,20 @@ namespace EvdaNix.StanForD.Converters
                 {
                     switch (c)
                     {
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.NoObjectCertification:
-                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.NoObjectCertification);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.None:
+                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.None);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FSCCertified:
-                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.FSCCertified);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FSC:
+                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.FSC);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.PEFCCertified:
-                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.PEFCCertified);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.PEFC:
+                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.PEFC);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.OtherCertificationSystem:
-                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.OtherCertificationSystem);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Other:
+                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.Other);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Unknown:
-                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.Unknown);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Notknown:
+                            cert.Add(Schema.StanForD.StanForD2010.V3p1.ForestCertificationType.Notknown);
                             break;
                     }
                 }

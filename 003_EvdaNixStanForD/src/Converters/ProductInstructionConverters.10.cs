@@ -362,8 +362,8 @@ namespace EvdaNix.StanForD.Converters
 
 					switch (itemOld.PriceDefinition.VolumeDiameterAdjustment)
 					{
-						case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.DOWNWARDS:
-							itemNew.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.DOWNWARDS;
+						case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+							itemNew.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
 							break;
 						case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.UPWARDS:
 							itemNew.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.UPWARDS;

@@ -25,7 +25,7 @@ namespace EvdaNix.StanForD.Converters
             {
                 areaUnit = AreaUnitType.centimetersquared,
                 diameterUnit = DiameterUnitType.mm,
-                lengthUnit = LengthUnitType.centimeters,
+                lengthUnit = LengthUnitType.cm,
                 messageType = MessageCategoryType.ProductInstruction,
                 weightUnit = WeightUnitType.kg,
                 version = "3.5",
@@ -161,11 +161,11 @@ namespace EvdaNix.StanForD.Converters
                         }
                         switch (item.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.SMALLEND:
-                                singleProductDefinition.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.SmallEnd;
+                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.Top:
+                                singleProductDefinition.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.Middle:
-                                singleProductDefinition.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Middle;
+                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.Midpoint:
+                                singleProductDefinition.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -269,8 +269,8 @@ namespace EvdaNix.StanForD.Converters
                         case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.WindShakeText:
                             singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.WindShakeText;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.None:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.None;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Nolimitation:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -346,14 +346,14 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (item.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.SmallEnd:
-                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.SmallEnd;
+                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Top:
+                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.LargeEnd:
                                 singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.LargeEnd;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Middle:
-                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.MIDDLE;
+                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Mid:
+                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Index:
                                 singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Index;

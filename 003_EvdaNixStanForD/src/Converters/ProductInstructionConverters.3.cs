@@ -175,10 +175,10 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (oldItem.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassCategoryType.MiddleDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassCategoryType.Midpoint:
                                 newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassCategoryType.TopDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassCategoryType.Top:
                                 newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
                             default: throw new ArgumentOutOfRangeException();
@@ -375,10 +375,10 @@ namespace EvdaNix.StanForD.Converters
                             };
                         switch (oldItem.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.MiddleDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.Mid:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.TopDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.Top:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
                                     VolumeDiameterCategoryType.Top;
                                 break;

@@ -191,8 +191,8 @@ namespace EvdaNix.StanForD.Converters
                         // diameter and sorting diameter are accepted.
                         switch (oldClassified.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case V3_2.DiameterClassCategoryType.DiameterClassCategory_TopDiameter:
-                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.TopDiameter;
+                            case V3_2.DiameterClassCategoryType.Top:
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.Top;
                                 break;
                             case V3_2.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter:
                                 newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter;

@@ -356,9 +356,9 @@ namespace EvdaNix.StanForD.Converters
                     // price definition, while the diameter category is only mapped when present.
                     switch (oldItem.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterAdjustmentType.DOWN:
+                        case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                             newItem.PriceDefinition.VolumeDiameterAdjustment =
-                                VolumeDiameterAdjustmentType.DOWN;
+                                VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterAdjustmentType.UP:
                             newItem.PriceDefinition.VolumeDiameterAdjustment =

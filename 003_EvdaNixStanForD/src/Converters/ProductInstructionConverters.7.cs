@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
                 diameterUnit = V3p3.DiameterUnitType.diameterCM,
                 lengthUnit = V3p3.LengthUnitType.lengthM,
                 messageType = V3p3.MessageCategoryType.ProductInstruction,
-                weightUnit = V3p3.WeightUnitType.weightKG,
+                weightUnit = V3p3.WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
                 volumeUnit = V3p3.VolumeUnitType.volumeM3SOB
@@ -369,11 +369,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (inClassifiedProductDef.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p2.VolumeDiameterAdjustmentType.actualDiameter:
-                            outClassifiedProductDef.PriceDefinition.VolumeDiameterAdjustment = V3p3.VolumeDiameterAdjustmentType.actualDiameter;
+                        case V3p2.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            outClassifiedProductDef.PriceDefinition.VolumeDiameterAdjustment = V3p3.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case V3p2.VolumeDiameterAdjustmentType.adjustedDiameter:
-                            outClassifiedProductDef.PriceDefinition.VolumeDiameterAdjustment = V3p3.VolumeDiameterAdjustmentType.adjustedDiameter;
+                        case V3p2.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            outClassifiedProductDef.PriceDefinition.VolumeDiameterAdjustment = V3p3.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();

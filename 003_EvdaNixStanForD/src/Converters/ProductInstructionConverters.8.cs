@@ -284,8 +284,8 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.LimitationDefinition.LimitationCategory)
                     {
-                        case V3p4.LimitationCategoryType.none:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.None;
+                        case V3p4.LimitationCategoryType.Nolimitation:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                             break;
                         case V3p4.LimitationCategoryType.DefectType:
                             newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.DefectType;
@@ -317,8 +317,8 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.LimitationDefinition.LimitationResult)
                     {
-                        case V3p4.LimitationResultType.none:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.None;
+                        case V3p4.LimitationResultType.Noaction:
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                             break;
                         case V3p4.LimitationResultType.notLimited:
                             newItem.LimitationDefinition.LimitationResult = LimitationResultType.notLimited;
@@ -375,8 +375,8 @@ namespace EvdaNix.StanForD.Converters
                         case V3p4.VolumeDiameterAdjustmentType.None:
                             newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.none;
                             break;
-                        case V3p4.VolumeDiameterAdjustmentType.Down:
-                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.DOWN;
+                        case V3p4.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();

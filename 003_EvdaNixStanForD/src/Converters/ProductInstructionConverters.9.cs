@@ -370,8 +370,8 @@ namespace EvdaNix.StanForD.Converters
                         case V3p3.VolumeDiameterAdjustmentType.UP:
                             classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.UPWARDS;
                             break;
-                        case V3p3.VolumeDiameterAdjustmentType.DOWN:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Down;
+                        case V3p3.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();

@@ -298,7 +298,7 @@ namespace EvdaNix.StanForD.Converters
                     switch (convertFrom.LimitationDefinition.LimitationResult)
                     {
                         case LimitationResultType.Noaction:
-                            convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.None;
+                            convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.Noaction;
                             break;
                         case LimitationResultType.Pulpwood:
                             convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.Pulpwood;
@@ -352,8 +352,8 @@ namespace EvdaNix.StanForD.Converters
                     // or the conversion throws.
                     switch (convertFrom.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case VolumeDiameterAdjustmentType.Down:
-                            convertTo.PriceDefinition.VolumeDiameterAdjustment = v3p1.VolumeDiameterAdjustmentType.Down;
+                        case VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            convertTo.PriceDefinition.VolumeDiameterAdjustment = v3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         case VolumeDiameterAdjustmentType.Up:
                             convertTo.PriceDefinition.VolumeDiameterAdjustment = v3p1.VolumeDiameterAdjustmentType.Up;

@@ -184,8 +184,8 @@ namespace EvdaNix.StanForD.Converters
                 // value of the 3.4 enum.
                 switch (spegDef.BarkFunction.barkFunctionCategory)
                 {
-                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.NoDeduction:
-                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.NoDeduction;
+                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.None:
+                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.None;
                         break;
                     case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.SwedishZacco:
                         newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.SwedishZacco;

@@ -112,8 +112,8 @@ namespace EvdaNix.StanForD.Converters
                 // enum at its default rather than failing.
                 switch (oldSpg.BarkFunction.barkFunctionCategory)
                 {
-                    case V3p5.BarkFunctionCategoryType.Empty:
-                        newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.Empty;
+                    case V3p5.BarkFunctionCategoryType.None:
+                        newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.None;
                         break;
                     case V3p5.BarkFunctionCategoryType.SwedishZacco:
                         newSpg.BarkFunction.barkFunctionCategory = V3p4.BarkFunctionCategoryType.SwedishZacco;

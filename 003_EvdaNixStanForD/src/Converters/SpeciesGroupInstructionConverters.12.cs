@@ -172,14 +172,14 @@ namespace EvdaNix.StanForD.Converters
                 // here leaves the 3.5 enum at its default value.
                 switch (speciesGroupDef.BarkFunction.barkFunctionCategory)
                 {
-                    case BarkFunctionCategoryType.NoDeduction:
-                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.noDeductionWillBeCalculatedForSpeciesGroup;
+                    case BarkFunctionCategoryType.None:
+                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.None;
                         break;
                     case BarkFunctionCategoryType.Bark:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.swedishBarkFunction;
                         break;
                     case BarkFunctionCategoryType.German:
-                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.germanBarkFunction;
+                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.German;
                         break;
                     case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Scotspine;

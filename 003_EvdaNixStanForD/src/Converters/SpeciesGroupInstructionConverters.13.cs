@@ -162,8 +162,8 @@ namespace EvdaNix.StanForD.Converters
                 // and leaves the default of a new BarkFunctionType in place.
                 switch (oldDef.BarkFunction.barkFunctionCategory)
                 {
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.NoBark:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.NoBark; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.None:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.None; break;
                     case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.NzpbkTableDkIev2ForSpecies:
                         newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.NzpbkTableDkIev2ForSpecies; break;
                     case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.NzpbkTableHrForSpecies:

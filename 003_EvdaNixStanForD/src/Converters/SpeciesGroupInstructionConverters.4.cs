@@ -185,8 +185,8 @@ namespace EvdaNix.StanForD.Converters
                 // at its enum default.
                 switch (d.BarkFunction.barkFunctionCategory)
                 {
-                    case V3p0.BarkFunctionCategoryType.Absent:
-                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Absent;
+                    case V3p0.BarkFunctionCategoryType.None:
+                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.None;
                         break;
                     case V3p0.BarkFunctionCategoryType.Norwegian:
                         newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Norwegian;
@@ -197,8 +197,8 @@ namespace EvdaNix.StanForD.Converters
                     case V3p0.BarkFunctionCategoryType.German:
                         newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.German;
                         break;
-                    case V3p0.BarkFunctionCategoryType.Scots2004:
-                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Scots2004;
+                    case V3p0.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
                 }
 

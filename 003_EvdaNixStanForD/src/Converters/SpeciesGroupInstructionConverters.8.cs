@@ -194,7 +194,7 @@ namespace EvdaNix.StanForD.Converters
                     // value falls to the default branch and the output keeps the V3.3 enum's
                     // default value.
                     case V3p2.BarkFunctionCategoryType.Skogforsk_1995_Norway_Spruce:
-                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Norway;
+                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                     case V3p2.BarkFunctionCategoryType.Swedish_Stenberg_Pine_Birch:
                         newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Swedish_Stenberg_Pine_Birch;

@@ -172,8 +172,8 @@ public static partial class SpeciesGroupInstructionConverters
                 case V3p4.BarkFunctionCategoryType.None:
                     newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
                     break;
-                case V3p4.BarkFunctionCategoryType.ZACCO:
-                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.ZACCO;
+                case V3p4.BarkFunctionCategoryType.SwedishZacco:
+                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
                     break;
                 case V3p4.BarkFunctionCategoryType.German:
                     newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
@@ -181,8 +181,8 @@ public static partial class SpeciesGroupInstructionConverters
                 case V3p4.BarkFunctionCategoryType.Skogforsk2004Scotspine:
                     newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
                     break;
-                case V3p4.BarkFunctionCategoryType.Norway:
-                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Norway;
+                case V3p4.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                    newSpeciesGroupDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                     break;
             }
 

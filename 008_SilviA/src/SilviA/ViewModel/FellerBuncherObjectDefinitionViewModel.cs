@@ -433,7 +433,7 @@ namespace SilviA.ViewModel
             }
             else
             {
-                certlist.Add(ForestCertificationType.NoCert);
+                certlist.Add(ForestCertificationType.None);
             }
 
 
@@ -731,8 +731,8 @@ namespace SilviA.ViewModel
                     case ForestCertificationType.PEFC:
                         list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.PEFC));
                         break;
-                    case ForestCertificationType.NoCert:
-                        list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.NoCert));
+                    case ForestCertificationType.None:
+                        list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.None));
                         break;
                     case ForestCertificationType.Other:
                         list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.Other));
@@ -915,7 +915,7 @@ namespace SilviA.ViewModel
             if (forestCertificationList.Count == 0)
             {
                 // Måste ha en certifering åtminstone
-                forestCertificationList.Add(ForestCertificationType.NoCert);
+                forestCertificationList.Add(ForestCertificationType.None);
             }
 
             FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification = forestCertificationList.ToArray();

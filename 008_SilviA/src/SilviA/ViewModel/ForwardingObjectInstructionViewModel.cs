@@ -934,7 +934,7 @@ namespace SilviA.ViewModel
             }
             else
             {
-                ForwardingObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[] { ForestCertificationType.NoCertification };
+                ForwardingObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[] { ForestCertificationType.None };
             }
 
             // Without a selection, any logging form from the loaded file is removed.

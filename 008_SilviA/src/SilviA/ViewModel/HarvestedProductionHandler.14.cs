@@ -36,10 +36,10 @@ namespace SilviA.ViewModel
                             {
                                 switch (c.logVolumeCategory)
                                 {
-                                    case LogVolumeCategoryType.overbark:
+                                    case LogVolumeCategoryType.m3sob:
                                         totVol += c.Value;
                                         break;
-                                    case LogVolumeCategoryType.underbark:
+                                    case LogVolumeCategoryType.m3sub:
                                         totVol += c.Value;
                                         break;
                                 }
@@ -59,10 +59,10 @@ namespace SilviA.ViewModel
                             {
                                 switch (c.logVolumeCategory)
                                 {
-                                    case LogVolumeCategoryType.overbark:
+                                    case LogVolumeCategoryType.m3sob:
                                         totVol += c.Value;
                                         break;
-                                    case LogVolumeCategoryType.underbark:
+                                    case LogVolumeCategoryType.m3sub:
                                         totVol += c.Value;
                                         break;
                                 }
@@ -80,14 +80,14 @@ namespace SilviA.ViewModel
                             {
                                 switch (stVol.stemVolumeCategory)
                                 {
-                                    case StemVolumeCategoryType.overbark:
+                                    case StemVolumeCategoryType.m3sob:
                                         // Felled stems take the last overbark or underbark entry
                                         // in StemVolume rather than a sum. The value is divided by
                                         // 1000, so 250 shows as 0.25; processed-stem log volumes
                                         // are not divided.
                                         totVol = stVol.Value / 1000;
                                         break;
-                                    case StemVolumeCategoryType.underbark:
+                                    case StemVolumeCategoryType.m3sub:
                                         totVol = stVol.Value / 1000;
                                         break;
                                 }
@@ -105,10 +105,10 @@ namespace SilviA.ViewModel
                             {
                                 switch (stVol.stemVolumeCategory)
                                 {
-                                    case StemVolumeCategoryType.overbark:
+                                    case StemVolumeCategoryType.m3sob:
                                         totVol = stVol.Value / 1000;
                                         break;
-                                    case StemVolumeCategoryType.underbark:
+                                    case StemVolumeCategoryType.m3sub:
                                         totVol = stVol.Value / 1000;
                                         break;
                                 }
@@ -217,11 +217,11 @@ namespace SilviA.ViewModel
                                 bool cont = false;
                                 switch (stVol.stemVolumeCategory)
                                 {
-                                    case StemVolumeCategoryType.overbark:
+                                    case StemVolumeCategoryType.m3sob:
                                         totVol = (stVol.Value / 1000);
                                         cont = true;
                                         break;
-                                    case StemVolumeCategoryType.underbark:
+                                    case StemVolumeCategoryType.m3sub:
                                         totVol = stVol.Value / 1000;
                                         break;
                                 }
@@ -255,13 +255,13 @@ namespace SilviA.ViewModel
                         {
                             switch (lg.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.diameterInsideBark:
+                                case LogDiameterCategoryType.Topub:
                                     // TryParse sets totVol to 0 when the text is not a decimal, so
                                     // a bad value shows as 0 rather than keeping an earlier
                                     // diameter.
                                     bool parseSuccess = decimal.TryParse(lg.Value, out totVol);
                                     break;
-                                case LogDiameterCategoryType.diameterOutsideBark:
+                                case LogDiameterCategoryType.Topob:
                                     bool parseSuccess2 = decimal.TryParse(lg.Value, out totVol);
                                     break;
                             }
@@ -278,10 +278,10 @@ namespace SilviA.ViewModel
                         {
                             switch (lg.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.diameterInsideBark:
+                                case LogDiameterCategoryType.Topub:
                                     bool parseSuccess = decimal.TryParse(lg.Value, out totVol);
                                     break;
-                                case LogDiameterCategoryType.diameterOutsideBark:
+                                case LogDiameterCategoryType.Topob:
                                     bool parseSuccess2 = decimal.TryParse(lg.Value, out totVol);
                                     break;
                             }

@@ -164,8 +164,8 @@ namespace SilviA.ViewModel
                                             {
                                                 switch (logDiameter.logDiameterCategory)
                                                 {
-                                                    case LogDiameterCategoryType.LOG_START_OUTSIDE_BARK:
-                                                    case LogDiameterCategoryType.LOG_START_INSIDE_BARK:
+                                                    case LogDiameterCategoryType.Buttob:
+                                                    case LogDiameterCategoryType.Buttub:
                                                         int.TryParse(logDiameter.Value, out smallestDiameter);
                                                         break;
                                                 }
@@ -306,7 +306,7 @@ namespace SilviA.ViewModel
                                     {
                                         switch (stemVolume.stemVolumeCategory)
                                         {
-                                            case StemVolumeCategoryType.TOTAL_OUTSIDE_BARK:
+                                            case StemVolumeCategoryType.m3sob:
                                                 // Multi-tree felled volumes are divided by 1000
                                                 // before being summed, so 1250 becomes 1.25.
                                                 // Single-tree felled values further down are added
@@ -351,7 +351,7 @@ namespace SilviA.ViewModel
                                     {
                                         switch (stemVolume.stemVolumeCategory)
                                         {
-                                            case StemVolumeCategoryType.TOTAL_OUTSIDE_BARK:
+                                            case StemVolumeCategoryType.m3sob:
                                                 treeMassAboveStump = stemVolume.Value;
                                                 break;
                                             case StemVolumeCategoryType.TRIM:
@@ -408,10 +408,10 @@ namespace SilviA.ViewModel
                                             case LogVolumeCategoryType.OVER_BARK_MASS:
                                                 barkMass += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.OVER_BARK_VOLUME:
+                                            case LogVolumeCategoryType.m3sob:
                                                 ecVolumeOB += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.UNDER_BARK_VOLUME:
+                                            case LogVolumeCategoryType.m3sub:
                                                 treeMass += logVolume.Value;
                                                 break;
                                             case LogVolumeCategoryType.EC_MASS:
@@ -431,10 +431,10 @@ namespace SilviA.ViewModel
                                             case LogVolumeCategoryType.OVER_BARK_MASS:
                                                 barkMass += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.OVER_BARK_VOLUME:
+                                            case LogVolumeCategoryType.m3sob:
                                                 ecVolumeOB += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.UNDER_BARK_VOLUME:
+                                            case LogVolumeCategoryType.m3sub:
                                                 treeMass += logVolume.Value;
                                                 break;
                                             case LogVolumeCategoryType.EC_MASS:
@@ -467,7 +467,7 @@ namespace SilviA.ViewModel
                                             {
                                                 if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top)
                                                 {
-                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.END_INSIDE_BARK)
+                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
                                                     {
                                                         diameter = logDiameter.Value;
                                                         break;
@@ -476,7 +476,7 @@ namespace SilviA.ViewModel
 
                                                 if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.BUTT)
                                                 {
-                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.LOG_START_INSIDE_BARK)
+                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Buttub)
                                                     {
                                                         diameter = logDiameter.Value;
                                                         break;
@@ -492,7 +492,7 @@ namespace SilviA.ViewModel
                                             {
                                                 if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top)
                                                 {
-                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.END_OUTSIDE_BARK)
+                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob)
                                                     {
                                                         diameter = logDiameter.Value;
                                                         break;
@@ -501,7 +501,7 @@ namespace SilviA.ViewModel
 
                                                 if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.BUTT)
                                                 {
-                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.LOG_START_OUTSIDE_BARK)
+                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Buttob)
                                                     {
                                                         diameter = logDiameter.Value;
                                                         break;

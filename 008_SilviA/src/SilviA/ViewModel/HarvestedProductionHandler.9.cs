@@ -311,7 +311,7 @@ namespace SilviA.ViewModel
                                             }
                                             else if (i == 0) //Base diameter, only needed once
                                             {
-                                                if (logDiameter.logDiameterCategory == LogDiameterCategoryType.STUMP_DIAMETER_WITHOUT_BARK &&
+                                                if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Buttub &&
                                                     stemDiameters == null && i == 0)
                                                 {
                                                     // The stump diameter is read only from the first log
@@ -348,7 +348,7 @@ namespace SilviA.ViewModel
                                         decimal underbarkVolume = 0;
                                         foreach (LogVolumeType volume in log.LogVolume)
                                         {
-                                            if (volume.logVolumeCategory == LogVolumeCategoryType.OVER_BARK)
+                                            if (volume.logVolumeCategory == LogVolumeCategoryType.m3sob)
                                             {
                                                 // Each log shows the last matching volume entry,
                                                 // while the stem totals add up every matching entry.
@@ -356,7 +356,7 @@ namespace SilviA.ViewModel
                                                 // therefore counted twice in the total.
                                                 stemVolumeSob += overbarkVolume = volume.Value;
                                             }
-                                            else if (volume.logVolumeCategory == LogVolumeCategoryType.UNDER_BARK)
+                                            else if (volume.logVolumeCategory == LogVolumeCategoryType.m3sub)
                                             {
                                                 stemVolumeSub += underbarkVolume = volume.Value;
                                             }

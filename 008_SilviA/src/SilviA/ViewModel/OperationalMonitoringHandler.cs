@@ -578,13 +578,13 @@ namespace SilviA.ViewModel
                                     // stems.
                                     switch (harvest.ProcessingCategory)
                                     {
-                                        case ProcessingCategoryType.processing:
+                                        case ProcessingCategoryType.SingleTreeProcessing:
                                         case ProcessingCategoryType.terrainTravel:
                                             info.NoStems +=
                                                 Convert.ToInt32(harvest
                                                     .NumberOfHarvestedStems); //Add number of stems to existing production
                                             break;
-                                        case ProcessingCategoryType.processingBunched:
+                                        case ProcessingCategoryType.MultiTreeProcessing:
                                         case ProcessingCategoryType.terrainTravelBunched:
                                             info.NoStemsBunched +=
                                                 Convert.ToInt32(harvest.NumberOfHarvestedStems);
@@ -599,7 +599,7 @@ namespace SilviA.ViewModel
                                             case HarvestedLogsVolumeCategoryType.solidDenseSubstance:
                                                 info.VolumeSub += harvestedLogsType.Value;
                                                 break;
-                                            case HarvestedLogsVolumeCategoryType.solidOverBark:
+                                            case HarvestedLogsVolumeCategoryType.m3sob:
                                                 info.VolumeSob += harvestedLogsType.Value;
                                                 break;
                                             case HarvestedLogsVolumeCategoryType.solidUnderBarkBunched:

@@ -263,15 +263,15 @@ namespace SilviA.ViewModel
                 {
                     foreach (var logVolume in processedStem.Log.Where(l => l.LogVolume != null).SelectMany(l => l.LogVolume))
                     {
-                        if (logVolume.logVolumeCategory == LogVolumeCategoryType.lvcUnderBarkVolumeDisregardingCavities)
+                        if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3sub)
                         {
                             simulering.Utfallm3fub += logVolume.Value;
                         }
-                        else if (logVolume.logVolumeCategory == LogVolumeCategoryType.lvcOverBarkVolumeIncludingCavities)
+                        else if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3sob)
                         {
                             simulering.Utfallm3fpb += logVolume.Value;
                         }
-                        else if (logVolume.logVolumeCategory == LogVolumeCategoryType.lvcAsPriced)
+                        else if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3price)
                         {
                             simulering.Utfallm3pris += logVolume.Value;
                         }
@@ -339,7 +339,7 @@ namespace SilviA.ViewModel
                 foreach (var produkt in produkter)
                 {
                     var volym = loggar.Where(l => l.ProductKey == produkt.ProductKey && l.LogVolume != null)
-                        .SelectMany(l => l.LogVolume).Where(v => v.logVolumeCategory == LogVolumeCategoryType.lvcUnderBarkVolumeDisregardingCavities).Sum(v => v.Value);
+                        .SelectMany(l => l.LogVolume).Where(v => v.logVolumeCategory == LogVolumeCategoryType.m3sub).Sum(v => v.Value);
                     stocknota.Rows.Add((produkt.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductName ?? produkt.ProductKey.ToString(), volym);
                 }
             }

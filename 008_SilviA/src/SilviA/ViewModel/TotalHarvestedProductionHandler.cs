@@ -98,7 +98,7 @@ namespace SilviA.ViewModel
                 // last value wins. A category that never appears leaves its field unchanged.
                 foreach (var volume in total.TotalStemVolume)
                 {
-                    if (volume.totalStemVolumeCategory == StemVolumeCategoryType.sob)
+                    if (volume.totalStemVolumeCategory == StemVolumeCategoryType.m3sob)
                     {
                         specieProduction.TotalVolumeSob = volume.Value;
                     }
@@ -107,7 +107,7 @@ namespace SilviA.ViewModel
                     {
                         specieProduction.TotalBunchedVolumeSob = volume.Value;
                     }
-                    if (volume.totalStemVolumeCategory == StemVolumeCategoryType.sub)
+                    if (volume.totalStemVolumeCategory == StemVolumeCategoryType.m3sub)
                     {
                         specieProduction.TotalVolumeSub = volume.Value;
                     }
@@ -193,12 +193,12 @@ namespace SilviA.ViewModel
                                 productprod.TotalVolume = logVolume.Value;
                             }
 
-                            if (logVolume.totalProductVolumeCategory == LogVolumeCategoryType.sob)
+                            if (logVolume.totalProductVolumeCategory == LogVolumeCategoryType.m3sob)
                             {
                                 productprod.TotalVolumeSob = logVolume.Value;
                             }
 
-                            if (logVolume.totalProductVolumeCategory == LogVolumeCategoryType.sub)
+                            if (logVolume.totalProductVolumeCategory == LogVolumeCategoryType.m3sub)
                             {
                                 productprod.TotalVolumeSub = logVolume.Value;
                             }

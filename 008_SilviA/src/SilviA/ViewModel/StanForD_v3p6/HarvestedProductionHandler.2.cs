@@ -128,8 +128,8 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                         {
                                             switch (diameter.logDiameterCategory)
                                             {
-                                                case LogDiameterCategoryType.SMALLEND:
-                                                case LogDiameterCategoryType.SMALLENDUNDERBARK:
+                                                case LogDiameterCategoryType.Topob:
+                                                case LogDiameterCategoryType.Topub:
                                                     {
                                                         if (int.TryParse(diameter.Value, out top))
                                                             break;
@@ -431,17 +431,17 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     {
                                         foreach (LogDiameterType item in logHarvesting.LogMeasurement.LogDiameter)
                                         {
-                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.MIDDLEDIAMETER)
+                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint)
                                             {
-                                                if (item.logDiameterCategory == LogDiameterCategoryType.MIDDLEUNDERBARK)
+                                                if (item.logDiameterCategory == LogDiameterCategoryType.Midub)
                                                 {
                                                     middleDiameter = item.Value;
                                                     break;
                                                 }
                                             }
-                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.SMALLEND)
+                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top)
                                             {
-                                                if (item.logDiameterCategory == LogDiameterCategoryType.SMALLENDUNDERBARK)
+                                                if (item.logDiameterCategory == LogDiameterCategoryType.Topub)
                                                 {
                                                     middleDiameter = item.Value;
                                                     break;
@@ -459,17 +459,17 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     {
                                         foreach (LogDiameterType item in logHarvesting.LogMeasurement.LogDiameter)
                                         {
-                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.MIDDLEDIAMETER)
+                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint)
                                             {
-                                                if (item.logDiameterCategory == LogDiameterCategoryType.MIDDLE)
+                                                if (item.logDiameterCategory == LogDiameterCategoryType.Midob)
                                                 {
                                                     middleDiameter = item.Value;
                                                     break;
                                                 }
                                             }
-                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.SMALLEND)
+                                            if (productDefinitionStanForD_v3p6.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top)
                                             {
-                                                if (item.logDiameterCategory == LogDiameterCategoryType.SMALLEND)
+                                                if (item.logDiameterCategory == LogDiameterCategoryType.Topob)
                                                 {
                                                     middleDiameter = item.Value;
                                                     break;

@@ -97,14 +97,14 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 {
                                     switch (volume.stemVolumeCategory)
                                     {
-                                        case StemVolumeCategoryType.overbark:
+                                        case StemVolumeCategoryType.m3sob:
                                             // Divides by 1000 and keeps three decimals, so 1234
                                             // becomes "1.234". Overbark and barkonbutendbark both
                                             // write StemVolumeSob, so the entry listed last wins;
                                             // the same holds for the two under-bark kinds.
                                             spo.StemVolumeSob = (volume.Value / 1000).ToString("0.000");
                                             break;
-                                        case StemVolumeCategoryType.underbark:
+                                        case StemVolumeCategoryType.m3sub:
                                             spo.StemVolumeSub = (volume.Value / 1000).ToString("0.000");
                                             break;
                                         case StemVolumeCategoryType.barkonbutendbark:
@@ -136,10 +136,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 {
                                     switch (volume.stemVolumeCategory)
                                     {
-                                        case StemVolumeCategoryType.overbark:
+                                        case StemVolumeCategoryType.m3sob:
                                             spo.StemVolumeSob = (volume.Value / 1000).ToString("0.000");
                                             break;
-                                        case StemVolumeCategoryType.underbark:
+                                        case StemVolumeCategoryType.m3sub:
                                             spo.StemVolumeSub = (volume.Value / 1000).ToString("0.000");
                                             break;
                                         case StemVolumeCategoryType.barkonbutendbark:
@@ -192,7 +192,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     var log = logs[i];
                                     foreach (var logDiameterType in log.LogMeasurement.LogDiameter)
                                     {
-                                        if (logDiameterType.logDiameterCategory == LogDiameterCategoryType.minsob)
+                                        if (logDiameterType.logDiameterCategory == LogDiameterCategoryType.Topob)
                                         {
                                             diameterTop = logDiameterType.Value;
                                             // length grows only for logs that report a minsob
@@ -206,7 +206,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                                 yDataSeriesTop[i + 1] = Convert.ToInt32(logDiameterType.Value);
                                             }
                                         }
-                                        else if (logDiameterType.logDiameterCategory == LogDiameterCategoryType.minsub)
+                                        else if (logDiameterType.logDiameterCategory == LogDiameterCategoryType.Topub)
                                         {
                                             diameterBottom = logDiameterType.Value;
                                         }
@@ -240,12 +240,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     // whichever entry came last.
                                     foreach (var logVolume in log.LogVolume)
                                     {
-                                        if (logVolume.logVolumeCategory == LogVolumeCategoryType.overbark)
+                                        if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3sob)
                                         {
                                             logVolumeSob = logVolume.Value;
                                             volume1 += logVolumeSob;
                                         }
-                                        else if (logVolume.logVolumeCategory == LogVolumeCategoryType.underbark)
+                                        else if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3sub)
                                         {
                                             logVolumeSub = logVolume.Value;
                                             volume2 += logVolumeSub;

@@ -111,7 +111,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 ForestCertification = new ForestCertificationType[1]
 
             };
-            ObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.NotForestCertifiedObject;
+            ObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.None;
             ObjectInstruction.ObjectDefinition.ObjectAreaSpecified = true;
             // A new object defaults to 1 hectare.
             ObjectInstruction.ObjectDefinition.ObjectArea = 1; // Hektar
@@ -697,7 +697,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
             // NotForestCertifiedObject back. New instructions also start with that value.
             if (currentCerticates.Count == 0)
             {
-                currentCerticates.Add(ForestCertificationType.NotForestCertifiedObject);
+                currentCerticates.Add(ForestCertificationType.None);
             }
             ObjectInstruction.ObjectDefinition.ForestCertification = currentCerticates.ToArray();
             // ObjectCertificationList is always rebuilt from the array after a change, so the

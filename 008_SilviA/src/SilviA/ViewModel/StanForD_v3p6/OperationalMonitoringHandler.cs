@@ -444,10 +444,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
 											// any other category is ignored.
 											switch (volume.harvestedLogsVolumeCategory)
 											{
-												case HarvestedLogsVolumeCategoryType.SUB:
+												case HarvestedLogsVolumeCategoryType.m3sub:
 													prodPerSpecie.VolumeSub += volume.Value;
 													break;
-												case HarvestedLogsVolumeCategoryType.SOB:
+												case HarvestedLogsVolumeCategoryType.m3sob:
 													prodPerSpecie.VolumeSob += volume.Value;
 													break;
 												case HarvestedLogsVolumeCategoryType.SUBBUNCHED:
@@ -866,10 +866,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
 										// other category is ignored.
 										switch (volume.harvestedLogsVolumeCategory)
 										{
-											case HarvestedLogsVolumeCategoryType.SUB:
+											case HarvestedLogsVolumeCategoryType.m3sub:
 												prodPerSpecie.VolumeSub += volume.Value;
 												break;
-											case HarvestedLogsVolumeCategoryType.SOB:
+											case HarvestedLogsVolumeCategoryType.m3sob:
 												prodPerSpecie.VolumeSob += volume.Value;
 												break;
 											case HarvestedLogsVolumeCategoryType.SUBBUNCHED:
