@@ -50,6 +50,8 @@ namespace SilviA.ViewModel
 
             ProductInstructionInfoPerSpeciesList.Clear();
 
+            StandInformationList.Clear();
+
             _keyFigureInfoRowList?.Clear();
 
             var ProductInstructionInfoList = new SortableObservableCollection<ProductInstructionInfo>();

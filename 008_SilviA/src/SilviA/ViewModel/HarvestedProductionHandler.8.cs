@@ -156,9 +156,13 @@ namespace SilviA.ViewModel
 
         public DataTable GetLogMatrix(string speciesGroupKey, string productKey, string ProductUserId, ProductMatrixReportType reportType)
         {
+            // With CombineKeys the matrix is found by product name, made here as the summary rows'
+            // names are: "Log (A)" for name "Log" with info "A".
+            var product = retreiveProductGivenProductKey(productKey) as ClassifiedProductDefinitionMachineHarvestedProductionType;
+            var productName = product?.ProductInfo?.Value?.Length > 0 ? product.ProductName + " (" + product.ProductInfo.Value + ")" : product?.ProductName;
             // A single product selection is wrapped in a one-item list so the combined matrix path
             // does all the work.
-            var specieProductlistViewItems = new List<SpecieProductListViewItem> { new SpecieProductListViewItem { ProductKey = productKey, SpeciesGroupKey = speciesGroupKey, ProductUserId = ProductUserId } };
+            var specieProductlistViewItems = new List<SpecieProductListViewItem> { new SpecieProductListViewItem { ProductKey = productKey, SpeciesGroupKey = speciesGroupKey, ProductUserId = ProductUserId, ProductName = productName } };
             return GetCombinedLogMatrix(specieProductlistViewItems, reportType);
         }
 
