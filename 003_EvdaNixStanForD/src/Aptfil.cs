@@ -1589,7 +1589,7 @@ namespace EvdaNix.StanForD
 
             // Nothing is written unless the species count and the assortment counts both have
             // values. Otherwise the method returns an error string and leaves the file untouched.
-            if (NumTreeSpec_111t1?.HasValues() == true && this.NumAsst_116t1?.HasValues() == true)
+            if (VariabelKontroll(NumTreeSpec_111t1) && VariabelKontroll(this.NumAsst_116t1))
             {
                 if (!Directory.Exists(Path.GetDirectoryName(FileName)))
                 {

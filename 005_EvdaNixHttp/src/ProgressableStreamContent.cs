@@ -43,8 +43,7 @@ namespace EvdaNix.Http
         protected override async Task SerializeToStreamAsync(Stream stream, TransportContext context)
         {
             long sent = 0;
-            long total = -1;
-            TryComputeLength(out total);
+            TryComputeLength(out long total);
 
             try
             {

@@ -1130,7 +1130,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p3.AgencyType.AKD;
 
                 case V3p2.AgencyType.AKDEnt:
-                    return V3p3.AgencyType.AKD;
+                    return V3p3.AgencyType.AKDEnt;
 
                 case V3p2.AgencyType.AlmunteBeteendeAB:
                     return V3p3.AgencyType.AlmunteBeteendeAB;
@@ -1164,7 +1164,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p3.AgencyType.AKD;
 
                 case V3p4.AgencyType.AKDEnt:
-                    return V3p3.AgencyType.AKD;
+                    return V3p3.AgencyType.AKDEnt;
 
                 case V3p4.AgencyType.AlmunteBeteendeAB:
                     return V3p3.AgencyType.AlmunteBeteendeAB;
@@ -1198,7 +1198,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p4.AgencyType.AKD;
 
                 case V3p3.AgencyType.AKDEnt:
-                    return V3p4.AgencyType.AKD;
+                    return V3p4.AgencyType.AKDEnt;
 
                 case V3p3.AgencyType.AlmunteBeteendeAB:
                     return V3p4.AgencyType.AlmunteBeteendeAB;
@@ -1232,7 +1232,7 @@ namespace EvdaNix.StanForD.Converters
                     return V3p4.AgencyType.AKD;
 
                 case V3p5.AgencyType.AKDEnt:
-                    return V3p4.AgencyType.AKD;
+                    return V3p4.AgencyType.AKDEnt;
 
                 case V3p5.AgencyType.AlmunteBeteendeAB:
                     return V3p4.AgencyType.AlmunteBeteendeAB;

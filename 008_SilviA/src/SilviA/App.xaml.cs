@@ -45,7 +45,6 @@ namespace SilviA
             DialogService.Register<ImportFdiUserControl>(nameof(ImportFdiUserControl), () => new ImportFdiViewModel(DialogService));
             DialogService.Register<ImportPinDialog>(nameof(ImportPinDialog), () => new ImportPinViewModel(DialogService));
             DialogService.Register<ImportantInfoDialog>(nameof(ImportantInfoDialog), () => new ImportantInfoDialogViewModel());
-            DialogService.Register<SettingsUserControl>(nameof(SettingsUserControl), () => new SettingsControlHandler(DialogService));
 
             new MainWindow();
         }

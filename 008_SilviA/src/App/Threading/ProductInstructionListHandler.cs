@@ -62,6 +62,7 @@ namespace App.Threading
                 }
 
                 StanForD2010VersionEnum version = StanForD2010Helpers.GetStanForD2010FileVersionEnum(file);
+                DateTime timeStamp = File.GetLastWriteTime(file);
                 foreach (XElement productDefinition in document.Root.Elements().Where(e => e.Name.LocalName == "ProductDefinition"))
                 {
                     string productUserID = ChildValue(productDefinition, "ProductUserID");
@@ -72,7 +73,7 @@ namespace App.Threading
                         ProductName = ChildValue(classifiedProductDefinition, "ProductName"),
                         SpeciesGroupUserID = ChildValue(classifiedProductDefinition, "SpeciesGroupUserID"),
                         Path = file,
-                        TimeStamp = File.GetLastWriteTime(file),
+                        TimeStamp = timeStamp,
                         StanForD2010VersionEnum = version
                     });
                     FileItemList.Add(new FileListItem { Name = productUserID, UserID = productUserID, Path = file, StanForDVersion = version });

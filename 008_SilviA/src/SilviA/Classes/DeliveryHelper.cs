@@ -21,6 +21,11 @@ namespace SilviA.Classes
         private static bool someFilesNotLoaded;
 
         /// <summary>
+        /// The deliveries the last SomDataLaddades read, kept until SomData hands them over.
+        /// </summary>
+        private static List<Leverans> someData;
+
+        /// <summary>
         /// The deliveries of the given files, in file order. A file that cannot be read is left
         /// out (see SomDataLaddades). With keepPath the delivery's ExportPath is its file.
         /// </summary>
@@ -77,20 +82,23 @@ namespace SilviA.Classes
         }
 
         /// <summary>
-        /// The deliveries in the program's folder, for the FDI viewer.
+        /// The deliveries in the program's folder, for the FDI viewer: those SomDataLaddades has
+        /// just read, so the folder is read once; otherwise read now.
         /// </summary>
         public static List<Leverans> SomData()
         {
-            return GetExportFileList();
+            List<Leverans> deliveries = someData ?? GetExportFileList();
+            someData = null;
+            return deliveries;
         }
 
         /// <summary>
         /// True when a file of the program's folder could not be read, so the viewer's list is
-        /// not complete. Reads the folder.
+        /// not complete. Reads the folder; SomData then gives what was read.
         /// </summary>
         public static bool SomDataLaddades()
         {
-            GetExportFileList();
+            someData = GetExportFileList();
             return someFilesNotLoaded;
         }
 

@@ -25,18 +25,23 @@ namespace SilviA.Classes
         /// </summary>
         public void AddFile(string path)
         {
-            RemoveFile(path);
+            Remove(path);
             RecentFiles.Insert(0, new RecentFile(path));
             Save();
         }
 
         public void RemoveFile(string path)
         {
+            Remove(path);
+            Save();
+        }
+
+        private void Remove(string path)
+        {
             foreach (RecentFile recentFile in RecentFiles.Where(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)).ToList())
             {
                 RecentFiles.Remove(recentFile);
             }
-            Save();
         }
 
         private void Save()

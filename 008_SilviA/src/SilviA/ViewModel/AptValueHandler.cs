@@ -90,9 +90,9 @@ namespace SilviA.ViewModel
                     }
                     row.PriceTypeVolume += priceVolume;
 
-                    int lengthIndex = ClassIndex(assortment.PriceMatrix.NoLengths, assortment.PriceMatrix.GetLength, log.LogMeasurement?.LogLength ?? 0);
+                    int lengthIndex = assortment.PriceMatrix.GetLenghtClassByDownIndex((int)(log.LogMeasurement?.LogLength ?? 0));
                     string topDiameter = log.LogMeasurement?.LogDiameter?.FirstOrDefault(d => d.logDiameterCategory == LogDiameterCategoryType.Topub)?.Value;
-                    int diameterIndex = ClassIndex(assortment.PriceMatrix.NoDiameters, assortment.PriceMatrix.GetDiameter, decimal.TryParse(topDiameter, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0);
+                    int diameterIndex = assortment.PriceMatrix.GetDiameterClassByDownIndex(decimal.TryParse(topDiameter, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? (int)d : 0);
                     if (lengthIndex >= 0 && diameterIndex >= 0)
                     {
                         row.AccumulatedValue += assortment.PriceMatrix.GetValue(lengthIndex, diameterIndex) * priceVolume;
@@ -100,20 +100,6 @@ namespace SilviA.ViewModel
                 }
             }
             return rows;
-        }
-
-        /// <summary>
-        /// The index of the last class whose lower limit is at most the value; -1 below the first.
-        /// </summary>
-        private static int ClassIndex(int count, Func<int, int> lowerLimit, decimal value)
-        {
-            int index = -1;
-            for (int i = 0; i < count; i++)
-            {
-                if (lowerLimit(i) <= value)
-                    index = i;
-            }
-            return index;
         }
     }
 }

@@ -91,9 +91,10 @@ namespace SilviA.ViewModel
         public bool TryExecuteExport(string exportFilePath, out string errorMsg)
         {
             errorMsg = "";
+            var productUserIDs = ProductUserIDs;
             var products = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts
-                .Where(p => ProductUserIDs.Contains(p.ProductID)).ToList();
-            var missing = ProductUserIDs.Where(id => products.All(p => p.ProductID != id)).ToList();
+                .Where(p => productUserIDs.Contains(p.ProductID)).ToList();
+            var missing = productUserIDs.Where(id => products.All(p => p.ProductID != id)).ToList();
             if (missing.Any())
             {
                 errorMsg = LanguageHandler.GetLanguageText("Source.ExportOinUserControl", "ProductsNotFound") + Environment.NewLine + string.Join(Environment.NewLine, missing);
@@ -113,12 +114,12 @@ namespace SilviA.ViewModel
                 }
 
                 var productInstructions = products.Select(p => V4p1.ProductInstructionType.Deserialize(p.Path, true)).ToList();
-                var speciesGroupInstructions = SaveAsSeparateOinPinSpiChecked || SaveAsEnvFileButtonChecked
+                var speciesGroupPaths = SaveAsSeparateOinPinSpiChecked || SaveAsEnvFileButtonChecked
                     ? SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions
                         .Where(s => products.Any(p => p.SpeciesGroupUserID == s.SpeciesGroupUserID))
-                        .Select(s => s.Path).Distinct()
-                        .Select(path => V4p1.SpeciesGroupInstructionType.Deserialize(path, true)).ToList()
-                    : new System.Collections.Generic.List<V4p1.SpeciesGroupInstructionType>();
+                        .Select(s => s.Path).Distinct().ToList()
+                    : new System.Collections.Generic.List<string>();
+                var speciesGroupInstructions = speciesGroupPaths.Select(path => V4p1.SpeciesGroupInstructionType.Deserialize(path, true)).ToList();
 
                 if (SaveAsEnvFileButtonChecked)
                 {
@@ -141,8 +142,7 @@ namespace SilviA.ViewModel
                 }
                 if (SaveAsSeparateOinPinSpiChecked)
                 {
-                    foreach (var path in SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions
-                        .Where(s => products.Any(p => p.SpeciesGroupUserID == s.SpeciesGroupUserID)).Select(s => s.Path).Distinct())
+                    foreach (var path in speciesGroupPaths)
                     {
                         File.Copy(path, Path.Combine(folder, Path.GetFileName(path)), true);
                     }

@@ -173,7 +173,7 @@ namespace SilviA.ViewModel
             }
             set
             {
-                // UpdateRelativeValues runs on every assignment, even when the value is unchanged.
+                // Load_ProductionGridDataView runs on every assignment, even when the value is unchanged.
                 SetProperty(ref c3de337ff2dac3a8de3400c1d34914c9a, value);
                 Load_ProductionGridDataView();
             }

@@ -407,8 +407,7 @@ namespace SilviA.ViewModel
         /// </summary>
         public int GetLengthClass(int lengthIndex)
         {
-            var lengths = MatrixValueRowCollection.GetLängder();
-            return lengthIndex >= 0 && lengthIndex < lengths.Count ? lengths[lengthIndex] : 0;
+            return lengthIndex >= 0 && lengthIndex < MatrixValueRowCollection.Count ? MatrixValueRowCollection[lengthIndex].LengthClassMinLength : 0;
         }
 
         /// <summary>

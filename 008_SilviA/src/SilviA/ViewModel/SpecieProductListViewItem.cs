@@ -51,13 +51,6 @@ namespace SilviA.ViewModel
             set => SetProperty(ref _speciesGroupKey, value);
         }
 
-        private string _specieStanforKey;
-        public string SpecieStanforKey
-        {
-            get => _specieStanforKey;
-            set => SetProperty(ref _specieStanforKey, value);
-        }
-
         private string _specieName;
         public string SpecieName
         {

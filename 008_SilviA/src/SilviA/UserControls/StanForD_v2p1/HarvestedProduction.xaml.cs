@@ -45,7 +45,7 @@ namespace SilviA.UserControls.StanForD_v2p1 {
             InitializeComponent();
             ApplyLocalizedTexts();
 
-            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.V4p1.HarvestedProductionType.DeserializeFromString(hpr.HarvestedProduction.SerializeToString()), null);
+            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(hpr.HarvestedProduction), null);
 
             PopulateMetaDataTabItem();
         }

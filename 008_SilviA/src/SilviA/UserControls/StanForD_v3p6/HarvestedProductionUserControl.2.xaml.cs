@@ -55,7 +55,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             LoadLocalizedHeaders();
             FileName = fileName;
             // Unlike the file constructor, this one hides no tab and leaves IsEnabled unchanged.
-            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.V4p1.HarvestedProductionType.DeserializeFromString(hpr.HarvestedProduction.SerializeToString()), FileName);
+            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(hpr.HarvestedProduction), FileName);
             SetDataContext();
         }
 

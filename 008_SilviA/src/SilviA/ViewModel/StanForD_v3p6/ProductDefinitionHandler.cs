@@ -179,7 +179,6 @@ namespace SilviA.ViewModel.StanForD_v3p6
                             cell.Color3 = matrixItem.LogColorMarking.Color3;
                         }
                         productInfo.SetValue(cell, lengthIndex, diameterIndex, diameterClass.DiameterClassLowerLimit);
-                        productInfo.AddRowDefValue(lengthIndex, diameterIndex, Convert.ToInt32(diameterClass.DiameterClassLowerLimit));
                     }
                     productInfo.AddColumnDefValue(lengthIndex, Convert.ToInt32(lengthClass.LengthClassLowerLimit), Convert.ToInt32(lengthClass.LengthClassLowerLimit));
                 }
