@@ -126,6 +126,9 @@ namespace SilviA {
                         DialogResult = false;
                     }
                     Close(); return;
+                } else if (obj is SilviA.UserControls.VirtualCalcSettingsUserControl) {
+                    // Saves the stand settings, and VirtualCom writes the stem file they name.
+                    (obj as SilviA.UserControls.VirtualCalcSettingsUserControl).SaveSettings();
                 }
             }
             // Setting DialogResult only works when the window was opened with ShowDialog; on a

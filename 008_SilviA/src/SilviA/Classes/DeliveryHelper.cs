@@ -4,7 +4,9 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using EvdaNix.StanForD;
 using SilviA.ViewModel;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace SilviA.Classes
 {
@@ -100,6 +102,52 @@ namespace SilviA.Classes
         {
             someData = GetExportFileList();
             return someFilesNotLoaded;
+        }
+
+        /// <summary>
+        /// The FDI export: writes the file of each delivery, once per file, under its own name to
+        /// the folder Settings.FdiExportFolder, in the version Settings.FdiExportVersion. Each file
+        /// is read as 4.1 and converted, as the FOI export does.
+        /// </summary>
+        public static void ExportDeliveries(List<Leverans> deliveries)
+        {
+            string folder = Properties.Settings.Default.FdiExportFolder;
+            foreach (string path in deliveries.Select(d => d.Path).Distinct())
+            {
+                var instruction = ForwardingDeliveryInstructionType.Deserialize(path, true, null);
+                string fileName = Path.Combine(folder, Path.GetFileName(path));
+                switch (Properties.Settings.Default.FdiExportVersion)
+                {
+                    case StanForD2010VersionEnum.V3P0:
+                        Transform.ToV3p0(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V3P1:
+                        Transform.ToV3p1(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V3P2:
+                        Transform.ToV3p2(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V3P3:
+                        Transform.ToV3p3(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V3P4:
+                        Transform.ToV3p4(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V3P5:
+                        Transform.ToV3p5(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V3P6:
+                        Transform.ToV3p6(instruction).Serialize(fileName);
+                        break;
+                    case StanForD2010VersionEnum.V4P0:
+                        Transform.ToV4p0(instruction).Serialize(fileName);
+                        break;
+                    default:
+                        // 4.1, the version the file is read in, is written as read.
+                        instruction.Serialize(fileName);
+                        break;
+                }
+            }
         }
 
         /// <summary>

@@ -12,8 +12,8 @@ namespace SilviA.UserControls
     public partial class FoiExportUserControl : UserControl
     {
         /// <summary>
-        /// Read once in the constructor. The Checked handler uses it without a null check, so the
-        /// DataContext must already be an ExportFoiViewModel at that point.
+        /// Read when the dialog service sets the DataContext. The Checked handler uses it without a
+        /// null check, so the DataContext must already be an ExportFoiViewModel at that point.
         /// </summary>
         private ExportFoiViewModel _FoiExportViewModel;
 
@@ -21,14 +21,18 @@ namespace SilviA.UserControls
         {
             InitializeComponent();
             SetLanguage();
-            // This must run before the IsChecked assignments below, because checking a radio
-            // button raises Checked, and that handler writes to this view model.
-            _FoiExportViewModel = this.DataContext as ExportFoiViewModel;
+            // The dialog service sets the DataContext after the constructor, so the view model is
+            // read, and the saved choice applied, when it is set.
+            DataContextChanged += (sender, e) =>
+            {
+                // This must run before the IsChecked assignments below, because checking a radio
+                // button raises Checked, and that handler writes to this view model.
+                _FoiExportViewModel = this.DataContext as ExportFoiViewModel;
 
-            // Använda de settings som finns
-            if (Properties.Settings.Default.FoiExportType == SaidaCalculate.CalcConstants.ENFOIDATAFILE) EnvFileRadioButton.IsChecked = true;
-            else SeparateFilesRadioButton.IsChecked = true;
-            
+                // Använda de settings som finns
+                if (Properties.Settings.Default.FoiExportType == SaidaCalculate.CalcConstants.ENFOIDATAFILE) EnvFileRadioButton.IsChecked = true;
+                else SeparateFilesRadioButton.IsChecked = true;
+            };
         }
 
         /// <summary>

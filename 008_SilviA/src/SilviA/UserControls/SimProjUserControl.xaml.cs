@@ -4,6 +4,7 @@ using EvdaNix.StanForD;
 namespace SilviA.UserControls
 {
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Controls;
     using SilviA.ViewModel;
     using SilviA.Classes;
@@ -293,9 +294,41 @@ namespace SilviA.UserControls
 
         private void btnÖppnaHprFil_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            // Without a selected simulation there is nothing to open.
+            if (this.simProjFileHandler.SimuleringsListaSelected == null)
+            {
+                return;
+            }
+
             // The host must assign OpenHpr before this button is used. The path comes from the
             // simulation entry selected at click time.
             this.openHpr.Invoke(sender, this.simProjFileHandler.SimuleringsListaSelected.HprFilSökväg);
+        }
+
+        /// <summary>
+        /// Adds the chosen stem files that the project does not already have.
+        /// </summary>
+        private void AddStamfilerButton_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            var openFileDialog = new Microsoft.Win32.OpenFileDialog { Multiselect = true, Filter = "Stamfiler (*.stm, *.hpr)|*.stm;*.hpr" };
+            if (openFileDialog.ShowDialog() != true)
+            {
+                return;
+            }
+
+            foreach (var fileName in openFileDialog.FileNames.Where(f => !simProjFileHandler.Stamfilslista.Contains(f)))
+            {
+                simProjFileHandler.Stamfilslista.Add(fileName);
+                simProjFileHandler.HasChanges = true;
+            }
+        }
+
+        /// <summary>
+        /// Hands the marked products to the host, which opens them in a new object instruction.
+        /// </summary>
+        private void SaveAsOinButton_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.saveAsOin.Invoke(sender, this.simProjFileHandler.Produktlista.Where(p => p.IsSelected).ToList());
         }
 
         #endregion

@@ -48,5 +48,29 @@ namespace SilviA.UserControls
         {
             ViewModel.LoadSettingsFile(fileName);
         }
+
+        /// <summary>
+        /// Opens a stand settings file.
+        /// </summary>
+        private void OpenButton_Click(object sender, RoutedEventArgs e)
+        {
+            var openFileDialog = new Microsoft.Win32.OpenFileDialog { Filter = "*.xml|*.xml" };
+            if (openFileDialog.ShowDialog() == true)
+            {
+                LoadSettingsFile(openFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Chooses the file that the settings are saved in.
+        /// </summary>
+        private void SaveAsButton_Click(object sender, RoutedEventArgs e)
+        {
+            var saveFileDialog = new Microsoft.Win32.SaveFileDialog { Filter = "*.xml|*.xml", FileName = FileName ?? "" };
+            if (saveFileDialog.ShowDialog() == true)
+            {
+                FileName = saveFileDialog.FileName;
+            }
+        }
     }
 }

@@ -5,12 +5,13 @@ using System.Linq;
 using System.Windows;
 using SilviA.Classes;
 using SilviA.Properties;
+using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.ViewModel
 {
     /// <summary>
     /// Export of product instruction files from the library: into a folder (export type 1), or
-    /// into one file (export type 2).
+    /// into one envelope file (export type 2).
     /// </summary>
     public class ExportPinViewModel : EventHandlingHelperClass
     {
@@ -20,9 +21,19 @@ namespace SilviA.ViewModel
 
         public ExportPinViewModel()
         {
-            selectedExportType = new Tuple<int, string>(1, LanguageHandler.GetLanguageText("ExportPinTestPageLanguage.xlsx", "Folder"));
+            ExportTypes = new List<Tuple<int, string>>
+            {
+                new Tuple<int, string>(1, LanguageHandler.GetLanguageText("ExportPinTestPageLanguage.xlsx", "Folder")),
+                new Tuple<int, string>(2, LanguageHandler.GetLanguageText("ExportPinTestPageLanguage.xlsx", "File"))
+            };
+            selectedExportType = ExportTypes[0];
             sökvägExport = Settings.Default.PinExportFolder;
         }
+
+        /// <summary>
+        /// The export types the view offers.
+        /// </summary>
+        public List<Tuple<int, string>> ExportTypes { get; }
 
         /// <summary>
         /// True while the viewer has a product selected.
@@ -51,8 +62,8 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// Copies the files of the selected products: each into the export folder, or the first
-        /// one to the export file.
+        /// Copies the files of the selected products into the export folder, or writes them all,
+        /// read as 4.1, into one envelope in the export file.
         /// </summary>
         public void SelectedFiles(IEnumerable<ProductInstructionInfo> selectedFiles)
         {
@@ -72,7 +83,12 @@ namespace SilviA.ViewModel
             }
             else
             {
-                File.Copy(files[0].Path, SökvägExport, true);
+                var envelope = new V4p1.StanForD2010EnvelopeType();
+                foreach (var path in files.Select(f => f.Path).Distinct())
+                {
+                    envelope.Add(V4p1.ProductInstructionType.Deserialize(path, true), Path.GetFileName(path));
+                }
+                envelope.Serialize(SökvägExport);
             }
         }
     }

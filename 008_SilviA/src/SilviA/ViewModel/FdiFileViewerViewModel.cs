@@ -2,9 +2,11 @@ using App.Threading;
 using Prism.Services.Dialogs;
 using SilviA.Classes;
 using SilviA.Dialogs;
+using SilviA.Properties;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
 
 namespace SilviA.ViewModel
@@ -106,7 +108,31 @@ namespace SilviA.ViewModel
             // way out, so callers must read it as List<Leverans>.
             prms.Add(nameof(ValdaOlnfiler), LeveransCollection.Where(x => x.IsSelected == true).ToList());
 
+            // OK exports the ticked deliveries; without an export folder the user picks one first.
+            if (result == ButtonResult.OK && (Directory.Exists(Settings.Default.FdiExportFolder) || SelectExportFolder()))
+            {
+                DeliveryHelper.ExportDeliveries(LeveransCollection.Where(x => x.IsSelected == true).ToList());
+            }
+
             RaiseRequestClose(new DialogResult(result, prms));
+        }
+
+        /// <summary>
+        /// Asks for the FDI export folder and keeps it in the settings; false when none is chosen.
+        /// </summary>
+        private static bool SelectExportFolder()
+        {
+            using (var folderBrowserDialog = new FolderBrowserDialogEx())
+            {
+                folderBrowserDialog.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                if (folderBrowserDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                {
+                    return false;
+                }
+                Settings.Default.FdiExportFolder = folderBrowserDialog.SelectedPath;
+                Settings.Default.Save();
+                return true;
+            }
         }
 
         public virtual void RaiseRequestClose(IDialogResult dialogResult)

@@ -571,10 +571,12 @@ namespace SilviA.ViewModel
 
         public RelayCommand ExportFoi
         {
-            // Runs ExportFdi_OnClick, but is enabled by the same check as ExportOin.
+            // Runs ExportFdi_OnClick on a tab of an existing FOI file, which its view model reads,
+            // behind the same licences as ExportOin.
             get => exportFoiCommand ?? (exportFoiCommand =
                        new RelayCommand(ExportFdi_OnClick,
-                           obj => CanExportFoi()));
+                           obj => SelectedTabItem?.Header is FileInfoItem fileInfoItem && fileInfoItem.FileTypeEnum == FileTypeEnum.Foi
+                                  && System.IO.File.Exists(fileInfoItem.FilePath) && CanUseApteringFeatures()));
             set => SetProperty(ref exportFoiCommand, value, nameof(ExportFoi));
         }
     }

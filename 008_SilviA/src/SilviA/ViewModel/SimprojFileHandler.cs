@@ -292,11 +292,14 @@ namespace SilviA.ViewModel
             return simulering;
         }
 
-        private async Task SimuleraAsync()
+        /// <summary>
+        /// Simulerar på en annan tråd; ett fel i simuleringen visas i ProgressText.
+        /// </summary>
+        internal async Task SimuleraAsync()
         {
             cancellationTokenSource = new CancellationTokenSource();
             var progress = new Progress<string>(text => ProgressText = text);
-            string spiFolder = Settings.Default.SpiFilePath;
+            string spiFolder = global::App.Threading.ProductInstructionListHandler.GetLibraryFolder(Settings.Default.SpiFilePath);
             string simProjFolder = Settings.Default.SimProjPath;
             try
             {
@@ -305,6 +308,10 @@ namespace SilviA.ViewModel
             }
             catch (OperationCanceledException)
             {
+            }
+            catch (Exception exception)
+            {
+                ProgressText = exception.Message;
             }
             finally
             {

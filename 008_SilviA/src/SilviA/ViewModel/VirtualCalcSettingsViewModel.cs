@@ -15,7 +15,7 @@ namespace SilviA.ViewModel
     public class VirtualCalcSettingsViewModel : EventHandlingHelperClass
     {
         private string filename;
-        private Stand stand = new Stand();
+        private Stand stand = new Stand { Settings = new EvdaNix.Schema.StanForD.StandInformation.V1R00.StandSettings() };
 
         public string Filename
         {
@@ -23,10 +23,19 @@ namespace SilviA.ViewModel
             set { SetProperty(ref filename, value, nameof(Filename)); }
         }
 
+        /// <summary>
+        /// The stand of the settings file; the view edits its settings and lists its species.
+        /// </summary>
+        public Stand Stand
+        {
+            get { return stand; }
+        }
+
         public void LoadSettingsFile(string fileName)
         {
             stand = StanForD2010Helpers.LoadStanForD2010File<Stand>(fileName);
             Filename = fileName;
+            OnPropertyChanged(nameof(Stand));
         }
 
         public void SaveSettings()
