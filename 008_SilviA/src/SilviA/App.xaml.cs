@@ -1,5 +1,9 @@
+using System.Diagnostics;
+using System.Linq;
 using System.Windows;
+using System.Windows.Threading;
 using App.Threading;
+using C1.WPF;
 using Prism.Services.Dialogs;
 using SilviA.Dialogs;
 using SilviA.UserControls;
@@ -47,6 +51,36 @@ namespace SilviA
             DialogService.Register<ImportantInfoDialog>(nameof(ImportantInfoDialog), () => new ImportantInfoDialogViewModel());
 
             new MainWindow();
+
+            // From here on an error that no code catches ends in a message, not the end of the
+            // program.
+            DispatcherUnhandledException += App_DispatcherUnhandledException;
+        }
+
+        /// <summary>
+        /// Shows the error. A viewer that cannot read its file rethrows the error here from its
+        /// load's completion and stays disabled (a viewer is enabled once it is filled): the tab
+        /// of a disabled view of the type that threw is closed.
+        /// </summary>
+        private void App_DispatcherUnhandledException(object sender, DispatcherUnhandledExceptionEventArgs e)
+        {
+            e.Handled = true;
+            MessageBox.Show(e.Exception.Message, AppInfo.ProductLabel, MessageBoxButton.OK, MessageBoxImage.Error);
+
+            // The load's completion is a method or a lambda of the viewer; a lambda's class is
+            // nested in the viewer's.
+            var throwingTypes = new StackTrace(e.Exception).GetFrames()
+                .Select(frame => frame.GetMethod()?.DeclaringType)
+                .Where(type => type != null)
+                .SelectMany(type => new[] { type, type.DeclaringType })
+                .ToList();
+            var tabControl = MainWindowHandler.MainWindowInstance?.ContentTabControlRef;
+            var failedTab = tabControl?.Items.OfType<C1TabItem>()
+                .FirstOrDefault(tab => tab.Content is UIElement view && !view.IsEnabled && throwingTypes.Contains(view.GetType()));
+            if (failedTab != null)
+            {
+                tabControl.Items.Remove(failedTab);
+            }
         }
     }
 }

@@ -14,6 +14,8 @@ namespace SilviA.UserControls
             InitializeComponent();
             SetLanguage();
             DataContext = new SettingsControlHandler(App.DialogService);
+            // The key figures have a view model of their own, which PopupWindow saves on OK.
+            keyFigureSettingsUserControl.DataContext = new KeyFigureSettingsViewModel();
         }
 
         private void SetLanguage()

@@ -110,6 +110,13 @@ namespace SilviA.ViewModel
 
         private void OpenSimProjFile(string filePath)
         {
+            // A project opened as a file (Open, drop, recent files, command line) is gated by the
+            // same licence as ShowSimulationPopupCommand.
+            if (!LicensingHandler.SimuleringLicensed)
+            {
+                return;
+            }
+
             if (!System.IO.File.Exists(filePath))
             {
                 // Callers must check the path first. A missing file throws before any view is

@@ -168,10 +168,9 @@ namespace SilviA.ViewModel
             }
         }
         /// <summary>
-        /// On first read this falls back to AppInfo.Language. That value must match an ID in
-        /// LanguageList, or First throws InvalidOperationException. CoordinateFormatCollection
-        /// reads this property too, so the same precondition applies when the coordinate formats
-        /// are first built.
+        /// On first read this falls back to AppInfo.Language; when that value matches no ID in
+        /// LanguageList, no language is selected (null) and it is looked for again on the next
+        /// read. CoordinateFormatCollection reads this property too.
         /// </summary>
         public string SelectedLanguage
         {
@@ -179,7 +178,7 @@ namespace SilviA.ViewModel
             {
                 if (_SelectedLanguage == null)
                 {
-                    _SelectedLanguage = LanguageList.First(x => x.ID.ToString() == AppInfo.Language).ID.ToString();
+                    _SelectedLanguage = LanguageList.FirstOrDefault(x => x.ID.ToString() == AppInfo.Language)?.ID.ToString();
                 }
                 return _SelectedLanguage;
             }
