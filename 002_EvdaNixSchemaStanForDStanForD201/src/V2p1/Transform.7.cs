@@ -56,10 +56,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 				var otherwise => throw new NotSupportedException(EnumHelper.GetTypeAndNameOf(otherwise))
 			};
 
+		/// <summary>
+		/// UPROCESSED, which 003 gives each stem it converts from a classic stem file
+		/// (HarvestedProductionInterface_v2p1.NewSingleTreeProcessedStemType), goes over as
+		/// SingleTreeProcessing: each such stem is a single tree processed stem, and 003's
+		/// conversions into 3.0 and 3.2 write SingleTreeProcessing for it.
+		/// </summary>
 		public static IProcessingCategoryType To (this ProcessingCategoryType x) =>
 			x switch
 			{
-				ProcessingCategoryType.SingleTreeProcessing => IProcessingCategoryType.SingleTreeProcessing,
+				ProcessingCategoryType.SingleTreeProcessing or ProcessingCategoryType.UPROCESSED => IProcessingCategoryType.SingleTreeProcessing,
 				ProcessingCategoryType.MultiTreeProcessing => IProcessingCategoryType.MultiTreeProcessing,
 				ProcessingCategoryType.SingleTreeFelling => IProcessingCategoryType.SingleTreeFelling,
 				ProcessingCategoryType.MultiTreeFelling => IProcessingCategoryType.MultiTreeFelling,

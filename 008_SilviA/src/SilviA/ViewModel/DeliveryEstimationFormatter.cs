@@ -9,8 +9,18 @@ namespace SilviA.ViewModel
     /// </summary>
     public class DeliveryEstimationFormatter : ForwardedProductionInterface_v3p6
     {
+        /// <summary>
+        /// A classic forwarder production file (.prl) is converted into a 2.1 forwarded production
+        /// and that into 3.6.
+        /// </summary>
         public void LoadFile(string filename)
         {
+            if (string.Equals(System.IO.Path.GetExtension(filename), ".prl", System.StringComparison.OrdinalIgnoreCase))
+            {
+                ForwardedProduction = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p6(new PrlToFprConverter().ConvertPrl2Fpr_v2p1(filename));
+                return;
+            }
+
             LoadForwardedProductionFile_v3p6(filename);
         }
 

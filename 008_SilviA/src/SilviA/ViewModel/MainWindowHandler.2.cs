@@ -6,6 +6,7 @@ using SilviA.Classes;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Serialization;
@@ -107,6 +108,20 @@ namespace SilviA.ViewModel
                     case FileTypeEnum.Pri:
                         // A classic production file is converted into a StanForD 2.1 production.
                         CreateView(new UserControls.StanForD_v2p1.HarvestedProductionUserControl(PriFil.ConvertPriToHprV2(filePath)), fileInfoItem);
+                        break;
+                    case FileTypeEnum.Stm:
+                        // A classic stem file too, as a classic production file is.
+                        CreateView(new UserControls.StanForD_v2p1.HarvestedProductionUserControl(StmFil.ConvertStmToHprV2(filePath)), fileInfoItem);
+                        break;
+                    case FileTypeEnum.Ktr:
+                        // A classic control file opens in the 2.1 quality control view, whose
+                        // handler converts it (Ktrfil.ConvertKtrToHqcV2).
+                        CreateView(new UserControls.StanForD_v2p1.HarvestingQualityControlUserControl(filePath), fileInfoItem);
+                        break;
+                    case FileTypeEnum.Prl:
+                        // A classic forwarder production file opens in the forwarded production
+                        // view, which converts it (PrlToFprConverter).
+                        CreateView(new UserControls.StanForD_v3p6.ForwardedProductionUserControl(filePath), fileInfoItem);
                         break;
                     case FileTypeEnum.Prd:
                         CreateView(new DiagramUserControl(fileInfoItem, new PrdFileHandler(filePath)), fileInfoItem);
@@ -258,11 +273,17 @@ namespace SilviA.ViewModel
 
         /// <summary>
         /// Lets the user name the file that the tab is saved as, and gives the name to the tab and
-        /// its document. False when the user cancels.
+        /// its document. False when the user cancels, and for a tab that cannot save (one whose
+        /// document SaveAndClosTabItem does not save), which keeps its name.
         /// </summary>
         internal bool SelectSaveFilePath(C1TabItem tabItem)
         {
             if (!(tabItem?.Header is FileInfoItem fileInfoItem))
+            {
+                return false;
+            }
+
+            if (!(tabItem.Content is IDocumentFile || tabItem.Content is UserControls.StanForD_v2p1.SpeciesGroupDefinitionUserControl || tabItem.Content is UserControls.StanForD_v3p6.SpeciesGroupDefinitionUserControl))
             {
                 return false;
             }
@@ -373,11 +394,12 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// No view shows the products of a StanForD 2.1 production; the caller tells the user.
+        /// Opens the products of a StanForD 2.1 production, converted to 3.6, in a new product
+        /// instruction; a product the conversion gives no 3.6 definition for is left out.
         /// </summary>
         internal void ShowHarvesterReport(List<EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductDefinitionMachineMachineHarvestedProductionType> products, string fileName, string filePath)
         {
-            throw new NotSupportedException();
+            ShowSpiPinContent(products.Select(EvdaNix.StanForD.Converters.ProductInstructionConverters.ConvertMachinePinFromV2P1ToV3P6).Where(product => product != null).ToList(), fileName, filePath);
         }
 
         /// <summary>
@@ -390,11 +412,25 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// No view shows the species groups of a forwarded production; the caller tells the user.
+        /// Opens the species groups of a StanForD 3.6 forwarded production in a new species group
+        /// instruction. A forwarded production's group holds the common part of a species group
+        /// and its key, no details, so the instruction's groups get those.
         /// </summary>
         internal void ShowSpiPinContent(List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.SpeciesGroupDefinitionForwardedProductionType> species, string fileName, string filePath)
         {
-            throw new NotSupportedException();
+            ShowSpiPinContent(species.Select(speciesGroup => new EvdaNix.Schema.StanForD.StanForD2010.V3p6.SpeciesGroupDefinitionWithDetailsAndKeyType
+            {
+                SpeciesGroupModificationDate = speciesGroup.SpeciesGroupModificationDate,
+                SpeciesGroupUserID = speciesGroup.SpeciesGroupUserID,
+                SpeciesGroupName = speciesGroup.SpeciesGroupName,
+                SpeciesGroupInfo = speciesGroup.SpeciesGroupInfo,
+                SpeciesGroupVersion = speciesGroup.SpeciesGroupVersion,
+                StemTypeDefinition = speciesGroup.StemTypeDefinition,
+                LoggingOrganisation = speciesGroup.LoggingOrganisation,
+                Extension = speciesGroup.Extension,
+                SpeciesGroupPresentationOrder = speciesGroup.SpeciesGroupPresentationOrder,
+                SpeciesGroupKey = speciesGroup.SpeciesGroupKey
+            }).ToList(), fileName, filePath);
         }
 
         /// <summary>

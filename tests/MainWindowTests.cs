@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using System.Linq;
+using EvdaNix.StanForD;
+using SilviA.ViewModel;
+using Xunit;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+
+namespace Tests
+{
+    /// <summary>
+    /// The main window's jobs beneath its screens. The main window, its handler (MainWindowHandler),
+    /// App and the views hold WPF types and do not load here: these tests run what the views
+    /// that the main window opens a classic file in read it through, the settings page's handler
+    /// and the version the important information dialog stores.
+    /// </summary>
+    public class MainWindowTests
+    {
+        private static string Classic(string name) => Path.Combine(AppContext.BaseDirectory, "data", "003", "classic", name);
+
+        /// <summary>
+        /// A .stm opens in the 2.1 production view as a .pri does: converted into a 2.1
+        /// production, which the view reads through the 4.1 schema.
+        /// </summary>
+        [Fact]
+        public void StmOpensAsProduction()
+        {
+            var production = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(StmFil.ConvertStmToHprV2(Classic("stems.stm")).HarvestedProduction);
+
+            Assert.Equal(new[] { "5", "6" }, production.Machine[0].Stem.Select(s => s.StemNumber));
+        }
+
+        /// <summary>
+        /// A .ktr opens in the 2.1 quality control view, whose handler converts it on reading.
+        /// </summary>
+        [Fact]
+        public void KtrOpensAsQualityControl()
+        {
+            var handler = new SilviA.ViewModel.StanForD_v2p1.HarvestingQualityControlHandler();
+            handler.LoadHarvestingQualityControlDefinition(Classic("control.ktr"));
+
+            Assert.IsAssignableFrom<V2p1.MachineType>(handler.HarvestingQualityControl.Machine[0]);
+            Assert.Equal(new[] { "Trslg1" }, handler.SpeciesSelectionList);
+        }
+
+        /// <summary>
+        /// "Don't show again" stores the program's version; the main window shows the important
+        /// information again unless the stored version starts with ShowImportantInfoVersion.
+        /// </summary>
+        [Fact]
+        public void StoredVersionHoldsTheImportantInformationBack()
+        {
+            string storedVersion = typeof(DeliveryEstimationFormatter).Assembly.GetName().Version.ToString();
+
+            Assert.StartsWith(SilviA.Properties.Settings.Default.ShowImportantInfoVersion, storedVersion);
+        }
+
+        /// <summary>
+        /// The language ids of AppInfo's list are hidden strings, so the stored language finds
+        /// none: the settings page opens with no language selected.
+        /// </summary>
+        [Fact]
+        public void SettingsPageOpensWhenNoLanguageMatches()
+        {
+            var handler = new SettingsControlHandler(null);
+
+            Assert.Null(handler.SelectedLanguage);
+        }
+    }
+}
