@@ -27,9 +27,9 @@ namespace  SilviA.UserControls
         /// Each description is one kept instance, so Contains and Remove find the exact object that
         /// was added. Add appends it, so the first box checked becomes the outer group.
         /// </summary>
-        private readonly PropertyGroupDescription _groupByProductCode = new PropertyGroupDescription("ProductInstruction");
-        private readonly PropertyGroupDescription _groupBySpecies = new PropertyGroupDescription("Species");
-        private readonly PropertyGroupDescription _groupByDestination = new PropertyGroupDescription("Destination");
+        private readonly PropertyGroupDescription _groupByProductCode = new PropertyGroupDescription(nameof(Classes.ProductInstructionInfo.ProductID));
+        private readonly PropertyGroupDescription _groupBySpecies = new PropertyGroupDescription(nameof(Classes.ProductInstructionInfo.SpecieName));
+        private readonly PropertyGroupDescription _groupByDestination = new PropertyGroupDescription(nameof(Classes.ProductInstructionInfo.ProductDestination));
         /// <summary>
         /// Opening documents by double-click is allowed by default.
         /// </summary>
@@ -102,14 +102,14 @@ namespace  SilviA.UserControls
             searchBox.View = productInstructionFlexGrid.ItemsSource as Classes.CustomCollectionView;
 
             List<PropertyInfo> propertiesToSearch = searchBox.FilterProperties;
-            // The properties are looked up by name. GetProperty returns null if a property is
-            // renamed, so these strings must match ProductInstructionInfo.
-            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty("Species"));
-            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty("ProductInstruction"));
-            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty("AssortmentName"));
-            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty("Status"));
-            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty("Destination"));
-            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty("CreationDate"));
+            // The properties are looked up by name, so these names must be ProductInstructionInfo's;
+            // a name that is none finds no property and the search passes it by.
+            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty(nameof(Classes.ProductInstructionInfo.SpecieName)));
+            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty(nameof(Classes.ProductInstructionInfo.ProductID)));
+            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty(nameof(Classes.ProductInstructionInfo.ProductName)));
+            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty(nameof(Classes.ProductInstructionInfo.StanForDVersion)));
+            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty(nameof(Classes.ProductInstructionInfo.ProductDestination)));
+            propertiesToSearch.Add(typeof(Classes.ProductInstructionInfo).GetProperty(nameof(Classes.ProductInstructionInfo.TimeStamp)));
         }
 
         private Classes.CustomCollectionView GetInitialCollectionView()

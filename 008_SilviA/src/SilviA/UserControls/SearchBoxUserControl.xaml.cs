@@ -74,8 +74,9 @@ namespace SilviA.UserControls
 							foreach (PropertyInfo prop in FilterProperties)
 							{
 								// Only string values match, as a case-insensitive substring:
-								// "pine" keeps "Scots Pine".
-								if (prop.GetValue(obj, null) is string valueString && valueString.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1)
+								// "pine" keeps "Scots Pine". A name that found no property (null)
+								// matches nothing.
+								if (prop?.GetValue(obj, null) is string valueString && valueString.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1)
 									return true;
 							}
 						}

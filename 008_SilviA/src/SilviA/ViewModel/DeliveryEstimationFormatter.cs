@@ -12,6 +12,15 @@ namespace SilviA.ViewModel
         public void LoadFile(string filename)
         {
             LoadForwardedProductionFile_v3p6(filename);
+            // Only a file named .fpr is read so; a document of another name (a .xml, or one
+            // written out of an envelope) is read from its stream.
+            if (ForwardedProduction == null)
+            {
+                using (var data = System.IO.File.OpenRead(filename))
+                {
+                    LoadForwardedProductionFile_v3p6(data, filename);
+                }
+            }
         }
 
         /// <summary>

@@ -86,7 +86,8 @@ namespace SilviA.UserControls.StanForD_v2p1 {
 
             this.OperatorContactControl.SetHeader(Strings.GetString(57606));
             this.OperatorContactControl.SetReadonly(true);
-            this.OperatorContactControl.DataContext = m_Handler.SelectedOperatorContactInformation;
+            // Follows the operator chosen in OperatorComboBox.
+            this.OperatorContactControl.SetBinding(DataContextProperty, nameof(HarvestingQualityControlHandler.SelectedOperatorContactInformation));
             this.OperatorComboBox.ItemsSource = m_Handler.OperatorContactInformation;
 
             this.MachineExtensionTreeView.LoadExtension(true, new[] { m_Handler.HarvestingQualityControl.Extension });
@@ -366,6 +367,8 @@ namespace SilviA.UserControls.StanForD_v2p1 {
         }
 
         private void cbCompareDiameterTo_SelectionChanged(object sender, SelectionChangedEventArgs e) {
+            // The handler has summed the chosen diameter kind anew.
+            this.LengthGrid.Items.Refresh();
             GetHarvestingQualityControl();
         }
 

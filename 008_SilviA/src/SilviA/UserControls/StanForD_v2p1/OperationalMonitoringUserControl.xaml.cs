@@ -2,7 +2,8 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
-using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using EvdaNix.Schema.StanForD.StanForD2010;
+using EvdaNix.StanForD;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v2p1;
 
@@ -28,6 +29,17 @@ namespace SilviA.UserControls.StanForD_v2p1
             // bound. If loading fails, it stays disabled for good, because the completion handler
             // throws before it can re-enable it.
             this.IsEnabled = false;
+
+            // The file's version picks the handler: a 2.1 file is read with the 2.1 classes, a 3.x
+            // file with the 3.6 ones and any later one with the 4.1 ones. The three handlers hold
+            // members of the same names, which the bindings and the code below read.
+            var version = StanForD2010Helpers.GetStanForD2010FileVersionEnum(filename);
+            if (version == StanForD2010VersionEnum.V2P1)
+                m_OperationalMonitoring = new SilviA.ViewModel.StanForD_v2p1.OperationalMonitoringHandler();
+            else if (version <= StanForD2010VersionEnum.V3P6)
+                m_OperationalMonitoring = new SilviA.ViewModel.StanForD_v3p6.OperationalMonitoringHandler();
+            else
+                m_OperationalMonitoring = new SilviA.ViewModel.OperationalMonitoringHandler();
 
             // This is the only call site, so each instance reads exactly one file.
             this.LoadOperationalMonitoring(filename);
@@ -73,38 +85,39 @@ namespace SilviA.UserControls.StanForD_v2p1
 
             // ---------------------------------------------
             this.mainGrid.DataContext = m_OperationalMonitoring;
+            IOperationalMonitoringType operationalMonitoring = m_OperationalMonitoring.OperationalMonitoring;
             // ---------------------------------------------
             this.machineOwnerContact.SetHeader("Machine ower:");          // "Machine ower" - Maskinägare:
             // The contact control only displays the owner, so it is made read-only before its
             // DataContext is assigned.
             this.machineOwnerContact.SetReadonly(true);
-            // Only the first machine is shown. Machine must hold at least one element, and that
-            // element must be a MachineType, or this line throws and the control stays disabled.
+            // Only the first machine is shown. Machine must hold at least one element, or this line
+            // throws and the control stays disabled.
             this.machineOwnerContact.DataContext = 
-                ((MachineType)m_OperationalMonitoring.OperationalMonitoring.Machine[0]).MachineOwner;
+                operationalMonitoring.Machine[0].MachineOwner;
             // ---------------------------------------------
             this.loggingContractorContact.SetHeader("LoggingContractor:");   // "LoggingContractor" - Entreprenör:
             // The same read-only setup and first-machine rule apply to the logging contractor.
             this.loggingContractorContact.SetReadonly(true);
             this.loggingContractorContact.DataContext = 
-                ((MachineType)m_OperationalMonitoring.OperationalMonitoring.Machine[0]).LoggingContractor;
+                operationalMonitoring.Machine[0].LoggingContractor;
             // ---------------------------------------------
             this.machineTypeControl.DataContext = 
-                m_OperationalMonitoring.OperationalMonitoring;
+                operationalMonitoring;
             // ---------------------------------------------
             this.fileInformationControl.DataContext =
-                m_OperationalMonitoring.OperationalMonitoring.OperationalMonitoringHeader;
+                operationalMonitoring.OperationalMonitoringHeader;
             // ---------------------------------------------
             this.extensionTree.LoadExtension
             (
                 true,
-                new ExtensionType[] { m_OperationalMonitoring.OperationalMonitoring.Extension }
+                new IExtensionType[] { operationalMonitoring.Extension }
             );
             // ---------------------------------------------
             this.machineExtensionTree.LoadExtension
             (
                 true,
-                new ExtensionType[] { ((MachineType)m_OperationalMonitoring.OperationalMonitoring.Machine[0]).Extension }
+                new IExtensionType[] { operationalMonitoring.Machine[0].Extension }
             );
             // ---------------------------------------------
             this.downTimesChart.View.AxisX.MajorUnit = 1;
@@ -406,11 +419,10 @@ namespace SilviA.UserControls.StanForD_v2p1
         private System.ComponentModel.BackgroundWorker m_BackgroundWorker;
 
         /// <summary>
-        /// The handler is created with the control and filled on the worker thread. The UI may read
-        /// it only after RunWorkerCompleted has run without an error.
+        /// The handler is created with the control, for the file's version, and filled on the
+        /// worker thread. The UI may read it only after RunWorkerCompleted has run without an error.
         /// </summary>
-        private readonly OperationalMonitoringHandler m_OperationalMonitoring =
-            new OperationalMonitoringHandler();
+        private readonly dynamic m_OperationalMonitoring;
 
         #endregion 3. Public properties
 
@@ -438,7 +450,7 @@ namespace SilviA.UserControls.StanForD_v2p1
 
                 // SelectedOperator must not be null when the selection changes, or the key test
                 // above throws.
-                foreach (OperatorInfoMom oper in m_OperationalMonitoring.OperatorDefinition)
+                foreach (dynamic oper in m_OperationalMonitoring.OperatorDefinition)
                 {
                     // Entries without a key are skipped, including the selected one that led into
                     // this branch.
@@ -448,15 +460,15 @@ namespace SilviA.UserControls.StanForD_v2p1
                         // were just cleared.
                         this.operatorWorkTimeTree.LoadExtension(
                             false,
-                            oper.IndividualMachineWorkTimeTypeExtensions);
+                            (IExtensionType[])oper.IndividualMachineWorkTimeTypeExtensions);
 
                         // Down-time extensions are gathered from the same operators, in the same
                         // order, as the work-time extensions.
                         this.downTimeTree.LoadExtension(
                             false,
-                            oper.IndividualMachineDownTimeTypeExtensions);
+                            (IExtensionType[])oper.IndividualMachineDownTimeTypeExtensions);
                     }
-                } // foreach (OperatorInfoMom oper in m_OperationalMonitoring.OperatorDefinition)
+                } // foreach (dynamic oper in m_OperationalMonitoring.OperatorDefinition)
             }
             else
             {
@@ -464,13 +476,17 @@ namespace SilviA.UserControls.StanForD_v2p1
                 // beforehand.
                 this.operatorWorkTimeTree.LoadExtension(
                     true,
-                    m_OperationalMonitoring.SelectedOperator.IndividualMachineWorkTimeTypeExtensions);
+                    (IExtensionType[])m_OperationalMonitoring.SelectedOperator.IndividualMachineWorkTimeTypeExtensions);
 
                 this.downTimeTree.LoadExtension(
                     true,
-                    m_OperationalMonitoring.SelectedOperator.IndividualMachineDownTimeTypeExtensions);
+                    (IExtensionType[])m_OperationalMonitoring.SelectedOperator.IndividualMachineDownTimeTypeExtensions);
 
             } // m_OperationalMonitoring.SelectedOperator.OperatorKey == null
+
+            // The charts show the selected operator's fuel consumption and short stops.
+            this.machineTimesChart.Data = m_OperationalMonitoring.SelectedOperator.FuelConsumptionData;
+            this.downTimesChart.Data = m_OperationalMonitoring.SelectedOperator.ShortDownTimeData;
 
         } // TotalTimesDataGrid_SelectionChanged()
         #endregion TotalTimesDataGrid_SelectionChanged

@@ -70,7 +70,8 @@ namespace SilviA.UserControls.StanForD_v2p1
 
             SelectedOperatorContact.SetHeader("Machine owner");
             SelectedOperatorContact.SetReadonly(true);
-            SelectedOperatorContact.DataContext = _totalHarvestedProductionHandler.SelectedOperatorContactInformation;
+            // Follows the operator chosen in OperatorComboBox.
+            SelectedOperatorContact.SetBinding(DataContextProperty, nameof(TotalHarvestedProductionHandler.SelectedOperatorContactInformation));
 
             this.OperatorComboBox.ItemsSource = _totalHarvestedProductionHandler.OperatorContactInformation;
 
@@ -96,6 +97,16 @@ namespace SilviA.UserControls.StanForD_v2p1
                 _totalHarvestedProductionHandler = new TotalHarvestedProductionHandler(e.Argument as string);
             }
             catch (Exception ex) { throw new Exception(string.Format(LanguageHandler.GetLanguageText("standfile load fail", "Failed to load stand file:\r\t{0}\r{1}"), e.Argument, Environment.NewLine, ex.Message)); }
+        }
+
+        /// <summary>
+        /// Shows the production of this file in a diagram window.
+        /// </summary>
+        private void DiagramButton_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.CloseButton) { WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner };
+            popupWindow.AddUserControl(new DiagramUserControl(new SilviA.Classes.FileInfoItem(_totalHarvestedProductionHandler.FileName), _totalHarvestedProductionHandler), System.IO.Path.GetFileName(_totalHarvestedProductionHandler.FileName), System.Windows.ResizeMode.CanResizeWithGrip);
+            popupWindow.ShowDialog();
         }
 
         #endregion

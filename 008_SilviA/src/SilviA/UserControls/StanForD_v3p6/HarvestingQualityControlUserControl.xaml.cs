@@ -103,7 +103,8 @@ namespace SilviA.UserControls.StanForD_v3p6
             // Machine Operator
             OperatorContact.SetHeader("Machine Operator");
             OperatorContact.SetReadonly(true);
-            OperatorContact.DataContext = this.viewModel.SelectedOperatorContactInformation;
+            // Follows the operator chosen in OperatorComboBox.
+            OperatorContact.SetBinding(DataContextProperty, nameof(HarvestingQualityControlHandler.SelectedOperatorContactInformation));
 
             this.OperatorComboBox.ItemsSource = this.viewModel.OperatorContactInformation;
 
@@ -420,6 +421,8 @@ namespace SilviA.UserControls.StanForD_v3p6
 
         private void cbCompareDiameterTo_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            // The handler has summed the chosen diameter kind anew.
+            this.DiameterSummaryGrid.Items.Refresh();
             this.RefreshGraphs();
         }
 

@@ -64,7 +64,8 @@ namespace SilviA.UserControls.StanForD_v3p6
 
         this.SelectedOperatorContact.SetHeader("Machine Owner");
         this.SelectedOperatorContact.SetReadonly(true);
-        this.SelectedOperatorContact.DataContext = this.m_TotalHarvestedProductionHandler.SelectedOperatorContactInformation;
+        // Follows the operator chosen in OperatorComboBox.
+        this.SelectedOperatorContact.SetBinding(DataContextProperty, nameof(TotalHarvestedProductionHandler.SelectedOperatorContactInformation));
 
         this.OperatorComboBox.ItemsSource = this.m_TotalHarvestedProductionHandler.OperatorContactInformation;
 
@@ -100,6 +101,16 @@ namespace SilviA.UserControls.StanForD_v3p6
       }
     }
 
+
+    /// <summary>
+    /// Shows the production of this file in a diagram window.
+    /// </summary>
+    private void DiagramButton_Click(object sender, RoutedEventArgs e)
+    {
+      var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.CloseButton) { WindowStartupLocation = WindowStartupLocation.CenterOwner };
+      popupWindow.AddUserControl(new DiagramUserControl(new SilviA.Classes.FileInfoItem(this.m_TotalHarvestedProductionHandler.FileName), this.m_TotalHarvestedProductionHandler), System.IO.Path.GetFileName(this.m_TotalHarvestedProductionHandler.FileName), ResizeMode.CanResizeWithGrip);
+      popupWindow.ShowDialog();
+    }
 
     /// <summary>
     /// This is null until the background load has completed without error.

@@ -22,7 +22,12 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
         public List<ContactInformationType> OperatorContactInformation { get; } = new List<ContactInformationType>();
 
-        public ContactInformationType SelectedOperatorContactInformation { get; set; }
+        private ContactInformationType selectedOperatorContactInformation;
+        public ContactInformationType SelectedOperatorContactInformation
+        {
+            get => selectedOperatorContactInformation;
+            set => SetProperty(ref selectedOperatorContactInformation, value);
+        }
 
         public List<int> LengthXValues { get; } = new List<int>();
         public List<int> LengthYValues { get; } = new List<int>();
@@ -36,11 +41,39 @@ namespace SilviA.ViewModel.StanForD_v2p1
         public List<KeyValuePair<string, int>> LengthControlSummaryList { get; } = new List<KeyValuePair<string, int>>();
         public List<KeyValuePair<string, int>> DiameterControlSummaryList { get; } = new List<KeyValuePair<string, int>>();
 
+        /// <summary>
+        /// De diameterslag (under bark, på bark) som filen har kontrollmätt. Diagrammet och
+        /// summeringen av diameter visar det valda slaget.
+        /// </summary>
+        public List<ControlLogDiameterCategoryType> CompareDiameterList { get; } = new List<ControlLogDiameterCategoryType>();
+
+        private ControlLogDiameterCategoryType selectedCompareDiameter;
+        public ControlLogDiameterCategoryType SelectedCompareDiameter
+        {
+            get => selectedCompareDiameter;
+            set
+            {
+                selectedCompareDiameter = value;
+                var deviations = diameterDeviations.Where(d => d.Category == value).ToList();
+                DiameterXValues.Clear();
+                DiameterXValues.AddRange(deviations.Select(d => d.Position));
+                DiameterYValues.Clear();
+                DiameterYValues.AddRange(deviations.Select(d => d.Deviation));
+                DiameterControlSummaryList.Clear();
+                DiameterControlSummaryList.AddRange(Summarize(DiameterYValues));
+            }
+        }
+
+        private readonly List<(ControlLogDiameterCategoryType Category, int Position, int Deviation)> diameterDeviations = new List<(ControlLogDiameterCategoryType, int, int)>();
+
         public void LoadHarvestingQualityControlDefinition(string filename)
         {
             var harvestingQualityControlInterface = new HarvestingQualityControlInterface_v2p1();
             harvestingQualityControlInterface.LoadHarvestingQualityControlFile(filename);
-            HarvestingQualityControl = harvestingQualityControlInterface.HarvestingQualityControl;
+            // The interface reads only files named .hqc or .ktr; a document of another name (a
+            // .xml, or one written out of an envelope) is read as it stands.
+            HarvestingQualityControl = harvestingQualityControlInterface.HarvestingQualityControl
+                ?? StanForD2010Helpers.LoadStanForD2010File<HarvestingQualityControlType>(filename);
 
             var machine = HarvestingQualityControl.Machine[0];
             SpeciesSelectionList.AddRange((machine.Items ?? new object[0]).OfType<ControlValuesType>().Where(c => c.SpeciesGroupDefinition != null).SelectMany(c => c.SpeciesGroupDefinition).Select(s => s.SpeciesGroupName));
@@ -67,19 +100,19 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                     foreach (var operatorDiameter in operatorMeasurement.ControlLogDiameter ?? new ControlLogDiameterType[0])
                     {
-                        var machineDiameter = machineMeasurement.ControlLogDiameter?.FirstOrDefault(d => d.diameterPosition == operatorDiameter.diameterPosition);
+                        var machineDiameter = machineMeasurement.ControlLogDiameter?.FirstOrDefault(d => d.diameterPosition == operatorDiameter.diameterPosition && d.controlLogDiameterCategory == operatorDiameter.controlLogDiameterCategory);
                         if (machineDiameter != null && TryParse(operatorDiameter.diameterPosition, out int position)
                             && TryParse(operatorDiameter.Value, out int operatorValue) && TryParse(machineDiameter.Value, out int machineValue))
                         {
-                            DiameterXValues.Add(position);
-                            DiameterYValues.Add(machineValue - operatorValue);
+                            diameterDeviations.Add((operatorDiameter.controlLogDiameterCategory, position, machineValue - operatorValue));
                         }
                     }
                 }
             }
 
             LengthControlSummaryList.AddRange(Summarize(LengthYValues));
-            DiameterControlSummaryList.AddRange(Summarize(DiameterYValues));
+            CompareDiameterList.AddRange(diameterDeviations.Select(d => d.Category).Distinct());
+            SelectedCompareDiameter = CompareDiameterList.FirstOrDefault();
         }
 
         private static bool TryParse(string text, out int value)

@@ -23,7 +23,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
         public List<ContactInformationType> OperatorContactInformation { get; } = new List<ContactInformationType>();
 
-        public ContactInformationType SelectedOperatorContactInformation { get; set; }
+        private ContactInformationType selectedOperatorContactInformation;
+        public ContactInformationType SelectedOperatorContactInformation
+        {
+            get => selectedOperatorContactInformation;
+            set => SetProperty(ref selectedOperatorContactInformation, value);
+        }
 
         public List<int> LengthXValues { get; } = new List<int>();
         public List<int> LengthYValues { get; } = new List<int>();
@@ -37,12 +42,43 @@ namespace SilviA.ViewModel.StanForD_v3p6
         public List<KeyValuePair<string, int>> LengthControlSummaryList { get; } = new List<KeyValuePair<string, int>>();
         public List<KeyValuePair<string, int>> DiameterControlSummaryList { get; } = new List<KeyValuePair<string, int>>();
 
+        /// <summary>
+        /// De diameterslag (under bark, på bark) som filen har kontrollmätt. Diagrammet och
+        /// summeringen av diameter visar det valda slaget.
+        /// </summary>
+        public List<ControlLogDiameterCategoryType> CompareDiameterList { get; } = new List<ControlLogDiameterCategoryType>();
+
+        private ControlLogDiameterCategoryType selectedCompareDiameter;
+        public ControlLogDiameterCategoryType SelectedCompareDiameter
+        {
+            get => selectedCompareDiameter;
+            set
+            {
+                selectedCompareDiameter = value;
+                var deviations = diameterDeviations.Where(d => d.Category == value).ToList();
+                DiameterXValues.Clear();
+                DiameterXValues.AddRange(deviations.Select(d => d.Position));
+                DiameterYValues.Clear();
+                DiameterYValues.AddRange(deviations.Select(d => d.Deviation));
+                DiameterControlSummaryList.Clear();
+                DiameterControlSummaryList.AddRange(Summarize(DiameterYValues));
+            }
+        }
+
+        private readonly List<(ControlLogDiameterCategoryType Category, int Position, int Deviation)> diameterDeviations = new List<(ControlLogDiameterCategoryType, int, int)>();
+
         public void LoadHarvestingQualityControlDefinition(string filename)
         {
             var harvestingQualityControlInterface = new HarvestingQualityControlInterface_v3p6();
             using (var data = File.OpenRead(filename))
             {
                 harvestingQualityControlInterface.LoadHarvestingQualityControlFile(filename, data);
+                // The interface reads only a file named .hqc; a document of another name (a .xml,
+                // or one written out of an envelope) is read from the same stream.
+                if (harvestingQualityControlInterface.HarvestingQualityControl == null)
+                {
+                    harvestingQualityControlInterface.HarvestingQualityControlType = StanForD2010Helpers.LoadStanForD2010File<HarvestingQualityControlType>(data, false);
+                }
             }
             HarvestingQualityControl = harvestingQualityControlInterface.HarvestingQualityControl;
 
@@ -71,19 +107,19 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
                     foreach (var operatorDiameter in operatorMeasurement.ControlLogDiameter ?? new ControlLogDiameterType[0])
                     {
-                        var machineDiameter = machineMeasurement.ControlLogDiameter?.FirstOrDefault(d => d.diameterPosition == operatorDiameter.diameterPosition);
+                        var machineDiameter = machineMeasurement.ControlLogDiameter?.FirstOrDefault(d => d.diameterPosition == operatorDiameter.diameterPosition && d.controlLogDiameterCategory == operatorDiameter.controlLogDiameterCategory);
                         if (machineDiameter != null && TryParse(operatorDiameter.diameterPosition, out int position)
                             && TryParse(operatorDiameter.Value, out int operatorValue) && TryParse(machineDiameter.Value, out int machineValue))
                         {
-                            DiameterXValues.Add(position);
-                            DiameterYValues.Add(machineValue - operatorValue);
+                            diameterDeviations.Add((operatorDiameter.controlLogDiameterCategory, position, machineValue - operatorValue));
                         }
                     }
                 }
             }
 
             LengthControlSummaryList.AddRange(Summarize(LengthYValues));
-            DiameterControlSummaryList.AddRange(Summarize(DiameterYValues));
+            CompareDiameterList.AddRange(diameterDeviations.Select(d => d.Category).Distinct());
+            SelectedCompareDiameter = CompareDiameterList.FirstOrDefault();
         }
 
         private static bool TryParse(string text, out int value)
