@@ -3,7 +3,9 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Input;
+using App.Threading;
 using C1.WPF.C1Chart;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.StanForD;
@@ -17,7 +19,7 @@ namespace SilviA.UserControls
     /// </summary>
     public partial class AnalyzePriceListUserControl : UserControl
     {
-        AnalyzePriceListHandler mHandler;
+        ViewModel.StanForD_v3p6.AnalyzePriceListHandler mHandler;
 
         public AnalyzePriceListUserControl(ProductCollection products, SpeciesInfoCollection species)
         {
@@ -155,7 +157,7 @@ namespace SilviA.UserControls
         {
             try
             {
-                var lDataView = LanguageHandler.GetLanguageForSource(MenuConstants.AnalysisLanguageFile, SilviALanguage.Language).Tables[MenuConstants.AnalysisLanguageRootName].DefaultView;
+                var lDataView = LanguageHandler.GetLanguageForSource(MenuConstants.AnalysisLanguageFile, AppInfo.Language).Tables[MenuConstants.AnalysisLanguageRootName].DefaultView;
 
                 // The filter picks the row keyed by the control's x:Name, so renaming a control in
                 // XAML needs a matching row in the language table.
@@ -203,7 +205,7 @@ namespace SilviA.UserControls
         {
             // The handler receives the chart and the row-3 label, and becomes the DataContext
             // below.
-            this.mHandler = new AnalyzePriceListHandler(productList, speciesInfoList, this.PriceChart, this.caea947c1c46bf59ca24bac566de4dd7b);
+            this.mHandler = new ViewModel.StanForD_v3p6.AnalyzePriceListHandler(productList, speciesInfoList, this.PriceChart, this.caea947c1c46bf59ca24bac566de4dd7b);
 
             // BeginUpdate and EndUpdate batch the binding and scale changes into one redraw.
             this.PriceChart.BeginUpdate();
@@ -216,6 +218,26 @@ namespace SilviA.UserControls
             this.PriceChart.View.AxisY.MinScale = 0.1;
 
             this.PriceChart.EndUpdate();
+
+            AddCompareColumns(this.ProductDataGrid, this.mHandler);
+        }
+
+        /// <summary>
+        /// The columns of an analysis' price grid (handler.CompareProductResult): the class of each
+        /// row, then one column per cell, headed by handler.MatrixHeaders and shown while the first
+        /// row uses that cell. The 2.1, 3.6 and 4.1 analyses share it.
+        /// </summary>
+        internal static void AddCompareColumns(DataGrid grid, object handler)
+        {
+            var visibility = new BooleanToVisibilityConverter();
+            grid.Columns.Add(new DataGridTextColumn { Header = "Klass", Binding = new Binding("LengthValue") });
+            for (int i = 1; i <= 40; i++)
+            {
+                var column = new DataGridTextColumn { Binding = new Binding("Cell" + i + ".Value") };
+                BindingOperations.SetBinding(column, DataGridColumn.HeaderProperty, new Binding("MatrixHeaders.Header" + i) { Source = handler });
+                BindingOperations.SetBinding(column, DataGridColumn.VisibilityProperty, new Binding("CompareProductResult[0].Cell" + i + ".IsVisible") { Source = handler, Converter = visibility, FallbackValue = Visibility.Collapsed });
+                grid.Columns.Add(column);
+            }
         }
 
         IEnumerable<ProductInstructionType> GetProductInstructionList(ObjectDefinitionHandler oinFile)
@@ -338,13 +360,13 @@ namespace SilviA.UserControls
                 if (productInfo == null)
                     continue;
 
-                ProductDefinitionHandler lProdDef = new ProductDefinitionHandler();
+                var lProdDef = new ViewModel.StanForD_v3p6.ProductDefinitionHandler();
 
                 lProdDef.InitNoVersionDependency(productInfo.Path);
 
                 // First throws if the product's species group is not in the list built above, for
                 // instance when that group's file failed to load and was skipped.
-                SpeciesInfo specInfo = returnList.First(s => s.SpeciesCode == lProdDef.ProductDefinition.Item.SpeciesGroupUserID);
+                SpeciesInfo specInfo = returnList.First(s => s.SpeciesCode == lProdDef.ProductDefinition.Item.SpeciesGroupUserID.Value);
 
                 specInfo.Products.Add(lProdDef.SelectedProduct.Copy());
 

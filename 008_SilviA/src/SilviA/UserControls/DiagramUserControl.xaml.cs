@@ -135,6 +135,32 @@ namespace SilviA.UserControls {
             if(this.diagramHandler.SpeciesInfoList.Count > 0) {
                 this.diagramHandler.SelectedSpecie = this.diagramHandler.SpeciesInfoList[0];
             }
+
+            SetupToggleButtons();
+        }
+
+        /// <summary>
+        /// The tool bar's toggles: the first eight pick the chart, in the order of
+        /// HarvesterChartTypeEnum, as the chart type list does; the last four how it is drawn. A
+        /// chart that the file's type does not offer has no toggle. Each toggle holds its value in
+        /// Tag, and the toggle of the current choice is checked.
+        /// </summary>
+        private void SetupToggleButtons() {
+
+            var chartTypes = (DiagramHandler.HarvesterChartTypeEnum[])Enum.GetValues(typeof(DiagramHandler.HarvesterChartTypeEnum));
+            var chartToggles = new[] { ViewToggleButton1, ViewToggleButton2, ViewToggleButton3, ViewToggleButton4, ViewToggleButton5, ViewToggleButton6, ViewToggleButton7, ViewToggleButton8 };
+            for (int i = 0; i < chartToggles.Length; i++) {
+                chartToggles[i].Tag = this.diagramHandler.HarvesterChartTypeList.FirstOrDefault(item => item.HarvesterChartType == chartTypes[i]);
+                chartToggles[i].Visibility = chartToggles[i].Tag != null ? Visibility.Visible : Visibility.Collapsed;
+                chartToggles[i].IsChecked = chartToggles[i].Tag != null && ReferenceEquals(chartToggles[i].Tag, this.diagramHandler.SelectedHarvesterChartType);
+            }
+
+            var drawToggles = new[] { ViewToggleButton9, ViewToggleButton10, ViewToggleButton11, ViewToggleButton12 };
+            var drawTypes = new[] { ChartType.Column, ChartType.Bar, ChartType.Pie, ChartType.StackedBarHorizontal };
+            for (int i = 0; i < drawToggles.Length; i++) {
+                drawToggles[i].Tag = drawTypes[i];
+                drawToggles[i].IsChecked = drawTypes[i] == this.diagramHandler.SelectedChartType;
+            }
         }
 
         /// <summary>
@@ -237,6 +263,26 @@ namespace SilviA.UserControls {
                 }
             }
             catch { }
+        }
+
+        /// <summary>
+        /// A chart toggle selects its chart and draws it; a drawing toggle draws the chart its way
+        /// (SelectedChartType draws it anew). Only the clicked toggle of its group stays checked.
+        /// </summary>
+        private void ViewToggleButton_Click(object sender, RoutedEventArgs e) {
+
+            var toggle = (C1.WPF.Toolbar.C1ToolbarToggleButton)sender;
+            if (toggle.Tag is DiagramHandler.HarvesterChartTypeInfo chartType) {
+                this.diagramHandler.SelectedHarvesterChartType = chartType;
+                this.diagramHandler.SetupChart();
+            }
+            else if (toggle.Tag is ChartType drawType) {
+                this.diagramHandler.SelectedChartType = drawType;
+            }
+
+            foreach (var other in this.ToolbarStrip.Items.OfType<C1.WPF.Toolbar.C1ToolbarToggleButton>().Where(t => t.Tag?.GetType() == toggle.Tag?.GetType())) {
+                other.IsChecked = other == toggle;
+            }
         }
 
         private void ShowButton_Click(object sender, RoutedEventArgs e) {

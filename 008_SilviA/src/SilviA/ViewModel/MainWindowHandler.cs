@@ -385,6 +385,23 @@ namespace SilviA.ViewModel
                                 SilviA.Dialogs.DialogServiceExtensions.ShowMessageBox(LanguageHandler.GetLanguageText(Strings.GetString(47626), Strings.GetString(121772)));
                             }
                         }
+                        else if (SelectedTabItem.Content is UserControls.ObjectDefinitionUserControl objectDefinitionView)
+                        {
+                            // A 4.0 or 4.1 object instruction (or a new one) opens the 4.1 analysis, as
+                            // the 3.6 one opens the 3.6 analysis.
+                            var objectDefinitionHandler = objectDefinitionView.GetObjectDefinitionHandler();
+                            var analyzePriceuserControl = new AnalyzePriceListUserControl(objectDefinitionHandler);
+                            if (analyzePriceuserControl.ValidateOin(objectDefinitionHandler))
+                            {
+                                var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.CloseButton);
+                                popupWindow.AddUserControl(analyzePriceuserControl, LanguageHandler.GetLanguageText(Strings.GetString(3676), Strings.GetString(121803)), ResizeMode.CanResizeWithGrip);
+                                popupWindow.ShowDialog();
+                            }
+                            else
+                            {
+                                SilviA.Dialogs.DialogServiceExtensions.ShowMessageBox(LanguageHandler.GetLanguageText(Strings.GetString(47626), Strings.GetString(121772)));
+                            }
+                        }
                     }
                     else if (selectedFileType == Strings.GetString(2504))
                     {

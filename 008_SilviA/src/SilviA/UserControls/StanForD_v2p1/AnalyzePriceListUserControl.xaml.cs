@@ -172,6 +172,8 @@ namespace SilviA.UserControls.StanForD_v2p1
 			PriceChart.View.AxisX.MinScale = 0.1;
 			PriceChart.View.AxisY.MinScale = 0.1;
 			PriceChart.EndUpdate();
+
+			SilviA.UserControls.AnalyzePriceListUserControl.AddCompareColumns(PriceDataGrid, _AnalyzePriceListHandler);
 		}
 
 		private IEnumerable<ProductInstructionType> LoadProducts(ViewModel.StanForD_v2p1.ObjectDefinitionHandler oinFile)

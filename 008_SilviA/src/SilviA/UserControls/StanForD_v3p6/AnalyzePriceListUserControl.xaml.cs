@@ -221,6 +221,8 @@ namespace SilviA.UserControls.StanForD_v3p6
             PriceChart.View.AxisY.MinScale = 0.1;
 
             PriceChart.EndUpdate();
+
+            SilviA.UserControls.AnalyzePriceListUserControl.AddCompareColumns(PriceDataGrid, DataHandlerObject);
         }
 
         /// <summary>

@@ -65,6 +65,16 @@ namespace SilviA.ViewModel.StanForD_v3p6
         }
 
         /// <summary>
+        /// En produktinstruktion av vilken version som helst, omvandlad till 3.6.
+        /// </summary>
+        public void InitNoVersionDependency(string filename)
+        {
+            m_ProductInstructionInterface.ProductInstruction = ProductInstructionType.Deserialize(filename, true, null);
+            Filename = filename;
+            LoadProducts();
+        }
+
+        /// <summary>
         /// En ny instruktion med de klassade produkterna från en produktionsfil.
         /// </summary>
         public void LoadProductDefinition(List<ProductDefinitionMachineHarvestedProductionType> products)
