@@ -1,0 +1,186 @@
+using System;
+using System.IO;
+using System.Linq;
+using SilviA.ViewModel;
+using Xunit;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+
+namespace Tests
+{
+    /// <summary>
+    /// The viewers' jobs whose classes load without WPF: what the total production, quality
+    /// control, forwarded production and envelope views bind to. The files are written by the
+    /// schema classes into a temporary folder, under the names the jobs are about.
+    /// </summary>
+    public class ViewersTests
+    {
+        private static string TempFile(string name)
+        {
+            return Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, name);
+        }
+
+        /// <summary>
+        /// The THP view's three grids show the operators (all operators first), the selected
+        /// operator's species and the selected species' products.
+        /// </summary>
+        [Fact]
+        public void TotalProductionGridsFollowTheSelectedOperatorAndSpecies()
+        {
+            string path = TempFile("total.thp");
+            new V4p1.TotalHarvestedProductionType
+            {
+                version = "4.1",
+                Machine = new[]
+                {
+                    new V4p1.MachineTotalHarvestedProductionType
+                    {
+                        OperatorDefinition = new[] { new V4p1.OperatorDefinitionType { OperatorKey = 7, ContactInformation = new V4p1.ContactInformationType { FirstName = "Anna", LastName = "Berg" } } },
+                        Total = new[]
+                        {
+                            new V4p1.TotalType
+                            {
+                                OperatorKey = 7,
+                                SpeciesGroupKey = 1,
+                                TotalNumberOfStems = "3",
+                                TotalStemVolume = new[] { new V4p1.TotalStemVolumeType { totalStemVolumeCategory = V4p1.StemVolumeCategoryType.m3sob, Value = 1.5m } },
+                                TotalLogs = new[] { new V4p1.TotalLogsType { ProductKey = 2, TotalProductNumberOfLogs = "5", TotalProductVolume = new[] { new V4p1.TotalProductVolumeType { totalProductVolumeCategory = V4p1.LogVolumeCategoryType.m3sub, Value = 0.9m } } } }
+                            }
+                        }
+                    }
+                }
+            }.Serialize(path);
+
+            var handler = new TotalHarvestedProductionHandler(path);
+
+            Assert.Equal(new[] { "-1", "7" }, handler.OperatorInformationList.Select(o => o.OperatorKey));
+            Assert.Equal("Anna Berg", handler.OperatorInformationList[1].OperatorName);
+            Assert.Same(handler.OperatorInformationList[0], handler.SelectedOperatorInformation);
+            var species = Assert.Single(handler.SelectedOperatorInformation.TotalSpecieProductionList);
+            Assert.Equal(3, species.TotalNumberOfStems);
+            Assert.Equal(1.5m, species.TotalVolumeSob);
+            var product = Assert.Single(handler.SelectedOperatorInformation.SelectedTotalSpecieProduction.TotalProductProductionList);
+            Assert.Equal(5, product.TotalNumberOfLogs);
+            Assert.Equal(0.9m, product.TotalVolumeSub);
+        }
+
+        /// <summary>
+        /// A quality control document named .xml loads; the diameter comparison offers the kinds
+        /// measured, and the diameter chart and summary hold the chosen kind's deviations (machine
+        /// minus operator, at the same position and of the same kind).
+        /// </summary>
+        [Fact]
+        public void QualityControlOfAnyNameComparesTheChosenDiameterKind()
+        {
+            V2p1.LogMeasurementHarvestingQualityControlType Measurement(V2p1.LogMeasurementCategoryType category, string length, string underBark, string onBark)
+            {
+                return new V2p1.LogMeasurementHarvestingQualityControlType
+                {
+                    logMeasurementCategory = category,
+                    LogLength = length,
+                    ControlLogDiameter = new[]
+                    {
+                        new V2p1.ControlLogDiameterType { diameterPosition = "50", controlLogDiameterCategory = V2p1.ControlLogDiameterCategoryType.ub, Value = underBark },
+                        new V2p1.ControlLogDiameterType { diameterPosition = "50", controlLogDiameterCategory = V2p1.ControlLogDiameterCategoryType.ob, Value = onBark }
+                    }
+                };
+            }
+            string path = TempFile("quality.xml");
+            new V2p1.HarvestingQualityControlType
+            {
+                version = "2.1",
+                Machine = new[]
+                {
+                    new V2p1.MachineHarvestingQualityControlType
+                    {
+                        Items = new object[]
+                        {
+                            new V2p1.ControlValuesType
+                            {
+                                Stem = new[]
+                                {
+                                    new V2p1.StemHarvestingQualityControlType
+                                    {
+                                        Item = new V2p1.SingleTreeProcessedStemHarvestingQualityControlType
+                                        {
+                                            Log = new[]
+                                            {
+                                                new V2p1.LogHarvestingQualityControlType
+                                                {
+                                                    LogMeasurement = new[]
+                                                    {
+                                                        Measurement(V2p1.LogMeasurementCategoryType.Operator, "430", "250", "262"),
+                                                        Measurement(V2p1.LogMeasurementCategoryType.Machine, "433", "253", "257")
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }.Serialize(path);
+
+            var handler = new SilviA.ViewModel.StanForD_v2p1.HarvestingQualityControlHandler();
+            handler.LoadHarvestingQualityControlDefinition(path);
+
+            Assert.Equal(new[] { 3 }, handler.LengthYValues);
+            Assert.Equal(new[] { V2p1.ControlLogDiameterCategoryType.ub, V2p1.ControlLogDiameterCategoryType.ob }, handler.CompareDiameterList);
+            Assert.Equal(new[] { 3 }, handler.DiameterYValues);
+            Assert.Equal(1, handler.DiameterControlSummaryList.Single(s => s.Key == "2-4").Value);
+            handler.SelectedCompareDiameter = V2p1.ControlLogDiameterCategoryType.ob;
+            Assert.Equal(new[] { 50 }, handler.DiameterXValues);
+            Assert.Equal(new[] { -5 }, handler.DiameterYValues);
+            Assert.Equal(1, handler.DiameterControlSummaryList.Single(s => s.Key == "4-6").Value);
+            Assert.Equal(0, handler.DiameterControlSummaryList.Single(s => s.Key == "2-4").Value);
+        }
+
+        /// <summary>
+        /// A forwarded production document named .xml loads into the view's data object, whose
+        /// machine lists the grids show.
+        /// </summary>
+        [Fact]
+        public void ForwardedProductionOfAnyNameLoads()
+        {
+            string path = TempFile("forwarded.xml");
+            new V3p6.ForwardedProductionType
+            {
+                version = "3.6",
+                Machine = new[] { new V3p6.MachineForwardedProductionType { SpeciesGroupDefinition = new[] { new V3p6.SpeciesGroupDefinitionForwardedProductionType { SpeciesGroupKey = "1", SpeciesGroupName = "Tall" } } } }
+            }.Serialize(path);
+
+            var forwarded = new DeliveryEstimationFormatter();
+            forwarded.LoadFile(path);
+
+            Assert.Equal("Tall", Assert.Single(forwarded.ForwardedProduction.Machine[0].SpeciesGroupDefinition).SpeciesGroupName);
+        }
+
+        /// <summary>
+        /// The envelope view lists the documents and attachments by name; Save needs any of them,
+        /// Open one of the kinds it opens (a .pdf here).
+        /// </summary>
+        [Fact]
+        public void EnvelopeListsItsMessagesAndEnablesOpenAndSave()
+        {
+            string path = TempFile("envelope.env");
+            new V3p6.StanForD2010EnvelopeType
+            {
+                version = "3.6",
+                StanForD2010Message = new[]
+                {
+                    new V3p6.StanForD2010MessageType { MessageDocument = new V3p6.MessageType { DocumentName = "production.hpr" } },
+                    new V3p6.StanForD2010MessageType { MessageAttachment = new[] { new V3p6.AttachmentType { AttachmentName = "map.pdf" } } }
+                }
+            }.Serialize(path);
+
+            var envelope = new EnvelopeFilesHandler(new FileInfo(path));
+
+            Assert.Equal(new[] { "production.hpr", "map.pdf" }, envelope.MessageList);
+            Assert.True(envelope.SaveButtonEnabled);
+            Assert.True(envelope.OpenButtonEnabled);
+        }
+    }
+}
