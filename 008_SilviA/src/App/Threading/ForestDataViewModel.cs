@@ -33,7 +33,7 @@ namespace App.Threading
                     speciesGroupDefinitionMachineType.SpeciesGroupName,
                     speciesGroupDefinitionMachineType.SpeciesGroupUserID.Value,
                     speciesGroupDefinitionMachineType.SpeciesGroupKey,
-                    speciesGroupDefinitionMachineType.SpeciesGroupModificationDate.Value,
+                    speciesGroupDefinitionMachineType.SpeciesGroupModificationDate?.Value ?? default(DateTime),
                     speciesGroupDefinitionMachineType.SpeciesGroupPresentationOrder));
             // Sort based on the presentation order...
             SpeciesPresentationClassList.Sort(n => n.SpeciesPresentationOrder);
@@ -65,13 +65,13 @@ namespace App.Threading
                             .SpeciesGroupPresentationOrder;
                     // The product key comes from the outer definition, while name, user ID and
                     // modification date come from the classified item through its base types. User
-                    // ID and modification date are read through Value without a check, so each
-                    // product must carry them.
+                    // ID is read through Value without a check, so each product must carry it; one
+                    // without a modification date is listed without one.
                     ProductPresentationClassList.Add(new ProductPresentationClass(
                         ((CommonProductDefinitionType) classifiedProductDefinitionMachineHarvestedProductionType).ProductName,
                         ((CommonProductDefinitionMachineType) classifiedProductDefinitionMachineHarvestedProductionType).ProductUserID.Value,
                         productDefinitionMachineMachineHarvestedProductionType.ProductKey,
-                        ((CommonProductDefinitionType) classifiedProductDefinitionMachineHarvestedProductionType).ModificationDate.Value,
+                        ((CommonProductDefinitionType) classifiedProductDefinitionMachineHarvestedProductionType).ModificationDate?.Value ?? default(DateTime),
                         speciesPresentationOrder));
                     }
             // Sort based on the presentation order...
@@ -104,7 +104,7 @@ namespace App.Threading
                         SpeciesPresentationClass(speciesGroupDefinitionMachineType.SpeciesGroupName,
                             speciesGroupDefinitionMachineType.SpeciesGroupUserID.Value,
                             speciesGroupDefinitionMachineType.SpeciesGroupKey,
-                            speciesGroupDefinitionMachineType.SpeciesGroupModificationDate.Value,
+                            speciesGroupDefinitionMachineType.SpeciesGroupModificationDate?.Value ?? default(DateTime),
                             ""));
                 // Sort based on the presentation order...
                 SpeciesPresentationClassList.Sort(n => n.SpeciesPresentationOrder);

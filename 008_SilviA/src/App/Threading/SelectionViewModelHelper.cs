@@ -153,10 +153,9 @@ namespace App.Threading
             {
                 foreach (var item in speciesList)
                 {
-                    // Every species group must carry a user ID and a modification date: .Value on
-                    // an empty nullable throws InvalidOperationException and stops the load part
-                    // way.
-                    SpeciesPresentationClassList.Add(new SpeciesPresentationClass(item.SpeciesGroupName, (item.SpeciesGroupUserID.Value), item.SpeciesGroupKey, item.SpeciesGroupModificationDate.Value, item.SpeciesGroupPresentationOrder));
+                    // Every species group must carry a user ID; one without a modification date is
+                    // listed without one.
+                    SpeciesPresentationClassList.Add(new SpeciesPresentationClass(item.SpeciesGroupName, (item.SpeciesGroupUserID.Value), item.SpeciesGroupKey, item.SpeciesGroupModificationDate?.Value ?? default(System.DateTime), item.SpeciesGroupPresentationOrder));
                 }
                 // The sorted result goes back through the setter as a new list rather than being
                 // sorted in place. orderby is stable, so groups with the same order keep their
@@ -185,9 +184,9 @@ namespace App.Threading
                         {
                             PresentationOrder = speciesList.First(x => x.SpeciesGroupKey == product.SpeciesGroupKey).SpeciesGroupPresentationOrder;
                         }
-                        // ProductUserID and ModificationDate must be present, since .Value throws
-                        // on an empty nullable.
-                        ProductPresentationClassList.Add(new ProductPresentationClass(product.ProductName, product.ProductUserID.Value, item.ProductKey, product.ModificationDate.Value, PresentationOrder));
+                        // ProductUserID must be present; a product without a modification date is
+                        // listed without one.
+                        ProductPresentationClassList.Add(new ProductPresentationClass(product.ProductName, product.ProductUserID.Value, item.ProductKey, product.ModificationDate?.Value ?? default(System.DateTime), PresentationOrder));
                     }
                 }
                 // Sorting by species order, then name, keeps each species group's products

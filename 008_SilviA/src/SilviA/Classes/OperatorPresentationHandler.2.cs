@@ -6,13 +6,14 @@ namespace SilviA.Classes {
         /// <summary>
         /// For V4p1 records, mapped as the V3p6 overload maps its own. extended tells a list that
         /// the caller heads with its own entries (as the production view's "operator not defined")
-        /// from the plain operator list; the rows are built the same either way.
+        /// from the plain operator list; the rows are built the same either way. A report that
+        /// defines no operator (null) gives an empty list.
         /// </summary>
         public static OperatorPresentationCollection GetOperatorList(OperatorDefinitionType[] operators, bool extended) {
 
             OperatorPresentationCollection oc = new OperatorPresentationCollection();
 
-            foreach(OperatorDefinitionType odt in operators) {
+            foreach(OperatorDefinitionType odt in operators ?? new OperatorDefinitionType[0]) {
 
                 OperatorPresentationRow opr = new OperatorPresentationRow() { OperatorKey = odt.OperatorKey.ToString(), OperatorUserID = odt.OperatorUserID };
 

@@ -39,7 +39,8 @@ namespace SilviA.ViewModel
             };
             // The machine's operators go after the placeholder, so the "operator not defined"
             // entry with key 0 is always first in the list passed on.
-            opDef.AddRange(HarvestedProduction.Machine[0].OperatorDefinition);
+            if (HarvestedProduction.Machine[0].OperatorDefinition != null)
+                opDef.AddRange(HarvestedProduction.Machine[0].OperatorDefinition);
             ExtendedOperatorDefinition = OperatorPresentationHandler.GetOperatorList(opDef.ToArray(), true);
             ExtendedSelectedOperator = ExtendedOperatorDefinition[0];
         }

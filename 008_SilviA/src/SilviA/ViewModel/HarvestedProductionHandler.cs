@@ -147,14 +147,14 @@ namespace SilviA.ViewModel
         {
             ObservableCollection<ProductPresenterRow> ol = new ObservableCollection<ProductPresenterRow>();
             // Only the first machine is read, and only classified product definitions are listed;
-            // other item types are skipped. Each listed product must carry a modification date and
-            // a product version, because both are read with .Value.
+            // other item types are skipped. A product without a modification date or a product
+            // version is listed with none.
             foreach (ProductDefinitionMachineHarvestedProductionType pdt in HarvestedProduction.Machine[0].ProductDefinition)
             {
                 if (pdt.Item is ClassifiedProductDefinitionMachineHarvestedProductionType)
                 {
                     ClassifiedProductDefinitionMachineHarvestedProductionType pddmhpt = pdt.Item as ClassifiedProductDefinitionMachineHarvestedProductionType;
-                    ol.Add(new ProductPresenterRow() { ModificationDate = pddmhpt.ModificationDate.Value, ProductKey = pdt.ProductKey.ToString(), ProductName = pddmhpt.ProductName, ProductUserID = pddmhpt.ProductUserID, ProductVersion = pddmhpt.ProductVersion.Value });
+                    ol.Add(new ProductPresenterRow() { ModificationDate = pddmhpt.ModificationDate?.Value ?? default(DateTime), ProductKey = pdt.ProductKey.ToString(), ProductName = pddmhpt.ProductName, ProductUserID = pddmhpt.ProductUserID, ProductVersion = pddmhpt.ProductVersion?.Value });
                 }
             }
 
@@ -197,14 +197,12 @@ namespace SilviA.ViewModel
             // loading. Routing this through the property would redisplay the matrix before the
             // product IDs and stem list below are built.
             _CombineKeys = true;
-            ProductList = GetProductList();
             AddOperatorNotDefined();
             CreateStemSelectionListByKey("SID");
             ShowReportDataGrid = Visibility.Hidden;
             OperatorDefinition = OperatorPresentationHandler.GetOperatorList(HarvestedProduction.Machine[0].OperatorDefinition, false);
-            // Requires the first machine to define at least one operator. An empty operator list
-            // throws here, after the matrices are already built.
-            SelectedOperator = OperatorDefinition[0];
+            // A machine that defines no operator leaves no operator selected.
+            SelectedOperator = OperatorDefinition.FirstOrDefault();
             // The HarvestedProduction setter raises no change notification, so bindings learn of
             // the new report only here, after all derived lists and the operator selection are
             // ready.

@@ -9,7 +9,7 @@ namespace SilviA.UserControls.StanForD_v2p1 {
     /// <summary>
     /// Interaction logic for HarvestedProduction.xaml
     /// </summary>
-    public partial class HarvestedProductionUserControl : UserControl {
+    public partial class HarvestedProductionUserControl : UserControl, IDocumentFile {
         public HarvestedProductionUserControl() {
             InitializeComponent();
             ApplyLocalizedTexts();

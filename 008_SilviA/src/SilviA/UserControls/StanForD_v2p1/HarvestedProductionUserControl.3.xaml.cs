@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Controls;
+using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.UserControls.StanForD_v2p1
@@ -56,6 +57,69 @@ namespace SilviA.UserControls.StanForD_v2p1
 
             ExtensionTreeView1.LoadExtension(true, harvestedProduction.Extension);
             ExtensionTreeView2.LoadExtension(true, machine?.Extension);
+
+            // The SPI/PIN panel lists the species and products of the report in its own version.
+            var harvester = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV2p1(harvestedProduction).Machine[0];
+            SpiPinView.SetHarvesterData(harvester.SpeciesGroupDefinition, harvester.ProductDefinition);
         }
+
+        #region IDocumentFile Members
+
+        /// <summary>
+        /// Writes the production as a StanForD 2010 report. A production converted from another
+        /// kind of file (PRI, STM) has no report file of its own until one is named: Save asks for
+        /// it, Save As gives it through SetFileName.
+        /// </summary>
+        public void Save()
+        {
+            if (string.IsNullOrEmpty(FileName))
+            {
+                var saveFileDialog = new Microsoft.Win32.SaveFileDialog { Filter = "HPR|*.hpr", DefaultExt = ".hpr" };
+                if (saveFileDialog.ShowDialog() != true)
+                {
+                    return;
+                }
+                FileName = saveFileDialog.FileName;
+            }
+            productionHandler.SaveAs(FileName);
+        }
+
+        /// <summary>
+        /// The report is written in the version the handler holds, whatever version is asked for.
+        /// </summary>
+        void IDocumentFile.Save(EvdaNix.StanForD.StanForD2010VersionEnum version)
+        {
+            Save();
+        }
+
+        /// <summary>
+        /// The view changes nothing in the production.
+        /// </summary>
+        public bool GetHasChanges()
+        {
+            return false;
+        }
+
+        public string GetFileName()
+        {
+            return FileName;
+        }
+
+        public void SetFileName(string filename)
+        {
+            FileName = filename;
+        }
+
+        public SilviA.Classes.FileTypeEnum GetFileType()
+        {
+            return SilviA.Classes.FileTypeEnum.Hpr;
+        }
+
+        public bool HandleChanges()
+        {
+            return true;
+        }
+
+        #endregion
     }
 }

@@ -57,6 +57,10 @@ namespace SilviA.UserControls.StanForD_v3p6
 
             TreeView1.LoadExtension(true, harvestedProduction.Extension);
             TreeView2.LoadExtension(true, machine?.Extension);
+
+            // The SPI/PIN panel lists the species and products of the report in its own version.
+            var harvester = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p6(harvestedProduction).Machine[0];
+            SpiPinViewerView.SetHarvesterData(harvester.SpeciesGroupDefinition, harvester.ProductDefinition);
         }
 
         /// <summary>
