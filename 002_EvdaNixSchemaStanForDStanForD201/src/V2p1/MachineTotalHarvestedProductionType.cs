@@ -1,0 +1,84 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public partial class MachineTotalHarvestedProductionType : MachineType {
+        
+        private SpeciesGroupDefinitionMachineType[] speciesGroupDefinitionField;
+        
+        private ProductDefinitionMachineType[] productDefinitionField;
+        
+        private ObjectDefinitionMachineType[] objectDefinitionField;
+        
+        private TotalType[] totalField;
+        
+        private DataTableGroupTotalHarvestedProductionType[] userDefinedDataField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
+        public SpeciesGroupDefinitionMachineType[] SpeciesGroupDefinition {
+            get {
+                return this.speciesGroupDefinitionField;
+            }
+            set {
+                this.speciesGroupDefinitionField = value;
+                this.RaisePropertyChanged("SpeciesGroupDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ProductDefinition", Order=1)]
+        public ProductDefinitionMachineType[] ProductDefinition {
+            get {
+                return this.productDefinitionField;
+            }
+            set {
+                this.productDefinitionField = value;
+                this.RaisePropertyChanged("ProductDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order=2)]
+        public ObjectDefinitionMachineType[] ObjectDefinition {
+            get {
+                return this.objectDefinitionField;
+            }
+            set {
+                this.objectDefinitionField = value;
+                this.RaisePropertyChanged("ObjectDefinition");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Total", Order=3)]
+        public TotalType[] Total {
+            get {
+                return this.totalField;
+            }
+            set {
+                this.totalField = value;
+                this.RaisePropertyChanged("Total");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DataTableGroup", IsNullable=false)]
+        public DataTableGroupTotalHarvestedProductionType[] UserDefinedData {
+            get {
+                return this.userDefinedDataField;
+            }
+            set {
+                this.userDefinedDataField = value;
+                this.RaisePropertyChanged("UserDefinedData");
+            }
+        }
+    }
+}

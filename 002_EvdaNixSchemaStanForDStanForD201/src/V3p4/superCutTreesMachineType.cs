@@ -1,0 +1,143 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class MachineHarvestedProductionType : MachineWithHeadType {
+        
+        private SpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinitionField;
+        
+        private ProductDefinitionMachineHarvestedProductionType[] productDefinitionField;
+        
+        private DiameterSectionDefinitionMachineType[] diameterSectionDefinitionField;
+        
+        private ObjectDefinitionMachineType[] objectDefinitionField;
+        
+        private StemHarvestedProductionType[] stemField;
+        
+        private DataTableGroupHarvestedProductionType[] userDefinedDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("SpeciesGroupDefinition", Order=0)]
+        public SpeciesGroupDefinitionWithDetailsAndKeyType[] SpeciesGroupDefinition {
+            get {
+                return this.speciesGroupDefinitionField;
+            }
+            set {
+                this.speciesGroupDefinitionField = value;
+                this.RaisePropertyChanged("SpeciesGroupDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ProductDefinition", Order=1)]
+        public ProductDefinitionMachineHarvestedProductionType[] ProductDefinition {
+            get {
+                return this.productDefinitionField;
+            }
+            set {
+                this.productDefinitionField = value;
+                this.RaisePropertyChanged("ProductDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DiameterSectionDefinition", Order=2)]
+        public DiameterSectionDefinitionMachineType[] DiameterSectionDefinition {
+            get {
+                return this.diameterSectionDefinitionField;
+            }
+            set {
+                this.diameterSectionDefinitionField = value;
+                this.RaisePropertyChanged("DiameterSectionDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ObjectDefinition", Order=3)]
+        public ObjectDefinitionMachineType[] ObjectDefinition {
+            get {
+                return this.objectDefinitionField;
+            }
+            set {
+                this.objectDefinitionField = value;
+                this.RaisePropertyChanged("ObjectDefinition");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Stem", Order=4)]
+        public StemHarvestedProductionType[] Stem {
+            get {
+                return this.stemField;
+            }
+            set {
+                this.stemField = value;
+                this.RaisePropertyChanged("Stem");
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order=5)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DataTableGroup", IsNullable=false)]
+        public DataTableGroupHarvestedProductionType[] UserDefinedData {
+            get {
+                return this.userDefinedDataField;
+            }
+            set {
+                this.userDefinedDataField = value;
+                this.RaisePropertyChanged("UserDefinedData");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DiameterSectionDefinitionMachineType : DiameterSectionDefinitionType {
+        
+        private string diameterSectionKeyField;
+        
+        private string speciesGroupKeyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string DiameterSectionKey {
+            get {
+                return this.diameterSectionKeyField;
+            }
+            set {
+                this.diameterSectionKeyField = value;
+                this.RaisePropertyChanged("DiameterSectionKey");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string SpeciesGroupKey {
+            get {
+                return this.speciesGroupKeyField;
+            }
+            set {
+                this.speciesGroupKeyField = value;
+                this.RaisePropertyChanged("SpeciesGroupKey");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    public class DiameterSectionDefinitionObjectInstructionType : DiameterSectionDefinitionType {
+        
+        private UserIDType speciesGroupUserIDField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public UserIDType SpeciesGroupUserID {
+            get {
+                return this.speciesGroupUserIDField;
+            }
+            set {
+                this.speciesGroupUserIDField = value;
+                this.RaisePropertyChanged("SpeciesGroupUserID");
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
+{
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
+    public class SpeciesGroupDefinitionForwardedProductionType : CommonSpeciesGroupDefinitionType
+    {
+
+        private string speciesGroupKeyField;
+
+        [XmlElementAttribute(DataType = "positiveInteger", Order = 0)]
+        public string SpeciesGroupKey
+        {
+            get
+            {
+                return this.speciesGroupKeyField;
+            }
+            set
+            {
+                this.speciesGroupKeyField = value;
+                RaisePropertyChanged("SpeciesGroupKey");
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
+    /// <remarks/>
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IndividualShortDownTimeType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    public partial class ShortDownTimeType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ulong operatorKeyField;
+        
+        private ulong individualMachineWorkTimeKeyField;
+        
+        private ulong objectKeyField;
+        
+        private bool objectKeyFieldSpecified;
+        
+        private ulong subObjectKeyField;
+        
+        private bool subObjectKeyFieldSpecified;
+        
+        private ExtensionType extensionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ulong OperatorKey {
+            get {
+                return this.operatorKeyField;
+            }
+            set {
+                this.operatorKeyField = value;
+                this.RaisePropertyChanged("OperatorKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ulong IndividualMachineWorkTimeKey {
+            get {
+                return this.individualMachineWorkTimeKeyField;
+            }
+            set {
+                this.individualMachineWorkTimeKeyField = value;
+                this.RaisePropertyChanged("IndividualMachineWorkTimeKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ulong ObjectKey {
+            get {
+                return this.objectKeyField;
+            }
+            set {
+                this.objectKeyField = value;
+                this.RaisePropertyChanged("ObjectKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectKeySpecified {
+            get {
+                return this.objectKeyFieldSpecified;
+            }
+            set {
+                this.objectKeyFieldSpecified = value;
+                this.RaisePropertyChanged("ObjectKeySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public ulong SubObjectKey {
+            get {
+                return this.subObjectKeyField;
+            }
+            set {
+                this.subObjectKeyField = value;
+                this.RaisePropertyChanged("SubObjectKey");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubObjectKeySpecified {
+            get {
+                return this.subObjectKeyFieldSpecified;
+            }
+            set {
+                this.subObjectKeyFieldSpecified = value;
+                this.RaisePropertyChanged("SubObjectKeySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public ExtensionType Extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("Extension");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
