@@ -126,6 +126,13 @@ namespace App.Threading
 
         public Exception GetStateException(LicenseRestrictions state) => null;
 
+        /// <summary>
+        /// Reads a licence string into this session. No string identifies the product, so the
+        /// answer is always 1, which the program reads as its ViewMode.Compact ("not identified");
+        /// the session stays as it was.
+        /// </summary>
+        public int LoadLicense(string licenseString, string password) => 1;
+
         /// <summary>Nothing is stored, so there is nothing to load.</summary>
         public byte[] LoadFromStorage() => null;
 

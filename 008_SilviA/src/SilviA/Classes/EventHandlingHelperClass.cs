@@ -54,13 +54,5 @@ namespace SilviA.Classes
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
-
-        /// <summary>
-        /// Called when a calculation has finished. Derived classes fill their lists from the
-        /// result.
-        /// </summary>
-        protected virtual void OnCalculationCompleted(IEnumerable<object> listofroots, bool fillTables)
-        {
-        }
     }
 }

@@ -1,7 +1,5 @@
 using EvdaNix.Extensions;
-using GeoAPI.CoordinateSystems;
-using GeoAPI.CoordinateSystems.Transformations;
-using ProjNet.Converters.WellKnownText;
+using ProjNet.IO.CoordinateSystems;
 using ProjNet.CoordinateSystems;
 using ProjNet.CoordinateSystems.Transformations;
 using System;
@@ -46,7 +44,7 @@ namespace SilviA.Classes
             });
         }
 
-        private static ICoordinateSystem? GetCoordinateSystem(int SRID)
+        private static CoordinateSystem? GetCoordinateSystem(int SRID)
         {
             switch (SRID)
             {
@@ -58,7 +56,7 @@ namespace SilviA.Classes
                     if (string.IsNullOrEmpty(wkt))
                         throw new Exception($"Unknown SRID '{SRID}'!");
 
-                    var res = CoordinateSystemWktReader.Parse(wkt, Encoding.UTF8) as ICoordinateSystem;
+                    var res = CoordinateSystemWktReader.Parse(wkt) as CoordinateSystem;
                     return res;
             }
         }

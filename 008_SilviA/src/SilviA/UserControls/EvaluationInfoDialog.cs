@@ -478,7 +478,7 @@ public class EvaluationInfoDialog : Form
                 int num1 = (this.license.ExpiryDate.Date - this.license.StartDate.Date).Days;
                 if (num1 < 0)
                     num1 = 0;
-                NoticeControl limitControl = new NoticeControl(sLabelText, days, num1);
+                ProgressPanel limitControl = new ProgressPanel(sLabelText, days, num1);
                 this.limitsPanel.Controls.Add(limitControl);
                 limitControl.Dock = DockStyle.Top;
             }
@@ -491,7 +491,7 @@ public class EvaluationInfoDialog : Form
                     num = 0;
                 else
                     ++num;
-                NoticeControl limitControl = new NoticeControl(string.Format("Unique days remaining: {0} ({1} unique days used of {1})", num, this.license.UniqueDaysLimit), num, this.license.UniqueDaysLimit);
+                ProgressPanel limitControl = new ProgressPanel(string.Format("Unique days remaining: {0} ({1} unique days used of {1})", num, this.license.UniqueDaysLimit), num, this.license.UniqueDaysLimit);
                 this.limitsPanel.Controls.Add(limitControl);
                 limitControl.Dock = DockStyle.Top;
             }
@@ -504,7 +504,7 @@ public class EvaluationInfoDialog : Form
                     num = 0;
                 else if (num < this.license.TotalDaysLimit)
                     ++num;
-                NoticeControl limitControl = new NoticeControl(string.Format("Total days remaining: {0} ({1} eval days limit)", num, this.license.TotalDaysLimit), num, this.license.TotalDaysLimit);
+                ProgressPanel limitControl = new ProgressPanel(string.Format("Total days remaining: {0} ({1} eval days limit)", num, this.license.TotalDaysLimit), num, this.license.TotalDaysLimit);
                 this.limitsPanel.Controls.Add(limitControl);
                 limitControl.Dock = DockStyle.Top;
             }
@@ -516,7 +516,7 @@ public class EvaluationInfoDialog : Form
                 num2 = 0;
             else if (num2 < this.license.ExecutionsLimit)
                 ++num2;
-            NoticeControl limitControl1 = new NoticeControl(string.Format("Unique exe remaining: {0} ({1} limit)", num2, this.license.ExecutionsLimit), num2, this.license.ExecutionsLimit);
+            ProgressPanel limitControl1 = new ProgressPanel(string.Format("Unique exe remaining: {0} ({1} limit)", num2, this.license.ExecutionsLimit), num2, this.license.ExecutionsLimit);
             this.limitsPanel.Controls.Add(limitControl1);
             limitControl1.Dock = DockStyle.Top;
         }
@@ -537,7 +537,7 @@ public class EvaluationInfoDialog : Form
             this.offlinePanel
         };
         this.Text = this.productName;
-        if (this.startPane == EvaluationDialogPane.Status)
+        if (this.startPane == EvaluationDialogPane.EvaluationInfo)
             this.ShowPanel(this.statusPanel);
         else
             this.ShowPanel(this.licensePanel);
@@ -589,7 +589,7 @@ public class EvaluationInfoDialog : Form
                 license.ApplicationName = this.license.ApplicationName;
                 // Compact means the string did not identify this product. Extended means the typed
                 // text becomes the new session's license string.
-                ViewMode result = license.LoadLicense(this.licenseTextBox.Text, string.Empty);
+                ViewMode result = (ViewMode)license.LoadLicense(this.licenseTextBox.Text, string.Empty);
                 if (result == ViewMode.Compact)
                 {
                     this.errorLabel.Text = "The product was not identified with this license";
@@ -687,7 +687,7 @@ public class EvaluationInfoDialog : Form
         LicenseSession license = this.license;
         // Skip the dialog when it would open on the status pane with no evaluation limits and no
         // applicable expiry date.
-        if (this.StartPane == EvaluationDialogPane.Status && !license.HasEvaluationLimits() && (!this.dateExpiryEnabled || !license.HasExpiryDate))
+        if (this.StartPane == EvaluationDialogPane.EvaluationInfo && !license.HasEvaluationLimits() && (!this.dateExpiryEnabled || !license.HasExpiryDate))
             return true;
         // Exit closes through Close() on a modal form, which WinForms reports as Cancel. Any other
         // close is forced to OK in the Closing handler, so the license checks still decide the
