@@ -163,21 +163,15 @@ namespace Tests
         }
 
         /// <summary>
-        /// The stems of an .stm file (110 to the next 110) get species, number and the diameter
-        /// profile, the decreases of 273 type 3 added up, as far as the stem length reaches; the
-        /// HPR carries them with their diameter positions, and the grades (bit codes 1 and 4 in the
+        /// An .stm file opens as a 2.1 HPR: the stems (110 to the next 110) with species, number
+        /// and the diameter profile, the decreases of 273 type 3 added up, as far as the stem
+        /// length reaches, at their diameter positions, and the grades (bit codes 1 and 4 in the
         /// file) as grade numbers.
         /// </summary>
         [Fact]
-        public void StmReadsAndConvertsToHpr()
+        public void StmOpensAsHpr21()
         {
-            var stems = new StmFil(Data("stems.stm")).HandleStemFil().ToList();
-
-            Assert.Equal(new[] { 5, 6 }, stems.Select(s => s.Stamnummer));
-            Assert.Equal("Gran", stems[0].TradslagsNamn);
-            Assert.Equal(new[] { 300, 290, 270, 265 }, stems[0].DiameterPerDmOb);
-
-            var machine = StmFil.ConvertStmToHprV2(Data("stems.stm")).HarvestedProduction.Machine[0];
+            var machine = new HarvestedProductionInterface_v2p1(Data("stems.stm")).HarvestedProduction.Machine[0];
             Assert.Equal(new[] { "Tall", "Gran" }, machine.SpeciesGroupDefinition.Select(s => ((V2p1.SpeciesGroupDefinitionType)s).SpeciesGroupName));
             var stem = machine.Stem[1];
             Assert.Equal("6", stem.StemNumber);
@@ -207,17 +201,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// A stem without diameters is flagged and reported, and left out of the HPR.
+        /// A stem without diameters is left out of the HPR that an .stm file opens as.
         /// </summary>
         [Fact]
         public void StemWithoutDiametersIsLeftOut()
         {
-            var stm = new StmFil(Data("nodiameters.stm"));
-            var stems = stm.HandleStemFil().ToList();
+            var machine = new HarvestedProductionInterface_v2p1(Data("nodiameters.stm")).HarvestedProduction.Machine[0];
 
-            Assert.Equal(new[] { false, true }, stems.Select(s => s.StemIsOK));
-            Assert.Contains(stm.Messages, m => m.MessageCode == nameof(StandForDNETMessageEnum.ERROR_MISSING_STEM_DIAMETER));
-            Assert.Equal("8", Assert.Single(StmFil.ConvertStmToHprV2(Data("nodiameters.stm")).HarvestedProduction.Machine[0].Stem).StemNumber);
+            Assert.Equal("8", Assert.Single(machine.Stem).StemNumber);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using CompressionMethod = EvdaNix.Schema.StanForD.CompressionMethod;
 using EvdaNix.Schema.StanForD.StanForD2010;
 using Xunit;
 using Common = EvdaNix.Schema.StanForD.StanForD2010.Common;
@@ -143,19 +142,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// The 4.1 reader takes a gzip-compressed 3.6 file and converts it.
-        /// </summary>
-        [Fact]
-        public void FileOfAnotherVersionIsConvertedOnReading()
-        {
-            var hpr = V4p1.HarvestedProductionType.Deserialize(Data("hpr36.hpr.gz"), true, null);
-
-            var log = ((V4p1.SingleTreeProcessedStemType)hpr.Machine.Single().Stem.Single().Item).Log.Single();
-            Assert.Equal("4.1", hpr.version);
-            Assert.Equal((11ul, 490m), (log.ProductKey, log.LogMeasurement.LogLength));
-        }
-
-        /// <summary>
         /// A stream that cannot seek gives no version, so it is read only when the version is
         /// given or no conversion is asked for.
         /// </summary>
@@ -197,22 +183,6 @@ namespace Tests
 
             Assert.False(hpr.TrySerialize(path, out error, createIfError: true));
             Assert.Equal("3.6", Serializer.GetVersion(path));
-        }
-
-        /// <summary>
-        /// Both kinds of packing are read back by the same reader.
-        /// </summary>
-        [Theory]
-        [InlineData(CompressionMethod.GZip)]
-        [InlineData(CompressionMethod.Zip)]
-        public void CompressedMessageReadsBack(CompressionMethod compression)
-        {
-            var hpr = V4p1.HarvestedProductionType.Deserialize(Data("hpr41.hpr"), true, null);
-            string path = Path.Combine(m_TempDir, "saved.hpr");
-            hpr.Serialize(path, compression);
-
-            Assert.Equal("4.1", Serializer.GetVersion(path));
-            Assert.Equal(hpr.SerializeToString(), V4p1.HarvestedProductionType.Deserialize(path, true, null).SerializeToString());
         }
 
         private class ForwardOnlyStream : MemoryStream

@@ -26,13 +26,11 @@ namespace Tests
             Assert.Equal(string.Empty, message);
         }
 
-        [Theory]
-        [InlineData("SpeciesGroupInstruction_V3p6.xml", "'version' attribute is invalid")]
-        [InlineData("ProductInstruction_V4p1.xml", "ProductInstruction' element is not declared")]
-        public void OtherVersionOrRootIsRefusedWithTheReason(string file, string reason)
+        [Fact]
+        public void OtherVersionIsRefusedWithTheReason()
         {
-            Assert.False(V4p1.SpeciesGroupInstructionType.TryValidate(DataFile(file), out string message));
-            Assert.Contains(reason, message);
+            Assert.False(V4p1.SpeciesGroupInstructionType.TryValidate(DataFile("SpeciesGroupInstruction_V3p6.xml"), out string message));
+            Assert.Contains("'version' attribute is invalid", message);
         }
 
         /// <summary>

@@ -128,11 +128,13 @@ namespace Tests
         [Fact]
         public void HprKeyFiguresFollowTheDefinition()
         {
+            var culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             var hpr = new HarvestedProductionInterface_v3p6(Data("production.hpr"));
             hpr.LoadKeyFigureDefinition(File.ReadAllText(Data("keyfigures.xml")));
 
             var tall = hpr.GetKeyFigureDtos().Result.Single();
+            CultureInfo.CurrentCulture = culture;
 
             Assert.Equal("SE1_Tall", tall.SpeciesGroupUserId);
             Assert.Equal((2, 3, 2), (tall.NumberOfStems, tall.NumberOfLogs, tall.NumberOfTimberLogs));
