@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
 using EvdaNix.StanForD;
@@ -45,6 +47,20 @@ namespace SilviA.UserControls
             }
             viewModel.HasChanges = false;
             this.DataContext = viewModel;
+        }
+
+        /// <summary>
+        /// The products marked in the product library are added to the delivery.
+        /// </summary>
+        private void AddProductsButton_Click(object sender, RoutedEventArgs e)
+        {
+            var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.OkCancelButtons) { WindowStartupLocation = WindowStartupLocation.CenterOwner };
+            popupWindow.AddUserControl(new PinFileViewerUserControl(popupWindow), LanguageHandler.GetLanguageText("General", "Pin File Viewer"), ResizeMode.NoResize);
+            if (popupWindow.ShowDialog() == true && popupWindow.GetAddedUserControl() is PinFileViewerUserControl pinFileViewer
+                && pinFileViewer.productInstructionFlexGrid.ItemsSource is CustomCollectionView products)
+            {
+                viewModel.AddProductsInCollectionToView(products.SourceCollection.Cast<ProductInstructionInfo>().Where(p => p.IsSelected).ToList());
+            }
         }
 
         #region IDocumentFile Members

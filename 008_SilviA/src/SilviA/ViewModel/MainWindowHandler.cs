@@ -515,7 +515,7 @@ namespace SilviA.ViewModel
         {
             get => exitCommand ?? (exitCommand =
                        new RelayCommand(obj => ExportOinToAptFile(),
-                           obj => CanExportFoi()));
+                           obj => CanExportOin()));
             set => SetProperty(ref exitCommand, value, nameof(ExportOin));
         }
 
@@ -535,13 +535,26 @@ namespace SilviA.ViewModel
 
             var popupWindow = new PopupWindow{WindowStartupLocation = WindowStartupLocation.CenterOwner};
 
-            // Only v3p6 object definitions are exported. Any other content leaves the popup
-            // unused.
+            // A 3.6 object definition is exported as it is; a 4.0 or 4.1 one (also a new one) is
+            // taken with its products as they stand and turned into 3.6 first. Any other content
+            // leaves the popup unused.
+            EvdaNix.Schema.StanForD.StanForD2010.V3p6.ObjectInstructionType objectInstruction = null;
             if (SelectedTabItem.Content is UserControls.StanForD_v3p6.ObjectDefinitionUserControl objectDefinitionUserControl)
+            {
+                objectInstruction = objectDefinitionUserControl.GetObjectDefinitionHandler().ObjectInstruction;
+            }
+            else if (SelectedTabItem.Content is UserControls.ObjectDefinitionUserControl objectDefinitionUserControl41)
+            {
+                var handler = objectDefinitionUserControl41.GetObjectDefinitionHandler();
+                handler.SetSaveInformation();
+                objectInstruction = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p6(handler.ObjectInstruction);
+            }
+
+            if (objectInstruction != null)
             {
                 // popupWindow is passed by ref, and the added user control is read from it after
                 // the dialog returns.
-                var viewResult = OinExportDialogs.ShowOinExport(objectDefinitionUserControl.GetObjectDefinitionHandler().ObjectInstruction, ref popupWindow, true);
+                var viewResult = OinExportDialogs.ShowOinExport(objectInstruction, ref popupWindow, true);
                 if (viewResult.HasValue && viewResult.Value)
                 {
                     if (popupWindow.GetAddedUserControl() is UserControls.StanForD_v3p6.OinExportUserControl oinExportUserControl)
@@ -555,6 +568,16 @@ namespace SilviA.ViewModel
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The export works on the instruction in the tab, saved or not; it needs an object
+        /// definition tab and both the Aptering and StanForD2010 licences.
+        /// </summary>
+        private bool CanExportOin()
+        {
+            return SelectedTabItem?.Header is FileInfoItem fileInfoItem && fileInfoItem.FileType == Strings.GetString(74582)
+                && LicensingHandler.ApteringLicensed && LicensingHandler.StanForD2010Licensed;
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
@@ -78,6 +79,20 @@ namespace SilviA.UserControls.StanForD_v3p6
             productIDColumn.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "productIDColumn");
             productNameColumn.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "productNameColumn");
             specieNameColumn.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "specieNameColumn");
+        }
+
+        /// <summary>
+        /// The products marked in the product library are added to the object.
+        /// </summary>
+        private void AddProductsButton_Click(object sender, RoutedEventArgs e)
+        {
+            var popupWindow = new PopupWindow(PopupWindow.ButtonsEnum.OkCancelButtons) { WindowStartupLocation = WindowStartupLocation.CenterOwner };
+            popupWindow.AddUserControl(new PinFileViewerUserControl(popupWindow), LanguageHandler.GetLanguageText("General", "Pin File Viewer"), ResizeMode.NoResize);
+            if (popupWindow.ShowDialog() == true && popupWindow.GetAddedUserControl() is PinFileViewerUserControl pinFileViewer
+                && pinFileViewer.productInstructionFlexGrid.ItemsSource is CustomCollectionView products)
+            {
+                oidh.AddSelectedProducts(products.SourceCollection);
+            }
         }
 
         #region IDocumentFile Members
