@@ -15,6 +15,7 @@ using static System.Windows.MessageBox;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace SilviA.ViewModel
 {
@@ -136,15 +137,37 @@ namespace SilviA.ViewModel
             // rejected and the model is left unchanged.
             Filename = filename;
 
-            if (!SpeciesGroupInstructionType.TryValidate(filename, out string trymessage) )
+            // A file of an older version is read in its own version and taken over into 4.1, the
+            // version the handler edits in.
+            switch (General.GetEnumForVersion(EvdaNix.StanForD.StanForD2010Helpers.GetStanForD2010FileVersion(filename)))
             {
-                MessageBoxResult invalidFile = MessageBox.Show(trymessage, Variables.NoValidErrorMsg);
-                return;
-            }
-            //Load
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V2P1:
+                    speciesGroupInstructionClass = Transform.ToV4p1(EvdaNix.Schema.StanForD.StanForD2010.V2p1.SpeciesGroupInstructionType.Deserialize(filename));
+                    break;
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P0:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P1:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P2:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P3:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P4:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P5:
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P6:
+                    speciesGroupInstructionClass = Transform.ToV4p1(V3p6.SpeciesGroupInstructionType.Deserialize(filename));
+                    break;
+                case EvdaNix.StanForD.StanForD2010VersionEnum.V4P0:
+                    speciesGroupInstructionClass = Transform.ToV4p1(V4p0.SpeciesGroupInstructionType.Deserialize(filename));
+                    break;
+                default:
+                    if (!SpeciesGroupInstructionType.TryValidate(filename, out string trymessage) )
+                    {
+                        MessageBoxResult invalidFile = MessageBox.Show(trymessage, Variables.NoValidErrorMsg);
+                        return;
+                    }
+                    //Load
 
-            speciesGroupInstructionClass = SpeciesGroupInstructionType.Deserialize(filename);
-           
+                    speciesGroupInstructionClass = SpeciesGroupInstructionType.Deserialize(filename);
+                    break;
+            }
+
             InitializeSelectedSpecieGroup();
         }
 
@@ -173,7 +196,7 @@ namespace SilviA.ViewModel
                 SpeciesGroupDefinitionSpeciesGroupInstructionType tempItem = new SpeciesGroupDefinitionSpeciesGroupInstructionType()
                 {
                     BarkFunction = (item.BarkFunction != null) ?
-                       item.BarkFunction.Select(x => new BarkFunctionType() { barkFunctionCategory = x.barkFunctionCategory, Item = item.BarkFunction }).ToArray() :
+                       item.BarkFunction.Select(x => new BarkFunctionType() { barkFunctionCategory = x.barkFunctionCategory, Item = x.Item }).ToArray() :
                        null,
                     ButtEndProfileExtrapolation = (item.ButtEndProfileExtrapolation != null) ?
                        new ButtEndProfileExtrapolationType()
@@ -202,7 +225,16 @@ namespace SilviA.ViewModel
                 TransformedList.Add(tempItem);
             }
 
-            speciesGroupInstructionClass = new SpeciesGroupInstructionType();
+            speciesGroupInstructionClass = new SpeciesGroupInstructionType()
+            {
+                SpeciesGroupInstructionHeader = new MessageHeaderType()
+                {
+                    CreationDate = DateTime.Now,
+                    CountryCode = new CountryCodeType() { Value = NationalityList.GetDefaultNationality().ID as string },
+                    ApplicationVersionCreated = Variables.ApplicationVersion
+                },
+                SpeciesGroupDefinition = TransformedList.ToArray(),
+            };
             InitializeSelectedSpecieGroup();
 
             OpenBarkParameterSelectionDialog = null;
@@ -1450,10 +1482,9 @@ namespace SilviA.ViewModel
             {
                 if(value.ToLower().EndsWith(".xml") == false)
                 {
-                    // The extension is forced to ".xml", and the directory part is dropped, so
-                    // "data.txt" becomes "data.xml". The comparison ignores case, so ".XML" is
-                    // kept.
-                    value = Path.GetFileNameWithoutExtension(value) + ".xml";
+                    // The extension is forced to ".xml" in the same folder, so "data.txt" becomes
+                    // "data.xml". The comparison ignores case, so ".XML" is kept.
+                    value = Path.ChangeExtension(value, ".xml");
                 }
                 this._Filename = value; }
         }

@@ -2,13 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v2p1;
-using SpeciesGroupDefinitionHandler = SilviA.ViewModel.StanForD_v2p1.SpeciesGroupDefinitionHandler;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 using static App.Threading.Strings;
 
 namespace SilviA.UserControls.StanForD_v2p1
@@ -48,7 +49,8 @@ namespace SilviA.UserControls.StanForD_v2p1
 
             // Loads synchronously on the calling thread and binds at once. The control is enabled
             // from the start.
-            this.m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(list);
+            // The handler edits in 4.1: the species groups are taken over into that version.
+            this.m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(EvdaNix.Schema.StanForD.StanForD2010.V4p1.Transform.To(list.Cast<EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType>().ToArray())?.ToList());
             this.BindFields();
         }
         //-------------------------------------------------------------------------------
@@ -57,7 +59,7 @@ namespace SilviA.UserControls.StanForD_v2p1
             this.InitializeComponent();
             this.SetHeaderText();
 
-            this.m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(speciesGroupInstructionType);
+            this.m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(Transform.ToV4p1(speciesGroupInstructionType));
             this.BindFields();
         }
         //-------------------------------------------------------------------------------
@@ -88,7 +90,8 @@ namespace SilviA.UserControls.StanForD_v2p1
             // Bind first, then reset, then enable, so the user can only edit once the loaded data
             // is bound and the form has been reset on it.
             this.BindFields();
-            this.m_SpeciesGroupDefinitionHandler.ResetForm();
+            this.m_SpeciesGroupDefinitionHandler.setupeventhelper();
+            this.m_SpeciesGroupDefinitionHandler.HasChanges = false;
             this.IsEnabled = true;
         }
         //-------------------------------------------------------------------------------
@@ -240,7 +243,7 @@ namespace SilviA.UserControls.StanForD_v2p1
             // The file information control is bound to the instruction header rather than the
             // handler. This requires the handler's instruction and header to exist, so it runs
             // only after a load or a new definition.
-            this.FileInformationControl.DataContext = this.m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass.SpeciesGroupInstruction.SpeciesGroupInstructionHeader;
+            this.FileInformationControl.DataContext = this.m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass.SpeciesGroupInstructionHeader;
         }
         //----------------------------------------------------------------------------
         public string FileName
@@ -262,7 +265,7 @@ namespace SilviA.UserControls.StanForD_v2p1
         /// <returns></returns>
         public SpeciesGroupInstructionType GetSpeciesGroupDefinition()
         {
-            return this.m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass.SpeciesGroupInstruction;
+            return Transform.ToV2p1(this.m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass);
         }
         //----------------------------------------------------------------------------
         public void SaveFile()
@@ -270,9 +273,15 @@ namespace SilviA.UserControls.StanForD_v2p1
             // Moves focus off the field being edited first, so a value that commits on lost focus
             // reaches the handler before it saves.
             AppInfo.ClearKeyboardFocus();
-            bool success = this.m_SpeciesGroupDefinitionHandler.SaveSpeciesGroupDefinitionDefinition();
+            // The handler brings the definition up to date; the file is written here, in 2.1.
+            bool success = this.m_SpeciesGroupDefinitionHandler.SaveSpeciesGroupDefinitionDefinition(false);
+            string message = null;
+            if (success && !Transform.ToV2p1(this.m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass).TrySerialize(this.FileName, ref message))
+            {
+                MessageBox.Show(message, Variables.NoValidErrorMsg);
+            }
             // Runs after the save whatever the save returned.
-            this.m_SpeciesGroupDefinitionHandler.ResetForm();
+            this.m_SpeciesGroupDefinitionHandler.LocalChanges = false;
         }
 
         //----------------------------------------------------------------------------

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
@@ -12,7 +13,7 @@ using System.Xml.Schema;
 using App.Threading;
 using SilviA.ViewModel;
 using SilviA.ViewModel.StanForD_v3p6;
-using SpeciesGroupDefinitionHandler = SilviA.ViewModel.StanForD_v3p6.SpeciesGroupDefinitionHandler;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace SilviA.UserControls.StanForD_v3p6
 {
@@ -65,7 +66,7 @@ namespace SilviA.UserControls.StanForD_v3p6
 
             SetupActions();
 
-            m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(speciesGroupInstructionType);
+            m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(Transform.ToV4p1(speciesGroupInstructionType));
 
             SetupDataSources();
         }
@@ -80,7 +81,8 @@ namespace SilviA.UserControls.StanForD_v3p6
 
             SetupActions();
 
-            m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinitionDefinition(list);
+            // The handler edits in 4.1: the species groups are taken over into that version.
+            m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(EvdaNix.Schema.StanForD.StanForD2010.V4p1.Transform.To(list.Cast<EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType>().ToArray())?.ToList());
 
             SetupDataSources();
         }
@@ -113,8 +115,9 @@ namespace SilviA.UserControls.StanForD_v3p6
             SetupDataSources();
 
             // Runs after the data sources are attached, so a freshly loaded or new definition
-            // starts with no unsaved changes.
-            m_SpeciesGroupDefinitionHandler.ClearChanges();
+            // starts with no unsaved changes; later changes of the definition are noted.
+            m_SpeciesGroupDefinitionHandler.setupeventhelper();
+            m_SpeciesGroupDefinitionHandler.HasChanges = false;
             this.IsEnabled = true;
         }
 
@@ -127,7 +130,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             // Reads the species group definition file
             string filename = e.Argument as string;
             // Only an empty or whitespace-only name creates a new definition. A null argument
-            // skips this branch and is passed on to LoadSpeciesGroupDefinitionDefinition.
+            // skips this branch and is passed on to LoadSpeciesGroupDefinition.
             if (filename != null)
                 if (filename.Trim().Length == 0)
                 {
@@ -138,7 +141,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             // tries to read in the file.
             try
             {
-                m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinitionDefinition(filename);
+                m_SpeciesGroupDefinitionHandler.LoadSpeciesGroupDefinition(filename);
             }
             catch (Exception exc)
             {
@@ -357,7 +360,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             // panel gets the instruction header instead.
             this.rootGrid.DataContext = m_SpeciesGroupDefinitionHandler;
 
-            this.fileInformation.DataContext = m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass.SpeciesGroupInstruction.SpeciesGroupInstructionHeader;
+            this.fileInformation.DataContext = m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass.SpeciesGroupInstructionHeader;
 
         }
 
@@ -378,27 +381,36 @@ namespace SilviA.UserControls.StanForD_v3p6
 
         public SpeciesGroupInstructionType GetSpeciesGroupDefinition()
         {
-            return m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass.SpeciesGroupInstruction;
+            return Transform.ToV3p6(m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass);
         }
 
         public void SaveFile()
         {
-            // Runs before CheckSave so the check sees the state after keyboard focus has left the
+            // Runs before the check so the check sees the state after keyboard focus has left the
             // editing control.
             AppInfo.ClearKeyboardFocus();
 
-            string errorString = m_SpeciesGroupDefinitionHandler.CheckSave();
-            // Any non-blank message from CheckSave cancels the save. The message is shown and the
-            // unsaved-changes state is left as it was.
-            if (!String.IsNullOrWhiteSpace(errorString))
+            // Without a file name nothing is saved. The message is shown and the unsaved-changes
+            // state is left as it was.
+            if (String.IsNullOrWhiteSpace(FileName))
             {
-                var result = MessageBox.Show(errorString);
+                var result = MessageBox.Show(LanguageHandler.GetLanguageText(LanguageHandler.LanguageIdType.handler, Variables.NoFilenameMsg));
                 return;
             }
 
-            bool saveOk = m_SpeciesGroupDefinitionHandler.SaveSpeciesGroupDefinitionDefinition();
+            // The handler brings the definition up to date; the file is written here, in 3.6.
+            if (!m_SpeciesGroupDefinitionHandler.SaveSpeciesGroupDefinitionDefinition(false))
+            {
+                return;
+            }
+            string message = null;
+            if (!Transform.ToV3p6(m_SpeciesGroupDefinitionHandler.SpeciesGroupInstructionClass).TrySerialize(FileName, ref message))
+            {
+                MessageBox.Show(message, Variables.NoValidErrorMsg);
+                return;
+            }
 
-            m_SpeciesGroupDefinitionHandler.ClearChanges();
+            m_SpeciesGroupDefinitionHandler.LocalChanges = false;
         }
 
         /// <summary>
