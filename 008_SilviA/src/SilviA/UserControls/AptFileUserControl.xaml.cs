@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Controls;
 using App.Threading;
@@ -74,9 +75,15 @@ namespace SilviA.UserControls
 
         #region IDocumentFile Members
 
+        /// <summary>
+        /// A price list that Validate refuses is not saved, and the save goes no further.
+        /// </summary>
         public void Save()
         {
-            aptFileHandler.SaveAptFile(aptFileHandler.FilePath);
+            if (!aptFileHandler.SaveAptFile(aptFileHandler.FilePath))
+            {
+                throw new Exception(string.Join(Environment.NewLine, aptFileHandler.Errors));
+            }
         }
 
         /// <summary>

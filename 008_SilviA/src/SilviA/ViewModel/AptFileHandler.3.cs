@@ -468,9 +468,13 @@ namespace SilviA.ViewModel
                 speciesInfoList.Add(si);
             }
 
+            LoadProductInfo(speciesInfoList);
+
             // Sen uppdateras grafiska komponenter
             System.Windows.Application.Current.Dispatcher.Invoke((Action)(() =>
             {
+                SpeciesInfoList.Clear();
+                speciesInfoList.ForEach(SpeciesInfoList.Add);
             }));
         }
     }

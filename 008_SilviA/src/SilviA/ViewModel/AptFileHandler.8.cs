@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -185,8 +186,9 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// Writes the header of the price list to path and clears the change flag; false, with the
-        /// problems shown, when Validate finds something missing. A file saved under a new name
+        /// Writes the price list to path, its header, species and products, and clears the change
+        /// flag; false, with the problems shown, when Validate finds something missing, and an
+        /// exception with the reason when the file cannot be written. A file saved under a new name
         /// starts as a copy of the one it was read from.
         /// </summary>
         public bool SaveAptFile(string path)
@@ -246,10 +248,223 @@ namespace SilviA.ViewModel
             SetText(198, 1, AppMethodVar198T1?.ID.ToString());
             SetText(200, 2, OptnlTxt200T2);
 
-            aptFile.SaveToFile();
+            // A new price list gets the file type, name, machine, save and creation dates that every
+            // file carries; the save date is that of this save.
+            if (ReadVariable(1, 2) == null)
+                SetText(1, 2, FileTypeVar1T2);
+            if (ReadVariable(1, 3) == null)
+                SetText(1, 3, FileTypeVar1T3);
+            if (ReadVariable(2, 2) == null)
+                SetText(2, 2, IdentityVar2T1);
+            if (ReadVariable(3, 2) == null)
+                SetText(3, 2, MachineNoVar3T2 ?? "");
+            SetText(12, 4, DateTime.Now.ToString("yyyyMMddHHmmss"));
+            if (ReadVariable(13, 4) == null)
+                SetText(13, 4, DateTime.Now.ToString("yyyyMMddHHmmss"));
+
+            SetSpeciesVariables();
+
+            string result = aptFile.SaveToFile();
+            if (result != "OK")
+            {
+                throw new Exception(result);
+            }
             FilePath = path;
             HasChanges = false;
             return true;
+        }
+
+        /// <summary>
+        /// The species and their products as the editor holds them, for the file: per species its
+        /// name and code, bark, grades, stem types, product groups, sound knot constants and
+        /// diameter*height classes; per product its classes, limits and settings, and per matrix
+        /// cell (CollectMatrixValues) its price, colour marks, limitation and distribution. What
+        /// the editor does not hold (diameter sections, free bucking) stays as read.
+        /// </summary>
+        private void SetSpeciesVariables()
+        {
+            List<SpeciesInfo> species = SpeciesInfoList.ToList();
+            List<ProductInfo> products = species.SelectMany(s => s.Products).ToList();
+
+            aptFile.ExternalSetVariable(new StanfordVariabel(111, 1, species.Count));
+            aptFile.ExternalSetVariable(new StanfordVariabel(120, 1, species.Select(s => s.SpeciesName ?? "").ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(120, 3, species.Select(s => s.SpeciesCode ?? "").ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(116, 1, species.Select(s => s.Products.Count).ToList()));
+
+            // Two bark parameters and the bark function per species; the rows of function 2 (RVR)
+            // in 113.2 and 113.3, in hundredths of a millimetre, as they are read.
+            aptFile.ExternalSetVariable(new StanfordVariabel(112, 1, species.Select(s => 2).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(113, 1, species.SelectMany(s => new[] { s.BarkParam1, s.BarkParam2 }).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(113, 7, species.Select(s => s.BarkCalcType).ToList()));
+            if (species.Any(s => s.BarkCalcType == 2))
+            {
+                var rvrRows = species.Select(s => s.BarkCalcType == 2 ? s.RvrData.Where(r => r.Gränsdiameter != 0 || r.Avdrag != 0).ToList() : new List<SwedishBarkSettings>()).ToList();
+                aptFile.ExternalSetVariable(new StanfordVariabel(112, 2, rvrRows.Select(r => r.Count).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(113, 2, rvrRows.SelectMany(r => r.Select(x => x.Gränsdiameter)).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(113, 3, rvrRows.SelectMany(r => r.Select(x => x.Avdrag * 100)).ToList()));
+            }
+
+            aptFile.ExternalSetVariable(new StanfordVariabel(142, 1, species.Select(s => s.GradeInfoList.Count).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(143, 1, species.SelectMany(s => s.GradeInfoList.Select(g => g.GradeName ?? "")).ToList()));
+            if (IncludeStartGrade)
+            {
+                aptFile.ExternalSetVariable(new StanfordVariabel(144, 1, species.Select(s => s.InitGrade144T1).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(144, 2, species.Select(s => s.InitGrad144T2 ? 1 : 0).ToList()));
+            }
+            if (species.Any(s => s.AutoGradeGrade141T2 != 0))
+                aptFile.ExternalSetVariable(new StanfordVariabel(141, 2, species.Select(s => s.AutoGradeGrade141T2).ToList()));
+            if (species.Any(s => s.SoundConst147T1 != 0 || s.SoundFact148T1 != 0 || s.SoundFact148T2 != 0 || s.SoundFact148T3 != 0))
+            {
+                aptFile.ExternalSetVariable(new StanfordVariabel(147, 1, species.Select(s => s.SoundConst147T1).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(148, 1, species.Select(s => s.SoundFact148T1).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(148, 2, species.Select(s => s.SoundFact148T2).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(148, 3, species.Select(s => s.SoundFact148T3).ToList()));
+            }
+
+            // Stem types and product groups are numbered within their species: a stem type from
+            // 0 (123.1), a product group from 1 (126.1).
+            if (species.Any(s => s.StemTypeInfoList.Count > 0))
+            {
+                aptFile.ExternalSetVariable(new StanfordVariabel(122, 1, species.Select(s => s.StemTypeInfoList.Count).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(124, 1, species.SelectMany(s => s.StemTypeInfoList.Select(t => t.StemTypeName ?? "")).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(124, 2, species.SelectMany(s => s.StemTypeInfoList.Select(t => t.StemTypeCode ?? "")).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(123, 1, species.SelectMany(s => s.Products.Select(p => Math.Max(0, s.StemTypeInfoList.IndexOf(p.StemType)))).ToList()));
+            }
+            if (species.Any(s => s.ProductGroupInfoList.Count > 0))
+            {
+                aptFile.ExternalSetVariable(new StanfordVariabel(125, 1, species.Select(s => s.ProductGroupInfoList.Count).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(127, 1, species.SelectMany(s => s.ProductGroupInfoList.Select(g => g.ProductGroupName ?? "")).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(126, 1, species.SelectMany(s => s.Products.Select(p => s.ProductGroupInfoList.IndexOf(p.ProductGroup) + 1)).ToList()));
+            }
+
+            // One diameter for the shape of all stems (500.1), the number of diameter*height
+            // classes per species (501.1) and their diameters one species after the other (502.1).
+            if (species.Any(s => s.DbhHeight500T1 > 0))
+            {
+                aptFile.ExternalSetVariable(new StanfordVariabel(500, 1, species.First(s => s.DbhHeight500T1 > 0).DbhHeight500T1));
+                aptFile.ExternalSetVariable(new StanfordVariabel(501, 1, species.Select(s => s.NumberOfDbhClasses501T1).ToList()));
+                aptFile.ExternalSetVariable(new StanfordVariabel(502, 1, species.SelectMany(s => (s.DbhDiameterValues502T1 ?? new DbhDiameterValuesCollection()).Select(d => d.DbhClassValue)).ToList()));
+            }
+
+            var classLowerLimits = new List<int>();
+            var classUpperLimits = new List<int>();
+            var lengthClassLowerLimits = new List<int>();
+            var cellLimitations = new List<int>();
+            var diameterClassLimits = new List<int>();
+            var lengthClassLimits = new List<int>();
+            var cellColorCodes = new List<int>();
+            var cellPrices = new List<int>();
+            var cellDistributions = new List<int>();
+            foreach (ProductInfo product in products)
+            {
+                CollectMatrixValues(classLowerLimits, classUpperLimits, lengthClassLowerLimits, cellLimitations, diameterClassLimits,
+                    lengthClassLimits, cellColorCodes, cellPrices, cellDistributions, product);
+            }
+
+            aptFile.ExternalSetVariable(new StanfordVariabel(117, 1, products.Select(p => p.NoDiameterClasses).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(118, 1, products.Select(p => p.NoLengthClasses).ToList()));
+            // Each product's classes closed by its maximum (CollectMatrixValues), one product after
+            // the other.
+            aptFile.ExternalSetVariable(new StanfordVariabel(131, 1, diameterClassLimits));
+            aptFile.ExternalSetVariable(new StanfordVariabel(132, 1, lengthClassLimits));
+            aptFile.ExternalSetVariable(new StanfordVariabel(135, 1, products.SelectMany(p => Enumerable.Range(0, p.NoLengthClasses).Select(i => p.GetUpperLengthClassLimit(i) - p.GetLowerLengthClassLimit(i))).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(121, 1, products.Select(p => p.ProductName ?? "").ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(121, 2, products.Select(p => p.ProductCode ?? "").ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(121, 3, products.Select(p => p.ProductIdentity ?? "").ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(32, 2, products.Select(p => p.ProductDestination ?? "").ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(134, 1, products.Select(p => p.Otherdia134T1).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(134, 2, products.Select(p => p.Otherdia134T2).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(135, 3, products.Select(p => p.CutWindowStart).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(135, 4, products.Select(p => p.CutWindowEnd).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(136, 1, products.Select(p => p.BuckingCondition == null ? 0 : Convert.ToInt32(p.BuckingCondition.ID)).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(137, 1, products.Select(p => p.BuckingPriority).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(141, 1, products.Select(p => p.GradeFromApt).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(145, 1, products.Select(p => p.TopToler145T1).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(146, 1, products.Select(p => p.ButtToler146T1).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(161, 1, products.Select(p => p.PriceType == null ? 1 : Convert.ToInt32(p.PriceType.ID)).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(163, 1, products.Select(p => p.VolumeType == null ? 0 : Convert.ToInt32(p.VolumeType.ID)).ToList()));
+            aptFile.ExternalSetVariable(new StanfordVariabel(190, 1, products.Select(p => p.LimitationType190T1).ToList()));
+            // The editor does not hold free bucking: the file's values stay while there is one per
+            // product, otherwise none is allowed.
+            var freeBucking = ReadVariable(119, 1)?.NumeriskVardeLista;
+            aptFile.ExternalSetVariable(new StanfordVariabel(119, 1, freeBucking != null && freeBucking.Count == products.Count ? freeBucking.ToList() : products.Select(p => 0).ToList()));
+
+            aptFile.ExternalSetVariable(new StanfordVariabel(152, 1, cellColorCodes));
+            aptFile.ExternalSetVariable(new StanfordVariabel(162, 2, cellPrices));
+            aptFile.ExternalSetVariable(new StanfordVariabel(190, 2, cellLimitations));
+            // The distribution and its allowed deviation keep the kind the file has (191.1 and 192.5
+            // for a new one).
+            aptFile.ExternalSetVariable(new StanfordVariabel(191, aptFile.GetDistributionType(), cellDistributions));
+            if (products.Any(p => p.DistributionAllowed))
+                aptFile.ExternalSetVariable(new StanfordVariabel(192, aptFile.GetDistributionDeviationType(), products.Select(p => p.DistributionMaxDeviation192Tx).ToList()));
+        }
+
+        /// <summary>
+        /// The products of the file (Aptfil.GetAssortments), each into its species, with their
+        /// classes, limits and settings and per matrix cell its price, colour marks (bit 1 colour
+        /// 1, bit 2 colour 2, bit 4 colour 3), limitation (a negative one is a bucking criterion)
+        /// and distribution.
+        /// </summary>
+        private void LoadProductInfo(List<SpeciesInfo> speciesInfoList)
+        {
+            foreach (Assortment assortment in aptFile.GetAssortments())
+            {
+                SpeciesInfo species = speciesInfoList[assortment.SpeciesIndex];
+                var product = new ProductInfo { LoadingViewModel = true };
+                product.Sf2010ControlsVisibility = Visibility.Collapsed;
+                product.SfClassicControlsVisibility = Visibility.Visible;
+                product.SpeciesId = species.SpeciesOrder;
+                product.SpecieName = species.SpeciesName;
+                product.ProductName = assortment.AssortmentName;
+                product.ProductCode = assortment.AssortmentCode;
+                product.ProductIdentity = assortment.AssortmentIdentity;
+                product.ProductDestination = assortment.DestinationNo;
+                product.BuckingPriority = (int)assortment.BuckingPriority;
+                product.BuckingCondition = product.BuckingConditionCollection.FirstOrDefault(c => Convert.ToInt32(c.ID) == (int)assortment.BuckingCondition);
+                product.PriceType = product.PriceTypeCollection.FirstOrDefault(c => Convert.ToInt32(c.ID) == (int)assortment.PriceType);
+                product.VolumeType = product.VolumeTypeCollection.FirstOrDefault(c => Convert.ToInt32(c.ID) == (int)assortment.VolumeType);
+                product.BarkMeasuring = product.BarkMeasuringCollection[1];
+                product.ProductGroup = species.ProductGroupInfoList.ElementAtOrDefault(assortment.ProductGroupId - 1);
+                product.StemType = species.StemTypeInfoList.ElementAtOrDefault(assortment.StemTypeId);
+                product.GradeFromApt = assortment.Quality;
+                product.CutWindowStart = assortment.CutWindowLowerLimit;
+                product.CutWindowEnd = assortment.CutWindowUpperLimit;
+                product.TopToler145T1 = assortment.ToleraceAtQualityLimitTop;
+                product.ButtToler146T1 = assortment.ToleraceAtQualityLimitRoot;
+                product.Otherdia134T1 = assortment.MinTopDiameter;
+                product.Otherdia134T2 = assortment.MaxRootDiameter;
+                product.DistributionAllowed = assortment.DistributionAllowed;
+                product.DistributionMaxDeviation192Tx = (int)assortment.DistributionMaxDeviation;
+                product.LimitationType190T1 = assortment.LimitationType_190t1;
+                product.MaxLength = assortment.MaxLength;
+                product.MaxDiameter = assortment.MaxDiameter;
+
+                PriceMatrix matrix = assortment.PriceMatrix;
+                for (int row = 0; row < matrix.NoLengths; row++)
+                {
+                    for (int col = 0; col < matrix.NoDiameters; col++)
+                    {
+                        int limitation = matrix.GetLimitation(row, col);
+                        int color = matrix.GetColor(row, col);
+                        product.MatrixValueRowCollection.AddMatrixCell(row, col, matrix.GetLengthOversize(row), Math.Min(limitation, 0),
+                            (color & 1) != 0, (color & 2) != 0, (color & 4) != 0, matrix.GetValue(row, col), Math.Max(limitation, 0),
+                            matrix.GetDistribution(row, col), matrix.GetLength(row), matrix.GetDiameter(col));
+                    }
+                }
+                product.Get3x3WindowDiaFromCollection();
+                product.SpecieGradeInfoCollection = species.GradeInfoList;
+                product.LoadingViewModel = false;
+                product.HasChanges = false;
+                species.Products.Add(product);
+            }
+        }
+
+        /// <summary>
+        /// A variable as the file has it; null for a new price list, which has no file yet.
+        /// </summary>
+        private StanfordVariabel ReadVariable(int variable, int type)
+        {
+            return File.Exists(aptFile.FileName) ? aptFile.ExternalGetVariable(variable, type) : null;
         }
 
         /// <summary>

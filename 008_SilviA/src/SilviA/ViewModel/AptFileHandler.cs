@@ -279,6 +279,8 @@ namespace SilviA.ViewModel
 
             App.Current.Dispatcher.Invoke(() =>
             {
+                SpeciesInfoList.Clear();
+                species.ForEach(SpeciesInfoList.Add);
             });
 
             Latitude113T4 = 6000000;
