@@ -535,12 +535,13 @@ namespace SilviA.ViewModel
 
             var popupWindow = new PopupWindow{WindowStartupLocation = WindowStartupLocation.CenterOwner};
 
-            // A 3.6 object definition is exported as it is; a 4.0 or 4.1 one (also a new one) is
-            // taken with its products as they stand and turned into 3.6 first. Any other content
+            // An object definition is exported with its products as they stand in the tab, saved
+            // or not; a 4.0 or 4.1 one (also a new one) is turned into 3.6 first. Any other content
             // leaves the popup unused.
             EvdaNix.Schema.StanForD.StanForD2010.V3p6.ObjectInstructionType objectInstruction = null;
             if (SelectedTabItem.Content is UserControls.StanForD_v3p6.ObjectDefinitionUserControl objectDefinitionUserControl)
             {
+                objectDefinitionUserControl.GetObjectDefinitionHandler().PrepareForSave();
                 objectInstruction = objectDefinitionUserControl.GetObjectDefinitionHandler().ObjectInstruction;
             }
             else if (SelectedTabItem.Content is UserControls.ObjectDefinitionUserControl objectDefinitionUserControl41)
