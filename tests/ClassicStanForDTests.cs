@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -127,9 +128,13 @@ namespace Tests
         }
 
         /// <summary>
-        /// A name with å/ä/ö and the latitude are changed and saved; the file reads back with the
-        /// change, is written one byte per character, and its closing 991 checksum holds over the
-        /// bytes before it.
+        /// A name with å/ä/ö and the latitude are changed and saved, and the product list as the
+        /// APT editor's save writes it (AptFileHandler cannot load here: its products and species
+        /// hold WPF Visibility fields): the species renamed, a price changed and a second product
+        /// added, with its classes closed by its maximum and a cell carrying colour marks and a
+        /// bucking criterion. The file reads back with the change, as the editor loads it
+        /// (Aptfil.GetAssortments), is written one byte per character, and its closing 991
+        /// checksum holds over the bytes before it.
         /// </summary>
         [Fact]
         public void AptChangedAndSaved()
@@ -142,12 +147,38 @@ namespace Tests
                 var apt = new Aptfil(path);
                 apt.ExternalSetVariable(new StanfordVariabel(2, 2, "Gräsö åkrar"));
                 apt.ExternalSetVariable(new StanfordVariabel(113, 4, 5912345));
+                apt.ExternalSetVariable(new StanfordVariabel(120, 1, new List<string> { "Fura" }));
+                apt.ExternalSetVariable(new StanfordVariabel(116, 1, new List<int> { 2 }));
+                apt.ExternalSetVariable(new StanfordVariabel(117, 1, new List<int> { 2, 1 }));
+                apt.ExternalSetVariable(new StanfordVariabel(118, 1, new List<int> { 2, 1 }));
+                apt.ExternalSetVariable(new StanfordVariabel(119, 1, new List<int> { 0, 0 }));
+                apt.ExternalSetVariable(new StanfordVariabel(121, 1, new List<string> { "Talltimmer", "Tallmassa" }));
+                apt.ExternalSetVariable(new StanfordVariabel(121, 2, new List<string> { "TT", "TM" }));
+                apt.ExternalSetVariable(new StanfordVariabel(121, 3, new List<string> { "1", "2" }));
+                apt.ExternalSetVariable(new StanfordVariabel(131, 1, new List<int> { 140, 200, 600, 50, 600 }));
+                apt.ExternalSetVariable(new StanfordVariabel(132, 1, new List<int> { 370, 430, 550, 300, 550 }));
+                apt.ExternalSetVariable(new StanfordVariabel(135, 1, new List<int> { 0, 0, 10 }));
+                foreach (var (variable, type) in new[] { (134, 1), (134, 2), (135, 3), (135, 4), (136, 1), (137, 1), (141, 1), (145, 1), (146, 1), (161, 1), (163, 1), (190, 1) })
+                {
+                    apt.ExternalSetVariable(new StanfordVariabel(variable, type, new List<int> { 1, 1 }));
+                }
+                apt.ExternalSetVariable(new StanfordVariabel(152, 1, new List<int> { 0, 0, 0, 0, 5 }));
+                apt.ExternalSetVariable(new StanfordVariabel(162, 2, new List<int> { 400, 500, 420, 525, 200 }));
+                apt.ExternalSetVariable(new StanfordVariabel(190, 2, new List<int> { 0, 0, 0, 0, -2 }));
                 Assert.Equal("OK", apt.SaveToFile());
 
                 var saved = new Aptfil(path);
                 Assert.Equal("Gräsö åkrar", saved.ApteringsNamn());
                 Assert.Equal(new[] { 5912345 }, saved.HamtaStanfordNumeriskVariabel(113, 4));
-                Assert.Equal("Talltimmer", saved.HamtaStanfordStrangVariabel(121, 1).Single());
+                Assert.Equal("Fura", saved.GetSpecies().Single().SpeciesName);
+                var products = saved.GetAssortments();
+                Assert.Equal(new[] { "Talltimmer", "Tallmassa" }, products.Select(p => p.AssortmentName));
+                Assert.Equal(525, products[0].PriceMatrix.GetValue(1, 1));
+                Assert.Equal(600, products[0].MaxDiameter);
+                var added = products[1];
+                Assert.Equal(0, added.SpeciesIndex);
+                Assert.Equal((300, 50, 550, 600), (added.PriceMatrix.GetLength(0), added.PriceMatrix.GetDiameter(0), added.MaxLength, added.MaxDiameter));
+                Assert.Equal((200, 5, -2, 10), (added.PriceMatrix.GetValue(0, 0), added.PriceMatrix.GetColor(0, 0), added.PriceMatrix.GetLimitation(0, 0), added.PriceMatrix.GetLengthOversize(0)));
 
                 byte[] bytes = File.ReadAllBytes(path);
                 Assert.Contains((byte)0xE4, bytes);
@@ -166,12 +197,14 @@ namespace Tests
         /// An .stm file opens as a 2.1 HPR: the stems (110 to the next 110) with species, number
         /// and the diameter profile, the decreases of 273 type 3 added up, as far as the stem
         /// length reaches, at their diameter positions, and the grades (bit codes 1 and 4 in the
-        /// file) as grade numbers.
+        /// file) as grade numbers. The production view reads it through the 4.1 schema.
         /// </summary>
         [Fact]
         public void StmOpensAsHpr21()
         {
-            var machine = new HarvestedProductionInterface_v2p1(Data("stems.stm")).HarvestedProduction.Machine[0];
+            var production = new HarvestedProductionInterface_v2p1(Data("stems.stm")).HarvestedProduction;
+            Assert.Equal(new[] { "5", "6" }, EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(production).Machine[0].Stem.Select(s => s.StemNumber));
+            var machine = production.Machine[0];
             Assert.Equal(new[] { "Tall", "Gran" }, machine.SpeciesGroupDefinition.Select(s => ((V2p1.SpeciesGroupDefinitionType)s).SpeciesGroupName));
             var stem = machine.Stem[1];
             Assert.Equal("6", stem.StemNumber);

@@ -19,18 +19,6 @@ namespace Tests
         private static string Classic(string name) => Path.Combine(AppContext.BaseDirectory, "data", "003", "classic", name);
 
         /// <summary>
-        /// A .stm opens in the 2.1 production view as a .pri does: converted into a 2.1
-        /// production, which the view reads through the 4.1 schema.
-        /// </summary>
-        [Fact]
-        public void StmOpensAsProduction()
-        {
-            var production = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(StmFil.ConvertStmToHprV2(Classic("stems.stm")).HarvestedProduction);
-
-            Assert.Equal(new[] { "5", "6" }, production.Machine[0].Stem.Select(s => s.StemNumber));
-        }
-
-        /// <summary>
         /// A .ktr opens in the 2.1 quality control view, whose handler converts it on reading.
         /// </summary>
         [Fact]
