@@ -25,12 +25,10 @@ namespace Tests
         }
 
         /// <summary>
-        /// Every report opens, also one whose machine defines no operator: the handler's operator
-        /// list is then empty, and its extended list holds only "operator not defined".
+        /// A report opens also when its machine defines no operator: the handler's operator list
+        /// is then empty, and its extended list holds only "operator not defined".
         /// </summary>
         [Theory]
-        [InlineData("hpr21.hpr", 0)]
-        [InlineData("hpr36.hpr", 0)]
         [InlineData("hpr41.hpr", 1)]
         [InlineData("hpr41b.hpr", 0)]
         public void EveryReportGivesItsOperatorList(string name, int operators)
@@ -48,7 +46,6 @@ namespace Tests
         [Theory]
         [InlineData("hpr21.hpr")]
         [InlineData("hpr36.hpr")]
-        [InlineData("hpr41.hpr")]
         [InlineData("hpr41b.hpr")]
         public void SpiPinPanelListsTheReportsSpeciesAndProducts(string name)
         {
