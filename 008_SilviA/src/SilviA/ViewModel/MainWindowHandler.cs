@@ -582,8 +582,8 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// FOI export needs a tab backed by an existing object definition file and both the
-        /// Aptering and StanForD2010 licences.
+        /// FOI export needs a tab backed by an existing forwarding object instruction file and
+        /// both the Aptering and StanForD2010 licences.
         /// </summary>
         private bool CanExportFoi()
         {
@@ -601,7 +601,7 @@ namespace SilviA.ViewModel
                             return false;
                         }
 
-                        if (headerFileInfo.FileType == Strings.GetString(74582))
+                        if (headerFileInfo.FileTypeEnum == FileTypeEnum.Foi)
                         {
                             if (!LicensingHandler.ApteringLicensed || !LicensingHandler.StanForD2010Licensed)
                             {
@@ -623,8 +623,7 @@ namespace SilviA.ViewModel
             // behind the same licences as ExportOin.
             get => exportFoiCommand ?? (exportFoiCommand =
                        new RelayCommand(ExportFdi_OnClick,
-                           obj => SelectedTabItem?.Header is FileInfoItem fileInfoItem && fileInfoItem.FileTypeEnum == FileTypeEnum.Foi
-                                  && System.IO.File.Exists(fileInfoItem.FilePath) && CanUseApteringFeatures()));
+                           obj => CanExportFoi()));
             set => SetProperty(ref exportFoiCommand, value, nameof(ExportFoi));
         }
     }
