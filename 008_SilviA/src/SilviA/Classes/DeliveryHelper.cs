@@ -118,6 +118,9 @@ namespace SilviA.Classes
                 string fileName = Path.Combine(folder, Path.GetFileName(path));
                 switch (Properties.Settings.Default.FdiExportVersion)
                 {
+                    case StanForD2010VersionEnum.V2P1:
+                        Transform.ToV2p1(instruction).Serialize(fileName);
+                        break;
                     case StanForD2010VersionEnum.V3P0:
                         Transform.ToV3p0(instruction).Serialize(fileName);
                         break;
