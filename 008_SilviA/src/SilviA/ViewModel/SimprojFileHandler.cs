@@ -236,6 +236,15 @@ namespace SilviA.ViewModel
         /// </summary>
         public SimuleringTypListItem Simulera(string spiFolder, string simProjFolder, CancellationToken token, IProgress<string> progress)
         {
+            return LäggTill(Aptera(spiFolder, simProjFolder, token, progress));
+        }
+
+        /// <summary>
+        /// Simuleringen utan att den läggs i listan, så att den kan köras på en annan tråd än
+        /// den som listan visas på.
+        /// </summary>
+        private SimuleringTypListItem Aptera(string spiFolder, string simProjFolder, CancellationToken token, IProgress<string> progress)
+        {
             var pinLista = Produktlista.Where(p => p.IsSelected).Select(p =>
             {
                 var productInstructionInterface = new ProductInstructionInterface_v3p6();
@@ -287,13 +296,25 @@ namespace SilviA.ViewModel
                 simulering.HprFilSparad = File.Exists(simulering.HprFilSökväg);
             }
 
-            SimuleringsLista.Add(simulering);
-            HasChanges = true;
             return simulering;
         }
 
         /// <summary>
-        /// Simulerar på en annan tråd; ett fel i simuleringen visas i ProgressText.
+        /// Lägger simuleringen sist i listan; null lägger ingenting.
+        /// </summary>
+        private SimuleringTypListItem LäggTill(SimuleringTypListItem simulering)
+        {
+            if (simulering != null)
+            {
+                SimuleringsLista.Add(simulering);
+                HasChanges = true;
+            }
+            return simulering;
+        }
+
+        /// <summary>
+        /// Simulerar på en annan tråd och lägger resultatet i listan på den tråd som anropade (den
+        /// som listan visas på); ett fel i simuleringen visas i ProgressText.
         /// </summary>
         internal async Task SimuleraAsync()
         {
@@ -304,7 +325,7 @@ namespace SilviA.ViewModel
             try
             {
                 var token = cancellationTokenSource.Token;
-                await Task.Run(() => Simulera(spiFolder, simProjFolder, token, progress));
+                LäggTill(await Task.Run(() => Aptera(spiFolder, simProjFolder, token, progress)));
             }
             catch (OperationCanceledException)
             {
