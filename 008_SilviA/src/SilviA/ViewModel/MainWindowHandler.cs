@@ -515,7 +515,7 @@ namespace SilviA.ViewModel
         {
             get => exitCommand ?? (exitCommand =
                        new RelayCommand(obj => ExportOinToAptFile(),
-                           obj => CanExportOin()));
+                           obj => CanExportFoi()));
             set => SetProperty(ref exitCommand, value, nameof(ExportOin));
         }
 
@@ -572,18 +572,8 @@ namespace SilviA.ViewModel
         }
 
         /// <summary>
-        /// The export works on the instruction in the tab, saved or not; it needs an object
-        /// definition tab and both the Aptering and StanForD2010 licences.
-        /// </summary>
-        private bool CanExportOin()
-        {
-            return SelectedTabItem?.Header is FileInfoItem fileInfoItem && fileInfoItem.FileType == Strings.GetString(74582)
-                && LicensingHandler.ApteringLicensed && LicensingHandler.StanForD2010Licensed;
-        }
-
-        /// <summary>
-        /// FOI export needs a tab backed by an existing object definition file and both the
-        /// Aptering and StanForD2010 licences.
+        /// The OIN export (ExportOin) needs an object definition tab, saved or not (it works on the
+        /// instruction in the tab), and both the Aptering and StanForD2010 licences.
         /// </summary>
         private bool CanExportFoi()
         {
@@ -591,25 +581,22 @@ namespace SilviA.ViewModel
             {
                 if (SelectedTabItem.Header is FileInfoItem fileInfoItem)
                 {
-                    if (System.IO.File.Exists(fileInfoItem.FilePath))
+
+                    var headerFileInfo = SelectedTabItem.Header as FileInfoItem;
+
+                    if (headerFileInfo == null)
                     {
+                        return false;
+                    }
 
-                        var headerFileInfo = SelectedTabItem.Header as FileInfoItem;
-
-                        if (headerFileInfo == null)
+                    if (headerFileInfo.FileType == Strings.GetString(74582))
+                    {
+                        if (!LicensingHandler.ApteringLicensed || !LicensingHandler.StanForD2010Licensed)
                         {
                             return false;
                         }
 
-                        if (headerFileInfo.FileType == Strings.GetString(74582))
-                        {
-                            if (!LicensingHandler.ApteringLicensed || !LicensingHandler.StanForD2010Licensed)
-                            {
-                                return false;
-                            }
-
-                            return true;
-                        }
+                        return true;
                     }
                 }
             }
