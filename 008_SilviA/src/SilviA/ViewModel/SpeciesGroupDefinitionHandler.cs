@@ -15,7 +15,6 @@ using static System.Windows.MessageBox;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace SilviA.ViewModel
 {
@@ -137,37 +136,19 @@ namespace SilviA.ViewModel
             // rejected and the model is left unchanged.
             Filename = filename;
 
-            // A file of an older version is read in its own version and taken over into 4.1, the
-            // version the handler edits in.
-            switch (General.GetEnumForVersion(EvdaNix.StanForD.StanForD2010Helpers.GetStanForD2010FileVersion(filename)))
+            // Only a 4.1 file (or one of no known version) is checked against the 4.1 schema. The
+            // 4.1 reader takes a file of an older version in its own version and over into 4.1,
+            // the version the handler edits in.
+            if (EvdaNix.StanForD.StanForD2010Helpers.GetStanForD2010FileVersionEnum(filename) >= EvdaNix.StanForD.StanForD2010VersionEnum.V4P1
+                && !SpeciesGroupInstructionType.TryValidate(filename, out string trymessage) )
             {
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V2P1:
-                    speciesGroupInstructionClass = Transform.ToV4p1(EvdaNix.Schema.StanForD.StanForD2010.V2p1.SpeciesGroupInstructionType.Deserialize(filename));
-                    break;
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P0:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P1:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P2:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P3:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P4:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P5:
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V3P6:
-                    speciesGroupInstructionClass = Transform.ToV4p1(V3p6.SpeciesGroupInstructionType.Deserialize(filename));
-                    break;
-                case EvdaNix.StanForD.StanForD2010VersionEnum.V4P0:
-                    speciesGroupInstructionClass = Transform.ToV4p1(V4p0.SpeciesGroupInstructionType.Deserialize(filename));
-                    break;
-                default:
-                    if (!SpeciesGroupInstructionType.TryValidate(filename, out string trymessage) )
-                    {
-                        MessageBoxResult invalidFile = MessageBox.Show(trymessage, Variables.NoValidErrorMsg);
-                        return;
-                    }
-                    //Load
-
-                    speciesGroupInstructionClass = SpeciesGroupInstructionType.Deserialize(filename);
-                    break;
+                MessageBoxResult invalidFile = MessageBox.Show(trymessage, Variables.NoValidErrorMsg);
+                return;
             }
+            //Load
 
+            speciesGroupInstructionClass = SpeciesGroupInstructionType.Deserialize(filename);
+           
             InitializeSelectedSpecieGroup();
         }
 
