@@ -21,15 +21,11 @@ namespace SilviA.ViewModel
                 return;
             }
 
-            LoadForwardedProductionFile_v3p6(filename);
-            // Only a file named .fpr is read so; a document of another name (a .xml, or one
-            // written out of an envelope) is read from its stream.
-            if (ForwardedProduction == null)
+            // The stream is read whatever the file's name: a .fpr, a .fprz, a .xml, or a document
+            // written out of an envelope.
+            using (var data = System.IO.File.OpenRead(filename))
             {
-                using (var data = System.IO.File.OpenRead(filename))
-                {
-                    LoadForwardedProductionFile_v3p6(data, filename);
-                }
+                LoadForwardedProductionFile_v3p6(data, filename);
             }
         }
 
