@@ -159,6 +159,23 @@ namespace Tests
         }
 
         /// <summary>
+        /// A classic forwarder file (.prl) opens in the same view, converted into 2.1 and that into
+        /// 3.6: its timber volume stays a volume over bark, its location a machine position.
+        /// </summary>
+        [Fact]
+        public void ClassicForwarderFileOpensAsForwardedProduction()
+        {
+            var forwarded = new DeliveryEstimationFormatter();
+            forwarded.LoadFile(Path.Combine(AppContext.BaseDirectory, "data", "003", "classic", "forwarding.prl"));
+
+            var machine = forwarded.ForwardedProduction.Machine[0];
+            var volume = Assert.Single(Assert.Single(machine.Load[1].PartialLoad).LoadVolume);
+            Assert.Equal(8.25m, volume.Value);
+            Assert.Equal(V3p6.LoadVolumeCategoryType.Volumem3sob, volume.loadVolumeCategory);
+            Assert.Equal(V3p6.ReceiverPositionType.Basemachineposition, machine.LocationDefinition[0].LocationCoordinates.receiverPosition);
+        }
+
+        /// <summary>
         /// The envelope view lists the documents and attachments by name; Save needs any of them,
         /// Open one of the kinds it opens (a .pdf here).
         /// </summary>

@@ -433,6 +433,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 case DeliveryEstimationMethodType.Scale: return IDeliveryEstimationMethodType.Scale;
                 case DeliveryEstimationMethodType.EstimationthroughHarvestedProductionmessage: return IDeliveryEstimationMethodType.EstimationthroughHarvestedProductionmessage;
                 case DeliveryEstimationMethodType.Other: return IDeliveryEstimationMethodType.Other;
+                // The classic estimation methods of a forwarder file (PrlToFprConverter) have no
+                // member of their own.
+                case DeliveryEstimationMethodType.bilevel:
+                case DeliveryEstimationMethodType.regional:
+                case DeliveryEstimationMethodType.punktum:
+                case DeliveryEstimationMethodType.load: return IDeliveryEstimationMethodType.Other;
                 default: throw new NotSupportedException(EnumHelper.GetTypeAndNameOf(x));
             }
         }

@@ -180,6 +180,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
 			{
 				ReceiverPositionType.Basemachineposition => IReceiverPositionType.Basemachineposition,
 				ReceiverPositionType.Cranetippositionwhenfellingthetree => IReceiverPositionType.Cranetippositionwhenfellingthetree,
+				// A classic forwarder file's location (PrlToFprConverter) was found by a search,
+				// not by a receiver on the crane: it is the place the machine stood.
+				ReceiverPositionType.searchresult => IReceiverPositionType.Basemachineposition,
 				var otherwise => throw new NotSupportedException(EnumHelper.GetTypeAndNameOf(otherwise))
 			};
 

@@ -170,6 +170,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				case LoadVolumeCategoryType.Volumem3sob:                                          return ILoadVolumeCategoryType.Volumem3sob;
 				case LoadVolumeCategoryType.Volumem3sub:                                          return ILoadVolumeCategoryType.Volumem3sub;
 				case LoadVolumeCategoryType.Loosevolumem3:                                        return ILoadVolumeCategoryType.Loosevolumem3;
+				// A classic forwarder file's timber and non-timber volumes (PrlToFprConverter) are
+				// solid volume over bark.
+				case LoadVolumeCategoryType.timber:
+				case LoadVolumeCategoryType.nontimber:                                            return ILoadVolumeCategoryType.Volumem3sob;
 				default: throw new System.NotSupportedException(EnumHelper.GetTypeAndNameOf(x));
 			}
 		}
