@@ -26,7 +26,7 @@ namespace SilviA.Classes
 				return StanForD2010VersionEnum.Unknown;
 			}
 
-			// Contains 0.1.
+			// Contains 2.1.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_10))
 			{
 				// Checks run in this order and the first match wins, so a text containing several
@@ -35,43 +35,43 @@ namespace SilviA.Classes
 				return StanForD2010VersionEnum.V2P1;
 			}
 
-			// Contains 0.2.
+			// Contains 3.0.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_11))
 			{
 				return StanForD2010VersionEnum.V3P0;
 			}
 
-			// Contains 0.3.
+			// Contains 3.1.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_12))
 			{
 				return StanForD2010VersionEnum.V3P1;
 			}
 
-			// Contains 0.4.
+			// Contains 3.2.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_13))
 			{
 				return StanForD2010VersionEnum.V3P2;
 			}
 
-			// Contains 0.5.
+			// Contains 3.3.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_14))
 			{
 				return StanForD2010VersionEnum.V3P3;
 			}
 
-			// Contains 0.6.
+			// Contains 3.4.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_15))
 			{
 				return StanForD2010VersionEnum.V3P4;
 			}
 
-			// Contains 0.7.
+			// Contains 3.5.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_16))
 			{
 				return StanForD2010VersionEnum.V3P5;
 			}
 
-			// Contains 0.8.
+			// Contains 3.6.
 			if (version.Contains(StanForD2010VersionStringEnum.StanForD_17))
 			{
 				return StanForD2010VersionEnum.V3P6;
