@@ -151,7 +151,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		#region LoadVolumeCategory
 		/// <summary>
 		/// Covers the five volume categories both enums share. Any other value throws, and the
-		/// reverse method mirrors this list.
+		/// reverse method mirrors this list, taking also the classic timber and non-timber volumes.
 		/// </summary>
 		public static LoadVolumeCategoryType To(this ILoadVolumeCategoryType x) {
 			switch (x) {
