@@ -84,8 +84,20 @@ namespace SilviA.ViewModel
         {
             var popupWindow = new PopupWindow { WindowStartupLocation = WindowStartupLocation.CenterOwner };
             popupWindow.AddUserControl(new AptFileAutoQualityHandlingUserControl(FuncMode149T1, SpeciesInfoList), LanguageHandler.GetLanguageText("AptFileHandler", "AutoGrade"), ResizeMode.NoResize);
-            if (popupWindow.ShowDialog() == true)
+            if (popupWindow.ShowDialog() == true
+                && popupWindow.GetAddedUserControl() is AptFileAutoQualityHandlingUserControl autoQuality)
             {
+                // The window edits scaled copies of the species, one a species in the same order:
+                // they go back scaled as AutoQualityViewModel scaled them.
+                FuncMode149T1 = autoQuality.GetFunctionMode();
+                foreach (var (speciesInfo, info) in SpeciesInfoList.Zip(autoQuality.GetSpecieInfos()))
+                {
+                    speciesInfo.AutoGradeGrade141T2 = info.AutoGradeGrade_141t2;
+                    speciesInfo.SoundConst147T1 = (int)Math.Round(info.SoundConst_147t1 * 1000);
+                    speciesInfo.SoundFact148T1 = (int)Math.Round(info.SoundFact_148t1 * 100000000);
+                    speciesInfo.SoundFact148T2 = (int)Math.Round(info.SoundFact_148t2 * 100000000);
+                    speciesInfo.SoundFact148T3 = (int)Math.Round(info.SoundFact_148t3 * 1000);
+                }
                 HasChanges = true;
             }
         }
