@@ -54,6 +54,7 @@ namespace SilviA.UserControls.StanForD_v2p1
             TrendContactView1.DataContext = machine?.MachineOwner;
             TrendContactView2.SetReadonly(true);
             TrendContactView2.DataContext = machine?.LoggingContractor;
+            ObjectInfoView.DataContext = machine;
 
             ExtensionTreeView1.LoadExtension(true, harvestedProduction.Extension);
             ExtensionTreeView2.LoadExtension(true, machine?.Extension);

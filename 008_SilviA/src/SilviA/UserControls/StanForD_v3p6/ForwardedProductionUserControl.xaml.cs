@@ -114,6 +114,9 @@ namespace SilviA.UserControls.StanForD_v3p6
                 ownerContactView.DataContext = _fileObject.ForwardedProduction.Machine[0].MachineOwner;
             }
 
+            // Object information: the control reads the machine's first object definition.
+            objectInfoView.DataContext = _fileObject.ForwardedProduction.Machine[0];
+
             // Set forwarder definitions
             spiPinView.SetForwarderData(_fileObject.ForwardedProduction.Machine[0].SpeciesGroupDefinition, _fileObject.ForwardedProduction.Machine[0].ProductDefinition);
 

@@ -54,6 +54,7 @@ namespace SilviA.UserControls.StanForD_v3p6
             ContactView1.DataContext = machine?.MachineOwner;
             ContactView2.SetReadonly(true);
             ContactView2.DataContext = machine?.LoggingContractor;
+            ObjectInfoView.DataContext = machine;
 
             TreeView1.LoadExtension(true, harvestedProduction.Extension);
             TreeView2.LoadExtension(true, machine?.Extension);
