@@ -116,6 +116,8 @@ namespace SilviA.UserControls.StanForD_v3p6
 
             // Object information: the control reads the machine's first object definition.
             objectInfoView.DataContext = _fileObject.ForwardedProduction.Machine[0];
+            // The machine control reads the file's first machine.
+            machineView.DataContext = _fileObject.ForwardedProduction;
 
             // Set forwarder definitions
             spiPinView.SetForwarderData(_fileObject.ForwardedProduction.Machine[0].SpeciesGroupDefinition, _fileObject.ForwardedProduction.Machine[0].ProductDefinition);
