@@ -87,7 +87,7 @@ namespace SilviA.ViewModel
             if (popupWindow.ShowDialog() == true
                 && popupWindow.GetAddedUserControl() is AptFileAutoQualityHandlingUserControl autoQuality)
             {
-                // The window edits scaled copies of the species, one a species in the same order:
+                // The window edits scaled copies of the species, one per species in the same order:
                 // they go back scaled as AutoQualityViewModel scaled them.
                 FuncMode149T1 = autoQuality.GetFunctionMode();
                 foreach (var (speciesInfo, info) in SpeciesInfoList.Zip(autoQuality.GetSpecieInfos()))
