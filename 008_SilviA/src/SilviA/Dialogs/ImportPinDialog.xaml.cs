@@ -11,11 +11,11 @@ namespace SilviA.Dialogs
         public ImportPinDialog()
         {
             InitializeComponent();
-            HanteraVersionerCheckBox.Content = LanguageHandler.GetLanguageText(nameof(ImportPinDialog), HanteraVersionerCheckBox.Name);
-            OkButton.Content = LanguageHandler.GetLanguageText(nameof(ImportPinDialog), OkButton.Name);
-            ContinueButton.Content = LanguageHandler.GetLanguageText(nameof(ImportPinDialog), ContinueButton.Name);
-            NameColumn.Header = LanguageHandler.GetLanguageText(nameof(ImportPinDialog), "NameColumn");
-            VersionColumn.Header = LanguageHandler.GetLanguageText(nameof(ImportPinDialog), "VersionColumn");
+            HanteraVersionerCheckBox.Content = LanguageHandler.GetCaption(nameof(ImportPinDialog), HanteraVersionerCheckBox.Name, HanteraVersionerCheckBox.Content);
+            OkButton.Content = LanguageHandler.GetCaption(nameof(ImportPinDialog), OkButton.Name, OkButton.Content);
+            ContinueButton.Content = LanguageHandler.GetCaption(nameof(ImportPinDialog), ContinueButton.Name, ContinueButton.Content);
+            NameColumn.Header = LanguageHandler.GetCaption(nameof(ImportPinDialog), "NameColumn", NameColumn.Header);
+            VersionColumn.Header = LanguageHandler.GetCaption(nameof(ImportPinDialog), "VersionColumn", VersionColumn.Header);
         }
     }
 }

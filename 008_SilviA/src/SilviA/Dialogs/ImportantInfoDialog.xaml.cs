@@ -11,7 +11,7 @@ namespace SilviA.Dialogs
         public ImportantInfoDialog()
         {
             InitializeComponent();
-            DontShowAgainCheckBox.Content = LanguageHandler.GetLanguageText(nameof(ImportantInfoDialog), DontShowAgainCheckBox.Name);
+            DontShowAgainCheckBox.Content = LanguageHandler.GetCaption(nameof(ImportantInfoDialog), DontShowAgainCheckBox.Name, DontShowAgainCheckBox.Content);
         }
     }
 }

@@ -11,11 +11,11 @@ namespace SilviA.Dialogs
         public SelectForwardingDeliveryInstruction()
         {
             InitializeComponent();
-            OkButton.Content = LanguageHandler.GetLanguageText("SelectForwardingDeliveryInstruction", OkButton.Name);
-            CancelButton.Content = LanguageHandler.GetLanguageText("SelectForwardingDeliveryInstruction", CancelButton.Name);
-            DeliveryUserIDColumn.Header = LanguageHandler.GetLanguageText("SelectForwardingDeliveryInstruction", "DeliveryUserIDColumn");
-            DeliveryNameColumn.Header = LanguageHandler.GetLanguageText("SelectForwardingDeliveryInstruction", "DeliveryNameColumn");
-            DeliveryDestinationColumn.Header = LanguageHandler.GetLanguageText("SelectForwardingDeliveryInstruction", "DeliveryDestinationColumn");
+            OkButton.Content = LanguageHandler.GetCaption("SelectForwardingDeliveryInstruction", OkButton.Name, OkButton.Content);
+            CancelButton.Content = LanguageHandler.GetCaption("SelectForwardingDeliveryInstruction", CancelButton.Name, CancelButton.Content);
+            DeliveryUserIDColumn.Header = LanguageHandler.GetCaption("SelectForwardingDeliveryInstruction", "DeliveryUserIDColumn", DeliveryUserIDColumn.Header);
+            DeliveryNameColumn.Header = LanguageHandler.GetCaption("SelectForwardingDeliveryInstruction", "DeliveryNameColumn", DeliveryNameColumn.Header);
+            DeliveryDestinationColumn.Header = LanguageHandler.GetCaption("SelectForwardingDeliveryInstruction", "DeliveryDestinationColumn", DeliveryDestinationColumn.Header);
         }
     }
 }

@@ -13,10 +13,10 @@ namespace SilviA.UserControls
         public AptFileBarkParameterSelectorUserControl()
         {
             InitializeComponent();
-            BarkAreaLabel.Content = LanguageHandler.GetLanguageText("AptFileBarkParameterSelectorUserControl", BarkAreaLabel.Name);
-            ThinBarkRadioButton.Content = LanguageHandler.GetLanguageText("AptFileBarkParameterSelectorUserControl", ThinBarkRadioButton.Name);
-            MediumBarkRadioButton.Content = LanguageHandler.GetLanguageText("AptFileBarkParameterSelectorUserControl", MediumBarkRadioButton.Name);
-            ThickBarkRadioButton.Content = LanguageHandler.GetLanguageText("AptFileBarkParameterSelectorUserControl", ThickBarkRadioButton.Name);
+            BarkAreaLabel.Content = LanguageHandler.GetCaption("AptFileBarkParameterSelectorUserControl", BarkAreaLabel.Name, BarkAreaLabel.Content);
+            ThinBarkRadioButton.Content = LanguageHandler.GetCaption("AptFileBarkParameterSelectorUserControl", ThinBarkRadioButton.Name, ThinBarkRadioButton.Content);
+            MediumBarkRadioButton.Content = LanguageHandler.GetCaption("AptFileBarkParameterSelectorUserControl", MediumBarkRadioButton.Name, MediumBarkRadioButton.Content);
+            ThickBarkRadioButton.Content = LanguageHandler.GetCaption("AptFileBarkParameterSelectorUserControl", ThickBarkRadioButton.Name, ThickBarkRadioButton.Content);
             BarkAreaComboBox.ItemsSource = Enum.GetValues(typeof(BarkAreaEnum));
             RootPanel.DataContext = BarkAreaHandler;
         }

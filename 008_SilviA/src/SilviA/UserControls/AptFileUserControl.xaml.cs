@@ -49,18 +49,18 @@ namespace SilviA.UserControls
         {
             foreach (var label in new[] { identityLabel, nationLabel, organisationLabel, distributionMethodLabel, commentLabel })
             {
-                label.Content = LanguageHandler.GetLanguageText("AptFileUserControl", label.Name);
+                label.Content = LanguageHandler.GetCaption("AptFileUserControl", label.Name, label.Content);
             }
             foreach (var button in new[] { speciesButton, autoGradeButton, barkParameterButton, dbhClassesButton, lengthDiameterButton, copyProductButton, pasteProductButton, addPriceButton, color1Button, color2Button, color3Button, noColorButton, noLimitationsButton })
             {
-                button.Content = LanguageHandler.GetLanguageText("AptFileUserControl", button.Name);
+                button.Content = LanguageHandler.GetCaption("AptFileUserControl", button.Name, button.Content);
             }
             foreach (var tab in new[] { priceMatrix, priceMatrix2, limitationMatrix })
             {
-                tab.Header = LanguageHandler.GetLanguageText("AptFileUserControl", tab.Name);
+                tab.Header = LanguageHandler.GetCaption("AptFileUserControl", tab.Name, tab.Header);
             }
-            fileGroupBox.Header = LanguageHandler.GetLanguageText("AptFileUserControl", fileGroupBox.Name);
-            productNameColumn.Header = LanguageHandler.GetLanguageText("AptFileUserControl", "productNameColumn");
+            fileGroupBox.Header = LanguageHandler.GetCaption("AptFileUserControl", fileGroupBox.Name, fileGroupBox.Header);
+            productNameColumn.Header = LanguageHandler.GetCaption("AptFileUserControl", "productNameColumn", productNameColumn.Header);
         }
 
         public bool HasChanges => aptFileHandler.HasChanges;

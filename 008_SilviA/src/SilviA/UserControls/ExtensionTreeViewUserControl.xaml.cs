@@ -75,9 +75,9 @@ namespace SilviA.UserControls
         /// </summary>
         public static void InitializeLanguage_ExtensionTreeViewUserControl(HeaderedContentControl tab, HeaderedContentControl firstGroup, HeaderedContentControl secondGroup)
         {
-            tab.Header = LanguageHandler.GetLanguageText("ExtensionTreeViewUserControl", tab.Name);
-            firstGroup.Header = LanguageHandler.GetLanguageText("ExtensionTreeViewUserControl", firstGroup.Name);
-            secondGroup.Header = LanguageHandler.GetLanguageText("ExtensionTreeViewUserControl", secondGroup.Name);
+            tab.Header = LanguageHandler.GetCaption("ExtensionTreeViewUserControl", tab.Name, tab.Header);
+            firstGroup.Header = LanguageHandler.GetCaption("ExtensionTreeViewUserControl", firstGroup.Name, firstGroup.Header);
+            secondGroup.Header = LanguageHandler.GetCaption("ExtensionTreeViewUserControl", secondGroup.Name, secondGroup.Header);
         }
     }
 }

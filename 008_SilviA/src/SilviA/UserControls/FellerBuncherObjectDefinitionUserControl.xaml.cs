@@ -29,11 +29,11 @@ namespace SilviA.UserControls
             InitializeComponent();
             foreach (var tab in new[] { objectTabItem, speciesTabItem })
             {
-                tab.Header = LanguageHandler.GetLanguageText("FellerBuncherObjectDefinitionUserControl", tab.Name);
+                tab.Header = LanguageHandler.GetCaption("FellerBuncherObjectDefinitionUserControl", tab.Name, tab.Header);
             }
             foreach (var label in new[] { objectUserIDLabel, objectNameLabel, realEstateIDLabel, areaLabel, loggingFormLabel, contractNumberLabel, countryLabel, textToMachineLabel })
             {
-                label.Content = LanguageHandler.GetLanguageText("FellerBuncherObjectDefinitionUserControl", label.Name);
+                label.Content = LanguageHandler.GetCaption("FellerBuncherObjectDefinitionUserControl", label.Name, label.Content);
             }
 
             if (File.Exists(filePath))

@@ -19,12 +19,12 @@ namespace SilviA.UserControls
         /// </summary>
         private void SetLanguage()
         {
-            FileInformationGroupBox.Header = LanguageHandler.GetLanguageText("FileInformationUserControl", FileInformationGroupBox.Name);
-            SenderApplicationLabel.Content = LanguageHandler.GetLanguageText("FileInformationUserControl", SenderApplicationLabel.Name);
-            CreationDateLabel.Content = LanguageHandler.GetLanguageText("FileInformationUserControl", CreationDateLabel.Name);
-            ApplicationVersionCreatedLabel.Content = LanguageHandler.GetLanguageText("FileInformationUserControl", ApplicationVersionCreatedLabel.Name);
-            ModificationDateLabel.Content = LanguageHandler.GetLanguageText("FileInformationUserControl", ModificationDateLabel.Name);
-            ApplicationVersionModifiedLabel.Content = LanguageHandler.GetLanguageText("FileInformationUserControl", ApplicationVersionModifiedLabel.Name);
+            FileInformationGroupBox.Header = LanguageHandler.GetCaption("FileInformationUserControl", FileInformationGroupBox.Name, FileInformationGroupBox.Header);
+            SenderApplicationLabel.Content = LanguageHandler.GetCaption("FileInformationUserControl", SenderApplicationLabel.Name, SenderApplicationLabel.Content);
+            CreationDateLabel.Content = LanguageHandler.GetCaption("FileInformationUserControl", CreationDateLabel.Name, CreationDateLabel.Content);
+            ApplicationVersionCreatedLabel.Content = LanguageHandler.GetCaption("FileInformationUserControl", ApplicationVersionCreatedLabel.Name, ApplicationVersionCreatedLabel.Content);
+            ModificationDateLabel.Content = LanguageHandler.GetCaption("FileInformationUserControl", ModificationDateLabel.Name, ModificationDateLabel.Content);
+            ApplicationVersionModifiedLabel.Content = LanguageHandler.GetCaption("FileInformationUserControl", ApplicationVersionModifiedLabel.Name, ApplicationVersionModifiedLabel.Content);
         }
     }
 }

@@ -31,11 +31,11 @@ namespace SilviA.UserControls
             InitializeComponent();
             foreach (var label in new[] { deliveryUserIDLabel, deliveryNameLabel, deliveryInfoLabel, deliveryDestinationLabel, densityLabel, countryLabel })
             {
-                label.Content = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", label.Name);
+                label.Content = LanguageHandler.GetCaption("ForwardingDeliveryInstructionUserControl", label.Name, label.Content);
             }
-            removeSelectedButton.Content = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", removeSelectedButton.Name);
-            productIDColumn.Header = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", "productIDColumn");
-            productNameColumn.Header = LanguageHandler.GetLanguageText("ForwardingDeliveryInstructionUserControl", "productNameColumn");
+            removeSelectedButton.Content = LanguageHandler.GetCaption("ForwardingDeliveryInstructionUserControl", removeSelectedButton.Name, removeSelectedButton.Content);
+            productIDColumn.Header = LanguageHandler.GetCaption("ForwardingDeliveryInstructionUserControl", "productIDColumn", productIDColumn.Header);
+            productNameColumn.Header = LanguageHandler.GetCaption("ForwardingDeliveryInstructionUserControl", "productNameColumn", productNameColumn.Header);
 
             if (File.Exists(filePath))
             {

@@ -22,19 +22,19 @@ namespace SilviA.UserControls
         {
             foreach (var tab in new[] { GeneralTab, FoldersTab, LoggingFormsTab, KeyFiguresTab, LoggingOrganisationTab })
             {
-                tab.Header = LanguageHandler.GetLanguageText("SettingsUserControl", tab.Name);
+                tab.Header = LanguageHandler.GetCaption("SettingsUserControl", tab.Name, tab.Header);
             }
             foreach (var label in new[] { LanguageLabel, CoordinateFormatLabel, ProductFolderLabel, SpecieFolderLabel, OtherFilesFolderLabel, RpiFilesFolderLabel, SimProjFolderLabel, ForwardingDeliveryInstructionFolderLabel })
             {
-                label.Content = LanguageHandler.GetLanguageText("SettingsUserControl", label.Name);
+                label.Content = LanguageHandler.GetCaption("SettingsUserControl", label.Name, label.Content);
             }
             foreach (var checkBox in new[] { ShowExtensionsCheckBox, RotateMatrixesCheckBox, ValidateAfterSaveCheckBox })
             {
-                checkBox.Content = LanguageHandler.GetLanguageText("SettingsUserControl", checkBox.Name);
+                checkBox.Content = LanguageHandler.GetCaption("SettingsUserControl", checkBox.Name, checkBox.Content);
             }
             foreach (var button in new[] { AddLoggingFormButton, RemoveLoggingFormButton, DefaultLoggingFormsButton })
             {
-                button.Content = LanguageHandler.GetLanguageText("SettingsUserControl", button.Name);
+                button.Content = LanguageHandler.GetCaption("SettingsUserControl", button.Name, button.Content);
             }
         }
 

@@ -88,6 +88,16 @@ namespace SilviA.ViewModel
             return text != null ? text.Value : textID;
         }
 
+        /// <summary>
+        /// A control's caption: the text for the ID, or the caption the control already has (its
+        /// XAML default) when the language has no row for it.
+        /// </summary>
+        public static object GetCaption(string languageID, string textID, object caption)
+        {
+            XElement text = GetText(languageID, textID, global::App.Threading.AppInfo.Language);
+            return text != null ? text.Value : caption ?? textID;
+        }
+
         public static string GetLanguageText(string textID)
         {
             return GetLanguageText(MessageSource, textID);

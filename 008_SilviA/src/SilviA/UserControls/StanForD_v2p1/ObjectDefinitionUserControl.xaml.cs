@@ -15,7 +15,7 @@ namespace SilviA.UserControls.StanForD_v2p1
         public ObjectDefinitionUserControl(IEnumerable<ProductInstructionInfo> products)
         {
             InitializeComponent();
-            productsGroupBox.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", productsGroupBox.Name);
+            productsGroupBox.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", productsGroupBox.Name, productsGroupBox.Header);
             ObjectDefinitionHandler.AddProducts(products);
             this.DataContext = ObjectDefinitionHandler;
         }

@@ -69,16 +69,16 @@ namespace SilviA.UserControls.StanForD_v3p6
         {
             foreach (var tab in new[] { objectTabItem, productsTabItem, loggingTabItem })
             {
-                tab.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", tab.Name);
+                tab.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", tab.Name, tab.Header);
             }
             foreach (var label in new[] { objectIDLabel, areaLabel, loggingFormLabel })
             {
-                label.Content = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", label.Name);
+                label.Content = LanguageHandler.GetCaption("ObjectDefinitionUserControl", label.Name, label.Content);
             }
-            removeSelectedButton.Content = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", removeSelectedButton.Name);
-            productIDColumn.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "productIDColumn");
-            productNameColumn.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "productNameColumn");
-            specieNameColumn.Header = LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "specieNameColumn");
+            removeSelectedButton.Content = LanguageHandler.GetCaption("ObjectDefinitionUserControl", removeSelectedButton.Name, removeSelectedButton.Content);
+            productIDColumn.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", "productIDColumn", productIDColumn.Header);
+            productNameColumn.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", "productNameColumn", productNameColumn.Header);
+            specieNameColumn.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", "specieNameColumn", specieNameColumn.Header);
         }
 
         /// <summary>

@@ -47,10 +47,10 @@ namespace SilviA.UserControls.StanForD_v3p6
         {
             foreach (var tab in new[] { priceMatrix, priceMatrix2, limitationMatrix })
             {
-                tab.Header = LanguageHandler.GetLanguageText("ProductDefinitionUserControl", tab.Name);
+                tab.Header = LanguageHandler.GetCaption("ProductDefinitionUserControl", tab.Name, tab.Header);
             }
-            productCodeColumn.Header = LanguageHandler.GetLanguageText("ProductDefinitionUserControl", "productCodeColumn");
-            productNameColumn.Header = LanguageHandler.GetLanguageText("ProductDefinitionUserControl", "productNameColumn");
+            productCodeColumn.Header = LanguageHandler.GetCaption("ProductDefinitionUserControl", "productCodeColumn", productCodeColumn.Header);
+            productNameColumn.Header = LanguageHandler.GetCaption("ProductDefinitionUserControl", "productNameColumn", productNameColumn.Header);
         }
 
         private void MatrixDataGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
