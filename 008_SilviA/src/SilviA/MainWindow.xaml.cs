@@ -352,7 +352,8 @@ namespace SilviA
 
                 if (msgResult == MessageBoxResult.Yes)
                 {
-                    this.ViewModel.SaveAndClosTabItem(cti);
+                    // A save that was cancelled, refused or failed keeps the tab open.
+                    e.Cancel = !this.ViewModel.SaveAndClosTabItem(cti);
                 }
                 else if (msgResult == MessageBoxResult.No)
                 {
@@ -403,8 +404,8 @@ namespace SilviA
         /// </summary>
         private void Window_Closing(object sender, CancelEventArgs e)
         {
-            // SaveCheck returns true only when the user cancels. Choosing No lets the window close
-            // without saving.
+            // SaveCheck returns true when the user cancels or a tab was not saved. Choosing No lets
+            // the window close without saving.
             if (this.SaveCheck())
             {
                 e.Cancel = true;
@@ -414,7 +415,7 @@ namespace SilviA
         /// <summary>
         /// Checks if a tab page is invalid (i.e. we jave unsaved changes) and asks the user if there are unsaved data.
         /// </summary>
-        /// <returns>TRUE if user hits cancel.</returns>
+        /// <returns>TRUE if user hits cancel, or if a dirty tab was not saved.</returns>
         public bool SaveCheck()
         {
             // Only one prompt covers all dirty tabs. Yes saves them all, No discards them, and
@@ -425,7 +426,7 @@ namespace SilviA
 
                 if (dialogResult == MessageBoxResult.Yes)
                 {
-                    this.SaveAllDirtyTabItems();
+                    return !this.SaveAllDirtyTabItems();
                 }
                 else if (dialogResult == MessageBoxResult.Cancel)
                 {
@@ -439,16 +440,20 @@ namespace SilviA
         /// <summary>
         /// Saves all tab documents that contains unsaved data.
         /// </summary>
-        private void SaveAllDirtyTabItems()
+        /// <returns>TRUE if every dirty tab was saved.</returns>
+        private bool SaveAllDirtyTabItems()
         {
+            bool saved = true;
             // Saves only dirty tabs; clean tabs are left as they are.
             foreach (C1TabItem tabItem in this.ContentTabControl.Items.OfType<C1TabItem>())
             {
                 if (this.IsTabDirty(tabItem))
                 {
-                    this.ViewModel.SaveAndClosTabItem(tabItem);
+                    saved &= this.ViewModel.SaveAndClosTabItem(tabItem);
                 }
             }
+
+            return saved;
         }
 
         /// <summary>

@@ -322,17 +322,19 @@ namespace SilviA.ViewModel
         /// <summary>
         /// Saves the document of the tab; the caller closes the tab. A document without a file
         /// is first given one (SelectSaveFilePath); nothing is saved when the user cancels that.
+        /// Returns false when nothing was saved (cancelled, refused or failed), so the caller
+        /// keeps the tab.
         /// </summary>
-        internal void SaveAndClosTabItem(C1TabItem tabItem)
+        internal bool SaveAndClosTabItem(C1TabItem tabItem)
         {
             if (!(tabItem?.Header is FileInfoItem fileInfoItem))
             {
-                return;
+                return false;
             }
 
             if (string.IsNullOrWhiteSpace(fileInfoItem.FilePath) && !SelectSaveFilePath(tabItem))
             {
-                return;
+                return false;
             }
 
             try
@@ -351,14 +353,16 @@ namespace SilviA.ViewModel
                 }
                 else
                 {
-                    return;
+                    return false;
                 }
 
                 recentFileList.AddFile(fileInfoItem.FilePath);
+                return true;
             }
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message, AppInfo.ProductLabel);
+                return false;
             }
         }
 
