@@ -11,8 +11,8 @@ namespace Tests
     /// <summary>
     /// The main window's jobs beneath its screens. The main window, its handler (MainWindowHandler),
     /// App and the views hold WPF types and do not load here: these tests run what the views
-    /// that the main window opens a classic file in read it through, the settings page's handler
-    /// and the version the important information dialog stores.
+    /// that the main window opens a classic file in read it through, the settings page's handler,
+    /// the version the important information dialog stores and the texts of the messages.
     /// </summary>
     public class MainWindowTests
     {
@@ -53,6 +53,41 @@ namespace Tests
             var handler = new SettingsControlHandler(null);
 
             Assert.Null(handler.SelectedLanguage);
+        }
+
+        /// <summary>
+        /// The settings page shows the program's version under its caption, not under the
+        /// caption's key.
+        /// </summary>
+        [Fact]
+        public void SettingsPageShowsTheVersion()
+        {
+            string[] lines = new SettingsControlHandler(null).Version.Split(Environment.NewLine);
+
+            Assert.NotEqual("LibraryVersionText", lines[0]);
+            Assert.Matches(@"^\d+(\.\d+)+$", lines[1]);
+        }
+
+        /// <summary>
+        /// The main window's messages and the load failures of the object instruction editors and
+        /// the forwarded production view show their texts, not their keys; a load failure names
+        /// the file and the cause.
+        /// </summary>
+        [Fact]
+        public void MessagesShowTheirTexts()
+        {
+            foreach (string key in new[] { "AskForSave", "UnknownFileType", "FileNotFound", "ImportantInfo" })
+            {
+                Assert.NotEqual(key, LanguageHandler.GetLanguageText("DialogsText", key));
+            }
+
+            foreach (var (source, key) in new[] { ("ErrorMessages", "CannotLoad"), ("ForwardedProductionUserControl", "FILE_FAIL_LOAD_STAN_FOR_D") })
+            {
+                string message = string.Format(LanguageHandler.GetLanguageText(source, key), "object.oin", Environment.NewLine, "cause");
+
+                Assert.Contains("object.oin", message);
+                Assert.EndsWith(Environment.NewLine + "cause", message);
+            }
         }
     }
 }
