@@ -46,7 +46,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             }
         }
 
-        public static explicit operator System.DateTime(ModificationDateType x) => x.Value;
+        // A definition without a modification date gives DateTime's default.
+        public static explicit operator System.DateTime(ModificationDateType x) => x?.Value ?? default(System.DateTime);
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
