@@ -360,6 +360,9 @@ namespace SilviA.ViewModel
         }
         private void ApplySearchFilterRelayCommandExecuted(object arg)
         {
+            // Forgets the key the stem list was built for, so the list is built again with the
+            // filter now chosen.
+            c9fc073f888bd1e62b0accf395f2ab817 = null;
             if (SelectedSpecie == null)
             {
 
@@ -368,9 +371,12 @@ namespace SilviA.ViewModel
                 FilterString = SelectedSearchAttributesCollection.FilterString;
                 return;
             }
-            // The stem selection list is keyed by the selected species ID. FilterString is updated
-            // only after that list is rebuilt.
-            CreateStemSelectionListByKey(SelectedSpecie.ID.ToString());
+            // The stem selection list is built for the selected species ID, a user ID when keys
+            // are combined. FilterString is updated only after that list is rebuilt.
+            if (CombineKeys)
+                CreateStemSelectionListByUserId(SelectedSpecie.ID.ToString());
+            else
+                CreateStemSelectionListByKey(SelectedSpecie.ID.ToString());
 
             FilterString = SelectedSearchAttributesCollection.FilterString;
         }

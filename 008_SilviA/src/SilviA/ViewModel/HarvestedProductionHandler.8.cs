@@ -499,7 +499,12 @@ namespace SilviA.ViewModel
                     // A null selection is stored but triggers no rebuild.
                     if (value == null)
                         return;
-                    CreateStemSelectionListByKey(value.ID.ToString());
+                    // With combined keys the species list holds user IDs (one may stand for
+                    // several keys), otherwise keys.
+                    if (CombineKeys)
+                        CreateStemSelectionListByUserId(value.ID.ToString());
+                    else
+                        CreateStemSelectionListByKey(value.ID.ToString());
 
                     SearchAttributeCollection = GetPossibleSearchAttributes(value.ID.ToString());
                     // Indexing [0] needs a non-empty attribute collection for the new species.
