@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace SilviA.ViewModel
@@ -11,34 +10,6 @@ namespace SilviA.ViewModel
     /// </summary>
     public class DataTableBuilderHandler
     {
-        /// <summary>
-        /// One column per public property of the items (named as the property), one row per item.
-        /// A null collection gives an empty table.
-        /// </summary>
-        public DataTable TurnObservableCollectionIntoDataTable<T>(IEnumerable<T> collection)
-        {
-            var table = new DataTable();
-            PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanRead && p.GetIndexParameters().Length == 0).ToArray();
-            foreach (PropertyInfo property in properties)
-            {
-                table.Columns.Add(property.Name, System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
-            }
-            if (collection == null)
-            {
-                return table;
-            }
-            foreach (T item in collection)
-            {
-                DataRow row = table.NewRow();
-                foreach (PropertyInfo property in properties)
-                {
-                    row[property.Name] = property.GetValue(item) ?? System.DBNull.Value;
-                }
-                table.Rows.Add(row);
-            }
-            return table;
-        }
-
         /// <summary>
         /// Logs and volumes per species and product of the harvested production, a row per pair.
         /// With combineKeys the species are told apart by user id, otherwise by key. messages gets

@@ -763,7 +763,7 @@ namespace SilviA.ViewModel
             }
 
             /* This is the binding source to the data grid in the production information tab */
-            KeyFigureDataTable = DataTableBuilderHandler.TurnObservableCollectionIntoDataTable(_keyFigureInfoRowList);
+            KeyFigureDataTable = global::App.Threading.SummaryTableBuilder.BuildSummaryTable(_keyFigureInfoRowList);
 
             // Runs once after all stems are added, so the summary covers the whole file.
             StandInformationList.CalculateSummary();
