@@ -89,11 +89,12 @@ namespace SilviA.ViewModel
 
                     System.Text.StringBuilder sb = new System.Text.StringBuilder();
                     // Distinct relies on IDValueObject's own equality. Each value has commas
-                    // stripped from both ends before being joined with ", ".
+                    // stripped from both ends before being joined with ",", as the handler splits
+                    // the codes; the trailing comma is trimmed.
                     foreach (IDValueObject item2 in item.WoodFaultProductCollection.Distinct())
                     {
 
-                        sb.Append(item2.Value.Trim(',')).Append(", ");
+                        sb.Append(item2.Value.Trim(',')).Append(",");
                     }
                     tmpSpecie.WoodFaultProductCodes = sb.ToString().TrimEnd(',');
 
@@ -101,7 +102,7 @@ namespace SilviA.ViewModel
                     sb = new System.Text.StringBuilder();
                     foreach (IDValueObject item2 in item.TimberProductCollection.Distinct())
                     {
-                        sb.Append(item2.Value.Trim(',')).Append(", ");
+                        sb.Append(item2.Value.Trim(',')).Append(",");
                     }
                     tmpSpecie.TimberProductCodes = sb.ToString().TrimEnd(',');
 
