@@ -1,3 +1,4 @@
+using C1.WPF.C1Chart;
 using SilviA.Classes;
 using System.ComponentModel;
 using System.Linq;
@@ -262,6 +263,20 @@ namespace SilviA.UserControls.StanForD_v3p6
         private void chartStemProfile_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
             LevelChart1.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible;
+            // The diameters the profile holds, above and below the stem's axis along its length,
+            // and those of the estimated top beyond the last cut when it has one.
+            LevelChart1.Data.Children.Clear();
+            if (e.NewValue is StemProfilePresentationObject profile && profile.XDataSeries != null)
+            {
+                LevelChart1.ChartType = ChartType.XYPlot;
+                LevelChart1.Data.Children.Add(new XYDataSeries { XValuesSource = profile.XDataSeries, ValuesSource = profile.YDataSeriesTop });
+                LevelChart1.Data.Children.Add(new XYDataSeries { XValuesSource = profile.XDataSeries, ValuesSource = profile.YDataSeriesBottom });
+                if (profile.TopXDataSeries != null)
+                {
+                    LevelChart1.Data.Children.Add(new XYDataSeries { XValuesSource = profile.TopXDataSeries, ValuesSource = profile.TopYDataSeriesTop });
+                    LevelChart1.Data.Children.Add(new XYDataSeries { XValuesSource = profile.TopXDataSeries, ValuesSource = profile.TopYDataSeriesBottom });
+                }
+            }
         }
 
         private void DiameterAtBreastHeightC1Chart_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
