@@ -67,9 +67,10 @@ namespace SilviA.UserControls.StanForD_v2p1
         #region IDocumentFile Members
 
         /// <summary>
-        /// Writes the production as a StanForD 2010 report. A production converted from another
-        /// kind of file (PRI, STM) has no report file of its own until one is named: Save asks for
-        /// it, Save As gives it through SetFileName.
+        /// Writes the production as a StanForD 2010 report in 2.1, the version of the reports this
+        /// view opens (the handler holds them in 4.1). A production converted from another kind of
+        /// file (PRI, STM) has no report file of its own until one is named: Save asks for it, Save
+        /// As gives it through SetFileName.
         /// </summary>
         public void Save()
         {
@@ -82,11 +83,11 @@ namespace SilviA.UserControls.StanForD_v2p1
                 }
                 FileName = saveFileDialog.FileName;
             }
-            productionHandler.SaveAs(FileName);
+            SilviA.Classes.General.Save(EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV2p1(productionHandler.HarvestedProduction), FileName, false);
         }
 
         /// <summary>
-        /// The report is written in the version the handler holds, whatever version is asked for.
+        /// The report is written in 2.1 whatever version is asked for.
         /// </summary>
         void IDocumentFile.Save(EvdaNix.StanForD.StanForD2010VersionEnum version)
         {
