@@ -4,8 +4,15 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
+using EvdaNix.Helpers;
+using EvdaNix.Schema.StanForD;
+using EvdaNix.StanForD;
+using SilviA.Classes;
+using SilviA.Properties;
 using SilviA.ViewModel;
 using Xunit;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace Tests
@@ -13,10 +20,18 @@ namespace Tests
     /// <summary>
     /// The production viewer's handler (SilviA.ViewModel.HarvestedProductionHandler) holds WPF
     /// types (Visibility) and does not load here. Its summary per species and product is built by
-    /// DataTableBuilderHandler, which it calls on the file read through the 4.1 schema.
+    /// DataTableBuilderHandler, which it calls on the file read through the 4.1 schema; its key
+    /// figures by SummaryTableBuilder, on codes from the key figure settings page, which these
+    /// tests change for their time.
     /// </summary>
+    [Collection("SilviCalc")]
     public class HarvestedProductionTests
     {
+        static string Data(params string[] path)
+        {
+            return Path.Combine(AppContext.BaseDirectory, "data", Path.Combine(path));
+        }
+
         /// <summary>
         /// Logs and volumes are summed per species and product; a stem with a log of a product the
         /// file does not define is reported by its stem number.
@@ -24,13 +39,94 @@ namespace Tests
         [Fact]
         public void HprSummaryPerSpeciesAndProduct()
         {
-            var production = V4p1.HarvestedProductionType.Deserialize(Path.Combine(AppContext.BaseDirectory, "data", "008", "screens", "hprsummary.hpr"), true, null);
+            var production = V4p1.HarvestedProductionType.Deserialize(Data("008", "screens", "hprsummary.hpr"), true, null);
 
             DataTable table = new DataTableBuilderHandler().AddProductInformation(production, false, out List<string> messages);
 
             var rows = table.Rows.Cast<DataRow>().Select(r => string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3:0.00} {4:0.00}", r["Species"], r["Product"], r["NumberOfLogs"], r["VolumeM3Sub"], r["VolumeM3Sob"])).ToList();
             Assert.Equal(new[] { "Tall Timmer 2 0.35 0.43", "Gran Massaved 1 0.10 0.12" }, rows);
             Assert.Equal(new[] { "3" }, messages);
+        }
+
+        /// <summary>
+        /// A report whose products carry no modification date opens: the handler's product list
+        /// casts each date (HarvestedProductionHandler.6.cs), which gives no date.
+        /// </summary>
+        [Fact]
+        public void ProductWithoutModificationDateGivesNoDate()
+        {
+            var production = V4p1.HarvestedProductionType.Deserialize(Data("003", "sf2010", "production.hpr"), true, null);
+
+            var dates = production.Machine[0].ProductDefinition.Select(p => p.Item).OfType<V4p1.CommonProductDefinitionType>().Select(p => (DateTime)p.ModificationDate);
+
+            Assert.Equal(new[] { default(DateTime), default(DateTime) }, dates);
+        }
+
+        /// <summary>
+        /// The codes OK on the key figure settings page stores are joined by "," alone, as the
+        /// handler splits them, so every code matches; the key figure table the handler builds
+        /// from the rows it fills shows the shares, averages and median top diameters.
+        /// </summary>
+        [Fact]
+        public void KeyFiguresMatchEverySavedCodeAndShowTheirShares()
+        {
+            string keyFigureSettings = Settings.Default.KeyFigureSettings;
+            string combineDroppedStems = Settings.Default.CombineDroppedStems;
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                var settings = new KeyFigureSettingsViewModel();
+                var pine = new SpecieKeyFigureDefinitionItem { SpecieName = "Tall", SpecieUserId = "SE1_Tall", WoodFaultDiameterLimit = 150 };
+                pine.TimberProductCollection.Add(new IDValueObject("", "010"));
+                pine.TimberProductCollection.Add(new IDValueObject("", "011"));
+                pine.WoodFaultProductCollection.Add(new IDValueObject("", "100"));
+                settings.SpeciesList.Clear();
+                settings.SpeciesList.Add(pine);
+                settings.SaveSettings();
+
+                var definition = Settings.Default.KeyFigureSettings.Trim().Deserialize<KeyFigureDefinition>().SpeciesKeyFigureDefinition.Single();
+                Assert.Equal(("010,011", "100"), (definition.TimberProductCodes, definition.WoodFaultProductCodes));
+
+                CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+                var row = new KeyFigureSummaryRow
+                {
+                    SpecieName = "Tall", NumberOfStems = 2, NumberOfLogs = 3, NumberOfTimberLogs = 2, NumberOfRootTimberLogs = 2, NumberOfManualCuts = 1, NumberOfManualCutsOnTimber = 1,
+                    VolumeSob = 0.62m, VolumeSub = 0.50m, TotalTimberProductVolumeSub = 0.40m, TotalTimberVolumeWfSub = 0.40m, TotalWoodFaultVolumeSub = 0.10m,
+                    TopDiameterLastCut = new List<int> { 180, 200 }, TopDiameterLastTimberCut = new List<int> { 180 },
+                };
+                DataTable table = App.Threading.SummaryTableBuilder.BuildSummaryTable(new List<KeyFigureSummaryRow> { row });
+
+                var tall = table.Rows.Cast<DataRow>().Select(r => r["Tall"].ToString()).ToList();
+                Assert.Equal(new[] { "2", "0.5", "0.25", "", "3", "2", "0.80", "", "0.33", "0.50", "0.00", "", "0.20", "0.20", "0", "", "190.0", "180.0" }, tall);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                Settings.Default.KeyFigureSettings = keyFigureSettings;
+                Settings.Default.CombineDroppedStems = combineDroppedStems;
+            }
+        }
+
+        /// <summary>
+        /// Save in the 2.1 view writes the report it opened through the 4.1 schema back in 2.1
+        /// (General.Save, whose class holds WPF types, serializes it so).
+        /// </summary>
+        [Fact]
+        public void ReportOfThe21ViewIsSavedIn21()
+        {
+            var production = V4p1.HarvestedProductionType.Deserialize(Data("002", "hpr21.hpr"), true, null);
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".hpr");
+            try
+            {
+                Transform.ToV2p1(production).Serialize(path, CompressionMethod.None);
+
+                Assert.Equal("2.1", (string)XDocument.Load(path).Root.Attribute("version"));
+                Assert.Equal(production.Machine[0].Stem.Length, V4p1.HarvestedProductionType.Deserialize(path, true, null).Machine[0].Stem.Length);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 }
