@@ -139,6 +139,39 @@ namespace Tests
         }
 
         /// <summary>
+        /// The forwarded production view's operator tab lists the machine's operators, the first
+        /// chosen; its file tab shows the message header.
+        /// </summary>
+        [Fact]
+        public void ForwardedProductionServesItsOperatorsAndHeader()
+        {
+            string path = TempFile("operators.fpr");
+            new V3p6.ForwardedProductionType
+            {
+                version = "3.6",
+                ForwardedProductionHeader = new V3p6.MessageHeaderType { SenderApplication = "Skotare", CreationDate = new DateTime(2024, 5, 2) },
+                Machine = new[]
+                {
+                    new V3p6.MachineForwardedProductionType
+                    {
+                        OperatorDefinition = new[]
+                        {
+                            new V3p6.OperatorDefinitionType { OperatorKey = "1", ContactInformation = new V3p6.ContactInformationType { FirstName = "Anna", LastName = "Berg" } },
+                            new V3p6.OperatorDefinitionType { OperatorKey = "2", ContactInformation = new V3p6.ContactInformationType { FirstName = "Per", LastName = "Ek" } }
+                        }
+                    }
+                }
+            }.Serialize(path);
+
+            var forwarded = new DeliveryEstimationFormatter();
+            forwarded.LoadFile(path);
+
+            Assert.Equal(new[] { "Anna", "Per" }, forwarded.OperatorContactInformation.Select(c => c.FirstName));
+            Assert.Same(forwarded.OperatorContactInformation[0], forwarded.SelectedOperatorContactInformation);
+            Assert.Equal("Skotare", forwarded.ForwardedProduction.ForwardedProductionHeader.SenderApplication);
+        }
+
+        /// <summary>
         /// A forwarded production document named .xml loads into the view's data object, whose
         /// machine lists the grids show.
         /// </summary>

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using EvdaNix.StanForD;
 
@@ -10,6 +12,13 @@ namespace SilviA.ViewModel
     public class DeliveryEstimationFormatter : ForwardedProductionInterface_v3p6
     {
         /// <summary>
+        /// The contact information of the machine's operators, for the operator tab.
+        /// </summary>
+        public List<ContactInformationType> OperatorContactInformation { get; } = new List<ContactInformationType>();
+
+        public ContactInformationType SelectedOperatorContactInformation { get; set; }
+
+        /// <summary>
         /// A classic forwarder production file (.prl) is converted into a 2.1 forwarded production
         /// and that into 3.6.
         /// </summary>
@@ -18,6 +27,7 @@ namespace SilviA.ViewModel
             if (string.Equals(System.IO.Path.GetExtension(filename), ".prl", System.StringComparison.OrdinalIgnoreCase))
             {
                 ForwardedProduction = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p6(new PrlToFprConverter().ConvertPrl2Fpr_v2p1(filename));
+                LoadOperators();
                 return;
             }
 
@@ -27,6 +37,16 @@ namespace SilviA.ViewModel
             {
                 LoadForwardedProductionFile_v3p6(data, filename);
             }
+            LoadOperators();
+        }
+
+        /// <summary>
+        /// Lists the contact of each operator the first machine defines, the first one chosen.
+        /// </summary>
+        private void LoadOperators()
+        {
+            OperatorContactInformation.AddRange((ForwardedProduction.Machine[0].OperatorDefinition ?? new OperatorDefinitionType[0]).Select(o => o.ContactInformation));
+            SelectedOperatorContactInformation = OperatorContactInformation.FirstOrDefault();
         }
 
         /// <summary>

@@ -203,6 +203,10 @@ namespace SilviA.ViewModel
             OperatorDefinition = OperatorPresentationHandler.GetOperatorList(HarvestedProduction.Machine[0].OperatorDefinition, false);
             // A machine that defines no operator leaves no operator selected.
             SelectedOperator = OperatorDefinition.FirstOrDefault();
+            // The operator tab lists the contact of each operator the machine defines, the first
+            // one chosen.
+            OperatorContactInformation.AddRange((HarvestedProduction.Machine[0].OperatorDefinition ?? new OperatorDefinitionType[0]).Select(o => o.ContactInformation));
+            SelectedOperatorContactInformation = OperatorContactInformation.FirstOrDefault();
             // The HarvestedProduction setter raises no change notification, so bindings learn of
             // the new report only here, after all derived lists and the operator selection are
             // ready.
@@ -480,6 +484,18 @@ namespace SilviA.ViewModel
             set
             {
                 SetProperty(ref _OperatorDefinition, value, "OperatorDefinition");
+            }
+        }
+
+        public List<ContactInformationType> OperatorContactInformation { get; } = new List<ContactInformationType>();
+
+        private ContactInformationType _SelectedOperatorContactInformation;
+        public ContactInformationType SelectedOperatorContactInformation
+        {
+            get { return _SelectedOperatorContactInformation; }
+            set
+            {
+                SetProperty(ref _SelectedOperatorContactInformation, value, "SelectedOperatorContactInformation");
             }
         }
 

@@ -114,6 +114,9 @@ namespace SilviA.UserControls.StanForD_v3p6
                 ownerContactView.DataContext = _fileObject.ForwardedProduction.Machine[0].MachineOwner;
             }
 
+            // File information: the control reads the message header.
+            fileInfoView.DataContext = _fileObject.ForwardedProduction.ForwardedProductionHeader;
+
             // Object information: the control reads the machine's first object definition.
             objectInfoView.DataContext = _fileObject.ForwardedProduction.Machine[0];
             // The machine control reads the file's first machine.

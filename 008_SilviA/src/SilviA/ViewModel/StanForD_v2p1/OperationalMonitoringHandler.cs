@@ -39,6 +39,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
         private OperatorInfoMom _selectedOperator;
         private SortableObservableCollection<OperatorInfoMom> _operatorDefinition;
+        private SortableObservableCollection<EvdaNix.Schema.StanForD.StanForD2010.V2p1.ContactInformationType> _operatorContactInformationList;
+        private EvdaNix.Schema.StanForD.StanForD2010.V2p1.ContactInformationType _selectedOperatorContactInformation;
         private Visibility _showHarvestedProduction;
         private Visibility _showForwardedProduction;
 
@@ -1352,6 +1354,43 @@ namespace SilviA.ViewModel.StanForD_v2p1
             set
             {
                 SetProperty(ref _operatorDefinition, value);
+            }
+        }
+
+        /// <summary>
+        /// The contact information of the report's operators, for the operator tab.
+        /// </summary>
+        public SortableObservableCollection<EvdaNix.Schema.StanForD.StanForD2010.V2p1.ContactInformationType> OperatorContactInformation
+        {
+            get
+            {
+                // Built once, on the first read after LoadOperationalMonitoring.
+                if (_operatorContactInformationList == null)
+                {
+                    _operatorContactInformationList = new SortableObservableCollection<EvdaNix.Schema.StanForD.StanForD2010.V2p1.ContactInformationType>();
+                    // Starts at 1 to skip the entry of all operators, which has no contact
+                    // information of its own.
+                    for (var i = 1; i < OperatorDefinition.Count; i++)
+                    {
+                        _operatorContactInformationList.Add(OperatorDefinition[i].ContactInformation);
+                    }
+
+                    // Preselects the first real operator.
+                    SelectedOperatorContactInformation = _operatorContactInformationList.FirstOrDefault();
+                }
+                return _operatorContactInformationList;
+            }
+        }
+
+        /// <summary>
+        /// Holds the operator selected in the operator tab.
+        /// </summary>
+        public EvdaNix.Schema.StanForD.StanForD2010.V2p1.ContactInformationType SelectedOperatorContactInformation
+        {
+            get { return _selectedOperatorContactInformation; }
+            set
+            {
+                SetProperty(ref _selectedOperatorContactInformation, value);
             }
         }
 
