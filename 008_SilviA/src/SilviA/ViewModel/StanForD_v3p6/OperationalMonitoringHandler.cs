@@ -2007,7 +2007,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
 					var hours = time.TotalHours;
 
-					return hours.ToString("2N");
+					return hours.ToString("N2");
 				}
 				else
 				{
