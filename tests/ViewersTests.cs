@@ -139,6 +139,109 @@ namespace Tests
         }
 
         /// <summary>
+        /// In both quality control views, the deviations, charts and summaries follow the species
+        /// chosen in the species lists; with none chosen they hold all species. A stem's species is
+        /// named by the control values' definitions in 2.1 and by the machine's in 3.6.
+        /// </summary>
+        [Fact]
+        public void QualityControlFollowsTheSelectedSpecies()
+        {
+            V2p1.LogMeasurementHarvestingQualityControlType Measurement21(V2p1.LogMeasurementCategoryType category, string length, string position, string diameter)
+            {
+                return new V2p1.LogMeasurementHarvestingQualityControlType
+                {
+                    logMeasurementCategory = category,
+                    LogLength = length,
+                    ControlLogDiameter = new[] { new V2p1.ControlLogDiameterType { diameterPosition = position, controlLogDiameterCategory = V2p1.ControlLogDiameterCategoryType.ub, Value = diameter } }
+                };
+            }
+            V2p1.StemHarvestingQualityControlType Stem21(string species, string operatorLength, string machineLength, string position, string operatorDiameter, string machineDiameter)
+            {
+                var measurements = new[] { Measurement21(V2p1.LogMeasurementCategoryType.Operator, operatorLength, position, operatorDiameter), Measurement21(V2p1.LogMeasurementCategoryType.Machine, machineLength, position, machineDiameter) };
+                return new V2p1.StemHarvestingQualityControlType
+                {
+                    SpeciesGroupKey = species,
+                    Item = new V2p1.SingleTreeProcessedStemHarvestingQualityControlType { Log = new[] { new V2p1.LogHarvestingQualityControlType { LogMeasurement = measurements } } }
+                };
+            }
+            V3p6.LogMeasurementHarvestingQualityControlType Measurement36(V3p6.LogMeasurementCategoryType category, string length, string position, string diameter)
+            {
+                return new V3p6.LogMeasurementHarvestingQualityControlType
+                {
+                    logMeasurementCategory = category,
+                    LogLength = length,
+                    ControlLogDiameter = new[] { new V3p6.ControlLogDiameterType { diameterPosition = position, controlLogDiameterCategory = V3p6.ControlLogDiameterCategoryType.ub, Value = diameter } }
+                };
+            }
+            V3p6.StemHarvestingQualityControlType Stem36(string species, string operatorLength, string machineLength, string position, string operatorDiameter, string machineDiameter)
+            {
+                var measurements = new[] { Measurement36(V3p6.LogMeasurementCategoryType.Operator, operatorLength, position, operatorDiameter), Measurement36(V3p6.LogMeasurementCategoryType.Machine, machineLength, position, machineDiameter) };
+                return new V3p6.StemHarvestingQualityControlType
+                {
+                    SpeciesGroupKey = species,
+                    Item = new V3p6.SingleTreeProcessedStemHarvestingQualityControlType { Log = new[] { new V3p6.LogHarvestingQualityControlType { LogMeasurement = measurements } } }
+                };
+            }
+            string path21 = TempFile("quality21.xml");
+            new V2p1.HarvestingQualityControlType
+            {
+                version = "2.1",
+                Machine = new[]
+                {
+                    new V2p1.MachineHarvestingQualityControlType
+                    {
+                        Items = new object[]
+                        {
+                            new V2p1.ControlValuesType
+                            {
+                                SpeciesGroupDefinition = new[] { new V2p1.SpeciesGroupDefinitionMachineType { SpeciesGroupKey = "1", SpeciesGroupName = "Tall" }, new V2p1.SpeciesGroupDefinitionMachineType { SpeciesGroupKey = "2", SpeciesGroupName = "Gran" } },
+                                Stem = new[] { Stem21("1", "430", "433", "50", "250", "253"), Stem21("2", "500", "495", "100", "300", "301") }
+                            }
+                        }
+                    }
+                }
+            }.Serialize(path21);
+            string path36 = TempFile("quality36.xml");
+            new V3p6.HarvestingQualityControlType
+            {
+                version = "3.6",
+                Machine = new[]
+                {
+                    new V3p6.MachineHarvestingQualityControlType
+                    {
+                        SpeciesGroupDefinition = new[] { new V3p6.SpeciesGroupDefinitionWithDetailsAndKeyType { SpeciesGroupKey = "1", SpeciesGroupName = "Tall" }, new V3p6.SpeciesGroupDefinitionWithDetailsAndKeyType { SpeciesGroupKey = "2", SpeciesGroupName = "Gran" } },
+                        Items = new object[] { new V3p6.ControlValuesType { Stem = new[] { Stem36("1", "430", "433", "50", "250", "253"), Stem36("2", "500", "495", "100", "300", "301") } } }
+                    }
+                }
+            }.Serialize(path36);
+
+            var handler21 = new SilviA.ViewModel.StanForD_v2p1.HarvestingQualityControlHandler();
+            handler21.LoadHarvestingQualityControlDefinition(path21);
+            var handler36 = new SilviA.ViewModel.StanForD_v3p6.HarvestingQualityControlHandler();
+            handler36.LoadHarvestingQualityControlDefinition(path36);
+
+            handler21.SelectedSpecies = "Gran";
+            handler36.SelectedSpecies = "Gran";
+            foreach (var (lengthX, lengthY, diameterY, lengthSummary, diameterSummary) in new[]
+            {
+                (handler21.LengthXValues, handler21.LengthYValues, handler21.DiameterYValues, handler21.LengthControlSummaryList, handler21.DiameterControlSummaryList),
+                (handler36.LengthXValues, handler36.LengthYValues, handler36.DiameterYValues, handler36.LengthControlSummaryList, handler36.DiameterControlSummaryList)
+            })
+            {
+                Assert.Equal(new[] { 500 }, lengthX);
+                Assert.Equal(new[] { -5 }, lengthY);
+                Assert.Equal(new[] { 1 }, diameterY);
+                Assert.Equal(1, lengthSummary.Single(s => s.Key == "4-6").Value);
+                Assert.Equal(0, lengthSummary.Single(s => s.Key == "2-4").Value);
+                Assert.Equal(1, diameterSummary.Single(s => s.Key == "0-2").Value);
+                Assert.Equal(0, diameterSummary.Single(s => s.Key == "2-4").Value);
+            }
+            handler36.SelectedSpecies = null;
+            Assert.Equal(new[] { 3, -5 }, handler36.LengthYValues);
+            Assert.Equal(new[] { 3, 1 }, handler36.DiameterYValues);
+        }
+
+        /// <summary>
         /// The forwarded production view's operator tab lists the machine's operators, the first
         /// chosen; its file tab shows the message header.
         /// </summary>

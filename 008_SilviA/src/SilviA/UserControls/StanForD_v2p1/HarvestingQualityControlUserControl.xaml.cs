@@ -363,6 +363,9 @@ namespace SilviA.UserControls.StanForD_v2p1 {
 
         #region User control events
         private void cbSettingsSpeciesGroupSelector_SelectionChanged(object sender, SelectionChangedEventArgs e) {
+            // The handler has summed the chosen species anew.
+            this.LengthGrid.Items.Refresh();
+            this.LengthSummaryGrid.Items.Refresh();
             GetHarvestingQualityControl();
         }
 

@@ -416,6 +416,9 @@ namespace SilviA.UserControls.StanForD_v3p6
 
         private void cbSettingsSpeciesGroupSelector_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            // The handler has summed the chosen species anew.
+            this.DiameterSummaryGrid.Items.Refresh();
+            this.LengthSummaryGrid.Items.Refresh();
             this.RefreshGraphs();
         }
 

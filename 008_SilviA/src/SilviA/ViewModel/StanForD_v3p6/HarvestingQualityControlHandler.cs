@@ -55,7 +55,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
             set
             {
                 selectedCompareDiameter = value;
-                var deviations = diameterDeviations.Where(d => d.Category == value).ToList();
+                var deviations = diameterDeviations.Where(d => d.Category == value && (selectedSpecies == null || d.Species == selectedSpecies)).ToList();
                 DiameterXValues.Clear();
                 DiameterXValues.AddRange(deviations.Select(d => d.Position));
                 DiameterYValues.Clear();
@@ -65,7 +65,31 @@ namespace SilviA.ViewModel.StanForD_v3p6
             }
         }
 
-        private readonly List<(ControlLogDiameterCategoryType Category, int Position, int Deviation)> diameterDeviations = new List<(ControlLogDiameterCategoryType, int, int)>();
+        private readonly List<(string Species, ControlLogDiameterCategoryType Category, int Position, int Deviation)> diameterDeviations = new List<(string, ControlLogDiameterCategoryType, int, int)>();
+
+        private readonly List<(string Species, int Length, int Deviation)> lengthDeviations = new List<(string, int, int)>();
+
+        private string selectedSpecies;
+        /// <summary>
+        /// Det trädslag (namn ur SpeciesSelectionList) vars avvikelser diagrammen och summeringarna
+        /// visar; med inget valt (null) visas alla.
+        /// </summary>
+        public string SelectedSpecies
+        {
+            get => selectedSpecies;
+            set
+            {
+                SetProperty(ref selectedSpecies, value);
+                var deviations = lengthDeviations.Where(d => value == null || d.Species == value).ToList();
+                LengthXValues.Clear();
+                LengthXValues.AddRange(deviations.Select(d => d.Length));
+                LengthYValues.Clear();
+                LengthYValues.AddRange(deviations.Select(d => d.Deviation));
+                LengthControlSummaryList.Clear();
+                LengthControlSummaryList.AddRange(Summarize(LengthYValues));
+                SelectedCompareDiameter = selectedCompareDiameter;
+            }
+        }
 
         public void LoadHarvestingQualityControlDefinition(string filename)
         {
@@ -90,7 +114,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
             foreach (var controlValues in (machine.Items ?? new object[0]).OfType<ControlValuesType>())
             {
                 ControlValuesSettings.AddRange(controlValues.ControlStemSettings ?? new ControlStemSettingsType[0]);
-                foreach (var log in (controlValues.Stem ?? new StemHarvestingQualityControlType[0]).Where(s => s.Item?.Log != null).SelectMany(s => s.Item.Log))
+                // Stockens trädslag är stammens, med namnet ur maskinens trädslagsdefinitioner.
+                string SpeciesName(StemHarvestingQualityControlType stem) => machine.SpeciesGroupDefinition?.FirstOrDefault(d => d.SpeciesGroupKey == stem.SpeciesGroupKey)?.SpeciesGroupName;
+                foreach (var (log, species) in (controlValues.Stem ?? new StemHarvestingQualityControlType[0]).Where(s => s.Item?.Log != null).SelectMany(s => s.Item.Log.Select(l => (l, SpeciesName(s)))))
                 {
                     var machineMeasurement = log.LogMeasurement?.FirstOrDefault(m => m.logMeasurementCategory == LogMeasurementCategoryType.Machine);
                     var operatorMeasurement = log.LogMeasurement?.FirstOrDefault(m => m.logMeasurementCategory == LogMeasurementCategoryType.Operator);
@@ -101,8 +127,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
                     if (TryParse(operatorMeasurement.LogLength, out int operatorLength) && TryParse(machineMeasurement.LogLength, out int machineLength))
                     {
-                        LengthXValues.Add(operatorLength);
-                        LengthYValues.Add(machineLength - operatorLength);
+                        lengthDeviations.Add((species, operatorLength, machineLength - operatorLength));
                     }
 
                     foreach (var operatorDiameter in operatorMeasurement.ControlLogDiameter ?? new ControlLogDiameterType[0])
@@ -111,15 +136,15 @@ namespace SilviA.ViewModel.StanForD_v3p6
                         if (machineDiameter != null && TryParse(operatorDiameter.diameterPosition, out int position)
                             && TryParse(operatorDiameter.Value, out int operatorValue) && TryParse(machineDiameter.Value, out int machineValue))
                         {
-                            diameterDeviations.Add((operatorDiameter.controlLogDiameterCategory, position, machineValue - operatorValue));
+                            diameterDeviations.Add((species, operatorDiameter.controlLogDiameterCategory, position, machineValue - operatorValue));
                         }
                     }
                 }
             }
 
-            LengthControlSummaryList.AddRange(Summarize(LengthYValues));
             CompareDiameterList.AddRange(diameterDeviations.Select(d => d.Category).Distinct());
             SelectedCompareDiameter = CompareDiameterList.FirstOrDefault();
+            SelectedSpecies = null;
         }
 
         private static bool TryParse(string text, out int value)
