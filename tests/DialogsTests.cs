@@ -141,6 +141,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// The PIN library (PinFileViewerUserControl's list) holds the products of the library
+        /// folder and of its subfolders, whose folder the subfolder choice filters by; each shows
+        /// its species, named as in the species library or else by its user ID, and destination.
+        /// </summary>
+        [Fact]
+        public void PinLibraryListsSubfoldersWithSpeciesAndDestination()
+        {
+            string pinFilePath = Settings.Default.PinFilePath;
+            string spiFilePath = Settings.Default.SpiFilePath;
+            try
+            {
+                Settings.Default.PinFilePath = "/data/008/pinlibrary";
+                Settings.Default.SpiFilePath = "/data/006";
+                SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.Reset();
+
+                var library = new ProductInstructionListHandler();
+
+                Assert.Equal(new[] { ("BM", "SE1_Björk", (string)null, "Massa"), ("GT", "Gran", "S12 Sågverket", "pinlibrary") },
+                    library.ListOfProducts.Select(p => (p.ProductID, p.SpecieName, p.ProductDestination, Directory.GetParent(p.Path).Name)));
+            }
+            finally
+            {
+                Settings.Default.PinFilePath = pinFilePath;
+                Settings.Default.SpiFilePath = spiFilePath;
+                SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.Reset();
+            }
+        }
+
+        /// <summary>
         /// The simulation command takes the species groups from the library folder that the
         /// setting SpiFilePath names beside the program.
         /// </summary>

@@ -10,7 +10,7 @@ using SilviA.Classes;
 namespace App.Threading
 {
     /// <summary>
-    /// The product instruction library: the products of every PIN file in Settings.PinFilePath, in
+    /// The product instruction library: the products of every PIN file under Settings.PinFilePath, in
     /// whatever StanForD version each file has. The program looks products up in versions 2.1,
     /// 3.6 and 4.1; a file of any other version is listed in NotUsedVersionList. The shared
     /// library is ImportHandlers.ProductInstructionListHandlerObject.
@@ -49,7 +49,7 @@ namespace App.Threading
                 return;
             }
 
-            foreach (string file in Directory.GetFiles(folder, "*.pin").OrderBy(f => f))
+            foreach (string file in Directory.GetFiles(folder, "*.pin", SearchOption.AllDirectories).OrderBy(f => f))
             {
                 XDocument document;
                 try
@@ -67,11 +67,17 @@ namespace App.Threading
                 {
                     string productUserID = ChildValue(productDefinition, "ProductUserID");
                     XElement classifiedProductDefinition = productDefinition.Elements().FirstOrDefault(e => e.Name.LocalName == "ClassifiedProductDefinition");
+                    string speciesGroupUserID = ChildValue(classifiedProductDefinition, "SpeciesGroupUserID");
+                    XElement productDestination = classifiedProductDefinition?.Elements().FirstOrDefault(e => e.Name.LocalName == "ProductDestination");
                     ListOfProducts.Add(new ProductInstructionInfo
                     {
                         ProductID = productUserID,
                         ProductName = ChildValue(classifiedProductDefinition, "ProductName"),
-                        SpeciesGroupUserID = ChildValue(classifiedProductDefinition, "SpeciesGroupUserID"),
+                        SpeciesGroupUserID = speciesGroupUserID,
+                        // The species is named as in the species library, else by its user ID; the
+                        // destination is the first one's "BusinessID BusinessName".
+                        SpecieName = SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.FirstOrDefault(s => string.Equals(s.SpeciesGroupUserID, speciesGroupUserID, StringComparison.CurrentCultureIgnoreCase))?.SpeciesGroupName ?? speciesGroupUserID,
+                        ProductDestination = productDestination == null ? null : (ChildValue(productDestination, "BusinessID") + " " + ChildValue(productDestination, "BusinessName")).Trim(),
                         Path = file,
                         TimeStamp = timeStamp,
                         StanForD2010VersionEnum = version
