@@ -834,12 +834,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
 		m3subEstimated,
 
-		EC_MASS,
-
-		EC_VOLUME,
-
-		OVER_BARK_MASS,
-
 		TOTAL_BARK,
 
 		TOTAL_WOOD,
@@ -1029,10 +1023,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 		SingleTreeFelling,
 
 		MultiTreeFelling,
-
-		FULL_HARVEST,
-
-		LIGHT_HARVEST,
 
 		Writable,
 

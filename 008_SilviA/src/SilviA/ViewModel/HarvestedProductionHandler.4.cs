@@ -394,55 +394,57 @@ namespace SilviA.ViewModel
                             /* Loop all logs to sort volymes per assortment and total under bark and over bark*/
                             foreach (var _log in log)
                             {
-                                // Totals restart for every log. Only LIGHT_HARVEST and
-                                // FULL_HARVEST stems fill them, so logs of any other processing
-                                // category are still added by length but with every value zero.
+                                // Totals restart for every log. Only single-tree and multi-tree
+                                // processed stems fill them: m3 (price) the volume, m3sob and m3sub
+                                // a single-tree log's, the estimated m3sob and m3sub a bunched
+                                // log's. Logs of any other processing category are still added by
+                                // length but with every value zero.
                                 decimal logVolumeUB = 0, logVolumeOB = 0, treeMass = 0, volumeOverTop = 0, barkVolume = 0, barkMass = 0, ecVolumeOB = 0;
 
                                 //Räkna ut uttagsvärden
                                 foreach (var logVolume in _log.LogVolume)
                                 {
                                     //Light harvest
-                                    if (stem.ProcessingCategory == ProcessingCategoryType.LIGHT_HARVEST)
+                                    if (stem.ProcessingCategory == ProcessingCategoryType.MultiTreeProcessing)
                                     {
                                         switch (logVolume.logVolumeCategory)
                                         {
-                                            case LogVolumeCategoryType.OVER_BARK_MASS:
+                                            case LogVolumeCategoryType.m3sobEstimated:
                                                 barkMass += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.m3sob:
+                                            case LogVolumeCategoryType.m3subEstimated:
                                                 ecVolumeOB += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.m3sub:
+                                            case LogVolumeCategoryType.m3price:
                                                 treeMass += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.EC_MASS:
+                                            case LogVolumeCategoryType.m3sob:
                                                 logVolumeOB += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.EC_VOLUME:
+                                            case LogVolumeCategoryType.m3sub:
                                                 logVolumeUB += logVolume.Value;
                                                 break;
                                         }
                                     }
 
                                     //Full harvest
-                                    if (stem.ProcessingCategory == ProcessingCategoryType.FULL_HARVEST)
+                                    if (stem.ProcessingCategory == ProcessingCategoryType.SingleTreeProcessing)
                                     {
                                         switch (logVolume.logVolumeCategory)
                                         {
-                                            case LogVolumeCategoryType.OVER_BARK_MASS:
+                                            case LogVolumeCategoryType.m3sobEstimated:
                                                 barkMass += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.m3sob:
+                                            case LogVolumeCategoryType.m3subEstimated:
                                                 ecVolumeOB += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.m3sub:
+                                            case LogVolumeCategoryType.m3price:
                                                 treeMass += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.EC_MASS:
+                                            case LogVolumeCategoryType.m3sob:
                                                 volumeOverTop += logVolume.Value;
                                                 break;
-                                            case LogVolumeCategoryType.EC_VOLUME:
+                                            case LogVolumeCategoryType.m3sub:
                                                 barkVolume += logVolume.Value;
                                                 break;
                                         }
