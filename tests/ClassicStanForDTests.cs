@@ -6,6 +6,7 @@ using System.Text;
 using EvdaNix.StanForD;
 using Xunit;
 using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace Tests
 {
@@ -38,6 +39,27 @@ namespace Tests
             Assert.Equal("1", log.ProductKey);
             Assert.Equal("430", log.LogMeasurement.LogLength);
             Assert.Equal(0.1234m, log.LogVolume.Single(v => v.logVolumeCategory == V2p1.LogVolumeCategoryType.m3sob).Value);
+        }
+
+        /// <summary>
+        /// A .pri opens in the 2.1 production view, which converts it (ConvertPriToHprV2) and reads
+        /// it through the 4.1 schema (Transform.ToV4p1): the logs come over with their volumes
+        /// (420, 421, 422), cutting reasons (300: 3 and 57), butt and top diameters (201 to 206),
+        /// and the product with its volume measuring (161 = 130, 163 = 2) and the certification.
+        /// </summary>
+        [Fact]
+        public void PriOpensInTheProductionView()
+        {
+            var machine = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(PriFil.ConvertPriToHprV2(Data("logs.pri")).HarvestedProduction).Machine[0];
+
+            Assert.All(machine.Stem, s => Assert.Equal(V4p1.ProcessingCategoryType.SingleTreeProcessing, s.ProcessingCategory));
+            var logs = machine.Stem.SelectMany(s => ((V4p1.SingleTreeProcessedStemType)s.Item).Log).ToList();
+            Assert.Equal(new[] { "m3sob 0.1234 m3sub 0.1 m3price 0.11", "m3sob 0.2 m3sub 0.17 m3price 0.18" }, logs.Select(l => string.Join(" ", l.LogVolume.Select(v => v.logVolumeCategory + " " + v.Value))));
+            Assert.Equal(new[] { V4p1.CuttingReasonType.Crook, V4p1.CuttingReasonType.Topbreak }, logs.Select(l => l.CuttingCategory.CuttingReason));
+            Assert.Equal(new[] { "Buttob", "Buttob", "Topob", "Topob", "Buttub", "Buttub" }, logs[0].LogMeasurement.LogDiameter.Select(d => d.logDiameterCategory.ToString()));
+            var price = ((V4p1.ClassifiedProductDefinitionMachineHarvestedProductionType)machine.ProductDefinition[0].Item).PriceDefinition;
+            Assert.Equal((V4p1.VolumeDiameterCategoryType.Alldiameterssolidvolume, V4p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule), (price.VolumeDiameterCategory.Value, price.VolumeLengthCategory));
+            Assert.Equal(V4p1.ForestCertificationType.FSC, Assert.Single(machine.ObjectDefinition[0].ForestCertification));
         }
 
         /// <summary>

@@ -19,16 +19,21 @@ namespace Tests
         private static string Classic(string name) => Path.Combine(AppContext.BaseDirectory, "data", "003", "classic", name);
 
         /// <summary>
-        /// A .ktr opens in the 2.1 quality control view, whose handler converts it on reading.
+        /// A .ktr opens in the 2.1 quality control view, whose handler converts it on reading and
+        /// compares the machine's measurement of each log (type 5) with the control measurement
+        /// (type 3): length 430 against 425, over bark diameters 250 and 240 against 248 and 243.
         /// </summary>
         [Fact]
         public void KtrOpensAsQualityControl()
         {
             var handler = new SilviA.ViewModel.StanForD_v2p1.HarvestingQualityControlHandler();
-            handler.LoadHarvestingQualityControlDefinition(Classic("control.ktr"));
+            handler.LoadHarvestingQualityControlDefinition(Classic("calibration.ktr"));
 
             Assert.IsAssignableFrom<V2p1.MachineType>(handler.HarvestingQualityControl.Machine[0]);
             Assert.Equal(new[] { "Trslg1" }, handler.SpeciesSelectionList);
+            Assert.Equal(new[] { "425:5" }, handler.LengthXValues.Zip(handler.LengthYValues, (x, y) => x + ":" + y));
+            Assert.Equal(new[] { V2p1.ControlLogDiameterCategoryType.ob }, handler.CompareDiameterList);
+            Assert.Equal(new[] { "50:2", "150:-3" }, handler.DiameterXValues.Zip(handler.DiameterYValues, (x, y) => x + ":" + y));
         }
 
         /// <summary>

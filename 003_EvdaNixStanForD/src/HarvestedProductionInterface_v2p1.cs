@@ -1164,25 +1164,25 @@ namespace EvdaNix.StanForD
                                 case CuttingReasonType.Automatic:
                                     log.ForcedCut = 0;
                                     break;
-                                case CuttingReasonType.FALLEN:
+                                case CuttingReasonType.Decay:
                                     log.ForcedCut = 1;
                                     break;
-                                case CuttingReasonType.QUALITYCONTROLER:
+                                case CuttingReasonType.Damage:
                                     log.ForcedCut = 2;
                                     break;
-                                case CuttingReasonType.PHEROMONE:
+                                case CuttingReasonType.Crook:
                                     log.ForcedCut = 3;
                                     break;
-                                case CuttingReasonType.PRODUCT:
+                                case CuttingReasonType.Sweep:
                                     log.ForcedCut = 4;
                                     break;
-                                case CuttingReasonType.STUMP:
+                                case CuttingReasonType.Gradebreak:
                                     log.ForcedCut = 5;
                                     break;
-                                case CuttingReasonType.TIPPED:
+                                case CuttingReasonType.Pulpwoodgrade:
                                     log.ForcedCut = 6;
                                     break;
-                                case CuttingReasonType.TOP:
+                                case CuttingReasonType.Topbreak:
                                     log.ForcedCut = 7;
                                     break;
                                 default:
@@ -2276,7 +2276,7 @@ namespace EvdaNix.StanForD
 
                 logMeasurement.LogDiameter = logDiameterList.ToArray();
                 logMeasurement.LogLength = log.FysLangd.ToString();
-                logMeasurement.logMeasurementCategory = LogMeasurementCategoryType.actual;
+                logMeasurement.logMeasurementCategory = LogMeasurementCategoryType.Machine;
 
                 outPut.LogMeasurement = logMeasurement;
 
@@ -2286,7 +2286,7 @@ namespace EvdaNix.StanForD
                 var logVolume = new LogVolumeType
                 {
                     logVolumeCategory = LogVolumeCategoryType.m3sob,
-                    logMeasurementCategory = LogMeasurementCategoryType.actual,
+                    logMeasurementCategory = LogMeasurementCategoryType.Machine,
                     Value = Math.Round(log.VolM3fpb,3)
                 };
                 logVolumeList.Add(logVolume);
@@ -2294,7 +2294,7 @@ namespace EvdaNix.StanForD
                 logVolume = new LogVolumeType
                 {
                     logVolumeCategory = LogVolumeCategoryType.m3sub,
-                    logMeasurementCategory = LogMeasurementCategoryType.actual,
+                    logMeasurementCategory = LogMeasurementCategoryType.Machine,
                     Value = Math.Round(log.VolM3fub,3)
                 };
                 logVolumeList.Add(logVolume);
@@ -2302,7 +2302,7 @@ namespace EvdaNix.StanForD
                 logVolume = new LogVolumeType
                 {
                     logVolumeCategory = LogVolumeCategoryType.m3price,
-                    logMeasurementCategory = LogMeasurementCategoryType.actual,
+                    logMeasurementCategory = LogMeasurementCategoryType.Machine,
                     Value = Math.Round(log.BokVol,3)
                 };
                 logVolumeList.Add(logVolume);
@@ -2320,25 +2320,25 @@ namespace EvdaNix.StanForD
                             cuttingCategory.CuttingReason = CuttingReasonType.Automatic;
                             break;
                         case 1:
-                            cuttingCategory.CuttingReason = CuttingReasonType.FALLEN;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Decay;
                             break;
                         case 2:
-                            cuttingCategory.CuttingReason = CuttingReasonType.QUALITYCONTROLER;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Damage;
                             break;
                         case 3:
-                            cuttingCategory.CuttingReason = CuttingReasonType.PHEROMONE;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Crook;
                             break;
                         case 4:
-                            cuttingCategory.CuttingReason = CuttingReasonType.PRODUCT;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Sweep;
                             break;
                         case 5:
-                            cuttingCategory.CuttingReason = CuttingReasonType.STUMP;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Gradebreak;
                             break;
                         case 6:
-                            cuttingCategory.CuttingReason = CuttingReasonType.TIPPED;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Pulpwoodgrade;
                             break;
                         case 7:
-                            cuttingCategory.CuttingReason = CuttingReasonType.TOP;
+                            cuttingCategory.CuttingReason = CuttingReasonType.Topbreak;
                             break;
                         default:
                             cuttingCategory.CuttingReason = CuttingReasonType.Othermanual;

@@ -1433,7 +1433,7 @@ namespace EvdaNix.StanForD
                 stems.Last().ProcessingCategory = s.StanForD2010.V2p1.ProcessingCategoryType.HQC;
 
                 stems.Last().ControlMeasurementDefinition = new s.StanForD2010.V2p1.ControlMeasurementDefinitionType[1];
-                stems.Last().ControlMeasurementDefinition[0] = new s.StanForD2010.V2p1.ControlMeasurementDefinitionType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.calibration, Measurer = new s.StanForD2010.V2p1.ContactInformationType() { LastName = "Unknown" } };
+                stems.Last().ControlMeasurementDefinition[0] = new s.StanForD2010.V2p1.ControlMeasurementDefinitionType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Operator, Measurer = new s.StanForD2010.V2p1.ContactInformationType() { LastName = "Unknown" } };
 
                 stVar = ktr.SokStanfordVariabel(5, 4); // Mätinstrumentets namn
                 stems.Last().ControlMeasurementDefinition[0].CaliperApplication = (stVar != null) ? stVar.AlfaNumeriskVardeLista[0] : "Unknown";
@@ -1908,17 +1908,17 @@ namespace EvdaNix.StanForD
                             {
                                 // Volumes in the file are integers in units of 1/10000. For
                                 // example, 2345 becomes 0.2345.
-                                logvolume.Add(new s.StanForD2010.V2p1.LogVolumeType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.actual, logVolumeCategory = s.StanForD2010.V2p1.LogVolumeCategoryType.solid, Value = ((decimal)VolumeKoor[jj] / 10000) });
+                                logvolume.Add(new s.StanForD2010.V2p1.LogVolumeType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Machine, logVolumeCategory = s.StanForD2010.V2p1.LogVolumeCategoryType.solid, Value = ((decimal)VolumeKoor[jj] / 10000) });
                             }
 
                             if ((VolumeKoor2 != null) && VolumeKoor2.Count > jj)
                             {
-                                logvolume.Add(new s.StanForD2010.V2p1.LogVolumeType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.actual, logVolumeCategory = s.StanForD2010.V2p1.LogVolumeCategoryType.correction, Value = ((decimal)VolumeKoor2[jj] / 10000) });
+                                logvolume.Add(new s.StanForD2010.V2p1.LogVolumeType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Machine, logVolumeCategory = s.StanForD2010.V2p1.LogVolumeCategoryType.correction, Value = ((decimal)VolumeKoor2[jj] / 10000) });
                             }
 
                             if ((VolumeKoor3 != null) && VolumeKoor3.Count > jj)
                             {
-                                logvolume.Add(new s.StanForD2010.V2p1.LogVolumeType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.actual, logVolumeCategory = s.StanForD2010.V2p1.LogVolumeCategoryType.unallocated, Value = ((decimal)VolumeKoor3[jj] / 10000) });
+                                logvolume.Add(new s.StanForD2010.V2p1.LogVolumeType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Machine, logVolumeCategory = s.StanForD2010.V2p1.LogVolumeCategoryType.unallocated, Value = ((decimal)VolumeKoor3[jj] / 10000) });
                             }
 
                             if (logvolume.Count > 0)
@@ -2002,7 +2002,7 @@ namespace EvdaNix.StanForD
                             }
 
                             logRel.Last().LogMeasurement = new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType[1];
-                            logRel.Last().LogMeasurement[0] = new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.actual };
+                            logRel.Last().LogMeasurement[0] = new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Machine };
                             DateTime ff;
                             if (DateTime.TryParse(controlStart, out ff))
                                 logRel.Last().LogMeasurement[0].MeasurementDate = ff;
@@ -2035,7 +2035,7 @@ namespace EvdaNix.StanForD
                                 if (DiCtCont[anza] > 0)
                                 {
                                     cd.Add(new s.StanForD2010.V2p1.ControlLogDiameterType());
-                                    cd.Last().controlLogDiameterCategory = s.StanForD2010.V2p1.ControlLogDiameterCategoryType.control;
+                                    cd.Last().controlLogDiameterCategory = s.StanForD2010.V2p1.ControlLogDiameterCategoryType.ob;
                                     cd.Last().diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark;
                                     cd.Last().Value = DiCtCont[anza].ToString();
                                     cd.Last().diameterPosition = DiCtContPos[anza].ToString();
@@ -2054,7 +2054,7 @@ namespace EvdaNix.StanForD
                             if ((LiDiaNum != null) && LiDiaNum.Any())
                             {
                                 var lm = (logRel.Last().LogMeasurement != null) ? new System.Collections.Generic.List<s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType>(logRel.Last().LogMeasurement) : new System.Collections.Generic.List<s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType>();
-                                lm.Add(new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.calibration });
+                                lm.Add(new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Operator });
 
                                 var LDia = new System.Collections.Generic.List<s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType>();
 
@@ -2104,7 +2104,7 @@ namespace EvdaNix.StanForD
                                     for (int pp = 0; pp < LiDiaNum[jj]; pp++)
                                     {
                                         cd.Add(new s.StanForD2010.V2p1.ControlLogDiameterType());
-                                        cd.Last().controlLogDiameterCategory = s.StanForD2010.V2p1.ControlLogDiameterCategoryType.control;
+                                        cd.Last().controlLogDiameterCategory = s.StanForD2010.V2p1.ControlLogDiameterCategoryType.ob;
                                         cd.Last().diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark;
                                         cd.Last().Value = LiCont[anzb].ToString();
                                         cd.Last().diameterPosition = LiContPos[anzb].ToString();
@@ -2130,7 +2130,7 @@ namespace EvdaNix.StanForD
                             {
                                 var lm = (logRel.Last().LogMeasurement != null) ? new System.Collections.Generic.List<s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType>(logRel.Last().LogMeasurement) : new System.Collections.Generic.List<s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType>();
 
-                                lm.Add(new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.contract });
+                                lm.Add(new s.StanForD2010.V2p1.LogMeasurementHarvestingQualityControlType() { logMeasurementCategory = s.StanForD2010.V2p1.LogMeasurementCategoryType.Auditor });
 
                                 var LDia = new System.Collections.Generic.List<s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType>();
 
@@ -2164,7 +2164,7 @@ namespace EvdaNix.StanForD
                                     for (int pp = 0; pp < HDiaNum[jj]; pp++)
                                     {
                                         cd.Add(new s.StanForD2010.V2p1.ControlLogDiameterType());
-                                        cd.Last().controlLogDiameterCategory = s.StanForD2010.V2p1.ControlLogDiameterCategoryType.control;
+                                        cd.Last().controlLogDiameterCategory = s.StanForD2010.V2p1.ControlLogDiameterCategoryType.ob;
                                         cd.Last().diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark;
                                         cd.Last().Value = HDiaCont[anzc].ToString();
                                         cd.Last().diameterPosition = HDiaContPos[anzc].ToString();

@@ -143,7 +143,7 @@ namespace EvdaNix.StanForD
                     case 3: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.forwarder_2; break; }
                     case 10: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.processorfeller; break; }
                     case 20: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.processorfeller_2; break; }
-                    case 99: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.none; break; }
+                    case 99: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.Other; break; }
                     default: { hpr2.HarvestedProduction.Machine[0].machineCategory = MachineCategoryType.Harvester; break; }
                 }
             }
@@ -282,7 +282,7 @@ namespace EvdaNix.StanForD
                         speciesList.Last().Grades.Grade[j] = new GradeType() { GradeName = "Q" + (j + 1).ToString(), GradeNumber = (j + 1).ToString() };
                     }
 
-                    speciesList.Last().BarkFunction = new BarkFunctionType() { barkFunctionCategory = BarkFunctionCategoryType.undefined }; // Default value
+                    speciesList.Last().BarkFunction = new BarkFunctionType() { barkFunctionCategory = BarkFunctionCategoryType.None }; // Default value
                     hpr2.HarvestedProduction.Machine[0].SpeciesGroupDefinition = speciesList.ToArray();
                 }
             }
@@ -362,7 +362,7 @@ namespace EvdaNix.StanForD
                         p.ProductGroupName = productGroupNames != null ? productGroupNames[distinctNumberIndex + j].ToString() : "XXXX";
                         p.ManualFreeBuck = false;
                         p.TopLogFreeBuck = false;
-                        p.ProductCondition = ProductConditionType.undefined;
+                        p.ProductCondition = ProductConditionType.Buckalways;
                         allProducts.Last().Item = p;
                         hpr2.HarvestedProduction.Machine[0].ProductDefinition = allProducts.ToArray();
                         arrayIndex += 1;
@@ -442,7 +442,7 @@ namespace EvdaNix.StanForD
                     classPdm.DiameterDefinition.DiameterClasses = new DiameterClassesType();
 
                     // The product number from variable 161 selects the diameter class category.
-                    // When the file has no such values, -1 falls through to the norm category.
+                    // When the file has no such values, -1 falls through to the Top category.
                     switch (distinctProductNumbers != null && distinctProductNumbers.Count > 0 ? distinctProductNumbers[i] : -1)
                     {
                         case 7:
@@ -450,20 +450,20 @@ namespace EvdaNix.StanForD
                         case 135:
                         case 136:
                             {
-                                classPdm.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.pulpwood;
+                                classPdm.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
                             }
 
                         case 4:
                         case 132:
                             {
-                                classPdm.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.round_dm;
+                                classPdm.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.CalculatedNorwegianmid;
                                 break;
                             }
 
                         default:
                             {
-                                classPdm.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.norm;
+                                classPdm.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
                             }
                     }
@@ -490,7 +490,7 @@ namespace EvdaNix.StanForD
                     {
                         classPdm.DiameterDefinition.DiameterClasses.DiameterClassMAX = "9999";
                     }
-                    classPdm.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.no_limitation;
+                    classPdm.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
                     // Product numbers below 128 mark diameters as measured under bark. If variable
                     // 161 is missing, the diameters are treated as over bark.
                     classPdm.DiameterDefinition.DiameterClasses.DiameterUnderBark = distinctProductNumbers != null && distinctProductNumbers.Any() ? distinctProductNumbers[i] < 128 : false;
@@ -530,7 +530,7 @@ namespace EvdaNix.StanForD
                     classPdm.DiameterDefinition.DiameterClasses.DiameterClass[0].DiameterClassLowerLimit = "1";
                     classPdm.DiameterDefinition.DiameterClasses.DiameterClass[0].DiameterClassName = "D_0";
                     classPdm.DiameterDefinition.DiameterClasses.DiameterClassMAX = "9999";
-                    classPdm.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.no_limitation;
+                    classPdm.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
                     classPdm.DiameterDefinition.DiameterClasses.DiameterUnderBark = false;
                     // This applies the same country-dependent top position as the classified
                     // branch, so both branches give matching defaults.
@@ -565,7 +565,7 @@ namespace EvdaNix.StanForD
                 for (int i = 0; i < productNumberIndex; i++)
                 {
                     var classPdm = (ClassifiedProductDefinitionMachineHarvestedProductionType)hpr2.HarvestedProduction.Machine[0].ProductDefinition[i].Item;
-                    classPdm.LengthDefinition = new LengthDefinitionType() { modificationRestricted = false, LengthClassAdjustment = LengthClassAdjustmentType.no_limitation };
+                    classPdm.LengthDefinition = new LengthDefinitionType() { modificationRestricted = false, LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1 };
                     var lengths = new List<LengthClassType>();
                     for (int j = 0; j < lengthCategories[i]; j++)
                     {
@@ -600,7 +600,7 @@ namespace EvdaNix.StanForD
                     var classPdm = (ClassifiedProductDefinitionMachineHarvestedProductionType)hpr2.HarvestedProduction.Machine[0].ProductDefinition[i].Item;
                     classPdm.LengthDefinition = new LengthDefinitionType();
                     classPdm.LengthDefinition.modificationRestricted = false;
-                    classPdm.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.no_limitation;
+                    classPdm.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
                     classPdm.LengthDefinition.LengthClass = new LengthClassType[1];
                     classPdm.LengthDefinition.LengthClass[0] = new LengthClassType() { LengthClassLowerLimit = "1", LengthClassMargin = "0" };
                     classPdm.LengthDefinition.LengthClassMAX = "9999";
@@ -638,20 +638,20 @@ namespace EvdaNix.StanForD
                         case 134:
                         case 135:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.limitation;
+                                classPdm.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                                 break;
                             }
 
                         default:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.no_limitation;
+                                classPdm.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
                                 break;
                             }
                     }
                 }
                 else
                 {
-                    classPdm.PriceDefinition = new PriceDefinitionType() { modificationRestricted = false, VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.no_limitation };
+                    classPdm.PriceDefinition = new PriceDefinitionType() { modificationRestricted = false, VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm };
                 }
 
                 classPdm.PriceDefinition.VolumeDiameterCategory = new VolumeDiameterCategoryBaseType();
@@ -661,13 +661,13 @@ namespace EvdaNix.StanForD
                     {
                         case 1:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.softDM;
+                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                                 break;
                             }
 
                         case 4:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.hardDM;
+                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
                             }
 
@@ -676,26 +676,26 @@ namespace EvdaNix.StanForD
                         case 8:
                         case 10:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.commercial;
+                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
                             }
 
                         case 13:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.set;
+                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             }
 
                         default:
                             {
-                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.undefined;
+                                classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
                             }
                     }
                 }
                 else
                 {
-                    classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.undefined;
+                    classPdm.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
                 }
 
                 // The top position is copied from the diameter definition built earlier. The
@@ -712,27 +712,27 @@ namespace EvdaNix.StanForD
                         case 136:
                         case 140:
                             {
-                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.equal;
+                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                                 break;
                             }
 
                         case 4:
                         case 132:
                             {
-                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.unspecified;
+                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                                 break;
                             }
 
                         default:
                             {
-                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.over;
+                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                                 break;
                             }
                     }
                 }
                 else
                 {
-                    classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.equal;
+                    classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                 }
 
                 // When variable 163 has a value for this product, it overrides the length category
@@ -744,19 +744,19 @@ namespace EvdaNix.StanForD
                     {
                         case 0:
                             {
-                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.equal;
+                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                                 break;
                             }
 
                         case 1:
                             {
-                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.over;
+                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                                 break;
                             }
 
                         case 2:
                             {
-                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.unspecified;
+                                classPdm.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                                 break;
                             }
 
@@ -772,8 +772,8 @@ namespace EvdaNix.StanForD
                 // The same below-128 rule as the diameter definition decides whether volume is
                 // under bark. Without a product number, the volume is over bark.
                 classPdm.PriceDefinition.VolumeUnderBark = distinctProductNumbers != null && distinctProductNumbers.Count > i && distinctProductNumbers[i] < 128;
-                classPdm.LengthDistributionDefinition = new LengthDistributionDefinitionType() { modificationRestricted = false, DistributionAllowed = false, DistributionCategory = DistributionCategoryType.no_restriction, MAXDeviation = 0M, DistributionWithinProduct = true };
-                classPdm.LimitationDefinition = new LimitationDefinitionType() { modificationRestricted = false, LimitationCategory = LimitationCategoryType.normal_processing, LimitationResult = LimitationResultType.Noaction };
+                classPdm.LengthDistributionDefinition = new LengthDistributionDefinitionType() { modificationRestricted = false, DistributionAllowed = false, DistributionCategory = DistributionCategoryType.Numberoflogs, MAXDeviation = 0M, DistributionWithinProduct = true };
+                classPdm.LimitationDefinition = new LimitationDefinitionType() { modificationRestricted = false, LimitationCategory = LimitationCategoryType.Nolimitation, LimitationResult = LimitationResultType.Noaction };
                 classPdm.ProductMatrixes = new ProductMatrixType();
                 classPdm.ProductMatrixes.modificationRestricted = false;
                 // The single matrix item uses "999" for both class limits and zero for price,
@@ -801,9 +801,9 @@ namespace EvdaNix.StanForD
             hpr2.HarvestedProduction.Machine[0].ObjectDefinition[0].ForestCertification = new ForestCertificationType[1];
 
             vPre = priFile.SokStanfordVariabel(21, 5);
-            // Any value in variable 21,5 marks the object as PEFC_FSC certified. The text itself
+            // Any value in variable 21,5 marks the object as FSC certified. The text itself
             // is not examined.
-            hpr2.HarvestedProduction.Machine[0].ObjectDefinition[0].ForestCertification[0] = (vPre != null && vPre.AntalVarden() > 0) ? ForestCertificationType.PEFC_FSC : ForestCertificationType.undefined;
+            hpr2.HarvestedProduction.Machine[0].ObjectDefinition[0].ForestCertification[0] = (vPre != null && vPre.AntalVarden() > 0) ? ForestCertificationType.FSC : ForestCertificationType.None;
             hpr2.HarvestedProduction.Machine[0].ObjectDefinition[0].LoggingForm = new LoggingFormType() { agency = AgencyType.undefined };
             vPre = priFile.SokStanfordVariabel(23, 1);
             hpr2.HarvestedProduction.Machine[0].ObjectDefinition[0].LoggingForm.LoggingFormCode = (vPre != null && vPre.AntalVarden() > 0) ? vPre.AlfaNumeriskVardeLista[0] : "0";

@@ -136,7 +136,7 @@ namespace EvdaNix.StanForD
                 // Only the value 1 counts as bioenergy. Any other value leaves
                 // BioEnergyAdaptionSpecified false, so the element is not serialized.
                 stem.BioEnergyAdaptionSpecified = row[i] == 1;
-                stem.BioEnergyAdaption = row[i] == 1 ? Xml.V2p1.BioEnergyAdaptionType.Bioenergy : Xml.V2p1.BioEnergyAdaptionType.Sortsrawmaterial;
+                stem.BioEnergyAdaption = row[i] == 1 ? Xml.V2p1.BioEnergyAdaptionType.Loggingresidues : Xml.V2p1.BioEnergyAdaptionType.None;
                 break;
               case 510:
                 felStem.StemBunchKey = row[i].ToString();
@@ -297,33 +297,33 @@ namespace EvdaNix.StanForD
                     break;
                   case 220:
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersStubband1 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
                     // Diameters of zero or less are written as "1". Each diameter column adds its
                     // own entry to the array.
-                    logDiametersStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.DobKant, Value = log[i] > 0 ? log[i].ToString() : "1" });
+                    logDiametersStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Buttob, Value = log[i] > 0 ? log[i].ToString() : "1" });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersStubband1.ToArray();
                     break;
                   case 221:
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersToppand1 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersToppand1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.ToppDobKant, Value = log[i] > 0 ? log[i].ToString() : "1" });
+                    logDiametersToppand1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Topob, Value = log[i] > 0 ? log[i].ToString() : "1" });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersToppand1.ToArray();
                     break;
                   case 223:
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersBarkStubband1 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersBarkStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.BarkPassBottomBombDia, Value = log[i] > 0 ? log[i].ToString() : "1" });
+                    logDiametersBarkStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Buttub, Value = log[i] > 0 ? log[i].ToString() : "1" });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersBarkStubband1.ToArray();
                     break;
                   case 303: // Cm, Längd
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     if (log[i] == 0)
                     {
@@ -340,7 +340,7 @@ namespace EvdaNix.StanForD
                       // The volume is split evenly over the stems in the bunch. A matching 1407
                       // column adds its thousandths share. For example, with 407 = 12, 1407 = 500
                       // and 4 stems, the value is 12/4 + 500/1000/4 = 3.125.
-                      Xml.V2p1.LogVolumeType logVolume407 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed, Value = (decimal)log[i] / featureValueForStemNr };
+                      Xml.V2p1.LogVolumeType logVolume407 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine, Value = (decimal)log[i] / featureValueForStemNr };
 
                       // The companion column is searched anywhere in the log row, not only in the
                       // next column. Only the first match is added.
@@ -353,7 +353,7 @@ namespace EvdaNix.StanForD
                         }
                       }
 
-                      logVolume407.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.TopOverBark;
+                      logVolume407.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sobEstimated;
                       AddVolumeToLog(logNextStem, logVolume407);
                     }
 
@@ -361,7 +361,7 @@ namespace EvdaNix.StanForD
                   case 408:
                     if (featureValueForStemNr > 0)
                     {
-                      Xml.V2p1.LogVolumeType logVolume408 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed, Value = (decimal)log[i] / featureValueForStemNr };
+                      Xml.V2p1.LogVolumeType logVolume408 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine, Value = (decimal)log[i] / featureValueForStemNr };
 
                       for (int i3 = 0; i3 < varColNamesForMattningTrailerNextStemLog.Count; i3++)
                       {
@@ -372,7 +372,7 @@ namespace EvdaNix.StanForD
                         }
                       }
 
-                      logVolume408.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.TopOverBark;
+                      logVolume408.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sobEstimated;
                       AddVolumeToLog(logNextStem, logVolume408);
                     }
 
@@ -380,7 +380,7 @@ namespace EvdaNix.StanForD
                   case 409:
                     if (featureValueForStemNr > 0)
                     {
-                      Xml.V2p1.LogVolumeType logVolume409 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed, Value = (decimal)log[i] / featureValueForStemNr };
+                      Xml.V2p1.LogVolumeType logVolume409 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine, Value = (decimal)log[i] / featureValueForStemNr };
 
                       for (int i3 = 0; i3 < varColNamesForMattningTrailerNextStemLog.Count; i3++)
                       {
@@ -391,7 +391,7 @@ namespace EvdaNix.StanForD
                         }
                       }
 
-                      logVolume409.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.TopUnderBark;
+                      logVolume409.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3subEstimated;
                       AddVolumeToLog(logNextStem, logVolume409);
                     }
 
@@ -400,11 +400,11 @@ namespace EvdaNix.StanForD
                   case 428:
                     if (featureValueForStemNr > 0)
                     {
-                      Xml.V2p1.LogVolumeType logVolume427 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      Xml.V2p1.LogVolumeType logVolume427 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
                       // Columns 427 and 428 are in ten-thousandths and are split per stem. For
                       // example, 25000 with 5 stems gives 25000/10000/5 = 0.5.
                       logVolume427.Value = Convert.ToDecimal(log[i] / 10000d / featureValueForStemNr);
-                      logVolume427.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.TopOverBark;
+                      logVolume427.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sobEstimated;
                       AddVolumeToLog(logNextStem, logVolume427);
                     }
 
@@ -412,9 +412,9 @@ namespace EvdaNix.StanForD
                   case 429:
                     if (featureValueForStemNr > 0)
                     {
-                      Xml.V2p1.LogVolumeType logVolume429 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      Xml.V2p1.LogVolumeType logVolume429 = new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
                       logVolume429.Value = Convert.ToDecimal(log[i] / 10000d / featureValueForStemNr);
-                      logVolume429.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.TopUnderBark;
+                      logVolume429.logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3subEstimated;
                       AddVolumeToLog(logNextStem, logVolume429);
                     }
 
@@ -441,7 +441,7 @@ namespace EvdaNix.StanForD
 
                 // A kept log without a cutting reason is marked as a virtual cut.
                 if (logNextStem.CuttingCategory == null)
-                  logNextStem.CuttingCategory = new Xml.V2p1.CuttingCategoryType { CuttingReason = Xml.V2p1.CuttingReasonType.VirtualCut };
+                  logNextStem.CuttingCategory = new Xml.V2p1.CuttingCategoryType { CuttingReason = Xml.V2p1.CuttingReasonType.Automatic };
 
                 logMattningTrailerNextStemList.Add(logNextStem);
               }
@@ -650,7 +650,7 @@ namespace EvdaNix.StanForD
               case 730:
                 felStem.StemVolume = new Xml.V2p1.StemVolumeType[1];
                 felStem.StemVolume[0] = new Xml.V2p1.StemVolumeType();
-                felStem.StemVolume[0].stemVolumeCategory = Xml.V2p1.StemVolumeCategoryType.Calculated;
+                felStem.StemVolume[0].stemVolumeCategory = Xml.V2p1.StemVolumeCategoryType.m3sob;
                 felStem.StemVolume[0].Value = row[i];
                 break;
               case 750: // Times if exist then set operatorkey to it.
@@ -1040,58 +1040,58 @@ namespace EvdaNix.StanForD
                     break;
                   case 201: // Cm, Min diam stubbändan
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersStubband1 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.DobKant, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
+                    logDiametersStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Buttob, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersStubband1.ToArray();
                     break;
                   case 202: // Cm, Max diam stubbändan
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersStubband2 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersStubband2.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.DobTvart, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
+                    logDiametersStubband2.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Buttob, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersStubband2.ToArray();
                     break;
                   case 203: // Cm, Min diam toppändan
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersToppand1 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersToppand1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.ToppDobKant, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
+                    logDiametersToppand1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Topob, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersToppand1.ToArray();
                     break;
                   case 204: // Cm, Max diam toppändan
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersToppand2 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersToppand2.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.ToppDobTvart, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
+                    logDiametersToppand2.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Topob, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersToppand2.ToArray();
                     break;
                   case 205: // Cm, Min barkad diam stubbändan
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersBarkStubband1 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersBarkStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.BarkPassBottomBombDia, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
+                    logDiametersBarkStubband1.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Buttub, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersBarkStubband1.ToArray();
                     break;
                   case 206: // Cm, Max barkad diam stubbändan
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     List<Xml.V2p1.LogDiameterType> logDiametersBarkStubband2 = logNextStem.LogMeasurement.LogDiameter != null ? logNextStem.LogMeasurement.LogDiameter.ToList() : new List<Xml.V2p1.LogDiameterType>();
-                    logDiametersBarkStubband2.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.BarkPassTopBombDia, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
+                    logDiametersBarkStubband2.Add(new Xml.V2p1.LogDiameterType() { logDiameterCategory = Xml.V2p1.LogDiameterCategoryType.Buttub, Value = (rowNextStemLog[i] > 0 ? rowNextStemLog[i].ToString() : "1") });
                     logNextStem.LogMeasurement.LogDiameter = logDiametersBarkStubband2.ToArray();
                     break;
                   case 300:
                     int cuttingReason10 = rowNextStemLog[i];
 
                     // Both 250 and 200 are shifted to 259 and 209 before the modulo, so they
-                    // reduce to 9 and fall to UnknownOrOther rather than to 0, which would mean
-                    // VirtualCut.
+                    // reduce to 9 and fall to Othermanual rather than to 0, which would mean
+                    // Automatic.
                     if (cuttingReason10 == 250) // Special case when KvistaEllerton (quality)
                       cuttingReason10 = 259;
 
@@ -1100,46 +1100,46 @@ namespace EvdaNix.StanForD
 
                     // Cutting reasons are reduced modulo 50, so every block of 50 maps onto the
                     // same reason. For example, 53, 103 and 153 all become 3, which is
-                    // VolumeBucking. The unreduced value still decides the specification below.
+                    // Crook. The unreduced value still decides the specification below.
                     cuttingReason10 = cuttingReason10 % 50;
 
                     // This default holds for any remainder without a case below. Every remainder
-                    // from 8 to 49 ends as UnknownOrOther.
-                    logNextStem.CuttingCategory = new Xml.V2p1.CuttingCategoryType() { CuttingReason = cuttingReason10 > 0 ? Xml.V2p1.CuttingReasonType.UnknownOrOther : Xml.V2p1.CuttingReasonType.VirtualCut };
+                    // from 8 to 49 ends as Othermanual.
+                    logNextStem.CuttingCategory = new Xml.V2p1.CuttingCategoryType() { CuttingReason = cuttingReason10 > 0 ? Xml.V2p1.CuttingReasonType.Othermanual : Xml.V2p1.CuttingReasonType.Automatic };
 
                     switch (cuttingReason10)
                     {
                       case 0: // No fault (virtual cut)
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.VirtualCut;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Automatic;
                         break;
                       case 1: // Bucked by quality
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.QualityBucking;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Decay;
                         break;
                       case 2: // Assortment optimisation
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.AssortmentOptimisation;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Damage;
                         break;
                       case 3: // Bucked by volume
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.VolumeBucking;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Crook;
                         break;
                       case 4: // Arbitrarily
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Arbitrarily;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Sweep;
                         break;
                       case 5: // Bottomfailure
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.BottomDefect;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Gradebreak;
                         break;
                       case 6: // Rejcted log
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.RejectedLog;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Pulpwoodgrade;
                         break;
                       case 7:
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.BarkPassTopFailure;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Topbreak;
                         break;
                       default:
-                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.UnknownOrOther;
+                        logNextStem.CuttingCategory.CuttingReason = Xml.V2p1.CuttingReasonType.Othermanual;
                         break;
                     }
 
                     // The specification uses the raw column value, not the reduced one. For
-                    // example, 57 gives BarkPassTopFailure with BucksPremature, 107 gives the same
+                    // example, 57 gives Topbreak with BucksPremature, 107 gives the same
                     // reason with BucksForward, and 7 or 157 get no specification.
                     if (rowNextStemLog[i] >= 50 && rowNextStemLog[i] < 100)
                     {
@@ -1155,7 +1155,7 @@ namespace EvdaNix.StanForD
                     break;
                   case 301: // Cm, Längd
                     if (logNextStem.LogMeasurement == null)
-                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed };
+                      logNextStem.LogMeasurement = new Xml.V2p1.LogMeasurementType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine };
 
                     if (rowNextStemLog[i] == 0)
                     {
@@ -1167,12 +1167,12 @@ namespace EvdaNix.StanForD
                   case 400:
                     List<Xml.V2p1.LogVolumeType> logVolume400 = logNextStem.LogVolume != null ? logNextStem.LogVolume.ToList() : new List<Xml.V2p1.LogVolumeType>();
 
-                    // Once a log has an OverBark volume, any later column of that category is
-                    // skipped. Columns 400 and 420 both map to OverBark, so whichever comes first
+                    // Once a log has an m3sob volume, any later column of that category is
+                    // skipped. Columns 400 and 420 both map to m3sob, so whichever comes first
                     // in the column order wins.
                     if (!logVolume400.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sob))
                     {
-                      logVolume400.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
+                      logVolume400.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine });
                       logVolume400.Last().Value = rowNextStemLog[i];
                       // Thousandths are added only when the very next column is 1400. For example,
                       // 400 = 3 followed by 1400 = 250 gives 3.25. If 1400 appears anywhere else,
@@ -1188,7 +1188,7 @@ namespace EvdaNix.StanForD
 
                     if (!logVolume401.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sub))
                     {
-                      logVolume401.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
+                      logVolume401.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine });
                       logVolume401.Last().Value = rowNextStemLog[i];
                       logVolume401.Last().Value += i + 1 < varColNamesForMattningTrailerNextStemLog.Count && varColNamesForMattningTrailerNextStemLog[i + 1] == 1401 ? rowNextStemLog[i + 1] / 1000m/* exklusive bark*/ : 0;
                       logVolume401.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sub;
@@ -1199,12 +1199,12 @@ namespace EvdaNix.StanForD
                   case 402:
                     List<Xml.V2p1.LogVolumeType> logVolume402 = logNextStem.LogVolume != null ? logNextStem.LogVolume.ToList() : new List<Xml.V2p1.LogVolumeType>();
 
-                    if (!logVolume402.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.DryMassSolid))
+                    if (!logVolume402.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3price))
                     {
-                      logVolume402.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
+                      logVolume402.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine });
                       logVolume402.Last().Value = rowNextStemLog[i];
                       logVolume402.Last().Value += i + 1 < varColNamesForMattningTrailerNextStemLog.Count && varColNamesForMattningTrailerNextStemLog[i + 1] == 1402 ? rowNextStemLog[i + 1] / 1000m/* exklusive bark*/ : 0;
-                      logVolume402.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.DryMassSolid;
+                      logVolume402.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3price;
                       logNextStem.LogVolume = logVolume402.ToArray();
                     }
                     break;
@@ -1213,7 +1213,7 @@ namespace EvdaNix.StanForD
 
                     if (!logVolume420.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sob))
                     {
-                      logVolume420.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
+                      logVolume420.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine });
                       // The value is in ten-thousandths. For example, 1234 gives 0.1234.
                       logVolume420.Last().Value = Convert.ToDecimal((double)rowNextStemLog[i] * 1 / 10000);
                       logVolume420.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sob;
@@ -1226,7 +1226,7 @@ namespace EvdaNix.StanForD
 
                     if (!logVolume421.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3sub))
                     {
-                      logVolume421.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
+                      logVolume421.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine });
                       logVolume421.Last().Value = Convert.ToDecimal((double)rowNextStemLog[i] * 1 / 10000);
                       logVolume421.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3sub;
                       logNextStem.LogVolume = logVolume421.ToArray();
@@ -1236,11 +1236,11 @@ namespace EvdaNix.StanForD
                   case 422:
                     List<Xml.V2p1.LogVolumeType> logVolume422 = logNextStem.LogVolume != null ? logNextStem.LogVolume.ToList() : new List<Xml.V2p1.LogVolumeType>();
 
-                    if (!logVolume422.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.DryMassSolid))
+                    if (!logVolume422.Any(x => x.logVolumeCategory == Xml.V2p1.LogVolumeCategoryType.m3price))
                     {
-                      logVolume422.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Unprocessed });
+                      logVolume422.Add(new Xml.V2p1.LogVolumeType() { logMeasurementCategory = Xml.V2p1.LogMeasurementCategoryType.Machine });
                       logVolume422.Last().Value = Convert.ToDecimal((double)rowNextStemLog[i] * 1 / 10000);
-                      logVolume422.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.DryMassSolid;
+                      logVolume422.Last().logVolumeCategory = Xml.V2p1.LogVolumeCategoryType.m3price;
                       logNextStem.LogVolume = logVolume422.ToArray();
                     }
 
@@ -1259,7 +1259,7 @@ namespace EvdaNix.StanForD
               else
               {
                 if (logNextStem.CuttingCategory == null)
-                  logNextStem.CuttingCategory = new Xml.V2p1.CuttingCategoryType { CuttingReason = Xml.V2p1.CuttingReasonType.VirtualCut };
+                  logNextStem.CuttingCategory = new Xml.V2p1.CuttingCategoryType { CuttingReason = Xml.V2p1.CuttingReasonType.Automatic };
 
                 logTrailerNextStemList.Add(logNextStem);
               }

@@ -34,8 +34,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         Item4,
         
-        undefined,
-        
         constant,
         
         loggingTools,

@@ -14,9 +14,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Logging residues and stumps")]
         Loggingresiduesandstumps,
-        
-        Bioenergy,
-        
-        Sortsrawmaterial,
     }
 }

@@ -8,7 +8,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         ub,
         
         ob,
-        
-        control,
     }
 }

@@ -29,24 +29,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         [System.Xml.Serialization.XmlEnumAttribute("Other manual")]
         Othermanual,
         
-        Arbitrarily,
-        
-        AssortmentOptimisation,
-        
-        BarkPassTopFailure,
-        
-        BottomDefect,
-        
-        QualityBucking,
-        
-        RejectedLog,
-        
-        UnknownOrOther,
-        
-        VirtualCut,
-        
-        VolumeBucking,
-        
         defect,
         
         firmness,
@@ -58,19 +40,5 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         secondClass,
         
         size,
-        
-        FALLEN,
-        
-        QUALITYCONTROLER,
-        
-        PHEROMONE,
-        
-        PRODUCT,
-        
-        STUMP,
-        
-        TIPPED,
-        
-        TOP,
     }
 }

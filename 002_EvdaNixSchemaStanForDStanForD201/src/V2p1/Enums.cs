@@ -69,9 +69,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Backward,
         
         /// <remarks/>
-        no_limitation,
-        
-        /// <remarks/>
         Truncate,
         
         /// <remarks/>
@@ -216,9 +213,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Yellow,
-        
-        /// <remarks/>
-        normal_processing,
         
         /// <remarks/>
         lengthStep,
@@ -548,24 +542,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         small,
         
         /// <remarks/>
-        DobKant,
-        
-        /// <remarks/>
-        DobTvart,
-        
-        /// <remarks/>
-        ToppDobKant,
-        
-        /// <remarks/>
-        ToppDobTvart,
-        
-        /// <remarks/>
-        BarkPassBottomBombDia,
-        
-        /// <remarks/>
-        BarkPassTopBombDia,
-        
-        /// <remarks/>
         inbark_bottom,
         
         /// <remarks/>
@@ -592,18 +568,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Auditor,
-        
-        /// <remarks/>
-        Unprocessed,
-        
-        /// <remarks/>
-        actual,
-        
-        /// <remarks/>
-        calibration,
-        
-        /// <remarks/>
-        contract,
     }
     
     /// <remarks/>
@@ -636,15 +600,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         unallocated,
-        
-        /// <remarks/>
-        TopOverBark,
-        
-        /// <remarks/>
-        TopUnderBark,
-        
-        /// <remarks/>
-        DryMassSolid,
         
         /// <remarks/>
         stamved_under_bark_m3,
@@ -707,9 +662,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         processorfeller_2,
-        
-        /// <remarks/>
-        none,
     }
     
     /// <remarks/>
@@ -1016,9 +968,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Test,
         
         /// <remarks/>
-        undefined,
-        
-        /// <remarks/>
         green,
         
         /// <remarks/>
@@ -1242,9 +1191,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         m3subEstimated,
         
         /// <remarks/>
-        Calculated,
-        
-        /// <remarks/>
         innebark_m3,
         
         /// <remarks/>
@@ -1319,12 +1265,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Backward,
-        
-        /// <remarks/>
-        limitation,
-        
-        /// <remarks/>
-        no_limitation,
         
         /// <remarks/>
         noAdjustment,
@@ -1417,21 +1357,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         overBark,
         
         /// <remarks/>
-        softDM,
-        
-        /// <remarks/>
-        hardDM,
-        
-        /// <remarks/>
-        commercial,
-        
-        /// <remarks/>
-        set,
-        
-        /// <remarks/>
-        undefined,
-        
-        /// <remarks/>
         butUnderbarkOverbarkLength,
         
         /// <remarks/>
@@ -1515,15 +1440,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         overBark,
-        
-        /// <remarks/>
-        equal,
-        
-        /// <remarks/>
-        unspecified,
-        
-        /// <remarks/>
-        over,
         
         /// <remarks/>
         length,

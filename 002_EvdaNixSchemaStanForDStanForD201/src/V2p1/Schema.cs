@@ -55,12 +55,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Yes,
         
         /// <remarks/>
-        PEFC_FSC,
-        
-        /// <remarks/>
-        undefined,
-        
-        /// <remarks/>
         MTCxxxStandard,
         
         /// <remarks/>
@@ -143,15 +137,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         undefined,
-        
-        /// <remarks/>
-        pulpwood,
-        
-        /// <remarks/>
-        round_dm,
-        
-        /// <remarks/>
-        norm,
         
         /// <remarks/>
         normal,
@@ -266,9 +251,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Backward,
         
         /// <remarks/>
-        no_limitation,
-        
-        /// <remarks/>
         Truncated,
         
         /// <remarks/>
@@ -315,9 +297,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         VARIABLE,
-        
-        /// <remarks/>
-        no_restriction,
         
         /// <remarks/>
         Main,

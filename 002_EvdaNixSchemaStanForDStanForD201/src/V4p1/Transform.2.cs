@@ -299,7 +299,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             {
                 LoggingFormCode = x.LoggingFormCode,
                 LoggingFormDescription = x.LoggingFormDescription,
-                agency = x.agency.To(),
+                agency = x.agencySpecified ? x.agency.To() : default,
                 agencySpecified = x.agencySpecified,
             } : null;
         }
