@@ -96,6 +96,12 @@ namespace SilviA.UserControls
                 }
             }
         }
+        private void AssortmentLimitationDataGrid_AutoGeneratingColumn(object sender, DataGridAutoGeneratingColumnEventArgs e)
+        {
+            // A diameter column (Cell1 to Cell40) shows and takes the limitation of its cell, not the cell.
+            if (e.PropertyType == typeof(MatrixCellValueInfo))
+                ((DataGridBoundColumn)e.Column).Binding = new System.Windows.Data.Binding(e.PropertyName + ".Limitation");
+        }
         private void AssortmentLimitationDataGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
             // The data context may be either handler type. Whichever one it is gets HasChanges

@@ -87,6 +87,17 @@ namespace SilviA.UserControls
       }
     }
 
+    private void ValueGrid_AutoGeneratingColumn(object sender,
+      DataGridAutoGeneratingColumnEventArgs e)
+    {
+      // A diameter column (Cell1 to Cell40) shows and takes the price of its cell, not the cell.
+      if (e.PropertyType == typeof(MatrixCellValueInfo))
+      {
+        ((DataGridBoundColumn)e.Column).Binding =
+          new System.Windows.Data.Binding(e.PropertyName + ".Price");
+      }
+    }
+
     private void AssortmentValuesDataGrid_CellEditEnding(object sender,
       DataGridCellEditEndingEventArgs e)
     {

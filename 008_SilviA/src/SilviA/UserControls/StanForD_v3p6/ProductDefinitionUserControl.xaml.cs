@@ -53,11 +53,6 @@ namespace SilviA.UserControls.StanForD_v3p6
             productNameColumn.Header = LanguageHandler.GetCaption("ProductDefinitionUserControl", "productNameColumn", productNameColumn.Header);
         }
 
-        private void MatrixDataGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
-        {
-            productDefinitionHandler.HasChanges = true;
-        }
-
         #region IDocumentFile Members
 
         public void Save()
