@@ -257,11 +257,11 @@ namespace SilviA.ViewModel
                         // value is changed. This mapping must stay the same as in
                         // HasSelectedCells.
                         if (ParentAptfileUserControl.priceMatrix.IsSelected)
-                        { dg = ParentAptfileUserControl.tabControlPriceMatrices.FindName("dataGridProductDiameterPriceResult") as DataGrid; type = RunPhase.Initial; }
+                        { dg = ParentAptfileUserControl.dataGridProductDiameterPriceResult.FindName("ValueGrid") as DataGrid; type = RunPhase.Initial; }
                         else if (ParentAptfileUserControl.priceMatrix2.IsSelected)
-                        { dg = ParentAptfileUserControl.dataGridProductDiameterDistributionResult.FindName("dataGridProductDiameterDistributionResult") as DataGrid; type = RunPhase.Running; }
+                        { dg = ParentAptfileUserControl.dataGridProductDiameterDistributionResult.FindName("MatrixGrid") as DataGrid; type = RunPhase.Running; }
                         else if (ParentAptfileUserControl.limitationMatrix.IsSelected)
-                        { dg = ParentAptfileUserControl.priceDGProductDiameterResultGroup.FindName("dataGridProductDiameterLimitationResult") as DataGrid; type = RunPhase.Paused; }
+                        { dg = ParentAptfileUserControl.dataGridProductDiameterLimitationResult.FindName("AssortmentLimitationDataGrid") as DataGrid; type = RunPhase.Paused; }
 
                         // If no matrix tab is selected, or the grid is not found by name, nothing
                         // is changed.
@@ -271,13 +271,16 @@ namespace SilviA.ViewModel
                         MatrixCellValueInfo matrixCellValueInfo = null;
                         foreach (DataGridCellInfo item in dg.SelectedCells)
                         {
+                            matrixCellValueInfo = null;
                             // Selected cells whose row is not a MatrixValueRow are skipped.
                             MatrixValueRow mvr = item.Item as MatrixValueRow;
                             if (mvr == null) continue;
-                            // The cell is chosen by the column's on-screen position, DisplayIndex
-                            // 0 to 39 mapping to Cell1 to Cell40. Moving columns changes which
-                            // cell is edited, and positions from 40 up match no case.
-                            switch (item.Column.DisplayIndex + 1)
+                            // The cell is chosen by the column's on-screen position. The grid's
+                            // first two columns are the row's LengthClassMinLength and
+                            // LengthMargin, so DisplayIndex 2 to 41 maps to Cell1 to Cell40.
+                            // Moving columns changes which cell is edited, and the two length
+                            // columns and positions from 42 up match no case.
+                            switch (item.Column.DisplayIndex - 1)
                             {
                                 case 1: matrixCellValueInfo = mvr.Cell1; break;
                                 case 2: matrixCellValueInfo = mvr.Cell2; break;
@@ -327,11 +330,11 @@ namespace SilviA.ViewModel
                                 ApplyPriceToCell(matrixCellValueInfo, handler.AddPriceValue, type, handler.AddValues, handler.ReplaceValues, handler.MultiplyValues);
                             }
                         }
-                        // For the Running matrix, HasChanges is set and the salvage value set is
-                        // recomputed once after all selected cells are changed.
+                        // HasChanges is set for every matrix. For the Running matrix the salvage
+                        // value set is recomputed once after all selected cells are changed.
+                        HasChanges = true;
                         if (type == RunPhase.Running)
                         {
-                            HasChanges = true;
                             SelectedProduct.SetSalvageValueSet();
                         }
                     }
@@ -433,11 +436,11 @@ namespace SilviA.ViewModel
         {
             DataGrid dg = null;
             if (ParentAptfileUserControl.priceMatrix.IsSelected)
-            { dg = ParentAptfileUserControl.tabControlPriceMatrices.FindName("dataGridProductDiameterPriceResult") as DataGrid; }
+            { dg = ParentAptfileUserControl.dataGridProductDiameterPriceResult.FindName("ValueGrid") as DataGrid; }
             else if (ParentAptfileUserControl.priceMatrix2.IsSelected)
-            { dg = ParentAptfileUserControl.dataGridProductDiameterDistributionResult.FindName("dataGridProductDiameterDistributionResult") as DataGrid; }
+            { dg = ParentAptfileUserControl.dataGridProductDiameterDistributionResult.FindName("MatrixGrid") as DataGrid; }
             else if (ParentAptfileUserControl.limitationMatrix.IsSelected)
-            { dg = ParentAptfileUserControl.priceDGProductDiameterResultGroup.FindName("dataGridProductDiameterLimitationResult") as DataGrid; }
+            { dg = ParentAptfileUserControl.dataGridProductDiameterLimitationResult.FindName("AssortmentLimitationDataGrid") as DataGrid; }
 
             // Returns false when no matrix tab is selected or its grid cannot be found by name.
             if (dg == null) return false;
