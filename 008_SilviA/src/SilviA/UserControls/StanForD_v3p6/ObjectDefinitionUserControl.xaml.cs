@@ -71,11 +71,14 @@ namespace SilviA.UserControls.StanForD_v3p6
             {
                 tab.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", tab.Name, tab.Header);
             }
-            foreach (var label in new[] { objectIDLabel, areaLabel, loggingFormLabel })
+            foreach (var label in new[] { objectIDLabel, areaLabel, loggingFormLabel, certificationLabel, contractNumberLabel, contractCategoryLabel, countryLabel })
             {
                 label.Content = LanguageHandler.GetCaption("ObjectDefinitionUserControl", label.Name, label.Content);
             }
-            removeSelectedButton.Content = LanguageHandler.GetCaption("ObjectDefinitionUserControl", removeSelectedButton.Name, removeSelectedButton.Content);
+            foreach (var button in new[] { removeSelectedButton, addCertificationButton, removeCertificationButton })
+            {
+                button.Content = LanguageHandler.GetCaption("ObjectDefinitionUserControl", button.Name, button.Content);
+            }
             productIDColumn.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", "productIDColumn", productIDColumn.Header);
             productNameColumn.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", "productNameColumn", productNameColumn.Header);
             specieNameColumn.Header = LanguageHandler.GetCaption("ObjectDefinitionUserControl", "specieNameColumn", specieNameColumn.Header);
