@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using EvdaNix.StanForD;
+using EvdaNix.StanForD.Converters;
 using SilviA.Classes;
 using StanForD2010 = EvdaNix.Schema.StanForD.StanForD2010;
 
@@ -59,7 +60,17 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
         public void LoadProductDefinition(string filename)
         {
-            m_ProductInstructionInterface.LoadProductDefinitionFile(filename);
+            // En fil i version 2.1 läses med 2.1-schemat och konverteras till 3.6.
+            if (General.GetEnumForVersion(StanForD2010Helpers.GetStanForD2010FileVersion(filename)) == StanForD2010VersionEnum.V2P1)
+            {
+                var productInstruction_v2p1 = new ProductInstructionInterface_v2p1();
+                productInstruction_v2p1.LoadProductDefinitionFile(filename);
+                m_ProductInstructionInterface.ProductInstruction = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
+            }
+            else
+            {
+                m_ProductInstructionInterface.LoadProductDefinitionFile(filename);
+            }
             Filename = filename;
             LoadProducts();
         }
