@@ -506,13 +506,12 @@ namespace SilviA.ViewModel
             get { return _Filename; }
             set
             {
-                // The value must not be null, because ToLower is called on it. When the extension
-                // is missing, the name is rebuilt from the bare file name, so any directory part
-                // of the value is not kept. For example, "dir\obj" becomes "obj" plus the
-                // extension.
-                if (!value.ToLower().EndsWith(Constants.STANFORD_FILEENDING))
+                // Only a name without an extension gets the standard file ending, and its
+                // directory part is kept: "dir\obj" becomes "dir\obj.xml", while "dir\obj.boi"
+                // stays as it is, so a file opened or named by the user is saved to that file.
+                if (!System.IO.Path.HasExtension(value))
                 {
-                    value = System.IO.Path.GetFileNameWithoutExtension(value) + Constants.STANFORD_FILEENDING;
+                    value = value + Constants.STANFORD_FILEENDING;
                 }
                 _Filename = value;
             }
