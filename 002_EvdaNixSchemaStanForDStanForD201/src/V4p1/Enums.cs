@@ -380,8 +380,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         Midpoint,
         
         Automatic,
-        
-        BUTT,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -791,10 +789,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 		[System.Xml.Serialization.XmlEnumAttribute("Mid HKS ub")]
 		MidHKSub,
 
-		MEASUREMENT_POINT_OVER_BARK,
-
-		MEASUREMENT_POINT_WITHOUT_BARK,
-
 		W03,
 
 		W05,
@@ -833,10 +827,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 		m3sobEstimated,
 
 		m3subEstimated,
-
-		TOTAL_BARK,
-
-		TOTAL_WOOD,
 
 		Undefined,
 
@@ -1674,21 +1664,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         /// <remarks/>
         m3subEstimated,
-        
-        /// <remarks/>
-        SUITABLE_BARK,
-        
-        /// <remarks/>
-        SUITABLE_WOOD,
-        
-        /// <remarks/>
-        TOTAL_BARK,
-        
-        /// <remarks/>
-        TOTAL_WOOD,
-        
-        /// <remarks/>
-        TRIM,
         
         /// <remarks/>
         bunching,

@@ -315,7 +315,7 @@ namespace SilviA.ViewModel
                                                 // as read.
                                                 treeMassAboveStump = stemVolume.Value / 1000;
                                                 break;
-                                            case StemVolumeCategoryType.TRIM:
+                                            case StemVolumeCategoryType.m3sub:
                                                 volumeOverTop = stemVolume.Value / 1000;
                                                 break;
                                         }
@@ -356,7 +356,7 @@ namespace SilviA.ViewModel
                                             case StemVolumeCategoryType.m3sob:
                                                 treeMassAboveStump = stemVolume.Value;
                                                 break;
-                                            case StemVolumeCategoryType.TRIM:
+                                            case StemVolumeCategoryType.m3sub:
                                                 volumeOverTop = stemVolume.Value;
                                                 break;
                                         }
@@ -462,8 +462,8 @@ namespace SilviA.ViewModel
                                         //Get the correct diameter
                                         if (classifiedProduct.DiameterDefinition.DiameterClasses.DiameterUnderBark)
                                         {
-                                            // Product settings choose which diameter is used: TOP
-                                            // picks the end diameter and BUTT the start diameter,
+                                            // Product settings choose which diameter is used: Top
+                                            // picks the top diameter and Midpoint the mid diameter,
                                             // inside or outside bark. When no entry matches the
                                             // wanted category, the loop leaves the last listed
                                             // diameter in place.
@@ -478,9 +478,9 @@ namespace SilviA.ViewModel
                                                     }
                                                 }
 
-                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.BUTT)
+                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint)
                                                 {
-                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Buttub)
+                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Midub)
                                                     {
                                                         diameter = logDiameter.Value;
                                                         break;
@@ -503,9 +503,9 @@ namespace SilviA.ViewModel
                                                     }
                                                 }
 
-                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.BUTT)
+                                                if (classifiedProduct.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Midpoint)
                                                 {
-                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Buttob)
+                                                    if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Midob)
                                                     {
                                                         diameter = logDiameter.Value;
                                                         break;

@@ -168,22 +168,22 @@ namespace SilviA.ViewModel
                                 {
                                     foreach (StemVolumeType volume in t.StemVolume)
                                     {
-                                        // SUITABLE and TOTAL categories write the same field, so
+                                        // A volume and its estimate write the same field, so
                                         // whichever comes later in the list wins. The value is
                                         // divided by 1000 and shown with three decimals; for
                                         // example, 1234 becomes "1.234" in the current culture.
                                         switch (volume.stemVolumeCategory)
                                         {
-                                            case StemVolumeCategoryType.SUITABLE_BARK:
+                                            case StemVolumeCategoryType.m3sob:
                                                 sp.StemVolumeSob = (volume.Value / 1000M).ToString("F3");
                                                 break;
-                                            case StemVolumeCategoryType.SUITABLE_WOOD:
+                                            case StemVolumeCategoryType.m3sub:
                                                 sp.StemVolumeSub = (volume.Value / 1000M).ToString("F3");
                                                 break;
-                                            case StemVolumeCategoryType.TOTAL_BARK:
+                                            case StemVolumeCategoryType.m3sobEstimated:
                                                 sp.StemVolumeSob = (volume.Value / 1000M).ToString("F3");
                                                 break;
-                                            case StemVolumeCategoryType.TOTAL_WOOD:
+                                            case StemVolumeCategoryType.m3subEstimated:
                                                 sp.StemVolumeSub = (volume.Value / 1000M).ToString("F3");
                                                 break;
                                             default:
@@ -222,16 +222,16 @@ namespace SilviA.ViewModel
                                         // three decimals.
                                         switch (volume.stemVolumeCategory)
                                         {
-                                            case StemVolumeCategoryType.SUITABLE_BARK:
+                                            case StemVolumeCategoryType.m3sob:
                                                 sp.StemVolumeSob = (volume.Value / 1000M).ToString("F3");
                                                 break;
-                                            case StemVolumeCategoryType.SUITABLE_WOOD:
+                                            case StemVolumeCategoryType.m3sub:
                                                 sp.StemVolumeSub = (volume.Value / 1000M).ToString("F3");
                                                 break;
-                                            case StemVolumeCategoryType.TOTAL_BARK:
+                                            case StemVolumeCategoryType.m3sobEstimated:
                                                 sp.StemVolumeSob = (volume.Value / 1000M).ToString("F3");
                                                 break;
-                                            case StemVolumeCategoryType.TOTAL_WOOD:
+                                            case StemVolumeCategoryType.m3subEstimated:
                                                 sp.StemVolumeSub = (volume.Value / 1000M).ToString("F3");
                                                 break;
                                             default:
@@ -290,11 +290,11 @@ namespace SilviA.ViewModel
                                         foreach (LogDiameterType logDiameter in log.LogMeasurement.LogDiameter)
                                         {
 
-                                            if (logDiameter.logDiameterCategory == LogDiameterCategoryType.MEASUREMENT_POINT_OVER_BARK)
+                                            if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob)
                                             {
                                                 measurementPointOverBarkDiameter = logDiameter.Value;
                                                 // Length accumulates only for logs that carry an
-                                                // over-bark measurement-point diameter. A log
+                                                // over-bark top diameter. A log
                                                 // without one adds nothing, and its x slot stays 0.
                                                 stemLength += Convert.ToInt32(log.LogMeasurement.LogLength);
 
@@ -305,7 +305,7 @@ namespace SilviA.ViewModel
                                                     sdyb[i + 1] = Convert.ToInt32(logDiameter.Value);
                                                 }
                                             }
-                                            else if (logDiameter.logDiameterCategory == LogDiameterCategoryType.MEASUREMENT_POINT_WITHOUT_BARK)
+                                            else if (logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
                                             {
                                                 measurementPointWithoutBarkDiameter = logDiameter.Value;
                                             }
@@ -352,7 +352,7 @@ namespace SilviA.ViewModel
                                             {
                                                 // Each log shows the last matching volume entry,
                                                 // while the stem totals add up every matching entry.
-                                                // A log carrying both OVER_BARK and TOTAL_BARK is
+                                                // A log carrying both m3sob and m3sobEstimated is
                                                 // therefore counted twice in the total.
                                                 stemVolumeSob += overbarkVolume = volume.Value;
                                             }
@@ -360,11 +360,11 @@ namespace SilviA.ViewModel
                                             {
                                                 stemVolumeSub += underbarkVolume = volume.Value;
                                             }
-                                            else if (volume.logVolumeCategory == LogVolumeCategoryType.TOTAL_BARK)
+                                            else if (volume.logVolumeCategory == LogVolumeCategoryType.m3sobEstimated)
                                             {
                                                 stemVolumeSob += overbarkVolume = volume.Value;
                                             }
-                                            else if (volume.logVolumeCategory == LogVolumeCategoryType.TOTAL_WOOD)
+                                            else if (volume.logVolumeCategory == LogVolumeCategoryType.m3subEstimated)
                                             {
                                                 stemVolumeSub += underbarkVolume = volume.Value;
                                             }

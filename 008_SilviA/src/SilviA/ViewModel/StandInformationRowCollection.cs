@@ -51,7 +51,7 @@ namespace SilviA.ViewModel
         /// item's type name), its DBH (mm) and length (cm) when given, its logs' volumes under
         /// and over bark (the m3sub and m3sob log volumes), and the felled volume over bark
         /// (treeMassAboveStump) of a stem without logs. The same stem goes into the diameter
-        /// class table when it has a DBH. volumeOverTop (the felled trim volume) is not part of
+        /// class table when it has a DBH. volumeOverTop (the felled m3sub volume) is not part of
         /// these sums. useBark is the callers' bark choice for the stem; both volume kinds are
         /// kept here, so it changes nothing.
         /// </summary>
