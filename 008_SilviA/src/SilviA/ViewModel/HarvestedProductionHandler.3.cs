@@ -146,7 +146,8 @@ namespace SilviA.ViewModel
 			var productSearchAttribute = new SortableObservableCollection<SearchAttributeValueSelectionListElementBaseClass>();
 
 			// With "All", only entries of type ProductListViewItem become options. For a single
-			// species, every entry with that SpeciesKey is taken without checking its type.
+			// species, every entry with that species key (its user ID when keys are combined, as
+			// the species list's IDs then) is taken without checking its type.
 			if (ProductInstructionInfoPerSpeciesList.Count > 0)
 			{
 				if (speciesKey == "All")
@@ -161,7 +162,7 @@ namespace SilviA.ViewModel
 				}
 				else
 				{
-					foreach (var item in ProductInstructionInfoPerSpeciesList.Where(o => o.SpeciesGroupKey == speciesKey))
+					foreach (var item in ProductInstructionInfoPerSpeciesList.Where(o => (CombineKeys ? o.SpecieGroupUserID : o.SpeciesGroupKey) == speciesKey))
 					{
 						productSearchAttribute.Add(new SearchAttributeValueSelectionListElement<string>(item.ProductName, item.ProductKey));
 					}

@@ -74,9 +74,10 @@ namespace SilviA.ViewModel
             foreach (var specieProductListViewItem in ProductInstructionInfoPerSpeciesList)
             {
                 // Species without a matching entry in SpeciesSelectionList keep the name they
-                // already have.
-                if (SpeciesSelectionList.FirstOrDefault(x => x.ID.ToString() == specieProductListViewItem.SpeciesGroupKey) != null)
-                    specieProductListViewItem.SpecieName = SpeciesSelectionList.First(x => x.ID.ToString() == specieProductListViewItem.SpeciesGroupKey).Value;
+                // already have. The list's IDs are user IDs when keys are combined, keys otherwise.
+                var speciesId = CombineKeys ? specieProductListViewItem.SpecieGroupUserID : specieProductListViewItem.SpeciesGroupKey;
+                if (SpeciesSelectionList.FirstOrDefault(x => x.ID.ToString() == speciesId) != null)
+                    specieProductListViewItem.SpecieName = SpeciesSelectionList.First(x => x.ID.ToString() == speciesId).Value;
             }
 
             List<string> badStems = new List<string>();
