@@ -2,7 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using EvdaNix.StanForD;
+using EvdaNix.StanForD.Converters;
 using SilviA.ViewModel;
+using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using Xunit;
 
 namespace Tests
@@ -39,6 +42,61 @@ namespace Tests
             Assert.Equal(("Vägkanten", "Vid bommen", "Plan yta"), (landing.LocationName, landing.LocationInfo, landing.LocationDescription));
             Assert.True(landing.AngeKoordinatChecked);
             Assert.Equal((63.5m, 19.25m, 210m), (decimal.Parse(landing.Latitude), decimal.Parse(landing.Longitude), decimal.Parse(landing.Altitude)));
+        }
+
+        /// <summary>
+        /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
+        /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), keeps its products, their
+        /// species, their length and diameter classes and the prices of their matrix cells.
+        /// </summary>
+        [Fact]
+        public void ProductInstruction21OpensAs36WithItsProductsClassesAndPrices()
+        {
+            var productInstruction_v2p1 = new ProductInstructionInterface_v2p1();
+            productInstruction_v2p1.LoadProductDefinitionFile(DataFile("products21.pin"));
+
+            V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
+
+            Assert.Equal(new[] { "TT", "TM" }, pin.ProductDefinition.Select(p => p.ProductUserID.Value));
+            var timber = pin.ProductDefinition[0].Item;
+            Assert.Equal(("Talltimmer", "SE1_Tall"), (timber.ProductName, timber.SpeciesGroupUserID.Value));
+            Assert.Equal(new[] { "370", "430", "490" }, timber.LengthDefinition.LengthClass.Select(l => l.LengthClassLowerLimit));
+            Assert.Equal(new[] { "140", "200", "260" }, timber.DiameterDefinition.DiameterClasses.DiameterClass.Select(d => d.DiameterClassLowerLimit));
+            Assert.Equal(9, timber.ProductMatrixes.ProductMatrixItem.Length);
+            Assert.Equal("520", timber.ProductMatrixes.ProductMatrixItem.Single(m => m.lengthClassLowerLimit == "430" && m.diameterClassLowerLimit == "200").Price);
+        }
+
+        /// <summary>
+        /// Each step from 2.1 to 3.6 maps every schema member of the product's enumerations to the
+        /// same member, not only the first: the pulpwood product's second adjustments, midpoint
+        /// classes (a calculated Norwegian mid becomes Midpoint from 3.0 on), mid volume diameter,
+        /// physical length, its condition and a cell's manual-only bucking come through, as do the
+        /// timber's distribution, limitation and the cell it forbids bucking in.
+        /// </summary>
+        [Fact]
+        public void ProductInstruction21KeepsItsEnumeratedValuesThroughEveryVersion()
+        {
+            var productInstruction_v2p1 = new ProductInstructionInterface_v2p1();
+            productInstruction_v2p1.LoadProductDefinitionFile(DataFile("products21.pin"));
+
+            V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
+
+            var timber = pin.ProductDefinition[0].Item;
+            var pulpwood = pin.ProductDefinition[1].Item;
+            Assert.Equal(V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment2, pulpwood.DiameterDefinition.DiameterClasses.DiameterClassAdjustment);
+            Assert.Equal(V3p6.DiameterClassCategoryType.Midpoint, pulpwood.DiameterDefinition.DiameterClasses.diameterClassCategory);
+            Assert.Equal(V3p6.LengthClassAdjustmentType.LengthClassAdjustment2, pulpwood.LengthDefinition.LengthClassAdjustment);
+            Assert.Equal(V3p6.VolumeDiameterAdjustmentType.Measureddiameterinmm, pulpwood.PriceDefinition.VolumeDiameterAdjustment);
+            Assert.Equal(V3p6.VolumeDiameterCategoryType.Mid, pulpwood.PriceDefinition.VolumeDiameterCategory.Value);
+            Assert.Equal(V3p6.VolumeLengthCategoryType.Physicallengthcm, pulpwood.PriceDefinition.VolumeLengthCategory);
+            Assert.Equal(V3p6.ProductConditionType.Donotbuckbuttlog, pulpwood.ProductCondition);
+            Assert.Equal(V3p6.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed, pulpwood.ProductMatrixes.ProductMatrixItem[1].BuckingCriteria);
+            Assert.Equal(V3p6.DiameterClassCategoryType.Top, timber.DiameterDefinition.DiameterClasses.diameterClassCategory);
+            Assert.Equal(V3p6.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule, timber.PriceDefinition.VolumeLengthCategory);
+            Assert.Equal(V3p6.DistributionCategoryType.Volumeoflogs, timber.LengthDistributionDefinition.DistributionCategory);
+            Assert.Equal(V3p6.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies, timber.LimitationDefinition.LimitationCategory);
+            Assert.Equal(V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed, timber.LimitationDefinition.LimitationResult);
+            Assert.Equal(V3p6.BuckingCriteriaType.Forbiddentobuckthelogevenmanually, timber.ProductMatrixes.ProductMatrixItem[6].BuckingCriteria);
         }
 
         /// <summary>

@@ -37,12 +37,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         PrefSeg,
         
-        Clear,
-        
-        Free,
-        
-        Nailed,
-        
         ACCUMULATED,
         
         NO_VOLUME,

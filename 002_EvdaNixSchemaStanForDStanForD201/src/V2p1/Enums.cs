@@ -63,12 +63,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         DownwardRounding,
         
         /// <remarks/>
-        Forward,
-        
-        /// <remarks/>
-        Backward,
-        
-        /// <remarks/>
         Truncate,
         
         /// <remarks/>
@@ -188,33 +182,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         StandardCount,
         
         /// <remarks/>
-        Blue,
-        
-        /// <remarks/>
-        Curved,
-        
-        /// <remarks/>
-        Hole,
-        
-        /// <remarks/>
-        Quality,
-        
-        /// <remarks/>
-        Rot,
-        
-        /// <remarks/>
-        SapDecay,
-        
-        /// <remarks/>
-        CrookOptimized,
-        
-        /// <remarks/>
-        Twisted,
-        
-        /// <remarks/>
-        Yellow,
-        
-        /// <remarks/>
         lengthStep,
         
         /// <remarks/>
@@ -274,15 +241,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         Include,
-        
-        /// <remarks/>
-        OK,
-        
-        /// <remarks/>
-        Surplus,
-        
-        /// <remarks/>
-        Defect,
         
         /// <remarks/>
         nearestDecimetre,
@@ -959,15 +917,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Suggested,
         
         /// <remarks/>
-        Official,
-        
-        /// <remarks/>
-        Planned,
-        
-        /// <remarks/>
-        Test,
-        
-        /// <remarks/>
         green,
         
         /// <remarks/>
@@ -1261,12 +1210,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         Rounded,
         
         /// <remarks/>
-        Forward,
-        
-        /// <remarks/>
-        Backward,
-        
-        /// <remarks/>
         noAdjustment,
         
         /// <remarks/>
@@ -1328,21 +1271,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         ThreeSides,
-        
-        /// <remarks/>
-        SvenskTill,
-        
-        /// <remarks/>
-        SvenskFran,
-        
-        /// <remarks/>
-        NorskTill,
-        
-        /// <remarks/>
-        NorskFran,
-        
-        /// <remarks/>
-        FinskTopp,
         
         /// <remarks/>
         ESTIMATED,
@@ -1422,18 +1350,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         MiLow,
-        
-        /// <remarks/>
-        SvenskTill,
-        
-        /// <remarks/>
-        SvenskFran,
-        
-        /// <remarks/>
-        ForstaSM,
-        
-        /// <remarks/>
-        SistaSM,
         
         /// <remarks/>
         REGISTERED,

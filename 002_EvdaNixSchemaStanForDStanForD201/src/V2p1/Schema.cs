@@ -121,18 +121,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         UnderBark,
         
         /// <remarks/>
-        Root,
-        
-        /// <remarks/>
-        TopSide,
-        
-        /// <remarks/>
-        Small,
-        
-        /// <remarks/>
-        Large,
-        
-        /// <remarks/>
         TOPFREE1,
         
         /// <remarks/>
@@ -243,12 +231,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         
         /// <remarks/>
         DownwardRounding,
-        
-        /// <remarks/>
-        Forward,
-        
-        /// <remarks/>
-        Backward,
         
         /// <remarks/>
         Truncated,

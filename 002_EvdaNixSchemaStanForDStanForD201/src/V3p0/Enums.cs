@@ -187,27 +187,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         HighestValueFirst,
         
         /// <remarks/>
-        Clear,
-        
-        /// <remarks/>
-        Free,
-        
-        /// <remarks/>
-        Nailed,
-        
-        /// <remarks/>
-        BXL,
-        
-        /// <remarks/>
-        MXL,
-        
-        /// <remarks/>
-        PXL,
-        
-        /// <remarks/>
-        XL,
-        
-        /// <remarks/>
         AlwaysBuck,
         
         /// <remarks/>
@@ -737,16 +716,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         DoNotUse,
         
         /// <remarks/>
-        Forward,
-        
-        /// <remarks/>
-        Backward,
-        
-        /// <remarks/>
         Down,
-        
-        /// <remarks/>
-        Up,
     }
     
     /// <remarks/>
@@ -763,15 +733,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         UnderBark,
-        
-        /// <remarks/>
-        Root,
-        
-        /// <remarks/>
-        NO,
-        
-        /// <remarks/>
-        US,
         
         /// <remarks/>
         DiameterButtSingleTree,
@@ -844,9 +805,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         NO,
-        
-        /// <remarks/>
-        US,
         
         /// <remarks/>
         FreeWise,
@@ -1325,12 +1283,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         DoNotUse,
         
         /// <remarks/>
-        Forward,
-        
-        /// <remarks/>
-        Backward,
-        
-        /// <remarks/>
         DOWN,
         
         /// <remarks/>
@@ -1447,60 +1399,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         LimitationDefectTypeIsSmallestDefectMargins,
         
         /// <remarks/>
-        Blue,
-        
-        /// <remarks/>
-        Curved,
-        
-        /// <remarks/>
-        Hole,
-        
-        /// <remarks/>
-        Quality,
-        
-        /// <remarks/>
-        Rot,
-        
-        /// <remarks/>
-        SapDecay,
-        
-        /// <remarks/>
-        CrookOptimized,
-        
-        /// <remarks/>
-        Twisted,
-        
-        /// <remarks/>
-        Yellow,
-        
-        /// <remarks/>
-        BU,
-        
-        /// <remarks/>
-        CEOf,
-        
-        /// <remarks/>
-        CFOf,
-        
-        /// <remarks/>
-        CHOf,
-        
-        /// <remarks/>
-        CKOf,
-        
-        /// <remarks/>
-        CMDOf,
-        
-        /// <remarks/>
-        CMOf,
-        
-        /// <remarks/>
-        CNOf,
-        
-        /// <remarks/>
-        Other,
-        
-        /// <remarks/>
         AvveragePerPieceVolume,
         
         /// <remarks/>
@@ -1575,21 +1473,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         PreferValue,
-        
-        /// <remarks/>
-        OK,
-        
-        /// <remarks/>
-        Surplus,
-        
-        /// <remarks/>
-        Defect,
-        
-        /// <remarks/>
-        Pulpwood,
-        
-        /// <remarks/>
-        SawLog,
     }
     
     /// <remarks/>
@@ -2133,24 +2016,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         Unchanged,
-        
-        /// <remarks/>
-        Official,
-        
-        /// <remarks/>
-        Planned,
-        
-        /// <remarks/>
-        Test,
-        
-        /// <remarks/>
-        F,
-        
-        /// <remarks/>
-        L,
-        
-        /// <remarks/>
-        S,
     }
     
     /// <remarks/>
@@ -2405,15 +2270,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         DoNotUse,
-        
-        /// <remarks/>
-        Forward,
-        
-        /// <remarks/>
-        Backward,
-        
-        /// <remarks/>
-        Up,
     }
     
     /// <remarks/>
@@ -2462,36 +2318,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         ProductDiameter,
-        
-        /// <remarks/>
-        SvenskTill,
-        
-        /// <remarks/>
-        SvenskFran,
-        
-        /// <remarks/>
-        NorskTill,
-        
-        /// <remarks/>
-        NorskFran,
-        
-        /// <remarks/>
-        FinskTopp,
-        
-        /// <remarks/>
-        DI,
-        
-        /// <remarks/>
-        DIB,
-        
-        /// <remarks/>
-        DOB,
-        
-        /// <remarks/>
-        DOBSc,
-        
-        /// <remarks/>
-        DOP,
         
         /// <remarks/>
         FITimberSm,
@@ -2559,30 +2385,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         ScalingLength,
-        
-        /// <remarks/>
-        SvenskTill,
-        
-        /// <remarks/>
-        SvenskFran,
-        
-        /// <remarks/>
-        ForstaSM,
-        
-        /// <remarks/>
-        SistaSM,
-        
-        /// <remarks/>
-        LE,
-        
-        /// <remarks/>
-        LM,
-        
-        /// <remarks/>
-        LR,
-        
-        /// <remarks/>
-        LU,
         
         /// <remarks/>
         None,

@@ -170,34 +170,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Onlylogsbuckedmanuallyallowed,
         
         /// <remarks/>
-        XL,
-        
-        /// <remarks/>
-        BXL,
-        
-        /// <remarks/>
-        MXL,
-        
-        /// <remarks/>
-        PXL,
-        
-        /// <remarks/>
         Buck,
         
         /// <remarks/>
         Long,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
         
         /// <remarks/>
         Short,
@@ -741,16 +717,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         DiameterClassAdjustment2,
         
         /// <remarks/>
-        Up,
-        
-        /// <remarks/>
         Down,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
         
         /// <remarks/>
         DoNotUse,
@@ -778,19 +745,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Midpoint,
         
         /// <remarks/>
-        NO,
-        
-        /// <remarks/>
-        US,
-        
-        /// <remarks/>
         Extended,
-        
-        /// <remarks/>
-        limitationCategory,
-        
-        /// <remarks/>
-        simpleSortCategory,
         
         /// <remarks/>
         DiameterClassCategory_SortingDiameter,
@@ -862,19 +817,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         NO,
         
         /// <remarks/>
-        US,
-        
-        /// <remarks/>
         Prior,
         
         /// <remarks/>
         Consumed,
-        
-        /// <remarks/>
-        limitationCategory,
-        
-        /// <remarks/>
-        simpleSortCategory,
         
         /// <remarks/>
         IntendedLengthClass,
@@ -1362,12 +1308,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         DOWN,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         DoNotUse,
         
         /// <remarks/>
@@ -1442,58 +1382,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Volumepercelllogsizeclassperproductandtreespecies,
         
         /// <remarks/>
-        BU,
-        
-        /// <remarks/>
-        fork,
-        
-        /// <remarks/>
-        CEOf,
-        
-        /// <remarks/>
-        CFOf,
-        
-        /// <remarks/>
-        CHOf,
-        
-        /// <remarks/>
-        CKOf,
-        
-        /// <remarks/>
-        CMOf,
-        
-        /// <remarks/>
-        CNOf,
-        
-        /// <remarks/>
         sweep,
-        
-        /// <remarks/>
-        CMDOf,
-        
-        /// <remarks/>
-        Other,
         
         /// <remarks/>
         damage,
         
         /// <remarks/>
-        hollow,
-        
-        /// <remarks/>
-        jamTop,
-        
-        /// <remarks/>
-        holeSome,
-        
-        /// <remarks/>
-        holesMore,
-        
-        /// <remarks/>
         LimitationOn,
-        
-        /// <remarks/>
-        damageToZone,
         
         /// <remarks/>
         ReducionPerMetre,
@@ -1524,9 +1419,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         NumberCulledInDiaClass,
-        
-        /// <remarks/>
-        damageInExtractionZone,
         
         /// <remarks/>
         FractionCulledInDiaClass,
@@ -1587,22 +1479,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        SawLog,
-        
-        /// <remarks/>
         Diameter,
-        
-        /// <remarks/>
-        Pulpwood,
         
         /// <remarks/>
         Reduction,
@@ -2234,31 +2111,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Donotbuckbuttlog,
         
         /// <remarks/>
-        F,
-        
-        /// <remarks/>
-        L,
-        
-        /// <remarks/>
-        S,
-        
-        /// <remarks/>
         New,
-        
-        /// <remarks/>
-        standing,
-        
-        /// <remarks/>
-        harvested,
         
         /// <remarks/>
         Unchanged,
         
         /// <remarks/>
         ToBeModified,
-        
-        /// <remarks/>
-        transportation,
         
         /// <remarks/>
         ProductCondition_InformationOnly,
@@ -2511,15 +2370,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Measureddiameterroundeddownwardstocm,
         
         /// <remarks/>
-        Up,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         DoNotUse,
         
         /// <remarks/>
@@ -2571,40 +2421,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         to,
         
         /// <remarks/>
-        DI,
-        
-        /// <remarks/>
         est,
         
         /// <remarks/>
-        DIB,
-        
-        /// <remarks/>
-        DOB,
-        
-        /// <remarks/>
-        DOP,
-        
-        /// <remarks/>
-        DOBSc,
-        
-        /// <remarks/>
         Huber,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
         
         /// <remarks/>
         Quader,
@@ -2656,22 +2476,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         Roundedtonearestmiddm,
         
         /// <remarks/>
-        LE,
-        
-        /// <remarks/>
-        LM,
-        
-        /// <remarks/>
-        LR,
-        
-        /// <remarks/>
-        LU,
-        
-        /// <remarks/>
         MetricStock,
-        
-        /// <remarks/>
-        exactLength,
         
         /// <remarks/>
         MiddleLength,
@@ -2683,16 +2488,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         ScalingLength,
         
         /// <remarks/>
-        firstAccepted,
-        
-        /// <remarks/>
-        nextPriceClass,
-        
-        /// <remarks/>
         LengthClassLimit,
-        
-        /// <remarks/>
-        nextOverrunCategory,
         
         /// <remarks/>
         VolumeLengthCategory_Meter,

@@ -196,18 +196,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         Mid,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
         MaxRip,
         
         /// <remarks/>
@@ -215,18 +203,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         ShortLogAtButt,
-        
-        /// <remarks/>
-        volumeRequired,
-        
-        /// <remarks/>
-        qualityRequired,
-        
-        /// <remarks/>
-        volumePreferred,
-        
-        /// <remarks/>
-        qualityPreferred,
         
         /// <remarks/>
         limitation_next_log,
@@ -770,18 +746,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         DOWN,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        actualDiameter,
-        
-        /// <remarks/>
-        adjustedDiameter,
-        
-        /// <remarks/>
         DiameterClassAdjustment_InformationOnly,
         
         /// <remarks/>
@@ -807,19 +771,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         List,
         
         /// <remarks/>
-        base10,
-        
-        /// <remarks/>
-        base16,
-        
-        /// <remarks/>
         MEASURED,
-        
-        /// <remarks/>
-        limitationCategory,
-        
-        /// <remarks/>
-        simpleSortCategory,
         
         /// <remarks/>
         DiameterClassCategory_SortingDiameter,
@@ -901,18 +853,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         standard,
-        
-        /// <remarks/>
-        mutuallyExclusive,
-        
-        /// <remarks/>
-        mutuallyInclusive,
-        
-        /// <remarks/>
-        limitationCategory,
-        
-        /// <remarks/>
-        simpleSortCategory,
         
         /// <remarks/>
         DistributionCategory_InformationOnly,
@@ -1382,18 +1322,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         EXACT,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        actualLength,
-        
-        /// <remarks/>
-        adjustedLength,
-        
-        /// <remarks/>
         LengthClassAdjustment_InformationOnly,
         
         /// <remarks/>
@@ -1462,15 +1390,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         Volumepercelllogsizeclassperproductandtreespecies,
         
         /// <remarks/>
-        bend,
-        
-        /// <remarks/>
-        fork,
-        
-        /// <remarks/>
-        knot,
-        
-        /// <remarks/>
         Wane,
         
         /// <remarks/>
@@ -1478,12 +1397,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         damage,
-        
-        /// <remarks/>
-        hollow,
-        
-        /// <remarks/>
-        jamTop,
         
         /// <remarks/>
         Between,
@@ -1507,13 +1420,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         PIECESNO,
         
         /// <remarks/>
-        holeSome,
-        
-        /// <remarks/>
         NotToButt,
-        
-        /// <remarks/>
-        holesMore,
         
         /// <remarks/>
         MissingLog,
@@ -1528,28 +1435,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         PIECESALOUD,
         
         /// <remarks/>
-        damageToZone,
-        
-        /// <remarks/>
-        decayEyeCheck,
-        
-        /// <remarks/>
         DiameterCoarse,
-        
-        /// <remarks/>
-        grainDeviation,
-        
-        /// <remarks/>
-        propertyOptionA,
-        
-        /// <remarks/>
-        propertyOptionB,
-        
-        /// <remarks/>
-        propertyOptionC,
-        
-        /// <remarks/>
-        propertyPartial,
         
         /// <remarks/>
         ReducionPerMetre,
@@ -1559,9 +1445,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         LimitationCategory_Rot,
-        
-        /// <remarks/>
-        damageInExtractionZone,
         
         /// <remarks/>
         LimitationCategory_Crook,
@@ -1577,9 +1460,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         LimitationCategory_FreeZone,
-        
-        /// <remarks/>
-        decayOccurrenceDepthDistance,
     }
     
     /// <remarks/>
@@ -1610,31 +1490,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         HIDE,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
         Diameter,
         
         /// <remarks/>
         DownOrUp,
         
         /// <remarks/>
-        preferred,
-        
-        /// <remarks/>
         Reduction,
-        
-        /// <remarks/>
-        indifferent,
-        
-        /// <remarks/>
-        notAccepted,
         
         /// <remarks/>
         STOPPRODUCTION,
@@ -2267,31 +2129,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         Felled,
         
         /// <remarks/>
-        standing,
-        
-        /// <remarks/>
-        harvested,
-        
-        /// <remarks/>
         ParkedLog,
         
         /// <remarks/>
         OnTheStump,
         
         /// <remarks/>
-        transportation,
-        
-        /// <remarks/>
         BUCKALLOCATION,
-        
-        /// <remarks/>
-        conditionWithTotBark,
-        
-        /// <remarks/>
-        conditionWithoutBark,
-        
-        /// <remarks/>
-        conditionWithSpiteBark,
         
         /// <remarks/>
         ProductCondition_InformationOnly,
@@ -2546,12 +2390,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         UP,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         Shigaki,
         
         /// <remarks/>
@@ -2601,21 +2439,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         None,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
-        
-        /// <remarks/>
         M3S_U,
         
         /// <remarks/>
@@ -2625,25 +2448,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         Finnish,
         
         /// <remarks/>
-        Item2cm,
-        
-        /// <remarks/>
         M3S_MID,
         
         /// <remarks/>
         Swedish,
-        
-        /// <remarks/>
-        Item10cm,
-        
-        /// <remarks/>
-        Item10mm,
-        
-        /// <remarks/>
-        Item16th,
-        
-        /// <remarks/>
-        Item1inch,
         
         /// <remarks/>
         NO_PERFUNC,
@@ -2686,16 +2494,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         Roundedtonearestmiddm,
         
         /// <remarks/>
-        dm,
-        
-        /// <remarks/>
-        mm,
-        
-        /// <remarks/>
         Min,
-        
-        /// <remarks/>
-        foot,
         
         /// <remarks/>
         List,
@@ -2711,18 +2510,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         Alternative,
-        
-        /// <remarks/>
-        exactLength,
-        
-        /// <remarks/>
-        firstAccepted,
-        
-        /// <remarks/>
-        nextPriceClass,
-        
-        /// <remarks/>
-        nextOverrunCategory,
         
         /// <remarks/>
         VolumeLengthCategory_Metering,

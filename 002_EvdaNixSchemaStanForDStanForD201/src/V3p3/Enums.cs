@@ -193,15 +193,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Onlylogsbuckedmanuallyallowed,
         
         /// <remarks/>
-        Band,
-        
-        /// <remarks/>
-        BarkStartLimit,
-        
-        /// <remarks/>
-        BuckingDiameter,
-        
-        /// <remarks/>
         Max,
         
         /// <remarks/>
@@ -223,31 +214,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         OnlyAt,
         
         /// <remarks/>
-        StartLimit,
-        
-        /// <remarks/>
         butt,
         
         /// <remarks/>
         none,
         
         /// <remarks/>
-        qualityPreferred,
-        
-        /// <remarks/>
-        qualityRequired,
-        
-        /// <remarks/>
         tobs,
         
         /// <remarks/>
         tubs,
-        
-        /// <remarks/>
-        volumePreferred,
-        
-        /// <remarks/>
-        volumeRequired,
     }
     
     /// <remarks/>
@@ -761,12 +737,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         UP,
         
         /// <remarks/>
-        actualDiameter,
-        
-        /// <remarks/>
-        adjustedDiameter,
-        
-        /// <remarks/>
         none,
     }
     
@@ -783,9 +753,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Midpoint,
         
         /// <remarks/>
-        Band,
-        
-        /// <remarks/>
         DiameterClass,
         
         /// <remarks/>
@@ -795,16 +762,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Max,
         
         /// <remarks/>
-        StartLimit,
-        
-        /// <remarks/>
         Undefined,
-        
-        /// <remarks/>
-        base10,
-        
-        /// <remarks/>
-        base16,
         
         /// <remarks/>
         none,
@@ -879,12 +837,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         DistributionPercent,
         
         /// <remarks/>
-        LengthBatch,
-        
-        /// <remarks/>
-        LengthProduct,
-        
-        /// <remarks/>
         List,
         
         /// <remarks/>
@@ -898,12 +850,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         Undefined,
-        
-        /// <remarks/>
-        mutuallyExclusive,
-        
-        /// <remarks/>
-        mutuallyInclusive,
         
         /// <remarks/>
         none,
@@ -1352,12 +1298,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         UP,
         
         /// <remarks/>
-        actualLength,
-        
-        /// <remarks/>
-        adjustedLength,
-        
-        /// <remarks/>
         none,
     }
     
@@ -1438,15 +1378,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         BuckBeyondStumpUpper,
         
         /// <remarks/>
-        Crack,
-        
-        /// <remarks/>
-        CrookFolk,
-        
-        /// <remarks/>
-        Decay,
-        
-        /// <remarks/>
         DefectType,
         
         /// <remarks/>
@@ -1462,19 +1393,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         DistorsionErosion,
         
         /// <remarks/>
-        Fault,
-        
-        /// <remarks/>
         FreeBuck,
         
         /// <remarks/>
         HeartRotDefect,
-        
-        /// <remarks/>
-        Hole,
-        
-        /// <remarks/>
-        Insect,
         
         /// <remarks/>
         KnotQuality,
@@ -1484,9 +1406,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         LengthClassMaximumVolume,
-        
-        /// <remarks/>
-        LongCrack,
         
         /// <remarks/>
         MissingLog,
@@ -1507,9 +1426,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         PerCellMaximumVolume,
         
         /// <remarks/>
-        Rot,
-        
-        /// <remarks/>
         SpruceDefect,
         
         /// <remarks/>
@@ -1526,27 +1442,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         Wane,
-        
-        /// <remarks/>
-        bend,
-        
-        /// <remarks/>
-        grainDeviation,
-        
-        /// <remarks/>
-        knot,
-        
-        /// <remarks/>
-        propertyOptionA,
-        
-        /// <remarks/>
-        propertyOptionB,
-        
-        /// <remarks/>
-        propertyOptionC,
-        
-        /// <remarks/>
-        propertyPartial,
     }
     
     /// <remarks/>
@@ -1571,19 +1466,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         StopProduction,
         
         /// <remarks/>
-        CannotBeUsed,
-        
-        /// <remarks/>
-        DoNotProductClass,
-        
-        /// <remarks/>
         Down,
         
         /// <remarks/>
         DownOrUp,
-        
-        /// <remarks/>
-        SplitProductClass,
         
         /// <remarks/>
         StopProductionAndZeroPrice,
@@ -1595,16 +1481,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Up,
         
         /// <remarks/>
-        indifferent,
-        
-        /// <remarks/>
-        notAccepted,
-        
-        /// <remarks/>
         notLimited,
-        
-        /// <remarks/>
-        preferred,
     }
     
     /// <remarks/>
@@ -2207,31 +2084,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Felled,
         
         /// <remarks/>
-        GreenProduct,
-        
-        /// <remarks/>
         OnTheStump,
         
         /// <remarks/>
         ParkedLog,
         
         /// <remarks/>
-        SeasonedProduct,
-        
-        /// <remarks/>
-        SeasonedProductWithBark,
-        
-        /// <remarks/>
         Undefined,
-        
-        /// <remarks/>
-        conditionWithSpiteBark,
-        
-        /// <remarks/>
-        conditionWithTotBark,
-        
-        /// <remarks/>
-        conditionWithoutBark,
         
         /// <remarks/>
         green,
@@ -2543,37 +2402,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         CalculatedEstonianmid,
         
         /// <remarks/>
-        Band,
-        
-        /// <remarks/>
-        BarkBand,
-        
-        /// <remarks/>
-        BarkClassLimit,
-        
-        /// <remarks/>
-        BarkStartLimit,
-        
-        /// <remarks/>
         ESTDiameterClass,
         
         /// <remarks/>
         Finnish,
-        
-        /// <remarks/>
-        Item10cm,
-        
-        /// <remarks/>
-        Item10mm,
-        
-        /// <remarks/>
-        Item16th,
-        
-        /// <remarks/>
-        Item1inch,
-        
-        /// <remarks/>
-        Item2cm,
         
         /// <remarks/>
         List,
@@ -2595,9 +2427,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         
         /// <remarks/>
         Procat,
-        
-        /// <remarks/>
-        StartLimit,
         
         /// <remarks/>
         Swedish,
@@ -2640,19 +2469,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Alternative,
         
         /// <remarks/>
-        Class,
-        
-        /// <remarks/>
-        Interpolation,
-        
-        /// <remarks/>
-        LargerClass,
-        
-        /// <remarks/>
         List,
-        
-        /// <remarks/>
-        MetricFoot,
         
         /// <remarks/>
         Min,
@@ -2667,16 +2484,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         Undefined,
         
         /// <remarks/>
-        dm,
-        
-        /// <remarks/>
-        foot,
-        
-        /// <remarks/>
         meter,
-        
-        /// <remarks/>
-        mm,
         
         /// <remarks/>
         over,

@@ -178,37 +178,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         BOTTOM,
         
         /// <remarks/>
-        Band,
-        
-        /// <remarks/>
-        BarkStartLimit,
-        
-        /// <remarks/>
-        BuckingDiameter,
-        
-        /// <remarks/>
         Discard,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
         
         /// <remarks/>
         Remove_side_branches,
         
         /// <remarks/>
         Root,
-        
-        /// <remarks/>
-        StartLimit,
         
         /// <remarks/>
         TOP,
@@ -757,12 +733,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Down,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         UPWARDS,
         
         /// <remarks/>
@@ -785,19 +755,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         BUTT,
         
         /// <remarks/>
-        Band,
-        
-        /// <remarks/>
         Equidistant,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        StartLimit,
         
         /// <remarks/>
         Undefined,
@@ -876,18 +834,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         Actual,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        LengthBatch,
-        
-        /// <remarks/>
-        LengthProduct,
         
         /// <remarks/>
         PERCENTAGE,
@@ -1354,12 +1300,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Down,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         UPWARDS,
         
         /// <remarks/>
@@ -1431,19 +1371,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         ALL,
         
         /// <remarks/>
-        Crack,
-        
-        /// <remarks/>
-        CrookFolk,
-        
-        /// <remarks/>
         DATE,
         
         /// <remarks/>
         DESTINATION,
-        
-        /// <remarks/>
-        Decay,
         
         /// <remarks/>
         DefectType,
@@ -1452,46 +1383,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         DistorsionErosion,
         
         /// <remarks/>
-        Fault,
-        
-        /// <remarks/>
         FreeBuck,
         
         /// <remarks/>
         HeartRotDefect,
-        
-        /// <remarks/>
-        Hole,
-        
-        /// <remarks/>
-        Insect,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
-        
-        /// <remarks/>
-        Item5,
-        
-        /// <remarks/>
-        Item6,
-        
-        /// <remarks/>
-        Item7,
-        
-        /// <remarks/>
-        Item8,
         
         /// <remarks/>
         KnotQuality,
@@ -1515,16 +1410,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         MATRIX_USER,
         
         /// <remarks/>
-        Rot,
-        
-        /// <remarks/>
         SpruceDefect,
         
         /// <remarks/>
         StemBend,
-        
-        /// <remarks/>
-        TopDiameterLimit,
         
         /// <remarks/>
         Undefined,
@@ -1552,21 +1441,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs,
         
         /// <remarks/>
-        CannotBeUsed,
-        
-        /// <remarks/>
-        DoNotProductClass,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
         LIMIT_PRODUCE_DIFFERENT_PRODUCT,
         
         /// <remarks/>
@@ -1580,9 +1454,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         RESTRICTED,
-        
-        /// <remarks/>
-        SplitProductClass,
         
         /// <remarks/>
         Stop,
@@ -2155,25 +2026,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         CUT_ONLY_ON_TOP_LOG,
         
         /// <remarks/>
-        GreenProduct,
-        
-        /// <remarks/>
-        Items,
-        
-        /// <remarks/>
         Normal,
         
         /// <remarks/>
-        SeasonedProduct,
-        
-        /// <remarks/>
-        Standing,
-        
-        /// <remarks/>
         UNSPECIFIED,
-        
-        /// <remarks/>
-        UnLoaded,
         
         /// <remarks/>
         Undefined,
@@ -2467,12 +2323,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         Measureddiameterroundeddownwardstocm,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         None,
         
         /// <remarks/>
@@ -2501,31 +2351,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         CalculatedEstonianmid,
         
         /// <remarks/>
-        Band,
-        
-        /// <remarks/>
-        BarkClassLimit,
-        
-        /// <remarks/>
-        BarkStartLimit,
-        
-        /// <remarks/>
         Butt,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
         
         /// <remarks/>
         OB20,
@@ -2538,9 +2364,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         /// <remarks/>
         OUB,
-        
-        /// <remarks/>
-        StartLimit,
         
         /// <remarks/>
         Undefined,
@@ -2595,28 +2418,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         ARRIMAGE,
         
         /// <remarks/>
-        Class,
-        
-        /// <remarks/>
-        Interpolation,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
         MID,
-        
-        /// <remarks/>
-        MetricFoot,
         
         /// <remarks/>
         None,

@@ -201,21 +201,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         BOTTOM_UP,
         
         /// <remarks/>
-        Four,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
         ManualOnly,
         
         /// <remarks/>
@@ -223,9 +208,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         NotPossible,
-        
-        /// <remarks/>
-        One,
         
         /// <remarks/>
         OtherOrigProperty,
@@ -243,13 +225,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Tally,
         
         /// <remarks/>
-        Three,
-        
-        /// <remarks/>
         TopSectionOnly,
-        
-        /// <remarks/>
-        Two,
     }
     
     /// <remarks/>
@@ -792,12 +768,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         DOWNWARDS,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         Length,
         
         /// <remarks/>
@@ -805,12 +775,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         UPWARDS,
-        
-        /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        nearest,
     }
     
     /// <remarks/>
@@ -833,18 +797,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         BUTT,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        underbark,
     }
     
     /// <remarks/>
@@ -922,25 +874,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         FIXED,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         OPTIMIZED,
         
         /// <remarks/>
         PERCENTAGE,
         
         /// <remarks/>
-        allowed,
-        
-        /// <remarks/>
         average,
-        
-        /// <remarks/>
-        notAllowed,
     }
     
     /// <remarks/>
@@ -1410,12 +1350,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         DOWNWARDS,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         LengthUnitOfMeasure,
         
         /// <remarks/>
@@ -1423,12 +1357,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         Volume,
-        
-        /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        nearest,
     }
     
     /// <remarks/>
@@ -1488,33 +1416,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Volume per cell (log size class) per product and tree species")]
         Volumepercelllogsizeclassperproductandtreespecies,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
-        
-        /// <remarks/>
-        Item5,
-        
-        /// <remarks/>
-        Item6,
-        
-        /// <remarks/>
-        Item7,
-        
-        /// <remarks/>
-        Item8,
         
         /// <remarks/>
         ALL,
@@ -1590,15 +1491,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Exclusive,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
         LowerGrade,
         
         /// <remarks/>
@@ -1621,12 +1513,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         noPrice,
-        
-        /// <remarks/>
-        not,
-        
-        /// <remarks/>
-        optimized,
         
         /// <remarks/>
         reducedPrice,
@@ -2275,31 +2161,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         DEBARKED,
         
         /// <remarks/>
-        Items,
-        
-        /// <remarks/>
         ReducedBark,
-        
-        /// <remarks/>
-        Standing,
         
         /// <remarks/>
         UNSPECIFIED,
         
         /// <remarks/>
-        UnLoaded,
-        
-        /// <remarks/>
         UnderBark,
-        
-        /// <remarks/>
-        normal,
-        
-        /// <remarks/>
-        preferred,
-        
-        /// <remarks/>
-        rejected,
     }
     
     /// <remarks/>
@@ -2575,12 +2443,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Measureddiameterroundeddownwardstocm,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
         Length,
         
         /// <remarks/>
@@ -2588,12 +2450,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         UPWARDS,
-        
-        /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        nearest,
     }
     
     /// <remarks/>
@@ -2627,21 +2483,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         Index,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
-        
-        /// <remarks/>
         LargeEnd,
         
         /// <remarks/>
@@ -2670,21 +2511,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         nonBarkUs,
-        
-        /// <remarks/>
-        noneThisIsNotAValue,
-        
-        /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        underbark,
-        
-        /// <remarks/>
-        undergirth,
-        
-        /// <remarks/>
-        uppergirth,
     }
     
     /// <remarks/>
@@ -2709,18 +2535,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         ARRIMAGE,
         
         /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
         Length,
         
         /// <remarks/>
@@ -2743,18 +2557,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         
         /// <remarks/>
         OUB,
-        
-        /// <remarks/>
-        above,
-        
-        /// <remarks/>
-        all,
-        
-        /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        between,
     }
     
     /// <remarks/>

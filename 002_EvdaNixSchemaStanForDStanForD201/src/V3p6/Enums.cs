@@ -251,9 +251,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         First,
         
         /// <remarks/>
-        Four,
-        
-        /// <remarks/>
         Item000,
         
         /// <remarks/>
@@ -263,9 +260,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Middle,
         
         /// <remarks/>
-        One,
-        
-        /// <remarks/>
         OtherOrigProperty,
         
         /// <remarks/>
@@ -273,12 +267,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         Tally,
-        
-        /// <remarks/>
-        Three,
-        
-        /// <remarks/>
-        Two,
         
         /// <remarks/>
         Undefined,
@@ -1007,12 +995,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         None,
         
         /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        nearest,
-        
-        /// <remarks/>
         nearestBigger,
         
         /// <remarks/>
@@ -1033,12 +1015,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         lowerDiameterClass,
-        
-        /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        underbark,
         
         /// <remarks/>
         upperDiameterClass,
@@ -1116,16 +1092,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Undefined,
         
         /// <remarks/>
-        allowed,
-        
-        /// <remarks/>
         dctAverage,
         
         /// <remarks/>
         dctSpecific,
-        
-        /// <remarks/>
-        notAllowed,
         
         /// <remarks/>
         percentageOfMeasurmentsToBeWithinIntervall,
@@ -1688,12 +1658,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Volume,
         
         /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        nearest,
-        
-        /// <remarks/>
         nearestBigger,
         
         /// <remarks/>
@@ -1766,33 +1730,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         FissureText,
-        
-        /// <remarks/>
-        Item0,
-        
-        /// <remarks/>
-        Item1,
-        
-        /// <remarks/>
-        Item2,
-        
-        /// <remarks/>
-        Item3,
-        
-        /// <remarks/>
-        Item4,
-        
-        /// <remarks/>
-        Item5,
-        
-        /// <remarks/>
-        Item6,
-        
-        /// <remarks/>
-        Item7,
-        
-        /// <remarks/>
-        Item8,
         
         /// <remarks/>
         RotText,
@@ -1878,15 +1815,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         lrtStopProductionAndSetZeroPrice,
-        
-        /// <remarks/>
-        not,
-        
-        /// <remarks/>
-        optimized,
-        
-        /// <remarks/>
-        restricted,
         
         /// <remarks/>
         stopProduction,
@@ -2649,12 +2577,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         UnderBark,
         
         /// <remarks/>
-        normal,
-        
-        /// <remarks/>
-        preferred,
-        
-        /// <remarks/>
         productConditionAlive,
         
         /// <remarks/>
@@ -2662,9 +2584,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         productConditionFrozen,
-        
-        /// <remarks/>
-        rejected,
     }
     
     /// <remarks/>
@@ -2964,12 +2883,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         None,
         
         /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        nearest,
-        
-        /// <remarks/>
         nearestBigger,
         
         /// <remarks/>
@@ -3008,21 +2921,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         LargeEnd,
-        
-        /// <remarks/>
-        noneThisIsNotAValue,
-        
-        /// <remarks/>
-        overbark,
-        
-        /// <remarks/>
-        underbark,
-        
-        /// <remarks/>
-        undergirth,
-        
-        /// <remarks/>
-        uppergirth,
         
         /// <remarks/>
         vdcNorwegianCubicMetreOverBarkAllDiameters,
@@ -3087,18 +2985,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         LengthTally,
-        
-        /// <remarks/>
-        above,
-        
-        /// <remarks/>
-        all,
-        
-        /// <remarks/>
-        below,
-        
-        /// <remarks/>
-        between,
         
         /// <remarks/>
         volumeLengthClasses,

@@ -120,13 +120,13 @@ namespace EvdaNix.StanForD.Converters {
                 // whole conversion, not just this product.
                 switch (inputPdpit.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                 {
-                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassAdjustmentType.Item0:
+                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassAdjustmentType.DiameterClassAdjustment1:
                     classifiedProductDefinitionProductInstructionType.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
-                      Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.Item0;
+                      Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassAdjustmentType.Item1:
+                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassAdjustmentType.DiameterClassAdjustment2:
                     classifiedProductDefinitionProductInstructionType.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
-                      Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.Item1;
+                      Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                     break;
                   default:
                     throw new ArgumentOutOfRangeException();
@@ -134,13 +134,13 @@ namespace EvdaNix.StanForD.Converters {
 
                 switch (inputPdpit.DiameterDefinition.DiameterClasses.diameterClassCategory)
                 {
-                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassCategoryType.Item0:
+                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassCategoryType.Top:
                     classifiedProductDefinitionProductInstructionType.DiameterDefinition.DiameterClasses
-                        .diameterClassCategory = Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Item0;
+                        .diameterClassCategory = Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Top;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassCategoryType.Item1:
+                  case Schema.StanForD.StanForD2010.V3p4.DiameterClassCategoryType.Midpoint:
                     classifiedProductDefinitionProductInstructionType.DiameterDefinition.DiameterClasses
-                        .diameterClassCategory = Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Item1;
+                        .diameterClassCategory = Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Midpoint;
                     break;
                   default:
                     throw new ArgumentOutOfRangeException();
@@ -180,13 +180,13 @@ namespace EvdaNix.StanForD.Converters {
               // being skipped.
               switch (inputPdpit.LengthDefinition.LengthClassAdjustment)
               {
-                case Schema.StanForD.StanForD2010.V3p4.LengthClassAdjustmentType.Item0:
+                case Schema.StanForD.StanForD2010.V3p4.LengthClassAdjustmentType.LengthClassAdjustment1:
                   classifiedProductDefinitionProductInstructionType.LengthDefinition.LengthClassAdjustment =
-                    Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.Item0;
+                    Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.LengthClassAdjustment1;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LengthClassAdjustmentType.Item1:
+                case Schema.StanForD.StanForD2010.V3p4.LengthClassAdjustmentType.LengthClassAdjustment2:
                   classifiedProductDefinitionProductInstructionType.LengthDefinition.LengthClassAdjustment =
-                    Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.Item1;
+                    Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.LengthClassAdjustment2;
                   break;
                 default:
                   throw new ArgumentOutOfRangeException();
@@ -198,11 +198,11 @@ namespace EvdaNix.StanForD.Converters {
               classifiedProductDefinitionProductInstructionType.LengthDistributionDefinition = new LengthDistributionDefinitionType{ DistributionAllowed = inputPdpit.LengthDistributionDefinition.DistributionAllowed, DistributionWithinProduct = inputPdpit.LengthDistributionDefinition.DistributionWithinProduct, MAXDeviation = inputPdpit.LengthDistributionDefinition.MAXDeviation, modificationRestricted = inputPdpit.LengthDistributionDefinition.modificationRestricted };
               switch (inputPdpit.LengthDistributionDefinition.DistributionCategory)
               {
-                case Schema.StanForD.StanForD2010.V3p4.DistributionCategoryType.Item0:
-                  classifiedProductDefinitionProductInstructionType.LengthDistributionDefinition.DistributionCategory = Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Item0;
+                case Schema.StanForD.StanForD2010.V3p4.DistributionCategoryType.Numberoflogs:
+                  classifiedProductDefinitionProductInstructionType.LengthDistributionDefinition.DistributionCategory = Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Numberoflogs;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.DistributionCategoryType.Item1:
-                  classifiedProductDefinitionProductInstructionType.LengthDistributionDefinition.DistributionCategory = Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Item1;
+                case Schema.StanForD.StanForD2010.V3p4.DistributionCategoryType.Volumeoflogs:
+                  classifiedProductDefinitionProductInstructionType.LengthDistributionDefinition.DistributionCategory = Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Volumeoflogs;
                   break;
                 default:
                   throw new ArgumentOutOfRangeException();
@@ -214,46 +214,46 @@ namespace EvdaNix.StanForD.Converters {
               classifiedProductDefinitionProductInstructionType.LimitationDefinition = new LimitationDefinitionType{ modificationRestricted = inputPdpit.LimitationDefinition.modificationRestricted };
               switch (inputPdpit.LimitationDefinition.LimitationCategory)
               {
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item0:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item0;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Nolimitation:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Nolimitation;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item1:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item1;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Totalnumberquantityperproduct:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalnumberquantityperproduct;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item2:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item2;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Totalvolumem3perproduct:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalvolumem3perproduct;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item3:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item3;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Numberperdiameterclassperproduct:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperdiameterclassperproduct;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item4:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item4;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperdiameterclassperproduct;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item5:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item5;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Numberperlengthclassperproduct:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperlengthclassperproduct;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item6:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item6;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Volumeperlengthclassperproduct:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperlengthclassperproduct;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item7:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item7;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Item8:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item8;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationCategory = Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                   break;
                 default:
                   throw new ArgumentOutOfRangeException();
               }
               switch (inputPdpit.LimitationDefinition.LimitationResult)
               {
-                case Schema.StanForD.StanForD2010.V3p4.LimitationResultType.Item0:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationResult = Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Item0;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationResultType.Noaction:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationResult = Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Noaction;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationResultType.Item1:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationResult = Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Item1;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationResult = Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.LimitationResultType.Item2:
-                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationResult = Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Item2;
+                case Schema.StanForD.StanForD2010.V3p4.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                  classifiedProductDefinitionProductInstructionType.LimitationDefinition.LimitationResult = Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                   break;
                 default:
                   throw new ArgumentOutOfRangeException();
@@ -285,11 +285,11 @@ namespace EvdaNix.StanForD.Converters {
               classifiedProductDefinitionProductInstructionType.PriceDefinition = new PriceDefinitionType{ modificationRestricted = inputPdpit.PriceDefinition.modificationRestricted, VolumeUnderBark = inputPdpit.PriceDefinition.VolumeUnderBark };
               switch (inputPdpit.PriceDefinition.VolumeDiameterAdjustment)
               {
-                case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterAdjustmentType.Item0:
-                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterAdjustment = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Item0;
+                case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterAdjustment = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterAdjustmentType.Item1:
-                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterAdjustment = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Item1;
+                case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterAdjustment = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                   break;
                 default:
                   throw new ArgumentOutOfRangeException();
@@ -303,20 +303,20 @@ namespace EvdaNix.StanForD.Converters {
                 classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory = new VolumeDiameterCategoryBaseType{ volumeDiameterTopPosition = inputPdpit.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition };
                 switch (inputPdpit.PriceDefinition.VolumeDiameterCategory.Value)
                 {
-                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Item0:
-                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Item0;
+                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Item1:
-                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Item1;
+                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Top:
+                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Top;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Item2:
-                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Item2;
+                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Mid:
+                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Mid;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Item3:
-                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Item3;
+                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.Item4:
-                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Item4;
+                  case Schema.StanForD.StanForD2010.V3p4.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                    classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeDiameterCategory.Value = Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.CalculatedEstonianmid;
                     break;
                   default:
                     throw new ArgumentOutOfRangeException();
@@ -325,17 +325,17 @@ namespace EvdaNix.StanForD.Converters {
               
               switch (inputPdpit.PriceDefinition.VolumeLengthCategory)
               {
-                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Item0:
-                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Item0;
+                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Physicallengthcm:
+                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Physicallengthcm;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Item1:
-                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Item1;
+                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Item2:
-                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Item2;
+                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                   break;
-                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Item3:
-                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Item3;
+                case Schema.StanForD.StanForD2010.V3p4.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                  classifiedProductDefinitionProductInstructionType.PriceDefinition.VolumeLengthCategory = Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Roundedtonearestmiddm;
                   break;
                 default:
                   throw new ArgumentOutOfRangeException();
@@ -351,17 +351,17 @@ namespace EvdaNix.StanForD.Converters {
             // are present, so an unknown condition fails the entire message.
             switch (inputPdpit.ProductCondition)
             {
-              case Schema.StanForD.StanForD2010.V3p4.ProductConditionType.Items:
+              case Schema.StanForD.StanForD2010.V3p4.ProductConditionType.Buckalways:
                 classifiedProductDefinitionProductInstructionType.ProductCondition =
-                  Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Items;
+                  Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways;
                 break;
-              case Schema.StanForD.StanForD2010.V3p4.ProductConditionType.Standing:
+              case Schema.StanForD.StanForD2010.V3p4.ProductConditionType.Buckbuttlogonly:
                 classifiedProductDefinitionProductInstructionType.ProductCondition =
-                  Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Standing;
+                  Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckbuttlogonly;
                 break;
-              case Schema.StanForD.StanForD2010.V3p4.ProductConditionType.UnLoaded:
+              case Schema.StanForD.StanForD2010.V3p4.ProductConditionType.Donotbuckbuttlog:
                 classifiedProductDefinitionProductInstructionType.ProductCondition =
-                  Schema.StanForD.StanForD2010.V3p5.ProductConditionType.UnLoaded;
+                  Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Donotbuckbuttlog;
                 break;
               default:
                 throw new ArgumentOutOfRangeException();
@@ -395,17 +395,17 @@ namespace EvdaNix.StanForD.Converters {
                 var pmitem = new ProductMatrixItemType{ BuckingCriteriaSpecified = productMatrixItemType.BuckingCriteriaSpecified, diameterClassLowerLimit = productMatrixItemType.diameterClassLowerLimit, Distribution = productMatrixItemType.Distribution, lengthClassLowerLimit = productMatrixItemType.lengthClassLowerLimit, Limitation = productMatrixItemType.Limitation, Price = productMatrixItemType.Price };
                 switch (productMatrixItemType.BuckingCriteria)
                 {
-                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Item0:
-                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Item0;
+                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Nolimit:
+                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Nolimit;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Item1:
-                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Item1;
+                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Item2:
-                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Item2;
+                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                     break;
-                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Item3:
-                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Item3;
+                  case Schema.StanForD.StanForD2010.V3p4.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                    pmitem.BuckingCriteria = Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                     break;
                   default:
                     throw new ArgumentOutOfRangeException();

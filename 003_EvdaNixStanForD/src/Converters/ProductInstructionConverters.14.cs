@@ -162,25 +162,25 @@ namespace EvdaNix.StanForD.Converters
                         // this product.
                         switch (productDefOld.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.below:
-                                newProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.below;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                newProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.nearest:
-                                newProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.nearest;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                newProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
                         }
 
-                        // Only the under-bark and over-bark categories are accepted for diameter
-                        // classes; any other value throws.
+                        // Only the Top and Midpoint categories are accepted for diameter classes; any
+                        // other value throws.
                         switch (productDefOld.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.underbark:
-                                newProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.underbark;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Top:
+                                newProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.Top;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.overbark:
-                                newProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.overbark;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Midpoint:
+                                newProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -226,11 +226,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (productDefOld.LengthDefinition.LengthClassAdjustment)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.below:
-                            newProductDef.LengthDefinition.LengthClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.below;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            newProductDef.LengthDefinition.LengthClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.nearest:
-                            newProductDef.LengthDefinition.LengthClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.nearest;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            newProductDef.LengthDefinition.LengthClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -249,11 +249,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (productDefOld.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.allowed:
-                            newProductDef.LengthDistributionDefinition.DistributionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.allowed;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Numberoflogs:
+                            newProductDef.LengthDistributionDefinition.DistributionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.Numberoflogs;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.notAllowed:
-                            newProductDef.LengthDistributionDefinition.DistributionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.notAllowed;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Volumeoflogs:
+                            newProductDef.LengthDistributionDefinition.DistributionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -267,36 +267,36 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = productDefOld.LimitationDefinition.modificationRestricted
                     };
 
-                    // Limitation categories Item0 to Item8 map one to one; nothing outside that
-                    // range converts.
+                    // The nine limitation categories map one to one; nothing outside them
+                    // converts.
                     switch (productDefOld.LimitationDefinition.LimitationCategory)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item0:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item0;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Nolimitation:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Nolimitation;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item1:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item1;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalnumberquantityperproduct:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item2:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item2;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalvolumem3perproduct:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item3:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item3;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item4:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item4;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item5:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item5;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperlengthclassperproduct:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item6:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item6;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item7:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item7;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Item8:
-                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Item8;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            newProductDef.LimitationDefinition.LimitationCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -304,14 +304,14 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (productDefOld.LimitationDefinition.LimitationResult)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.not:
-                            newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.not;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Noaction:
+                            newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Noaction;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.optimized:
-                            newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.optimized;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.RESTRICTED:
-                            newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.restricted;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            newProductDef.LimitationDefinition.LimitationResult = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -357,11 +357,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (productDefOld.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.below:
-                            newProductDef.PriceDefinition.VolumeDiameterAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.below;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            newProductDef.PriceDefinition.VolumeDiameterAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.nearest:
-                            newProductDef.PriceDefinition.VolumeDiameterAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.nearest;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            newProductDef.PriceDefinition.VolumeDiameterAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -376,23 +376,20 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (productDefOld.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.underbark:
-                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.underbark;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.overbark:
-                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.overbark;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Top:
+                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Top;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.undergirth:
-                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.undergirth;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Mid:
+                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Mid;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.uppergirth:
-                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.uppergirth;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            // The placeholder category is carried across as the matching 3.6
-                            // placeholder rather than dropped, so a reader sees the same marker it
-                            // would have seen in 3.5.
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.noneThisIsNotAValue:
-                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.noneThisIsNotAValue;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                newProductDef.PriceDefinition.VolumeDiameterCategory.Value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -401,17 +398,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (productDefOld.PriceDefinition.VolumeLengthCategory)
                     {
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.all:
-                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.all;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Physicallengthcm:
+                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.above:
-                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.above;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.below:
-                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.below;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.between:
-                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.between;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            newProductDef.PriceDefinition.VolumeLengthCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -425,14 +422,14 @@ namespace EvdaNix.StanForD.Converters
 
                 switch (productDefOld.ProductCondition)
                 {
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.normal:
-                        newProductDef.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductConditionType.normal;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways:
+                        newProductDef.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductConditionType.Buckalways;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.preferred:
-                        newProductDef.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductConditionType.preferred;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckbuttlogonly:
+                        newProductDef.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductConditionType.Buckbuttlogonly;
                         break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.rejected:
-                        newProductDef.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductConditionType.rejected;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Donotbuckbuttlog:
+                        newProductDef.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -487,17 +484,17 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (productMatrixItem.BuckingCriteria)
                         {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.One:
-                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.One;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Nolimit:
+                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Nolimit;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Two:
-                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Two;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Three:
-                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Three;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Four:
-                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Four;
+                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                newProductMatrixItem.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

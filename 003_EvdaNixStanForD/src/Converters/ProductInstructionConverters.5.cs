@@ -146,11 +146,11 @@ namespace EvdaNix.StanForD.Converters
                         // exists, even with no classes listed.
                         switch (pdv31item.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case StanForD2010.V3p1.DiameterClassAdjustmentType.Item0:
-                                pdv32item.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.Item0;
+                            case StanForD2010.V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                pdv32item.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case StanForD2010.V3p1.DiameterClassAdjustmentType.Item1:
-                                pdv32item.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.Item1;
+                            case StanForD2010.V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                pdv32item.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 // Each enum switch maps member by member and throws on any value
@@ -161,11 +161,11 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (pdv31item.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case StanForD2010.V3p1.DiameterClassCategoryType.simpleSortCategory:
-                                pdv32item.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.simpleSortCategory;
+                            case StanForD2010.V3p1.DiameterClassCategoryType.Top:
+                                pdv32item.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
-                            case StanForD2010.V3p1.DiameterClassCategoryType.limitationCategory:
-                                pdv32item.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.limitationCategory;
+                            case StanForD2010.V3p1.DiameterClassCategoryType.Midpoint:
+                                pdv32item.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -213,11 +213,11 @@ namespace EvdaNix.StanForD.Converters
                     // no length classes are listed.
                     switch (pdv31item.LengthDefinition.LengthClassAdjustment)
                     {
-                        case StanForD2010.V3p1.LengthClassAdjustmentType.Item0:
-                            pdv32item.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.Item0;
+                        case StanForD2010.V3p1.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            pdv32item.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case StanForD2010.V3p1.LengthClassAdjustmentType.Item1:
-                            pdv32item.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.Item1;
+                        case StanForD2010.V3p1.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            pdv32item.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -236,11 +236,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (pdv31item.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case StanForD2010.V3p1.DistributionCategoryType.simpleSortCategory:
-                            pdv32item.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.simpleSortCategory;
+                        case StanForD2010.V3p1.DistributionCategoryType.Numberoflogs:
+                            pdv32item.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Numberoflogs;
                             break;
-                        case StanForD2010.V3p1.DistributionCategoryType.limitationCategory:
-                            pdv32item.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.limitationCategory;
+                        case StanForD2010.V3p1.DistributionCategoryType.Volumeoflogs:
+                            pdv32item.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -257,32 +257,32 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (pdv31item.LimitationDefinition.LimitationCategory)
                     {
-                        case StanForD2010.V3p1.LimitationCategoryType.jamTop:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.jamTop;
+                        case StanForD2010.V3p1.LimitationCategoryType.Nolimitation:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.fork:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.fork;
+                        case StanForD2010.V3p1.LimitationCategoryType.Totalnumberquantityperproduct:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.sweep:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.sweep;
+                        case StanForD2010.V3p1.LimitationCategoryType.Totalvolumem3perproduct:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.hollow:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.hollow;
+                        case StanForD2010.V3p1.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.damage:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.damage;
+                        case StanForD2010.V3p1.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.damageToZone:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.damageToZone;
+                        case StanForD2010.V3p1.LimitationCategoryType.Numberperlengthclassperproduct:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.holeSome:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.holeSome;
+                        case StanForD2010.V3p1.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.holesMore:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.holesMore;
+                        case StanForD2010.V3p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case StanForD2010.V3p1.LimitationCategoryType.damageInExtractionZone:
-                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.damageInExtractionZone;
+                        case StanForD2010.V3p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            pdv32item.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -290,14 +290,14 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (pdv31item.LimitationDefinition.LimitationResult)
                     {
-                        case StanForD2010.V3p1.LimitationResultType.Item0:
-                            pdv32item.LimitationDefinition.LimitationResult = LimitationResultType.Item0;
+                        case StanForD2010.V3p1.LimitationResultType.Noaction:
+                            pdv32item.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                             break;
-                        case StanForD2010.V3p1.LimitationResultType.Item1:
-                            pdv32item.LimitationDefinition.LimitationResult = LimitationResultType.Item1;
+                        case StanForD2010.V3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            pdv32item.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case StanForD2010.V3p1.LimitationResultType.Item2:
-                            pdv32item.LimitationDefinition.LimitationResult = LimitationResultType.Item2;
+                        case StanForD2010.V3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            pdv32item.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -340,11 +340,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (pdv31item.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case StanForD2010.V3p1.VolumeDiameterAdjustmentType.Item0:
-                            pdv32item.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Item0;
+                        case StanForD2010.V3p1.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            pdv32item.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case StanForD2010.V3p1.VolumeDiameterAdjustmentType.Item1:
-                            pdv32item.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Item1;
+                        case StanForD2010.V3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            pdv32item.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -359,20 +359,20 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (pdv31item.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Item0:
-                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Item0;
+                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Item1:
-                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Item1;
+                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Top:
+                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                                 break;
-                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Item2:
-                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Item2;
+                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Mid:
+                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
-                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Item3:
-                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Item3;
+                            case StanForD2010.V3p1.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case StanForD2010.V3p1.VolumeDiameterCategoryType.Item4:
-                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Item4;
+                            case StanForD2010.V3p1.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                pdv32item.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -383,17 +383,17 @@ namespace EvdaNix.StanForD.Converters
                     // value throws even when no volume diameter category is present.
                     switch (pdv31item.PriceDefinition.VolumeLengthCategory)
                     {
-                        case StanForD2010.V3p1.VolumeLengthCategoryType.exactLength:
-                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.exactLength;
+                        case StanForD2010.V3p1.VolumeLengthCategoryType.Physicallengthcm:
+                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case StanForD2010.V3p1.VolumeLengthCategoryType.firstAccepted:
-                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.firstAccepted;
+                        case StanForD2010.V3p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case StanForD2010.V3p1.VolumeLengthCategoryType.nextPriceClass:
-                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.nextPriceClass;
+                        case StanForD2010.V3p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case StanForD2010.V3p1.VolumeLengthCategoryType.nextOverrunCategory:
-                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.nextOverrunCategory;
+                        case StanForD2010.V3p1.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            pdv32item.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -408,14 +408,14 @@ namespace EvdaNix.StanForD.Converters
 
                 switch (pdv31item.ProductCondition)
                 {
-                    case StanForD2010.V3p1.ProductConditionType.standing:
-                        pdv32item.ProductCondition = ProductConditionType.standing;
+                    case StanForD2010.V3p1.ProductConditionType.Buckalways:
+                        pdv32item.ProductCondition = ProductConditionType.Buckalways;
                         break;
-                    case StanForD2010.V3p1.ProductConditionType.harvested:
-                        pdv32item.ProductCondition = ProductConditionType.harvested;
+                    case StanForD2010.V3p1.ProductConditionType.Buckbuttlogonly:
+                        pdv32item.ProductCondition = ProductConditionType.Buckbuttlogonly;
                         break;
-                    case StanForD2010.V3p1.ProductConditionType.transportation:
-                        pdv32item.ProductCondition = ProductConditionType.transportation;
+                    case StanForD2010.V3p1.ProductConditionType.Donotbuckbuttlog:
+                        pdv32item.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -469,17 +469,17 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (itemV31.BuckingCriteria)
                         {
-                            case StanForD2010.V3p1.BuckingCriteriaType.Item0:
-                                item.BuckingCriteria = BuckingCriteriaType.Item0;
+                            case StanForD2010.V3p1.BuckingCriteriaType.Nolimit:
+                                item.BuckingCriteria = BuckingCriteriaType.Nolimit;
                                 break;
-                            case StanForD2010.V3p1.BuckingCriteriaType.Item1:
-                                item.BuckingCriteria = BuckingCriteriaType.Item1;
+                            case StanForD2010.V3p1.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                item.BuckingCriteria = BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case StanForD2010.V3p1.BuckingCriteriaType.Item2:
-                                item.BuckingCriteria = BuckingCriteriaType.Item2;
+                            case StanForD2010.V3p1.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                item.BuckingCriteria = BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case StanForD2010.V3p1.BuckingCriteriaType.Item3:
-                                item.BuckingCriteria = BuckingCriteriaType.Item3;
+                            case StanForD2010.V3p1.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                item.BuckingCriteria = BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

@@ -176,11 +176,11 @@ namespace EvdaNix.StanForD.Converters
                         //Adjust diameter
                         switch (inClassifiedProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case V3p2.DiameterClassAdjustmentType.actualDiameter:
-                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p3.DiameterClassAdjustmentType.actualDiameter;
+                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p3.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case V3p2.DiameterClassAdjustmentType.adjustedDiameter:
-                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p3.DiameterClassAdjustmentType.adjustedDiameter;
+                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p3.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 // Each enum switch maps member by member between the two schema
@@ -194,11 +194,11 @@ namespace EvdaNix.StanForD.Converters
                         {
                             // The category is carried over unchanged, so the class limits keep
                             // their original meaning.
-                            case V3p2.DiameterClassCategoryType.base10:
-                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p3.DiameterClassCategoryType.base10;
+                            case V3p2.DiameterClassCategoryType.Top:
+                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p3.DiameterClassCategoryType.Top;
                                 break;
-                            case V3p2.DiameterClassCategoryType.base16:
-                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p3.DiameterClassCategoryType.base16;
+                            case V3p2.DiameterClassCategoryType.Midpoint:
+                                outClassifiedProductDef.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p3.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -237,11 +237,11 @@ namespace EvdaNix.StanForD.Converters
                     // The adjustment is mapped even when there are no length classes.
                     switch (inClassifiedProductDef.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3p2.LengthClassAdjustmentType.actualLength:
-                            outClassifiedProductDef.LengthDefinition.LengthClassAdjustment = V3p3.LengthClassAdjustmentType.actualLength;
+                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            outClassifiedProductDef.LengthDefinition.LengthClassAdjustment = V3p3.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case V3p2.LengthClassAdjustmentType.adjustedLength:
-                            outClassifiedProductDef.LengthDefinition.LengthClassAdjustment = V3p3.LengthClassAdjustmentType.adjustedLength;
+                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            outClassifiedProductDef.LengthDefinition.LengthClassAdjustment = V3p3.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -261,11 +261,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (inClassifiedProductDef.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case V3p2.DistributionCategoryType.mutuallyExclusive:
-                            outClassifiedProductDef.LengthDistributionDefinition.DistributionCategory = V3p3.DistributionCategoryType.mutuallyExclusive;
+                        case V3p2.DistributionCategoryType.Numberoflogs:
+                            outClassifiedProductDef.LengthDistributionDefinition.DistributionCategory = V3p3.DistributionCategoryType.Numberoflogs;
                             break;
-                        case V3p2.DistributionCategoryType.mutuallyInclusive:
-                            outClassifiedProductDef.LengthDistributionDefinition.DistributionCategory = V3p3.DistributionCategoryType.mutuallyInclusive;
+                        case V3p2.DistributionCategoryType.Volumeoflogs:
+                            outClassifiedProductDef.LengthDistributionDefinition.DistributionCategory = V3p3.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -283,46 +283,46 @@ namespace EvdaNix.StanForD.Converters
                     //Limitation category
                     switch (inClassifiedProductDef.LimitationDefinition.LimitationCategory)
                     {
-                        case V3p2.LimitationCategoryType.bend:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.bend;
+                        case V3p2.LimitationCategoryType.Nolimitation:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Nolimitation;
                             break;
-                        case V3p2.LimitationCategoryType.decayEyeCheck:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Decay;
+                        case V3p2.LimitationCategoryType.Totalnumberquantityperproduct:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.decayOccurrenceDepthDistance:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Decay;
+                        case V3p2.LimitationCategoryType.Totalvolumem3perproduct:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case V3p2.LimitationCategoryType.grainDeviation:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.grainDeviation;
+                        case V3p2.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.knot:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.knot;
+                        case V3p2.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.propertyOptionA:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.propertyOptionA;
+                        case V3p2.LimitationCategoryType.Numberperlengthclassperproduct:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.propertyOptionB:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.propertyOptionB;
+                        case V3p2.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.propertyOptionC:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.propertyOptionC;
+                        case V3p2.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case V3p2.LimitationCategoryType.propertyPartial:
-                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.propertyPartial;
+                        case V3p2.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            outClassifiedProductDef.LimitationDefinition.LimitationCategory = V3p3.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
                     switch (inClassifiedProductDef.LimitationDefinition.LimitationResult)
                     {
-                        case V3p2.LimitationResultType.indifferent:
-                            outClassifiedProductDef.LimitationDefinition.LimitationResult = V3p3.LimitationResultType.indifferent;
+                        case V3p2.LimitationResultType.Noaction:
+                            outClassifiedProductDef.LimitationDefinition.LimitationResult = V3p3.LimitationResultType.Noaction;
                             break;
-                        case V3p2.LimitationResultType.notAccepted:
-                            outClassifiedProductDef.LimitationDefinition.LimitationResult = V3p3.LimitationResultType.notAccepted;
+                        case V3p2.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            outClassifiedProductDef.LimitationDefinition.LimitationResult = V3p3.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case V3p2.LimitationResultType.preferred:
-                            outClassifiedProductDef.LimitationDefinition.LimitationResult = V3p3.LimitationResultType.preferred;
+                        case V3p2.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            outClassifiedProductDef.LimitationDefinition.LimitationResult = V3p3.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -388,20 +388,20 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (inClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case V3p2.VolumeDiameterCategoryType.Item10cm:
-                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Item10cm;
+                            case V3p2.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.Item10mm:
-                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Item10mm;
+                            case V3p2.VolumeDiameterCategoryType.Top:
+                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Top;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.Item16th:
-                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Item16th;
+                            case V3p2.VolumeDiameterCategoryType.Mid:
+                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Mid;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.Item1inch:
-                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Item1inch;
+                            case V3p2.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.Item2cm:
-                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.Item2cm;
+                            case V3p2.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                outClassifiedProductDef.PriceDefinition.VolumeDiameterCategory.Value = V3p3.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -409,17 +409,17 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (inClassifiedProductDef.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3p2.VolumeLengthCategoryType.dm:
-                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.dm;
+                        case V3p2.VolumeLengthCategoryType.Physicallengthcm:
+                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case V3p2.VolumeLengthCategoryType.foot:
-                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.foot;
+                        case V3p2.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case V3p2.VolumeLengthCategoryType.meter:
-                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.meter;
+                        case V3p2.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case V3p2.VolumeLengthCategoryType.mm:
-                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.mm;
+                        case V3p2.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            outClassifiedProductDef.PriceDefinition.VolumeLengthCategory = V3p3.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -434,14 +434,14 @@ namespace EvdaNix.StanForD.Converters
                 //Product condition
                 switch (inClassifiedProductDef.ProductCondition)
                 {
-                    case V3p2.ProductConditionType.conditionWithoutBark:
-                        outClassifiedProductDef.ProductCondition = V3p3.ProductConditionType.conditionWithoutBark;
+                    case V3p2.ProductConditionType.Buckalways:
+                        outClassifiedProductDef.ProductCondition = V3p3.ProductConditionType.Buckalways;
                         break;
-                    case V3p2.ProductConditionType.conditionWithSpiteBark:
-                        outClassifiedProductDef.ProductCondition = V3p3.ProductConditionType.conditionWithSpiteBark;
+                    case V3p2.ProductConditionType.Buckbuttlogonly:
+                        outClassifiedProductDef.ProductCondition = V3p3.ProductConditionType.Buckbuttlogonly;
                         break;
-                    case V3p2.ProductConditionType.conditionWithTotBark:
-                        outClassifiedProductDef.ProductCondition = V3p3.ProductConditionType.conditionWithTotBark;
+                    case V3p2.ProductConditionType.Donotbuckbuttlog:
+                        outClassifiedProductDef.ProductCondition = V3p3.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -493,17 +493,17 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (inMatrixItem.BuckingCriteria)
                         {
-                            case V3p2.BuckingCriteriaType.qualityPreferred:
-                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.qualityPreferred;
+                            case V3p2.BuckingCriteriaType.Nolimit:
+                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.Nolimit;
                                 break;
-                            case V3p2.BuckingCriteriaType.qualityRequired:
-                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.qualityRequired;
+                            case V3p2.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case V3p2.BuckingCriteriaType.volumePreferred:
-                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.volumePreferred;
+                            case V3p2.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case V3p2.BuckingCriteriaType.volumeRequired:
-                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.volumeRequired;
+                            case V3p2.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                outMatrixItem.BuckingCriteria = V3p3.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

@@ -168,17 +168,17 @@ namespace EvdaNix.StanForD.Converters
                             classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.DiameterClass = diameterClassTypes.ToArray();
                         }
 
-                        // Any adjustment value other than Up or Down aborts the whole conversion
+                        // Any adjustment value other than the two listed aborts the whole conversion
                         // with ArgumentOutOfRangeException; nothing is partly returned.
                         switch (itemV3P3.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case V3p3.DiameterClassAdjustmentType.UP:
+                            case V3p3.DiameterClassAdjustmentType.DiameterClassAdjustment1:
                                 classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.
-                                    DiameterClassAdjustment= DiameterClassAdjustmentType.UPWARDS;
+                                    DiameterClassAdjustment= DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case V3p3.DiameterClassAdjustmentType.DOWN:
+                            case V3p3.DiameterClassAdjustmentType.DiameterClassAdjustment2:
                                 classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.
-                                    DiameterClassAdjustment = DiameterClassAdjustmentType.Down;
+                                    DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 // The exception carries no parameter name, so the caller cannot
@@ -188,11 +188,11 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (itemV3P3.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case V3p3.DiameterClassCategoryType.Band:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Band;
+                            case V3p3.DiameterClassCategoryType.Top:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
-                            case V3p3.DiameterClassCategoryType.StartLimit:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.StartLimit;
+                            case V3p3.DiameterClassCategoryType.Midpoint:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -240,11 +240,11 @@ namespace EvdaNix.StanForD.Converters
                     // without classes still needs a valid adjustment value.
                     switch (itemV3P3.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3p3.LengthClassAdjustmentType.UP:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.UPWARDS;
+                        case V3p3.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case V3p3.LengthClassAdjustmentType.DOWN:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.Down;
+                        case V3p3.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -262,11 +262,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (itemV3P3.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case V3p3.DistributionCategoryType.LengthBatch:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.LengthBatch;
+                        case V3p3.DistributionCategoryType.Numberoflogs:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Numberoflogs;
                             break;
-                        case V3p3.DistributionCategoryType.LengthProduct:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.LengthProduct;
+                        case V3p3.DistributionCategoryType.Volumeoflogs:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -282,32 +282,32 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (itemV3P3.LimitationDefinition.LimitationCategory)
                     {
-                        case V3p3.LimitationCategoryType.CrookFolk:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.CrookFolk;
+                        case V3p3.LimitationCategoryType.Nolimitation:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                             break;
-                        case V3p3.LimitationCategoryType.Decay:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Decay;
+                        case V3p3.LimitationCategoryType.Totalnumberquantityperproduct:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case V3p3.LimitationCategoryType.Fault:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Fault;
+                        case V3p3.LimitationCategoryType.Totalvolumem3perproduct:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case V3p3.LimitationCategoryType.Hole:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Hole;
+                        case V3p3.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case V3p3.LimitationCategoryType.Diameter:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.TopDiameterLimit;
+                        case V3p3.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case V3p3.LimitationCategoryType.Crack:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Crack;
+                        case V3p3.LimitationCategoryType.Numberperlengthclassperproduct:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case V3p3.LimitationCategoryType.LongCrack:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Crack;
+                        case V3p3.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case V3p3.LimitationCategoryType.Insect:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Insect;
+                        case V3p3.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case V3p3.LimitationCategoryType.Rot:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Rot;
+                        case V3p3.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -315,14 +315,14 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (itemV3P3.LimitationDefinition.LimitationResult)
                     {
-                        case V3p3.LimitationResultType.CannotBeUsed:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationResult = LimitationResultType.CannotBeUsed;
+                        case V3p3.LimitationResultType.Noaction:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                             break;
-                        case V3p3.LimitationResultType.DoNotProductClass:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationResult = LimitationResultType.DoNotProductClass;
+                        case V3p3.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case V3p3.LimitationResultType.SplitProductClass:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationResult = LimitationResultType.SplitProductClass;
+                        case V3p3.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -367,8 +367,8 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (itemV3P3.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p3.VolumeDiameterAdjustmentType.UP:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.UPWARDS;
+                        case V3p3.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
                         case V3p3.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                             classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
@@ -388,20 +388,20 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (itemV3P3.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case V3p3.VolumeDiameterCategoryType.StartLimit:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.StartLimit;
+                            case V3p3.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case V3p3.VolumeDiameterCategoryType.Band:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Band;
+                            case V3p3.VolumeDiameterCategoryType.Top:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                                 break;
-                            case V3p3.VolumeDiameterCategoryType.BarkClassLimit:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.BarkClassLimit;
+                            case V3p3.VolumeDiameterCategoryType.Mid:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
-                            case V3p3.VolumeDiameterCategoryType.BarkStartLimit:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.BarkStartLimit;
+                            case V3p3.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case V3p3.VolumeDiameterCategoryType.BarkBand:
-                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Band;
+                            case V3p3.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -410,17 +410,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (itemV3P3.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3p3.VolumeLengthCategoryType.Class:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Class;
+                        case V3p3.VolumeLengthCategoryType.Physicallengthcm:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case V3p3.VolumeLengthCategoryType.Interpolation:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Interpolation;
+                        case V3p3.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case V3p3.VolumeLengthCategoryType.MetricFoot:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.MetricFoot;
+                        case V3p3.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case V3p3.VolumeLengthCategoryType.LargerClass:
-                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Class;
+                        case V3p3.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            classifiedProductDefinitionProductInstructionTypeV3P4.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -436,14 +436,14 @@ namespace EvdaNix.StanForD.Converters
                 // of the three known conditions.
                 switch (itemV3P3.ProductCondition)
                 {
-                    case V3p3.ProductConditionType.GreenProduct:
-                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.GreenProduct;
+                    case V3p3.ProductConditionType.Buckalways:
+                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.Buckalways;
                         break;
-                    case V3p3.ProductConditionType.SeasonedProduct:
-                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.SeasonedProduct;
+                    case V3p3.ProductConditionType.Buckbuttlogonly:
+                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.Buckbuttlogonly;
                         break;
-                    case V3p3.ProductConditionType.SeasonedProductWithBark:
-                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.BARK;
+                    case V3p3.ProductConditionType.Donotbuckbuttlog:
+                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -499,17 +499,17 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (productMatrixItemV3P3.BuckingCriteria)
                         {
-                            case V3p3.BuckingCriteriaType.BuckingDiameter:
-                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.BuckingDiameter;
+                            case V3p3.BuckingCriteriaType.Nolimit:
+                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.Nolimit;
                                 break;
-                            case V3p3.BuckingCriteriaType.StartLimit:
-                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.StartLimit;
+                            case V3p3.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case V3p3.BuckingCriteriaType.Band:
-                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.Band;
+                            case V3p3.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case V3p3.BuckingCriteriaType.BarkStartLimit:
-                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.BarkStartLimit;
+                            case V3p3.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                newProductMatrixItemV3P4.BuckingCriteria = BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

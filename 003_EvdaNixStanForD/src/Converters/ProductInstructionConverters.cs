@@ -161,27 +161,27 @@ namespace EvdaNix.StanForD.Converters
                         // value aborts the whole conversion with no partial result.
                         switch (classProdDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case DiameterClassAdjustmentType.Forward:
-                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.Forward;
+                            case DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case DiameterClassAdjustmentType.Backward:
-                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.Backward;
+                            case DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
                         }
 
-                        // The newer format has only Root and Top, so TopSide, Small and Large all
-                        // collapse to Top; this mapping cannot be reversed.
+                        // The newer format has only Top and Midpoint, so the calculated Norwegian and
+                        // Estonian mids collapse to Midpoint; this mapping cannot be reversed.
                         switch (classProdDef.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case DiameterClassCategoryType.Root:
-                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Root;
-                                break;
-                            case DiameterClassCategoryType.TopSide:
-                            case DiameterClassCategoryType.Small:
-                            case DiameterClassCategoryType.Large:
+                            case DiameterClassCategoryType.Top:
                                 newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Top;
+                                break;
+                            case DiameterClassCategoryType.Midpoint:
+                            case DiameterClassCategoryType.CalculatedNorwegianmid:
+                            case DiameterClassCategoryType.CalculatedEstonianmid:
+                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -226,11 +226,11 @@ namespace EvdaNix.StanForD.Converters
                     // classes, so an unknown value still throws here.
                     switch (classProdDef.LengthDefinition.LengthClassAdjustment)
                     {
-                        case LengthClassAdjustmentType.Forward:
-                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.Forward;
+                        case LengthClassAdjustmentType.LengthClassAdjustment1:
+                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case LengthClassAdjustmentType.Backward:
-                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.Backward;
+                        case LengthClassAdjustmentType.LengthClassAdjustment2:
+                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -268,32 +268,32 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (classProdDef.LimitationDefinition.LimitationCategory)
                     {
-                        case LimitationCategoryType.Blue:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Blue;
+                        case LimitationCategoryType.Nolimitation:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Nolimitation;
                             break;
-                        case LimitationCategoryType.Curved:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Curved;
+                        case LimitationCategoryType.Totalnumberquantityperproduct:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case LimitationCategoryType.Hole:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Hole;
+                        case LimitationCategoryType.Totalvolumem3perproduct:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case LimitationCategoryType.Quality:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Quality;
+                        case LimitationCategoryType.Numberperdiameterclassperproduct:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case LimitationCategoryType.Rot:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Rot;
+                        case LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case LimitationCategoryType.SapDecay:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.SapDecay;
+                        case LimitationCategoryType.Numberperlengthclassperproduct:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case LimitationCategoryType.CrookOptimized:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.CrookOptimized;
+                        case LimitationCategoryType.Volumeperlengthclassperproduct:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case LimitationCategoryType.Twisted:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Twisted;
+                        case LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case LimitationCategoryType.Yellow:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Yellow;
+                        case LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -301,14 +301,14 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (classProdDef.LimitationDefinition.LimitationResult)
                     {
-                        case LimitationResultType.OK:
-                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.OK;
+                        case LimitationResultType.Noaction:
+                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Noaction;
                             break;
-                        case LimitationResultType.Surplus:
-                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Surplus;
+                        case LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case LimitationResultType.Defect:
-                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Defect;
+                        case LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -350,11 +350,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (classProdDef.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case VolumeDiameterAdjustmentType.Forward:
-                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Forward;
+                        case VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case VolumeDiameterAdjustmentType.Backward:
-                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Backward;
+                        case VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -365,20 +365,20 @@ namespace EvdaNix.StanForD.Converters
                         newClassProd.PriceDefinition.VolumeDiameterCategory = new ConvertToms3.VolumeDiameterCategoryBaseType { volumeDiameterTopPosition = classProdDef.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition };
                         switch (classProdDef.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case VolumeDiameterCategoryType.SvenskTill:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.SvenskTill;
+                            case VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case VolumeDiameterCategoryType.SvenskFran:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.SvenskFran;
+                            case VolumeDiameterCategoryType.Top:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.Top;
                                 break;
-                            case VolumeDiameterCategoryType.NorskTill:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.NorskTill;
+                            case VolumeDiameterCategoryType.Mid:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.Mid;
                                 break;
-                            case VolumeDiameterCategoryType.NorskFran:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.NorskFran;
+                            case VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case VolumeDiameterCategoryType.FinskTopp:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.FinskTopp;
+                            case VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -387,17 +387,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (classProdDef.PriceDefinition.VolumeLengthCategory)
                     {
-                        case VolumeLengthCategoryType.SvenskTill:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.SvenskTill;
+                        case VolumeLengthCategoryType.Physicallengthcm:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case VolumeLengthCategoryType.SvenskFran:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.SvenskFran;
+                        case VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case VolumeLengthCategoryType.ForstaSM:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.ForstaSM;
+                        case VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case VolumeLengthCategoryType.SistaSM:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.SistaSM;
+                        case VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -411,14 +411,14 @@ namespace EvdaNix.StanForD.Converters
 
                 switch (classProdDef.ProductCondition)
                 {
-                    case ProductConditionType.Official:
-                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Official;
+                    case ProductConditionType.Buckalways:
+                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Buckalways;
                         break;
-                    case ProductConditionType.Planned:
-                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Planned;
+                    case ProductConditionType.Buckbuttlogonly:
+                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Buckbuttlogonly;
                         break;
-                    case ProductConditionType.Test:
-                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Test;
+                    case ProductConditionType.Donotbuckbuttlog:
+                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -464,17 +464,17 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (productMatrixItemType.BuckingCriteria)
                         {
-                            case BuckingCriteriaType.Clear:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Clear;
-                                break;
-                            case BuckingCriteriaType.Free:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Free;
-                                break;
-                            case BuckingCriteriaType.Nailed:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Nailed;
-                                break;
                             case BuckingCriteriaType.Nolimit:
                                 pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Nolimit;
+                                break;
+                            case BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
+                                break;
+                            case BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
+                                break;
+                            case BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

@@ -158,11 +158,11 @@ namespace EvdaNix.StanForD.Converters
                         // diameter classes.
                         switch (convertFrom.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case DiameterClassAdjustmentType.Down:
-                                convertTo.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = v3p1.DiameterClassAdjustmentType.Down;
+                            case DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                convertTo.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = v3p1.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case DiameterClassAdjustmentType.Up:
-                                convertTo.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = v3p1.DiameterClassAdjustmentType.Up;
+                            case DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                convertTo.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = v3p1.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -170,11 +170,11 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (convertFrom.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case DiameterClassCategoryType.NO:
-                                convertTo.DiameterDefinition.DiameterClasses.diameterClassCategory = v3p1.DiameterClassCategoryType.NO;
+                            case DiameterClassCategoryType.Top:
+                                convertTo.DiameterDefinition.DiameterClasses.diameterClassCategory = v3p1.DiameterClassCategoryType.Top;
                                 break;
-                            case DiameterClassCategoryType.US:
-                                convertTo.DiameterDefinition.DiameterClasses.diameterClassCategory = v3p1.DiameterClassCategoryType.US;
+                            case DiameterClassCategoryType.Midpoint:
+                                convertTo.DiameterDefinition.DiameterClasses.diameterClassCategory = v3p1.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -220,11 +220,11 @@ namespace EvdaNix.StanForD.Converters
                     // even when LengthClass is null.
                     switch (convertFrom.LengthDefinition.LengthClassAdjustment)
                     {
-                        case LengthClassAdjustmentType.DOWN:
-                            convertTo.LengthDefinition.LengthClassAdjustment = v3p1.LengthClassAdjustmentType.DOWN;
+                        case LengthClassAdjustmentType.LengthClassAdjustment1:
+                            convertTo.LengthDefinition.LengthClassAdjustment = v3p1.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case LengthClassAdjustmentType.UP:
-                            convertTo.LengthDefinition.LengthClassAdjustment = v3p1.LengthClassAdjustmentType.UP;
+                        case LengthClassAdjustmentType.LengthClassAdjustment2:
+                            convertTo.LengthDefinition.LengthClassAdjustment = v3p1.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -243,11 +243,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (convertFrom.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case DistributionCategoryType.NO:
-                            convertTo.LengthDistributionDefinition.DistributionCategory = v3p1.DistributionCategoryType.NO;
+                        case DistributionCategoryType.Numberoflogs:
+                            convertTo.LengthDistributionDefinition.DistributionCategory = v3p1.DistributionCategoryType.Numberoflogs;
                             break;
-                        case DistributionCategoryType.US:
-                            convertTo.LengthDistributionDefinition.DistributionCategory = v3p1.DistributionCategoryType.US;
+                        case DistributionCategoryType.Volumeoflogs:
+                            convertTo.LengthDistributionDefinition.DistributionCategory = v3p1.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -264,32 +264,32 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (convertFrom.LimitationDefinition.LimitationCategory)
                     {
-                        case LimitationCategoryType.BU:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.BU;
+                        case LimitationCategoryType.Nolimitation:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Nolimitation;
                             break;
-                        case LimitationCategoryType.CEOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CEOf;
+                        case LimitationCategoryType.Totalnumberquantityperproduct:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case LimitationCategoryType.CFOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CFOf;
+                        case LimitationCategoryType.Totalvolumem3perproduct:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case LimitationCategoryType.CHOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CHOf;
+                        case LimitationCategoryType.Numberperdiameterclassperproduct:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case LimitationCategoryType.CKOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CKOf;
+                        case LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case LimitationCategoryType.CMDOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CMDOf;
+                        case LimitationCategoryType.Numberperlengthclassperproduct:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case LimitationCategoryType.CMOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CMOf;
+                        case LimitationCategoryType.Volumeperlengthclassperproduct:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case LimitationCategoryType.CNOf:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.CNOf;
+                        case LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case LimitationCategoryType.Other:
-                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Other;
+                        case LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            convertTo.LimitationDefinition.LimitationCategory = v3p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -300,11 +300,11 @@ namespace EvdaNix.StanForD.Converters
                         case LimitationResultType.Noaction:
                             convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.Noaction;
                             break;
-                        case LimitationResultType.Pulpwood:
-                            convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.Pulpwood;
+                        case LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case LimitationResultType.SawLog:
-                            convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.SawLog;
+                        case LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            convertTo.LimitationDefinition.LimitationResult = v3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -352,11 +352,11 @@ namespace EvdaNix.StanForD.Converters
                     // or the conversion throws.
                     switch (convertFrom.PriceDefinition.VolumeDiameterAdjustment)
                     {
+                        case VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            convertTo.PriceDefinition.VolumeDiameterAdjustment = v3p1.VolumeDiameterAdjustmentType.Measureddiameterinmm;
+                            break;
                         case VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                             convertTo.PriceDefinition.VolumeDiameterAdjustment = v3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
-                            break;
-                        case VolumeDiameterAdjustmentType.Up:
-                            convertTo.PriceDefinition.VolumeDiameterAdjustment = v3p1.VolumeDiameterAdjustmentType.Up;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -372,20 +372,20 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (convertFrom.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case VolumeDiameterCategoryType.DI:
-                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.DI;
+                            case VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case VolumeDiameterCategoryType.DIB:
-                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.DIB;
+                            case VolumeDiameterCategoryType.Top:
+                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.Top;
                                 break;
-                            case VolumeDiameterCategoryType.DOB:
-                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.DOB;
+                            case VolumeDiameterCategoryType.Mid:
+                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.Mid;
                                 break;
-                            case VolumeDiameterCategoryType.DOBSc:
-                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.DOBSc;
+                            case VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case VolumeDiameterCategoryType.DOP:
-                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.DOP;
+                            case VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                convertTo.PriceDefinition.VolumeDiameterCategory.Value = v3p1.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -394,17 +394,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (convertFrom.PriceDefinition.VolumeLengthCategory)
                     {
-                        case VolumeLengthCategoryType.LE:
-                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.LE;
+                        case VolumeLengthCategoryType.Physicallengthcm:
+                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case VolumeLengthCategoryType.LM:
-                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.LM;
+                        case VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case VolumeLengthCategoryType.LR:
-                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.LR;
+                        case VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case VolumeLengthCategoryType.LU:
-                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.LU;
+                        case VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            convertTo.PriceDefinition.VolumeLengthCategory = v3p1.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -420,14 +420,14 @@ namespace EvdaNix.StanForD.Converters
                 // product, not only for those that set it.
                 switch (convertFrom.ProductCondition)
                 {
-                    case ProductConditionType.F:
-                        convertTo.ProductCondition = v3p1.ProductConditionType.F;
+                    case ProductConditionType.Buckalways:
+                        convertTo.ProductCondition = v3p1.ProductConditionType.Buckalways;
                         break;
-                    case ProductConditionType.L:
-                        convertTo.ProductCondition = v3p1.ProductConditionType.L;
+                    case ProductConditionType.Buckbuttlogonly:
+                        convertTo.ProductCondition = v3p1.ProductConditionType.Buckbuttlogonly;
                         break;
-                    case ProductConditionType.S:
-                        convertTo.ProductCondition = v3p1.ProductConditionType.S;
+                    case ProductConditionType.Donotbuckbuttlog:
+                        convertTo.ProductCondition = v3p1.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -485,17 +485,17 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (productMatrixItem.BuckingCriteria)
                         {
-                            case BuckingCriteriaType.BXL:
-                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.BXL;
+                            case BuckingCriteriaType.Nolimit:
+                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.Nolimit;
                                 break;
-                            case BuckingCriteriaType.MXL:
-                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.MXL;
+                            case BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case BuckingCriteriaType.PXL:
-                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.PXL;
+                            case BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case BuckingCriteriaType.XL:
-                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.XL;
+                            case BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                pmi.BuckingCriteria = v3p1.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
