@@ -115,6 +115,13 @@ namespace SilviA.UserControls.StanForD_v2p1
             }
         }
 
+        private void AssortmentDistributionDataGrid_AutoGeneratingColumn(object sender, DataGridAutoGeneratingColumnEventArgs e)
+        {
+            // A diameter column (Cell1 to Cell40) shows and takes the distribution of its cell, not the cell.
+            if (e.PropertyType == typeof(MatrixCellValueInfo))
+                ((DataGridBoundColumn)e.Column).Binding = new System.Windows.Data.Binding(e.PropertyName + ".Distribution");
+        }
+
         private void AssortmentDistributionDataGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
             UpdateSums();

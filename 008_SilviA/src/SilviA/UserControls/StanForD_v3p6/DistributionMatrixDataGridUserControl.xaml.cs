@@ -113,6 +113,13 @@ namespace SilviA.UserControls.StanForD_v3p6
             }
         }
 
+        private void AssortmentDistributionDataGrid_AutoGeneratingColumn(object sender, DataGridAutoGeneratingColumnEventArgs e)
+        {
+            // A diameter column (Cell1 to Cell40) shows and takes the distribution of its cell, not the cell.
+            if (e.PropertyType == typeof(ViewModel.MatrixCellValueInfo))
+                ((DataGridBoundColumn)e.Column).Binding = new System.Windows.Data.Binding(e.PropertyName + ".Distribution");
+        }
+
         /// <summary>
         /// CellEditEnding fires before the edited value is committed, so RowEditEnding recalculates
         /// again when the row edit ends.
