@@ -168,6 +168,13 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 ObjectInstruction = m_ObjectInstructionInterface.ObjectInstruction;
             }
 
+            // AddCertification and RemoveCertification call ToList on this array, so it must not be
+            // null. A file without certifications gets the same None that New uses.
+            if (ObjectInstruction.ObjectDefinition.ForestCertification == null)
+            {
+                ObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[] { ForestCertificationType.None };
+            }
+
             // This is built from the instruction just read, before LoadFromObjectInstruction fills
             // in missing parts.
             ObjectCertificationList = ForestCertificationConverter.ToCertificationCollection(ObjectInstruction.ObjectDefinition.ForestCertification);
