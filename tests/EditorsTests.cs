@@ -24,16 +24,18 @@ namespace Tests
         }
 
         /// <summary>
-        /// A 3.6 forwarding object instruction opens in the FOI editor's view model, which reads
-        /// every version as 4.1: the header's country code and the landing, with its info,
-        /// description and coordinates, come through 002's 3.6 to 4.1 transform.
+        /// A 3.6 or 3.5 forwarding object instruction opens in the FOI editor's view model, which
+        /// reads every version as 4.1: the header's country code and the landing, with its info,
+        /// description and coordinates, come through 002's 3.6 or 3.5 to 4.1 transform.
         /// </summary>
-        [Fact]
-        public void ForwardingObjectInstruction36OpensWithItsCountryAndLanding()
+        [Theory]
+        [InlineData("forwarding36.foi")]
+        [InlineData("forwarding35.foi")]
+        public void ForwardingObjectInstructionOpensWithItsCountryAndLanding(string file)
         {
             var viewModel = new ForwardingObjectInstructionViewModel(null);
 
-            viewModel.LoadObject(DataFile("forwarding36.foi"));
+            viewModel.LoadObject(DataFile(file));
 
             Assert.Equal("FI", viewModel.ObjectInstructionHeader.CountryCode.Value);
             Assert.Equal("FI", viewModel.SelectedCountryCode.ID.ToString());

@@ -1,11 +1,14 @@
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
-    /// <remarks/>
+    /// <remarks>
+    /// The 3.4 country code interface, as the header holding it has the 3.4 header interface, so
+    /// that the transforms to 4.0 and 4.1 keep the code.
+    /// </remarks>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class CountryCodeType : ICountryCodeType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CountryCodeType : ICountryCodeType, V3p4.ICountryCodeType, System.ComponentModel.INotifyPropertyChanged {
         
         private CountryCodeCategoryType countryCodeCategoryField;
         
