@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingDeliveryInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(data, version, DeserializeAndTransformFunction)
-                : Deserialize(data);
+                : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(data);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingDeliveryInstructionType"/> class from a StanForD 2010
@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingDeliveryInstructionType Deserialize(string path, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(path, version, DeserializeAndTransformFunction)
-                : Deserialize(path);
+                : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(path);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingDeliveryInstructionType"/> class from a StanForD 2010
@@ -73,7 +73,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingDeliveryInstructionType Deserialize(Stream inStream, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(inStream, version, DeserializeAndTransformFunction)
-                : Deserialize(inStream);
+                : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(inStream);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingDeliveryInstructionType"/> class from a StanForD 2010
@@ -91,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingDeliveryInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingDeliveryInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
-                : Deserialize(xmlElement);
+                : BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(xmlElement);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingDeliveryInstructionType"/> class from a (base64 encoded) string.
@@ -110,7 +110,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingDeliveryInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingDeliveryInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
-                : DeserializeFromString(data, isBase64);
+                : BaseSerializer<ForwardingDeliveryInstructionType>.DeserializeFromString(data, isBase64);
 
         /// <summary>
         /// The function that does the actual deserialize and transform for this type.
@@ -130,7 +130,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             // with extra digits or spaces, is read through the Common type for that version and
             // converted to v3.3 by Transform.To.
             return version == "3.3"
-                ? Deserialize(stream)
+                ? BaseSerializer<ForwardingDeliveryInstructionType>.Deserialize(stream)
                 : Transform.To(Common.ForwardingDeliveryInstructionType.Deserialize(stream, version));
         }
 

@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingObjectInstructionType Deserialize(string path, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(path, version, DeserializeAndTransformFunction)
-                : Deserialize(path);
+                : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(path);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingObjectInstructionType"/> class from a StanForD 2010
@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingObjectInstructionType Deserialize(byte[] data, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(data, version, DeserializeAndTransformFunction)
-                : Deserialize(data);
+                : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(data);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingObjectInstructionType"/> class from a StanForD 2010
@@ -73,7 +73,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingObjectInstructionType Deserialize(Stream stream, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(stream, version, DeserializeAndTransformFunction)
-                : Deserialize(stream);
+                : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingObjectInstructionType"/> class from a StanForD 2010
@@ -91,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingObjectInstructionType Deserialize(XmlElement xmlElement, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<ForwardingObjectInstructionType>(xmlElement, version, DeserializeAndTransformFunction)
-                : Deserialize(xmlElement);
+                : BaseSerializer<ForwardingObjectInstructionType>.Deserialize(xmlElement);
 
         /// <summary>
         /// Creates an instance of the <see cref="ForwardingObjectInstructionType"/> class from a (base64 encoded) string.
@@ -110,7 +110,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static ForwardingObjectInstructionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.DeserializeFromString<ForwardingObjectInstructionType>(data, isBase64, version, DeserializeAndTransformFunction)
-                : DeserializeFromString(data, isBase64);
+                : BaseSerializer<ForwardingObjectInstructionType>.DeserializeFromString(data, isBase64);
 
         /// <summary>
         /// The function that does the actual deserialize and transform for this type.
@@ -129,7 +129,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             // Only the exact string "3.3" is deserialized directly. Every other value is read
             // through the Common type for that version and converted to v3.3 by Transform.To.
             return version == "3.3"
-                ? Deserialize(stream)
+                ? BaseSerializer<ForwardingObjectInstructionType>.Deserialize(stream)
                 : Transform.To(Common.ForwardingObjectInstructionType.Deserialize(stream, version));
         }
 

@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static HarvestedProductionType Deserialize(string path, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(path, version, DeserializeAndTransformFunction)
-                : Deserialize(path);
+                : BaseSerializer<HarvestedProductionType>.Deserialize(path);
 
         /// <summary>
         /// Creates an instance of the <see cref="HarvestedProductionType"/> class from a StanForD 2010
@@ -57,7 +57,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static HarvestedProductionType Deserialize(byte[] data, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(data, version, DeserializeAndTransformFunction)
-                : Deserialize(data);
+                : BaseSerializer<HarvestedProductionType>.Deserialize(data);
 
         /// <summary>
         /// Creates an instance of the <see cref="HarvestedProductionType"/> class from a StanForD 2010
@@ -75,7 +75,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static HarvestedProductionType Deserialize(Stream stream, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(stream, version, DeserializeAndTransformFunction)
-                : Deserialize(stream);
+                : BaseSerializer<HarvestedProductionType>.Deserialize(stream);
 
         /// <summary>
         /// Creates an instance of the <see cref="HarvestedProductionType"/> class from a StanForD 2010
@@ -93,7 +93,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static HarvestedProductionType Deserialize(System.Xml.XmlElement xmlElement, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.Deserialize<HarvestedProductionType>(xmlElement, version, DeserializeAndTransformFunction)
-                : Deserialize(xmlElement);
+                : BaseSerializer<HarvestedProductionType>.Deserialize(xmlElement);
 
         /// <summary>
         /// Creates an instance of the <see cref="HarvestedProductionType"/> class from a (base64 encoded) string.
@@ -112,7 +112,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         public static HarvestedProductionType DeserializeFromString(string data, bool isBase64 = false, bool doTransform = true, string version = null)
             => doTransform
                 ? StanForD2010.MessageDocumentType.DeserializeFromString<HarvestedProductionType>(data, isBase64, version, DeserializeAndTransformFunction)
-                : DeserializeFromString(data, isBase64);
+                : BaseSerializer<HarvestedProductionType>.DeserializeFromString(data, isBase64);
 
         /// <summary>
         /// The function that does the actual deserialize and transform for this type.
@@ -134,7 +134,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             // the Common type with that version and then converted by Transform.To, so the caller
             // always gets a v3.3 instance.
             return version == "3.3"
-                ? Deserialize(stream)
+                ? BaseSerializer<HarvestedProductionType>.Deserialize(stream)
                 : Transform.To(Common.HarvestedProductionType.Deserialize(stream, version));
         }
 
