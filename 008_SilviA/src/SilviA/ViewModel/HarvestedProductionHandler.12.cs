@@ -367,7 +367,7 @@ namespace SilviA.ViewModel
             {
 
                 // Create the stem selection list for all species. Only stems that passes the filter string will be selected.
-                CreateStemSelectionListByKey("default");
+                CreateStemSelectionListByKey("*");
                 FilterString = SelectedSearchAttributesCollection.FilterString;
                 return;
             }
