@@ -24,13 +24,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// A 3.6 or 3.5 forwarding object instruction opens in the FOI editor's view model, which
-        /// reads every version as 4.1: the header's country code and the landing, with its info,
-        /// description and coordinates, come through 002's 3.6 or 3.5 to 4.1 transform.
+        /// A 3.6, 3.5 or 3.1 forwarding object instruction opens in the FOI editor's view model,
+        /// which reads every version as 4.1: the object, the header's country code and the landing,
+        /// with its info, description and coordinates, come through 002's transform to 4.1.
         /// </summary>
         [Theory]
         [InlineData("forwarding36.foi")]
         [InlineData("forwarding35.foi")]
+        [InlineData("forwarding31.foi")]
         public void ForwardingObjectInstructionOpensWithItsCountryAndLanding(string file)
         {
             var viewModel = new ForwardingObjectInstructionViewModel(null);

@@ -10,6 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Xml.Serialization.XmlRootAttribute("ForwardingObjectInstruction", Namespace="urn:skogforsk:stanford2010", IsNullable=false)]
     public class ForwardingObjectInstructionType: Serializer<ForwardingObjectInstructionType>,
         IForwardingObjectInstructionType,
+        V3p0.IForwardingObjectInstructionType,
         EvdaNix.Schema.StanForD.StanForD2010.IForwardingObjectInstructionType,
         IMessageDocumentType,
         ISerializeableMessageDocumentType,
@@ -245,6 +246,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         }
 
         EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType IForwardingObjectInstructionType.ObjectDefinition {
+            get => ObjectDefinition;
+            set => ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType;
+        }
+
+        EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionForwardingObjectInstructionType V3p0.IForwardingObjectInstructionType.ObjectDefinition {
             get => ObjectDefinition;
             set => ObjectDefinition = value as ObjectDefinitionForwardingObjectInstructionType;
         }

@@ -7,8 +7,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public partial class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, StanForD2010.IObjectDefinitionForwardingObjectInstructionType {
+    public partial class ObjectDefinitionForwardingObjectInstructionType : ObjectDefinitionType, StanForD2010.IObjectDefinitionForwardingObjectInstructionType, V3p0.IObjectDefinitionForwardingObjectInstructionType {
         StanForD2010.ISubObjectDefinitionType[] StanForD2010.IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[]; }
+
+        StanForD2010.IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionType.LocationUserID { get => LocationUserID; set => LocationUserID = value as UserIDType[]; }
+
+        StanForD2010.IUserIDType[] V3p0.IObjectDefinitionForwardingObjectInstructionBase.LocationUserID { get => LocationUserID; set => LocationUserID = value as UserIDType[]; }
+
+        V2p1.IUserIDType[] V2p1.IObjectDefinitionForwardingObjectInstructionBase.DeliveryUserID { get => DeliveryUserID; set => DeliveryUserID = value as UserIDType[]; }
 
         private UserIDType[] deliveryUserIDField;
         
