@@ -48,6 +48,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// A 3.6 object instruction holding FSC and Other opens in the 3.6 OIN editor's handler
+        /// with both in the object's certification list, and the editor's list offers the
+        /// schema's certifications, so PEFC can be added to the file's certifications.
+        /// </summary>
+        [Fact]
+        public void ObjectInstruction36ShowsItsCertificationsAndTakesAnother()
+        {
+            var objectInstruction_v3p6 = new ObjectInstructionInterface_v3p6();
+            objectInstruction_v3p6.OpenObjectInstruction_v3p6(DataFile("object36.oin"));
+            var handler = new SilviA.ViewModel.StanForD_v3p6.ObjectDefinitionHandler();
+
+            handler.Load(objectInstruction_v3p6.ObjectInstruction);
+
+            Assert.Equal(new[] { V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Other }, handler.ObjectCertificationList.Select(c => c.value));
+            Assert.Equal(new[] { V3p6.ForestCertificationType.None, V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Notknown, V3p6.ForestCertificationType.PEFC, V3p6.ForestCertificationType.Other }, handler.ForestCertificationList.Select(c => c.value));
+            handler.SelectedForestCertification = handler.ForestCertificationList.Single(c => c.value == V3p6.ForestCertificationType.PEFC);
+            Assert.True(handler.AddCertificationCommand.CanExecute(null));
+            handler.AddCertificationCommand.Execute(null);
+            Assert.Equal(new[] { V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Other, V3p6.ForestCertificationType.PEFC }, handler.ObjectInstruction.ObjectDefinition.ForestCertification);
+            Assert.Equal(3, handler.ObjectCertificationList.Count);
+        }
+
+        /// <summary>
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
         /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), keeps its products, their
         /// species, their length and diameter classes and the prices of their matrix cells.

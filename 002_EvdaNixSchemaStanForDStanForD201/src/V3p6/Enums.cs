@@ -1209,21 +1209,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Notknown,
         
         /// <remarks/>
-        FSCInternational,
-        
-        /// <remarks/>
-        FSCSweden,
-        
-        /// <remarks/>
-        NA,
-        
-        /// <remarks/>
-        EU,
-        
-        /// <remarks/>
-        RSPO,
-        
-        /// <remarks/>
         SFI,
         
         /// <remarks/>

@@ -480,8 +480,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         [System.Xml.Serialization.XmlEnumAttribute("Not known")]
         Notknown,
         
-        Item3,
-        
         Unspecified,
     }
 

@@ -20,8 +20,8 @@ namespace App.Threading {
     public static List<ForestCertificationObject_v3p6> ListV3p6Certifications() {
       return new List<ForestCertificationObject_v3p6> {
           CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.None),
-          CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSCSweden),
-          CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSCInternational),
+          CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSC),
+          CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.Notknown),
           CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.PEFC),
           CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.Other)
       };
@@ -52,17 +52,17 @@ namespace App.Threading {
     }
 
     /// <summary>
-    /// Same texts and order as the V2p1 version, so both data versions show identical labels. The
-    /// two must be kept in step by hand.
+    /// Same texts and order as the V2p1 version for None, PEFC and Other; in place of its FSCSweden
+    /// and FSCInternational it lists the schema's FSC and Not known, keyed by their enum names.
     /// </summary>
     public static ForestCertificationObject_v3p6 CreateV3p6Certification(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType value) {
       switch (value) {
         case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.None:
           return new ForestCertificationObject_v3p6() { Name = SilviA.ViewModel.LanguageHandler.GetLanguageText("QuickSuccessMenu", "NoCertification"), value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.None };
-        case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSCSweden:
-          return new ForestCertificationObject_v3p6() { Name = SilviA.ViewModel.LanguageHandler.GetLanguageText("QuickSuccessMenu", "FSCSweden"), value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSCSweden };
-        case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSCInternational:
-          return new ForestCertificationObject_v3p6() { Name = SilviA.ViewModel.LanguageHandler.GetLanguageText("QuickSuccessMenu", "FSCInternational"), value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSCInternational };
+        case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSC:
+          return new ForestCertificationObject_v3p6() { Name = SilviA.ViewModel.LanguageHandler.GetLanguageText("QuickSuccessMenu", "FSC"), value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.FSC };
+        case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.Notknown:
+          return new ForestCertificationObject_v3p6() { Name = SilviA.ViewModel.LanguageHandler.GetLanguageText("QuickSuccessMenu", "Notknown"), value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.Notknown };
         case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.PEFC:
           return new ForestCertificationObject_v3p6() { Name = SilviA.ViewModel.LanguageHandler.GetLanguageText("QuickSuccessMenu", "PEFC"), value = EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.PEFC };
         case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ForestCertificationType.Other:

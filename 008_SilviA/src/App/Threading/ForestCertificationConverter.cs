@@ -11,18 +11,18 @@ namespace App.Threading
         public static ForestCertificationListCollection ToCertificationCollection(ForestCertificationType[] certificationTypes)
         {
             ForestCertificationListCollection collection = new ForestCertificationListCollection();
-            // A null array means no codes were given and becomes a single NA entry; an empty array
-            // yields an empty collection.
+            // A null array means no codes were given and becomes a single None entry; an empty
+            // array yields an empty collection.
             if (certificationTypes == null)
             {
-                certificationTypes = new ForestCertificationType[] { ForestCertificationType.NA };
+                certificationTypes = new ForestCertificationType[] { ForestCertificationType.None };
             }
             foreach (ForestCertificationType certificationType in certificationTypes)
             {
                 switch (certificationType)
                 {
-                    case ForestCertificationType.EU:
-                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.EU));
+                    case ForestCertificationType.Notknown:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.Notknown));
                         break;
                     case ForestCertificationType.FSC:
                         collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.FSC));
@@ -30,11 +30,11 @@ namespace App.Threading
                     case ForestCertificationType.PEFC:
                         collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.PEFC));
                         break;
-                    case ForestCertificationType.RSPO:
-                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.RSPO));
+                    case ForestCertificationType.Other:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.Other));
                         break;
-                    case ForestCertificationType.NA:
-                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.NA));
+                    case ForestCertificationType.None:
+                        collection.Add(CertificationFactory.CreateV3p6Certification(ForestCertificationType.None));
                         break;
                     // Codes outside the five listed are skipped, so the result can be shorter than
                     // the input; duplicate codes each add their own entry.

@@ -48,7 +48,7 @@ namespace SilviA.ViewModel
             });
         }
         /// <summary>
-        /// This builds a fresh instruction: area 1, certification Item3, the first logging form,
+        /// This builds a fresh instruction: area 1, certification None, the first logging form,
         /// and the remembered country.
         /// </summary>
         public void New()
@@ -74,7 +74,7 @@ namespace SilviA.ViewModel
                 ObjectInstruction.ObjectInstructionHeader.CountryCode = new CountryCodeType() { Value = NationalityList.GetDefaultNationality().Value, countryCodeCategory = CountryCodeCategoryType.StanForD };
 
             ObjectInstruction.ObjectDefinition = new ObjectDefinitionObjectInstructionType() { ObjectUserID = LanguageHandler.GetLanguageText("Default", "New Object Definition"), ForestCertification = new ForestCertificationType[1] };
-            ObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.Item3;
+            ObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.None;
 
             // With XmlSerializer, ObjectArea is written only while ObjectAreaSpecified is true.
             ObjectInstruction.ObjectDefinition.ObjectAreaSpecified = true;
@@ -146,8 +146,8 @@ namespace SilviA.ViewModel
             if(ObjectInstruction.ObjectDefinition.ForestCertification == null)
             {
                 // AddCertification and RemoveCertification call ToList on this array, so it must
-                // not be null. A file without certifications gets the same Item3 that New uses.
-                ObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[] { ForestCertificationType.Item3 };
+                // not be null. A file without certifications gets the same None that New uses.
+                ObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[] { ForestCertificationType.None };
             }
             ObjectCertificationList = ForestCertificationHelper_v4p1.GetCertificatesFromForestCertification(ObjectInstruction.ObjectDefinition.ForestCertification);
 
@@ -571,10 +571,10 @@ namespace SilviA.ViewModel
             // Only the first matching occurrence is removed.
             var ret = list.Remove(SelectedCertification.value);
 
-            // Removing the last certification puts Item3 back, so the array is never left empty.
+            // Removing the last certification puts None back, so the array is never left empty.
             if(list.Count == 0)
             {
-                list.Add(ForestCertificationType.Item3);
+                list.Add(ForestCertificationType.None);
             }
 
             ObjectInstruction.ObjectDefinition.ForestCertification = list.ToArray();

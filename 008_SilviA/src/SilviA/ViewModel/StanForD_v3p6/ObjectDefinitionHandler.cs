@@ -701,7 +701,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
             List<ForestCertificationType> currentCerticates = ObjectInstruction.ObjectDefinition.ForestCertification.ToList();
             bool ok = currentCerticates.Remove(SelectedCertification.value);
             // ForestCertification is never left empty; removing the last entry puts
-            // NotForestCertifiedObject back. New instructions also start with that value.
+            // None back. New instructions also start with that value.
             if (currentCerticates.Count == 0)
             {
                 currentCerticates.Add(ForestCertificationType.None);
