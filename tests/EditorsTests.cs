@@ -72,8 +72,9 @@ namespace Tests
 
         /// <summary>
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
-        /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), keeps its products, their
-        /// species, their length and diameter classes and the prices of their matrix cells.
+        /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), declares the schema's message
+        /// type and units and keeps its products, their species, their length and diameter classes
+        /// and the prices of their matrix cells.
         /// </summary>
         [Fact]
         public void ProductInstruction21OpensAs36WithItsProductsClassesAndPrices()
@@ -83,6 +84,7 @@ namespace Tests
 
             V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
 
+            Assert.Equal((V3p6.MessageCategoryType.pin, V3p6.AreaUnitType.ha, V3p6.DiameterUnitType.mm, V3p6.LengthUnitType.cm), (pin.messageType, pin.areaUnit, pin.diameterUnit, pin.lengthUnit));
             Assert.Equal(new[] { "TT", "TM" }, pin.ProductDefinition.Select(p => p.ProductUserID.Value));
             var timber = pin.ProductDefinition[0].Item;
             Assert.Equal(("Talltimmer", "SE1_Tall"), (timber.ProductName, timber.SpeciesGroupUserID.Value));

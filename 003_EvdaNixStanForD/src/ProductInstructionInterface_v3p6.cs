@@ -232,16 +232,16 @@ namespace EvdaNix.StanForD
         public void InitProductInstructionHeader()
         {
             // This replaces any loaded instruction along with its definitions. The units set here
-            // (cm, dm, dm3, kg, m2) are the units all the integer values in the definitions are
+            // (mm, cm, m3, kg, ha) are the units all the integer values in the definitions are
             // read in.
             m_ProductInstruction = new ProductInstructionType()
             {
-                messageType = MessageCategoryType.productDefinitionInOpenBark,
-                areaUnit = AreaUnitType.m2,
-                diameterUnit = DiameterUnitType.cm,
-                lengthUnit = LengthUnitType.dm,
+                messageType = MessageCategoryType.pin,
+                areaUnit = AreaUnitType.ha,
+                diameterUnit = DiameterUnitType.mm,
+                lengthUnit = LengthUnitType.cm,
                 weightUnit = WeightUnitType.kg,
-                volumeUnit = VolumeUnitType.dm3,
+                volumeUnit = VolumeUnitType.m3,
                 version = "3.6"
             };
 

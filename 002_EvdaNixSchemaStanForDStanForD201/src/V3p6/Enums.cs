@@ -61,9 +61,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         m2,
         
         /// <remarks/>
-        cm2,
-        
-        /// <remarks/>
         dm2,
     }
     
@@ -2327,9 +2324,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         Item4,
         
         /// <remarks/>
-        Item400,
-        
-        /// <remarks/>
         Item5,
         
         /// <remarks/>
@@ -2355,9 +2349,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         bqc,
-        
-        /// <remarks/>
-        productDefinitionInOpenBark,
     }
     
     /// <remarks/>
@@ -2992,9 +2983,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         /// <remarks/>
         m3,
-        
-        /// <remarks/>
-        dm3,
         
         /// <remarks/>
         m3sob,

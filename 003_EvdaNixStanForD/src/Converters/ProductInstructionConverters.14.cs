@@ -13,14 +13,14 @@ namespace EvdaNix.StanForD.Converters
         public static EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductInstructionType ConvertPinFromV3P5ToV3P6(EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductInstructionType convertFromPin)
         {
             // Units and the message type are fixed rather than copied from the input, so every
-            // output declares cm2, cm, m, kg and m3 whatever the source held. The version text and
+            // output declares ha, mm, cm, kg and m3 whatever the source held. The version text and
             // the version date are kept in step through the same "3.6" literal.
             var convertToPin = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductInstructionType
             {
-                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.AreaUnitType.cm2,
-                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterUnitType.cm,
-                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthUnitType.m,
-                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.MessageCategoryType.Item400,
+                areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.AreaUnitType.ha,
+                diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.DiameterUnitType.mm,
+                lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.LengthUnitType.cm,
+                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p6.MessageCategoryType.pin,
                 weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.WeightUnitType.kg,
                 version = "3.6",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6"),
