@@ -24,15 +24,16 @@ namespace Tests
         }
 
         /// <summary>
-        /// A 3.6, 3.5 or 3.3 forwarding object instruction opens in the FOI editor's view model,
-        /// which reads every version as 4.1: the header's country code and the landing, with its
-        /// info, description and coordinates, come through 002's transform to 4.1 (a 3.3 file is
-        /// first read by its own serializer).
+        /// A 3.6, 3.5, 3.3 or 3.1 forwarding object instruction opens in the FOI editor's view
+        /// model, which reads every version as 4.1: the object, the header's country code and the
+        /// landing, with its info, description and coordinates, come through 002's transform to
+        /// 4.1 (a 3.3 file is first read by its own serializer).
         /// </summary>
         [Theory]
         [InlineData("forwarding36.foi")]
         [InlineData("forwarding35.foi")]
         [InlineData("forwarding33.foi")]
+        [InlineData("forwarding31.foi")]
         public void ForwardingObjectInstructionOpensWithItsCountryAndLanding(string file)
         {
             var viewModel = new ForwardingObjectInstructionViewModel(null);
@@ -49,9 +50,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// A 3.6 object instruction holding FSC and Other opens in the 3.6 OIN editor's handler
+        /// with both in the object's certification list, and the editor's list offers the
+        /// schema's certifications, so PEFC can be added to the file's certifications.
+        /// </summary>
+        [Fact]
+        public void ObjectInstruction36ShowsItsCertificationsAndTakesAnother()
+        {
+            var objectInstruction_v3p6 = new ObjectInstructionInterface_v3p6();
+            objectInstruction_v3p6.OpenObjectInstruction_v3p6(DataFile("object36.oin"));
+            var handler = new SilviA.ViewModel.StanForD_v3p6.ObjectDefinitionHandler();
+
+            handler.Load(objectInstruction_v3p6.ObjectInstruction);
+
+            Assert.Equal(new[] { V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Other }, handler.ObjectCertificationList.Select(c => c.value));
+            Assert.Equal(new[] { V3p6.ForestCertificationType.None, V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Notknown, V3p6.ForestCertificationType.PEFC, V3p6.ForestCertificationType.Other }, handler.ForestCertificationList.Select(c => c.value));
+            handler.SelectedForestCertification = handler.ForestCertificationList.Single(c => c.value == V3p6.ForestCertificationType.PEFC);
+            Assert.True(handler.AddCertificationCommand.CanExecute(null));
+            handler.AddCertificationCommand.Execute(null);
+            Assert.Equal(new[] { V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Other, V3p6.ForestCertificationType.PEFC }, handler.ObjectInstruction.ObjectDefinition.ForestCertification);
+            Assert.Equal(3, handler.ObjectCertificationList.Count);
+        }
+
+        /// <summary>
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
-        /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), keeps its products, their
-        /// species, their length and diameter classes and the prices of their matrix cells.
+        /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), declares the schema's message
+        /// type and units and keeps its products, their species, their length and diameter classes
+        /// and the prices of their matrix cells.
         /// </summary>
         [Fact]
         public void ProductInstruction21OpensAs36WithItsProductsClassesAndPrices()
@@ -61,6 +86,7 @@ namespace Tests
 
             V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
 
+            Assert.Equal((V3p6.MessageCategoryType.pin, V3p6.AreaUnitType.ha, V3p6.DiameterUnitType.mm, V3p6.LengthUnitType.cm), (pin.messageType, pin.areaUnit, pin.diameterUnit, pin.lengthUnit));
             Assert.Equal(new[] { "TT", "TM" }, pin.ProductDefinition.Select(p => p.ProductUserID.Value));
             var timber = pin.ProductDefinition[0].Item;
             Assert.Equal(("Talltimmer", "SE1_Tall"), (timber.ProductName, timber.SpeciesGroupUserID.Value));
