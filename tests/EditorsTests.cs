@@ -76,7 +76,12 @@ namespace Tests
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
         /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), declares the schema's message
         /// type and units and keeps its products, their species, their length and diameter classes
-        /// and the prices of their matrix cells.
+        /// and the prices of their matrix cells. Each step maps every schema member of the
+        /// product's enumerations to the same member, not only the first: the pulpwood product's
+        /// second adjustments, midpoint classes (a calculated Norwegian mid becomes Midpoint from
+        /// 3.0 on), mid volume diameter, physical length, its condition and a cell's manual-only
+        /// bucking come through, as do the timber's distribution, limitation and the cell it
+        /// forbids bucking in.
         /// </summary>
         [Fact]
         public void ProductInstruction21OpensAs36WithItsProductsClassesAndPrices()
@@ -94,24 +99,7 @@ namespace Tests
             Assert.Equal(new[] { "140", "200", "260" }, timber.DiameterDefinition.DiameterClasses.DiameterClass.Select(d => d.DiameterClassLowerLimit));
             Assert.Equal(9, timber.ProductMatrixes.ProductMatrixItem.Length);
             Assert.Equal("520", timber.ProductMatrixes.ProductMatrixItem.Single(m => m.lengthClassLowerLimit == "430" && m.diameterClassLowerLimit == "200").Price);
-        }
 
-        /// <summary>
-        /// Each step from 2.1 to 3.6 maps every schema member of the product's enumerations to the
-        /// same member, not only the first: the pulpwood product's second adjustments, midpoint
-        /// classes (a calculated Norwegian mid becomes Midpoint from 3.0 on), mid volume diameter,
-        /// physical length, its condition and a cell's manual-only bucking come through, as do the
-        /// timber's distribution, limitation and the cell it forbids bucking in.
-        /// </summary>
-        [Fact]
-        public void ProductInstruction21KeepsItsEnumeratedValuesThroughEveryVersion()
-        {
-            var productInstruction_v2p1 = new ProductInstructionInterface_v2p1();
-            productInstruction_v2p1.LoadProductDefinitionFile(DataFile("products21.pin"));
-
-            V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
-
-            var timber = pin.ProductDefinition[0].Item;
             var pulpwood = pin.ProductDefinition[1].Item;
             Assert.Equal(V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment2, pulpwood.DiameterDefinition.DiameterClasses.DiameterClassAdjustment);
             Assert.Equal(V3p6.DiameterClassCategoryType.Midpoint, pulpwood.DiameterDefinition.DiameterClasses.diameterClassCategory);

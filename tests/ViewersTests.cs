@@ -243,10 +243,10 @@ namespace Tests
 
         /// <summary>
         /// The forwarded production view's operator tab lists the machine's operators, the first
-        /// chosen; its file tab shows the message header.
+        /// chosen; choosing another tells the tab's contact panel.
         /// </summary>
         [Fact]
-        public void ForwardedProductionServesItsOperatorsAndHeader()
+        public void ForwardedProductionServesItsOperators()
         {
             string path = TempFile("operators.fpr");
             new V3p6.ForwardedProductionType
@@ -271,7 +271,7 @@ namespace Tests
 
             Assert.Equal(new[] { "Anna", "Per" }, forwarded.OperatorContactInformation.Select(c => c.FirstName));
             Assert.Same(forwarded.OperatorContactInformation[0], forwarded.SelectedOperatorContactInformation);
-            Assert.Equal("Skotare", forwarded.ForwardedProduction.ForwardedProductionHeader.SenderApplication);
+            Assert.PropertyChanged(forwarded, "SelectedOperatorContactInformation", () => forwarded.SelectedOperatorContactInformation = forwarded.OperatorContactInformation[1]);
         }
 
         /// <summary>

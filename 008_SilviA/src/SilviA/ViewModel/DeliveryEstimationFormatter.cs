@@ -9,14 +9,28 @@ namespace SilviA.ViewModel
     /// A forwarded production file (StanForD 2010 3.6) as the forwarded production view shows
     /// it, and the texts of how its deliveries were estimated.
     /// </summary>
-    public class DeliveryEstimationFormatter : ForwardedProductionInterface_v3p6
+    public class DeliveryEstimationFormatter : ForwardedProductionInterface_v3p6, System.ComponentModel.INotifyPropertyChanged
     {
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
         /// <summary>
         /// The contact information of the machine's operators, for the operator tab.
         /// </summary>
         public List<ContactInformationType> OperatorContactInformation { get; } = new List<ContactInformationType>();
 
-        public ContactInformationType SelectedOperatorContactInformation { get; set; }
+        private ContactInformationType _selectedOperatorContactInformation;
+        /// <summary>
+        /// The operator chosen in the operator tab; the tab's contact panel follows it.
+        /// </summary>
+        public ContactInformationType SelectedOperatorContactInformation
+        {
+            get { return _selectedOperatorContactInformation; }
+            set
+            {
+                _selectedOperatorContactInformation = value;
+                PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs("SelectedOperatorContactInformation"));
+            }
+        }
 
         /// <summary>
         /// A classic forwarder production file (.prl) is converted into a 2.1 forwarded production
