@@ -69,7 +69,8 @@ namespace Tests
 
         /// <summary>
         /// A 2.1 object instruction opened by ObjectInstructionInterface_v2p1 becomes a 3.6 one
-        /// that keeps the object's values and saves.
+        /// that declares the schema's units, keeps the object's values, each of its certifications
+        /// included, and saves.
         /// </summary>
         [Fact]
         public void ObjectInstructionConvertsFrom21To36()
@@ -80,11 +81,13 @@ namespace Tests
             V3p6.ObjectInstructionType oin36 = ObjectInstructionConverters.ConvertOinFromV2P1ToV3P6(oin21.ObjectInstruction);
 
             Assert.Equal("3.6", oin36.version);
+            Assert.Equal((V3p6.AreaUnitType.ha, V3p6.DiameterUnitType.mm, V3p6.LengthUnitType.cm), (oin36.areaUnit, oin36.diameterUnit, oin36.lengthUnit));
             Assert.Equal(new DateTime(2021, 3, 1, 8, 0, 0), oin36.ObjectInstructionHeader.CreationDate);
             Assert.Equal("Planering 2.0", oin36.ObjectInstructionHeader.ApplicationVersionCreated);
             var obj = oin36.ObjectDefinition;
             Assert.Equal("Skifte 12", obj.ObjectUserID.Value);
             Assert.Equal("Norrskogen", obj.ObjectName);
+            Assert.Equal(new[] { V3p6.ForestCertificationType.PEFC, V3p6.ForestCertificationType.FSC, V3p6.ForestCertificationType.Other, V3p6.ForestCertificationType.None, V3p6.ForestCertificationType.Notknown }, obj.ForestCertification);
             Assert.Equal("Skogsbolaget", obj.ForestOwner.BusinessName);
             Assert.Equal("K-77", obj.ContractNumber.Value);
             Assert.Equal("Byn 1:23", obj.RealEstateIDObject.Value);

@@ -952,15 +952,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         /// <remarks/>
         FSCtypeAD,
-        
-        /// <remarks/>
-        PEFC_PFS,
-        
-        /// <remarks/>
-        RSPO,
-        
-        /// <remarks/>
-        FSC_PEFC,
     }
     
     /// <remarks/>

@@ -937,22 +937,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         MTCS,
         
         /// <remarks/>
-        RSPO,
-        
-        /// <remarks/>
         FSCAD,
         
         /// <remarks/>
         SWEAD,
         
         /// <remarks/>
-        FSC_FM,
-        
-        /// <remarks/>
         PEFCAD,
-        
-        /// <remarks/>
-        FSC_CoC,
         
         /// <remarks/>
         Item13b,
@@ -961,13 +952,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         FSCSLIMF,
         
         /// <remarks/>
-        FSC_PEFC,
-        
-        /// <remarks/>
         PEFC_FSC,
-        
-        /// <remarks/>
-        PEFC_PFS,
         
         /// <remarks/>
         undefined,
@@ -977,9 +962,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         
         /// <remarks/>
         SAF__Program,
-        
-        /// <remarks/>
-        PEFC_FSC_mixed,
         
         /// <remarks/>
         FSCControlledWood,

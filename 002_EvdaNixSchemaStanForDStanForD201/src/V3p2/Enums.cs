@@ -948,9 +948,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         Notknown,
         
         /// <remarks/>
-        FFC,
-        
-        /// <remarks/>
         NAT,
         
         /// <remarks/>
@@ -960,13 +957,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         ENVC,
         
         /// <remarks/>
-        VIOLA,
-        
-        /// <remarks/>
         NEPCon,
-        
-        /// <remarks/>
-        FSC_CoC,
         
         /// <remarks/>
         ISO14001,
@@ -979,9 +970,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         
         /// <remarks/>
         SAF__Program,
-        
-        /// <remarks/>
-        PEFC_FSC_mixed,
         
         /// <remarks/>
         Skogsstyrelsen,

@@ -960,16 +960,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         NAT,
         
         /// <remarks/>
-        PTE,
-        
-        /// <remarks/>
-        SW,
-        
-        /// <remarks/>
         Skogsstyrelsen,
-        
-        /// <remarks/>
-        VIOLA,
     }
     
     /// <remarks/>

@@ -959,22 +959,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         PEFCF,
         
         /// <remarks/>
-        PEFCdPEFC,
-        
-        /// <remarks/>
         PFSC,
-        
-        /// <remarks/>
-        PTE,
-        
-        /// <remarks/>
-        Rainforest,
-        
-        /// <remarks/>
-        Regional,
-        
-        /// <remarks/>
-        SW,
     }
     
     /// <remarks/>

@@ -1012,16 +1012,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
         PEFCcontrolled,
         
         /// <remarks/>
-        PEFCdPEFC,
-        
-        /// <remarks/>
         PFSC,
-        
-        /// <remarks/>
-        Rainforest,
-        
-        /// <remarks/>
-        Regional,
         
         /// <remarks/>
         SFI_Certification,

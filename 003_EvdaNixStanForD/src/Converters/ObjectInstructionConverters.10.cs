@@ -175,14 +175,14 @@ namespace EvdaNix.StanForD.Converters
                         case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.PEFC:
                             certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFC);
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.SFI:
-                            certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.SFI);
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.Other:
+                            certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.Other);
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.SW:
-                            certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.SW);
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.None:
+                            certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.None);
                             break;
-                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.PTE:
-                            certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PTE);
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.Notknown:
+                            certifications.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.Notknown);
                             break;
                     }
                 }

@@ -226,14 +226,14 @@ namespace EvdaNix.StanForD.Converters
                         case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFC:
                             ForestCertification2.Add(ForestCertificationType.PEFC);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.PEFCdPEFC:
-                            ForestCertification2.Add(ForestCertificationType.PEFCdPEFC);
+                        case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.Other:
+                            ForestCertification2.Add(ForestCertificationType.Other);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.Regional:
-                            ForestCertification2.Add(ForestCertificationType.Regional);
+                        case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.None:
+                            ForestCertification2.Add(ForestCertificationType.None);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.Rainforest:
-                            ForestCertification2.Add(ForestCertificationType.Rainforest);
+                        case Schema.StanForD.StanForD2010.V3p4.ForestCertificationType.Notknown:
+                            ForestCertification2.Add(ForestCertificationType.Notknown);
                             break;
                     }
                 }

@@ -23,13 +23,13 @@ namespace EvdaNix.StanForD.Converters
                 return null;
             }
             // Units, message type and version are set to fixed 3.6 values rather than copied from
-            // the 3.5 message, so the output declares square metres, centimetres, metres,
+            // the 3.5 message, so the output declares hectares, millimetres, centimetres,
             // kilograms and cubic metres whatever the input declared.
             ObjectInstructionType oinV3P6 = new ObjectInstructionType()
             {
-                areaUnit = V3p6.AreaUnitType.m2,
-                diameterUnit = V3p6.DiameterUnitType.cm,
-                lengthUnit = V3p6.LengthUnitType.m,
+                areaUnit = V3p6.AreaUnitType.ha,
+                diameterUnit = V3p6.DiameterUnitType.mm,
+                lengthUnit = V3p6.LengthUnitType.cm,
                 messageType = V3p6.MessageCategoryType.ObjectInstructionMessagesFromTheFles,
                 weightUnit = V3p6.WeightUnitType.kg,
                 version = "3.6",
@@ -153,8 +153,8 @@ namespace EvdaNix.StanForD.Converters
                         case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.PEFC:
                             odV3P6FoCs.Add(V3p6.ForestCertificationType.PEFC);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.SFI:
-                            odV3P6FoCs.Add(V3p6.ForestCertificationType.SFI);
+                        case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.Other:
+                            odV3P6FoCs.Add(V3p6.ForestCertificationType.Other);
                             break;
                         case Schema.StanForD.StanForD2010.V3p5.ForestCertificationType.Notknown:
                             odV3P6FoCs.Add(V3p6.ForestCertificationType.Notknown);

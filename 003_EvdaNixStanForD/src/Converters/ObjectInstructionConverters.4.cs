@@ -173,17 +173,17 @@ namespace EvdaNix.StanForD.Converters
                     // one, or empty.
                     switch (oldCert)
                     {
-                        case ForestCertificationType.FSCFM:
-                            foresCertifications.Add(V3p1.ForestCertificationType.FSC_FM);
+                        case ForestCertificationType.FSC:
+                            foresCertifications.Add(V3p1.ForestCertificationType.FSC);
                             break;
-                        case ForestCertificationType.PEFC_PFS:
-                            foresCertifications.Add(V3p1.ForestCertificationType.PEFC_PFS);
+                        case ForestCertificationType.Other:
+                            foresCertifications.Add(V3p1.ForestCertificationType.Other);
                             break;
-                        case ForestCertificationType.RSPO:
-                            foresCertifications.Add(V3p1.ForestCertificationType.RSPO);
+                        case ForestCertificationType.None:
+                            foresCertifications.Add(V3p1.ForestCertificationType.None);
                             break;
-                        case ForestCertificationType.FSC_PEFC:
-                            foresCertifications.Add(V3p1.ForestCertificationType.FSC_PEFC);
+                        case ForestCertificationType.Notknown:
+                            foresCertifications.Add(V3p1.ForestCertificationType.Notknown);
                             break;
                         case ForestCertificationType.PEFC:
                             foresCertifications.Add(V3p1.ForestCertificationType.PEFC);

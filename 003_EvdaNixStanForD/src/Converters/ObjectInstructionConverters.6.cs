@@ -177,14 +177,14 @@ namespace EvdaNix.StanForD.Converters
                         case ForestCertificationType.PEFC:
                             fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.PEFC);
                             break;
-                        case ForestCertificationType.SFI:
-                            fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.SFI);
+                        case ForestCertificationType.Other:
+                            fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Other);
                             break;
-                        case ForestCertificationType.PEFC_FSC_mixed:
-                            fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.PEFC_FSC_mixed);
+                        case ForestCertificationType.None:
+                            fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.None);
                             break;
-                        case ForestCertificationType.FSC_CoC:
-                            fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FSC_CoC);
+                        case ForestCertificationType.Notknown:
+                            fcList.Add(EvdaNix.Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Notknown);
                             break;
                     }
                 }

@@ -172,14 +172,14 @@ namespace EvdaNix.StanForD.Converters
                         case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.PEFC:
                             certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.PEFC);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.SFI:
-                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.SFI);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Other:
+                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.Other);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.VIOLA:
-                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.VIOLA);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.None:
+                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.None);
                             break;
-                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.FFC:
-                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.FF);
+                        case Schema.StanForD.StanForD2010.V3p2.ForestCertificationType.Notknown:
+                            certifications.Add(Schema.StanForD.StanForD2010.V3p3.ForestCertificationType.Notknown);
                             break;
                         default:
                             break;
