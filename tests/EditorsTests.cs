@@ -133,7 +133,8 @@ namespace Tests
         /// A felling-bunching object instruction keeps the name it is opened from or saved as,
         /// folder and .boi included, and only a name without extension gets .xml. Save writes the
         /// instruction to that name through General.Save (Serialize), which cannot load here, and
-        /// opening reads it back with Deserialize.
+        /// opening reads it back with Deserialize. A new one, without certifications, holds the
+        /// schema's Not known.
         /// </summary>
         [Fact]
         public void FellerBuncherInstructionSavesToItsBoiFile()
@@ -149,7 +150,8 @@ namespace Tests
                 viewModel.FellingBunchingObjectInstruction.Serialize(viewModel.Filename);
 
                 Assert.Equal(new[] { Path.Combine(folder, "skifte.boi") }, Directory.GetFiles(folder));
-                Assert.Equal("Norrskogen", FellingBunchingObjectInstructionType.Deserialize(Path.Combine(folder, "skifte.boi")).ObjectDefinition.ObjectName);
+                var saved = FellingBunchingObjectInstructionType.Deserialize(Path.Combine(folder, "skifte.boi")).ObjectDefinition;
+                Assert.Equal(("Norrskogen", ForestCertificationType.Notknown), (saved.ObjectName, Assert.Single(saved.ForestCertification)));
                 viewModel.Filename = Path.Combine(folder, "ny");
                 Assert.Equal(Path.Combine(folder, "ny.xml"), viewModel.Filename);
             }

@@ -479,8 +479,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         [System.Xml.Serialization.XmlEnumAttribute("Not known")]
         Notknown,
-        
-        Unspecified,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

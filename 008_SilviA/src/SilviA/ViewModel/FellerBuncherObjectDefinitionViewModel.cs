@@ -277,7 +277,7 @@ namespace SilviA.ViewModel
 
 
             // Certifications are read after the instruction is in place. An instruction without
-            // certifications gets Unspecified as described in
+            // certifications gets Not known as described in
             // GetForestCertificationObjectsFromFile.
             ObjectCertificationList = GetForestCertificationObjectsFromFile();
             OnPropertyChanged("ObjectCertificationList");
@@ -707,13 +707,13 @@ namespace SilviA.ViewModel
             {
                 return list;
             }
-            // This writes Unspecified into the instruction itself, not only into the returned
+            // This writes Not known into the instruction itself, not only into the returned
             // list. AddCertification and RemoveCertification rely on the array being non-null
             // after this has run.
             if (FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification == null)
             {
                 FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[1];
-                FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.Unspecified;
+                FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.Notknown;
             }
 
 
@@ -721,8 +721,8 @@ namespace SilviA.ViewModel
             {
                 switch (certification)
                 {
-                    case ForestCertificationType.Unspecified:
-                        list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.Unspecified));
+                    case ForestCertificationType.Notknown:
+                        list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.Notknown));
                         break;
                     case ForestCertificationType.FSC:
                         list.Add(ForestCertificationHelper.GetForestCertificationObjectV4p1(ForestCertificationType.FSC));
@@ -871,7 +871,7 @@ namespace SilviA.ViewModel
         private void AddCertification()
         {
             // This assumes ForestCertification is non-null. That holds once
-            // GetForestCertificationObjectsFromFile has run during loading. An Unspecified entry
+            // GetForestCertificationObjectsFromFile has run during loading. A Not known entry
             // added there stays in the array alongside the new value.
             List<ForestCertificationType> forestCertificationList = FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification.ToList();
             forestCertificationList.Add(SelectedForestCertification.value);
