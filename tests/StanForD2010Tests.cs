@@ -69,8 +69,8 @@ namespace Tests
 
         /// <summary>
         /// A 2.1 object instruction opened by ObjectInstructionInterface_v2p1 becomes a 3.6 one
-        /// that declares the schema's units, keeps the object's values, each of its certifications
-        /// included, and saves.
+        /// that declares the schema's message type and units, keeps the object's values, each of
+        /// its certifications included, and saves.
         /// </summary>
         [Fact]
         public void ObjectInstructionConvertsFrom21To36()
@@ -81,7 +81,7 @@ namespace Tests
             V3p6.ObjectInstructionType oin36 = ObjectInstructionConverters.ConvertOinFromV2P1ToV3P6(oin21.ObjectInstruction);
 
             Assert.Equal("3.6", oin36.version);
-            Assert.Equal((V3p6.AreaUnitType.ha, V3p6.DiameterUnitType.mm, V3p6.LengthUnitType.cm), (oin36.areaUnit, oin36.diameterUnit, oin36.lengthUnit));
+            Assert.Equal((V3p6.MessageCategoryType.oin, V3p6.AreaUnitType.ha, V3p6.DiameterUnitType.mm, V3p6.LengthUnitType.cm), (oin36.messageType, oin36.areaUnit, oin36.diameterUnit, oin36.lengthUnit));
             Assert.Equal(new DateTime(2021, 3, 1, 8, 0, 0), oin36.ObjectInstructionHeader.CreationDate);
             Assert.Equal("Planering 2.0", oin36.ObjectInstructionHeader.ApplicationVersionCreated);
             var obj = oin36.ObjectDefinition;

@@ -2339,9 +2339,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         OIPO,
         
         /// <remarks/>
-        ObjectInstructionMessagesFromTheFles,
-        
-        /// <remarks/>
         SpeciesGroupInstruction,
         
         /// <remarks/>

@@ -30,7 +30,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p6.AreaUnitType.ha,
                 diameterUnit = V3p6.DiameterUnitType.mm,
                 lengthUnit = V3p6.LengthUnitType.cm,
-                messageType = V3p6.MessageCategoryType.ObjectInstructionMessagesFromTheFles,
+                messageType = V3p6.MessageCategoryType.oin,
                 weightUnit = V3p6.WeightUnitType.kg,
                 version = "3.6",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6"),
