@@ -421,7 +421,7 @@ namespace SilviA.ViewModel
                 .ToArray();
 
 
-            // An empty certification list is saved as a single NoCert entry, so the saved array is
+            // An empty certification list is saved as a single None entry, so the saved array is
             // never empty.
             List<ForestCertificationType> certlist = new List<ForestCertificationType>();
             if (ObjectCertificationList.Any())
@@ -447,7 +447,7 @@ namespace SilviA.ViewModel
             FellingBunchingObjectInstruction.ObjectDefinition.AuditingOrganisation = AuditingOrganisation.GetAsContactInformationType_v4p1();
             FellingBunchingObjectInstruction.ObjectDefinition.ObjectModificationDate = new ModificationDateType() { Value = DateTime.Now };
             // Certifications come from ObjectCertificationList, not from the instruction's array.
-            // The file therefore always holds at least one entry: NoCert when the list is empty.
+            // The file therefore always holds at least one entry: None when the list is empty.
             FellingBunchingObjectInstruction.ObjectDefinition.ForestCertification = certlist.ToArray();
 
             // The created-by version is set only once, on the first save. The modified-by version
@@ -909,7 +909,7 @@ namespace SilviA.ViewModel
             // on.
             var succs = forestCertificationList.Remove(SelectedCertification.value);
 
-            // If the list is now empty, NoCert is added, so the array never becomes empty and the
+            // If the list is now empty, None is added, so the array never becomes empty and the
             // display always shows at least one certification.
             if (forestCertificationList.Count == 0)
             {
@@ -923,7 +923,7 @@ namespace SilviA.ViewModel
 
         /// <summary>
         /// Removal is allowed whenever a certification is selected, including the last one, which
-        /// is then replaced by NoCert.
+        /// is then replaced by None.
         /// </summary>
         private bool CanRemoveCertification()
         {
