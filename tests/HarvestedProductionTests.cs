@@ -128,5 +128,24 @@ namespace Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>
+        /// A .pri opens in the 2.1 view, converted (ConvertPriToHprV2) and read through the 4.1
+        /// schema. The logs of production.pri have no diameters, so the handler's calculation
+        /// ends on its stem 17 in a StemReaderException, in the language file's text, once the
+        /// tables are filled, the product table among them; the view shows it and the report.
+        /// </summary>
+        [Fact]
+        public void PriWithAnUnreadableStemGivesItsMessageAndTheReport()
+        {
+            var production = Transform.ToV4p1(PriFil.ConvertPriToHprV2(Data("003", "classic", "production.pri")).HarvestedProduction);
+
+            DataTable table = new DataTableBuilderHandler().AddProductInformation(production, false, out _);
+
+            Assert.Null(((V4p1.SingleTreeProcessedStemType)Assert.Single(production.Machine[0].Stem).Item).Log[0].LogMeasurement.LogDiameter);
+            Assert.Equal("Talltimmer", Assert.Single(table.Rows.Cast<DataRow>())["Product"]);
+            Assert.NotEqual(MessageId.FelledStemError, LanguageHandler.GetLanguageText(MessageId.FelledStemError));
+            Assert.StartsWith("2 ", string.Format(LanguageHandler.GetLanguageText(MessageId.FelledStemErrorMultipleStems), 2));
+        }
     }
 }

@@ -197,7 +197,18 @@ namespace SilviA.ViewModel
             // loading. Routing this through the property would redisplay the matrix before the
             // product IDs and stem list below are built.
             _CombineKeys = true;
-            AddOperatorNotDefined();
+            // Selecting the operator calculates the production. A stem it cannot read ends that
+            // with a StemReaderException once every table is filled, so the load goes on with the
+            // rest and the exception, naming the stems, reaches the view at its end.
+            StemReaderException stemReaderException = null;
+            try
+            {
+                AddOperatorNotDefined();
+            }
+            catch (StemReaderException exception)
+            {
+                stemReaderException = exception;
+            }
             CreateStemSelectionListByKey("SID");
             ShowReportDataGrid = Visibility.Hidden;
             OperatorDefinition = OperatorPresentationHandler.GetOperatorList(HarvestedProduction.Machine[0].OperatorDefinition, false);
@@ -211,6 +222,8 @@ namespace SilviA.ViewModel
             // the new report only here, after all derived lists and the operator selection are
             // ready.
             OnPropertyChanged("HarvestedProduction");
+            if (stemReaderException != null)
+                throw stemReaderException;
         }
 
         #region name and idconvertmethods - convert given ID (e.g. speciesGroup key onto speciesGroup Name or void when total harvest

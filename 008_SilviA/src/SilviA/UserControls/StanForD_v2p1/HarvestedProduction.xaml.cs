@@ -45,7 +45,13 @@ namespace SilviA.UserControls.StanForD_v2p1 {
             InitializeComponent();
             ApplyLocalizedTexts();
 
-            productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(hpr.HarvestedProduction), null);
+            try {
+                productionHandler.LoadHarvestedProduction(EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV4p1(hpr.HarvestedProduction), null);
+            }
+            catch (SilviA.Classes.StemReaderException exception) {
+                // The report is loaded but for the stems the message names; it opens.
+                MessageBox.Show(exception.Message, AppInfo.ProductLabel);
+            }
 
             PopulateMetaDataTabItem();
         }

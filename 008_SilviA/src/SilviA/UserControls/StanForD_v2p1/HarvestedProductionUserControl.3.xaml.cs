@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Windows;
 using System.Windows.Controls;
 using App.Threading;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
@@ -31,7 +32,15 @@ namespace SilviA.UserControls.StanForD_v2p1
                     throw e.Error;
                 }
 
-                productionHandler.LoadHarvestedProduction((HarvestedProductionType)e.Result, FileName);
+                try
+                {
+                    productionHandler.LoadHarvestedProduction((HarvestedProductionType)e.Result, FileName);
+                }
+                catch (SilviA.Classes.StemReaderException exception)
+                {
+                    // The report is loaded but for the stems the message names; it shows.
+                    MessageBox.Show(exception.Message, AppInfo.ProductLabel);
+                }
                 PopulateMetaDataTabItem();
                 this.IsEnabled = true;
             };

@@ -1,3 +1,4 @@
+using App.Threading;
 using C1.WPF.C1Chart;
 using SilviA.Classes;
 using System.ComponentModel;
@@ -35,7 +36,15 @@ namespace SilviA.UserControls.StanForD_v3p6
                     throw e.Error;
                 }
 
-                productionHandler.LoadHarvestedProduction((HarvestedProductionType)e.Result, FileName);
+                try
+                {
+                    productionHandler.LoadHarvestedProduction((HarvestedProductionType)e.Result, FileName);
+                }
+                catch (StemReaderException exception)
+                {
+                    // The report is loaded but for the stems the message names; it shows.
+                    MessageBox.Show(exception.Message, AppInfo.ProductLabel);
+                }
                 SetDataContext();
                 this.IsEnabled = true;
             };
