@@ -216,6 +216,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// The APT editor reads the country (6.1) and the distribution method (198.1) from the
+        /// number list when the file holds them as numbers: prices.apt does, and so does a price
+        /// list the editor saved, which sets the method as text (SaveAptFile) into the variable
+        /// Aptfil writes as a number.
+        /// </summary>
+        [Fact]
+        public void AptMethodSavedAsNumber()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".apt");
+            File.Copy(Data("prices.apt"), path);
+            try
+            {
+                var apt = new Aptfil(path);
+                Assert.Equal(new[] { 752 }, apt.ExternalGetVariable(6, 1).NumeriskVardeLista);
+                Assert.Equal(new[] { 1 }, apt.ExternalGetVariable(198, 1).NumeriskVardeLista);
+                apt.ExternalSetVariable(new StanfordVariabel(198, 1, "2"));
+                Assert.Equal("OK", apt.SaveToFile());
+
+                Assert.Equal(new[] { 2 }, new Aptfil(path).ExternalGetVariable(198, 1).NumeriskVardeLista);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
         /// An .stm file opens as a 2.1 HPR: the stems (110 to the next 110) with species, number
         /// and the diameter profile, the decreases of 273 type 3 added up, as far as the stem
         /// length reaches, at their diameter positions, and the grades (bit codes 1 and 4 in the

@@ -67,9 +67,10 @@ namespace SilviA.ViewModel
             if (cvar != null)
             {
 
-                // An ID not found in the list falls back to "SE". If (6,1) is absent, Nation6T1 is
-                // left untouched.
-                Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals(cvar.AlfaNumeriskVardeLista[0]));
+                // The value is read from whichever list holds it (a number, as Aptfil writes it,
+                // or text). An ID not found in the list falls back to "SE". If (6,1) is absent,
+                // Nation6T1 is left untouched.
+                Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals(cvar.AlfaNumeriskVardeLista?[0] ?? cvar.NumeriskVardeLista[0].ToString()));
                 if (Nation6T1 == null)
                 {
                     Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals("SE"));
@@ -325,7 +326,8 @@ namespace SilviA.ViewModel
             var avar198 = ((StanForDFil)aptFile).ExternalGetVariable(198, 1);
             if (avar198 != null)
             {
-                AppMethodVar198T1 = DistributionMethodList.FirstOrDefault(s => s.ID.ToString() == avar198.AlfaNumeriskVardeLista[0]);
+                // Aptfil writes the method as a number; text is read as well.
+                AppMethodVar198T1 = DistributionMethodList.FirstOrDefault(s => s.ID.ToString() == (avar198.AlfaNumeriskVardeLista?[0] ?? avar198.NumeriskVardeLista[0].ToString()));
             }
             else
             {
