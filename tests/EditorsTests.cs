@@ -73,6 +73,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// A 3.6 object instruction without certifications, read as the 3.6 OIN editor's handler
+        /// reads it (ObjectInstructionInterface_v3p6; its Load with a file name needs WPF here),
+        /// opens in the handler with the schema's None, as New gives it; FSC is added beside it
+        /// and the file that Save writes (SaveStanForD2010File) holds None and FSC, no added name.
+        /// </summary>
+        [Fact]
+        public void ObjectInstruction36WithoutCertificationsOpensWithNoneAndSavesFsc()
+        {
+            var objectInstruction_v3p6 = new ObjectInstructionInterface_v3p6();
+            objectInstruction_v3p6.OpenObjectInstruction_v3p6(DataFile("object36nocert.oin"));
+            var handler = new SilviA.ViewModel.StanForD_v3p6.ObjectDefinitionHandler();
+
+            handler.Load(objectInstruction_v3p6.ObjectInstruction);
+
+            Assert.Equal(V3p6.ForestCertificationType.None, Assert.Single(handler.ObjectCertificationList).value);
+            handler.SelectedForestCertification = handler.ForestCertificationList.Single(c => c.value == V3p6.ForestCertificationType.FSC);
+            handler.AddCertificationCommand.Execute(null);
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".oin");
+            StanForD2010Helpers.SaveStanForD2010File(path, handler.ObjectInstruction);
+            string saved = File.ReadAllText(path);
+            File.Delete(path);
+            Assert.Contains("<ForestCertification>None</ForestCertification>", saved);
+            Assert.Contains("<ForestCertification>FSC</ForestCertification>", saved);
+            Assert.DoesNotContain("NoValue", saved);
+        }
+
+        /// <summary>
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
         /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), declares the schema's message
         /// type and units and keeps its products, their species, their length and diameter classes

@@ -108,7 +108,7 @@ namespace EvdaNix.StanForD
 
 
         /// <summary>
-        /// Fills ForestCertification with a single NoValue entry when it is absent; an existing
+        /// Fills ForestCertification with a single None entry when it is absent; an existing
         /// array, even an empty one, is left untouched.
         /// </summary>
         private void InitializeMandatoryObjects()
@@ -116,7 +116,7 @@ namespace EvdaNix.StanForD
             if (ObjectInstruction.ObjectDefinition.ForestCertification == null)
             {
                 ObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[1];
-                ObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.NoValue;
+                ObjectInstruction.ObjectDefinition.ForestCertification[0] = ForestCertificationType.None;
             }
         }
 

@@ -1230,9 +1230,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         FSCpercentage,
         
         /// <remarks/>
-        NoValue,
-        
-        /// <remarks/>
         PEFCcontrolled,
     }
     
