@@ -49,6 +49,27 @@ namespace Tests
         }
 
         /// <summary>
+        /// With CombineDroppedStems on, the handler merges stem 18 of logs.pri (DBH 240) into stem
+        /// 17 (last log butt 260 mm) and empties its slot (HarvestedProductionHandler.4.cs); the
+        /// summary it then builds skips the slot and holds both stems' logs under the one stem.
+        /// </summary>
+        [Fact]
+        public void MergedDroppedStemsSlotIsSkipped()
+        {
+            var production = Transform.ToV4p1(PriFil.ConvertPriToHprV2(Data("003", "classic", "logs.pri")).HarvestedProduction);
+            var stems = production.Machine[0].Stem;
+            var stem = (V4p1.SingleTreeProcessedStemType)stems[0].Item;
+            stem.Log = stem.Log.Concat(((V4p1.SingleTreeProcessedStemType)stems[1].Item).Log).ToArray();
+            stems[1] = null;
+
+            DataTable table = new DataTableBuilderHandler().AddProductInformation(production, true, out List<string> messages);
+
+            var row = Assert.Single(table.Rows.Cast<DataRow>());
+            Assert.Equal(("1#Tall#", "Talltimmer", 2, 0.27m, 0.3234m), ((string)row["Species"], (string)row["Product"], (int)row["NumberOfLogs"], (decimal)row["VolumeM3Sub"], (decimal)row["VolumeM3Sob"]));
+            Assert.Empty(messages);
+        }
+
+        /// <summary>
         /// A report whose products carry no modification date opens: the handler's product list
         /// casts each date (HarvestedProductionHandler.6.cs), which gives no date.
         /// </summary>

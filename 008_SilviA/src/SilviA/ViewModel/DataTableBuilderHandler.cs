@@ -30,7 +30,7 @@ namespace SilviA.ViewModel
             {
                 return table;
             }
-            foreach (StemHarvestedProductionType stem in machine.Stem)
+            foreach (StemHarvestedProductionType stem in machine.Stem.Where(s => s != null))
             {
                 LogHarvestedProductionType[] logs = (stem.Item as SingleTreeProcessedStemType)?.Log ?? (stem.Item as MultiTreeProcessedStemType)?.Log;
                 if (logs == null)

@@ -74,7 +74,7 @@ namespace SilviA.ViewModel
             // create empty products update for species not existing in the production pool
             if (tmpProductDefinitionCollectionSorted.Any())
             {
-                foreach (var stemitem in HarvestedProduction.Machine[0].Stem.Where(l => !l.SpeciesGroupKey.ToString().StartsWith("ALL")))
+                foreach (var stemitem in HarvestedProduction.Machine[0].Stem.Where(l => l != null && !l.SpeciesGroupKey.ToString().StartsWith("ALL")))
                 {
                     LogHarvestedProductionType[] logarray = null;
                     // A stem holds either a single-tree or a multi-tree item. If it is neither,

@@ -380,10 +380,10 @@ namespace SilviA.ViewModel
             }
             else
             {
-                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => p.SpeciesGroupKey.ToString() == speciesGroupKey);
+                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => p != null && p.SpeciesGroupKey.ToString() == speciesGroupKey);
             }
 
-            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
+            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Where(s => s != null).Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
 
             StemProfileList.Clear();
             if (StemEnumerable != null)
@@ -436,10 +436,10 @@ namespace SilviA.ViewModel
                 // One user id can map to several species group keys. ToList fixes that set once,
                 // so the stem filter does not re-run the definition query.
                 var speciesGroupKeys = HarvestedProduction.Machine[0].SpeciesGroupDefinition.Where(p => p.SpeciesGroupUserID == speciesGroupUserId).Select(p => p.SpeciesGroupKey).ToList();
-                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => speciesGroupKeys.Contains(p.SpeciesGroupKey));
+                StemEnumerable = HarvestedProduction.Machine[0].Stem.Where(p => p != null && speciesGroupKeys.Contains(p.SpeciesGroupKey));
             }
 
-            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
+            StemEnumerable = SelectedSearchAttributesCollection.ApplySearchFilter(StemEnumerable.Where(s => s != null).Select(s => new HarvestedProductionListViewRow(s))).Select(r => r.Stem);
 
             StemProfileList.Clear();
             if (StemEnumerable != null)

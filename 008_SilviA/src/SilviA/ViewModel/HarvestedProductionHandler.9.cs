@@ -79,7 +79,7 @@ namespace SilviA.ViewModel
                         StemProfilePresentationObject sp = new StemProfilePresentationObject();
 
                         // Hämta stam
-                        List<StemHarvestedProductionType> stem = HarvestedProduction.Machine[0].Stem.Where(stm => stm.StemKey.ToString() == profileKey).ToList();
+                        List<StemHarvestedProductionType> stem = HarvestedProduction.Machine[0].Stem.Where(stm => stm != null && stm.StemKey.ToString() == profileKey).ToList();
                         // Only the first stem with this profile key is used.
                         if (stem.Any())
                         {
@@ -845,7 +845,7 @@ namespace SilviA.ViewModel
 
                             // The stem is recorded in the stand summary even after a failed
                             // calculation. In that case the form quotient passed in is empty.
-                            StemHarvestedProductionType tempStem = (HarvestedProduction.Machine[0].Stem.First(c => c.StemKey.ToString() == profileKey));
+                            StemHarvestedProductionType tempStem = (HarvestedProduction.Machine[0].Stem.First(c => c != null && c.StemKey.ToString() == profileKey));
                             // CombineKeys chooses grouping by species user id rather than by
                             // species key.
                             if (CombineKeys)
