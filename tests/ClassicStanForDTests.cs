@@ -218,23 +218,38 @@ namespace Tests
         /// <summary>
         /// The APT editor reads the country (6.1) and the distribution method (198.1) from the
         /// number list when the file holds them as numbers: prices.apt does, and so does a price
-        /// list the editor saved, which sets the method as text (SaveAptFile) into the variable
-        /// Aptfil writes as a number.
+        /// list the editor saved, which sets the country as its ISO 3166 number and the method as
+        /// text (SaveAptFile) into the variables Aptfil writes as numbers (AptFileHandler cannot
+        /// load here; its open and save are followed through NationalityList and Aptfil). The
+        /// saved list saves again, and a list with no 6.1, as the editor saved them before, saves
+        /// twice and stays whole.
         /// </summary>
         [Fact]
-        public void AptMethodSavedAsNumber()
+        public void AptCountryAndMethodSavedAsNumbers()
         {
             string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".apt");
             File.Copy(Data("prices.apt"), path);
             try
             {
                 var apt = new Aptfil(path);
-                Assert.Equal(new[] { 752 }, apt.ExternalGetVariable(6, 1).NumeriskVardeLista);
+                string country = SilviA.Classes.NationalityList.GetCountryCode(apt.ExternalGetVariable(6, 1).NumeriskVardeLista[0]);
+                Assert.Equal("SE", country);
                 Assert.Equal(new[] { 1 }, apt.ExternalGetVariable(198, 1).NumeriskVardeLista);
+                apt.ExternalSetVariable(new StanfordVariabel(6, 1, SilviA.Classes.NationalityList.GetNumericCode(country)?.ToString()));
                 apt.ExternalSetVariable(new StanfordVariabel(198, 1, "2"));
                 Assert.Equal("OK", apt.SaveToFile());
 
-                Assert.Equal(new[] { 2 }, new Aptfil(path).ExternalGetVariable(198, 1).NumeriskVardeLista);
+                var saved = new Aptfil(path);
+                Assert.Equal(new[] { 752 }, saved.ExternalGetVariable(6, 1).NumeriskVardeLista);
+                Assert.Equal(new[] { 2 }, saved.ExternalGetVariable(198, 1).NumeriskVardeLista);
+                Assert.Equal("OK", saved.SaveToFile());
+                Assert.Equal("SE", SilviA.Classes.NationalityList.GetCountryCode(new Aptfil(path).ExternalGetVariable(6, 1).NumeriskVardeLista[0]));
+
+                File.WriteAllText(path, File.ReadAllText(Data("prices.apt"), Encoding.Latin1).Replace("6 1 752 ~", ""), Encoding.Latin1);
+                Assert.Null(new Aptfil(path).ExternalGetVariable(6, 1));
+                Assert.Equal("OK", new Aptfil(path).SaveToFile());
+                Assert.Equal("OK", new Aptfil(path).SaveToFile());
+                Assert.Equal("Talltimmer", new Aptfil(path).GetAssortments().Single().AssortmentName);
             }
             finally
             {

@@ -1610,7 +1610,7 @@ namespace EvdaNix.StanForD
                     sw.Write(Maskinnr_3t2.ToStanfordString());
                     sw.Write(Variant_5t2.ToStanfordString());
                     if (Variant_5t3 != null) { sw.Write(Variant_5t3.ToStanfordString()); }
-                    sw.Write(Nation_6t1.ToStanfordString());
+                    if (Nation_6t1 != null) { sw.Write(Nation_6t1.ToStanfordString()); }
                     sw.Write(DateSaved_12t4.ToStanfordString());
                     sw.Write(BuiDate_13t4.ToStanfordString());
                     if (SiteNo_21t1 != null) { sw.Write(SiteNo_21t1.ToStanfordString()); }

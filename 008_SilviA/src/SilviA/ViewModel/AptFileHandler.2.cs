@@ -67,13 +67,13 @@ namespace SilviA.ViewModel
             if (cvar != null)
             {
 
-                // The value is read from whichever list holds it (a number, as Aptfil writes it,
-                // or text). An ID not found in the list falls back to "SE". If (6,1) is absent,
-                // Nation6T1 is left untouched.
-                Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals(cvar.AlfaNumeriskVardeLista?[0] ?? cvar.NumeriskVardeLista[0].ToString()));
+                // The value is read from whichever list holds it (the ISO 3166 number, as Aptfil
+                // writes it, or text) and is taken from the combo box's list. An ID not found in the
+                // list falls back to "SE". If (6,1) is absent, Nation6T1 is left untouched.
+                Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals(cvar.AlfaNumeriskVardeLista?[0] ?? NationalityList.GetCountryCode(cvar.NumeriskVardeLista[0])));
                 if (Nation6T1 == null)
                 {
-                    Nation6T1 = NationalityList.GetNationalityList().FirstOrDefault(e => e.ID.Equals("SE"));
+                    Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals("SE"));
                 }
             }
 

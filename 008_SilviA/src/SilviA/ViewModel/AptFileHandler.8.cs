@@ -224,7 +224,7 @@ namespace SilviA.ViewModel
             SetText(3, 2, MachineNoVar3T2);
             SetText(5, 2, Variant5T2);
             SetText(5, 3, Variant5T3);
-            SetText(6, 1, Nation6T1?.ID.ToString());
+            SetText(6, 1, NationalityList.GetNumericCode(Nation6T1?.ID as string)?.ToString());
             SetText(21, 1, SiteNo21T1);
             SetText(21, 2, SiteNo21T2);
             SetText(21, 3, SiteNo21T3);
