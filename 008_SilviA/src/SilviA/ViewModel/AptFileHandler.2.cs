@@ -70,7 +70,8 @@ namespace SilviA.ViewModel
                 // The value is read from whichever list holds it (the ISO 3166 number, as Aptfil
                 // writes it, or text) and is taken from the combo box's list. An ID not found in the
                 // list falls back to "SE". If (6,1) is absent, Nation6T1 is left untouched.
-                Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals(cvar.AlfaNumeriskVardeLista?[0] ?? NationalityList.GetCountryCode(cvar.NumeriskVardeLista[0])));
+                string countryCode = cvar.AlfaNumeriskVardeLista?[0] ?? NationalityList.GetCountryCode(cvar.NumeriskVardeLista[0]);
+                Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals(countryCode));
                 if (Nation6T1 == null)
                 {
                     Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals("SE"));

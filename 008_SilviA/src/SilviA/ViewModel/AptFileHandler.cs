@@ -148,7 +148,8 @@ namespace SilviA.ViewModel
             FileTypeVar1T4 = 0;
             IdentityVar2T1 = LanguageHandler.GetLanguageText("AptFileHandler", "Do not delete, unique file identification code, SILVIA = ");
             Variant5T2 = AppInfo.DisplayVersion;
-            Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals(NationalityList.GetDefaultNationality().ID));
+            object defaultCountry = NationalityList.GetDefaultNationality().ID;
+            Nation6T1 = NationalityCollection.FirstOrDefault(e => e.ID.Equals(defaultCountry));
             // Uses local time in yyyy-MM-dd form, so the date is the creator's calendar day.
             BuiDate13T4 = DateTime.Now.ToString("yyyy-MM-dd");
             // The first entry of each list is the default, so these lists must not be empty when a
