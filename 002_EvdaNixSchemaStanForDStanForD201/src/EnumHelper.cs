@@ -120,10 +120,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
                 return false;
             }
 
-            if (!Cache.TryGetValue(type, out var enumCache))
+            EnumCache enumCache;
+            lock (CacheLock)
             {
-                enumCache = new EnumCache(type);
-                Cache.Add(type, enumCache);
+                if (!Cache.TryGetValue(type, out enumCache))
+                {
+                    enumCache = new EnumCache(type);
+                    Cache.Add(type, enumCache);
+                }
             }
 
             if (enumCache.TryGetInt(nameOrValue, out var i))
@@ -180,10 +184,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
                 return null;
             }
 
-            if (!Cache.TryGetValue(type, out var enumCache))
+            EnumCache enumCache;
+            lock (CacheLock)
             {
-                enumCache = new EnumCache(type);
-                Cache.Add(type, enumCache);
+                if (!Cache.TryGetValue(type, out enumCache))
+                {
+                    enumCache = new EnumCache(type);
+                    Cache.Add(type, enumCache);
+                }
             }
 
             // The cached array itself is returned, so changes made by a caller show up in later
