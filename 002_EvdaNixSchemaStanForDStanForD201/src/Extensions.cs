@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p2;
@@ -69,9 +70,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             if (x == null) return 0;
             switch (x)
             {
-                // decimal.TryParse without a culture argument uses the current thread culture, so
-                // the same text can parse differently on differently configured machines.
-                case V4p0.IHasDecimalValue c: return decimal.TryParse(c.Value, out var d) ? d : 0;
+                // decimal.TryParse uses the invariant culture, so the same text parses the same
+                // way on differently configured machines.
+                case V4p0.IHasDecimalValue c: return decimal.TryParse(c.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out var d) ? d : 0;
                 case V4p1.IHasDecimalValue c: return c.Value;
                 default: return 0;
             }
