@@ -253,8 +253,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
 			}
 			finally
 			{
-				if (read.CanSeek)
-					read.Position = 0;
+				inStream.Position = 0;
 				uncompress?.Dispose();
 			}
 		}
