@@ -905,7 +905,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         {
             get => Transform.To(this.RandomFrequencyCategory);
             set {
-                value = Transform.To(this.RandomFrequencyCategory);
+                this.RandomFrequencyCategory = Transform.To(value);
             }
         }
 
