@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         private LoadNumberOfItemsType loadNumberOfItemsField;
         
         private DeliveryEstimationType deliveryDefinitionEstimationField;
-        ITotalForwardedVolumeType[] IForwarderDataType.TotalForwardedVolume { get => TotalForwardedVolume; set => TotalForwardedVolume = value as TotalForwardedVolumeType[]; }
+        ITotalForwardedVolumeType[] IForwarderDataType.TotalForwardedVolume { get => TotalForwardedVolume; set => TotalForwardedVolume = value as TotalForwardedVolumeType[] ?? (value == null ? null : System.Array.ConvertAll(value, v => v as TotalForwardedVolumeType)); }
         ILoadNumberOfItemsType IForwarderDataType.LoadNumberOfItems { get => LoadNumberOfItems; set => LoadNumberOfItems = value as LoadNumberOfItemsType; }
         IDeliveryEstimationType IForwarderDataType.DeliveryDefinitionEstimation { get => DeliveryDefinitionEstimation; set => DeliveryDefinitionEstimation = value as DeliveryEstimationType; }
 
