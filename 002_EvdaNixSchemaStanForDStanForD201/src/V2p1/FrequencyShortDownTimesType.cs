@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class FrequencyShortDownTimesType : ShortDownTimeType, IFrequencyShortDownTimesType {
+    public partial class FrequencyShortDownTimesType : ShortDownTimeType, IFrequencyShortDownTimesType {
         
         private string lowerTimeLimitField;
         
