@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         private ProcessingCategoryType processingCategoryField;
         
         private string speciesGroupKeyField;
-        ITotalVolumeOfHarvestedLogsType[] StanForD2010.IHarvesterDataType.TotalVolumeOfHarvestedLogs { get => TotalVolumeOfHarvestedLogs; set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[]; }
+        ITotalVolumeOfHarvestedLogsType[] StanForD2010.IHarvesterDataType.TotalVolumeOfHarvestedLogs { get => TotalVolumeOfHarvestedLogs; set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[] ?? (value == null ? null : Array.ConvertAll(value, v => v as TotalVolumeOfHarvestedLogsType)); }
         IProcessingCategoryType StanForD2010.IHarvesterDataType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => value = Transform.To(ProcessingCategory); }
 
         /// <remarks/>
