@@ -22,7 +22,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return LogDiameter;
             }
             set {
-                LogDiameter = value as LogDiameterType[];
+                LogDiameter = value as LogDiameterType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as LogDiameterType));
             }
         }
 
