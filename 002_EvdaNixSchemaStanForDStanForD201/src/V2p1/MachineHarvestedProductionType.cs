@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return SpeciesGroupDefinition;
             }
             set {
-                SpeciesGroupDefinition = value as SpeciesGroupDefinitionMachineType[];
+                SpeciesGroupDefinition = value as SpeciesGroupDefinitionMachineType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as SpeciesGroupDefinitionMachineType));
             }
         }
 
@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return ProductDefinition;
             }
             set {
-                ProductDefinition = value as ProductDefinitionMachineMachineHarvestedProductionType[];
+                ProductDefinition = value as ProductDefinitionMachineMachineHarvestedProductionType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ProductDefinitionMachineMachineHarvestedProductionType));
             }
         }
 
@@ -46,7 +46,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return Stem;
             }
             set {
-                Stem = value as StemHarvestedProductionType[];
+                Stem = value as StemHarvestedProductionType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as StemHarvestedProductionType));
             }
         }
 
@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return ObjectDefinition;
             }
             set {
-                ObjectDefinition = value as ObjectDefinitionMachineType[];
+                ObjectDefinition = value as ObjectDefinitionMachineType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ObjectDefinitionMachineType));
             }
         }
 
@@ -64,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return DiameterSectionDefinition;
             }
             set {
-                DiameterSectionDefinition = value as DiameterSectionDefinitionMachineType[];
+                DiameterSectionDefinition = value as DiameterSectionDefinitionMachineType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as DiameterSectionDefinitionMachineType));
             }
         }
 
@@ -73,7 +73,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 return UserDefinedData;
             }
             set {
-                UserDefinedData = value as DataTableGroupHarvestedProductionType[];
+                UserDefinedData = value as DataTableGroupHarvestedProductionType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as DataTableGroupHarvestedProductionType));
             }
         }
 
