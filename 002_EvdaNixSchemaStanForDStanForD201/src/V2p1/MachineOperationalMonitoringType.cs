@@ -224,7 +224,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] IMachineOperationalMonitoringType.Items
         {
             get => Items.AsOneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>();
-            set => value.To<OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>, object>(x => x.Value);
+            set => Items = value.To<OneOf<ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>, object>(x => x.Value);
         }
 
         StanForD2010.IShortDownTimeType[] IMachineOperationalMonitoringType.Items1
