@@ -49,7 +49,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
         IOtherWorkCategoryType IMachineRunTimeCategoryType.otherWorkCategory
         {
             get => otherWorkCategory.To();
-            set => value = otherWorkCategory.To();
+            set => otherWorkCategory = value.To();
         }
 
         IMachineRunTimeCategoryListType StanForD2010.IMachineRunTimeCategoryType.Value {
