@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         ILoadGreenMassType StanForD2010.IPartialLoadType.LoadGreenMass { get => LoadGreenMass; set => LoadGreenMass = value as LoadGreenMassType; }
         StanForD2010.ICoordinatesType IPartialLoadType.LoadingCoordinates { get => LoadingCoordinates; set => LoadingCoordinates = value as CoordinatesType; }
         ILoadNumberOfItemsType StanForD2010.IPartialLoadType.LoadNumberOfItems { get => LoadNumberOfItems; set => LoadNumberOfItems = value as LoadNumberOfItemsType; }
-        ILoadVolumeType[] IPartialLoadType.LoadVolume { get => LoadVolume; set => LoadVolume = value as LoadVolumeType[]; }
+        ILoadVolumeType[] IPartialLoadType.LoadVolume { get => LoadVolume; set => LoadVolume = value as LoadVolumeType[] ?? (value == null ? null : Array.ConvertAll<ILoadVolumeType, LoadVolumeType>(value, v => v as LoadVolumeType)); }
         #endregion
 
         /// <remarks/>
