@@ -232,7 +232,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 case ICarrierElectricalRepairReasonCodeType.Controls: return CarrierElectricalRepairReasonCodeType.Controls;
                 case ICarrierElectricalRepairReasonCodeType.Sensors: return CarrierElectricalRepairReasonCodeType.Sensors;
                 case ICarrierElectricalRepairReasonCodeType.Chairequipment: return CarrierElectricalRepairReasonCodeType.Chairequipment;
-                case ICarrierElectricalRepairReasonCodeType.Communicationequipment: return CarrierElectricalRepairReasonCodeType.Chairequipment; // https://skogforsk.github.io/StanForD-Schema/2010/v2p3/doc/CarrierElectronicRepairReasonCodeType.html
+                case ICarrierElectricalRepairReasonCodeType.Communicationequipment: return CarrierElectricalRepairReasonCodeType.Communicationequipment; // https://skogforsk.github.io/StanForD-Schema/2010/v2p3/doc/CarrierElectronicRepairReasonCodeType.html
                 case ICarrierElectricalRepairReasonCodeType.Fireextinguisher: return CarrierElectricalRepairReasonCodeType.Fireextinguisher;
                 default: throw new NotSupportedException(EnumHelper.GetTypeAndNameOf(x));
             }
@@ -250,7 +250,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
                 case CarrierElectricalRepairReasonCodeType.Controls: return ICarrierElectricalRepairReasonCodeType.Controls;
                 case CarrierElectricalRepairReasonCodeType.Sensors: return ICarrierElectricalRepairReasonCodeType.Sensors;
                 case CarrierElectricalRepairReasonCodeType.Chairequipment: return ICarrierElectricalRepairReasonCodeType.Chairequipment;
-                case CarrierElectricalRepairReasonCodeType.Communicationequipment: return ICarrierElectricalRepairReasonCodeType.Chairequipment;
+                case CarrierElectricalRepairReasonCodeType.Communicationequipment: return ICarrierElectricalRepairReasonCodeType.Communicationequipment;
                 case CarrierElectricalRepairReasonCodeType.Fireextinguisher: return ICarrierElectricalRepairReasonCodeType.Fireextinguisher;
                 default: throw new NotSupportedException(EnumHelper.GetTypeAndNameOf(x));
             }
