@@ -169,7 +169,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
             private decimal valueField;
 
-            IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory { get => Transform.To(forwardedVolumeCategory); set => Transform.To(forwardedVolumeCategory); }
+            IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory { get => Transform.To(forwardedVolumeCategory); set => forwardedVolumeCategory = Transform.To(value); }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
             public ForwardedVolumeCategoryType forwardedVolumeCategory {
@@ -213,7 +213,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
             private decimal valueField;
 
-            IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory { get => Transform.To(harvestedLogsVolumeCategory); set => Transform.To(harvestedLogsVolumeCategory); }
+            IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory { get => Transform.To(harvestedLogsVolumeCategory); set => harvestedLogsVolumeCategory = Transform.To(value); }
 
             [System.Xml.Serialization.XmlAttributeAttribute()]
             public HarvestedLogsVolumeCategoryType harvestedLogsVolumeCategory {
