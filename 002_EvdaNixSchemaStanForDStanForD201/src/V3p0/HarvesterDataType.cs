@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         IProcessingCategoryType EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType.ProcessingCategory
         {
             get => Transform.To(ProcessingCategory);
-            set => value = Transform.To(ProcessingCategory);
+            set => ProcessingCategory = Transform.To(value);
         }
         
         private TotalVolumeOfHarvestedLogsType[] totalVolumeOfHarvestedLogsField;
