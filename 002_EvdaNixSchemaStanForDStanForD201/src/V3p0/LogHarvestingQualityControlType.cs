@@ -22,7 +22,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         ILogMeasurementHarvestingQualityControlType[] ILogHarvestingQualityControlType.LogMeasurement
         { 
             get => LogMeasurement;
-            set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[];
+            set => LogMeasurement = value as LogMeasurementHarvestingQualityControlType[] ?? (value == null ? null : System.Array.ConvertAll(value, m => m as LogMeasurementHarvestingQualityControlType));
         }
 
         [System.Xml.Serialization.XmlElementAttribute("LogMeasurement", Order=0)]
