@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ProductDefinitionWithDetailsType : ProductDefinitionWithCommonDetailsType {
+    public partial class ProductDefinitionWithDetailsType : ProductDefinitionWithCommonDetailsType {
         
         private System.DateTime productCreationDateField;
         
