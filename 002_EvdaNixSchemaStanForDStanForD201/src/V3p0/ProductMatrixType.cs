@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         private bool modificationRestrictedLogColorMarkingField;
 
         #region IProductMatrixType
-        IProductMatrixItemType[] EvdaNix.Schema.StanForD.StanForD2010.IProductMatrixType.ProductMatrixItem { get => ProductMatrixItem; set => ProductMatrixItem = value as ProductMatrixItemType[]; }
+        IProductMatrixItemType[] EvdaNix.Schema.StanForD.StanForD2010.IProductMatrixType.ProductMatrixItem { get => ProductMatrixItem; set => ProductMatrixItem = value as ProductMatrixItemType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ProductMatrixItemType)); }
         #endregion
 
         /// <remarks/>
