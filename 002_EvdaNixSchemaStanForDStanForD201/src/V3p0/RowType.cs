@@ -26,7 +26,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         #region IRowType
         EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType IRowType.ModificationDate { get => ModificationDate; set => ModificationDate = value as ModificationDateType; }
         EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IRowType.Coordinates { get => Coordinates; set => Coordinates = value as CoordinatesType; }
-        IColumnDataType[] IRowType.ColumnData { get => ColumnData; set => ColumnData = value as ColumnDataType[]; }
+        IColumnDataType[] IRowType.ColumnData { get => ColumnData; set => ColumnData = value == null ? null : value as ColumnDataType[] ?? System.Array.ConvertAll(value, c => c as ColumnDataType); }
         #endregion
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger", Order = 0)]
