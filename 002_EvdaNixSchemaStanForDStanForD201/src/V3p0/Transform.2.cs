@@ -27,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             {
                 BarkDeduction = x.BarkDeduction.To(),
                 DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
             };
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             {
                 BarkDeduction = x.BarkDeduction.To(),
                 DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
             };
 
         /// <summary>
