@@ -33,7 +33,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
         IButtEndProfileExtrapolationMethodType IButtEndProfileExtrapolationType.buttEndProfileExtrapolationMethod
         {
             get => Transform.To(this.buttEndProfileExtrapolationMethod);
-            set => Transform.To(value);
+            set => buttEndProfileExtrapolationMethod = Transform.To(value);
         }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
