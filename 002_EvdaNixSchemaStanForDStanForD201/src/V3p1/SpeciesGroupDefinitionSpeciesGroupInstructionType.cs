@@ -25,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
 		ISpeciesDefinitionType[] ISpeciesGroupDefinitionSpeciesGroupInstructionType.SpeciesDefinition {
 			get => SpeciesDefinition;
-			set => SpeciesDefinition = value as SpeciesDefinitionType[];
+			set => SpeciesDefinition = value as SpeciesDefinitionType[] ?? (value == null ? null : Array.ConvertAll(value, item => item as SpeciesDefinitionType));
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("SpeciesDefinition", Order=0)]
