@@ -36,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 {
                     BarkDeduction = x.BarkDeduction.To(),
                     DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                    DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                    DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
                 };
         }
 
@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 {
                     BarkDeduction = x.BarkDeduction.To(),
                     DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                    DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                    DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
                 };
         }
         #endregion
