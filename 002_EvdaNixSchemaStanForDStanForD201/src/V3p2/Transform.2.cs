@@ -15,13 +15,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 
         public static GermanDistanceType To(this IGermanDistanceType x)
         {
-            // A default input gives GermanDistanceType.GetDefault(), never null. Both distance
-            // lower-limit fields are filled from DBHClassLowerLimit.
+            // A default input gives GermanDistanceType.GetDefault(), never null. Each
+            // lower-limit field is filled from its own source field.
             return IsDefault(x) ? GermanDistanceType.GetDefault() : new GermanDistanceType
             {
                 BarkDeduction = x.BarkDeduction.To(),
                 DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
             };
         }
 
@@ -35,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
             {
                 BarkDeduction = x.BarkDeduction.To(),
                 DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
             };
         }
 
