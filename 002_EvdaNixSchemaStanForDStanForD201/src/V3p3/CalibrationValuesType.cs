@@ -59,13 +59,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         IDiameterCalibrationType[] ICalibrationValuesType.DiameterCalibration
         {
             get => this.DiameterCalibration;
-            set => this.DiameterCalibration = value as DiameterCalibrationType[];
+            set => this.DiameterCalibration = value as DiameterCalibrationType[] ?? (value == null ? null : Array.ConvertAll(value, x => x as DiameterCalibrationType));
         }
 
         ILengthCalibrationType[] ICalibrationValuesType.LengthCalibration
         {
             get => this.LengthCalibration;
-            set => this.LengthCalibration = value as LengthCalibrationType[];
+            set => this.LengthCalibration = value as LengthCalibrationType[] ?? (value == null ? null : Array.ConvertAll(value, x => x as LengthCalibrationType));
         }
         #endregion
     }
