@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     [XmlType(Namespace = "urn:skogforsk:stanford2010")]
-    public class ClassifiedProductDefinitionMachineHarvestedProductionType : ProductDefinitionWithDetailsType,
+    public partial class ClassifiedProductDefinitionMachineHarvestedProductionType : ProductDefinitionWithDetailsType,
         EvdaNix.Schema.StanForD.StanForD2010.V3p1.IClassifiedProductDefinitionMachineHarvestedProductionType,
         IClassifiedProductDefinitionMachineHarvestedProductionType,
         IProductDefinitionWithDetailsType,
