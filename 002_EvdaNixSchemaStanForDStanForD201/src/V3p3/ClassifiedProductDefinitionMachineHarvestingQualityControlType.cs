@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
     [DebuggerStepThrough]
     [DesignerCategory(category: "code")]
     [XmlType(Namespace = "urn:skogforsk:stanford2010")]
-    public class ClassifiedProductDefinitionMachineHarvestingQualityControlType
+    public partial class ClassifiedProductDefinitionMachineHarvestingQualityControlType
         : ProductDefinitionWithCommonDetailsType
             , IClassifiedProductDefinitionMachineHarvestingQualityControlType
             , EvdaNix.Schema.StanForD.StanForD2010.V3p0.IClassifiedProductDefinitionMachineBase, IProductDefinitionWithCommonDetailsType
