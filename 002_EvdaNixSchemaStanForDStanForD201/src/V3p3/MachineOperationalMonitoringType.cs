@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         OneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
         {
             get => StanForD2010.Transform.AsOneOf<V2p1.ICombinedMachineWorkTimeType, StanForD2010.IIndividualMachineWorkTimeType>(Items);
-            set => StanForD2010.Transform.To(value, x =>x.Value);
+            set => Items = StanForD2010.Transform.To(value, x =>x.Value);
         }
 
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1
