@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory
         {
             get => otherWorkCategory.To();
-            set => otherWorkCategory.To();
+            set => otherWorkCategory = value.To();
         }
 
         IMachineRunTimeCategoryListType IMachineRunTimeCategoryType.Value
