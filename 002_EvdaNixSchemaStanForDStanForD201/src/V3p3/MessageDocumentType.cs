@@ -48,7 +48,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
             // A null message gives null, not an exception.
             if (x == null) return null;
 
-            if (x is IFellingBunchingObjectInstructionType fb) return To(fb);
+            // 3.3 has no felling-bunching object instruction, so it throws as any other type below.
+            if (x is IFellingBunchingObjectInstructionType) throw new NotImplementedException(x.GetType().Name);
             if (x is IStanForD2010EnvelopeType q) return V3p3.Transform.To(q); 
             if (x is IForwardingDeliveryInstructionType f) return V3p3.Transform.To(f);
             if (x is IForwardingObjectInstructionType fwo) return V3p3.Transform.To(fwo);
