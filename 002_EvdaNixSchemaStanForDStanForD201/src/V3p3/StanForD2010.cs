@@ -471,7 +471,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory
         {
             get => Transform.To(this.forwardedVolumeCategory);
-            set => Transform.To(this.forwardedVolumeCategory);
+            set => this.forwardedVolumeCategory = Transform.To(value);
         }
 
         /// <remarks/>
@@ -525,7 +525,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
         IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory
         {
             get => Transform.To(this.harvestedLogsVolumeCategory);
-            set => Transform.To(this.harvestedLogsVolumeCategory);
+            set => this.harvestedLogsVolumeCategory = Transform.To(value);
         }
 
         /// <remarks/>
