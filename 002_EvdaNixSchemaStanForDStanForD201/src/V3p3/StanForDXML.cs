@@ -359,7 +359,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
 
         IProductMatrixItemType[] IProductMatrixType.ProductMatrixItem {
             get { return this.ProductMatrixItem; }
-            set { this.ProductMatrixItem = value as ProductMatrixItemType[]; }
+            set { this.ProductMatrixItem = value as ProductMatrixItemType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ProductMatrixItemType)); }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -631,7 +631,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
 
         IColumnDataType[] IRowType.ColumnData {
             get { return this.ColumnData; }
-            set { this.ColumnData = value as ColumnDataType[]; }
+            set { this.ColumnData = value as ColumnDataType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ColumnDataType)); }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
