@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                 {
                     BarkDeduction = To(x.BarkDeduction),
                     DBHClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit),
-                    DistanceClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit)
+                    DistanceClassLowerLimit = StanForD2010.Transform.To(x.DistanceClassLowerLimit)
                 };
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                 {
                     BarkDeduction = To(x.BarkDeduction),
                     DBHClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit),
-                    DistanceClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit)
+                    DistanceClassLowerLimit = StanForD2010.Transform.To(x.DistanceClassLowerLimit)
                 };
 
         /// <summary>
