@@ -159,7 +159,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         
         EvdaNix.Schema.StanForD.StanForD2010.V2p1.IUserIDType EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.DeliveryUserID { get => DeliveryUserID;  set => DeliveryUserID = value as UserIDType; }
         
-        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDensityType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density { get => Density;  set => Density = value as DensityType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDensityType[] EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICommonDeliveryDefinitionBase.Density { get => Density;  set => Density = value as DensityType[] ?? (value == null ? null : System.Array.ConvertAll(value, x => x as DensityType)); }
         
         EvdaNix.Schema.StanForD.StanForD2010.V3p0.IInfoType EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonDeliveryDefinitionBase.DeliveryInfo { get => DeliveryInfo;  set => DeliveryInfo = value as InfoType; }
         
