@@ -207,7 +207,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         
         IContactInformationType ICommonProductDefinitionType.ProductBuyer { get => ProductBuyer;  set => ProductBuyer = value as ContactInformationType; }
         
-        IContactInformationType[] ICommonProductDefinitionType.ProductDestination { get => ProductDestination;  set => ProductDestination = value as ContactInformationType[]; }
+        IContactInformationType[] ICommonProductDefinitionType.ProductDestination { get => ProductDestination;  set => ProductDestination = value as ContactInformationType[] ?? (value == null ? null : System.Array.ConvertAll(value, x => x as ContactInformationType)); }
         
         IModificationDateType IProductDefinitionItemType.ModificationDate { get => ModificationDate;  set => ModificationDate = value as ModificationDateType; }
         
