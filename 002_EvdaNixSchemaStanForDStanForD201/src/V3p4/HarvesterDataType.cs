@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         IProcessingCategoryType IHarvesterDataType.ProcessingCategory
         {
             get => Transform.To(ProcessingCategory);
-            set => value = Transform.To(ProcessingCategory);
+            set => ProcessingCategory = Transform.To(value);
         }
 
         [XmlElement("TotalVolumeOfHarvestedLogs", Order=0)]
