@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items
         {
             get => Items.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>();
-            set => StanForD2010.Transform.To(value, x => x.Value);
+            set => Items = StanForD2010.Transform.To(value, x => x.Value);
         }
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1
         {
