@@ -45,8 +45,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         {
             if (x == null)
                 return null;
-            if (x is IFellingBunchingObjectInstructionType ais)
-                return To(ais);
+            // 3.4 has no felling-bunching object instruction, so it throws as any other type below.
+            if (x is IFellingBunchingObjectInstructionType)
+                throw new NotImplementedException(x.GetType().FullName);
             if (x is IStanForD2010EnvelopeType aq)
                 return aq.To();
             if (x is IForwardingDeliveryInstructionType ad)
