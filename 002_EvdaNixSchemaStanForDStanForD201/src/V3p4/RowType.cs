@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         
         EvdaNix.Schema.StanForD.StanForD2010.ICoordinatesType IRowType.Coordinates { get => this.Coordinates; set => this.Coordinates = value as CoordinatesType; }
         
-        IColumnDataType[] IRowType.ColumnData { get => this.ColumnData; set => this.ColumnData = value as ColumnDataType[]; }
+        IColumnDataType[] IRowType.ColumnData { get => this.ColumnData; set => this.ColumnData = value as ColumnDataType[] ?? (value == null ? null : Array.ConvertAll(value, item => item as ColumnDataType)); }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
