@@ -435,7 +435,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory
         {
             get => Transform.To(this.forwardedVolumeCategory); 
-            set => value = Transform.To(this.forwardedVolumeCategory); 
+            set => this.forwardedVolumeCategory = Transform.To(value); 
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -484,7 +484,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
         IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory
         {
             get => Transform.To(this.harvestedLogsVolumeCategory); 
-            set => value = Transform.To(this.harvestedLogsVolumeCategory); 
+            set => this.harvestedLogsVolumeCategory = Transform.To(value); 
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
