@@ -221,14 +221,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                     case V4p0.IIndividualMachineWorkTimeType:
                         // The extension marker picks out newer-version entries that belong to a
                         // combined record. All other newer-version entries stay individual.
-                        if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"))
+                        if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType") && (CombinedMachineWorkTime != null || ((x as V4p0.IIndividualMachineWorkTimeType).Item.IsT1 && x.OtherMachineData != null)))
                         {
                             if ((x as V4p0.IIndividualMachineWorkTimeType).Item.IsT1)
                             {
                                 // A run-time entry that carries OtherMachineData opens a new
                                 // combined record. Later marked entries without it are folded into
-                                // that record, so the opening entry has to come first in the
-                                // array.
+                                // that record; marked entries before any opening entry stay
+                                // individual (the check above).
                                 if (x.OtherMachineData != null)
                                 {
                                     // The end time is the opening entry's start plus its length in
