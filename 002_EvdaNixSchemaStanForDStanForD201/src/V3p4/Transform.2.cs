@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
         /// value either way.
         /// </summary>
         public static GermanDistanceType To(this IMatrixDistanceDBHType x)
-            => IsDefault(x) ? GermanDistanceType.GetDefault() : new GermanDistanceType { BarkDeduction = x.BarkDeduction.To(), DBHClassLowerLimit = x.DBHClassLowerLimit.To(), DistanceClassLowerLimit = x.DBHClassLowerLimit.To() };
+            => IsDefault(x) ? GermanDistanceType.GetDefault() : new GermanDistanceType { BarkDeduction = x.BarkDeduction.To(), DBHClassLowerLimit = x.DBHClassLowerLimit.To(), DistanceClassLowerLimit = x.DistanceClassLowerLimit.To() };
 
         public static GermanType To(this IGermanType x)
             => IsDefault(x) ? GermanType.GetDefault() : new GermanType { BarkDeduction = x.BarkDeduction.To() };
