@@ -811,7 +811,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
                 {
                     BarkDeduction = x.BarkDeduction.To(),
                     DBHClassLowerLimit = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHClassLowerLimit),
-                    DistanceClassLowerLimit = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHClassLowerLimit)
+                    DistanceClassLowerLimit = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DistanceClassLowerLimit)
                 };
             }
             else
