@@ -164,7 +164,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         IContactInformationType[] ICommonProductDefinitionType.ProductDestination
         {
             get => (ContactInformationType[]) this.ProductDestination;
-            set => this.ProductDestination = value as ContactInformationType[];
+            set => this.ProductDestination = value as ContactInformationType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as ContactInformationType));
         }
 
         IModificationDateType IProductDefinitionItemType.ModificationDate
