@@ -47,7 +47,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         V2p1.IUserIDType[] V2p1.IHasProductUserIDs.ProductUserID
         {
             get { return ProductUserID; }
-            set { ProductUserID = value as UserIDType[]; }
+            set { ProductUserID = value as UserIDType[] ?? (value == null ? null : Array.ConvertAll(value, item => item as UserIDType)); }
         }
     }
 }
