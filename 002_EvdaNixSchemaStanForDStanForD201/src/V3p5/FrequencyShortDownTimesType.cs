@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class FrequencyShortDownTimesType : ShortDownTimeType,
+    public partial class FrequencyShortDownTimesType : ShortDownTimeType,
         V3p1.IFrequencyShortDownTimesType, IFrequencyShortDownTimesType
     {
         private string lowerTimeLimitField;
