@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             get => Transform.To(ProcessingCategory);
             set
             {
-                value = Transform.To(ProcessingCategory);
+                ProcessingCategory = Transform.To(value);
             }
         }
 
