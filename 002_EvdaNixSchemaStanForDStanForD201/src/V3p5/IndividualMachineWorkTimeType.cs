@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:skogforsk:stanford2010")]
-    public class IndividualMachineWorkTimeType : MonitoringTimeType, 
+    public partial class IndividualMachineWorkTimeType : MonitoringTimeType, 
         V3p3.IIndividualMachineWorkTimeType, V2p1.IIndividualMachineWorkTimeType, IIndividualMachineWorkTimeType, IHasExtension
     {
         private string monitoringSettingsKeyField;
