@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class ProductMatrixItemType : IProductMatrixItemType, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ProductMatrixItemType : IProductMatrixItemType, System.ComponentModel.INotifyPropertyChanged {
         
         private string priceField;
 
