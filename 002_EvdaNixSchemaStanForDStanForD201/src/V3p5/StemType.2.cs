@@ -8,7 +8,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StemHarvestedProductionType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StemHarvestingQualityControlType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class StemType : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class StemType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string stemKeyField;
         
