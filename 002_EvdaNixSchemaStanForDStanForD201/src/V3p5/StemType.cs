@@ -48,9 +48,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         IBioEnergyAdaptionType IStemType.BioEnergyAdaption { get => Transform.To(BioEnergyAdaption); set => BioEnergyAdaption = Transform.To(value); }
         IProcessingCategoryType IStemType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => ProcessingCategory = Transform.To(value); }
-        ICoordinatesType[] IStemType.StemCoordinates { get => StemCoordinates; set => StemCoordinates = value as CoordinatesType[]; }
+        ICoordinatesType[] IStemType.StemCoordinates { get => StemCoordinates; set => StemCoordinates = value as CoordinatesType[] ?? (value == null ? null : System.Array.ConvertAll(value, v => v as CoordinatesType)); }
         IExtensionType IHasExtension.Extension { get => Extension; set => Extension = value as ExtensionType; }
-        IBoomPositioningType[] EvdaNix.Schema.StanForD.StanForD2010.V3p2.IStemBase.BoomPositioning { get => BoomPositioning; set => BoomPositioning = value as BoomPositioningType[]; }
+        IBoomPositioningType[] EvdaNix.Schema.StanForD.StanForD2010.V3p2.IStemBase.BoomPositioning { get => BoomPositioning; set => BoomPositioning = value as BoomPositioningType[] ?? (value == null ? null : System.Array.ConvertAll(value, v => v as BoomPositioningType)); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(DataType = "positiveInteger", Order = 0)]
