@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         {
           BarkDeduction = x.BarkDeduction.To(),
           DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-          DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+          DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
         };
       }
       else
