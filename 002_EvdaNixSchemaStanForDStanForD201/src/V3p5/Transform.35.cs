@@ -143,7 +143,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 } : null;
 
         /// <summary>
-        /// The only species-group mapping here that copies SpeciesGroupPresentationOrder.
+        /// Copies SpeciesGroupPresentationOrder, as the V4p0 mapping does.
         /// </summary>
         public static CommonSpeciesGroupDefinitionType To(
             this EvdaNix.Schema.StanForD.StanForD2010.V3p0.ICommonSpeciesGroupDefinitionType x) =>
@@ -178,6 +178,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     StemTypeDefinition = x.StemTypeDefinition.To(),
                     LoggingOrganisation = x.LoggingOrganisation.To(),
                     Extension = x.Extension.To(),
+                    SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
                 } : null;
 
         /// <summary>
