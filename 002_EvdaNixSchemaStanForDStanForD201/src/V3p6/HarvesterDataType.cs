@@ -19,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         
         private string speciesGroupKeyField;
 
-        ITotalVolumeOfHarvestedLogsType[] IHarvesterDataType.TotalVolumeOfHarvestedLogs { get => TotalVolumeOfHarvestedLogs; set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[]; }
+        ITotalVolumeOfHarvestedLogsType[] IHarvesterDataType.TotalVolumeOfHarvestedLogs { get => TotalVolumeOfHarvestedLogs; set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[] ?? (value == null ? null : System.Array.ConvertAll(value, v => v as TotalVolumeOfHarvestedLogsType)); }
         IProcessingCategoryType IHarvesterDataType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => ProcessingCategory = Transform.To(value); }
 
         /// <remarks/>
