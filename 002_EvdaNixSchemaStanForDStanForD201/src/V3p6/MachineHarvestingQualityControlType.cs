@@ -43,7 +43,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
             }
         }
 
-        EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition { get => this.SpeciesGroupDefinition; set => this.SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[]; } 
+        EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] IHasSpeciesGroupDefinitionWithDetailsAndKeyType.SpeciesGroupDefinition { get => this.SpeciesGroupDefinition; set => this.SpeciesGroupDefinition = value as SpeciesGroupDefinitionWithDetailsAndKeyType[] ?? (value == null ? null : Array.ConvertAll(value, x => x as SpeciesGroupDefinitionWithDetailsAndKeyType)); } 
 
         IMachineHarvestingQualityControlItemType[] IMachineHarvestingQualityControlType.Items { get => EvdaNix.Schema.StanForD.StanForD2010.Transform.As<IMachineHarvestingQualityControlItemType>(this.Items); set => this.Items = value; } 
     }
