@@ -32,7 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
       }
       set {
         Item = value.Match<object>(
-          x => (object)x, x => (object)x, x => (object)x,
+          x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x),
           x => (object)Transform.To(x));
       }
     }
