@@ -87,7 +87,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
                 return this.StemCode;
             }
             set {
-                this.StemCode = value as StemCodeType[];
+                this.StemCode = value as StemCodeType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as StemCodeType));
             }
         }
 
