@@ -71,7 +71,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
 
         StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType[] ISpeciesGroupInstructionType.SpeciesGroupDefinition { 
             get => SpeciesGroupDefinition;
-            set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionSpeciesGroupInstructionType[];
+            set => SpeciesGroupDefinition = value as SpeciesGroupDefinitionSpeciesGroupInstructionType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as SpeciesGroupDefinitionSpeciesGroupInstructionType));
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
