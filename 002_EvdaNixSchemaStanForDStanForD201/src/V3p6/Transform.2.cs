@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 {
                     BarkDeduction = x.BarkDeduction.To(),
                     DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                    DistanceClassLowerLimit = x.DBHClassLowerLimit.To()
+                    DistanceClassLowerLimit = x.DistanceClassLowerLimit.To()
                 }
                 : GermanDistanceType.GetDefault();
         }
