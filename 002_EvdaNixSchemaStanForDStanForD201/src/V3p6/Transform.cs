@@ -644,7 +644,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 : new GermanDistanceType() {
                     BarkDeduction = x.BarkDeduction.To(),
                     DBHClassLowerLimit = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHClassLowerLimit),
-                    DistanceClassLowerLimit = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DBHClassLowerLimit)
+                    DistanceClassLowerLimit = EvdaNix.Schema.StanForD.StanForD2010.Transform.To(x.DistanceClassLowerLimit)
                 };
         }
     }
