@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
     public class MachineRunTimeCategoryType : V2p1.IMachineRunTimeCategoryType, IMachineRunTimeCategoryType, System.ComponentModel.INotifyPropertyChanged
     {
-        IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory { get => otherWorkCategory.To(); set { value = otherWorkCategory.To(); } }
+        IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory { get => otherWorkCategory.To(); set => otherWorkCategory = value.To(); }
         IMachineRunTimeCategoryListType IMachineRunTimeCategoryType.Value { get => Value.To(); set => Value = value.To(); }
         public static MachineRunTimeCategoryType GetDefault() => new();
 
