@@ -25,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         IExtrapolationCoefficientType[] IButtEndProfileExtrapolationType.ButtEndProfileExtrapolationTable
         {
             get => ButtEndProfileExtrapolationTable;
-            set => ButtEndProfileExtrapolationTable = value as ExtrapolationCoefficientType[];
+            set => ButtEndProfileExtrapolationTable = value as ExtrapolationCoefficientType[] ?? (value == null ? null : System.Array.ConvertAll(value, c => c as ExtrapolationCoefficientType));
         }
 
         IButtEndProfileExtrapolationFunctionType IButtEndProfileExtrapolationType.ButtEndProfileExtrapolationFunction
