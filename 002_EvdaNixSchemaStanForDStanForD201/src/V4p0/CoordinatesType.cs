@@ -89,6 +89,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
             Extension = x.Extension.To();
             receiverPosition = x.receiverPosition.To();
             qualityIndicatorGNSS = x.qualityIndicatorGNSS.To();
+            qualityIndicatorGNSSSpecified = x.qualityIndicatorGNSSSpecified;
             noOfSatellitesInUseGNSS = x.noOfSatellitesInUseGNSS;
             accuracyCoordinate = x.accuracyCoordinate;
             accuracyCoordinateSpecified = x.accuracyCoordinateSpecified;
