@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class MeasurerType : ContactInformationType, IMeasurerType, IContactInformationType
+    public partial class MeasurerType : ContactInformationType, IMeasurerType, IContactInformationType
     {
         private AuditorCategoryType auditorCategoryField;
 
