@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LoggingOrganisation = Transform.To(x.LoggingOrganisation),
                 ForestOwner = Transform.To(x.ForestOwner),
                 ContractNumber = Transform.To(x.ContractNumber),
-                RealEstateIDObject = x.RealEstateIDObject.Value,
+                RealEstateIDObject = x.RealEstateIDObject?.Value,
                 AuditingOrganisation = Transform.To(x.AuditingOrganisation),
                 Extension = Transform.To(x.Extension),
                 ObjectKey = Transform.To<ulong>(x.ObjectKey),
