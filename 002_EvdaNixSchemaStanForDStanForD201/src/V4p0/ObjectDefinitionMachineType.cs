@@ -30,7 +30,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         private SubObjectDefinitionMachineType[] subObjectField;
 
         StanForD2010.IModificationDateType V2p1.IObjectDefinitionBase.ObjectModificationDate { get => ObjectModificationDate; set => ObjectModificationDate = value as ModificationDateType; }
-        EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionMachineType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionMachineType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionMachineType[] ?? (value == null ? null : Array.ConvertAll(value, x => x as SubObjectDefinitionMachineType)); }
         IForestCertificationType[] EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType.ForestCertification { get => Transform.To(ForestCertification); set => ForestCertification = Transform.To(value); }
         ILoggingFormType EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType.LoggingForm { get => LoggingForm; set => LoggingForm = value as LoggingFormType; }
         ILoggingOrganisationType EvdaNix.Schema.StanForD.StanForD2010.ICommonObjectDefinitionType.LoggingOrganisation { get => LoggingOrganisation; set => LoggingOrganisation = value as LoggingOrganisationType; }
