@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         
         private SubObjectDefinitionType[] subObjectField;
 
-        EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[]; }
+        EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType[] EvdaNix.Schema.StanForD.StanForD2010.IObjectDefinitionType.SubObject { get => SubObject; set => SubObject = value as SubObjectDefinitionType[] ?? (value == null ? null : Array.ConvertAll(value, x => x as SubObjectDefinitionType)); }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
