@@ -184,7 +184,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             OperatorKey = x.OperatorKey.To<ulong>();
             (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
             (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
-            IndividualMachineWorkTimeKey = 1;
+            IndividualMachineWorkTimeKey = key;
         }
 
         public ShortDownTimeType(V3p1.IFrequencyShortDownTimesType x, ulong key)
@@ -192,7 +192,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             OperatorKey = x.OperatorKey.To<ulong>();
             (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
             (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
-            IndividualMachineWorkTimeKey = 1;
+            IndividualMachineWorkTimeKey = key;
         }
 
 
