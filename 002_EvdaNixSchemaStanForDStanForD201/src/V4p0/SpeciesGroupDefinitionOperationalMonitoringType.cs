@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:skogforsk:stanford2010")]
-    public class SpeciesGroupDefinitionOperationalMonitoringType : CommonSpeciesGroupDefinitionType, ISpeciesGroupDefinitionOperationalMonitoringType
+    public partial class SpeciesGroupDefinitionOperationalMonitoringType : CommonSpeciesGroupDefinitionType, ISpeciesGroupDefinitionOperationalMonitoringType
     {
         
         private DBHHeightType dBHHeightField;
