@@ -349,7 +349,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         return StanForD2010.Transform.IsDefault(x) ? MatrixDistanceDBHType.Empty() : new MatrixDistanceDBHType {
           BarkDeduction = x.BarkDeduction.To(),
           DBHClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit),
-          DistanceClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit)
+          DistanceClassLowerLimit = StanForD2010.Transform.To(x.DistanceClassLowerLimit)
         };
       }
 
@@ -357,7 +357,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         return StanForD2010.Transform.IsDefault(x) ? MatrixDistanceDBHType.Empty() : new MatrixDistanceDBHType {
           BarkDeduction = x.BarkDeduction.To(),
           DBHClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit),
-          DistanceClassLowerLimit = StanForD2010.Transform.To(x.DBHClassLowerLimit)
+          DistanceClassLowerLimit = StanForD2010.Transform.To(x.DistanceClassLowerLimit)
         };
       }
 
