@@ -59,6 +59,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             }
         }
 
-        IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory { get => forwardedVolumeCategory.To(); set { value = forwardedVolumeCategory.To(); } }
+        IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory { get => forwardedVolumeCategory.To(); set { forwardedVolumeCategory = value.To(); } }
     }
 }
