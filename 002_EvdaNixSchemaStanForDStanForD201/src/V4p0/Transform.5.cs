@@ -590,6 +590,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 y.DeliveryDestination = StanForD2010.Transform.To(x.DeliveryDestination);
                 y.DeliveryEstimation = To(x.DeliveryEstimation);
                 y.Density = x.Density;
+                y.ForwardingVolumeCategory = To(x.ForwardingVolumeCategory);
                 y.ProductKey = x.ProductKey;
                 y.DeliveryPresentationOrder = x.DeliveryPresentationOrder;
                 y.Extension = To(x.Extension);
