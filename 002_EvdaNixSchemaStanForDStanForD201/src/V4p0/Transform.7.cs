@@ -57,6 +57,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 // Cases are tested top to bottom, so an object implementing more than one listed
                 // interface takes the first match. Reordering the cases changes which overload
                 // runs.
+                case ISpeciesGroupDefinitionForwardedProductionType v: return To(v);
                 case V3p0.ISpeciesGroupDefinitionForwardedProductionType v: return To(v);
                 case V2p1.ISpeciesGroupDefinitionMachineForwardedProductionType v: return To(v);
                 default: return default;
@@ -348,6 +349,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 y.StemTypeDefinition = To(x.StemTypeDefinition);
                 y.LoggingOrganisation = To(x.LoggingOrganisation);
                 y.Extension = To(x.Extension);
+                y.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
                 return y;
             }
             else return default;
