@@ -35,7 +35,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         IButtEndProfileExtrapolationMethodType IButtEndProfileExtrapolationType.buttEndProfileExtrapolationMethod
         {
             get => Transform.To(this.buttEndProfileExtrapolationMethod);
-            set => Transform.To(value);
+            set => this.buttEndProfileExtrapolationMethod = Transform.To(value);
         }
 
         /// <remarks/>
