@@ -82,6 +82,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             this.Extension = Transform.To(x.Extension);
             this.receiverPosition = Transform.To(x.receiverPosition);
             this.qualityIndicatorGNSS = Transform.To(x.qualityIndicatorGNSS);
+            this.qualityIndicatorGNSSSpecified = x.qualityIndicatorGNSSSpecified;
             this.noOfSatellitesInUseGNSS = x.noOfSatellitesInUseGNSS;
             this.accuracyCoordinate = x.accuracyCoordinate;
             this.accuracyCoordinateSpecified = x.accuracyCoordinateSpecified;
