@@ -226,7 +226,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
 
         IProductDefinitionProductInstructionType[] IProductInstructionType.ProductDefinition { 
             get => ProductDefinition;
-            set => ProductDefinition = value as ProductDefinitionProductInstructionType[];
+            set => ProductDefinition = value as ProductDefinitionProductInstructionType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ProductDefinitionProductInstructionType));
         }
 
         IMessageHeaderType IProductInstructionType.ProductInstructionHeader { 
