@@ -254,7 +254,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
                 return Transform.To(this.forwardedVolumeCategory);
             }
             set {
-                value = Transform.To(this.forwardedVolumeCategory);
+                this.forwardedVolumeCategory = Transform.To(value);
             }
         }
 
@@ -311,7 +311,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
                 return Transform.To(this.harvestedLogsVolumeCategory);
             }
             set {
-                value = Transform.To(this.harvestedLogsVolumeCategory);
+                this.harvestedLogsVolumeCategory = Transform.To(value);
             }
         }
 
