@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         IDiameterVectorType[] V4p0.IStemDiametersType.DiameterVector
         {
             get => this.DiameterVector;
-            set => this.DiameterVector = value as DiameterVectorType[];
+            set => this.DiameterVector = value as DiameterVectorType[] ?? (value == null ? null : System.Array.ConvertAll(value, v => v as DiameterVectorType));
         }
 
         private string diameterMeasuredStartHeightField;
