@@ -401,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 			=> x.IsDefault() ? null : new()
 			{
 				DeliveryKey                 = x.DeliveryKey.To<ulong>()         ,
-				DeliveryUserID              = x.DeliveryUserID.Value                                       ,
+				DeliveryUserID              = x.DeliveryUserID?.Value                                      ,
 				DeliveryName                = StanForD2010.Transform.To(x.DeliveryName),
 				ModificationDate            = x.ModificationDate.To()           ,
 				DeliveryInfo                = x.DeliveryInfo.To()               ,
