@@ -303,7 +303,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         {
             if (!x.IsDefault())
             {
-                // SpeciesGroupPresentationOrder is not assigned here, so it keeps its default.
+                // V4p0 supplies a presentation order, and it is copied as it is.
                 return new CommonSpeciesGroupDefinitionType
                 {
                     SpeciesGroupModificationDate = To(x.SpeciesGroupModificationDate),
@@ -314,6 +314,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
                     StemTypeDefinition = x.StemTypeDefinition.To(),
                     LoggingOrganisation = x.LoggingOrganisation.To(),
                     Extension = x.Extension.To(),
+                    SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
                 };
             }
             else
