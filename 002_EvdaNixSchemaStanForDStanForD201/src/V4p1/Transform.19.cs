@@ -456,15 +456,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		}
 
 		/// <summary>
-		/// BoomAngle is text in V3p2 but a decimal here. decimal.TryParse uses the current thread
-		/// culture, so the same text can give different values on machines with different decimal
-		/// separators. Text that is null or can't be parsed becomes zero, so a missing angle can't
+		/// BoomAngle is text in V3p2 but a decimal here. decimal.TryParse reads it with the
+		/// invariant culture, so a dot is the decimal separator on every machine. Text that is
+		/// null or can't be parsed becomes zero, so a missing angle can't
 		/// be told apart from a real zero afterwards.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.BoomPositioningType To(this V3p2.IBoomPositioningType x)
 		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.BoomPositioningType
 		{
-			BoomAngle = decimal.TryParse(x.BoomAngle, out var v) ? v : decimal.Zero,
+			BoomAngle = decimal.TryParse(x.BoomAngle, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : decimal.Zero,
 			BoomExtension = x.BoomExtension,
 			MachineBearing = x.MachineBearing.To<MachineBearingType>(),
 			boomPositioningCategory = x.boomPositioningCategory.To(),
