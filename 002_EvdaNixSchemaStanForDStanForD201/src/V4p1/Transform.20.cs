@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
           !StanForD2010.Transform.IsDefault(x)
             ? new BoomPositioningType
             {
-                BoomAngle = decimal.TryParse(x.BoomAngle, out var angle) ? angle : 0,
+                BoomAngle = decimal.TryParse(x.BoomAngle, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var angle) ? angle : 0,
                 BoomExtension = x.BoomExtension,
                 MachineBearing = x.MachineBearing.To(),
                 boomPositioningCategory = x.boomPositioningCategory.To()
