@@ -461,6 +461,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
                 StemKey = x.StemKey,
                 ObjectKey = x.ObjectKey,
                 SubObjectKey = x.SubObjectKey,
+                SubObjectKeySpecified = x.SubObjectKeySpecified,
                 SpeciesGroupKey = x.SpeciesGroupKey,
                 OperatorKey = x.OperatorKey,
                 HarvestDate = x.HarvestDate,
