@@ -1778,12 +1778,16 @@ namespace EvdaNix.StanForD
                         sw.Write(SpecList_191t4.ToStanfordString());
                     else if (this.SpecList_191t6 != null)
                         sw.Write(SpecList_191t6.ToStanfordString());
-                    // Only variants 1, 2 and 5 are written back. Variants 3 and 4, though
-                    // readable, are not emitted here.
+                    // Only the one deviation variant present is written, in priority order 1, 2,
+                    // 3, 4, 5.
                     if (this.MaxDeviat_192t1 != null && this.MaxDeviat_192t1.HasValues())
                         sw.Write(MaxDeviat_192t1.ToStanfordString());
                     else if (this.MaxDeviat_192t2 != null && this.MaxDeviat_192t2.HasValues())
                         sw.Write(MaxDeviat_192t2.ToStanfordString());
+                    else if (this.MaxDeviat_192t3 != null && this.MaxDeviat_192t3.HasValues())
+                        sw.Write(MaxDeviat_192t3.ToStanfordString());
+                    else if (this.MaxDeviat_192t4 != null && this.MaxDeviat_192t4.HasValues())
+                        sw.Write(MaxDeviat_192t4.ToStanfordString());
                     else if (this.MaxDeviat_192t5 != null && this.MaxDeviat_192t5.HasValues())
                         sw.Write(this.MaxDeviat_192t5.ToStanfordString());
 
