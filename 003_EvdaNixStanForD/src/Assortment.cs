@@ -219,6 +219,31 @@ namespace EvdaNix.StanForD
             SortingOrder = asst.SortingOrder;
             RowPriceBasePrice = asst.RowPriceBasePrice;
 
+            DestinationNo = asst.DestinationNo;
+            ProductUserId = asst.ProductUserId;
+            ProductClass = asst.ProductClass;
+            Overmaal = asst.Overmaal;
+            ToleranceType = asst.ToleranceType;
+            DistributionType = asst.DistributionType;
+            DistributionAllowed = asst.DistributionAllowed;
+            DistributionWithinProduct = asst.DistributionWithinProduct;
+            LengthForCalc = asst.LengthForCalc;
+            Barklat = asst.Barklat;
+            BarkPar = asst.BarkPar;
+            BarkCalcType = asst.BarkCalcType;
+            DateSaved = asst.DateSaved;
+            ApportionmentBuckingAllowed = asst.ApportionmentBuckingAllowed;
+            PriceIncludingBark = asst.PriceIncludingBark;
+            LimitationType_190t1 = asst.LimitationType_190t1;
+            SoundConst = asst.SoundConst;
+            SoundFactor1 = asst.SoundFactor1;
+            SoundFactor2 = asst.SoundFactor2;
+            SoundFactorTolerance = asst.SoundFactorTolerance;
+            SoundFactorFunctionType = asst.SoundFactorFunctionType;
+            GradeType = asst.GradeType;
+            KortningOK = asst.KortningOK;
+            tolereraStamfel = asst.tolereraStamfel;
+
             // Deep copy through the PriceMatrix copy constructor.
             PriceMatrix = new PriceMatrix(asst.PriceMatrix);
             MatchedSpeciesCode = asst.MatchedSpeciesCode;
