@@ -12,11 +12,18 @@ namespace EvdaNix.StanForD.Comparers
 		/// <param name="code2">second scannerInfo x</param>
 		public int Compare(string code1, string code2)
 		{
-			// Only the both-empty case is handled; one null or empty code with a non-empty one
-			// throws on the indexing below.
+			// Empty or null codes are equal to each other and sort before any non-empty code.
 			if (string.IsNullOrWhiteSpace(code1) && string.IsNullOrWhiteSpace(code2))
 			{
 				return 0;
+			}
+			if (string.IsNullOrWhiteSpace(code1))
+			{
+				return -1;
+			}
+			if (string.IsNullOrWhiteSpace(code2))
+			{
+				return 1;
 			}
 
 			int index = 0;
