@@ -6,7 +6,7 @@ namespace EvdaNix.StanForD
     /// </summary>
     public enum ContryCodesEnum
     {
-        Österrike = 404,
+        Österrike = 40,
         Australien = 36,
         Kanada = 124,
         Schweiz = 756,
