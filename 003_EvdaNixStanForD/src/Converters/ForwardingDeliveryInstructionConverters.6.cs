@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p6.AreaUnitType.dm2,
                 diameterUnit = V3p6.DiameterUnitType.mm,
                 lengthUnit = V3p6.LengthUnitType.dm,
-                messageType = V3p6.MessageCategoryType.FPI,
+                messageType = V3p6.MessageCategoryType.fdi,
                 weightUnit = V3p6.WeightUnitType.kg,
                 version = "3.6",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6"),
