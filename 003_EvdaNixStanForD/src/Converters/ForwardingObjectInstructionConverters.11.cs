@@ -152,21 +152,24 @@ namespace EvdaNix.StanForD.Converters
                 };
             }
             List<V3p1.UserIDType> deliveryUserIds = new List<V3p1.UserIDType>();
-            // DeliveryUserID has no null check, unlike LocationUserID below, so a message without
-            // delivery IDs throws here.
-            foreach (var deliveryUserId in convertFrom.ObjectDefinition.DeliveryUserID)
+            // DeliveryUserID is optional, like LocationUserID below, so a message without
+            // delivery IDs gives an empty array.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             {
-                deliveryUserIds.Add(new V3p1.UserIDType()
+                foreach (var deliveryUserId in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    Value = deliveryUserId.Value
-                });
-                if (deliveryUserId.agencySpecified)
-                {
-                    // Last() is the entry added just above, so the agency is attached to the
-                    // matching ID. Agency stays at its default unless the source marks it as
-                    // specified.
-                    deliveryUserIds.Last().agencySpecified = true;
-                    deliveryUserIds.Last().agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(deliveryUserId.agency);
+                    deliveryUserIds.Add(new V3p1.UserIDType()
+                    {
+                        Value = deliveryUserId.Value
+                    });
+                    if (deliveryUserId.agencySpecified)
+                    {
+                        // Last() is the entry added just above, so the agency is attached to the
+                        // matching ID. Agency stays at its default unless the source marks it as
+                        // specified.
+                        deliveryUserIds.Last().agencySpecified = true;
+                        deliveryUserIds.Last().agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(deliveryUserId.agency);
+                    }
                 }
             }
             convertTo.ObjectDefinition.DeliveryUserID = deliveryUserIds.ToArray();
