@@ -157,6 +157,7 @@ namespace EvdaNix.StanForD.Converters
          // Each identifier is added first and its agency then set through Last(), which relies on
          // the list only growing by one item per pass.
          List<UserIDType> ownerul = new List<UserIDType>();
+         if (convertFrom.ObjectDefinition.DeliveryUserID != null)
          foreach (V3p2.UserIDType ol in convertFrom.ObjectDefinition.DeliveryUserID)
          {
             ownerul.Add(new UserIDType()
