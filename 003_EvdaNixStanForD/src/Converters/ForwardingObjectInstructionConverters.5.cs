@@ -153,8 +153,9 @@ namespace EvdaNix.StanForD.Converters
                 };
             }
             List<UserIDType> _delUsrIds = new List<UserIDType>();
-            // DeliveryUserID has no null check here, so a null v3.4 list throws; each identifier
+            // A null v3.4 DeliveryUserID list gives an empty array; each identifier
             // keeps its position and order.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach (EvdaNix.Schema.StanForD.StanForD2010.V3p4.UserIDType usrId in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 _delUsrIds.Add(new UserIDType() { Value = usrId.Value });
