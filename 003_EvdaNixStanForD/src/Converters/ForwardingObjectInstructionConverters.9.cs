@@ -28,8 +28,8 @@ namespace EvdaNix.StanForD.Converters
 				lengthUnit = Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
 				messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.forwarderOriented,
 				weightUnit = Schema.StanForD.StanForD2010.V3p3.WeightUnitType.kg,
-				version = "3.4",
-				versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),
+				version = "3.3",
+				versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),
 				volumeUnit = Schema.StanForD.StanForD2010.V3p3.VolumeUnitType.m3
 			};
 
