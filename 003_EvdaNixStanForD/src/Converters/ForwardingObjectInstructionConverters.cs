@@ -140,20 +140,23 @@ namespace EvdaNix.StanForD.Converters
                     Value = convertFrom.ObjectDefinition.ContractNumber.Value
                 };
             }
-            // DeliveryUserID is looped without a null check, unlike LocationUserID further down;
-            // an absent array throws here.
+            // As with LocationUserID further down, an absent DeliveryUserID array yields an empty
+            // array.
             List<v3p1.UserIDType> _tempDeliveryUserId = new List<v3p1.UserIDType>();
-            foreach (var d in convertFrom.ObjectDefinition.DeliveryUserID)
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             {
-                _tempDeliveryUserId.Add(new v3p1.UserIDType
+                foreach (var d in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    Value = d.Value,
-                });
-                // Last() is the entry just added, so the agency lands on the matching identifier.
-                if (d.agencySpecified)
-                {
-                    _tempDeliveryUserId.Last().agencySpecified = true;
-                    _tempDeliveryUserId.Last().agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(d.agency);
+                    _tempDeliveryUserId.Add(new v3p1.UserIDType
+                    {
+                        Value = d.Value,
+                    });
+                    // Last() is the entry just added, so the agency lands on the matching identifier.
+                    if (d.agencySpecified)
+                    {
+                        _tempDeliveryUserId.Last().agencySpecified = true;
+                        _tempDeliveryUserId.Last().agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(d.agency);
+                    }
                 }
             }
             _convertTo.ObjectDefinition.DeliveryUserID = _tempDeliveryUserId.ToArray();
