@@ -306,27 +306,26 @@ namespace EvdaNix.StanForD.Converters
             }
 
             // Each source sub-object yields exactly one 3.4 sub-object, in the same order. For
-            // every entry, the logging form, real estate ID and user ID are always built as new
-            // objects from the source fields.
+            // every entry, the logging form, real estate ID and user ID are built when the source
+            // has them.
             if (oinV3P5.ObjectDefinition.SubObject != null)
             {
                 List<SubObjectDefinitionObjectInstructionType> subObjectL = new List<SubObjectDefinitionObjectInstructionType>();
 
                 foreach (V3p5Types.SubObjectDefinitionType subObject in oinV3P5.ObjectDefinition.SubObject)
                 {
-                    // The extension goes through the shared converter without a null check here,
-                    // unlike the object-level extension above.
+                    // A missing extension is left null, as the object-level extension above.
                     subObjectL.Add(new SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p5ToV3p4(subObject.Extension),
-                        LoggingForm = new LoggingFormType
+                        Extension = subObject.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p5ToV3p4(subObject.Extension),
+                        LoggingForm = subObject.LoggingForm == null ? null : new LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(subObject.LoggingForm.agency),
                             agencySpecified = subObject.LoggingForm.agencySpecified,
                             LoggingFormCode = subObject.LoggingForm.LoggingFormCode,
                             LoggingFormDescription = subObject.LoggingForm.LoggingFormDescription
                         },
-                        RealEstateIDSubObject = new RealEstateIDObjectType
+                        RealEstateIDSubObject = subObject.RealEstateIDSubObject == null ? null : new RealEstateIDObjectType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(subObject.RealEstateIDSubObject.agency),
                             agencySpecified = subObject.RealEstateIDSubObject.agencySpecified,
@@ -335,7 +334,7 @@ namespace EvdaNix.StanForD.Converters
                         SubObjectArea = subObject.SubObjectArea,
                         SubObjectAreaSpecified = subObject.SubObjectAreaSpecified,
                         SubObjectName = subObject.SubObjectName,
-                        SubObjectUserID = new UserIDType
+                        SubObjectUserID = subObject.SubObjectUserID == null ? null : new UserIDType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(subObject.SubObjectUserID.agency),
                             agencySpecified = subObject.SubObjectUserID.agencySpecified,
