@@ -379,16 +379,14 @@ namespace EvdaNix.StanForD.Converters
                 var SubObject2 = new List<SubObjectDefinitionObjectInstructionType>();
 
                 // Each sub-object's LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-                // dereferenced without null checks, so a sub-object missing any of them throws
-                // NullReferenceException. Extension is passed straight to the converter, so its
-                // null handling depends on that method.
+                // left null in the output when missing in the source, and so is Extension.
                 foreach (var soOldObj in oinV3P4.ObjectDefinition.SubObject)
                 {
                     var soNewObj = new SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p4ToV3p5(soOldObj.Extension),
+                        Extension = soOldObj.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p4ToV3p5(soOldObj.Extension),
 
-                        LoggingForm = new LoggingFormType()
+                        LoggingForm = soOldObj.LoggingForm == null ? null : new LoggingFormType()
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(soOldObj.LoggingForm.agency),
                             agencySpecified = soOldObj.LoggingForm.agencySpecified,
@@ -396,7 +394,7 @@ namespace EvdaNix.StanForD.Converters
                             LoggingFormDescription = soOldObj.LoggingForm.LoggingFormDescription
                         },
 
-                        RealEstateIDSubObject = new RealEstateIDObjectType()
+                        RealEstateIDSubObject = soOldObj.RealEstateIDSubObject == null ? null : new RealEstateIDObjectType()
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(soOldObj.RealEstateIDSubObject.agency),
                             agencySpecified = soOldObj.RealEstateIDSubObject.agencySpecified,
@@ -408,7 +406,7 @@ namespace EvdaNix.StanForD.Converters
 
                         SubObjectName = soOldObj.SubObjectName,
 
-                        SubObjectUserID = new UserIDType()
+                        SubObjectUserID = soOldObj.SubObjectUserID == null ? null : new UserIDType()
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(soOldObj.SubObjectUserID.agency),
                             agencySpecified = soOldObj.SubObjectUserID.agencySpecified,
