@@ -241,23 +241,22 @@ namespace EvdaNix.StanForD.Converters
             if(oinV3P5.ObjectDefinition.SubObject != null)
             {
                 List<V3p6.SubObjectDefinitionObjectInstructionType> odV3P6SubObjects = new List<SubObjectDefinitionObjectInstructionType>();
-                // Inside each sub-object, LoggingForm, RealEstateIDSubObject and SubObjectUserID
-                // are dereferenced without null checks, so a sub-object missing any of them
-                // throws. Extension is passed to the converter even when it is null.
+                // Inside each sub-object, a missing LoggingForm, RealEstateIDSubObject or
+                // SubObjectUserID is left empty in the output, and so is a missing Extension.
                 foreach(var subObjV3P5 in oinV3P5.ObjectDefinition.SubObject)
                 {
                     odV3P6SubObjects.Add(
                         new SubObjectDefinitionObjectInstructionType()
                         {
-                            Extension = CommonConverters.ConvertExtensionFromV3p5ToV3p6(subObjV3P5.Extension),
-                            LoggingForm = new LoggingFormType()
+                            Extension = subObjV3P5.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p5ToV3p6(subObjV3P5.Extension),
+                            LoggingForm = subObjV3P5.LoggingForm == null ? null : new LoggingFormType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(subObjV3P5.LoggingForm.agency),
                                 agencySpecified = subObjV3P5.LoggingForm.agencySpecified,
                                 LoggingFormCode = subObjV3P5.LoggingForm.LoggingFormCode,
                                 LoggingFormDescription = subObjV3P5.LoggingForm.LoggingFormDescription
                             },
-                            RealEstateIDSubObject = new RealEstateIDObjectType()
+                            RealEstateIDSubObject = subObjV3P5.RealEstateIDSubObject == null ? null : new RealEstateIDObjectType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(subObjV3P5.RealEstateIDSubObject.agency),
                                 agencySpecified = subObjV3P5.RealEstateIDSubObject.agencySpecified,
@@ -266,7 +265,7 @@ namespace EvdaNix.StanForD.Converters
                             SubObjectArea = subObjV3P5.SubObjectArea,
                             SubObjectAreaSpecified = subObjV3P5.SubObjectAreaSpecified,
                             SubObjectName = subObjV3P5.SubObjectName,
-                            SubObjectUserID = new UserIDType()
+                            SubObjectUserID = subObjV3P5.SubObjectUserID == null ? null : new UserIDType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(subObjV3P5.SubObjectUserID.agency),
                                 agencySpecified = subObjV3P5.SubObjectUserID.agencySpecified,
