@@ -286,20 +286,20 @@ namespace EvdaNix.StanForD.Converters
                     var subObjects = new System.Collections.Generic.List<V3p0.SubObjectDefinitionType>();
                     foreach (var sub in oin.SubObject)
                     {
-                        // Unlike the top-level fields, each sub-object's LoggingForm,
-                        // RealEstateIDSubObject and SubObjectUserID are read without null checks,
-                        // so a missing one throws NullReferenceException.
+                        // Like the top-level fields, each sub-object's Extension, LoggingForm,
+                        // RealEstateIDSubObject and SubObjectUserID are left unset when missing
+                        // in the source.
                         subObjects.Add(new V3p0.SubObjectDefinitionType
                         {
-                            Extension = CommonConverters.ConvertExtensionFromV2p1ToV3p0(sub.Extension),
-                            LoggingForm = new V3p0.LoggingFormType
+                            Extension = sub.Extension == null ? null : CommonConverters.ConvertExtensionFromV2p1ToV3p0(sub.Extension),
+                            LoggingForm = sub.LoggingForm == null ? null : new V3p0.LoggingFormType
                             {
                                 agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(sub.LoggingForm.agency),
                                 agencySpecified = sub.LoggingForm.agencySpecified,
                                 LoggingFormCode = sub.LoggingForm.LoggingFormCode,
                                 LoggingFormDescription = sub.LoggingForm.LoggingFormDescription
                             },
-                            RealEstateIDSubObject = new V3p0.RealEstateIDObjectType
+                            RealEstateIDSubObject = sub.RealEstateIDSubObject == null ? null : new V3p0.RealEstateIDObjectType
                             {
                                 agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(sub.RealEstateIDSubObject.agency),
                                 agencySpecified = sub.RealEstateIDSubObject.agencySpecified,
@@ -308,7 +308,7 @@ namespace EvdaNix.StanForD.Converters
                             SubObjectArea = sub.SubObjectArea,
                             SubObjectAreaSpecified = sub.SubObjectAreaSpecified,
                             SubObjectName = sub.SubObjectName,
-                            SubObjectUserID = new V3p0.UserIDType
+                            SubObjectUserID = sub.SubObjectUserID == null ? null : new V3p0.UserIDType
                             {
                                 agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(sub.SubObjectUserID.agency),
                                 agencySpecified = sub.SubObjectUserID.agencySpecified,
