@@ -237,23 +237,23 @@ namespace EvdaNix.StanForD.Converters
                     Value = ((Schema.StanForD.StanForD2010.V3p2.CommonObjectDefinitionType)oinV3P2.ObjectDefinition).RealEstateIDObject.Value,
                 };
             }
-            // For each sub-object, LoggingForm, RealEstateIDSubObject and SubObjectUserID are read
-            // without null checks, so a sub-object missing any of them throws
-            // NullReferenceException, unlike the null-checked members of the object definition.
+            // For each sub-object, Extension, LoggingForm, RealEstateIDSubObject and
+            // SubObjectUserID are left null when missing in the input, like the null-checked
+            // members of the object definition.
             if (oinV3P2.ObjectDefinition.SubObject is not null)
             {
                 List<Schema.StanForD.StanForD2010.V3p1.SubObjectDefinitionType> subO = new();
                 foreach (var so in oinV3P2.ObjectDefinition.SubObject) subO.Add(new()
                 {
-                    Extension = CommonConverters.ConvertExtensionFromV3p2ToV3p1(so.Extension),
-                    LoggingForm = new()
+                    Extension = so.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p2ToV3p1(so.Extension),
+                    LoggingForm = so.LoggingForm is null ? null : new()
                     {
                         agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(so.LoggingForm.agency),
                         agencySpecified = so.LoggingForm.agencySpecified,
                         LoggingFormCode = so.LoggingForm.LoggingFormCode,
                         LoggingFormDescription = so.LoggingForm.LoggingFormDescription,
                     },
-                    RealEstateIDSubObject = new()
+                    RealEstateIDSubObject = so.RealEstateIDSubObject is null ? null : new()
                     {
                         agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(so.RealEstateIDSubObject.agency),
                         agencySpecified = so.RealEstateIDSubObject.agencySpecified,
@@ -262,7 +262,7 @@ namespace EvdaNix.StanForD.Converters
                     SubObjectArea = so.SubObjectArea,
                     SubObjectAreaSpecified = so.SubObjectAreaSpecified,
                     SubObjectName = so.SubObjectName,
-                    SubObjectUserID = new()
+                    SubObjectUserID = so.SubObjectUserID is null ? null : new()
                     {
                         agency = CommonConverters.ConvertAgencyFromV3p2ToV3p1(so.SubObjectUserID.agency),
                         agencySpecified = so.SubObjectUserID.agencySpecified,
