@@ -232,9 +232,9 @@ namespace EvdaNix.StanForD.Converters
                 };
 
 
-            // Inside each sub-object, LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-            // dereferenced without null checks, so every source sub-object must carry all three.
-            // Extension is passed on even when it is null.
+            // Inside each sub-object, Extension, LoggingForm, RealEstateIDSubObject and
+            // SubObjectUserID are copied only when the source carries them, and are left null
+            // otherwise.
             if (oinV3P4.ObjectDefinition.SubObject != null)
             {
                 var soids = new List<SubObjectDefinitionObjectInstructionType>();
@@ -242,16 +242,16 @@ namespace EvdaNix.StanForD.Converters
                 {
                     soids.Add(new SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = ConvertExtensionFromV3p4ToV3p3(soid.Extension),
+                        Extension = soid.Extension == null ? null : ConvertExtensionFromV3p4ToV3p3(soid.Extension),
 
-                        LoggingForm = new LoggingFormType
+                        LoggingForm = soid.LoggingForm == null ? null : new LoggingFormType
                         {
                             agency = ConvertAgencyFromV3p4ToV3p3(soid.LoggingForm.agency),
                             agencySpecified = soid.LoggingForm.agencySpecified,
                             LoggingFormCode = soid.LoggingForm.LoggingFormCode,
                             LoggingFormDescription = soid.LoggingForm.LoggingFormDescription
                         },
-                        RealEstateIDSubObject = new RealEstateIDObjectType
+                        RealEstateIDSubObject = soid.RealEstateIDSubObject == null ? null : new RealEstateIDObjectType
                         {
                             agency = ConvertAgencyFromV3p4ToV3p3(soid.RealEstateIDSubObject.agency),
                             agencySpecified = soid.RealEstateIDSubObject.agencySpecified,
@@ -261,7 +261,7 @@ namespace EvdaNix.StanForD.Converters
                         SubObjectArea = soid.SubObjectArea,
                         SubObjectAreaSpecified = soid.SubObjectAreaSpecified,
                         SubObjectName = soid.SubObjectName,
-                        SubObjectUserID = new UserIDType
+                        SubObjectUserID = soid.SubObjectUserID == null ? null : new UserIDType
                         {
                             agency = ConvertAgencyFromV3p4ToV3p3(soid.SubObjectUserID.agency),
                             agencySpecified = soid.SubObjectUserID.agencySpecified,
