@@ -294,9 +294,9 @@ namespace EvdaNix.StanForD.Converters
                         ReferenceHeight = d.ButtEndProfileExtrapolation.ReferenceHeight,
                     };
 
-                    // Only the table branch sets the extrapolation method; when no table exists
-                    // the method keeps the V3p1 enum default.
-                    if (d.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    // This branch sets the extrapolation method for every extrapolation, with or
+                    // without a table.
+                    if (d.ButtEndProfileExtrapolation != null)
                     {
                         if (d.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
                         {
@@ -338,6 +338,23 @@ namespace EvdaNix.StanForD.Converters
                                 break;
                         }
 
+                        if (d.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                        {
+                            var tableList = new List<V3p1.ExtrapolationCoefficientType>();
+
+                            foreach (var tc in d.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
+                            {
+                                tableList.Add(new V3p1.ExtrapolationCoefficientType()
+                                {
+                                    diameterClass = tc.diameterClass,
+                                    distanceClass = tc.distanceClass,
+                                    Value = tc.Value
+                                });
+                            }
+
+                            nbpe.ButtEndProfileExtrapolationTable = tableList.ToArray();
+                        }
+
                         // These repeat the values already set in the initializer above and change
                         // nothing.
                         nbpe.modificationRestricted = d.ButtEndProfileExtrapolation.modificationRestricted;
@@ -346,8 +363,8 @@ namespace EvdaNix.StanForD.Converters
                     }
 
                     // Runs whenever a function exists, even after the table branch above, so it
-                    // replaces the function object built there; the table is copied only here, so
-                    // a table present without a function is not carried over.
+                    // replaces the function object built there; the table is copied again here
+                    // with the same values.
                     if (d.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
                     {
                         nbpe.ButtEndProfileExtrapolationFunction = new V3p1.ButtEndProfileExtrapolationFunctionType();
