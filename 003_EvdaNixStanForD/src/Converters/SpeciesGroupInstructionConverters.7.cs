@@ -244,6 +244,7 @@ namespace EvdaNix.StanForD.Converters
                         List<string> stringList = new List<string>();
                         foreach (string str in groupDefinitionSpeciesGroup.SoundKnotFunction.GradeIncluded)
                             stringList.Add(str);
+                        soundKnotFunctionType.GradeIncluded = stringList.ToArray();
                     }
                     speciesGroupDefSGIType.SoundKnotFunction = soundKnotFunctionType;
                 }
