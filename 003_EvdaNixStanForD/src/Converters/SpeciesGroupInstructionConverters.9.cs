@@ -30,14 +30,14 @@ public static partial class SpeciesGroupInstructionConverters
 
         if (oldInst.SpeciesGroupInstructionHeader != null)
         {
-            // CountryCode.Value is read here before the null check below, so a header without
-            // CountryCode throws instead of being skipped.
+            // CountryCode.Value is read here only when CountryCode is present; a header without
+            // CountryCode keeps the default.
             speciesGroupInstructionType.SpeciesGroupInstructionHeader = new MessageHeaderType
             {
                 ApplicationVersionCreated = oldInst.SpeciesGroupInstructionHeader.ApplicationVersionCreated,
                 ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
                 CreationDate = oldInst.SpeciesGroupInstructionHeader.CreationDate,
-                CountryCode = oldInst.SpeciesGroupInstructionHeader.CountryCode.Value,
+                CountryCode = oldInst.SpeciesGroupInstructionHeader.CountryCode != null ? oldInst.SpeciesGroupInstructionHeader.CountryCode.Value : default,
                 ModificationDate = new()
                 {
                     Value = DateTime.Now
