@@ -90,8 +90,7 @@ namespace EvdaNix.StanForD
             }
 
             // Any exception while setting or checking variables ends up as a message instead of
-            // leaving the constructor. mFilGodkand then keeps whatever value it had when the
-            // exception was thrown.
+            // leaving the constructor. mFilGodkand is then set to false.
             try
             {
                 SattVariabler();
@@ -99,6 +98,7 @@ namespace EvdaNix.StanForD
             }
             catch (Exception ex)
             {
+                mFilGodkand = false;
                 mMessageList.AddMessage(StandForDNETMessageEnum.ERROR_READING_FILE, filNamn, Environment.NewLine, ex.ToString());
             }
 
@@ -1806,10 +1806,10 @@ namespace EvdaNix.StanForD
                     if (Buntstammar_231t3.Length == noOperators) //kontrollera att längden stämmer med antalet förare
                     {
                         oInfo.NoBunchedStems += Buntstammar_231t3[i];
+                        // The flag is set only when 231,3 has one value per operator. This
+                        // switches the species pass off for bunch values.
+                        metricApproach = true;
                     }
-                    // The flag is set as soon as 231,3 exists, whatever its length. This switches
-                    // the species pass off for bunch values.
-                    metricApproach = true;
                 }
 
                 if (StanfordVariabelInitierad(246, 7)) // Buntvolym under bark
@@ -1821,7 +1821,7 @@ namespace EvdaNix.StanForD
 
                     // 1246,7 is the liter part of the bunch volume and is scaled by 0.001 to m3
                     // before being added.
-                    if (Buntvolym_1246t7.Length == noOperators)
+                    if (Buntvolym_1246t7 != null && Buntvolym_1246t7.Length == noOperators)
                     {
                         oInfo.VolumeBunchedStems += Convert.ToDecimal(Buntvolym_1246t7[i] * 0.001);
                     }
@@ -1838,13 +1838,13 @@ namespace EvdaNix.StanForD
                     StanfordVariabelInitierad(327, 4))
                 {
                     // One shift is made per start/end pair of login times. A count of 0 or 1 still
-                    // gives one shift, and a count above 1 is halved, so 4 login times give 2
-                    // shifts.
+                    // gives one shift, and a count above 1 is halved, rounding up, so 4 login
+                    // times give 2 shifts.
                     int n = 1;
                     if (LogintiderAntal_327t2[i] > 1)
                     {
                         // Worked example: 4 login times give 2 shifts, and 2 give 1 shift.
-                        n = (int)Math.Round((decimal)LogintiderAntal_327t2[i] / 2);
+                        n = (int)Math.Ceiling((decimal)LogintiderAntal_327t2[i] / 2);
                     }
 
                     for (int m = 0; m < n; m++)
@@ -2281,7 +2281,7 @@ namespace EvdaNix.StanForD
                         OperatorInfoList[k].NoLoads += NumLoadsSpecies_229t2[j];
                     }
 
-                    // When 231,3 was present during the per-operator pass, bunch stems were
+                    // When 231,3 held one value per operator, bunch stems were
                     // already added per operator. The per-species sums are skipped so the same
                     // stems are not counted twice.
                     if (!metricApproach)
@@ -2302,7 +2302,7 @@ namespace EvdaNix.StanForD
                                 OperatorInfoList[k].VolumeBunchedStems += Buntvolym_246t7[j];
                             }
 
-                            if (Buntvolym_1246t7.Length == noOperators * noSpecies)
+                            if (Buntvolym_1246t7 != null && Buntvolym_1246t7.Length == noOperators * noSpecies)
                             {
                                 OperatorInfoList[k].VolumeBunchedStems += Convert.ToDecimal(Buntvolym_1246t7[j] * 0.001);
                             }
