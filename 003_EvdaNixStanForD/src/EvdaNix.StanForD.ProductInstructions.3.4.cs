@@ -62,8 +62,9 @@ namespace EvdaNix.StanForD
         /// </summary>
         public string SaveProductInstruction(string filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
-                Directory.CreateDirectory(Path.GetDirectoryName(filename));
+            string directory = Path.GetDirectoryName(filename);
+            if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
+                Directory.CreateDirectory(directory);
             m_ProductInstruction.version = "3.4";
             m_ProductInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(m_ProductInstruction.version);
             StanForD2010Helpers.SaveStanForD2010File(filename, m_ProductInstruction);
