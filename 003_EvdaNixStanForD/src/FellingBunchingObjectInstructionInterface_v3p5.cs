@@ -47,13 +47,14 @@ namespace EvdaNix.StanForD
         /// <summary>
         /// The version and versionDate are forced to 3.5 on every save, even for a loaded file that
         /// carried another version. A filename with no directory part makes Path.GetDirectoryName
-        /// return an empty string, and Directory.Exists on that is false, so creating the directory
-        /// then throws.
+        /// return an empty string, in which case no directory is created and the file is saved in
+        /// the current directory.
         /// </summary>
         public void Save(string filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
-                Directory.CreateDirectory(Path.GetDirectoryName(filename));
+            string directory = Path.GetDirectoryName(filename);
+            if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
+                Directory.CreateDirectory(directory);
 
             FellingBunchingObjectInstruction.version = "3.5";
             FellingBunchingObjectInstruction.versionDate = StanForD2010Helpers.GetDateTimeForVersion(FellingBunchingObjectInstruction.version);
