@@ -47,12 +47,11 @@ namespace EvdaNix.StanForD
         /// <summary>
         /// The version and versionDate are forced to 3.6 on every save, even for a loaded file that
         /// carried another version. A filename with no directory part makes Path.GetDirectoryName
-        /// return an empty string, and Directory.Exists on that is false, so creating the directory
-        /// then throws.
+        /// return an empty string, and then no directory is created.
         /// </summary>
         public void Save(string filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
 
             FellingBunchingObjectInstruction.version = "3.6";
