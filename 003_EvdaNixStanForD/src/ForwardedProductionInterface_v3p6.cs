@@ -62,9 +62,10 @@ namespace EvdaNix.StanForD
                 filename = Path.ChangeExtension(filename, ".fpr");
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            String directory = Path.GetDirectoryName(filename);
+            if (!String.IsNullOrEmpty(directory) && !Directory.Exists(directory))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(filename));
+                Directory.CreateDirectory(directory);
             }
             
             // The version must be set first because the date is looked up from it.
