@@ -54,7 +54,7 @@ namespace EvdaNix.StanForD
         /// </summary>
         public void SaveAs(String filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            if (!String.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }
