@@ -53,7 +53,7 @@ namespace EvdaNix.StanForD
         /// </summary>
         public void SaveAs(String filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            if (!String.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }
@@ -83,7 +83,7 @@ namespace EvdaNix.StanForD
         {
             m_ForwardingObjectInstruction = new ForwardingObjectInstructionType
             {
-                messageType = MessageCategoryType.ForwardingDeliveryInstruction,
+                messageType = MessageCategoryType.foi,
                 areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.m,
