@@ -100,7 +100,7 @@ namespace EvdaNix.StanForD
             if (Path.GetExtension(filename).ToLower().StartsWith(".hprz"))
                 m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<XmlSchema.HarvestedProductionType>(data, true);
 
-            if (Path.GetExtension(filename).ToLower().StartsWith(".hpr"))
+            else if (Path.GetExtension(filename).ToLower().StartsWith(".hpr"))
                 m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<XmlSchema.HarvestedProductionType>(data, false);
         }
 
@@ -244,8 +244,7 @@ namespace EvdaNix.StanForD
             }
 
             // This counter is not incremented in the loop below. An assortment with an empty
-            // species code therefore gets group key "0", while its dictionary entry still holds a
-            // numbered key.
+            // species code also takes its numbered key from the dictionary.
             counter = 0;
             foreach (Assortment assortment in assortmentList)
             {
@@ -260,7 +259,7 @@ namespace EvdaNix.StanForD
                     if (assortment.SpecieCode != "")
                         spg.SpeciesGroupKey = m_SpecieGroupKeyDictionary[assortment.SpecieCode];
                     else
-                        spg.SpeciesGroupKey = counter.ToString();
+                        spg.SpeciesGroupKey = m_SpecieGroupKeyDictionary[assortment.SpecieCode];
 
                     spg.SpeciesGroupName = assortment.SpecieName;
                     spg.SpeciesGroupUserID = new XmlSchema.UserIDType();
@@ -517,10 +516,10 @@ namespace EvdaNix.StanForD
             SetSpeciesGroupDefinition(machineIndex, assortmentList);
 
             foreach (Assortment assortment in assortmentList)
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                if (machine.ProductDefinition == null)
                     AddAssortment(machineIndex, assortment);
                 else
-                    if (m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x => (x.Item as XmlSchema.ClassifiedProductDefinitionMachineHarvestedProductionType).ProductUserID.Value == assortment.AssortmentId.ToString()) == null)
+                    if (machine.ProductDefinition.FirstOrDefault(x => (x.Item as XmlSchema.ClassifiedProductDefinitionMachineHarvestedProductionType).ProductUserID.Value == assortment.AssortmentId.ToString()) == null)
                         AddAssortment(machineIndex, assortment);
         }
 
@@ -710,7 +709,12 @@ namespace EvdaNix.StanForD
             }
 
             if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
+            {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { m_CurrentMachineIndex, m_FileName });
+                m_CurrentMachineIndex++;
+                m_CurrentStemIndex = 0;
+                return GetNextStem();
+            }
 
             // Once the current machine's stems are used up, the cursor moves to the next machine's
             // first stem.
@@ -729,7 +733,12 @@ namespace EvdaNix.StanForD
             }
 
             if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
+            {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { m_CurrentMachineIndex, m_FileName });
+                m_CurrentMachineIndex++;
+                m_CurrentStemIndex = 0;
+                return GetNextStem();
+            }
 
             // The post-increment moves the cursor after reading. A null return from GetStem still
             // consumes that stem.
@@ -790,9 +799,9 @@ namespace EvdaNix.StanForD
                     return null;
 
                 // Every group with bark data is visited. VMR1, VMR2 and latitude are overwritten
-                // in definition order, so the last group of each category sets them. Only the
-                // stem's own group sets the bark type.
-                foreach (XmlSchema.SpeciesGroupDefinitionWithDetailsAndKeyType spg in machine.SpeciesGroupDefinition)
+                // in definition order with the stem's own group visited last, so its values win
+                // over other groups of the same category. Only the stem's own group sets the bark type.
+                foreach (XmlSchema.SpeciesGroupDefinitionWithDetailsAndKeyType spg in machine.SpeciesGroupDefinition.OrderBy(x => x.SpeciesGroupKey == stemType.SpeciesGroupKey))
                 {
                     if (spg.BarkFunction != null && spg.BarkFunction.Item != null)
                     {
@@ -855,8 +864,8 @@ namespace EvdaNix.StanForD
                 }
                 stem.SetStamProfilUb(stamProfilUb);
 
-                // StemGrade must not be null here, or accessing its Length throws.
-                for (int j = 0; j < st.StemGrade.Length; j++)
+                // A stem without grade elements has a null StemGrade and gets no grades.
+                for (int j = 0; j < (st.StemGrade?.Length ?? 0); j++)
                 {
                     QualityRecord q = new QualityRecord();
                     q.start = int.Parse(st.StemGrade[j].GradeValue.gradeStartPosition); // FROM [DM]
