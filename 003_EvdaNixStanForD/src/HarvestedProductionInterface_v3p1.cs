@@ -133,7 +133,7 @@ namespace EvdaNix.StanForD
             if (Path.GetExtension(filename).ToLower().StartsWith(".hprz"))
                 m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, true);
 
-            if (Path.GetExtension(filename).ToLower().StartsWith(".hpr"))
+            else if (Path.GetExtension(filename).ToLower().StartsWith(".hpr"))
                 m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, false);
         }
 
@@ -283,7 +283,7 @@ namespace EvdaNix.StanForD
             {
                 if (!m_SpecieGroupKeyDictionary.ContainsKey(assortment.SpecieCode))
                 {
-                    m_SpecieGroupKeyDictionary.Add(assortment.SpecieCode, keyIndex.ToString());
+                    m_SpecieGroupKeyDictionary.Add(assortment.SpecieCode, assortment.SpecieCode != "" ? keyIndex.ToString() : "0");
                     keyIndex++;
                 }
             }
@@ -576,14 +576,14 @@ namespace EvdaNix.StanForD
             // add assortments to Machine
             foreach (Assortment assortment in assortmentList)
             {
-                // Existing products are looked up in machine 0, whatever machineIndex is, and
-                // matched on ProductUserID against the assortment id.
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                // Existing products are looked up in the target machine and matched on
+                // ProductUserID against the assortment id.
+                if (machine.ProductDefinition == null)
                     AddAssortment(machineIndex, assortment);
                 else
                 {
                     ProductDefinitionMachineHarvestedProductionType existingProductDefinition =
-                        m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType).ProductUserID.Value == assortment.AssortmentId.ToString());
+                        machine.ProductDefinition.FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType).ProductUserID.Value == assortment.AssortmentId.ToString());
                     if (existingProductDefinition == null)
                         AddAssortment(machineIndex, assortment);
                 }
@@ -856,12 +856,14 @@ namespace EvdaNix.StanForD
             if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
 
-            // When the current machine is exhausted, the cursor moves to the next machine. It
-            // moves only once per call, so an empty next machine is reached with index 0.
-            if (m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
+            // When the current machine is exhausted or has no stems, the cursor moves on past
+            // every following machine that has no stems.
+            while (m_CurrentMachineIndex < m_HarvestedProduction.Machine.Length && (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length))
             {
                 m_CurrentMachineIndex++;
                 m_CurrentStemIndex = 0;
+                if (m_CurrentMachineIndex < m_HarvestedProduction.Machine.Length && (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0))
+                    m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
             }
 
             if (m_CurrentMachineIndex >= m_HarvestedProduction.Machine.Length)
@@ -939,12 +941,10 @@ namespace EvdaNix.StanForD
 
                 if (singleTreeStemType.StemDiameters == null) return null;
 
-                // Bark parameters are taken from every group that has a bark item, not just the
-                // stem's own group. The bark type is set only from the matching group. When
-                // several groups provide Zacco values, the last one wins.
+                // The bark type and bark parameters are taken only from the stem's own group.
                 foreach (SpeciesGroupDefinitionWithDetailsAndKeyType specieGroup in machine.SpeciesGroupDefinition)
                 {
-                    if (specieGroup.BarkFunction != null && specieGroup.BarkFunction.Item != null)
+                    if (specieGroup.BarkFunction != null && specieGroup.BarkFunction.Item != null && specieGroup.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (specieGroup.SpeciesGroupKey == stemType.SpeciesGroupKey)
                             stem.SetBarktype((int)specieGroup.BarkFunction.barkFunctionCategory);
@@ -954,8 +954,8 @@ namespace EvdaNix.StanForD
                             case BarkFunctionCategoryType.SwedishZacco:
                                 // This mirrors the /100 and /10000 scaling applied when writing
                                 // the Zacco constants.
-                                stem.VMR1 = (int)((SwedishZaccoType)specieGroup.BarkFunction.Item).ConstantA * 100;
-                                stem.VMR2 = (int)((SwedishZaccoType)specieGroup.BarkFunction.Item).FactorB * 10000;
+                                stem.VMR1 = (int)(((SwedishZaccoType)specieGroup.BarkFunction.Item).ConstantA * 100);
+                                stem.VMR2 = (int)(((SwedishZaccoType)specieGroup.BarkFunction.Item).FactorB * 10000);
                                 break;
 
                             case BarkFunctionCategoryType.Skogforsk2004Scotspine:
@@ -1017,7 +1017,7 @@ namespace EvdaNix.StanForD
 
                 // Each grade runs from its start to the next grade's start, and the last grade
                 // runs to the stem height. Negative grade values are read as 0.
-                for (int i = 0; i < singleTreeStemType.StemGrade.Length; i++)
+                for (int i = 0; singleTreeStemType.StemGrade != null && i < singleTreeStemType.StemGrade.Length; i++)
                 {
                     QualityRecord qR = new QualityRecord();
 
