@@ -138,7 +138,7 @@ namespace EvdaNix.StanForD
                 return "Inget filnamn angivet. Operationen avbryts";
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }
@@ -267,8 +267,8 @@ namespace EvdaNix.StanForD
                     index += 1;
                 }
             }
-            // Restarts the counter so that an empty species code takes key "0". Only the first
-            // assortment per key adds a definition; later ones with the same code are skipped.
+            // Only the first assortment per key adds a definition; later ones with the same code
+            // are skipped.
             index = 0;
             foreach (Assortment assortment in assortmentList)
             {
@@ -278,8 +278,8 @@ namespace EvdaNix.StanForD
                 {
                     SpeciesGroupDefinitionWithDetailsAndKeyType speciesGroupDefinitionMachineType = new SpeciesGroupDefinitionWithDetailsAndKeyType();
                     speciesGroupDefinitionMachineType.SpeciesGroupModificationDate = new ModificationDateType { Value = DateTime.Now };
-                    // An empty code falls back to the counter, which is still 0 here.
-                    speciesGroupDefinitionMachineType.SpeciesGroupKey = assortment.SpecieCode != "" ? m_SpecieGroupKeyDictionary[assortment.SpecieCode] : index.ToString();
+                    // An empty code also takes its key from the map, as its products do.
+                    speciesGroupDefinitionMachineType.SpeciesGroupKey = m_SpecieGroupKeyDictionary[assortment.SpecieCode];
                     speciesGroupDefinitionMachineType.SpeciesGroupName = assortment.SpecieName;
                     speciesGroupDefinitionMachineType.SpeciesGroupUserID = new UserIDType();
                     if (assortment.SpecieCode != "")
@@ -546,12 +546,12 @@ namespace EvdaNix.StanForD
             foreach (Assortment assortment in assortmentList)
             {
                 // Duplicate assortments are detected by ProductUserID among the products of
-                // machine 0, whatever machineIndex is given.
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                // the target machine.
+                if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition == null)
                 {
                     AddAssortment(machineIndex, assortment);
                 }
-                else if (m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString()) == null)
+                else if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition.FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString()) == null)
                 {
                     AddAssortment(machineIndex, assortment);
                 }
@@ -802,9 +802,9 @@ namespace EvdaNix.StanForD
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { m_CurrentMachineIndex, m_FileName });
                 }
 
-                // When a machine's stems are used up, the walk moves to the next machine. Only one
-                // machine is skipped per call.
-                if (m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
+                // When a machine's stems are used up or missing, the walk moves to the next machine.
+                // Further machines without stems are skipped below.
+                if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
                 {
                     m_CurrentMachineIndex++;
                     m_CurrentStemIndex = 0;
@@ -820,6 +820,9 @@ namespace EvdaNix.StanForD
                 if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
                 {
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { m_CurrentMachineIndex, m_FileName });
+                    m_CurrentMachineIndex++;
+                    m_CurrentStemIndex = 0;
+                    return GetNextStem();
                 }
                 // The post-increment moves the cursor past the stem being returned.
                 return GetStem(m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem[m_CurrentStemIndex++], m_HarvestedProduction.Machine[m_CurrentMachineIndex]);
@@ -887,12 +890,10 @@ namespace EvdaNix.StanForD
                     return null;
                 }
 
-                // The bark type comes only from the stem's own group. VMR1, VMR2 and latitude are
-                // set from every group with that category, so the last such group in the array
-                // decides them.
+                // The bark type, VMR1, VMR2 and latitude all come only from the stem's own group.
                 foreach (SpeciesGroupDefinitionWithDetailsAndKeyType speciesGroupDefinitionMachineTypeItem in machine.SpeciesGroupDefinition)
                 {
-                    if (speciesGroupDefinitionMachineTypeItem.BarkFunction?.Item != null)
+                    if (speciesGroupDefinitionMachineTypeItem.BarkFunction?.Item != null && speciesGroupDefinitionMachineTypeItem.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (speciesGroupDefinitionMachineTypeItem.SpeciesGroupKey == stemType.SpeciesGroupKey)
                         {
@@ -964,7 +965,7 @@ namespace EvdaNix.StanForD
                 }
                 stem.SetStamProfilUb(sd);
 
-                for (int i = 0; i < singleTree.StemGrade.Length; i++)
+                for (int i = 0; i < (singleTree.StemGrade?.Length ?? 0); i++)
                 {
                     QualityRecord qualityItem = new QualityRecord { start = int.Parse(singleTree.StemGrade[i].GradeValue.gradeStartPosition) };
                     // Grade values of 0 or below are stored as 0.
