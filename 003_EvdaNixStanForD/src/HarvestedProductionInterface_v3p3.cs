@@ -6,6 +6,7 @@ using System;
 using System.Text;
 using System.Xml.Schema;
 using System.Xml.Serialization;
+using System.Globalization;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 
 namespace EvdaNix.StanForD
@@ -273,10 +274,9 @@ namespace EvdaNix.StanForD
                 {
                     SpeciesGroupDefinitionWithDetailsAndKeyType speciesGroupDefinition = new SpeciesGroupDefinitionWithDetailsAndKeyType();
                     speciesGroupDefinition.SpeciesGroupModificationDate = new ModificationDateType { Value = DateTime.Now };
-                    // An assortment with an empty SpecieCode still got a real key in the map
-                    // above, so this branch always takes the map value. The fallback to i is "0",
-                    // and it is never reached for a code that is in the map.
-                    speciesGroupDefinition.SpeciesGroupKey = assortment.SpecieCode != "" ? m_SpecieGroupKeyDictionary[assortment.SpecieCode] : i.ToString();
+                    // An assortment with an empty SpecieCode also got a real key in the map above,
+                    // and its products refer to that key.
+                    speciesGroupDefinition.SpeciesGroupKey = m_SpecieGroupKeyDictionary[assortment.SpecieCode];
                     speciesGroupDefinition.SpeciesGroupName = assortment.SpecieName;
                     speciesGroupDefinition.SpeciesGroupUserID = new UserIDType();
 
@@ -455,8 +455,8 @@ namespace EvdaNix.StanForD
             {
                 StemDiametersType stemDiam = new StemDiametersType();
 
-                stemDiam.DiameterMeasuredStartHeight = stem.DiameterMeasuredStartHeight.ToString();
-                stemDiam.DiameterMeasuredEndHeight = stem.DiameterMeasuredEndHeight.ToString();
+                stemDiam.DiameterMeasuredStartHeight = stem.DiameterMeasuredStartHeight.ToString(CultureInfo.InvariantCulture);
+                stemDiam.DiameterMeasuredEndHeight = stem.DiameterMeasuredEndHeight.ToString(CultureInfo.InvariantCulture);
                 stemDiam.diameterCategory = DiameterCategoryType.Overbark;
                 stemDiam.DiameterValue = new DiameterValueType[stem.DiameterPerDmOb.Count];
 
@@ -537,9 +537,9 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// Duplicates are checked against machine 0's products by ProductUserID, but new ones are
-        /// added to machineIndex. For any other index the check does not look at the target
-        /// machine. Species groups on the target machine are replaced, not merged, each call.
+        /// Duplicates are checked against the target machine's products by ProductUserID, and new
+        /// ones are added to machineIndex. Species groups on the target machine are replaced, not
+        /// merged, each call.
         /// </summary>
         public void AddAssortments(int machineIndex, List<Assortment> assortmentList)
         {
@@ -552,9 +552,9 @@ namespace EvdaNix.StanForD
             {
                 // The cast assumes every existing product item is a classified product definition.
                 // Any other item type throws InvalidCastException.
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition == null)
                     AddAssortment(machineIndex, assortment);
-                else if (m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x =>
+                else if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition.FirstOrDefault(x =>
                                             ((ClassifiedProductDefinitionMachineHarvestedProductionType) x.Item)
                                             .ProductUserID != null &&
                                             ((ClassifiedProductDefinitionMachineHarvestedProductionType) x.Item)
@@ -794,16 +794,18 @@ namespace EvdaNix.StanForD
                 return null;
             }
 
-            // A missing or empty stem array is only reported here. The dereference of Stem.Length
-            // just after still throws NullReferenceException when Stem is null.
+            // A missing or empty stem array is only reported here. Such a machine is then skipped
+            // just after.
             if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
             {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, new object[] { m_CurrentMachineIndex, m_FileName });
             }
 
-            // Moves to the next machine once the current one is used up, but only by one step. A
-            // following machine with no stems is then indexed at position 0 and throws.
-            if (m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
+            // Moves on to the next machine once the current one is used up, and past any following
+            // machine with no stems.
+            while (m_CurrentMachineIndex < m_HarvestedProduction.Machine.Length &&
+                   (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null ||
+                    m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length))
             {
                 m_CurrentMachineIndex++;
                 m_CurrentStemIndex = 0;
@@ -879,8 +881,8 @@ namespace EvdaNix.StanForD
             {
                 SingleTreeProcessedStemType item = (SingleTreeProcessedStemType)stemType.Item;
 
-                // DBH and diameters are parsed with int.Parse and heights with decimal.Parse under
-                // the current culture. Non-integer or badly formed values throw rather than being
+                // DBH and diameters are parsed with int.Parse under the current culture and heights
+                // with decimal.Parse under the invariant culture. Non-integer or badly formed values throw rather than being
                 // reported as messages.
                 retVal.DBH = int.Parse(item.DBH);
 
@@ -889,16 +891,14 @@ namespace EvdaNix.StanForD
                 if (item.StemDiameters == null)
                     return null;
 
-                // Every species group with a bark function is scanned, not only the stem's own.
-                // VMR1/VMR2 and latitude are overwritten by each later group of that kind, so with
-                // several groups the last Zacco or Scots-pine group wins. Only the bark type is
-                // taken from the stem's own group.
+                // Only the stem's own species group is used. Bark type, VMR1/VMR2 and latitude are
+                // all taken from that group.
                 foreach (SpeciesGroupDefinitionWithDetailsAndKeyType sgd in machine.SpeciesGroupDefinition)
                 {
                     // Groups whose bark function has no parameter item are skipped entirely, so a
                     // category such as None or German never sets Barktype here. The checks below
                     // will then report a missing bark function.
-                    if (sgd.BarkFunction?.Item != null)
+                    if (sgd.BarkFunction?.Item != null && sgd.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (sgd.SpeciesGroupKey == stemType.SpeciesGroupKey)
                             retVal.SetBarktype((int)sgd.BarkFunction.barkFunctionCategory);
@@ -937,8 +937,8 @@ namespace EvdaNix.StanForD
                 if ((int)retVal.Barktype == 0)
                     m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_BARK_FUNCTION, m_FileName);
 
-                retVal.DiameterMeasuredEndHeight = decimal.Parse(item.StemDiameters.DiameterMeasuredEndHeight);
-                retVal.DiameterMeasuredStartHeight = decimal.Parse(item.StemDiameters.DiameterMeasuredStartHeight);
+                retVal.DiameterMeasuredEndHeight = decimal.Parse(item.StemDiameters.DiameterMeasuredEndHeight, CultureInfo.InvariantCulture);
+                retVal.DiameterMeasuredStartHeight = decimal.Parse(item.StemDiameters.DiameterMeasuredStartHeight, CultureInfo.InvariantCulture);
 
                 // Stem height is the number of diameter points times 10, so one point per
                 // decimetre gives height in centimetres. Example: 87 points give 870. It ignores
@@ -973,7 +973,7 @@ namespace EvdaNix.StanForD
                 }
                 retVal.SetStamProfilUb(arrResult);
 
-                for (int i = 0; i < item.StemGrade.Length; i++)
+                for (int i = 0; item.StemGrade != null && i < item.StemGrade.Length; i++)
                 {
                     QualityRecord qRec = new QualityRecord();
                     qRec.start = int.Parse(item.StemGrade[i].GradeValue.gradeStartPosition);
