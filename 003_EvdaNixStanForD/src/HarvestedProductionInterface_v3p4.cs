@@ -107,14 +107,14 @@ namespace EvdaNix.StanForD
         public void LoadHarvestedProductionFile_v3p4(Stream data, string filename)
         {
             m_FileName = filename;
-            // ".hprz" also starts with ".hpr", so the second block runs too and loads again
-            // without decompression from the same stream, which has already been read.
+            // ".hprz" also starts with ".hpr", so the uncompressed load is only tried when the
+            // compressed one did not match.
             if (Path.GetExtension(filename).ToLower().StartsWith(".hprz"))
             {
                 m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, true);
             }
 
-            if (Path.GetExtension(filename).ToLower().StartsWith(".hpr"))
+            else if (Path.GetExtension(filename).ToLower().StartsWith(".hpr"))
             {
                 m_HarvestedProduction = StanForD2010Helpers.LoadStanForD2010File<HarvestedProductionType>(data, false);
             }
@@ -270,8 +270,8 @@ namespace EvdaNix.StanForD
                     counter++;
                 }
             }
-            // Counter is reset to 0 and never incremented, so an assortment with an empty
-            // SpecieCode gets the group key "0".
+            // Counter is reset to 0 and never incremented; an assortment with an empty
+            // SpecieCode also gets its group key from the dictionary.
             counter = 0;
             foreach (Assortment assortment in assortmentList)
             {
@@ -286,7 +286,7 @@ namespace EvdaNix.StanForD
                     };
                     speciesGroup.SpeciesGroupKey = assortment.SpecieCode != ""
                         ? m_SpecieGroupKeyDictionary[assortment.SpecieCode]
-                        : counter.ToString();
+                        : m_SpecieGroupKeyDictionary[assortment.SpecieCode];
                     speciesGroup.SpeciesGroupName = assortment.SpecieName;
                     speciesGroup.SpeciesGroupUserID = new UserIDType();
                     if (assortment.SpecieCode != "")
@@ -564,13 +564,12 @@ namespace EvdaNix.StanForD
             SetSpeciesGroupDefinition(machineIndex, assortmentList);
             foreach (Assortment assortment in assortmentList)
             {
-                // The duplicate check always looks at machine 0's products, whatever machineIndex
-                // is, while adding goes to machineIndex. This only matches when machineIndex is 0.
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                // The duplicate check looks at the products of machineIndex, where adding goes.
+                if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition == null)
                 {
                     AddAssortment(machineIndex, assortment);
                 }
-                else if (m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x =>
+                else if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition.FirstOrDefault(x =>
                              (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString()) == null)
                 {
                     AddAssortment(machineIndex, assortment);
@@ -862,9 +861,9 @@ namespace EvdaNix.StanForD
             {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
             }
-            // When the current machine has run out of stems, move to the next machine. Only one
-            // machine is skipped per call.
-            if (m_CurrentStemIndex >= (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length))
+            // When the current machine has run out of stems or has none, move to the next
+            // machine.
+            if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_CurrentStemIndex >= (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length))
             {
                 m_CurrentMachineIndex++;
                 m_CurrentStemIndex = 0;
@@ -880,6 +879,9 @@ namespace EvdaNix.StanForD
             if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
             {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
+                m_CurrentMachineIndex++;
+                m_CurrentStemIndex = 0;
+                return GetNextStem();
             }
             // The stem index is post-incremented, so the cursor moves on even when GetStem returns
             // null.
@@ -945,13 +947,11 @@ namespace EvdaNix.StanForD
                 {
                     return null;
                 }
-                // Every species group that has a bark item is visited, not just the one belonging
-                // to this stem. VMR1/VMR2 and latitude therefore end up coming from the last
-                // matching definition in file order, while the bark type comes only from this
-                // stem's own group.
+                // Only the species group belonging to this stem is used, so the bark type,
+                // VMR1/VMR2 and latitude all come from this stem's own group.
                 foreach (SpeciesGroupDefinitionWithDetailsAndKeyType definition in machine.SpeciesGroupDefinition)
                 {
-                    if (definition.BarkFunction?.Item != null)
+                    if (definition.BarkFunction?.Item != null && definition.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (definition.SpeciesGroupKey == stemType.SpeciesGroupKey)
                         {
@@ -1023,7 +1023,7 @@ namespace EvdaNix.StanForD
                 }
                 aStem.SetStamProfilUb(ub);
 
-                for (int i = 0; i < stemItem.StemGrade.Length; i++)
+                for (int i = 0; i < (stemItem.StemGrade?.Length ?? 0); i++)
                 {
                     QualityRecord record = new QualityRecord
                     {
@@ -1247,9 +1247,9 @@ namespace EvdaNix.StanForD
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
             // Assortment.Quality is read as a bit mask written in binary. Grade "1" is always
-            // permitted. Bits from the lowest upward, excluding the highest set bit, add grades 2,
-            // 3 and so on. Example: Quality 13 is "1101", so bits 0 and 2 add grades 2 and 4,
-            // giving {"1","2","4"}. With Quality 0 or 1 the loop does not run and only "1" is
+            // permitted. Bits from the lowest upward, excluding the highest set bit, add grades 1,
+            // 2 and so on. Example: Quality 13 is "1101", so bits 0 and 2 add grades 1 and 3,
+            // giving {"1","1","3"}. With Quality 0 or 1 the loop does not run and only "1" is
             // returned.
             char[] chArr = Convert.ToString(assortment.Quality, 2).ToCharArray();
             List<string> permitted = new List<string> { "1" };
