@@ -283,10 +283,9 @@ namespace EvdaNix.StanForD
                 {
                     SpeciesGroupDefinitionWithDetailsAndKeyType sp = new SpeciesGroupDefinitionWithDetailsAndKeyType();
                     sp.SpeciesGroupModificationDate = new ModificationDateType() { Value = DateTime.Now };
-                    // An empty species code gives key "0". The dictionary lookup in the condition
-                    // above already needs the empty code to be present, and it is, because empty
-                    // codes get their own entry.
-                    sp.SpeciesGroupKey = item.SpecieCode != "" ? m_SpecieGroupKeyDictionary[item.SpecieCode.ToUpperInvariant()] : index.ToString();
+                    // An empty species code has its own entry in the dictionary too, and its
+                    // products refer to that key.
+                    sp.SpeciesGroupKey = m_SpecieGroupKeyDictionary[item.SpecieCode.ToUpperInvariant()];
                     sp.SpeciesGroupName = item.SpecieName;
                     sp.SpeciesGroupUserID = new UserIDType();
 
@@ -568,8 +567,7 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// The duplicate check looks at machine 0's products, but products are added to
-        /// machineIndex, so for other machines the check does not match the target. Species
+        /// The duplicate check looks at the products of the target machine. Species
         /// definitions are replaced on every call.
         /// </summary>
         public void AddAssortments(int machineIndex, List<Assortment> assortmentList)
@@ -583,11 +581,11 @@ namespace EvdaNix.StanForD
 
             foreach (Assortment assortment in assortmentList)
             {
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition == null)
                 {
                     AddAssortment(machineIndex, assortment);
                 }
-                else if (m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x => ((x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString())) == null)
+                else if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition.FirstOrDefault(x => ((x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString())) == null)
                 {
                     AddAssortment(machineIndex, assortment);
                 }
@@ -881,7 +879,7 @@ namespace EvdaNix.StanForD
         /// <summary>
         /// Walks all stems across all machines, one call per stem, and returns null once the last
         /// machine is done, resetting the cursor so the next call starts over. A machine without
-        /// stems is reported but then throws on Stem.Length rather than being skipped.
+        /// stems is reported and skipped.
         /// </summary>
         public Stem GetNextStem()
         {
@@ -904,9 +902,9 @@ namespace EvdaNix.StanForD
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
             }
 
-            // Moving to the next machine happens at most once per call, so an empty machine in the
-            // middle is not skipped past in the same call.
-            if (m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
+            // Moving to the next machine happens here at most once; an empty machine reached this
+            // way is skipped below.
+            if (m_CurrentStemIndex >= (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem?.Length ?? 0))
             {
                 m_CurrentMachineIndex++;
                 m_CurrentStemIndex = 0;
@@ -924,6 +922,9 @@ namespace EvdaNix.StanForD
                 (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0))
             {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
+                m_CurrentMachineIndex++;
+                m_CurrentStemIndex = 0;
+                return GetNextStem();
             }
 
             // The stem index advances before GetStem runs, so messages raised inside it give the
@@ -1003,12 +1004,10 @@ namespace EvdaNix.StanForD
                 }
 
 
-                // Bark type comes only from the stem's own species, but VMR and latitude are
-                // overwritten by every species with a bark item, so the last matching definition
-                // in the list wins.
+                // Bark type, VMR and latitude come only from the stem's own species.
                 foreach (var item in machine.SpeciesGroupDefinition)
                 {
-                    if (item.BarkFunction?.Item != null)
+                    if (item.BarkFunction?.Item != null && item.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (item.SpeciesGroupKey == stemType.SpeciesGroupKey)
                         {
@@ -1087,7 +1086,7 @@ namespace EvdaNix.StanForD
                 }
                 stem.SetStamProfilUb(DiaUnderBarkList);
 
-                for (int i = 0; i < stamp.StemGrade.Length; i++)
+                for (int i = 0; i < (stamp.StemGrade?.Length ?? 0); i++)
                 {
                     QualityRecord qualityRecord = new QualityRecord()
                     {
@@ -1323,7 +1322,7 @@ namespace EvdaNix.StanForD
 
             var returnList = new List<KeyFigureDto>();
 
-            foreach (var key in m_ListKeyFigureDto)
+            foreach (var key in m_ListKeyFigureDto ?? new List<ExtendedKeyFigureDto>())
             {
                 returnList.Add(await key.Finalize());
             }
@@ -1345,7 +1344,7 @@ namespace EvdaNix.StanForD
 
             var returnList = new List<DriverKeyFigureDto>();
 
-            foreach (var key in m_ListDriverKeyFigureDto)
+            foreach (var key in m_ListDriverKeyFigureDto ?? new List<ExtendedDriverKeyFigureDto>())
             {
                 returnList.Add(await key.Finalize());
             }
@@ -1547,7 +1546,7 @@ namespace EvdaNix.StanForD
                                 string firstName = "";
                                 string lastName = "";
 
-                                if (driver.ContactInformation != null)
+                                if (driver?.ContactInformation != null)
                                 {
                                     if (!string.IsNullOrWhiteSpace(driver.ContactInformation.FirstName))
                                     {
@@ -1561,7 +1560,7 @@ namespace EvdaNix.StanForD
                                 }
                                 else
                                 {
-                                    firstName = driver.OperatorUserID.Value;
+                                    firstName = driver != null ? driver.OperatorUserID.Value : "";
                                 }
 
                                 driverStdDto = new ExtendedDriverKeyFigureDto()
@@ -1571,7 +1570,7 @@ namespace EvdaNix.StanForD
                                     SpeciesGroupPresentationOrder = stdDto.SpeciesGroupPresentationOrder,
                                     TopDiameterLastCutList = new List<int>(),
                                     TopDiameterLastTimberCutList = new List<int>(),
-                                    OperatorKey = driver.OperatorKey,
+                                    OperatorKey = stem.OperatorKey,
                                     OperatorFirstName = firstName,
                                     OperatorLastName = lastName
                                 };
