@@ -193,6 +193,9 @@ namespace EvdaNix.StanForD
 
             }
 
+            if (diaMatt.Count == 0)
+                return;
+
             // Read again here because the per-log counts decide how many diameters each log takes
             // from the flat 373 lists.
             int[] antalDiaMatt = null;
@@ -252,6 +255,17 @@ namespace EvdaNix.StanForD
                         indexAndel++;
                     }
                     this.m_Diameterkalibreringslista.Add(diameterKalibrering);
+                }
+                else
+                {
+                    for (int j = 0; j < stockarPerTrsl[i]; j++)
+                    {
+                        if (calipDiaMatt.Count > 0)
+                            calipDiaMatt.RemoveRange(0, antalDiaMatt[indexAndel]);
+                        if (calipDiaRakn.Count > 0)
+                            calipDiaRakn.RemoveRange(0, antalDiaRakn[indexAndel]);
+                        indexAndel++;
+                    }
                 }
             }
 
