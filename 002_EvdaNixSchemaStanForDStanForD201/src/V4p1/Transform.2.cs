@@ -409,7 +409,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             {
                 BarkDeduction = x.BarkDeduction.To(),
                 DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                DistanceClassLowerLimit = x.DBHClassLowerLimit.To(),
+                DistanceClassLowerLimit = x.DistanceClassLowerLimit.To(),
             } : MatrixDistanceDBHType.Empty();
         }
 
@@ -419,7 +419,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             {
                 BarkDeduction = x.BarkDeduction.To(),
                 DBHClassLowerLimit = x.DBHClassLowerLimit.To(),
-                DistanceClassLowerLimit = x.DBHClassLowerLimit.To(),
+                DistanceClassLowerLimit = x.DistanceClassLowerLimit.To(),
             } : MatrixDistanceDBHType.Empty();
         }
 
