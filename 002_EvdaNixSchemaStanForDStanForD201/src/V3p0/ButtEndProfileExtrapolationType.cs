@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         IButtEndProfileExtrapolationMethodType EvdaNix.Schema.StanForD.StanForD2010.IButtEndProfileExtrapolationType.buttEndProfileExtrapolationMethod
         {
             get => Transform.To(this.buttEndProfileExtrapolationMethod);
-            set => Transform.To(value);
+            set => this.buttEndProfileExtrapolationMethod = Transform.To(value);
         }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Order=0)]
