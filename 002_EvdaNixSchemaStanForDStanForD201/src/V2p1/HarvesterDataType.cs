@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         
         private string speciesGroupKeyField;
         ITotalVolumeOfHarvestedLogsType[] StanForD2010.IHarvesterDataType.TotalVolumeOfHarvestedLogs { get => TotalVolumeOfHarvestedLogs; set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[] ?? (value == null ? null : Array.ConvertAll(value, v => v as TotalVolumeOfHarvestedLogsType)); }
-        IProcessingCategoryType StanForD2010.IHarvesterDataType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => value = Transform.To(ProcessingCategory); }
+        IProcessingCategoryType StanForD2010.IHarvesterDataType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => ProcessingCategory = Transform.To(value); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TotalVolumeOfHarvestedLogs", Order=0)]

@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         private string speciesGroupKeyField;
 
         ITotalVolumeOfHarvestedLogsType[] IHarvesterDataType.TotalVolumeOfHarvestedLogs { get => TotalVolumeOfHarvestedLogs; set => TotalVolumeOfHarvestedLogs = value as TotalVolumeOfHarvestedLogsType[]; }
-        IProcessingCategoryType IHarvesterDataType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => Transform.To(ProcessingCategory); }
+        IProcessingCategoryType IHarvesterDataType.ProcessingCategory { get => Transform.To(ProcessingCategory); set => ProcessingCategory = Transform.To(value); }
 
         [System.Xml.Serialization.XmlElementAttribute("TotalVolumeOfHarvestedLogs", Order=0)]
         public TotalVolumeOfHarvestedLogsType[] TotalVolumeOfHarvestedLogs {

@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
         
         IProcessingCategoryType EvdaNix.Schema.StanForD.StanForD2010.IHarvesterDataType.ProcessingCategory {
             get => this.ProcessingCategory.To();
-            set => value = this.ProcessingCategory.To();
+            set => this.ProcessingCategory = value.To();
         }
         [System.Xml.Serialization.XmlElementAttribute("TotalVolumeOfHarvestedLogs", Order=0)]
         public TotalVolumeOfHarvestedLogsType[] TotalVolumeOfHarvestedLogs {
