@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 		IForwardedVolumeCategoryType ITotalForwardedVolumeType.forwardedVolumeCategory {
 			get => Transform.To(forwardedVolumeCategory);
 			set {
-				value = Transform.To(forwardedVolumeCategory);
+				forwardedVolumeCategory = Transform.To(value);
 			}
 		}
 

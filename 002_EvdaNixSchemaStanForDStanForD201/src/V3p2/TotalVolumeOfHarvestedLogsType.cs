@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 		IHarvestedLogsVolumeCategoryType  ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory {
 			get => Transform.To(harvestedLogsVolumeCategory);
 			set {
-				value = Transform.To(harvestedLogsVolumeCategory);				}
+				harvestedLogsVolumeCategory = Transform.To(value);				}
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]

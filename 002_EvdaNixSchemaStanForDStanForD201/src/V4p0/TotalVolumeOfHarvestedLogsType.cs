@@ -59,6 +59,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
             }
         }
 
-        IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory { get => harvestedLogsVolumeCategory.To(); set { value = harvestedLogsVolumeCategory.To(); } }
+        IHarvestedLogsVolumeCategoryType ITotalVolumeOfHarvestedLogsType.harvestedLogsVolumeCategory { get => harvestedLogsVolumeCategory.To(); set { harvestedLogsVolumeCategory = value.To(); } }
     }
 }
