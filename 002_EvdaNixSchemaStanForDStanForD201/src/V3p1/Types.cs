@@ -337,7 +337,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         private OtherWorkCategoryType otherWorkCategoryField;
         IOtherWorkCategoryType V2p1.IMachineRunTimeCategoryType.otherWorkCategory {
             get => Transform.To(this.otherWorkCategory);
-            set => Transform.To(this.otherWorkCategory);
+            set => this.otherWorkCategory = Transform.To(value);
         }
 
         private bool otherWorkCategoryFieldSpecified;

@@ -603,7 +603,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
         IOtherWorkCategoryType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineRunTimeCategoryType.otherWorkCategory {
             get => Transform.To(otherWorkCategory);
-            set { value = Transform.To(otherWorkCategory); }
+            set { otherWorkCategory = Transform.To(value); }
         }
 
         IMachineRunTimeCategoryListType IMachineRunTimeCategoryType.Value { 
