@@ -154,7 +154,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         {
             get => Transform.To(this.RandomFrequencyCategory);
             set {
-                value = Transform.To(this.RandomFrequencyCategory);
+                this.RandomFrequencyCategory = Transform.To(value);
             }
         }
 
