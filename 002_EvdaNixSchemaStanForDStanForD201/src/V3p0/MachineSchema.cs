@@ -34,7 +34,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
         
         private DataTableGroupOperationalMonitoringType[] userDefinedDataField;
 
-        OneOf<V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items { get => Items.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(); set => value.To<OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.Value); }
+        OneOf<V2p1.ICombinedMachineWorkTimeType, EvdaNix.Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType>[] V2p1.IMachineOperationalMonitoringType.Items { get => Items.AsOneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>(); set => Items = value.To<OneOf<V2p1.ICombinedMachineWorkTimeType, IIndividualMachineWorkTimeType>, object>(x => x.Value); }
 
         IShortDownTimeType[] V2p1.IMachineOperationalMonitoringType.Items1 { get => Items1.As<IShortDownTimeType>(); set => Items1 = value as ShortDownTimeType[]; }
 
