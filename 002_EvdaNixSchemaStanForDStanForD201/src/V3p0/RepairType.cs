@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                   OtherRepairReasonType x                => Transform.To(x),
                 _ => default
             };
-            set => this.Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
+            set => this.Item = value.Match<object>(x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x), x => Transform.To(x));
         }
 
         IManufacturerCodeType IRepairType_2p1.RepairManufacturerCode {

@@ -33,9 +33,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
                 }
             }
             set {
-                // The first three choices are stored as passed. Only the other-reason choice goes
-                // through Transform.To before it is stored.
-                Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
+                // Each choice goes through Transform.To, so it is stored as this version's type.
+                Item = value.Match<object>(x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x), x => Transform.To(x));
             }
         }
 

@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
 
         private ManufacturerCodeType repairManufacturerCodeField;
 
-        OneOf<ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, ILoaderLinkageRepairReasonType, IOtherRepairReasonType> EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRepairType.Item { get => Item switch { CarrierRepairReasonType x => Transform.To((V2p1.ICarrierRepairReasonType)x), HarvestingHeadRepairReasonType x => Transform.To((V2p1.IHarvestingHeadRepairReasonType)x), LoaderLinkageRepairReasonType x => Transform.To((V2p1.ILoaderLinkageRepairReasonType)x), OtherRepairReasonType x => Transform.To(x), _ => default }; set => Item = value.Match<object>(x => x, x => x, x => x, x => (object)Transform.To(x)); }
+        OneOf<ICarrierRepairReasonType, IHarvestingHeadRepairReasonType, ILoaderLinkageRepairReasonType, IOtherRepairReasonType> EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRepairType.Item { get => Item switch { CarrierRepairReasonType x => Transform.To((V2p1.ICarrierRepairReasonType)x), HarvestingHeadRepairReasonType x => Transform.To((V2p1.IHarvestingHeadRepairReasonType)x), LoaderLinkageRepairReasonType x => Transform.To((V2p1.ILoaderLinkageRepairReasonType)x), OtherRepairReasonType x => Transform.To(x), _ => default }; set => Item = value.Match<object>(x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x)); }
 
         IManufacturerCodeType EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRepairType.RepairManufacturerCode { get => RepairManufacturerCode; set => RepairManufacturerCode = value as ManufacturerCodeType; }
 

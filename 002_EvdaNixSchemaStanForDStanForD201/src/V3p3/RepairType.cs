@@ -37,7 +37,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                         return default;
                 }
             }
-            set => Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
+            set => Item = value.Match<object>(x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x), x => Transform.To(x));
         }
 
         IManufacturerCodeType V2p1.IRepairType.RepairManufacturerCode

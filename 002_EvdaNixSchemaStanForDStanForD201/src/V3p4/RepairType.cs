@@ -26,9 +26,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 				OtherRepairReasonType x => Transform.To(x),
 				_ => default
 			};
-			// The first three cases are stored as given. Only the other repair reason is converted
-			// with Transform.To before storing.
-			set => Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
+			// Each case is converted with Transform.To, so it is stored as this version's type.
+			set => Item = value.Match<object>(x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x), x => Transform.To(x));
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
             }
             set
             {
-                Item = value.Match<object>(x => x, x => x, x => x, x => Transform.To(x));
+                Item = value.Match<object>(x => (object)Transform.To(x), x => (object)Transform.To(x), x => (object)Transform.To(x), x => Transform.To(x));
             }
         }
 
