@@ -6,6 +6,7 @@ using Xunit;
 using Common = EvdaNix.Schema.StanForD.StanForD2010.Common;
 using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 
 namespace Tests
@@ -122,6 +123,23 @@ namespace Tests
             Assert.Equal("Timmer", ((V4p1.ClassifiedProductDefinitionMachineHarvestedProductionType)product.Item).ProductName);
             Assert.Equal((11ul, 490m), (log.ProductKey, log.LogMeasurement.LogLength));
             Assert.Equal(new[] { 0.25m, 0.2m }, log.LogVolume.Select(v => v.Value));
+        }
+
+        /// <summary>
+        /// A German distance-based bark function keeps its distance classes apart from its DBH
+        /// classes: from 3.6 to 4.0 and 4.1, and between 4.0 and 4.1.
+        /// </summary>
+        [Fact]
+        public void TransformKeepsTheDistanceClassesOfABarkFunction()
+        {
+            var hpr36 = V3p6.HarvestedProductionType.Deserialize(Data("hpr36bark.hpr"), false, null);
+            string[] Distances40(V4p0.HarvestedProductionType hpr) => ((V4p0.MatrixDistanceDBHType)hpr.Machine.Single().SpeciesGroupDefinition.Single().BarkFunction.Single().Item).DistanceClassLowerLimit;
+            string[] Distances41(V4p1.HarvestedProductionType hpr) => ((V4p1.MatrixDistanceDBHType)hpr.Machine.Single().SpeciesGroupDefinition.Single().BarkFunction.Single().Item).DistanceClassLowerLimit;
+
+            Assert.Equal(new[] { "0", "400" }, Distances40(hpr36.ToV4p0()));
+            Assert.Equal(new[] { "0", "400" }, Distances41(hpr36.ToV4p1()));
+            Assert.Equal(new[] { "0", "400" }, Distances40(hpr36.ToV4p1().ToV4p0()));
+            Assert.Equal(new[] { "0", "400" }, Distances41(hpr36.ToV4p0().ToV4p1()));
         }
 
         /// <summary>
