@@ -364,8 +364,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         public static CommonSpeciesGroupDefinitionType To(this V4p0.ICommonSpeciesGroupDefinitionType x)
         {
             if (x.IsDefault()) return null;
-            // Unlike the V3p0 mapping, this one does not set SpeciesGroupPresentationOrder, so it
-            // stays at its default.
             return new CommonSpeciesGroupDefinitionType
             {
                 SpeciesGroupModificationDate = To(x.SpeciesGroupModificationDate),
@@ -376,6 +374,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 StemTypeDefinition = To(x.StemTypeDefinition),
                 LoggingOrganisation = To(x.LoggingOrganisation),
                 Extension = To(x.Extension),
+                SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
             };
         }
 

@@ -325,7 +325,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 			SpeciesGroupVersion = x.SpeciesGroupVersion.To(),
 			StemTypeDefinition = x.StemTypeDefinition.To(),
 			LoggingOrganisation = x.LoggingOrganisation.To(),
-			Extension = x.Extension.To()
+			Extension = x.Extension.To(),
+			SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder
 		};
 
 		/// <summary>

@@ -401,9 +401,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 SpeciesGroupName = x.SpeciesGroupName,
             } : default;
         }
-        /// <summary>
-        /// V4p0 sets no SpeciesGroupPresentationOrder here, while the V3p0 overload copies it.
-        /// </summary>
         public static CommonSpeciesGroupDefinitionType To(this V4p0.ICommonSpeciesGroupDefinitionType x)
         {
             return x.IsDefault() == false ? new CommonSpeciesGroupDefinitionType()
@@ -412,6 +409,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 SpeciesGroupUserID = x.SpeciesGroupUserID.To<UserIDType>(),
                 Extension = x.Extension.To(),
                 SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
+                SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
                 StemTypeDefinition = x.StemTypeDefinition.To(),
                 SpeciesGroupInfo = x.SpeciesGroupInfo.To(),
                 SpeciesGroupVersion = x.SpeciesGroupVersion.To(),

@@ -376,7 +376,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
                 SpeciesGroupVersion = x.SpeciesGroupVersion.To(),
                 StemTypeDefinition = x.StemTypeDefinition.To(),
                 LoggingOrganisation = x.LoggingOrganisation.To(),
-                Extension = x.Extension.To()
+                Extension = x.Extension.To(),
+                SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder
             };
         }
 

@@ -191,7 +191,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 					SpeciesGroupVersion = To(x.SpeciesGroupVersion),
 					StemTypeDefinition = To(x.StemTypeDefinition),
 					LoggingOrganisation = To(x.LoggingOrganisation),
-					Extension = To(x.Extension)
+					Extension = To(x.Extension),
+					SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder
 				};
 			}
 			return null;

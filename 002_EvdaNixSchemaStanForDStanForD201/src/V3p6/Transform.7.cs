@@ -219,8 +219,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 y.StemTypeDefinition = x.StemTypeDefinition.To();
                 y.LoggingOrganisation = x.LoggingOrganisation.To();
                 y.Extension = x.Extension.To();
-                // Of the species group sources, only 3.0 has its presentation order copied. The
-                // 2.1 and 4.0 mappings leave it at the target default.
+                // The 2.1 mapping has no presentation order to copy and leaves it at the target
+                // default.
                 y.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
             }
             else y = null;
@@ -241,6 +241,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 y.StemTypeDefinition = x.StemTypeDefinition.To();
                 y.LoggingOrganisation = x.LoggingOrganisation.To();
                 y.Extension = x.Extension.To();
+                y.SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder;
             }
             else y = null;
             return y;
