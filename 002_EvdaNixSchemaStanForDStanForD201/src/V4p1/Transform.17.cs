@@ -484,9 +484,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 
         public static SpeciesGroupDefinitionForwardedProductionType To(this ISpeciesGroupDefinitionForwardedProductionType x)
         {
-            // V3p0 is checked before V2p1, so an object implementing both is converted as V3p0.
+            // V4p0 (which this version's own type implements) is checked first, then V3p0 before
+            // V2p1, so an object implementing both of these is converted as V3p0.
             switch (x)
             {
+                case V4p0.ISpeciesGroupDefinitionForwardedProductionType c:
+                    return To(c);
                 case V3p0.ISpeciesGroupDefinitionForwardedProductionType a:
                     return To(a);
                 case V2p1.ISpeciesGroupDefinitionMachineForwardedProductionType b:
