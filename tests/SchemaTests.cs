@@ -127,7 +127,7 @@ namespace Tests
 
         /// <summary>
         /// A German distance-based bark function keeps its distance classes apart from its DBH
-        /// classes: from 3.6 to 4.0 and 4.1, and between 4.0 and 4.1.
+        /// classes: from 3.6 to 4.0 and 4.1, between 4.0 and 4.1, and from 4.1 back to 3.6.
         /// </summary>
         [Fact]
         public void TransformKeepsTheDistanceClassesOfABarkFunction()
@@ -140,6 +140,52 @@ namespace Tests
             Assert.Equal(new[] { "0", "400" }, Distances41(hpr36.ToV4p1()));
             Assert.Equal(new[] { "0", "400" }, Distances40(hpr36.ToV4p1().ToV4p0()));
             Assert.Equal(new[] { "0", "400" }, Distances41(hpr36.ToV4p0().ToV4p1()));
+            Assert.Equal(new[] { "0", "400" }, ((V3p6.GermanDistanceType)hpr36.ToV4p1().ToV3p6().Machine.Single().SpeciesGroupDefinition.Single().BarkFunction.Item).DistanceClassLowerLimit);
+        }
+
+        /// <summary>
+        /// A 4.1 FDI saved in a version of its choice (the FDI editor's save and the FDI export)
+        /// keeps the presentation order of its species group.
+        /// </summary>
+        [Theory]
+        [InlineData("3.0")]
+        [InlineData("3.1")]
+        [InlineData("3.2")]
+        [InlineData("3.3")]
+        [InlineData("3.4")]
+        [InlineData("3.5")]
+        [InlineData("3.6")]
+        [InlineData("4.0")]
+        [InlineData("4.1")]
+        public void FdiSavedInAnotherVersionKeepsTheSpeciesGroupOrder(string version)
+        {
+            var fdi = V4p1.ForwardingDeliveryInstructionType.Deserialize(Data("fdi41.fdi"), true, null);
+
+            Assert.Contains("<SpeciesGroupPresentationOrder>3</SpeciesGroupPresentationOrder>", fdi.To(version).SerializeToString());
+        }
+
+        /// <summary>
+        /// A forwarded production converted from 4.0 to 4.1 and back keeps its species groups.
+        /// </summary>
+        [Fact]
+        public void ForwardedProductionKeepsItsSpeciesGroupsBetween40And41()
+        {
+            var fpr = new V4p0.ForwardedProductionType
+            {
+                version = "4.0",
+                Machine = new[]
+                {
+                    new V4p0.MachineForwardedProductionType
+                    {
+                        MachineKey = "1",
+                        SpeciesGroupDefinition = new[] { new V4p0.SpeciesGroupDefinitionForwardedProductionType { SpeciesGroupKey = 1, SpeciesGroupName = "Tall" } }
+                    }
+                }
+            };
+
+            V4p1.ForwardedProductionType fpr41 = fpr.ToV4p1();
+            Assert.Equal(new[] { "Tall" }, fpr41.Machine.Single().SpeciesGroupDefinition.Select(g => g?.SpeciesGroupName));
+            Assert.Equal(new[] { "Tall" }, fpr41.ToV4p0().Machine.Single().SpeciesGroupDefinition.Select(g => g?.SpeciesGroupName));
         }
 
         /// <summary>
