@@ -281,10 +281,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         {
             if (x == null) return null;
 
-            {
-            var _1 = x as IFellingBunchingObjectInstructionType;
-            if (_1 != null) return _1.To();
-            }
+            // 2.1 has no felling-bunching object instruction, so it throws as any other type below.
+            if (x is IFellingBunchingObjectInstructionType) throw new System.NotImplementedException(x.GetType().FullName);
 
             {
             var _1 = x as IStanForD2010EnvelopeType;
