@@ -46,8 +46,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
                 // A null document converts to null instead of throwing.
                 case null:
                     return null;
-                case IFellingBunchingObjectInstructionType t:
-                    return t.To();
+                // 3.0 has no felling-bunching object instruction, so it throws as the default below.
+                case IFellingBunchingObjectInstructionType:
+                    throw new NotImplementedException(x.GetType().Name);
                 case IStanForD2010EnvelopeType t:
                     return t.To();
                 case IForwardingDeliveryInstructionType t:
