@@ -49,7 +49,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         {
             if (x == null) return null;
 
-            if (x is IFellingBunchingObjectInstructionType a)        return a.To();
+            // 3.1 has no felling-bunching object instruction, so it throws as any other type below.
+            if (x is IFellingBunchingObjectInstructionType)          throw new NotImplementedException(x.GetType().Name);
             if (x is IStanForD2010EnvelopeType b)                    return b.To();
             if (x is IForwardingDeliveryInstructionType c)           return c.To();
             if (x is IForwardingObjectInstructionType e)             return e.To();
