@@ -372,9 +372,9 @@ typeof(TotalHarvestedProductionType),};
         public static IMessageDocumentType To(this IMessageDocumentType x) {
             if (x == null)
                 return null;
-            IFellingBunchingObjectInstructionType fbObj = x as IFellingBunchingObjectInstructionType;
-            if (fbObj != null)
-                return fbObj.To();
+            // 3.2 has no felling-bunching object instruction, so it throws as any other type below.
+            if (x is IFellingBunchingObjectInstructionType)
+                throw new NotImplementedException(x.GetType().Name);
             IStanForD2010EnvelopeType envelope = x as IStanForD2010EnvelopeType;
             if (envelope != null)
                 return envelope.To();
