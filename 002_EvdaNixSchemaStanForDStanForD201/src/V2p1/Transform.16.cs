@@ -33,8 +33,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
         /// <summary>
         /// Converts newer individual work time entries to 2.1 records. V4p0 entries whose extension
         /// carries the CombinedMachineWorkTimeType marker are folded into combined records, so
-        /// array order matters: each run of marked entries must begin with a run time entry that
-        /// has OtherMachineData.
+        /// array order matters: each run of marked entries begins with a run time entry that has
+        /// OtherMachineData, and a marked entry before any such entry stays an individual record.
         /// </summary>
         public static Object[] To(this Schema.StanForD.StanForD2010.IIndividualMachineWorkTimeType[] xs)
         {
@@ -58,7 +58,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
                 switch (x)
                 {
                 case (Schema.StanForD.StanForD2010.V4p0.IIndividualMachineWorkTimeType v4):
-                    if (Schema.StanForD.StanForD2010.V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"))
+                    if (Schema.StanForD.StanForD2010.V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType") && (cb != null || (v4.Item.IsT1 && x.OtherMachineData != null)))
                     {
                         if (v4.Item.IsT1)
                         {

@@ -89,8 +89,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// the "CombinedMachineWorkTimeType" marker is folded back into a combined entry. Every
         /// other entry becomes one individual entry. Order matters here. A flagged run-time entry
         /// with OtherMachineData opens a group. Each flagged entry after it joins the most recent
-        /// group, even when unflagged entries lie in between. Because combined starts out null, a
-        /// flagged entry must follow an opener.
+        /// group, even when unflagged entries lie in between. A flagged entry before any opener
+        /// stays one individual entry.
         /// </summary>
         public static object[] To(this IIndividualMachineWorkTimeType[] xs)
         {
@@ -108,7 +108,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 // The first else belongs to the extension check, and the "else if" chain belongs
                 // to the version check. V3p3 and V2p1 entries are never combined.
                 if (y is V4p0.IIndividualMachineWorkTimeType y1)
-                    if (y.Extension.ExtensionContains("CombinedMachineWorkTimeType"))
+                    if (y.Extension.ExtensionContains("CombinedMachineWorkTimeType") && (combined != null || (y1.Item.IsT1 && y.OtherMachineData != null)))
                     {
                         // An Item value of any kind not matched below adds nothing to the group.
                         switch (y1.Item.Value)

@@ -60,15 +60,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 {
                     // V4.0
                     case V4p0.IIndividualMachineWorkTimeType y:
-                        if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"))
+                        if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType") && (combined != null || (y.Item.IsT1 && x.OtherMachineData is not null)))
                         {
                             if (y.Item.IsT1)
                             {
                                 // A marked run-time entry with OtherMachineData opens a new
                                 // combined record. A marked entry without it, and any marked
                                 // down-time or unutilized entry, is added to the record opened
-                                // last. So the first marked entry must be a run-time entry with
-                                // OtherMachineData, or combined is still null here.
+                                // last. A marked entry before any such opening entry stays an
+                                // individual entry (the check above).
                                 if (x.OtherMachineData is not null)
                                 {
                                     // Its end time is its own start plus its length in seconds.

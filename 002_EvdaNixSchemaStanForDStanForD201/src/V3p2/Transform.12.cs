@@ -410,13 +410,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2
                 {
                     case V4p0.IIndividualMachineWorkTimeType v4p0:
                         {
-                            if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"))
+                            if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType") && (y != null || (v4p0.Item.IsT1 && x.OtherMachineData != null)))
                             {
                                 // Only a run-time entry (the second union case) that also carries
                                 // OtherMachineData opens a new combined record. A marked run-time
                                 // entry without it, or a marked down-time or unutilized entry,
-                                // must come after such an opening entry, because it writes into
-                                // the current record.
+                                // writes into the current record; before any opening entry it
+                                // stays an individual entry.
                                 if (v4p0.Item.IsT1)
                                 {
                                     if (x.OtherMachineData != null)

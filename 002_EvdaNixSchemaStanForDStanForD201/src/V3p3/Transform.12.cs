@@ -176,9 +176,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                 {
                     // Marked records are read in order. One with OtherMachineData opens a new
                     // combined record, and each later marked record attaches to the most recently
-                    // opened one. The first marked record must therefore carry OtherMachineData,
-                    // because until then combined is null.
-                    if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, nameof(CombinedMachineWorkTimeType)))
+                    // opened one. A marked record before the first one with OtherMachineData
+                    // stays an individual record.
+                    if (V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, nameof(CombinedMachineWorkTimeType)) && (combined != null || (v4.Item.IsT1 && x.OtherMachineData != null)))
                     {
                         if (v4.Item.IsT1)
                         {

@@ -381,7 +381,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         switch (x)
         {
-          case V4p0.IIndividualMachineWorkTimeType v4p0 when V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"):
+          // A marked entry before any opening entry falls through to the individual case below.
+          case V4p0.IIndividualMachineWorkTimeType v4p0 when V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType") && (combinedMachineWorkTime != null || (v4p0.Item.IsT1 && x.OtherMachineData != null)):
           {
             switch (v4p0.Item)
             {

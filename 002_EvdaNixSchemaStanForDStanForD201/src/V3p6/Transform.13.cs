@@ -10,8 +10,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// Merges V4p0 records tagged with the "CombinedMachineWorkTimeType" extension into
         /// CombinedMachineWorkTimeType entries. Every other record becomes its own
         /// IndividualMachineWorkTimeType. Order matters: each tagged part attaches to the most
-        /// recently opened combined entry. The record that opens an entry must therefore come
-        /// before its parts.
+        /// recently opened combined entry. A tagged part before any opening record stays an
+        /// individual record.
         /// </summary>
         public static object[] To(this IIndividualMachineWorkTimeType[] xs)
         {
@@ -31,7 +31,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                     case StanForD2010.V4p0.IIndividualMachineWorkTimeType r:
                         {
                             // Untagged V4p0 records go through unchanged as individual records.
-                            if (StanForD2010.V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType"))
+                            if (StanForD2010.V4p0.MonitoringTimeTypeExtension.ExtensionContains(x.Extension, "CombinedMachineWorkTimeType") && (combined != null || (r.Item.IsT1 && x.OtherMachineData != null)))
                             {
                                 if (r.Item.IsT1)
                                 {
