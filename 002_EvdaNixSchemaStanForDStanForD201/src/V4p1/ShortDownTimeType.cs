@@ -62,7 +62,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             OperatorKey = x.OperatorKey.To<ulong>();
             (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
             (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
-            IndividualMachineWorkTimeKey = 1;
+            IndividualMachineWorkTimeKey = key;
         }
 
         public ShortDownTimeType(V3p1.IFrequencyShortDownTimesType x, ulong key)
@@ -70,7 +70,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             OperatorKey = x.OperatorKey.To<ulong>();
             (objectKeyField, objectKeyFieldSpecified) = x.ObjectKey.ToULongSpecified();
             (subObjectKeyField, subObjectKeyFieldSpecified) = x.SubObjectKey.ToULongSpecified();
-            IndividualMachineWorkTimeKey = 1;
+            IndividualMachineWorkTimeKey = key;
         }
         
         /// <remarks/>
