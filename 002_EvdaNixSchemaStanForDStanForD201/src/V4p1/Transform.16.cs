@@ -432,6 +432,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 				DeliveryDestination         = StanForD2010.Transform.To(x.DeliveryDestination),
 				DeliveryEstimation          = x.DeliveryEstimation.To()         ,
 				Density                     = x.Density             ,
+				ForwardingVolumeCategory    = x.ForwardingVolumeCategory.To(),
 				ProductKey                  = x.ProductKey          ,
 				DeliveryPresentationOrder   = x.DeliveryPresentationOrder       ,
 				Extension                   = x.Extension.To()                  ,
