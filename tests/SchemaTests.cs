@@ -189,6 +189,58 @@ namespace Tests
         }
 
         /// <summary>
+        /// A felling-bunching object instruction (from 3.5 on) converted to an older version, which
+        /// has no such message, is refused like any other message that version lacks.
+        /// </summary>
+        [Theory]
+        [InlineData("2.1")]
+        [InlineData("3.0")]
+        [InlineData("3.1")]
+        [InlineData("3.2")]
+        [InlineData("3.3")]
+        [InlineData("3.4")]
+        public void FellingBunchingObjectInstructionIsRefusedByVersionsWithoutIt(string version)
+        {
+            IMessageDocumentType boi = new V3p6.FellingBunchingObjectInstructionType();
+
+            Assert.Throws<NotImplementedException>(() => boi.To(version));
+        }
+
+        /// <summary>
+        /// A 4.0 report read as 4.1 keeps the sub-object key of its stem.
+        /// </summary>
+        [Fact]
+        public void Hpr40ReadAs4p1KeepsTheSubObjectKeyOfAStem()
+        {
+            var hpr = V4p1.HarvestedProductionType.Deserialize(Data("hpr40.hpr"), true, null);
+
+            var stem = hpr.Machine.Single().Stem.Single();
+            Assert.Equal((2ul, true), (stem.SubObjectKey, stem.SubObjectKeySpecified));
+            Assert.Contains("<SubObjectKey>2</SubObjectKey>", hpr.SerializeToString());
+        }
+
+        /// <summary>
+        /// A 2.1 report whose combined work time has no other machine data, read as 4.1 (as the
+        /// monitoring view reads it) and converted to an older version, keeps its work time.
+        /// </summary>
+        [Theory]
+        [InlineData("2.1")]
+        [InlineData("3.0")]
+        [InlineData("3.1")]
+        [InlineData("3.2")]
+        [InlineData("3.3")]
+        [InlineData("3.4")]
+        [InlineData("3.5")]
+        [InlineData("3.6")]
+        public void Mom21CombinedWorkTimeWithoutMachineDataConvertsToOlderVersions(string version)
+        {
+            IMessageDocumentType mom = V4p1.OperationalMonitoringType.Deserialize(Data("mom21.mom"), true, null);
+
+            var converted = (ISerializeableMessageDocumentType)mom.To(version);
+            Assert.Contains("2020-06-01T08:00:00", converted.SerializeToString());
+        }
+
+        /// <summary>
         /// Two reports of one machine become one: the newer report's header and stems win, the
         /// definitions are joined, and stems are numbered anew in key order.
         /// </summary>
