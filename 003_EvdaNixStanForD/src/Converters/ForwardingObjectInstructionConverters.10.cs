@@ -9,9 +9,8 @@ namespace EvdaNix.StanForD.Converters
         /// <summary>
         /// Builds a 3.2 forwarding object instruction from a 3.3 one. Returns null for null input.
         /// Otherwise the header, LocationDefinition, ObjectDefinition, each location's
-        /// LocationUserID and ModificationDate, and ObjectDefinition's DeliveryUserID,
-        /// ObjectModificationDate and ObjectUserID must be non-null, or a NullReferenceException is
-        /// thrown.
+        /// LocationUserID and ModificationDate, and ObjectDefinition's ObjectModificationDate and
+        /// ObjectUserID must be non-null, or a NullReferenceException is thrown.
         /// </summary>
         public static Schema.StanForD.StanForD2010.V3p2.ForwardingObjectInstructionType ConvertFoiFromV3p3toV3p2(
             Schema.StanForD.StanForD2010.V3p3.ForwardingObjectInstructionType convertFrom)
@@ -144,8 +143,8 @@ namespace EvdaNix.StanForD.Converters
             }
 
             var objDefUserIds = new List<Schema.StanForD.StanForD2010.V3p2.UserIDType>();
-            // DeliveryUserID is iterated without a null check, so the source must always carry the
-            // array. It may be empty, which gives an empty array.
+            // A missing or empty DeliveryUserID array gives an empty array.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach (var userId in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 objDefUserIds.Add(new Schema.StanForD.StanForD2010.V3p2.UserIDType

@@ -113,7 +113,8 @@ namespace EvdaNix.StanForD.Converters
                 foitype.ObjectDefinition.ContractNumber = new ContractNumberType { ContractCategory = convertFrom.ObjectDefinition.ContractNumber.ContractCategory, Value = convertFrom.ObjectDefinition.ContractNumber.Value };
             }
             List<UserIDType> userIDs = new List<UserIDType>();
-            // A null DeliveryUserID throws here. An empty array gives an empty array, never null.
+            // A null or empty DeliveryUserID gives an empty array, never null.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach (var del in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 userIDs.Add(new UserIDType { Value = del.Value });

@@ -167,8 +167,8 @@ namespace EvdaNix.StanForD.Converters
                 }
 
                 var deliveryUserIDs = new List<drivingForward.UserIDType>();
-                // DeliveryUserID must be non-null whenever ObjectDefinition is present; an empty
-                // array yields an empty array.
+                // A missing or empty DeliveryUserID array yields an empty array.
+                if (convertFrom.ObjectDefinition.DeliveryUserID != null)
                 foreach (var duid in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
                     deliveryUserIDs.Add(

@@ -162,8 +162,8 @@ namespace EvdaNix.StanForD.Converters
             }
 
             var temp_DeliveryUserID = new List<EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType>();
-            // DeliveryUserID is iterated without a null check, unlike LocationUserID below, so it
-            // must be non-null in the source.
+            // As with LocationUserID below, a missing DeliveryUserID array gives an empty array.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach (var itemDeliveryUserID in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 temp_DeliveryUserID.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType()

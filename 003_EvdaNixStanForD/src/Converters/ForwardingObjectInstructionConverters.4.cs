@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
   {
     /// <summary>
     /// Upgrades a V3p3 forwarding work order to V3p4, building new V3p4 objects field by field; a
-    /// null input gives null. Header, ObjectDefinition, LocationDefinition, DeliveryUserID, each
+    /// null input gives null. Header, ObjectDefinition, LocationDefinition, each
     /// location's LocationUserID and ModificationDate, and the object's ObjectModificationDate and
     /// ObjectUserID are dereferenced without null checks, so any of them being null throws
     /// NullReferenceException.
@@ -145,7 +145,8 @@ namespace EvdaNix.StanForD.Converters
         };
 
       var delUsrs = new List<V3p4.UserIDType>();
-      // A null DeliveryUserID array throws here, unlike LocationUserID below, which is guarded.
+      // A null DeliveryUserID array gives an empty array, as LocationUserID below does.
+      if (convertFrom.ObjectDefinition.DeliveryUserID != null)
       foreach (var usr in convertFrom.ObjectDefinition.DeliveryUserID)
       {
         delUsrs.Add(new V3p4.UserIDType { Value = usr.Value });

@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
         /// <summary>
         /// Builds a 3.6 forwarding object instruction from a 3.5 one. Unit attributes are fixed to
         /// ha, cm, m, kg and m3 rather than copied from the input. Only a null input is handled up
-        /// front. A null header, LocationDefinition, ObjectDefinition, DeliveryUserID,
+        /// front. A null header, LocationDefinition, ObjectDefinition,
         /// ObjectModificationDate or ObjectUserID throws NullReferenceException partway through.
         /// </summary>
         public static ForwardingObjectInstructionType ConvertFoiFromV3p5toV3p6(EvdaNix.Schema.StanForD.StanForD2010.V3p5.ForwardingObjectInstructionType convertFrom)
@@ -154,8 +154,8 @@ namespace EvdaNix.StanForD.Converters
 
             // handle delivery user id
             List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType> convertedDelivery = new List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType>();
-            // DeliveryUserID is iterated without a null check. An empty source gives an empty
-            // array.
+            // A missing or empty DeliveryUserID gives an empty array.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach (EvdaNix.Schema.StanForD.StanForD2010.V3p5.UserIDType inputId in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 convertedDelivery.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType { Value = inputId.Value });

@@ -150,6 +150,7 @@ namespace EvdaNix.StanForD.Converters
 
             // Delivery IDs are copied in order, one 3.5 ID per 3.6 ID. Duplicates are kept.
             var userId = new List<Schema.StanForD.StanForD2010.V3p5.UserIDType>();
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach(var uid in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 userId.Add(new V3p5.UserIDType { Value = uid.Value });
@@ -194,7 +195,7 @@ namespace EvdaNix.StanForD.Converters
                 convertedFom.ObjectDefinition.ForestCertification = certification.ToArray();
             }
             convertedFom.ObjectDefinition.ForestOwner = CommonConverters.ConvertContactInformationTypeFromV3p6ToV3p5(convertFrom.ObjectDefinition.ForestOwner);
-            // Unlike DeliveryUserID, a null LocationUserID list is allowed here and yields an
+            // As for DeliveryUserID, a null LocationUserID list is allowed here and yields an
             // empty array, not null.
             var locationUserId = new List<Schema.StanForD.StanForD2010.V3p5.UserIDType>();
             if (convertFrom.ObjectDefinition.LocationUserID != null)

@@ -174,8 +174,8 @@ namespace EvdaNix.StanForD.Converters
             }
 
             List<Schema.StanForD.StanForD2010.V3p4.UserIDType> uids = new List<Schema.StanForD.StanForD2010.V3p4.UserIDType>();
-            // DeliveryUserID is iterated without a null check, unlike LocationUserID below. A
-            // source with no delivery IDs throws.
+            // As with LocationUserID below, a source with no delivery IDs gives an empty array.
+            if (convertFrom.ObjectDefinition.DeliveryUserID != null)
             foreach (Schema.StanForD.StanForD2010.V3p5.UserIDType uid in convertFrom.ObjectDefinition.DeliveryUserID)
             {
                 uids.Add(new Schema.StanForD.StanForD2010.V3p4.UserIDType() { Value = uid.Value });

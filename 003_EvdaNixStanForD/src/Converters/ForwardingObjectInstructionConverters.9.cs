@@ -153,7 +153,8 @@ namespace EvdaNix.StanForD.Converters
 			}
 
 			var deliveryUserID = new List<Schema.StanForD.StanForD2010.V3p3.UserIDType>();
-			// Unlike LocationUserID below, DeliveryUserID has no null guard; a null array throws.
+			// As with LocationUserID below, a null DeliveryUserID array gives an empty array.
+			if (convertFrom.ObjectDefinition.DeliveryUserID != null)
 			foreach (var oldDeliveryUserID in convertFrom.ObjectDefinition.DeliveryUserID)
 			{
 				deliveryUserID.Add(new Schema.StanForD.StanForD2010.V3p3.UserIDType()
