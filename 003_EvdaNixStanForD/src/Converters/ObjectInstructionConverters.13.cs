@@ -262,22 +262,22 @@ namespace EvdaNix.StanForD.Converters
             {
                 List<Schema.StanForD.StanForD2010.V3p5.SubObjectDefinitionObjectInstructionType> subObjectDefinitions = new List<Schema.StanForD.StanForD2010.V3p5.SubObjectDefinitionObjectInstructionType>();
 
-                // Inside a sub-object, LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-                // read without null checks, so each sub-object must have all three set. Extension
-                // is passed through even when null, and the helper then receives that null.
+                // Inside a sub-object, a missing LoggingForm, RealEstateIDSubObject or
+                // SubObjectUserID is left null. Extension is passed through even when null, and
+                // the helper then receives that null.
                 foreach (Schema.StanForD.StanForD2010.V3p6.SubObjectDefinitionType subObjectDefinitionType in oinV3P6.ObjectDefinition.SubObject)
                 {
                     subObjectDefinitions.Add(new Schema.StanForD.StanForD2010.V3p5.SubObjectDefinitionObjectInstructionType
                     {
                         Extension = CommonConverters.ConvertExtensionFromV3p6ToV3p5(subObjectDefinitionType.Extension),
-                        LoggingForm = new Schema.StanForD.StanForD2010.V3p5.LoggingFormType
+                        LoggingForm = subObjectDefinitionType.LoggingForm == null ? null : new Schema.StanForD.StanForD2010.V3p5.LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(subObjectDefinitionType.LoggingForm.agency),
                             agencySpecified = subObjectDefinitionType.LoggingForm.agencySpecified,
                             LoggingFormCode = subObjectDefinitionType.LoggingForm.LoggingFormCode,
                             LoggingFormDescription = subObjectDefinitionType.LoggingForm.LoggingFormDescription
                         },
-                        RealEstateIDSubObject = new Schema.StanForD.StanForD2010.V3p5.RealEstateIDObjectType
+                        RealEstateIDSubObject = subObjectDefinitionType.RealEstateIDSubObject == null ? null : new Schema.StanForD.StanForD2010.V3p5.RealEstateIDObjectType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(subObjectDefinitionType.RealEstateIDSubObject.agency),
                             agencySpecified = subObjectDefinitionType.RealEstateIDSubObject.agencySpecified,
@@ -286,7 +286,7 @@ namespace EvdaNix.StanForD.Converters
                         SubObjectArea = subObjectDefinitionType.SubObjectArea,
                         SubObjectAreaSpecified = subObjectDefinitionType.SubObjectAreaSpecified,
                         SubObjectName = subObjectDefinitionType.SubObjectName,
-                        SubObjectUserID = new Schema.StanForD.StanForD2010.V3p5.UserIDType
+                        SubObjectUserID = subObjectDefinitionType.SubObjectUserID == null ? null : new Schema.StanForD.StanForD2010.V3p5.UserIDType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(subObjectDefinitionType.SubObjectUserID.agency),
                             agencySpecified = subObjectDefinitionType.SubObjectUserID.agencySpecified,

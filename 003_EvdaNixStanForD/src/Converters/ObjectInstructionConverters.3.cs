@@ -198,19 +198,18 @@ namespace EvdaNix.StanForD.Converters
 			if (oinV3P1.ObjectDefinition.SubObject != null)
 				{	var subObjDefList = new List<EvdaNix.Schema.StanForD.StanForD2010.V3p0.SubObjectDefinitionType>();
 					// Each sub-object's LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-					// dereferenced directly, so every sub-object in the source must have all three
-					// set.
+					// left null when missing in the source.
 					foreach (var _subObj in oinV3P1.ObjectDefinition.SubObject)
 						{	subObjDefList.Add(
 								new EvdaNix.Schema.StanForD.StanForD2010.V3p0.SubObjectDefinitionType()
 								{	Extension = CommonConverters.ConvertExtensionFromV3p1ToV3p0(_subObj.Extension),
-									LoggingForm = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.LoggingFormType()
+									LoggingForm = _subObj.LoggingForm == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p0.LoggingFormType()
 										{	agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(_subObj.LoggingForm.agency),
 											agencySpecified = _subObj.LoggingForm.agencySpecified,
 											LoggingFormCode = _subObj.LoggingForm.LoggingFormCode,
 											LoggingFormDescription = _subObj.LoggingForm.LoggingFormDescription
 										},
-									RealEstateIDSubObject = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.RealEstateIDObjectType()
+									RealEstateIDSubObject = _subObj.RealEstateIDSubObject == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p0.RealEstateIDObjectType()
 										{	agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(_subObj.RealEstateIDSubObject.agency),
 											agencySpecified = _subObj.RealEstateIDSubObject.agencySpecified,
 											Value = _subObj.RealEstateIDSubObject.Value
@@ -218,7 +217,7 @@ namespace EvdaNix.StanForD.Converters
 									SubObjectArea = _subObj.SubObjectArea,
 									SubObjectAreaSpecified = _subObj.SubObjectAreaSpecified,
 									SubObjectName = _subObj.SubObjectName,
-									SubObjectUserID = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.UserIDType()
+									SubObjectUserID = _subObj.SubObjectUserID == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p0.UserIDType()
 										{	agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(_subObj.SubObjectUserID.agency),
 											agencySpecified = _subObj.SubObjectUserID.agencySpecified,
 											Value = _subObj.SubObjectUserID.Value

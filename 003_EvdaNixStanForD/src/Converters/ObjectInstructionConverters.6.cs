@@ -285,21 +285,20 @@ namespace EvdaNix.StanForD.Converters
                         new List<EvdaNix.Schema.StanForD.StanForD2010.V3p2.SubObjectDefinitionObjectInstructionType>();
                 foreach (var so in oinV3P1.ObjectDefinition.SubObject)
                 {
-                    // Inside each sub-object, LoggingForm, RealEstateIDSubObject and
-                    // SubObjectUserID are dereferenced without null checks, so every sub-object
-                    // must carry all three. Extension is passed to the common converter as it is,
-                    // even when it is null.
+                    // Inside each sub-object, a missing LoggingForm, RealEstateIDSubObject or
+                    // SubObjectUserID is left null. Extension is passed to the common converter as
+                    // it is, even when it is null.
                     soList.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p2.SubObjectDefinitionObjectInstructionType
                     {
                         Extension = CommonConverters.ConvertExtensionFromV3p1ToV3p2(so.Extension),
-                        LoggingForm = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.LoggingFormType()
+                        LoggingForm = so.LoggingForm == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p2.LoggingFormType()
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(so.LoggingForm.agency),
                             agencySpecified = so.LoggingForm.agencySpecified,
                             LoggingFormCode = so.LoggingForm.LoggingFormCode,
                             LoggingFormDescription = so.LoggingForm.LoggingFormDescription
                         },
-                        RealEstateIDSubObject = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.RealEstateIDObjectType()
+                        RealEstateIDSubObject = so.RealEstateIDSubObject == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p2.RealEstateIDObjectType()
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(so.RealEstateIDSubObject.agency),
                             agencySpecified = so.RealEstateIDSubObject.agencySpecified,
@@ -308,7 +307,7 @@ namespace EvdaNix.StanForD.Converters
                         SubObjectArea = so.SubObjectArea,
                         SubObjectAreaSpecified = so.SubObjectAreaSpecified,
                         SubObjectName = so.SubObjectName,
-                        SubObjectUserID = new EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType
+                        SubObjectUserID = so.SubObjectUserID == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(so.SubObjectUserID.agency),
                             agencySpecified = so.SubObjectUserID.agencySpecified,

@@ -268,8 +268,8 @@ namespace EvdaNix.StanForD.Converters
             }
 
             // Each sub-object builds its LoggingForm, RealEstateIDSubObject and SubObjectUserID
-            // without null checks. A sub-object missing any of these must not reach this loop.
-            // Extension is handed to the helper even when it is null.
+            // when the source has them and leaves them null otherwise. Extension is handed to the
+            // helper even when it is null.
             if (null != oinV3P3.ObjectDefinition.SubObject)
             {
                 List<STV.SubObjectDefinitionObjectInstructionType> subObjectsV3p2 = new List<STV.SubObjectDefinitionObjectInstructionType>();
@@ -278,14 +278,14 @@ namespace EvdaNix.StanForD.Converters
                     subObjectsV3p2.Add(new STV.SubObjectDefinitionObjectInstructionType
                     {
                         Extension = CommonConverters.ConvertExtensionFromV3p3ToV3p2(subObject.Extension),
-                        LoggingForm = new STV.LoggingFormType
+                        LoggingForm = subObject.LoggingForm == null ? null : new STV.LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.LoggingForm.agency),
                             agencySpecified = subObject.LoggingForm.agencySpecified,
                             LoggingFormCode = subObject.LoggingForm.LoggingFormCode,
                             LoggingFormDescription = subObject.LoggingForm.LoggingFormDescription
                         },
-                        RealEstateIDSubObject = new STV.RealEstateIDObjectType
+                        RealEstateIDSubObject = subObject.RealEstateIDSubObject == null ? null : new STV.RealEstateIDObjectType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.RealEstateIDSubObject.agency),
                             agencySpecified = subObject.RealEstateIDSubObject.agencySpecified,
@@ -294,7 +294,7 @@ namespace EvdaNix.StanForD.Converters
                         SubObjectArea = subObject.SubObjectArea,
                         SubObjectAreaSpecified = subObject.SubObjectAreaSpecified,
                         SubObjectName = subObject.SubObjectName,
-                        SubObjectUserID = new STV.UserIDType
+                        SubObjectUserID = subObject.SubObjectUserID == null ? null : new STV.UserIDType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.SubObjectUserID.agency),
                             agencySpecified = subObject.SubObjectUserID.agencySpecified,

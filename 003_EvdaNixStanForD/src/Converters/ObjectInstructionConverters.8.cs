@@ -267,8 +267,8 @@ namespace EvdaNix.StanForD.Converters
             }
             #endregion CommonObjectDefinition
             // Each sub-object's LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-            // dereferenced unchecked, so a sub-object missing any of them throws; Extension is
-            // passed through as it is, even when null.
+            // left null when missing in the source; Extension is passed through as it is, even
+            // when null.
             if (!(oinV3P2.ObjectDefinition.SubObject is null))
             {
                 var subObjects = new List<Schema.StanForD.StanForD2010.V3p3.SubObjectDefinitionObjectInstructionType>();
@@ -279,14 +279,14 @@ namespace EvdaNix.StanForD.Converters
                         new Schema.StanForD.StanForD2010.V3p3.SubObjectDefinitionObjectInstructionType()
                         {
                             Extension = CommonConverters.ConvertExtensionFromV3p2ToV3p3(subObject.Extension),
-                            LoggingForm = new Schema.StanForD.StanForD2010.V3p3.LoggingFormType()
+                            LoggingForm = subObject.LoggingForm == null ? null : new Schema.StanForD.StanForD2010.V3p3.LoggingFormType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(subObject.LoggingForm.agency),
                                 agencySpecified = subObject.LoggingForm.agencySpecified,
                                 LoggingFormCode = subObject.LoggingForm.LoggingFormCode,
                                 LoggingFormDescription = subObject.LoggingForm.LoggingFormDescription
                             },
-                            RealEstateIDSubObject = new Schema.StanForD.StanForD2010.V3p3.RealEstateIDObjectType()
+                            RealEstateIDSubObject = subObject.RealEstateIDSubObject == null ? null : new Schema.StanForD.StanForD2010.V3p3.RealEstateIDObjectType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(subObject.RealEstateIDSubObject.agency),
                                 agencySpecified = subObject.RealEstateIDSubObject.agencySpecified,
@@ -295,7 +295,7 @@ namespace EvdaNix.StanForD.Converters
                             SubObjectArea = subObject.SubObjectArea,
                             SubObjectAreaSpecified = subObject.SubObjectAreaSpecified,
                             SubObjectName = subObject.SubObjectName,
-                            SubObjectUserID = new Schema.StanForD.StanForD2010.V3p3.UserIDType()
+                            SubObjectUserID = subObject.SubObjectUserID == null ? null : new Schema.StanForD.StanForD2010.V3p3.UserIDType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(subObject.SubObjectUserID.agency),
                                 agencySpecified = subObject.SubObjectUserID.agencySpecified,
