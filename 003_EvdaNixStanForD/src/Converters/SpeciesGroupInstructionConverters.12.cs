@@ -327,27 +327,23 @@ namespace EvdaNix.StanForD.Converters
                             });
                         }
                         BEPE.ButtEndProfileExtrapolationFunction.Parameter = dfp.ToArray();
-
-                        // The table is copied only inside the function block. So it reaches the
-                        // output only when both the table and the function are present in the
-                        // input. For example, an input with a table but no function gives an
-                        // output with no table.
-                        if (speciesGroupDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    }
+                    // The table is copied whether or not a function is present.
+                    if (speciesGroupDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    {
+                        List<EvdaNix.Schema.StanForD.StanForD2010.V3p5.ExtrapolationCoefficientType> ec = new List<Schema.StanForD.StanForD2010.V3p5.ExtrapolationCoefficientType>();
+                        // Each coefficient keeps its diameter class and distance class, so the
+                        // table's row-and-column layout carries over cell for cell.
+                        foreach (ExtrapolationCoefficientType extrapol in speciesGroupDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
                         {
-                            List<EvdaNix.Schema.StanForD.StanForD2010.V3p5.ExtrapolationCoefficientType> ec = new List<Schema.StanForD.StanForD2010.V3p5.ExtrapolationCoefficientType>();
-                            // Each coefficient keeps its diameter class and distance class, so the
-                            // table's row-and-column layout carries over cell for cell.
-                            foreach (ExtrapolationCoefficientType extrapol in speciesGroupDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
+                            ec.Add(new Schema.StanForD.StanForD2010.V3p5.ExtrapolationCoefficientType()
                             {
-                                ec.Add(new Schema.StanForD.StanForD2010.V3p5.ExtrapolationCoefficientType()
-                                {
-                                    diameterClass = extrapol.diameterClass,
-                                    distanceClass = extrapol.distanceClass,
-                                    Value = extrapol.Value,
-                                });
-                            }
-                            BEPE.ButtEndProfileExtrapolationTable = ec.ToArray();
+                                diameterClass = extrapol.diameterClass,
+                                distanceClass = extrapol.distanceClass,
+                                Value = extrapol.Value,
+                            });
                         }
+                        BEPE.ButtEndProfileExtrapolationTable = ec.ToArray();
                     }
 
                     // Assigned even when neither inner block ran. The output then holds only

@@ -330,25 +330,23 @@ namespace EvdaNix.StanForD.Converters
                             });
                         }
                         newBep.ButtEndProfileExtrapolationFunction.Parameter = newParams.ToArray();
-                        // The coefficient table is copied only inside the function branch. A table
-                        // without a function is therefore dropped from the output, although the
-                        // method above is still set.
-                        if (oldBep.ButtEndProfileExtrapolationTable != null)
+                    }
+                    // The coefficient table is copied whether or not a function is present.
+                    if (oldBep.ButtEndProfileExtrapolationTable != null)
+                    {
+                        var extCoeffs = new List<ExtrapolationCoefficientType>();
+                        // Each coefficient keeps its diameter class, distance class and value,
+                        // so the lookup grid is preserved in the same order.
+                        foreach (var extCoeff in oldBep.ButtEndProfileExtrapolationTable)
                         {
-                            var extCoeffs = new List<ExtrapolationCoefficientType>();
-                            // Each coefficient keeps its diameter class, distance class and value,
-                            // so the lookup grid is preserved in the same order.
-                            foreach (var extCoeff in oldBep.ButtEndProfileExtrapolationTable)
+                            extCoeffs.Add(new ExtrapolationCoefficientType()
                             {
-                                extCoeffs.Add(new ExtrapolationCoefficientType()
-                                {
-                                    diameterClass = extCoeff.diameterClass,
-                                    distanceClass = extCoeff.distanceClass,
-                                    Value = extCoeff.Value
-                                });
-                            }
-                            newBep.ButtEndProfileExtrapolationTable = extCoeffs.ToArray();
+                                diameterClass = extCoeff.diameterClass,
+                                distanceClass = extCoeff.distanceClass,
+                                Value = extCoeff.Value
+                            });
                         }
+                        newBep.ButtEndProfileExtrapolationTable = extCoeffs.ToArray();
                     }
                     newDef.ButtEndProfileExtrapolation = newBep;
                 }

@@ -290,24 +290,21 @@ namespace EvdaNix.StanForD.Converters
                             });
                         }
                         extrapol.ButtEndProfileExtrapolationFunction.Parameter = newParams.ToArray();
-
-                        // Table coefficients are copied only here, so a table is carried over only
-                        // when a function is present as well. A table without a function yields no
-                        // table in the new message.
-                        if (speciesGroupDefinition.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    }
+                    // Table coefficients are copied whether or not a function is present.
+                    if (speciesGroupDefinition.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    {
+                        var coefs = new List<ExtrapolationCoefficientType>();
+                        foreach (oldExtrapolationCoefficientType oldCoef in speciesGroupDefinition.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
                         {
-                            var coefs = new List<ExtrapolationCoefficientType>();
-                            foreach (oldExtrapolationCoefficientType oldCoef in speciesGroupDefinition.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
+                            coefs.Add(new ExtrapolationCoefficientType
                             {
-                                coefs.Add(new ExtrapolationCoefficientType
-                                {
-                                    diameterClass = oldCoef.diameterClass,
-                                    distanceClass = oldCoef.distanceClass,
-                                    Value = oldCoef.Value
-                                });
-                            }
-                            extrapol.ButtEndProfileExtrapolationTable = coefs.ToArray();
+                                diameterClass = oldCoef.diameterClass,
+                                distanceClass = oldCoef.distanceClass,
+                                Value = oldCoef.Value
+                            });
                         }
+                        extrapol.ButtEndProfileExtrapolationTable = coefs.ToArray();
                     }
 
                     newDefinition.ButtEndProfileExtrapolation = extrapol;

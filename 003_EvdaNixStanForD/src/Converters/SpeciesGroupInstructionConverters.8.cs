@@ -294,8 +294,8 @@ namespace EvdaNix.StanForD.Converters
                     if (input.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
                         // When both a table and a function exist, this function copy is done here
-                        // and then rebuilt by the function branch below, which also copies the
-                        // table; the later result is what remains.
+                        // and then rebuilt by the function branch below; the later result is what
+                        // remains.
                         if (input.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
                         {
                             nbp.ButtEndProfileExtrapolationFunction = new ButtEndProfileExtrapolationFunctionType();
@@ -368,27 +368,25 @@ namespace EvdaNix.StanForD.Converters
                         }
 
                         nbp.ButtEndProfileExtrapolationFunction.Parameter = lstParams.ToArray();
+                    }
+                    // Tables are copied whether or not a function is present.
+                    if (input.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    {
+                        var lstExtrapolationTables = new List<ExtrapolationCoefficientType>();
 
-                        // Tables are copied only inside this branch, so a table without a function
-                        // keeps the method setting but loses its coefficients in the output.
-                        if (input.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                        foreach (var tab in input.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
                         {
-                            var lstExtrapolationTables = new List<ExtrapolationCoefficientType>();
-
-                            foreach (var tab in input.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
+                            // Each coefficient keeps its diameter and distance class keys, so
+                            // lookup by class pair is unchanged.
+                            lstExtrapolationTables.Add(new ExtrapolationCoefficientType
                             {
-                                // Each coefficient keeps its diameter and distance class keys, so
-                                // lookup by class pair is unchanged.
-                                lstExtrapolationTables.Add(new ExtrapolationCoefficientType
-                                {
-                                    diameterClass = tab.diameterClass,
-                                    distanceClass = tab.distanceClass,
-                                    Value = tab.Value
-                                });
-                            }
-
-                            nbp.ButtEndProfileExtrapolationTable = lstExtrapolationTables.ToArray();
+                                diameterClass = tab.diameterClass,
+                                distanceClass = tab.distanceClass,
+                                Value = tab.Value
+                            });
                         }
+
+                        nbp.ButtEndProfileExtrapolationTable = lstExtrapolationTables.ToArray();
                     }
 
                     // Assigned even when neither table nor function existed, giving an element
