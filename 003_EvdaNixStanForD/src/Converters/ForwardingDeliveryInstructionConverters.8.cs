@@ -121,12 +121,12 @@ namespace EvdaNix.StanForD.Converters
             // The header keeps the original creator and creation date but records this library as
             // the modifying application. ModificationDate is stamped with local time at the moment
             // of conversion, so converting the same input twice gives different headers.
-            // CountryCode must be present in the source, because .Value is read directly.
+            // A header without CountryCode gives one without CountryCode.
             convertTo.ForwardingDeliveryInstructionHeader = new MessageHeaderType
             {
                 ApplicationVersionCreated = convertFrom.ForwardingDeliveryInstructionHeader.ApplicationVersionCreated,
                 ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
-                CountryCode = convertFrom.ForwardingDeliveryInstructionHeader.CountryCode.Value,
+                CountryCode = convertFrom.ForwardingDeliveryInstructionHeader.CountryCode?.Value,
                 CreationDate = convertFrom.ForwardingDeliveryInstructionHeader.CreationDate,
                 ModificationDate = new ModificationDateType
                 {

@@ -37,7 +37,7 @@ namespace EvdaNix.StanForD.Converters
 			{
 				ApplicationVersionCreated = convertFrom.ForwardingObjectInstructionHeader.ApplicationVersionCreated,
 				ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
-				CountryCode = convertFrom.ForwardingObjectInstructionHeader.CountryCode.Value,
+				CountryCode = convertFrom.ForwardingObjectInstructionHeader.CountryCode?.Value,
 				CreationDate = convertFrom.ForwardingObjectInstructionHeader.CreationDate,
 				ModificationDate = new Schema.StanForD.StanForD2010.V3p3.ModificationDateType()
 				{

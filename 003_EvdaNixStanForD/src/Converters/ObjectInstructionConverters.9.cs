@@ -45,7 +45,7 @@ namespace EvdaNix.StanForD.Converters
                 {
                     ApplicationVersionCreated = oinV3P4.ObjectInstructionHeader.ApplicationVersionCreated,
                     ApplicationVersionModified = GetNameAndVersion(),
-                    CountryCode = oinV3P4.ObjectInstructionHeader.CountryCode.Value
+                    CountryCode = oinV3P4.ObjectInstructionHeader.CountryCode?.Value
                 };
                 if (oinV3P4.ObjectInstructionHeader.CreationDate != null) oin.ObjectInstructionHeader.CreationDate = oinV3P4.ObjectInstructionHeader.CreationDate;
                 // The modification date is set to the local time of conversion on every call, so
