@@ -84,7 +84,7 @@ namespace EvdaNix.StanForD
         {
             m_ForwardingDeliveryInstruction = new ForwardingDeliveryInstructionType
             {
-                messageType = MessageCategoryType.ForwardingDeliveryInstruction,
+                messageType = MessageCategoryType.fdi,
                 areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.m,

@@ -32,7 +32,7 @@ namespace EvdaNix.StanForD.Converters
                     areaUnit = s2010V35.AreaUnitType.m2,
                     diameterUnit = s2010V35.DiameterUnitType.mm,
                     lengthUnit = s2010V35.LengthUnitType.m,
-                    messageType = s2010V35.MessageCategoryType.DocumentCarrier,
+                    messageType = s2010V35.MessageCategoryType.fdi,
                     weightUnit = s2010V35.WeightUnitType.kg,
                     version = "3.5",
                     versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),

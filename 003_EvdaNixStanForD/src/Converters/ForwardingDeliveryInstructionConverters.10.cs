@@ -36,7 +36,7 @@ namespace EvdaNix.StanForD.Converters
                                           lengthUnit = LengthUnitType.Item10,
                                           messageType =
                                               MessageCategoryType.
-                                              ForwardingDeliveryInstruction,
+                                              fdi,
                                           weightUnit = WeightUnitType.Item10,
                                           version = "3.1",
                                           versionDate =

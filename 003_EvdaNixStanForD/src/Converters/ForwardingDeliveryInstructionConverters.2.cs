@@ -30,7 +30,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = FT.AreaUnitType.m2,
                 diameterUnit = FT.DiameterUnitType.cm,
                 lengthUnit = FT.LengthUnitType.Decimetre,
-                messageType = FT.MessageCategoryType.DirectDialog,
+                messageType = FT.MessageCategoryType.fdi,
                 weightUnit = FT.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

@@ -30,7 +30,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = StanForD2010.V3p3.AreaUnitType.m2,
                 diameterUnit = StanForD2010.V3p3.DiameterUnitType.cm,
                 lengthUnit = StanForD2010.V3p3.LengthUnitType.Metre,
-                messageType = StanForD2010.V3p3.MessageCategoryType.eventbased,
+                messageType = StanForD2010.V3p3.MessageCategoryType.fdi,
                 weightUnit = StanForD2010.V3p3.WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),

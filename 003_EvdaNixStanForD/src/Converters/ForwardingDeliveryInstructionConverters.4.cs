@@ -27,7 +27,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p4.AreaUnitType.M2,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = V3p4.LengthUnitType.M,
-                messageType = V3p4.MessageCategoryType.productpresentation,
+                messageType = V3p4.MessageCategoryType.fdi,
                 weightUnit = V3p4.WeightUnitType.kg,
                 version = "3.4",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),

@@ -21,14 +21,14 @@ namespace EvdaNix.StanForD.Converters
         return null;
       }
 
-      // The V3p4 message always declares these fixed units, Normal category and version 3.4;
+      // The V3p4 message always declares these fixed units, fdi category and version 3.4;
       // values are copied across unchanged, so no unit conversion happens here.
       var converted = new V3p4.ForwardingDeliveryInstructionType
       {
         areaUnit           = V3p4.AreaUnitType.square_metre,
         diameterUnit       = V3p4.DiameterUnitType.millimetre_over_bark,
         lengthUnit         = V3p4.LengthUnitType.M,
-        messageType        = V3p4.MessageCategoryType.Normal,
+        messageType        = V3p4.MessageCategoryType.fdi,
         weightUnit         = V3p4.WeightUnitType.kg,
         version            = "3.4",
         versionDate        = StanForD2010Helpers.GetDateTimeForVersion("3.4"),

@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = Schema.StanForD.StanForD2010.V3p2.AreaUnitType.cubicmetresperhectare,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p2.LengthUnitType.m,
-                messageType = Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.Update,
+                messageType = Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.fdi,
                 weightUnit = Schema.StanForD.StanForD2010.V3p2.WeightUnitType.tonnes,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

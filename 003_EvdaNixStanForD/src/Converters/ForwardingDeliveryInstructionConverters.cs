@@ -110,7 +110,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.AreaUnitType.m2,
                 diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.mm,
                 lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.LengthUnitType.m,
-                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MessageCategoryType.ProductDefinition,
+                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MessageCategoryType.fdi,
                 weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
