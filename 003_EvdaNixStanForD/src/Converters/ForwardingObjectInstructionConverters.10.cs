@@ -24,7 +24,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = Schema.StanForD.StanForD2010.V3p2.AreaUnitType.m2,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p2.LengthUnitType.m,
-                messageType = Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.INSTRUCTION,
+                messageType = Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.foi,
                 weightUnit = Schema.StanForD.StanForD2010.V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

@@ -31,7 +31,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.AreaUnitType.ha,
                 diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.DiameterUnitType.mm,
                 lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.LengthUnitType.m,
-                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MessageCategoryType.objectData,
+                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.MessageCategoryType.foi,
                 weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),

@@ -32,7 +32,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.AreaUnitType.ha,
                 diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.cm,
                 lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LengthUnitType.cm,
-                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.ForwardForestOwnerBank,
+                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.foi,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
                 volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.VolumeUnitType.m3sub,

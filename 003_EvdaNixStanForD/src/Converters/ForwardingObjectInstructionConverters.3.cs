@@ -25,7 +25,7 @@ namespace EvdaNix.StanForD.Converters
             return null;
          }
 
-         // The output always declares version 3.3 with fixed units and an Original message type;
+         // The output always declares version 3.3 with fixed units and the foi message type;
          // none of these are read from the input, so any values the source message carried for
          // them are dropped.
          var foi = new ForwardingObjectInstructionType()
@@ -33,7 +33,7 @@ namespace EvdaNix.StanForD.Converters
             areaUnit = AreaUnitType.SquareMetre,
             diameterUnit = DiameterUnitType.mm,
             lengthUnit = LengthUnitType.Metre,
-            messageType = MessageCategoryType.Original,
+            messageType = MessageCategoryType.foi,
             weightUnit = WeightUnitType.kg,
             version = "3.3",
             versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),

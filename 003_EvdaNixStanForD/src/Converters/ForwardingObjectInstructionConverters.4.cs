@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
         areaUnit = V3p4.AreaUnitType.ha,
         diameterUnit = V3p4.DiameterUnitType.mm,
         lengthUnit = V3p4.LengthUnitType.M,
-        messageType = V3p4.MessageCategoryType.ForwardingObjectInstruction,
+        messageType = V3p4.MessageCategoryType.foi,
         weightUnit = V3p4.WeightUnitType.kg,
         version = "3.4",
         versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),

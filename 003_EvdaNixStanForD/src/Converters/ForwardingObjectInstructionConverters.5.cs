@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
             // numbers are taken to be in these units.
             _foi.diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.mm;
             _foi.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthUnitType.dm;
-            _foi.messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.FODINS;
+            _foi.messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.foi;
             _foi.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg;
             // Version and versionDate are set together so the header date matches the stated 3.5
             // version.

@@ -31,7 +31,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.cm,
                 lengthUnit = LengthUnitType.m,
-                messageType = MessageCategoryType.ForwardingObjectInstruction,
+                messageType = MessageCategoryType.foi,
                 weightUnit = WeightUnitType.kg,
                 version = "3.6",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6"),

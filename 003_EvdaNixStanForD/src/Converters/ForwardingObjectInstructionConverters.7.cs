@@ -28,7 +28,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = Schema.StanForD.StanForD2010.V3p5.AreaUnitType.ar,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.dm,
-                messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.BDD,
+                messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.foi,
                 weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),

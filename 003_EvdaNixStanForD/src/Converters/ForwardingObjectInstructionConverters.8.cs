@@ -27,7 +27,7 @@ namespace EvdaNix.StanForD.Converters
             conversionTarget.areaUnit = Schema.StanForD.StanForD2010.V3p4.AreaUnitType.dam2;
             conversionTarget.diameterUnit = Schema.StanForD.StanForD2010.V3p4.DiameterUnitType.centimetre;
             conversionTarget.lengthUnit = Schema.StanForD.StanForD2010.V3p4.LengthUnitType.M;
-            conversionTarget.messageType = Schema.StanForD.StanForD2010.V3p4.MessageCategoryType.Item3;
+            conversionTarget.messageType = Schema.StanForD.StanForD2010.V3p4.MessageCategoryType.foi;
             conversionTarget.volumeUnit = Schema.StanForD.StanForD2010.V3p4.VolumeUnitType.m3;
             conversionTarget.weightUnit = Schema.StanForD.StanForD2010.V3p4.WeightUnitType.TONNE;
             // The version and versionDate stamped here must agree, so both use the literal "3.4".

@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
 				areaUnit = Schema.StanForD.StanForD2010.V3p3.AreaUnitType.Item1,
 				diameterUnit = Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.cm,
 				lengthUnit = Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
-				messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.forwarderOriented,
+				messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.foi,
 				weightUnit = Schema.StanForD.StanForD2010.V3p3.WeightUnitType.kg,
 				version = "3.3",
 				versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),

@@ -25,14 +25,14 @@ namespace EvdaNix.StanForD.Converters
             }
 
             // Header and unit attributes are set fresh rather than copied: the result is always
-            // stamped as a 3.1 initial message with fixed units, and the converter's own name and
+            // stamped as a 3.1 forwarding object instruction with fixed units, and the converter's own name and
             // local time replace the modification fields while creation data is carried over.
             v3p1.ForwardingObjectInstructionType _convertTo = new v3p1.ForwardingObjectInstructionType
             {
                 areaUnit = v3p1.AreaUnitType.ha,
                 diameterUnit = v3p1.DiameterUnitType.mm,
                 lengthUnit = v3p1.LengthUnitType.dm,
-                messageType = v3p1.MessageCategoryType.InitialMessage,
+                messageType = v3p1.MessageCategoryType.foi,
                 weightUnit = v3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
