@@ -69,7 +69,7 @@ namespace EvdaNix.StanForD
                 filename = Path.ChangeExtension(filename, ".fpr");
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }

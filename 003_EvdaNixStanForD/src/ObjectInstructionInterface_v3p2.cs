@@ -69,7 +69,7 @@ namespace EvdaNix.StanForD
 
         public string SaveObjectInstruction_v3p2(string filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }

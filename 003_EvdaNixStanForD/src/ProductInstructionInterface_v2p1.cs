@@ -72,9 +72,9 @@ namespace EvdaNix.StanForD
         public string SaveProductInstruction(string filename)
         {
 
-            // GetDirectoryName returns an empty string for a bare file name, and CreateDirectory
-            // then throws, so a path with a directory part is expected.
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            // GetDirectoryName returns an empty string for a bare file name; then no directory is
+            // created and the file is saved in the current directory.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
 
             // The version and its date are always rewritten to 2.1 before saving, whatever the

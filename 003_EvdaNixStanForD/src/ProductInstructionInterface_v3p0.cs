@@ -45,10 +45,9 @@ namespace EvdaNix.StanForD
         }
         public string SaveProductInstruction(string filename) 
         {
-            // Path.GetDirectoryName returns an empty string for a bare file name, and
-            // Directory.Exists("") is false, so CreateDirectory would throw there. A path with a
-            // directory part works as expected.
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            // Path.GetDirectoryName returns an empty string for a bare file name, and then no
+            // directory is created.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             // Version and versionDate are set again on every save, so a file loaded with another
             // version is always saved as 3.0. The date comes from the version string, so both stay

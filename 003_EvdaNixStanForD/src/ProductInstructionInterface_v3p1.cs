@@ -41,9 +41,9 @@ namespace EvdaNix.StanForD
 		}
         public string SaveProductInstruction(string filename)
         {
-            // Path.GetDirectoryName returns null or empty for a bare file name, which makes
-            // Directory.Exists false and CreateDirectory throw.
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            // Path.GetDirectoryName returns null or empty for a bare file name, and then no
+            // directory is created.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }

@@ -60,7 +60,7 @@ namespace EvdaNix.StanForD
            
             // The target folder is created first so that saving to a path that does not exist yet
             // still works.
-            if(!Directory.Exists(Path.GetDirectoryName(filename)))
+            if(!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }

@@ -50,7 +50,7 @@ namespace EvdaNix.StanForD
         /// </summary>
         public String SaveProductInstruction(String filename)
         {
-            if (!Directory.Exists(Path.GetDirectoryName(filename))) {
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename))) {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }
 

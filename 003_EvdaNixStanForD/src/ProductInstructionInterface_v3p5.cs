@@ -52,9 +52,8 @@ namespace EvdaNix.StanForD
         
         public string SaveProductInstruction(string filename)
         {
-            // A bare file name has an empty directory part. Directory.Exists and CreateDirectory
-            // do not accept that, so the caller should pass a path that includes a folder.
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            // A bare file name has an empty directory part, and then no directory is created.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 // skapa katalogen först
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));

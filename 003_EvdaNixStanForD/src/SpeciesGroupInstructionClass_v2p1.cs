@@ -58,10 +58,9 @@ namespace EvdaNix.StanForD
         {
             #region check if directory exist and create it if not
 
-            // GetDirectoryName returns an empty string for a bare file name, and Directory.Exists
-            // on that is false. CreateDirectory then rejects the empty path, so the filename must
-            // include a directory.
-            if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(filename)))
+            // GetDirectoryName returns an empty string for a bare file name; then no directory is
+            // created and the file is saved in the current directory.
+            if (!string.IsNullOrEmpty(System.IO.Path.GetDirectoryName(filename)) && !System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(filename)))
             {
                 System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filename));
             }

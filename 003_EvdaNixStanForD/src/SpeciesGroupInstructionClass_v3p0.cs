@@ -48,14 +48,14 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// The version is forced to 3.0 before saving. A bare file name fails, as in the 2.1 class,
-        /// because its directory name is empty.
+        /// The version is forced to 3.0 before saving. A bare file name is saved in the current
+        /// directory, as in the 2.1 class.
         /// </summary>
         public string SaveSpeciesGroupInstruction_v3p0(string filename)
         {
             #region check if directory exist and create it if not
 
-            if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(filename)))
+            if (!string.IsNullOrEmpty(System.IO.Path.GetDirectoryName(filename)) && !System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(filename)))
             {
                 System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filename));
             }

@@ -53,9 +53,9 @@ namespace EvdaNix.StanForD
 
         public string SaveSpeciesGroupInstruction_v3p1(string filename)
         {
-            // Path.GetDirectoryName returns an empty string for a bare file name, and both
-            // directory calls throw on an empty string, so the file name needs a directory part.
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            // Path.GetDirectoryName returns an empty string for a bare file name, and then no
+            // directory is created.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }

@@ -60,8 +60,8 @@ namespace EvdaNix.StanForD
         public string SaveSpeciesGroupInstruction_v3p3(string filename)
         {
             // Path.GetDirectoryName returns an empty string or null for a bare file name, and
-            // creating that directory throws.
-            if (!Directory.Exists(Path.GetDirectoryName(filename)))
+            // then no directory is created.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
             }

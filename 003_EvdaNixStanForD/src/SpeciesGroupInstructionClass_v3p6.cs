@@ -58,7 +58,7 @@ namespace EvdaNix.StanForD
         public string SaveSpeciesGroupInstruction_v3p6(string filename)
         {
             // Create directory if it does not exist
-            if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(filename)))
+            if (!string.IsNullOrEmpty(System.IO.Path.GetDirectoryName(filename)) && !System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(filename)))
             {
                 System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filename));
             }

@@ -58,7 +58,7 @@ namespace EvdaNix.StanForD
             }
 
             // Skapa om nödvändigt
-            if (!(Directory.Exists(Path.GetDirectoryName(filename))))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !(Directory.Exists(Path.GetDirectoryName(filename))))
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
 
             // The version must be set before the date, because the date is looked up from this
