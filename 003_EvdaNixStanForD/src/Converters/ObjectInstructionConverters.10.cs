@@ -273,9 +273,9 @@ namespace EvdaNix.StanForD.Converters
                     // array built after the loop.
                     List<SubObjectDefinitionObjectInstructionType> targetSubObjects = subObjects;
                     SubObjectDefinitionObjectInstructionType subObject = new SubObjectDefinitionObjectInstructionType();
-                    // The Extension is passed through the converter without a null check here,
-                    // unlike the optional fields that follow.
-                    subObject.Extension = CommonConverters.ConvertExtensionFromV3p3ToV3p4(subObjectV3P3.Extension);
+                    // Like the optional fields that follow, a missing Extension is left null.
+                    if (subObjectV3P3.Extension != null)
+                        subObject.Extension = CommonConverters.ConvertExtensionFromV3p3ToV3p4(subObjectV3P3.Extension);
                     if (subObjectV3P3.LoggingForm != null)
                     {
                         subObject.LoggingForm = new LoggingFormType

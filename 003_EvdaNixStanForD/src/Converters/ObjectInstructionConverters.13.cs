@@ -263,13 +263,12 @@ namespace EvdaNix.StanForD.Converters
                 List<Schema.StanForD.StanForD2010.V3p5.SubObjectDefinitionObjectInstructionType> subObjectDefinitions = new List<Schema.StanForD.StanForD2010.V3p5.SubObjectDefinitionObjectInstructionType>();
 
                 // Inside a sub-object, a missing LoggingForm, RealEstateIDSubObject or
-                // SubObjectUserID is left null. Extension is passed through even when null, and
-                // the helper then receives that null.
+                // SubObjectUserID is left null, and so is a missing Extension.
                 foreach (Schema.StanForD.StanForD2010.V3p6.SubObjectDefinitionType subObjectDefinitionType in oinV3P6.ObjectDefinition.SubObject)
                 {
                     subObjectDefinitions.Add(new Schema.StanForD.StanForD2010.V3p5.SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p6ToV3p5(subObjectDefinitionType.Extension),
+                        Extension = subObjectDefinitionType.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p6ToV3p5(subObjectDefinitionType.Extension),
                         LoggingForm = subObjectDefinitionType.LoggingForm == null ? null : new Schema.StanForD.StanForD2010.V3p5.LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p6ToV3p5(subObjectDefinitionType.LoggingForm.agency),

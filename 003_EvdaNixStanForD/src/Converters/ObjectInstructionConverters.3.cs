@@ -197,12 +197,12 @@ namespace EvdaNix.StanForD.Converters
 				}
 			if (oinV3P1.ObjectDefinition.SubObject != null)
 				{	var subObjDefList = new List<EvdaNix.Schema.StanForD.StanForD2010.V3p0.SubObjectDefinitionType>();
-					// Each sub-object's LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-					// left null when missing in the source.
+					// Each sub-object's Extension, LoggingForm, RealEstateIDSubObject and
+					// SubObjectUserID are left null when missing in the source.
 					foreach (var _subObj in oinV3P1.ObjectDefinition.SubObject)
 						{	subObjDefList.Add(
 								new EvdaNix.Schema.StanForD.StanForD2010.V3p0.SubObjectDefinitionType()
-								{	Extension = CommonConverters.ConvertExtensionFromV3p1ToV3p0(_subObj.Extension),
+								{	Extension = _subObj.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p1ToV3p0(_subObj.Extension),
 									LoggingForm = _subObj.LoggingForm == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p0.LoggingFormType()
 										{	agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(_subObj.LoggingForm.agency),
 											agencySpecified = _subObj.LoggingForm.agencySpecified,

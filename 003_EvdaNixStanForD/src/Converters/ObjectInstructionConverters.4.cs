@@ -288,11 +288,11 @@ namespace EvdaNix.StanForD.Converters
 
                 foreach (var soDefinition in oinV3P0.ObjectDefinition.SubObject)
                 {
-                    // Extension is passed in without a null check, unlike the other optional parts
-                    // of the sub-object, so the converter receives null when the source has none.
+                    // A missing Extension is left null, like the other optional parts of the
+                    // sub-object.
                     soDefinitions.Add(new V3p1.SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p0ToV3p1(soDefinition.Extension),
+                        Extension = soDefinition.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p0ToV3p1(soDefinition.Extension),
                         LoggingForm = soDefinition.LoggingForm == null ? null : new V3p1.LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p0ToV3p1(soDefinition.LoggingForm.agency),

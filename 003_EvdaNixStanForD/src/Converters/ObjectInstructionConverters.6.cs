@@ -286,11 +286,10 @@ namespace EvdaNix.StanForD.Converters
                 foreach (var so in oinV3P1.ObjectDefinition.SubObject)
                 {
                     // Inside each sub-object, a missing LoggingForm, RealEstateIDSubObject or
-                    // SubObjectUserID is left null. Extension is passed to the common converter as
-                    // it is, even when it is null.
+                    // SubObjectUserID is left null, and so is a missing Extension.
                     soList.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p2.SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p1ToV3p2(so.Extension),
+                        Extension = so.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p1ToV3p2(so.Extension),
                         LoggingForm = so.LoggingForm == null ? null : new EvdaNix.Schema.StanForD.StanForD2010.V3p2.LoggingFormType()
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(so.LoggingForm.agency),

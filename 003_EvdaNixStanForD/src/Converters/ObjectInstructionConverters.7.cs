@@ -268,8 +268,7 @@ namespace EvdaNix.StanForD.Converters
             }
 
             // Each sub-object builds its LoggingForm, RealEstateIDSubObject and SubObjectUserID
-            // when the source has them and leaves them null otherwise. Extension is handed to the
-            // helper even when it is null.
+            // when the source has them and leaves them null otherwise, and so does Extension.
             if (null != oinV3P3.ObjectDefinition.SubObject)
             {
                 List<STV.SubObjectDefinitionObjectInstructionType> subObjectsV3p2 = new List<STV.SubObjectDefinitionObjectInstructionType>();
@@ -277,7 +276,7 @@ namespace EvdaNix.StanForD.Converters
                 {
                     subObjectsV3p2.Add(new STV.SubObjectDefinitionObjectInstructionType
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p3ToV3p2(subObject.Extension),
+                        Extension = subObject.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p3ToV3p2(subObject.Extension),
                         LoggingForm = subObject.LoggingForm == null ? null : new STV.LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.LoggingForm.agency),

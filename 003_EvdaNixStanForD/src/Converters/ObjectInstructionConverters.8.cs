@@ -267,8 +267,7 @@ namespace EvdaNix.StanForD.Converters
             }
             #endregion CommonObjectDefinition
             // Each sub-object's LoggingForm, RealEstateIDSubObject and SubObjectUserID are
-            // left null when missing in the source; Extension is passed through as it is, even
-            // when null.
+            // left null when missing in the source, and so is Extension.
             if (!(oinV3P2.ObjectDefinition.SubObject is null))
             {
                 var subObjects = new List<Schema.StanForD.StanForD2010.V3p3.SubObjectDefinitionObjectInstructionType>();
@@ -278,7 +277,7 @@ namespace EvdaNix.StanForD.Converters
                     subObjects.Add(
                         new Schema.StanForD.StanForD2010.V3p3.SubObjectDefinitionObjectInstructionType()
                         {
-                            Extension = CommonConverters.ConvertExtensionFromV3p2ToV3p3(subObject.Extension),
+                            Extension = subObject.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p2ToV3p3(subObject.Extension),
                             LoggingForm = subObject.LoggingForm == null ? null : new Schema.StanForD.StanForD2010.V3p3.LoggingFormType()
                             {
                                 agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(subObject.LoggingForm.agency),

@@ -188,13 +188,13 @@ namespace EvdaNix.StanForD.Converters
                 List<Schema.StanForD.StanForD2010.V2p1.SubObjectDefinitionObjectInstructionType> subObjects = new List<Schema.StanForD.StanForD2010.V2p1.SubObjectDefinitionObjectInstructionType>();
                 // Each sub-object is converted in source order, one output for each input.
                 // LoggingForm, RealEstateIDSubObject and SubObjectUserID are converted only when
-                // present and stay null otherwise. Extension is passed to the converter even when
-                // it is null, unlike the object-level Extension, which is checked first.
+                // present and stay null otherwise, and so does Extension, like the object-level
+                // Extension.
                 foreach (Schema.StanForD.StanForD2010.V3p0.SubObjectDefinitionType soldType in oinV3P0.ObjectDefinition.SubObject)
                 {
                     subObjects.Add(new Schema.StanForD.StanForD2010.V2p1.SubObjectDefinitionObjectInstructionType()
                     {
-                        Extension = CommonConverters.ConvertExtensionFromV3p0ToV2p1((soldType.Extension)),
+                        Extension = soldType.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p0ToV2p1((soldType.Extension)),
                         LoggingForm = soldType.LoggingForm == null ? null : new Schema.StanForD.StanForD2010.V2p1.LoggingFormType() { agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(soldType.LoggingForm.agency), agencySpecified = soldType.LoggingForm.agencySpecified, LoggingFormCode = soldType.LoggingForm.LoggingFormCode, LoggingFormDescription = soldType.LoggingForm.LoggingFormDescription },
                         RealEstateIDSubObject = soldType.RealEstateIDSubObject == null ? null : new Schema.StanForD.StanForD2010.V2p1.RealEstateIDObjectType() { agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(soldType.RealEstateIDSubObject.agency), agencySpecified = soldType.RealEstateIDSubObject.agencySpecified, Value = soldType.RealEstateIDSubObject.Value },
                         SubObjectArea = soldType.SubObjectArea,
