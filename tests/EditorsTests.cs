@@ -5,6 +5,8 @@ using EvdaNix.Schema.StanForD.StanForD2010.V4p1;
 using EvdaNix.StanForD;
 using EvdaNix.StanForD.Converters;
 using SilviA.ViewModel;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using Xunit;
 
@@ -47,6 +49,29 @@ namespace Tests
             Assert.Equal(("Vägkanten", "Vid bommen", "Plan yta"), (landing.LocationName, landing.LocationInfo, landing.LocationDescription));
             Assert.True(landing.AngeKoordinatChecked);
             Assert.Equal((63.5m, 19.25m, 210m), (decimal.Parse(landing.Latitude), decimal.Parse(landing.Longitude), decimal.Parse(landing.Altitude)));
+        }
+
+        /// <summary>
+        /// A 3.5 forwarding object instruction without delivery IDs, opened in the FOI editor, is
+        /// saved in 3.3 and in 2.1 as the editor's Save(version) does it: its 3.6 form goes down
+        /// the step converters. Each declares its own version and the foi message type and has no
+        /// delivery IDs; the 2.1 one keeps the landing.
+        /// </summary>
+        [Fact]
+        public void ForwardingObjectInstructionWithoutDeliveriesSavesIn33And21()
+        {
+            var viewModel = new ForwardingObjectInstructionViewModel(null);
+            viewModel.LoadObject(DataFile("forwarding35.foi"));
+            V3p6.ForwardingObjectInstructionType foi = EvdaNix.Schema.StanForD.StanForD2010.Transform.ToV3p6(viewModel.ForwardingObjectInstruction);
+
+            var foi33 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p4toV3p3(ForwardingObjectInstructionConverters.ConvertFoiFromV3p5toV3p4(ForwardingObjectInstructionConverters.ConvertFoiFromV3p6toV3p5(foi)));
+            var foi21 = ForwardingObjectInstructionConverters.ConvertFoiFromV3p0toV2p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p1toV3p0(ForwardingObjectInstructionConverters.ConvertFoiFromV3p2toV3p1(ForwardingObjectInstructionConverters.ConvertFoiFromV3p3toV3p2(foi33))));
+
+            Assert.Equal(("3.3", V3p3.MessageCategoryType.foi), (foi33.version, foi33.messageType));
+            Assert.Empty(foi33.ObjectDefinition.DeliveryUserID);
+            Assert.Equal(("2.1", V2p1.MessageCategoryType.foi), (foi21.version, foi21.messageType));
+            Assert.Empty(Assert.Single(foi21.ObjectDefinition).DeliveryUserID);
+            Assert.Equal("Vägkanten", Assert.Single(foi21.LocationDefinition).LocationName);
         }
 
         /// <summary>

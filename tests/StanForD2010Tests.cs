@@ -98,6 +98,26 @@ namespace Tests
         }
 
         /// <summary>
+        /// A 2.1 object instruction whose sub-objects leave out the optional logging form, real
+        /// estate ID and (the second) user ID becomes a 3.6 one, as the 3.6 OIN editor opens it,
+        /// with both sub-objects and without those elements.
+        /// </summary>
+        [Fact]
+        public void ObjectInstructionWithBareSubObjectsConvertsFrom21To36()
+        {
+            var oin21 = new ObjectInstructionInterface_v2p1();
+            oin21.OpenObjectInstruction_v2p1(Data("object21subobjects.oin"));
+
+            V3p6.ObjectInstructionType oin36 = ObjectInstructionConverters.ConvertOinFromV2P1ToV3P6(oin21.ObjectInstruction);
+
+            var subObjects = oin36.ObjectDefinition.SubObject;
+            Assert.Equal(new[] { "Norra delen", "Södra delen" }, subObjects.Select(s => s.SubObjectName));
+            Assert.Equal(new[] { "Avd 1", null }, subObjects.Select(s => s.SubObjectUserID?.Value));
+            Assert.All(subObjects, s => Assert.Null(s.LoggingForm));
+            Assert.All(subObjects, s => Assert.Null(s.RealEstateIDSubObject));
+        }
+
+        /// <summary>
         /// A 3.6 forwarding object instruction goes down the step converters to 3.0, as the
         /// forwarding screen saves it, with the object, deliveries and locations kept.
         /// </summary>
@@ -121,6 +141,30 @@ namespace Tests
             Assert.Equal(new[] { "V1" }, obj.LocationUserID.Select(l => l.Value));
             Assert.Equal("Vägkanten", foi30.LocationDefinition.Single().LocationName);
             Assert.True(StanForD2010Helpers.SaveStanForD2010File(Path.Combine(m_TempDir, "forwarding30.foi"), foi30));
+        }
+
+        /// <summary>
+        /// A new 3.6 forwarding delivery instruction saved under a bare file name, as the 3.6 FDI
+        /// editor's default name (the delivery ID + ".xml"), is written in the current folder and
+        /// reads back as a 3.6 fdi message.
+        /// </summary>
+        [Fact]
+        public void ForwardingDeliveryInstructionSavesUnderABareFileName()
+        {
+            string name = "fdi-" + Guid.NewGuid().ToString("N") + ".xml";
+            var fdi = new ForwardingDeliveryInstruction_v3p6();
+            fdi.New();
+            try
+            {
+                fdi.SaveAs(name);
+
+                var saved = StanForD2010Helpers.LoadStanForD2010File<V3p6.ForwardingDeliveryInstructionType>(Path.GetFullPath(name));
+                Assert.Equal(("3.6", V3p6.MessageCategoryType.fdi), (saved.version, saved.messageType));
+            }
+            finally
+            {
+                File.Delete(name);
+            }
         }
 
         /// <summary>
