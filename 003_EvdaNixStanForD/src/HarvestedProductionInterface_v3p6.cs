@@ -401,7 +401,7 @@ namespace EvdaNix.StanForD
                     };
 
                     // SpeciesGroupKey måste vara unik för varje Species i hpr-filen
-                    speciesgroupdefinition.SpeciesGroupKey = assortment.SpecieCode != "" ? m_SpecieGroupKeyDictionary[assortment.SpecieCode.ToUpperInvariant()] : iKey.ToString();
+                    speciesgroupdefinition.SpeciesGroupKey = m_SpecieGroupKeyDictionary[assortment.SpecieCode.ToUpperInvariant()];
 
                     speciesgroupdefinition.SpeciesGroupName = assortment.SpecieName;
 
