@@ -558,14 +558,13 @@ namespace EvdaNix.StanForD
 
             foreach (var assortment in assortmentList)
             {
-                // Existing products are looked up on machine 0 regardless of machineIndex, and new
-                // products are added to machineIndex.
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                // Existing products are looked up on machineIndex, where new products are added.
+                if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition == null)
                 {
                     
                     AddAssortment(machineIndex,assortment);
                 }
-                else if (m_HarvestedProduction.Machine[0].ProductDefinition
+                else if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition
                   .FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString()) == null)
                 {
                     AddAssortment(machineIndex, assortment);

@@ -705,15 +705,15 @@ namespace EvdaNix.StanForD
             // Och sedan assortimenten
             foreach (Assortment assortment in assortmentList)
             {
-                // Duplicates are checked by product user ID against the first machine's
+                // Duplicates are checked by product user ID against the target machine's
                 // definitions.
-                if (m_HarvestedProduction.Machine[0].ProductDefinition == null)
+                if (m_HarvestedProduction.Machine[machineIndex].ProductDefinition == null)
                 {
                     AddAssortment(machineIndex, assortment);
                 }
                 else
                 {
-                    var existingProduct = m_HarvestedProduction.Machine[0].ProductDefinition.FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString()); // Assortment er en Integer
+                    var existingProduct = m_HarvestedProduction.Machine[machineIndex].ProductDefinition.FirstOrDefault(x => (x.Item as ClassifiedProductDefinitionMachineHarvestedProductionType)?.ProductUserID.Value == assortment.AssortmentId.ToString()); // Assortment er en Integer
 
                     if (existingProduct == null)
                     {
