@@ -992,9 +992,9 @@ namespace EvdaNix.StanForD
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
             }
 
-            // When the current machine is exhausted, the reader moves to the next machine. Stem
-            // must be non-null here; an empty or missing Stem array has only been reported above.
-            if (m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
+            // When the current machine is exhausted or has no Stem array, the reader moves to the
+            // next machine.
+            if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_CurrentStemIndex >= m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length)
             {
                 m_CurrentMachineIndex += 1;
                 m_CurrentStemIndex = 0;
@@ -1010,6 +1010,9 @@ namespace EvdaNix.StanForD
             else if (m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem == null || m_HarvestedProduction.Machine[m_CurrentMachineIndex].Stem.Length == 0)
             {
                 m_MessageList.AddMessage(StandForDNETMessageEnum.ERROR_MISSING_STEM_DATA, m_CurrentMachineIndex, m_FileName);
+                m_CurrentMachineIndex += 1;
+                m_CurrentStemIndex = 0;
+                return GetNextStem();
             }
 
 
