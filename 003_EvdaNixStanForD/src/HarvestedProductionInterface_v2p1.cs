@@ -1008,12 +1008,10 @@ namespace EvdaNix.StanForD
                     return null;
                 #region Barkfunction
 
-                // VMR and latitude are overwritten by every species with a bark function, not only
-                // the stem's own. The last matching species in the list wins, while the bark type
-                // is taken from the stem's own species only.
+                // Bark type, VMR and latitude are taken from the stem's own species only.
                 foreach (var sp in machine.SpeciesGroupDefinition)
                 {
-                    if (sp?.BarkFunction?.Item != null)
+                    if (sp?.BarkFunction?.Item != null && sp.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (sp.SpeciesGroupKey == stemType.SpeciesGroupKey)
                             stem.SetBarktype((int) sp.BarkFunction.barkFunctionCategory);

@@ -1086,7 +1086,7 @@ namespace EvdaNix.StanForD
 
                 foreach (var item in machine.SpeciesGroupDefinition)
                 {
-                    if (((SpeciesGroupDefinitionWithDetailsType)item).BarkFunction?.Item != null)
+                    if (((SpeciesGroupDefinitionWithDetailsType)item).BarkFunction?.Item != null && item.SpeciesGroupKey == stemType.SpeciesGroupKey)
                     {
                         if (item.SpeciesGroupKey == stemType.SpeciesGroupKey)
                         {
@@ -1097,9 +1097,7 @@ namespace EvdaNix.StanForD
                         {
                             case BarkFunctionCategoryType.SwedishZacco:
                                 // Inverse of the scaling used when writing: 2.5 * 100 gives 250.
-                                // The cast to int truncates any extra decimals. This runs for
-                                // every species that has a bark item, so the last matching Zacco
-                                // species in the list sets VMR1/VMR2.
+                                // The cast to int truncates any extra decimals.
                                 st1.VMR1 = (int)(((SwedishZaccoType)((SpeciesGroupDefinitionWithDetailsType)item).BarkFunction.Item).ConstantA * 100);
                                 st1.VMR2 = (int)(((SwedishZaccoType)((SpeciesGroupDefinitionWithDetailsType)item).BarkFunction.Item).FactorB * 10000);
                                 break;
