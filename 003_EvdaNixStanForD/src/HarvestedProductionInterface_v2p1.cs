@@ -1081,7 +1081,7 @@ namespace EvdaNix.StanForD
                 stem.SetStamProfilUb(stemProfil);
 
                 #region StemQuality
-                for (int diamGrade = 0; diamGrade < singleTreeProcessedStemType.StemGrade.Length; diamGrade++)
+                for (int diamGrade = 0; diamGrade < (singleTreeProcessedStemType.StemGrade?.Length ?? 0); diamGrade++)
                 {
                     var quality = new QualityRecord();
                     quality.start = int.Parse(singleTreeProcessedStemType.StemGrade[diamGrade].GradeValue.gradeStartPosition);

@@ -1165,7 +1165,7 @@ namespace EvdaNix.StanForD
 
                 // Create Quality profile
 
-                for (int ki = 0; ki < singleTreeProcessedStem.StemGrade.Length; ki++)
+                for (int ki = 0; ki < (singleTreeProcessedStem.StemGrade?.Length ?? 0); ki++)
                 {
                     var record = new QualityRecord { start = int.Parse(singleTreeProcessedStem.StemGrade[ki].GradeValue.gradeStartPosition) };
 
