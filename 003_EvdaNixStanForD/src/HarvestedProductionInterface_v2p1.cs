@@ -1285,7 +1285,7 @@ namespace EvdaNix.StanForD
 
             var returnList = new List<KeyFigureDto>();
 
-            foreach (var keyFigureDto in m_ListKeyFigureDto)
+            foreach (var keyFigureDto in m_ListKeyFigureDto ?? new List<ExtendedKeyFigureDto>())
             {
                 returnList.Add(await keyFigureDto.Finalize());
             }
@@ -1304,7 +1304,7 @@ namespace EvdaNix.StanForD
 
             var returnList = new List<DriverKeyFigureDto>();
 
-            foreach (var keyFigureDto in m_ListDriverKeyFigureDto)
+            foreach (var keyFigureDto in m_ListDriverKeyFigureDto ?? new List<ExtendedDriverKeyFigureDto>())
             {
                 returnList.Add(await keyFigureDto.Finalize());
             }
@@ -1341,7 +1341,7 @@ namespace EvdaNix.StanForD
             if (m_ListProductionPerProductDto != null) return; // vi är klar
 
             // With no product definitions or no stems, all result lists stay null.
-            // GetKeyFigureDtos and GetDriverKeyFigureDtos then iterate a null list.
+            // GetKeyFigureDtos and GetDriverKeyFigureDtos then return empty lists.
             if (HarvestedProduction.Machine[0].ProductDefinition == null) return;
             if (HarvestedProduction.Machine[0].Stem == null) return;
 

@@ -1372,7 +1372,7 @@ namespace EvdaNix.StanForD
                 await CreateProductionSummaries();
             }
             var returnList = new List<KeyFigureDto>();
-            foreach (var item in m_ListKeyFigureDto)
+            foreach (var item in m_ListKeyFigureDto ?? new List<ExtendedKeyFigureDto>())
             {
                 returnList.Add(await item.Finalize());
             }
@@ -1398,7 +1398,7 @@ namespace EvdaNix.StanForD
             }
 
             var returnList = new List<DriverKeyFigureDto>();
-            foreach (var item in m_ListDriverKeyFigureDto)
+            foreach (var item in m_ListDriverKeyFigureDto ?? new List<ExtendedDriverKeyFigureDto>())
             {
                 returnList.Add(await item.Finalize());
             }
