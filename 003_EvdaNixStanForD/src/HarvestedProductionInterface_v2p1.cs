@@ -1522,7 +1522,7 @@ namespace EvdaNix.StanForD
                             // With contact information present but both names blank, the operator
                             // gets empty first and last names. The user id is used only when
                             // contact information is absent.
-                            if (operatorDefinitionType.ContactInformation != null)
+                            if (operatorDefinitionType?.ContactInformation != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(operatorDefinitionType.ContactInformation.FirstName))
                                 {
@@ -1535,7 +1535,7 @@ namespace EvdaNix.StanForD
                             }
                             else
                             {
-                                operatorFirstName = operatorDefinitionType.OperatorUserID.Value;
+                                operatorFirstName = operatorDefinitionType != null ? operatorDefinitionType.OperatorUserID.Value : "";
                             }
 
 
@@ -1546,7 +1546,7 @@ namespace EvdaNix.StanForD
                                 SpeciesGroupPresentationOrder = dto.SpeciesGroupPresentationOrder,
                                 TopDiameterLastCutList = new List<int>(),
                                 TopDiameterLastTimberCutList = new List<int>(),
-                                OperatorKey = operatorDefinitionType.OperatorKey,
+                                OperatorKey = stem.OperatorKey,
                                 OperatorFirstName = operatorFirstName,
                                 OperatorLastName = operatorLastName
                             };

@@ -1584,10 +1584,11 @@ namespace EvdaNix.StanForD
 
                     if (drvkff == null)
                     {
-                        // When the operator key has no definition, op is null.
+                        // When the operator key has no definition, op is null and the names stay
+                        // empty.
                         var op = HarvestedProduction.Machine[0].OperatorDefinition.FirstOrDefault(x => x.OperatorKey == stem.OperatorKey);
                         string firstname = "", lastname = "";
-                        if (op.ContactInformation != null)
+                        if (op?.ContactInformation != null)
                         {
                             if (!string.IsNullOrWhiteSpace(op.ContactInformation.FirstName))
                             {
@@ -1601,7 +1602,7 @@ namespace EvdaNix.StanForD
                         }
                         else
                         {
-                            firstname = op.OperatorUserID.Value;
+                            firstname = op != null ? op.OperatorUserID.Value : "";
                         }
 
                         drvkff = new ExtendedDriverKeyFigureDto
@@ -1611,7 +1612,7 @@ namespace EvdaNix.StanForD
                             SpeciesGroupPresentationOrder = kff.SpeciesGroupPresentationOrder,
                             TopDiameterLastCutList = new List<int>(),
                             TopDiameterLastTimberCutList = new List<int>(),
-                            OperatorKey = op.OperatorKey,
+                            OperatorKey = stem.OperatorKey,
                             OperatorFirstName = firstname,
                             OperatorLastName = lastname
                         };
