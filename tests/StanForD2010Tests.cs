@@ -68,6 +68,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// A zipped HPR given as a stream under a ".hprz" name is read once, through the codec.
+        /// </summary>
+        [Fact]
+        public void ZippedHprLoadsFromAStream()
+        {
+            string zipped = StanForD2010Helpers.ZipAFile(Data("production.hpr"), Path.Combine(m_TempDir, "production.hprz"));
+            var hpr = new HarvestedProductionInterface_v3p4();
+            using (var stream = File.OpenRead(zipped))
+                hpr.LoadHarvestedProductionFile_v3p4(stream, zipped);
+
+            Assert.Equal("M-4711", hpr.HarvestedProduction.Machine[0].MachineKey);
+        }
+
+        /// <summary>
+        /// Stems read from an HPR (as a simulation reads them) take the bark parameters of their own
+        /// species group, and a stem without grade elements is read with no grades.
+        /// </summary>
+        [Fact]
+        public void HprStemsTakeTheirOwnBarkParameters()
+        {
+            var stems = new HarvestedProductionInterface_v3p6(Data("stems.hpr")).GetStemList(0);
+
+            Assert.Equal(new[] { (250, 500), (100, 300) }, stems.Select(s => (s.VMR1, s.VMR2)));
+            Assert.All(stems, s => Assert.Empty(s.QualityList));
+        }
+
+        /// <summary>
         /// A 2.1 object instruction opened by ObjectInstructionInterface_v2p1 becomes a 3.6 one
         /// that declares the schema's message type and units, keeps the object's values, each of
         /// its certifications included, and saves.
@@ -190,6 +217,23 @@ namespace Tests
             Assert.Equal(("33 %", "50 %", "0 %"), (tall.PartManualCuts, tall.PartManualCutsInTimberLogs, tall.PartManualCutsInTimberRootLogs));
             Assert.Equal(("20 %", "20 %", "29 %"), (tall.PartDamageInTotalVolume, tall.PartDamageInTimberVolume, tall.PartDamageOnRootLogsInTimberVolume));
             Assert.Equal(("190", "180"), (tall.TopDiameterLastCut, tall.TopDiameterLastTimberCut));
+        }
+
+        /// <summary>
+        /// Key figures of a production without products are empty; a stem whose operator has no
+        /// definition still counts, under its own operator key.
+        /// </summary>
+        [Fact]
+        public async Task KeyFiguresWithoutProductsOrOperator()
+        {
+            var empty = new HarvestedProductionInterface_v3p6(Data("stems.hpr"));
+            empty.LoadKeyFigureDefinition(File.ReadAllText(Data("keyfigures.xml")));
+            Assert.Empty(await empty.GetKeyFigureDtos());
+
+            var hpr = new HarvestedProductionInterface_v3p6(Data("production.hpr"));
+            hpr.LoadKeyFigureDefinition(File.ReadAllText(Data("keyfigures.xml")));
+            hpr.HarvestedProduction.Machine[0].Stem[1].OperatorKey = "8";
+            Assert.Equal(new[] { "7", "8" }, (await hpr.GetDriverKeyFigureDtos()).Select(d => d.OperatorKey));
         }
 
         /// <summary>
