@@ -101,6 +101,22 @@ namespace Tests
         }
 
         /// <summary>
+        /// Bunch stems (231,3) and bunch volume (246,7, without the optional litres 1246,7) held
+        /// per species, as the stem counts and volumes are, are summed for the operator; five
+        /// login times, the last an open start, give three shifts.
+        /// </summary>
+        [Fact]
+        public void DrfReadsBunchesPerSpeciesAndOpenShift()
+        {
+            var oper = Assert.Single(new DrfFil(Data("bunches.drf")).OperatorInfoList);
+
+            Assert.Equal(10, oper.NoBunchedStems);
+            Assert.Equal(3m, oper.VolumeBunchedStems);
+            Assert.Equal(3, oper.ShiftTimeList.Count);
+            Assert.Equal(new DateTime(2024, 3, 15, 16, 0, 0), oper.ShiftTimeList[2].StartTime.Time);
+        }
+
+        /// <summary>
         /// Each load record (446/447) becomes a load keyed by machine, transport object and load
         /// number, with its volume, delivery place and location; the time from 16/4 to 12/4 is
         /// spread over the loads.
@@ -258,6 +274,26 @@ namespace Tests
         }
 
         /// <summary>
+        /// A price list whose allowed deviation from the distribution is of variant 3 (192,3)
+        /// keeps it when saved.
+        /// </summary>
+        [Fact]
+        public void AptDeviationVariantKeptOnSave()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".apt");
+            File.WriteAllText(path, File.ReadAllText(Data("prices.apt"), Encoding.Latin1).Replace("~198 1 1 ~", "~191 1 25 25 25 25 ~192 3 5 ~198 1 1 ~"), Encoding.Latin1);
+            try
+            {
+                Assert.Equal("OK", new Aptfil(path).SaveToFile());
+                Assert.Equal(new[] { 5 }, new Aptfil(path).ExternalGetVariable(192, 3)?.NumeriskVardeLista);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
         /// An .stm file opens as a 2.1 HPR: the stems (110 to the next 110) with species, number
         /// and the diameter profile, the decreases of 273 type 3 added up, as far as the stem
         /// length reaches, at their diameter positions, and the grades (bit codes 1 and 4 in the
@@ -278,9 +314,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// A missing mandatory variable: the operating report without 316/5 is refused, the load
-        /// file without 446/1 is not converted, and an instruction without a species count is not
-        /// saved.
+        /// A missing mandatory variable: the operating report without 316/5 is refused, and so is
+        /// one that cannot be read; the load file without 446/1 is not converted, and an
+        /// instruction without a species count is not saved.
         /// </summary>
         [Fact]
         public void MissingMandatoryVariable()
@@ -288,6 +324,7 @@ namespace Tests
             var drf = new DrfFil(Data("no3165.drf"));
             Assert.False(drf.FilGodkand);
             Assert.Contains(drf.Messages, m => m.MessageCode == nameof(StandForDNETMessageEnum.ERROR_MISSING_MANDATORY_VARIABLE) && m.Parameters.SequenceEqual(new object[] { 316, 5 }));
+            Assert.False(new DrfFil(Data("missing.drf")).FilGodkand);
 
             var e = Assert.Throws<Exception>(() => new PrlToFprConverter().ConvertPrl2Fpr_v2p1(Data("no446.prl")));
             Assert.Contains("v446_t1", e.Message);
