@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         private ControlStemInfoType controlStemInfoField;
 
         private SingleTreeProcessedStemHarvestingQualityControlType itemField;
-        IControlMeasurementDefinitionType[] IStemHarvestingQualityControlType.ControlMeasurementDefinition { get => ControlMeasurementDefinition; set => ControlMeasurementDefinition = value == null ? null : System.Array.ConvertAll(value, x => x as ControlMeasurementDefinitionType); }
+        IControlMeasurementDefinitionType[] IStemHarvestingQualityControlType.ControlMeasurementDefinition { get => ControlMeasurementDefinition; set => ControlMeasurementDefinition = value as ControlMeasurementDefinitionType[] ?? (value == null ? null : System.Array.ConvertAll(value, x => x as ControlMeasurementDefinitionType)); }
         IControlStemInfoType IStemHarvestingQualityControlType.ControlStemInfo { get => ControlStemInfo; set => ControlStemInfo = value as ControlStemInfoType; }
         ISingleTreeProcessedStemHarvestingQualityControlType IStemHarvestingQualityControlType.Item { get => Item; set => Item = value as SingleTreeProcessedStemHarvestingQualityControlType; }
 

@@ -79,7 +79,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
         IContactInformationType[] ICommonProductDefinitionType.ProductDestination
         {
             get { return ProductDestination; }
-            set { ProductDestination = value == null ? null : Array.ConvertAll(value, v => v as ContactInformationType); }
+            set { ProductDestination = value as ContactInformationType[] ?? (value == null ? null : Array.ConvertAll(value, v => v as ContactInformationType)); }
         }
 
         V3p0.IInfoType V3p0.IHasProductInfo.ProductInfo

@@ -21,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
 
         private bool modificationRestrictedLogColorMarkingField;
 
-        IProductMatrixItemType[] IProductMatrixType.ProductMatrixItem { get => ProductMatrixItem; set => ProductMatrixItem = value == null ? null : System.Array.ConvertAll(value, item => item as ProductMatrixItemType); }
+        IProductMatrixItemType[] IProductMatrixType.ProductMatrixItem { get => ProductMatrixItem; set => ProductMatrixItem = value as ProductMatrixItemType[] ?? (value == null ? null : System.Array.ConvertAll(value, item => item as ProductMatrixItemType)); }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ProductMatrixItem", Order=0)]
