@@ -145,18 +145,20 @@ namespace EvdaNix.StanForD.Converters
             var objDefUserIds = new List<Schema.StanForD.StanForD2010.V3p2.UserIDType>();
             // A missing or empty DeliveryUserID array gives an empty array.
             if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-            foreach (var userId in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-                objDefUserIds.Add(new Schema.StanForD.StanForD2010.V3p2.UserIDType
+                foreach (var userId in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    Value = userId.Value
-                });
-                if (userId.agencySpecified)
-                {
-                    // Last() is the entry added just above, so the agency goes with the user ID it
-                    // came from.
-                    objDefUserIds.Last().agencySpecified = true;
-                    objDefUserIds.Last().agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(userId.agency);
+                    objDefUserIds.Add(new Schema.StanForD.StanForD2010.V3p2.UserIDType
+                    {
+                        Value = userId.Value
+                    });
+                    if (userId.agencySpecified)
+                    {
+                        // Last() is the entry added just above, so the agency goes with the user ID it
+                        // came from.
+                        objDefUserIds.Last().agencySpecified = true;
+                        objDefUserIds.Last().agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(userId.agency);
+                    }
                 }
             }
             convertedFoi.ObjectDefinition.DeliveryUserID = objDefUserIds.ToArray();

@@ -115,14 +115,16 @@ namespace EvdaNix.StanForD.Converters
             List<UserIDType> userIDs = new List<UserIDType>();
             // A null or empty DeliveryUserID gives an empty array, never null.
             if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-            foreach (var del in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-                userIDs.Add(new UserIDType { Value = del.Value });
-                if (del.agencySpecified)
+                foreach (var del in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    // Last() is the item just added, so this patches the current identifier.
-                    userIDs.Last().agencySpecified = true;
-                    userIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(del.agency);
+                    userIDs.Add(new UserIDType { Value = del.Value });
+                    if (del.agencySpecified)
+                    {
+                        // Last() is the item just added, so this patches the current identifier.
+                        userIDs.Last().agencySpecified = true;
+                        userIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p1ToV3p0(del.agency);
+                    }
                 }
             }
             foitype.ObjectDefinition.DeliveryUserID = userIDs.ToArray();

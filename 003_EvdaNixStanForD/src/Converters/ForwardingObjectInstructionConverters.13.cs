@@ -169,20 +169,22 @@ namespace EvdaNix.StanForD.Converters
                 var deliveryUserIDs = new List<drivingForward.UserIDType>();
                 // A missing or empty DeliveryUserID array yields an empty array.
                 if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-                foreach (var duid in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    deliveryUserIDs.Add(
-                    new drivingForward.UserIDType()
+                    foreach (var duid in convertFrom.ObjectDefinition.DeliveryUserID)
                     {
-                        Value = duid.Value
-                    });
+                        deliveryUserIDs.Add(
+                        new drivingForward.UserIDType()
+                        {
+                            Value = duid.Value
+                        });
 
-                    // Last() is the entry added just above, so the agency lands on the matching
-                    // delivery ID and input order is kept.
-                    if (duid.agencySpecified)
-                    {
-                        deliveryUserIDs.Last().agencySpecified = true;
-                        deliveryUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(duid.agency);
+                        // Last() is the entry added just above, so the agency lands on the matching
+                        // delivery ID and input order is kept.
+                        if (duid.agencySpecified)
+                        {
+                            deliveryUserIDs.Last().agencySpecified = true;
+                            deliveryUserIDs.Last().agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(duid.agency);
+                        }
                     }
                 }
 

@@ -164,19 +164,21 @@ namespace EvdaNix.StanForD.Converters
             var temp_DeliveryUserID = new List<EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType>();
             // As with LocationUserID below, a missing DeliveryUserID array gives an empty array.
             if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-            foreach (var itemDeliveryUserID in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-                temp_DeliveryUserID.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType()
+                foreach (var itemDeliveryUserID in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    Value = itemDeliveryUserID.Value,
-                });
+                    temp_DeliveryUserID.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p2.UserIDType()
+                    {
+                        Value = itemDeliveryUserID.Value,
+                    });
 
-                if (itemDeliveryUserID.agencySpecified)
-                {
-                    // Last() is the entry added just above, so the agency lands on the matching
-                    // identifier.
-                    temp_DeliveryUserID.Last().agencySpecified = true;
-                    temp_DeliveryUserID.Last().agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(itemDeliveryUserID.agency);
+                    if (itemDeliveryUserID.agencySpecified)
+                    {
+                        // Last() is the entry added just above, so the agency lands on the matching
+                        // identifier.
+                        temp_DeliveryUserID.Last().agencySpecified = true;
+                        temp_DeliveryUserID.Last().agency = CommonConverters.ConvertAgencyFromV3p1ToV3p2(itemDeliveryUserID.agency);
+                    }
                 }
             }
             convertTo.ObjectDefinition.DeliveryUserID = temp_DeliveryUserID.ToArray();

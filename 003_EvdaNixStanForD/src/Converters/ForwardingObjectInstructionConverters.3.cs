@@ -158,16 +158,18 @@ namespace EvdaNix.StanForD.Converters
          // the list only growing by one item per pass.
          List<UserIDType> ownerul = new List<UserIDType>();
          if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-         foreach (V3p2.UserIDType ol in convertFrom.ObjectDefinition.DeliveryUserID)
          {
-            ownerul.Add(new UserIDType()
+            foreach (V3p2.UserIDType ol in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-               Value = ol.Value
-            });
-            if (ol.agencySpecified)
-            {
-               ownerul.Last().agencySpecified = true;
-               ownerul.Last().agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(ol.agency);
+               ownerul.Add(new UserIDType()
+               {
+                  Value = ol.Value
+               });
+               if (ol.agencySpecified)
+               {
+                  ownerul.Last().agencySpecified = true;
+                  ownerul.Last().agency = CommonConverters.ConvertAgencyFromV3p2ToV3p3(ol.agency);
+               }
             }
          }
 

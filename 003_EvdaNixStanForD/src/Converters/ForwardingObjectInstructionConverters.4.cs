@@ -147,15 +147,17 @@ namespace EvdaNix.StanForD.Converters
       var delUsrs = new List<V3p4.UserIDType>();
       // A null DeliveryUserID array gives an empty array, as LocationUserID below does.
       if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-      foreach (var usr in convertFrom.ObjectDefinition.DeliveryUserID)
       {
-        delUsrs.Add(new V3p4.UserIDType { Value = usr.Value });
-        if (usr.agencySpecified)
+        foreach (var usr in convertFrom.ObjectDefinition.DeliveryUserID)
         {
+          delUsrs.Add(new V3p4.UserIDType { Value = usr.Value });
+          if (usr.agencySpecified)
           {
-            // Last() is the entry just added, so the agency attaches to the matching user ID.
-            delUsrs.Last().agencySpecified = true;
-            delUsrs.Last().agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(usr.agency);
+            {
+              // Last() is the entry just added, so the agency attaches to the matching user ID.
+              delUsrs.Last().agencySpecified = true;
+              delUsrs.Last().agency = CommonConverters.ConvertAgencyFromV3p3ToV3p4(usr.agency);
+            }
           }
         }
       }

@@ -156,15 +156,17 @@ namespace EvdaNix.StanForD.Converters
             // A null v3.4 DeliveryUserID list gives an empty array; each identifier
             // keeps its position and order.
             if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-            foreach (EvdaNix.Schema.StanForD.StanForD2010.V3p4.UserIDType usrId in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-                _delUsrIds.Add(new UserIDType() { Value = usrId.Value });
-                if (usrId.agencySpecified)
+                foreach (EvdaNix.Schema.StanForD.StanForD2010.V3p4.UserIDType usrId in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    // Last() is the entry added just above, so the agency is set on the matching
-                    // identifier.
-                    _delUsrIds.Last().agencySpecified = true;
-                    _delUsrIds.Last().agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(usrId.agency);
+                    _delUsrIds.Add(new UserIDType() { Value = usrId.Value });
+                    if (usrId.agencySpecified)
+                    {
+                        // Last() is the entry added just above, so the agency is set on the matching
+                        // identifier.
+                        _delUsrIds.Last().agencySpecified = true;
+                        _delUsrIds.Last().agency = CommonConverters.ConvertAgencyFromV3p4ToV3p5(usrId.agency);
+                    }
                 }
             }
             _foi.ObjectDefinition.DeliveryUserID = _delUsrIds.ToArray();

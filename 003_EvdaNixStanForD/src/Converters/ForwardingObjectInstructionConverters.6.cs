@@ -156,15 +156,17 @@ namespace EvdaNix.StanForD.Converters
             List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType> convertedDelivery = new List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType>();
             // A missing or empty DeliveryUserID gives an empty array.
             if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-            foreach (EvdaNix.Schema.StanForD.StanForD2010.V3p5.UserIDType inputId in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-                convertedDelivery.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType { Value = inputId.Value });
-                if (inputId.agencySpecified)
+                foreach (EvdaNix.Schema.StanForD.StanForD2010.V3p5.UserIDType inputId in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    // Last() is the entry added just above, so the agency attaches to the matching
-                    // ID.
-                    convertedDelivery.Last().agencySpecified = true;
-                    convertedDelivery.Last().agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(inputId.agency);
+                    convertedDelivery.Add(new EvdaNix.Schema.StanForD.StanForD2010.V3p6.UserIDType { Value = inputId.Value });
+                    if (inputId.agencySpecified)
+                    {
+                        // Last() is the entry added just above, so the agency attaches to the matching
+                        // ID.
+                        convertedDelivery.Last().agencySpecified = true;
+                        convertedDelivery.Last().agency = CommonConverters.ConvertAgencyFromV3p5ToV3p6(inputId.agency);
+                    }
                 }
             }
 

@@ -176,14 +176,16 @@ namespace EvdaNix.StanForD.Converters
             List<Schema.StanForD.StanForD2010.V3p4.UserIDType> uids = new List<Schema.StanForD.StanForD2010.V3p4.UserIDType>();
             // As with LocationUserID below, a source with no delivery IDs gives an empty array.
             if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-            foreach (Schema.StanForD.StanForD2010.V3p5.UserIDType uid in convertFrom.ObjectDefinition.DeliveryUserID)
             {
-                uids.Add(new Schema.StanForD.StanForD2010.V3p4.UserIDType() { Value = uid.Value });
-                // Last() is the element added just above, so the agency goes onto the matching ID.
-                if (uid.agencySpecified)
+                foreach (Schema.StanForD.StanForD2010.V3p5.UserIDType uid in convertFrom.ObjectDefinition.DeliveryUserID)
                 {
-                    uids.Last().agencySpecified = true;
-                    uids.Last().agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(uid.agency);
+                    uids.Add(new Schema.StanForD.StanForD2010.V3p4.UserIDType() { Value = uid.Value });
+                    // Last() is the element added just above, so the agency goes onto the matching ID.
+                    if (uid.agencySpecified)
+                    {
+                        uids.Last().agencySpecified = true;
+                        uids.Last().agency = CommonConverters.ConvertAgencyFromV3p5ToV3p4(uid.agency);
+                    }
                 }
             }
             conversionTarget.ObjectDefinition.DeliveryUserID = uids.ToArray();

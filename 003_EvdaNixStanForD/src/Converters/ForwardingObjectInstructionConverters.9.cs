@@ -155,18 +155,20 @@ namespace EvdaNix.StanForD.Converters
 			var deliveryUserID = new List<Schema.StanForD.StanForD2010.V3p3.UserIDType>();
 			// As with LocationUserID below, a null DeliveryUserID array gives an empty array.
 			if (convertFrom.ObjectDefinition.DeliveryUserID != null)
-			foreach (var oldDeliveryUserID in convertFrom.ObjectDefinition.DeliveryUserID)
 			{
-				deliveryUserID.Add(new Schema.StanForD.StanForD2010.V3p3.UserIDType()
+				foreach (var oldDeliveryUserID in convertFrom.ObjectDefinition.DeliveryUserID)
 				{
-					Value = oldDeliveryUserID.Value
-				});
+					deliveryUserID.Add(new Schema.StanForD.StanForD2010.V3p3.UserIDType()
+					{
+						Value = oldDeliveryUserID.Value
+					});
 
-				if (oldDeliveryUserID.agencySpecified)
-				{
-					// Last() is the item added just above, so the agency lands on the matching ID.
-					deliveryUserID.Last().agencySpecified = true;
-					deliveryUserID.Last().agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(oldDeliveryUserID.agency);
+					if (oldDeliveryUserID.agencySpecified)
+					{
+						// Last() is the item added just above, so the agency lands on the matching ID.
+						deliveryUserID.Last().agencySpecified = true;
+						deliveryUserID.Last().agency = CommonConverters.ConvertAgencyFromV3p4ToV3p3(oldDeliveryUserID.agency);
+					}
 				}
 			}
 
