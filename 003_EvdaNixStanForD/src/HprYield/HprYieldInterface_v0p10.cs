@@ -177,7 +177,7 @@ namespace EvdaNix.StanForD.HprYield {
                         SpeciesComparer.GetSpecieGroupUserIdForString(sgcr.SpeciesGroupClassID, out string specieGroupUserId);
                         return new TrädslagBeräkningsytaSkadorDTO {
                             AndelManuellaKap = ToDecAndDiv(sgcr.DBHDistribution.Sum(dbhd => Sum(dbhd?.ManuallyCutSawLogs)), GetNoOfLogs(sgcr.DBHDistribution), 0),
-                            AndelStamfelsved = ToDecAndDiv(sgcr.DBHDistribution.Sum(dbhd => Sum(dbhd?.StemDefectLogs)), GetVolSobTotalt(ca), 0),
+                            AndelStamfelsved = ToDecAndDiv(sgcr.DBHDistribution.Sum(dbhd => Sum(dbhd?.StemDefectLogs)), sgcr.VolumeSob, 0),
                             AntalFällda = ToInt(sgcr.NoOfFelledStems, 0),
                             AntalUpparbetade = ToInt(sgcr.NoOfProcessedStems, 0),
                             DGV = ToDec(sgcr.DBH_w),
