@@ -984,9 +984,8 @@ namespace EvdaNix.StanForD
                         var productItem = new s.StanForD2010.V2p1.ClassifiedProductDefinitionMachineType();
                         productItem.ProductName = (products.Count > antalProdAkt) ? products[antalProdAkt] : "Unknown";
                         productItem.ModificationDate = new s.StanForD2010.V2p1.ModificationDateType();
-                        // This parse assumes a creation date was found. A null sCreationDate makes
-                        // DateTime.Parse throw.
-                        productItem.ModificationDate.Value = DateTime.Parse(sCreationDate, null, System.Globalization.DateTimeStyles.AssumeLocal);
+                        // Without a creation date, the conversion time is used.
+                        productItem.ModificationDate.Value = (!string.IsNullOrEmpty(sCreationDate)) ? DateTime.Parse(sCreationDate, null, System.Globalization.DateTimeStyles.AssumeLocal) : DateTime.Now;
                         productItem.ProductInfo = (productInfo.Count > antalProdAkt) ? productInfo[antalProdAkt] : "Unknown";
                         productItem.ProductVersion = (productVersions.Count > antalProdAkt) ? productVersions[antalProdAkt] : "Unknown";
                         productItem.ProductBuyer = new s.StanForD2010.V2p1.ContactInformationType();
@@ -1286,8 +1285,8 @@ namespace EvdaNix.StanForD
                     else if (string.IsNullOrEmpty(randStart) && !string.IsNullOrEmpty(randAlarmEnd))
                     {
                         // When only one end of the window is given, the other end is placed one
-                        // hour away from it.
-                        controlStemSettings.Last().RandomStartTime = controlStemSettings.Last().RandomEndTime.AddHours(-1);
+                        // hour away from it, as far as the date range allows.
+                        controlStemSettings.Last().RandomStartTime = (controlStemSettings.Last().RandomEndTime.Ticks >= TimeSpan.TicksPerHour) ? controlStemSettings.Last().RandomEndTime.AddHours(-1) : DateTime.MinValue;
                     }
                     else if (!string.IsNullOrEmpty(randStart) && string.IsNullOrEmpty(randAlarmEnd))
                     {
@@ -1369,10 +1368,10 @@ namespace EvdaNix.StanForD
                 bool stemNoSet = false;
                 if ((stVar != null) && (stVar.AntalVarden() > 0))
                 {
-                    // The stem number from 270/3 is taken only when it lies outside 1..100000.
+                    // The stem number from 270/3 is taken only when it lies inside 1..100000.
                     // Otherwise the tree number 270/1 is used. The key is the number times 1000,
                     // so 42 gives key "42000".
-                    if (stVar.NumeriskVardeLista[0] > 100000 || stVar.NumeriskVardeLista[0] < 1)
+                    if (stVar.NumeriskVardeLista[0] <= 100000 && stVar.NumeriskVardeLista[0] >= 1)
                     {
                         stems.Last().StemKey = (stVar.NumeriskVardeLista[0] * 1000).ToString();
                         stems.Last().StemNumber = stVar.NumeriskVardeLista[0].ToString();
@@ -1587,7 +1586,7 @@ namespace EvdaNix.StanForD
                 {
                     if (LiDiaNum != null)
                     {
-                        if (DiCtCont.Count == LiCont.Count)
+                        if (HDiaCont.Count == LiCont.Count)
                         {
                             HDiaNum = LiDiaNum;
                         }
@@ -1624,7 +1623,7 @@ namespace EvdaNix.StanForD
                             DiCtContPos = LiContPos;
                         }
                     }
-                    else if ((HDiaContPos != null) && (LiCont.Count == HDiaContPos.Count))
+                    else if ((HDiaContPos != null) && (DiCtCont.Count == HDiaContPos.Count))
                     {
                         DiCtContPos = HDiaContPos;
                     }
@@ -1666,12 +1665,12 @@ namespace EvdaNix.StanForD
                     // rather than from the first measured log.
                     while ((_x < DiCtNum.Count) && DiCtNum[_x] == 0)
                     {
-                        _z += StartCMfStockSpecID[_x];
+                        _z += (StartCMfStockSpecID != null) ? StartCMfStockSpecID[_x] : 0;
                         _x++;
                     }
                 }
 
-                for (int pp = 0; pp < DiCtCont.Count; pp++)
+                for (int pp = 0; (DiCtCont != null) && (pp < DiCtCont.Count); pp++)
                 {
                     int rr = DiCtContPos[pp];
                     if (x1.Count <= _w)
@@ -1694,8 +1693,8 @@ namespace EvdaNix.StanForD
 
                         // StartCMfStockSpecID is read at _x here, so it must hold at least as many
                         // entries as there are log transitions in the control positions.
-                        x2[_w] = StartCMfStockSpecID[_x] + _z - 10;
-                        _z += StartCMfStockSpecID[_x];
+                        x2[_w] = ((StartCMfStockSpecID != null) ? StartCMfStockSpecID[_x] : 0) + _z - 10;
+                        _z += (StartCMfStockSpecID != null) ? StartCMfStockSpecID[_x] : 0;
                         _x++;
 
                         if (x1[_w] > 1)
@@ -1731,7 +1730,7 @@ namespace EvdaNix.StanForD
                 // The final entry closes the last log at 10 cm before its end, and rt keeps this
                 // stem length in cm to bound the 10 cm grid below.
                 x1[_w] = (LogOrderNo != null) && (LogOrderNo.Count > _x) ? LogOrderNo[_x] : 0;
-                x2[_w] = StartCMfStockSpecID[_x] + _z - 10;
+                x2[_w] = ((StartCMfStockSpecID != null) ? StartCMfStockSpecID[_x] : 0) + _z - 10;
                 int rt = x2[_w];
 
                 if (x1[_w] > 1) // Cut
@@ -1884,9 +1883,9 @@ namespace EvdaNix.StanForD
                 int anzb = 0;
                 int anzc = 0;
                 // Logs are built only when there is a logical section count and the main control
-                // count list does not exceed it. Each index jj below that count is used to index
-                // the per-log lists.
-                if ((logID > 0) && (DiCtNum != null && DiCtNum.Count <= logID))
+                // count list holds an entry for each section. Each index jj below that count is
+                // used to index the per-log lists.
+                if ((logID > 0) && (DiCtNum != null && DiCtNum.Count >= logID))
                 {
                     var logRel = new System.Collections.Generic.List<s.StanForD2010.V2p1.LogHarvestingQualityControlType>();
                     for (int jj = 0; jj < logID; jj++) // Create every log with measurement
@@ -2020,7 +2019,7 @@ namespace EvdaNix.StanForD
                                 logDiam.Add(new s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType() { logDiameterCategory = s.StanForD2010.V2p1.LogDiameterCategoryType.Buttob, diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark, Value = ButtDiaOb[jj].ToString() });
                             }
 
-                            if (StartCMfStockSpecID[jj] >= 0)
+                            if ((StartCMfStockSpecID != null) && (StartCMfStockSpecID[jj] >= 0))
                             {
                                 logRel.Last().LogMeasurement[0].LogLength = StartCMfStockSpecID[jj].ToString();
                             }
@@ -2029,7 +2028,7 @@ namespace EvdaNix.StanForD
 
                             // anza runs across all logs of the stem, so the control diameters of
                             // successive logs are taken in order from one flat list. A zero value
-                            // does not advance anza, so the loop reads the same entry again.
+                            // is skipped but still advances anza.
                             for (int pp = 0; pp < DiCtNum[jj]; pp++)
                             {
                                 if (DiCtCont[anza] > 0)
@@ -2039,8 +2038,8 @@ namespace EvdaNix.StanForD
                                     cd.Last().diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark;
                                     cd.Last().Value = DiCtCont[anza].ToString();
                                     cd.Last().diameterPosition = DiCtContPos[anza].ToString();
-                                    anza++;
                                 }
+                                anza++;
                             }
 
                             if (cd.Count > 0)
@@ -2134,7 +2133,7 @@ namespace EvdaNix.StanForD
 
                                 var LDia = new System.Collections.Generic.List<s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType>();
 
-                                if (TopDiaContrOb[jj] >= 0)
+                                if ((TopDiaContrOb != null) && (TopDiaContrOb[jj] >= 0))
                                 {
                                     LDia.Add(new s.StanForD2010.V2p1.LogDiameterHarvestingQualityControlType() { logDiameterCategory = s.StanForD2010.V2p1.LogDiameterCategoryType.small, diameterMeasurementCategory = s.StanForD2010.V2p1.DiameterMeasurementCategory.overBark, Value = TopDiaContrOb[jj].ToString() });
                                 }
