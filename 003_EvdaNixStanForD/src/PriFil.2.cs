@@ -101,7 +101,7 @@ namespace EvdaNix.StanForD
             {
                 productNumbers = productNumbers.Distinct().ToList();
 
-                if (productNumbers.Count != productNames.Count)
+                if (productNames != null && productNumbers.Count != productNames.Count)
                 {
                     productNumbers.Clear();
                     for (int i = 0; i < productNames.Count; i++)
@@ -111,7 +111,9 @@ namespace EvdaNix.StanForD
             else if (productNumbers is null)
             {
                 productNumbers = new List<int>();
-                for (int i = 0; i < productNames.Count; i++)
+                // Without product names, the product counts of variable 116 give the number of keys.
+                vPre = priFile.SokStanfordVariabel(116, 1);
+                for (int i = 0; i < (productNames?.Count ?? vPre?.NumeriskVardeLista?.Sum() ?? 0); i++)
                     productNumbers.Add(i + 1);
             }
 
@@ -339,9 +341,9 @@ namespace EvdaNix.StanForD
                         allProducts.Last().ProductKey = productNumbers[arrayIndex].ToString();
                         var p = new ClassifiedProductDefinitionMachineHarvestedProductionType()
                         {
-                            ProductName = (productNames.Count() > arrayIndex) ? productNames[arrayIndex] : "XXXX",
+                            ProductName = (productNames != null && productNames.Count() > arrayIndex) ? productNames[arrayIndex] : "XXXX",
                             ModificationDate = new ModificationDateType() { Value = !string.IsNullOrEmpty(creationDateS) ? DateTime.Parse(creationDateS, null, System.Globalization.DateTimeStyles.AssumeLocal) : DateTime.Now },
-                            ProductInfo = (productInfo.Count() > arrayIndex) ? productInfo[arrayIndex] : "XXXX",
+                            ProductInfo = (productInfo != null && productInfo.Count() > arrayIndex) ? productInfo[arrayIndex] : "XXXX",
                             ProductVersion = (productVersion.Count() > arrayIndex) ? productVersion[arrayIndex] : "XXXX",
                             ProductBuyer = new ContactInformationType() { LastName = "XXXX" }
                         };
