@@ -511,8 +511,8 @@ namespace EvdaNix.StanForD
 
             List<Xml.V2p1.LogHarvestedProductionType> MultipleLogsLog = new List<Xml.V2p1.LogHarvestedProductionType>();
 
-            // felStem.Log stays null when no log matched, and the foreach then throws.
-            foreach (Xml.V2p1.LogHarvestedProductionType log in felStem.Log)
+            // felStem.Log stays null when no log matched, and the loop then copies nothing.
+            foreach (Xml.V2p1.LogHarvestedProductionType log in felStem.Log ?? new Xml.V2p1.LogHarvestedProductionType[0])
             {
               Xml.V2p1.LogHarvestedProductionType log2 = new Xml.V2p1.LogHarvestedProductionType();
               log2.ProductKey = log.ProductKey;
@@ -765,14 +765,15 @@ namespace EvdaNix.StanForD
               stemFelSkadat.OperatorKey = "1";
             }
 
-            // Latitude and Longitude are both read here. If only one of them, or only altitude,
-            // was set for the stem, the missing object makes this throw.
+            // Latitude and Longitude are copied only when they were set for the stem.
             if (stem.StemCoordinates != null)
             {
               stemFelSkadat.StemCoordinates = new Xml.V2p1.CoordinatesType[1];
               stemFelSkadat.StemCoordinates[0] = new Xml.V2p1.CoordinatesType();
-              stemFelSkadat.StemCoordinates[0].Latitude = new Xml.V2p1.LatitudeType { Value = stem.StemCoordinates[0].Latitude.Value, latitudeCategory = stem.StemCoordinates[0].Latitude.latitudeCategory };
-              stemFelSkadat.StemCoordinates[0].Longitude = new Xml.V2p1.LongitudeType { Value = stem.StemCoordinates[0].Longitude.Value, longitudeCategory = stem.StemCoordinates[0].Longitude.longitudeCategory };
+              if (stem.StemCoordinates[0].Latitude != null)
+                stemFelSkadat.StemCoordinates[0].Latitude = new Xml.V2p1.LatitudeType { Value = stem.StemCoordinates[0].Latitude.Value, latitudeCategory = stem.StemCoordinates[0].Latitude.latitudeCategory };
+              if (stem.StemCoordinates[0].Longitude != null)
+                stemFelSkadat.StemCoordinates[0].Longitude = new Xml.V2p1.LongitudeType { Value = stem.StemCoordinates[0].Longitude.Value, longitudeCategory = stem.StemCoordinates[0].Longitude.longitudeCategory };
               stemFelSkadat.StemCoordinates[0].Altitude = stem.StemCoordinates[0].Altitude;
             }
 
@@ -1285,10 +1286,10 @@ namespace EvdaNix.StanForD
       // Multi-tree stems are merged by stem number. Each one is placed directly after the existing
       // stem whose number equals its own. This relies on both lists already being in ascending
       // stem-number order.
-      if (TrailerNexStem)
+      if (TrailerNexStem && TrailerNexStems.Any())
       {
         // TrailerNexStem is set as soon as a row has column 513. That can happen even when every
-        // row had a stem count of zero, which leaves this list empty so that First() throws.
+        // row had a stem count of zero, which leaves this list empty, and the merge is then skipped.
         int endStemNo = int.Parse(TrailerNexStems.First().StemNumber);
         int startStemNo = int.Parse(stems.First().StemNumber);
 
@@ -1302,8 +1303,13 @@ namespace EvdaNix.StanForD
           {
             stems.Insert(0, TrailerNexStems.First());
             TrailerNexStems.RemoveAt(0);
-            // After the last pending stem is moved, First() throws on the empty list. This loop
-            // has no emptiness check like the one in the felled-stem loop below.
+            // After the last pending stem is moved, the loop stops, as in the felled-stem loop
+            // below.
+            if (!TrailerNexStems.Any())
+            {
+              break;
+            }
+
             endStemNo = int.Parse(TrailerNexStems.First().StemNumber);
           }
         }
@@ -1313,6 +1319,11 @@ namespace EvdaNix.StanForD
         // match.
         for (int i = 0; i < stems.Count; i++)
         {
+          if (!TrailerNexStems.Any())
+          {
+            break;
+          }
+
           if (endStemNo == int.Parse(stems[i].StemNumber))
           {
             stems.Insert(i + 1, TrailerNexStems.First());
@@ -1338,7 +1349,7 @@ namespace EvdaNix.StanForD
 
       // Felled stems are merged with the same rules as the multi-tree stems. Here the list may run
       // empty during the front insertion, and the loop then stops.
-      if (ProcessorTrailerNexStem)
+      if (ProcessorTrailerNexStem && TrailerNexStemsFelSkadat.Any())
       {
         int endStemNo = int.Parse(TrailerNexStemsFelSkadat.First().StemNumber);
         int startStemNo = int.Parse(stems.First().StemNumber);
