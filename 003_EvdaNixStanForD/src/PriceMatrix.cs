@@ -69,6 +69,9 @@ namespace EvdaNix.StanForD
 
             for (int i = 0; i < this.mDiameters.Count; i++)
                 this.mMatrix[0].Insert(0, new PriceMatrix.MatrixData() { Color = 0, Distribution = 0, Limitation = 0, Value = 0 });
+
+            for (int a = 0; a < RowPriceCount; a++)
+                this.mRowPriceList[a].rowValues.Insert(0, 0);
         }
         /// <summary>
         /// Adds an empty diameter class at the front. This shifts diameter indexes in every length
@@ -224,10 +227,10 @@ namespace EvdaNix.StanForD
                 mLengths.RemoveAt(mLengths.Count - 1);
                 mLengthOversize.RemoveAt(mLengthOversize.Count - 1);
                 mMatrix.RemoveAt(mMatrix.Count - 1);
-            }
 
-            for (int a = 0; a < RowPriceCount; a++)
-                mRowPriceList[a].rowValues.RemoveAt(mRowPriceList[a].rowValues.Count - 1);
+                for (int a = 0; a < RowPriceCount; a++)
+                    mRowPriceList[a].rowValues.RemoveAt(mRowPriceList[a].rowValues.Count - 1);
+            }
         }
         /// <summary>
         /// index is 1-based, so index 1 removes the first length class.
@@ -239,10 +242,10 @@ namespace EvdaNix.StanForD
                 mLengths.RemoveAt(index - 1);
                 mLengthOversize.RemoveAt(index - 1);
                 mMatrix.RemoveAt(index - 1);
-            }
 
-            for (int a = 0; a < RowPriceCount; a++)
-                mRowPriceList[a].rowValues.RemoveAt(index - 1);
+                for (int a = 0; a < RowPriceCount; a++)
+                    mRowPriceList[a].rowValues.RemoveAt(index - 1);
+            }
         }
 
         public void RemoveDiameterClass()
