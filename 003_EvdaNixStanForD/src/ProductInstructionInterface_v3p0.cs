@@ -440,9 +440,9 @@ namespace EvdaNix.StanForD
                 {
                     ProductInstructionInterface_v3p0 pi = new ProductInstructionInterface_v3p0();
                     pi.LoadProductDefinitionFile(fiProduct.FullName);
-                    // A .pin file with no definitions makes GetProduct iterate over null and
-                    // throw, instead of moving on to the next file.
-                    ProductDefinitionProductInstructionType productDefinition = pi.GetProduct(productID);
+                    // A .pin file with no definitions is skipped, and the search moves on to the
+                    // next file.
+                    ProductDefinitionProductInstructionType productDefinition = pi.NumberOfProductDefinitions == 0 ? null : pi.GetProduct(productID);
                     if (productDefinition != null)
                     {
                         AddProduct(productDefinition);
