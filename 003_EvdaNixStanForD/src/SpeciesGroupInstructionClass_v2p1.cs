@@ -139,11 +139,15 @@ namespace EvdaNix.StanForD
                 else if (m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length < numberOfSpecieGroups)
                 {
                     SpeciesGroupDefinitionSpeciesGroupInstructionType[] newList = new SpeciesGroupDefinitionSpeciesGroupInstructionType[numberOfSpecieGroups];
-                    for (int i = 0; i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length; i++)
+                    for (int i = 0; i < numberOfSpecieGroups; i++)
                     {
-                        if (m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
+                        if (i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length && m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
                         {
                             newList[i] = m_SpeciesGroupInstruction.SpeciesGroupDefinition[i];
+                        }
+                        else
+                        {
+                            newList[i] = new SpeciesGroupDefinitionSpeciesGroupInstructionType();
                         }
                     }
                     m_SpeciesGroupInstruction.SpeciesGroupDefinition = newList;
