@@ -35,6 +35,7 @@ namespace EvdaNix.StanForD
 			if (envelope is V3p4.StanForD2010EnvelopeType) { return GetMessagesFromEnvelope_v3p4<T>((V3p4.StanForD2010EnvelopeType)envelope); }
 			if (envelope is V3p5.StanForD2010EnvelopeType) { return GetMessagesFromEnvelope_v3p5<T>((V3p5.StanForD2010EnvelopeType)envelope); }
 			if (envelope is V3p6.StanForD2010EnvelopeType) { return GetMessagesFromEnvelope_v3p6<T>((V3p6.StanForD2010EnvelopeType)envelope); }
+			if (envelope is V4p0.StanForD2010EnvelopeType) { return GetMessagesFromEnvelope_v4p0<T>((V4p0.StanForD2010EnvelopeType)envelope); }
 			else return new List<T>();
 		}
 
