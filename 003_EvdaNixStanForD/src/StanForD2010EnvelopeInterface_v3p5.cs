@@ -55,6 +55,7 @@ public class StanForD2010EnvelopeInterface_v3p5
             Directory.CreateDirectory(directory!);
         }
 
+        StanForD2010Envelope.StanForD2010Message = m_StanForD2010MessageList.ToArray();
         // The version must be set before the date lookup, because the date is derived from this
         // value.
         StanForD2010Envelope.version = "3.5";
