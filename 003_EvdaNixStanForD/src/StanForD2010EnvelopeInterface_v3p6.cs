@@ -55,6 +55,7 @@ public class StanForD2010EnvelopeInterface_v3p6
             Directory.CreateDirectory(directory!);
         }
 
+        StanForD2010Envelope.StanForD2010Message = m_StanForD2010MessageList.ToArray();
         // Set the version before the date lookup, since versionDate is derived from it.
         StanForD2010Envelope.version = "3.6";
         m_StanForD2010Envelope!.versionDate =
