@@ -53,6 +53,7 @@ public class StanForD2010EnvelopeInterface_v4p0
             Directory.CreateDirectory(directory!);
         }
 
+        StanForD2010Envelope.StanForD2010Message = m_StanForD2010MessageList.ToArray();
         // The order matters because versionDate is looked up from the version string set here.
         StanForD2010Envelope.version = "4.0";
         m_StanForD2010Envelope!.versionDate =
