@@ -447,9 +447,9 @@ namespace EvdaNix.StanForD.StanForDUtilities
             {
                 string[] temp1 = (string[])varlden.GetValue(i);
 
-                // Each slot stores the count of that slot in the document before, as stored from a
-                // count that increased. For counts 2 then 3, the first pass stores 2 and the
-                // second stores 3-2=1, so the slot ends at 1, while MaxSubStock adds 2+1=3.
+                // Each slot keeps the largest count of that slot seen so far. For counts 2 then 3,
+                // the first pass adds 2 and the second adds 3-2=1, so the slot ends at 3, as
+                // MaxSubStock adds 2+1=3.
                 for (int j = 2; j < ((string[])varlden.GetValue(i)).Length; j++)
                 {
                     int temp2= Convert.ToInt32(temp1[j].ToString()) - MinMaxVarlden[j - 2];
@@ -457,7 +457,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
                     //hämta stockens/delstockens varlden minus tidigare stockars/delstockars max
                     if (temp2 > 0)
                     {
-                        MinMaxVarlden[j-2] = temp2;
+                        MinMaxVarlden[j-2] += temp2;
                         MaxSubStock += temp2;
                     }
                 }
@@ -469,7 +469,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
 
             for (int a = 0; a < Prd.Length; a++)
             {
-                int tmp3 = 0, tmp4 = 0,k=0;
+                int tmp3 = 0,k=0;
                 //temp１ - varlden
                 string[] temp1 = (string[])varlden.GetValue(a);
                 //temp2 - stockfrekvens för den specifika stocken
@@ -477,12 +477,12 @@ namespace EvdaNix.StanForD.StanForDUtilities
 
                 for (int j = 2; j < ((string[])varlden.GetValue(a)).Length; j++)
                 {
-                    // tmp3 and tmp4 limit the run of output slots that belongs to 116 value j.
-                    tmp4 = tmp3+MinMaxVarlden[j-2];
+                    // tmp3 starts the run of output slots that belongs to 116 value j; a document
+                    // fills the first varlan of them, its own count.
                     if(Convert.ToInt32(temp1[j].ToString())>0)
                     {
                         int varlan = Convert.ToInt32(temp1[j].ToString());
-                        for (int i = tmp3; i < tmp4; i++)
+                        for (int i = tmp3; i < tmp3 + varlan; i++)
                         {
                              // The first document to reach a slot stores its matrix there; later
                              // documents add into it cell by cell.
@@ -600,13 +600,12 @@ namespace EvdaNix.StanForD.StanForDUtilities
             string[] diamklasser = GetStanfordVar("131", "1", SplitType.SPACE);
             string[] langdklasser = GetStanfordVar("132", "1", SplitType.SPACE);
 
-            // The summed array has the key tokens already removed, yet it is read from index 2
-            // like the raw 201 split, so the first two sums are skipped.
+            // The summed array has the key tokens already removed, so it is read from index 0.
             int[] sum = SumStockNotor(Prd);
 
             int start_stock = 1;
             int start_varlde = 1;
-            int start_frekvens = 2;
+            int start_frekvens = 0;
 
             Array sum_NFV = System.Array.CreateInstance(typeof(Array), sste.GetUpperBound(0) + 1);
             for (int i = 0; i <= sste.GetUpperBound(0); i++)
@@ -646,9 +645,10 @@ namespace EvdaNix.StanForD.StanForDUtilities
         public Array GetSortimentVoymVarde()
         {
             string[] SSTE = this.GetSSTE();
-            // Column 0 holds the code, 1 the trade volume, 2 the fub volume and 3 the value; every
-            // row is filled from the volume lists, which must be no longer than the code list.
-            Array SSTEVolymVarde = Array.CreateInstance(typeof(System.String), SSTE.Length - 1, 4);
+            // Column 0 holds the code, 1 the trade volume, 2 the fub volume, 3 the value and 4 the
+            // receiving site, left empty here; every row is filled from the volume lists, which
+            // must be no longer than the code list.
+            Array SSTEVolymVarde = Array.CreateInstance(typeof(System.String), SSTE.Length - 1, 5);
 
             for (int i = 1; i < SSTE.Length; i++)
             {
@@ -665,8 +665,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
                 SSTEVolymVarde.SetValue(fubVolumes.GetValue(i), i, 2);
                 SSTEVolymVarde.SetValue(varde.GetValue(i), i, 3);
             }
-            // SumVolumes adds a fifth column; column 4 is never set here, so reading it there
-            // throws NullReferenceException for the first matching row.
+            // Column 4 is never set here, so SumVolumes gives an empty receiving site.
             return this.SumVolumes(SSTEVolymVarde);
         }
         public Array GetSortimentVolymVardeMottagningsplats()
@@ -900,7 +899,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
                     //hämta stockens/delstockens varlden minus tidigare stockars/delstockars max
                     if (temp2 > 0)
                     {
-                        MinMaxVarlden[j-2] = temp2;
+                        MinMaxVarlden[j-2] += temp2;
                         MaxSubStock += temp2;
                     }
                 }
@@ -912,7 +911,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
 
             for (int a = 0; a < Prd.Length; a++)
             {
-                int tmp3 = 0, tmp4 = 0,k=0;
+                int tmp3 = 0,k=0;
                 //temp１ - varlden
                 string[] temp1 = (string[])varlden.GetValue(a);
                 //temp2 - stockfrekvens för den specifika stocken
@@ -920,11 +919,10 @@ namespace EvdaNix.StanForD.StanForDUtilities
 
                 for (int j = 2; j < ((string[])varlden.GetValue(a)).Length; j++)
                 {
-                    tmp4 = tmp3+MinMaxVarlden[j-2];
                     if(Convert.ToInt32(temp1[j].ToString())>0)
                     {
                         int varlan = Convert.ToInt32(temp1[j].ToString());
-                        for (int i = tmp3; i < tmp4; i++)
+                        for (int i = tmp3; i < tmp3 + varlan; i++)
                         {
                              if (SumStockNotaFrekvens.GetValue(i,0)==null)
                              {
@@ -1132,10 +1130,9 @@ namespace EvdaNix.StanForD.StanForDUtilities
                 Lengthvarlden = Convert.ToInt32(varlden[i+1].ToString());
                 start += Lengthvarlden;
                 orValue = 0;
-                // The loop walks back over start-Lengthvarlden to start, which is Lengthvarlden+1
-                // values, one more than the count, and the lowest index overlaps the last value of
-                // the group before.
-                for (int j = start; j >= start-Lengthvarlden; j--)
+                // The loop walks back from start over Lengthvarlden values, the values of this
+                // group only.
+                for (int j = start; j > start-Lengthvarlden; j--)
                 {
                     orValue |= Convert.ToInt32(aptQuall[j + 1].ToString());
                     // The OR stops early at 255, the value with all eight low bits set, because
@@ -1390,7 +1387,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
                         totVal += Convert.ToDecimal(sort.GetValue(row, 3).ToString());
                         // When a code occurs on several rows, the receiving site of the last
                         // matching row is kept.
-                        mottagningsplats = sort.GetValue(row, 4).ToString();
+                        mottagningsplats = Convert.ToString(sort.GetValue(row, 4));
                     }
                 }
                 Sortiment.SetValue(uniqueSorts[j].ToString(), j, 0);
@@ -1478,8 +1475,8 @@ namespace EvdaNix.StanForD.StanForDUtilities
         string[] GetPlots()
         {
             string[] trslKod = this.GetStanfordVar("671", "1", SplitType.SPACE);
-            // A missing record still has length 1, so this fallback to 670 never runs.
-            if (trslKod.Length < 1)
+            // A missing record has length 1, so the lookup then falls back to 670.
+            if (trslKod.Length < 2)
                 trslKod = this.GetStanfordVar("670", "1", SplitType.SPACE);
 
             return trslKod;
