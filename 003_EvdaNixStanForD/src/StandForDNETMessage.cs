@@ -28,7 +28,7 @@ namespace EvdaNix.StanForD
                 // is stored once, but (X, 1, "b") is stored again.
                 if (message.Message == messageEnum && message.Parameters.Length == parameters.Length)
                 {
-                    bool parametersOK = false;
+                    bool parametersOK = true;
                     for (int i = 0; i < message.Parameters.Length; i++)
                     {
                         if (Equals(message.Parameters[i], parameters[i]))
