@@ -427,6 +427,7 @@ namespace EvdaNix.StanForD
         public List<int> ToList()
         {
             List<int> returnList = new List<int>();
+            if (varden == null) return returnList;
 			for (int i = 0; i < varden.Length; i++)
 			{
                 returnList.Add(varden[i]); 
@@ -655,6 +656,7 @@ namespace EvdaNix.StanForD
 
 		public int AntalVarden()
 		{
+			if (varden == null) return 0;
 			return(varden.Length);
 		}
 
@@ -662,6 +664,7 @@ namespace EvdaNix.StanForD
 		{
 			get 
 			{
+				if (varden == null) return 0;
 				return(varden.Length);
 			}
 		}
