@@ -481,9 +481,9 @@ namespace EvdaNix.StanForD
                 else
                 {
                     Int32 j = stem.SpecieIndex;
-                    // A SpecieIndex of -1 is less than any length and would pass this test. If
+                    // A SpecieIndex of -1 means no species and is excluded. If
                     // BarkPar is null, the lifted comparison is false and vmr1 and vmr2 stay at 0.
-                    if (j < assortment.BarkPar?.Length)
+                    if (j >= 0 && j < assortment.BarkPar?.Length)
                     {
                         vmr1 = assortment.BarkPar[stem.SpecieIndex].par1;
                         vmr2 = assortment.BarkPar[stem.SpecieIndex].par2;
@@ -570,7 +570,7 @@ namespace EvdaNix.StanForD
 
             // quality at end of stem - if small then it should be the quality of the 
             // one above it -- otherwise everything gets very complicated when buckling
-            if (stem.QualityList.Count > 1 && stem.QualityList[stem.QualityList.Count - 1].quality == 0 && stem.DiameterPerCmOb[stem.QualityList[stem.QualityList.Count - 1].end / 10] < 100)
+            if (stem.QualityList.Count > 1 && stem.QualityList[stem.QualityList.Count - 1].quality == 0 && stem.DiameterPerCmOb[Math.Min(stem.QualityList[stem.QualityList.Count - 1].end / 10, stem.StemHeight - 1)] < 100)
                 stem.QualityList[stem.QualityList.Count - 1].quality = stem.QualityList[stem.QualityList.Count - 2].quality;
         }
 
