@@ -1007,6 +1007,8 @@ namespace EvdaNix.SilviCalc
                     return null;
                 foreach (var species in machine.SpeciesGroupDefinition)
                 {
+                    if (species.SpeciesGroupKey != stemType.SpeciesGroupKey)
+                        continue;
                     var barkFunctionType =
                         Schema.StanForD.StanForD2010.V3p6.Transform.To(
                             species.BarkFunction[0]
