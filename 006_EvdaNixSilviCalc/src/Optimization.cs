@@ -799,7 +799,7 @@ namespace EvdaNix.SilviCalc
 				var allaKvaliteter = 0;
 				for (var i = 0; i < stem.QualityList.Count; i++)
 				{
-					allaKvaliteter |= Round(Math.Pow(2, stem.QualityList[i].quality - 1));
+					allaKvaliteter |= stem.QualityList[i].quality;
 				}
 
 				double friskfaktor;
@@ -1608,15 +1608,16 @@ namespace EvdaNix.SilviCalc
 							var prelboklangd = toppkap - position;
 							var kvalitet = StemQuality(stem, position, toppkap, KvalitetsGränsTolerans, assortmentList[sortimentsnr].Quality, assortmentList[sortimentsnr]);
 							PrisBerakning.AStockdelar = 1;
+							var nedsättning = diameternedsättning;
 
 							if (stem.NoIndicators > 0)
 							{
+								Array.Clear(m_FinnsIndikatorer, 0, m_FinnsIndikatorer.Length);
 								if (GetIndikator(stem, position, toppkap, assortmentList[sortimentsnr].tolereraStamfel, out var längdkroksnedsättning, ref m_FinnsIndikatorer))
 								{
 									// The reduction passed on is the larger of length crook and
-									// marker reduction. It is kept into the next lengths and
-									// products until replaced.
-									diameternedsättning = Math.Max(längdkroksnedsättning, GetIndikatorsMaxNedsättningDiameter(stem, position, toppkap, assortmentList[sortimentsnr].tolereraStamfel, ref m_FinnsIndikatorer));
+									// marker reduction. It applies to this log only.
+									nedsättning = Math.Max(längdkroksnedsättning, GetIndikatorsMaxNedsättningDiameter(stem, position, toppkap, assortmentList[sortimentsnr].tolereraStamfel, ref m_FinnsIndikatorer));
 								}
 								kvalitet = GetKvalitetIndikator(stem.SpecieIndex, kvalitet, m_FinnsIndikatorer);
 							}
@@ -1624,7 +1625,7 @@ namespace EvdaNix.SilviCalc
 							// A false result (too small top diameter and so on) ends this
 							// product's longer lengths. A forbidden-quality result does not,
 							// because a longer log may change quality.
-							if (!PrisBerakning.GetLogValueAndVolume(stem, assortmentList[sortimentsnr], sortimentsnr, position, toppkap, prelboklangd, diameternedsättning, kvalitet)
+							if (!PrisBerakning.GetLogValueAndVolume(stem, assortmentList[sortimentsnr], sortimentsnr, position, toppkap, prelboklangd, nedsättning, kvalitet)
 								&& PrisBerakning.Anledning != Anledning.OtillatenKvalitet)
 								break;
 						}
