@@ -61,9 +61,10 @@ namespace EvdaNix.SilviCalc
                 }
             }
 
-            // The out parameter replaces m_Messages with the simulation's list. Messages gathered
-            // from the instruction and stem reading are therefore no longer held after this call.
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out m_Messages);
+            // The simulation's messages are appended to m_Messages. Messages gathered from the
+            // instruction and stem reading are therefore still held after this call.
+            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages);
+            m_Messages.AddRange(simMessages);
             return resSim;
 
         }
@@ -405,9 +406,11 @@ namespace EvdaNix.SilviCalc
 
             foreach (var assortment in assortmentList)
             {
-                // BarkPar is reallocated for every assortment on each species group instruction,
-                // so bark parameters set by an earlier instruction are discarded.
-                assortment.BarkPar = new BarkPar[m_SpecieIndexDic.Count];
+                // BarkPar is grown for every assortment on each species group instruction, so
+                // bark parameters set by an earlier instruction are kept.
+                var barkPar = assortment.BarkPar;
+                Array.Resize(ref barkPar, Math.Max(barkPar?.Length ?? 0, m_SpecieIndexDic.Count));
+                assortment.BarkPar = barkPar;
 
                 foreach (var sgItem in speciesGroupInstruction.SpeciesGroupDefinition)
                 {
@@ -493,9 +496,11 @@ namespace EvdaNix.SilviCalc
 
             foreach (var assortment in assortmentList)
             {
-                // BarkPar is reallocated on each call, so when several instructions are applied
-                // only the last one's parameters survive.
-                assortment.BarkPar = new BarkPar[speciesIndexDic.Count];
+                // BarkPar is grown on each call, so when several instructions are applied the
+                // parameters set by earlier ones are kept.
+                var barkPar = assortment.BarkPar;
+                Array.Resize(ref barkPar, Math.Max(barkPar?.Length ?? 0, speciesIndexDic.Count));
+                assortment.BarkPar = barkPar;
 
                 foreach (var sgItem in speciesGroupInstruction.SpeciesGroupDefinition)
                 {
