@@ -44,10 +44,13 @@ namespace EvdaNix.SilviCalc.VirtualCalc
             Stamg32.kvalSlump = 0.456789123;
             Stamg32.forceCutRandom = 0.567891234;
 
+            try
+            {
             foreach (var spec in standRepresentation.SpeciesList)
             {
                 if (token.IsCancellationRequested)
                 {
+                    stemFile.CloseFile();
                     return;
                 }
 
@@ -77,9 +80,9 @@ namespace EvdaNix.SilviCalc.VirtualCalc
                         {
                             ix = dbhDistribution.Last();
                         }
-                        int ii = 0;
-                        // The search starts at class 1, so class 0's count only reaches the
-                        // running totals and that class never gets its own stem.
+                        int ii = -1;
+                        // The search starts at class 0, so every class, including the first,
+                        // can get its own stem.
                         while (ii < dbhDistribution.Count - 1)
                         {
                             ii++;
@@ -126,6 +129,12 @@ namespace EvdaNix.SilviCalc.VirtualCalc
                         }
                     }
                 }
+            }
+            }
+            catch
+            {
+                stemFile.CloseFile();
+                throw;
             }
 
             // Checksums are written before the file is closed; any failure on close is reported as
