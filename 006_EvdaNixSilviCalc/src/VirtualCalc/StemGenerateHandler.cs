@@ -101,6 +101,7 @@ namespace EvdaNix.SilviCalc.VirtualCalc
                 List<DbhDiameterDefinition> diameterList = new List<DbhDiameterDefinition>();
                 int currentDbhStep = 2;
                 int dbhDistributionStep = 0;
+                int countedDistributionStep = -1;
                 // Builds a fixed grid of 30 diameter classes, 2, 4, ..., 60. Definitions must be
                 // sorted ascending and lie on even steps of this grid; a definition off the grid
                 // stops matching for all later classes, and those classes get 0 trees.
@@ -111,11 +112,12 @@ namespace EvdaNix.SilviCalc.VirtualCalc
                     if (dbhDistributionStep < species.DbhDiameterDefinitions.Count())
                         dbDef = species.DbhDiameterDefinitions[dbhDistributionStep];
 
-                    // This is added on every pass where a definition is pending, not once per
-                    // definition, so TotalNoRequestedStems can count the same trees more than
-                    // once, unlike StemCount.
-                    if (dbDef != null)
+                    // This is added once per definition, on the first pass where it is pending.
+                    if (dbDef != null && dbhDistributionStep != countedDistributionStep)
+                    {
                         specDto.TotalNoRequestedStems += dbDef.NumberOfTrees;
+                        countedDistributionStep = dbhDistributionStep;
+                    }
 
                     if ((dbDef != null) && (currentDbhStep == dbDef.DbhDiameter))
                     {
