@@ -347,7 +347,7 @@ namespace EvdaNix.SilviCalc.VirtualCalc
         /// </summary>
         public void CreateStemFile(string standInformationFilePath, string outputStmFile, System.Threading.CancellationToken token, IProgress<string> progressCallback)
         {
-            using (var inFile = File.Open(standInformationFilePath, FileMode.Open))
+            using (var inFile = File.Open(standInformationFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 CreateStemFile(inFile, outputStmFile,token,progressCallback);
             }
