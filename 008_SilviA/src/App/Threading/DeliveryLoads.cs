@@ -186,6 +186,7 @@ namespace App.Threading
             OperatorName = d.OperatorName;
             DeliveryName = d.DeliveryName;
             DeliveryKey = d.DeliveryKey;
+            DeliveryUserId = d.DeliveryUserId;
             DistanceFromLastUnloading = d.DistanceFromLastUnloading;
             GreenMassItemsVisibility = d.GreenMassItemsVisibility;
             LoadedVolumeBundlesM3 = d.LoadedVolumeBundlesM3;
