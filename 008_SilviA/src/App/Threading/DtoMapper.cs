@@ -26,13 +26,13 @@ namespace App.Threading
 
             STR.LoggingOrganisationType value = new STR.LoggingOrganisationType();
 
-            // Converted before the District/Team check, but the result is kept only if that check
-            // passes.
+            // Converted before the check below, so contact information with data keeps the
+            // result.
             value.ContactInformation = ToSchemaContactInformation(self.ContactInformation);
 
             // Empty strings count as present here, unlike HasData below. With both District and
-            // Team null the result is null, even when the contact information has data.
-            if ((self.District != null) || (self.Team != null))
+            // Team null the result is null, unless the contact information has data.
+            if ((self.District != null) || (self.Team != null) || (value.ContactInformation != null))
             {
                 value.District = self.District;
                 value.Team = self.Team;
