@@ -169,6 +169,7 @@ namespace App.Threading
             #region ProductPresentationClassList
             if(productList != null)
             {
+                ProductPresentationClassList.Clear();
                 foreach (var item in productList)
                 {
                     // Only classified products are listed; any other kind of product definition is
@@ -223,6 +224,7 @@ namespace App.Threading
                                             orderby u.SpeciesPresentationOrder
                                             select u).ToList<SpeciesPresentationClass>();
 
+            ProductPresentationClassList.Clear();
             foreach (var item in productList)
             {
                 if (item.Item is ClassifiedProductDefinitionMachineForwardedProductionType)
