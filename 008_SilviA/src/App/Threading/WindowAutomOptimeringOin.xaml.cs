@@ -95,7 +95,7 @@ namespace App.Threading
             // order, and so does every per-group variable built from it.
             foreach (SpeciesGroupInstructionInfo instr in SpecieIDsInOin)
             {
-                // First throws InvalidOperationException when no archived entry has both this
+                // DoesSpecieInstructionsExistInOin has made sure an archived entry has both this
                 // group ID and version V2p1.
                 string path = SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.Where(s => s.SpeciesGroupUserID == instr.SpeciesGroupUserID && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2P1).First().Path;
                 SpeciesGroupInstructionClass_v2p1 speciesgroupInstructionFile = new SpeciesGroupInstructionClass_v2p1();
@@ -524,7 +524,7 @@ namespace App.Threading
                     {
                         val152_1.Add(GetBinaryLogColorValueEvdaNix(pm.LogColorMarking));  // Prismatris: Matrisrad
                         val162_2.Add(Convert.ToInt32(pm.Price));
-                        val190_1.Add(Convert.ToInt32(pm.Limitation));
+                        val190_2.Add(Convert.ToInt32(pm.Limitation));
                         // Distribution values go to 191.1 for equalDistributionFor0Max100 and to
                         // 191.4 for any other category.
                         if (pdt.LengthDistributionDefinition.DistributionCategory == DistributionCategoryType.equalDistributionFor0Max100)
@@ -926,7 +926,7 @@ namespace App.Threading
 
         /// <summary>
         /// An empty group list fails with a message. Otherwise the first group ID with no archived
-        /// entry stops the export. This lookup matches by ID only, without the version filter used
+        /// entry stops the export. This lookup matches by ID and version V2p1, the same filter used
         /// when the file path is read.
         /// </summary>
         private bool DoesSpecieInstructionsExistInOin()
@@ -938,7 +938,7 @@ namespace App.Threading
             }
             foreach (SpeciesGroupInstructionInfo info in SpecieIDsInOin)
             {
-                if (SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.FirstOrDefault((SpeciesGroupInstructionInfo s) => s.SpeciesGroupUserID == info.SpeciesGroupUserID) == null)
+                if (SpeciesGroupInstructionListHandlerHolder.SpeciesGroupInstructionListHandlerObject.ListOfSpecieInstructions.FirstOrDefault((SpeciesGroupInstructionInfo s) => s.SpeciesGroupUserID == info.SpeciesGroupUserID && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2P1) == null)
                 {
                     SendInfoMessageBox(SilviA.Properties.Resources.ButSpeciesGroupArchived + info?.ToString());
                     return false;
@@ -955,6 +955,7 @@ namespace App.Threading
         private bool GetProductIDsInOin()
         {
             ProductIDsInOin.Clear();
+            SpecieIDsInOin.Clear();
             foreach (var id in objectInstructionInterface.ObjectInstruction.ObjectDefinition[0].ProductUserID)
             {
                 ProductInstructionInfo instrInfo = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault((ProductInstructionInfo s) => s.ProductID == id.Value && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2P1);
