@@ -199,7 +199,7 @@ namespace SilviA.Classes.StanForD_v2p1
             }
             hpr.Machine[0].OperatorDefinition = operatorDefinitionMachine.ToArray();
 
-            var stemHarvestedProduction = hpr.Machine[0].Stem.ToList();
+            var stemHarvestedProduction = hpr.Machine[0].Stem?.ToList() ?? new List<StemHarvestedProductionType>();
             foreach (var stemhr in hpr2.Machine[0].Stem)
             {
                 if (!stemHarvestedProduction.Any(x => (x as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).StemKey == (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).StemKey))
