@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Media;
 using App.Threading;
 using SilviA.ViewModel;
 
@@ -286,10 +286,9 @@ namespace SilviA
             {
                 if (Math.Abs(e.HorizontalChange) > 0)
                 {
-                    var t = lengthClassesGrid.GetType();
                     try
                     {
-                        (t.InvokeMember("_validationSummaryItemsControl", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, lengthMarginGrid, null) as ScrollViewer).ScrollToHorizontalOffset(e.HorizontalOffset);
+                        FindScrollViewer(lengthMarginGrid).ScrollToHorizontalOffset(e.HorizontalOffset);
                     }
                     catch { }
                 }
@@ -298,16 +297,26 @@ namespace SilviA
             {
                 if (Math.Abs(e.HorizontalChange) > 0)
                 {
-                    var t = lengthMarginGrid.GetType();
                     try
                     {
-                        (t.InvokeMember("_validationSummaryItemsControl", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, lengthClassesGrid, null) as ScrollViewer).ScrollToHorizontalOffset(e.HorizontalOffset);
+                        FindScrollViewer(lengthClassesGrid).ScrollToHorizontalOffset(e.HorizontalOffset);
                     }
                     catch { }
                 }
             }
         }
 
+
+        private static ScrollViewer FindScrollViewer(DependencyObject d)
+        {
+            if (d is ScrollViewer) return (ScrollViewer)d;
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(d); i++)
+            {
+                var sv = FindScrollViewer(VisualTreeHelper.GetChild(d, i));
+                if (sv != null) return sv;
+            }
+            return null;
+        }
 
         private void buttonOK_Click(object sender, RoutedEventArgs e)
         {
