@@ -59,6 +59,11 @@ namespace SilviA.UserControls
             {
                 ViewModel.ViewModelLoadedEvent -= ViewModelLoadedEvent;
             };
+            Loaded += (sender, args) =>
+            {
+                ViewModel.ViewModelLoadedEvent -= ViewModelLoadedEvent;
+                ViewModel.ViewModelLoadedEvent += ViewModelLoadedEvent;
+            };
         }
 
         internal void ResetView()
@@ -248,14 +253,11 @@ namespace SilviA.UserControls
         private void UnmarkAllButton_Click(object sender, RoutedEventArgs e)
         {
             if (ViewModel.LeveransCollection is null) return;
-            if (DeliveryInstructionFlexGrid.SelectedItems.Count > 1)
+            foreach (var item in ViewModel.LeveransCollection)
             {
-                foreach (var item in DeliveryInstructionFlexGrid.SelectedItems)
+                if (item is Leverans leverans)
                 {
-                    if (item is Leverans leverans)
-                    {
-                        leverans.IsSelected = false;
-                    }
+                    leverans.IsSelected = false;
                 }
             }
             ProductSelectionChanged?.Invoke(GetAnyItemSelectedStatus());
@@ -274,6 +276,9 @@ namespace SilviA.UserControls
             // A new view is built, but IsSelected lives on the shared Leverans objects, so marks
             // survive the switch.
             DeliveryInstructionFlexGrid.ItemsSource = GetCurrentCollectionView();
+            SearchBox.View = DeliveryInstructionFlexGrid.ItemsSource as CustomCollectionView;
+            SearchBox.ApplyFilter();
+            SwitchGroupedView(GroupByDestinationCheckBox.IsChecked == true);
         }
         private void SelectedColumn_Click(object sender, RoutedEventArgs e)
         {
