@@ -80,11 +80,15 @@ namespace SilviA.UserControls
         }
 
         /// <summary>
-        /// Only a MachineForwardedProductionType context ticks any box. Any other type, or null, is
-        /// ignored.
+        /// Only a MachineForwardedProductionType context ticks any box. Any other type, or null,
+        /// leaves every box clear.
         /// </summary>
         private void ContentGrid_DataContextChanged(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
         {
+            CertificationOption0.IsChecked = false;
+            CertificationOption1.IsChecked = false;
+            CertificationOption2.IsChecked = false;
+            CertificationOption4.IsChecked = false;
             if (ContentGrid.DataContext != null)
             {
                 if (ContentGrid.DataContext is MachineForwardedProductionType)
