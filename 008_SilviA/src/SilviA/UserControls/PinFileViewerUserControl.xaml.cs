@@ -341,9 +341,8 @@ namespace  SilviA.UserControls
                 return;
             }
 
-            // Only highlighted rows are unmarked here. Marked rows that are not highlighted stay
-            // marked.
-            foreach (object item in productInstructionFlexGrid.SelectedItems)
+            // All marked rows in the source collection are unmarked here, highlighted or not.
+            foreach (object item in (productInstructionFlexGrid.ItemsSource as Classes.CustomCollectionView).SourceCollection)
             {
                 if (item is SilviA.Classes.ProductInstructionInfo)
                 {
@@ -411,7 +410,7 @@ namespace  SilviA.UserControls
         {
             // Changing the subfolder rebuilds the view from the full list, which also clears all
             // marks.
-            productInstructionFlexGrid.ItemsSource = GetInitialCollectionView();
+            UpdateReport();
         }
         #endregion
 
