@@ -102,6 +102,8 @@ namespace SilviA.UserControls.StanForD_v2p1
                 // get the column index of the column header that was clicked
                 // mark all the cells in this column
                 int columnIndex = header.DisplayIndex;
+                if (columnIndex < 0)
+                    return;
 
                 for (int i = 0; i < grid.Items.Count; i++)
                 {
