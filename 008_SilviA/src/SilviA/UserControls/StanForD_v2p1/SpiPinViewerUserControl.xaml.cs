@@ -18,6 +18,7 @@ namespace SilviA.UserControls.StanForD_v2p1
         private SpeciesGroupDefinitionMachineType[] _species;
         private ProductDefinitionMachineMachineHarvestedProductionType[] _products;
         private readonly ForestDataViewModel _viewModel = new ForestDataViewModel();
+        private readonly HashSet<object> _keyedDefinitions = new HashSet<object>();
 
         public SpiPinViewerUserControl()
         {
@@ -108,10 +109,14 @@ namespace SilviA.UserControls.StanForD_v2p1
             {
                 foreach (var speciesGroupDefinition in species)
                 {
-                    // This renames the stored definition objects themselves, so each click appends
-                    // again. For example, "Pine" with key 3 becomes "Pine, Key: 3".
-                    speciesGroupDefinition.SpeciesGroupName += ", Key: " + speciesGroupDefinition.SpeciesGroupKey;
-                    speciesGroupDefinition.SpeciesGroupUserID.Value += speciesGroupDefinition.SpeciesGroupKey;
+                    // This renames the stored definition objects themselves, once per definition.
+                    // For example, "Pine" with key 3 becomes "Pine, Key: 3".
+                    if (!_keyedDefinitions.Contains(speciesGroupDefinition))
+                    {
+                        speciesGroupDefinition.SpeciesGroupUserID.Value += speciesGroupDefinition.SpeciesGroupKey;
+                        speciesGroupDefinition.SpeciesGroupName += ", Key: " + speciesGroupDefinition.SpeciesGroupKey;
+                        _keyedDefinitions.Add(speciesGroupDefinition);
+                    }
                 }
                 AppInfo.MainWindow.ShowHarvesterReport(species, null, null);
             }
@@ -141,7 +146,7 @@ namespace SilviA.UserControls.StanForD_v2p1
                     // Only classified products get the key suffix. Other products are passed to
                     // the report unchanged.
                     var product = productDefinition.Item as ClassifiedProductDefinitionMachineHarvestedProductionType;
-                    if (product != null)
+                    if (product != null && _keyedDefinitions.Add(product))
                     {
                         product.ProductName += ", Key: " + productDefinition.ProductKey;
                     }
