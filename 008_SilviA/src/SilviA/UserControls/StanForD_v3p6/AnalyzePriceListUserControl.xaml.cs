@@ -367,7 +367,9 @@ namespace SilviA.UserControls.StanForD_v3p6
             //Add product defintions
             foreach (var item in oinFile.ObjectInstruction.ObjectDefinition.ProductUserID.Select(x => x.Value).ToList())
             {
-                var prodInstruction = ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(x => x.ProductID == item);
+                var prodInstruction = ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault(x => x.ProductID == item && x.StanForD2010VersionEnum == StanForD2010VersionEnum.V3P6);
+                if (prodInstruction == null)
+                    continue;
 
                 var productDefinition = new ProductDefinitionHandler();
 
