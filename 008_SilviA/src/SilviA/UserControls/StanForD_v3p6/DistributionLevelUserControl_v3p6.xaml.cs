@@ -30,7 +30,7 @@ namespace SilviA.UserControls.StanForD_v3p6
                 ScopeGroupBox.Header = languageHandler[0]["TEXTPOST"].ToString().Trim();
                 languageHandler.RowFilter = "FORMNAME = '" + PeriodGroupBox.Name + "'";
                 PeriodGroupBox.Header = languageHandler[0]["TEXTPOST"].ToString().Trim();
-                languageHandler.RowFilter = "FORMNAME = '" + PeriodGroupBox.Name + "'";
+                languageHandler.RowFilter = "FORMNAME = '" + MethodGroupBox.Name + "'";
                 MethodGroupBox.Header = languageHandler[0]["TEXTPOST"].ToString().Trim();
 
                 languageHandler.RowFilter = "FORMNAME = '" + MethodOneRadio.Name + "'";
