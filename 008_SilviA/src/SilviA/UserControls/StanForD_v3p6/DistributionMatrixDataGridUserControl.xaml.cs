@@ -36,7 +36,7 @@ namespace SilviA.UserControls.StanForD_v3p6
                 languageHandler.RowFilter = "FORMNAME = '" + ProductGroupBox.Name + "'";
                 ProductGroupBox.Header = languageHandler[0]["TEXTPOST"].ToString().Trim();
 
-                languageHandler.RowFilter = "FORMNAME = '" + ProductGroupBox.Name + "'";
+                languageHandler.RowFilter = "FORMNAME = '" + ChannelGroupBox.Name + "'";
                 ChannelGroupBox.Header = languageHandler[0]["TEXTPOST"].ToString().Trim();
                 languageHandler.RowFilter = "FORMNAME = '" + ChannelCheckBox.Name + "'";
                 ChannelCheckBox.Content = languageHandler[0]["TEXTPOST"].ToString().Trim();
