@@ -146,10 +146,11 @@ namespace SilviA.UserControls.StanForD_v3p6
                 try
                 {
                     // These edits change the entries held in the array passed to SetHarvesterData,
-                    // so they stay on those objects after the call and are added again on each
-                    // click.
+                    // so they stay on those objects after the call; entries already carrying the
+                    // key are left as they are.
                     foreach (var specie in selectedSpecies)
                     {
+                        if (specie.SpeciesGroupName != null && specie.SpeciesGroupName.EndsWith(" [ " + specie.SpeciesGroupKey)) continue;
                         specie.SpeciesGroupName += " [ " + specie.SpeciesGroupKey;
                         specie.SpeciesGroupUserID.Value += specie.SpeciesGroupKey;
                     }
