@@ -66,8 +66,13 @@ namespace SilviA.ViewModel
                 newProduct.SpecieGradeInfoCollection = SelectedSpecie.GradeInfoList;
                 // GradeOrder is used as an index into the new grade collection so the copy keeps
                 // the same grade position. When the target species has fewer grades, for example
-                // GradeOrder 3 against two entries, the first grade is taken instead.
-                if (newProduct.SelectedGrade.GradeOrder >= newProduct.GradeInfoProductCollection.Count)
+                // GradeOrder 3 against two entries, the first grade is taken instead, or null when
+                // the target species has no grades.
+                if (newProduct.GradeInfoProductCollection.Count == 0)
+                {
+                    newProduct.SelectedGrade = null;
+                }
+                else if (newProduct.SelectedGrade.GradeOrder >= newProduct.GradeInfoProductCollection.Count)
                 {
                     newProduct.SelectedGrade = newProduct.GradeInfoProductCollection[0];
                 }
