@@ -105,7 +105,15 @@ namespace SilviA.ViewModel
         {
             // Keeps exactly one long timber limit per length class. Its index equals its position,
             // and its length value equals that class's header.
-            if (SelectedProduct.LongTimberLimits.Count == SelectedProduct.NoLengthClasses) return;
+            if (SelectedProduct.LongTimberLimits.Count == SelectedProduct.NoLengthClasses)
+            {
+                for (int i = 0; i < SelectedProduct.NoLengthClasses; i++)
+                {
+                    SelectedProduct.LongTimberLimits[i].LongTimberLimitIndex = i;
+                    SelectedProduct.LongTimberLimits[i].LongTimberLengthValue = SelectedProduct.LengthClassList[i].Header;
+                }
+                return;
+            }
 
             if (SelectedProduct.LongTimberLimits.Count > SelectedProduct.NoLengthClasses)
             {
