@@ -200,6 +200,7 @@ namespace SilviA.ViewModel
                         PopupWindow dlg = new PopupWindow(PopupWindow.ButtonsEnum.None);
                         dlg.AddUserControl(oQuestion, LanguageHandler.GetLanguageText("FileHandlerDlg_Overwrite", "Filen finns redan"), System.Windows.ResizeMode.NoResize);
                         bool? result = dlg.ShowDialog();
+                        bCanSave = false;
                         if (oQuestion.Answer != null)
                         {
                             if (oQuestion.Answer == UserControls.QuestionMessageBoxUserControl.AnswerEnum.YesAll)
