@@ -570,6 +570,8 @@ namespace SilviA.ViewModel
         private static void SaveAsZip<T>(string path, T baseSerializer) where T : EvdaNix.Schema.StanForD.StanForD2010.BaseSerializer<T>
         {
             var success = General.TrySave<T>(baseSerializer, path, true);
+            if (!success)
+                throw new IOException("Could not write compressed file: " + path);
         }
 
         /// <summary>
