@@ -221,8 +221,15 @@ namespace SilviA.ViewModel
 
 
 
-            // Values are copied into the existing DTO instead of replacing it. If the file has no
-            // logging organisation, the DTO keeps whatever it already held.
+            // The DTO starts empty and values are copied into it. If the file has no logging
+            // organisation, the DTO stays empty.
+            LoggingOrganisation = new LoggingOrganisationDto()
+            {
+                ContactInformation = new ContactInformationDto()
+                {
+                    Address = new AddressDto()
+                }
+            };
             if (FellingBunchingObjectInstruction.ObjectDefinition.LoggingOrganisation != null)
             {
                 LoggingOrganisation.Team = FellingBunchingObjectInstruction.ObjectDefinition.LoggingOrganisation.Team;
@@ -232,8 +239,8 @@ namespace SilviA.ViewModel
                 {
                     if (FellingBunchingObjectInstruction.ObjectDefinition.LoggingOrganisation.ContactInformation.Address != null)
                     {
-                        // This relies on the nested ContactInformation and Address objects the
-                        // lazy getter creates. A LoggingOrganisation assigned through the setter
+                        // This relies on the nested ContactInformation and Address objects made
+                        // above. A LoggingOrganisation assigned through the setter
                         // must carry both, or these lines throw.
                         LoggingOrganisation.ContactInformation.Address.Street = FellingBunchingObjectInstruction.ObjectDefinition.LoggingOrganisation.ContactInformation.Address.Street;
                         LoggingOrganisation.ContactInformation.Address.Province = FellingBunchingObjectInstruction.ObjectDefinition.LoggingOrganisation.ContactInformation.Address.Province;
@@ -273,6 +280,28 @@ namespace SilviA.ViewModel
                 ForestOwner.Email = FellingBunchingObjectInstruction.ObjectDefinition.ForestOwner.Email;
                 ForestOwner.BusinessName = FellingBunchingObjectInstruction.ObjectDefinition.ForestOwner.BusinessName;
                 ForestOwner.BusinessID = FellingBunchingObjectInstruction.ObjectDefinition.ForestOwner.BusinessID;
+            }
+
+
+            AuditingOrganisation = new ContactInformationDto();
+            var auditingOrganisation = FellingBunchingObjectInstruction.ObjectDefinition.AuditingOrganisation;
+            if (auditingOrganisation != null)
+            {
+                if (auditingOrganisation.Address != null)
+                {
+                    AuditingOrganisation.Address = new AddressDto();
+                    AuditingOrganisation.Address.Street = auditingOrganisation.Address.Street;
+                    AuditingOrganisation.Address.Province = auditingOrganisation.Address.Province;
+                    AuditingOrganisation.Address.City = auditingOrganisation.Address.City;
+                    AuditingOrganisation.Address.Country = auditingOrganisation.Address.Country;
+                }
+                AuditingOrganisation.FirstName = auditingOrganisation.FirstName;
+                AuditingOrganisation.LastName = auditingOrganisation.LastName;
+                AuditingOrganisation.Phone = auditingOrganisation.Phone;
+                AuditingOrganisation.Fax = auditingOrganisation.Fax;
+                AuditingOrganisation.Email = auditingOrganisation.Email;
+                AuditingOrganisation.BusinessName = auditingOrganisation.BusinessName;
+                AuditingOrganisation.BusinessID = auditingOrganisation.BusinessID;
             }
 
 
