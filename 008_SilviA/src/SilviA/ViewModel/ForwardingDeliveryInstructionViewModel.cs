@@ -429,16 +429,18 @@ namespace SilviA.ViewModel
 				forwardingDeliveryInstructionType.ForwardingDeliveryInstructionHeader.CountryCode = new CountryCodeType() { Value = SelectedCountryCode.ID.ToString() };
 			}
 
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryDescription = Description;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryDestination = DeliveryDestination;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryInfo = new InfoType() { Value = DeliveryInfo };
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryName = DeliveryName;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryPresentationOrder = PresentationOrder;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryUserID = DeliveryUserID;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].DeliveryVersion = new VersionType() { Value = DeliveryVersion };
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].Density = decimal.TryParse(DensityValue, out decimal num) ? num : 0;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].ForwardingVolumeCategory = (LoadVolumeCategoryType)SelectedDensityCategory.Item1;
-			forwardingDeliveryInstructionType.DeliveryDefinition[0].ModificationDate = new ModificationDateType() { Value = DateTime.Now };
+			var deliveryIndex = DeliveryList.IndexOf(SelectedDelivery);
+
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryDescription = Description;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryDestination = DeliveryDestination;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryInfo = new InfoType() { Value = DeliveryInfo };
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryName = DeliveryName;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryPresentationOrder = PresentationOrder;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryUserID = DeliveryUserID;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].DeliveryVersion = new VersionType() { Value = DeliveryVersion };
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].Density = decimal.TryParse(DensityValue, out decimal num) ? num : 0;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].ForwardingVolumeCategory = (LoadVolumeCategoryType)SelectedDensityCategory.Item1;
+			forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].ModificationDate = new ModificationDateType() { Value = DateTime.Now };
 
 			// When the list is empty, the product references and definitions from the loaded
 			// document are left as they were.
@@ -446,7 +448,7 @@ namespace SilviA.ViewModel
 			{
 				// Create Products that have been selected, by combining version 4 with users SilviA library
 
-				forwardingDeliveryInstructionType.DeliveryDefinition[0].ProductUserID = CurrentProducts.Select(d => d.ProductID).ToArray();
+				forwardingDeliveryInstructionType.DeliveryDefinition[deliveryIndex].ProductUserID = CurrentProducts.Select(d => d.ProductID).ToArray();
 
 				var products = new System.Collections.Generic.List<ProductDefinitionForwardingDeliveryInstructionType>();
 
@@ -574,11 +576,9 @@ namespace SilviA.ViewModel
 			// A definition without a modification date shows the current time.
 			DeliveryModificationDate = currentDeliveryDefinition.ModificationDate?.Value ?? DateTime.Now;
 
-			if (currentDeliveryDefinition.DeliveryInfo != null)
-				DeliveryInfo = currentDeliveryDefinition.DeliveryInfo.Value;
+			DeliveryInfo = currentDeliveryDefinition.DeliveryInfo?.Value;
 
-			if (forwardingDeliveryInstructionType.DeliveryDefinition[indexOf].DeliveryVersion != null)
-				DeliveryVersion = currentDeliveryDefinition.DeliveryVersion.Value;
+			DeliveryVersion = currentDeliveryDefinition.DeliveryVersion?.Value;
 
 			DeliveryDestination = currentDeliveryDefinition.DeliveryDestination;
 
@@ -587,8 +587,7 @@ namespace SilviA.ViewModel
 			SelectedDensityCategory = DensityCategoryCollection.FirstOrDefault(d => d.Item1 == (int)currentDeliveryDefinition.ForwardingVolumeCategory);
 			DensityValue = currentDeliveryDefinition.Density.ToString();
 
-			if (currentDeliveryDefinition.DeliveryPresentationOrder != null)
-				PresentationOrder = currentDeliveryDefinition.DeliveryPresentationOrder.ToString();
+			PresentationOrder = currentDeliveryDefinition.DeliveryPresentationOrder?.ToString();
 
 			Description = currentDeliveryDefinition.DeliveryDescription;
 
@@ -607,7 +606,7 @@ namespace SilviA.ViewModel
 			{
 				var relevantProductUserID = forwardingDeliveryInstructionType.DeliveryDefinition[indexOf].ProductUserID;
 
-				for (int ii = 0; ii < relevantProductUserID.Length; ii++)
+				for (int ii = 0; ii < (relevantProductUserID?.Length ?? 0); ii++)
 				{
 					var productUserId = relevantProductUserID[ii];
 
