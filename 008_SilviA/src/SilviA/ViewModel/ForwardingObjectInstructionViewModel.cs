@@ -571,6 +571,10 @@ namespace SilviA.ViewModel
             // The result of the dialog replaces the whole delivery list. A null or empty list
             // leaves it empty. Returned items are deselected so that a following remove does not
             // act on them straight away.
+            if (dialogResult.Result != ButtonResult.OK)
+            {
+                return;
+            }
             LeveransCollection.Clear();
             List<Leverans> leverans = dialogResult.Parameters.GetValue<List<Leverans>>(Resources.UserIdList);
             if (leverans != null)
@@ -1020,7 +1024,7 @@ namespace SilviA.ViewModel
                 ForwardingObjectInstruction.LocationDefinition = AvläggCollection.Select(i => new LocationDefinitionType
                 {
                     HarvestDateSpecified = i.HarvestedDateChecked,
-                    HarvestDate = !i.HarvestedDateChecked ? DateTime.MinValue : DateTime.Parse(i.HarvestDate.ToUniversalTime().ToString("yyyy-MM-dd")),
+                    HarvestDate = !i.HarvestedDateChecked ? DateTime.MinValue : DateTime.Parse(i.HarvestDate.ToString("yyyy-MM-dd")),
                     LocationDescription = i.LocationDescription,
                     LocationInfo = new InfoType { Value = i.LocationInfo },
                     LocationName = i.LocationName,
@@ -1072,7 +1076,7 @@ namespace SilviA.ViewModel
                         CoordinatesType locationCoordinates = new CoordinatesType
                         {
                             Altitude = decimal.TryParse(AvläggCollection[i].Altitude, out decimal altitud) ? decimal.Parse(AvläggCollection[i].Altitude) : 0,
-                            CoordinateDate = !AvläggCollection[i].AngeKoordinatDatumChecked ? DateTime.MinValue : DateTime.Parse(AvläggCollection[i].Koordinatdatum.ToUniversalTime().ToString("yyyy-MM-dd")),
+                            CoordinateDate = !AvläggCollection[i].AngeKoordinatDatumChecked ? DateTime.MinValue : DateTime.Parse(AvläggCollection[i].Koordinatdatum.ToString("yyyy-MM-dd")),
                             CoordinateDateSpecified = AvläggCollection[i].AngeKoordinatDatumChecked,
                             Latitude = new LatitudeType { latitudeCategory = LatitudeCategoryType.WGS84, Value = latitude },
                             Longitude = new LongitudeType { longitudeCategory = LongitudeCategoryType.WGS84, Value = longitude }
