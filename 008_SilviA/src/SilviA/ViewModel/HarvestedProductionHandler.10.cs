@@ -93,7 +93,7 @@ namespace SilviA.ViewModel
         /// </summary>
         bool CanSelectPreviousStem()
         {
-            if (StemProfileList.Count == 0 || SelectedStem == StemProfileList[0])
+            if (StemProfileList.Count == 0 || SelectedStem == StemProfileList[0] || StemProfileList.IndexOf(SelectedStem) < 0)
             {
                 return false;
             }
