@@ -64,15 +64,14 @@ namespace SilviA.ViewModel
                         if (PriAreaFactor != 0)
                             TreeSearchProductionVolume = Convert.ToDecimal(SourceTableRow[DestinationTableColumn.ColumnName]) * (1000M / PriAreaFactor);
 
-                        // The divisor is the bottom-right cell of ProductionTable, so every column
-                        // is scaled by that same value. CreateProductionInfoTable instead divides
-                        // by the last row of the matching column.
-                        decimal ProductionTableCellValue = Convert.ToDecimal(ProductionTable.Rows[ProductionTable.Rows.Count - 1][ProductionTable.Columns.Count - 1]);
+                        // The divisor is the last row of ProductionTable in the matching column,
+                        // as in CreateProductionInfoTable.
+                        decimal ProductionTableCellValue = Convert.ToDecimal(ProductionTable.Rows[ProductionTable.Rows.Count - 1][DestinationTableColumn.ColumnName]);
 
                         decimal ProductionPerHectareInCubicMetersUnderBark = 0M;
                         // ProductionTable is read at the source row's index and the destination
                         // column's index, so it must have at least as many rows and columns as
-                        // those. For example, a cell of 30 with a corner value of 800 gives 30 *
+                        // those. For example, a cell of 30 with a column total of 800 gives 30 *
                         // 1.25 = 37.5.
                         if (ProductionTableCellValue != 0)
                             ProductionPerHectareInCubicMetersUnderBark = Convert.ToDecimal(ProductionTable.Rows[VolumeByProductTable.Rows.IndexOf(SourceTableRow)][DataTable.Columns.IndexOf(DestinationTableColumn)]) * (1000M / ProductionTableCellValue);
@@ -313,7 +312,7 @@ namespace SilviA.ViewModel
             if (SelectedSearchAttributesCollection != null)
             {
                 if (SelectedSearchAttributesCollection.Count > 0)
-                    return SelectedSearchAttributesCollection.Where(i => !i.IsSelected).Any();
+                    return SelectedSearchAttributesCollection.Where(i => i.IsSelected).Any();
             }
             return false;
         }
