@@ -321,7 +321,7 @@ namespace SilviA.ViewModel
 				{
 					// In combined mode a species group already present in the collection is
 					// skipped entirely, including its felled and stand rows.
-					if (ProductionInfoSummaryRowCollection.Any(promrow => promrow.SpeciesGroupKey == HarvestedProduction.Machine[0].SpeciesGroupDefinition[i].SpeciesGroupKey.ToString()))
+					if (ProductionInfoSummaryRowCollection.Any(promrow => promrow.SpeciesGroupUserId == HarvestedProduction.Machine[0].SpeciesGroupDefinition[i].SpeciesGroupUserID))
 					{
 						continue; // section should NOT be replaced, Production Rows have already been merged...
 					}
