@@ -195,8 +195,8 @@ namespace SilviA.ViewModel
                 ppr.TotalVolumeSob += item.TotalVolumeSob;
                 ppr.TotalVolumeSub += item.TotalVolumeSub;
             }
-            ppr.AvgLengthStem = totalAvgLengthStem / ProductionSummarySpecies.Count;
-            ppr.AvgVolumeStem = totalAvgVolumeStem / ProductionSummarySpecies.Count;
+            ppr.AvgLengthStem = productionInfoSummaryRowList.Count > 0 ? totalAvgLengthStem / productionInfoSummaryRowList.Count : 0;
+            ppr.AvgVolumeStem = productionInfoSummaryRowList.Count > 0 ? totalAvgVolumeStem / productionInfoSummaryRowList.Count : 0;
             ProductionSummarySpeciesSummary.Add(ppr);
         }
         internal void Summarize_ProductVolume_Products(List<ProductionInfoSummaryRow> productionInfoSummaryRowList)
@@ -222,8 +222,8 @@ namespace SilviA.ViewModel
                 ppr.TotalVolumeSob += item.TotalVolumeSob;
                 ppr.TotalVolumeSub += item.TotalVolumeSub;
             }
-            ppr.AvgLengthStem = totalAvgLengthStem / ProductionSummarySpecies.Count;
-            ppr.AvgVolumeStem = totalAvgVolumeStem / ProductionSummarySpecies.Count;
+            ppr.AvgLengthStem = totalAvgLengthStem / productionInfoSummaryRowList.Count;
+            ppr.AvgVolumeStem = totalAvgVolumeStem / productionInfoSummaryRowList.Count;
             ProductionSummaryProductSummary.Add(ppr);
         }
 
