@@ -66,6 +66,15 @@ namespace SilviA.ViewModel
                 }
             }
 
+            for (int i = 1; i < table.Columns.Count; i++)
+            {
+                table.Rows[table.Rows.Count - 1][i] = 0.ToString("N3");
+            }
+            for (int ii = 0; ii < table.Rows.Count; ii++)
+            {
+                table.Rows[ii][table.Columns.Count - 1] = 0.ToString("N3");
+            }
+
             // Each per-mille body value is added into its column sum, its row sum and the grand
             // total. The sums are written back as "N3" text and parsed again on the next step.
             for (int i = 1; i < table.Columns.Count - 1; i++)
