@@ -14,7 +14,7 @@ namespace SilviA.ViewModel
         public LengthAndDiameterControlHandler(ProductInfo p)
         {
             NoLengthClasses = p.NoLengthClasses;
-            NoDiameterClasses = p.NoDiameterClasses;
+            _NoDiameterClasses = p.NoDiameterClasses;
         }
         #endregion Constructor
 
