@@ -314,7 +314,7 @@ namespace SilviA.ViewModel
         /// </summary>
         bool CanChangeNoDiameters(object parameter)
         {
-            if (NoDiameterClasses == 0)
+            if (NoDiameterClasses <= 0)
             {
                 return false;
             }
@@ -519,7 +519,7 @@ namespace SilviA.ViewModel
 
         bool CanChangeNoLengths(object parameter)
         {
-            if (NoLengthClasses == 0)
+            if (NoLengthClasses <= 0)
             {
                 return false;
             }
@@ -601,7 +601,7 @@ namespace SilviA.ViewModel
             int position = SelectedDiameterIndex > -1 ? SelectedDiameterIndex : 0;
             if (position >= NoDiameterClasses)
             {
-                position = NoDiameterClasses - 1;
+                position = Math.Max(0, NoDiameterClasses - 1);
             }
             DiameterClasses.Insert(position, new DiffChange() { OriginalIndex = -1, NewIndex = position });
 
@@ -700,7 +700,7 @@ namespace SilviA.ViewModel
             int position = SelectedLengthIndex > -1 ? SelectedLengthIndex : 0;
             if (position >= LengthClasses.Count)
             {
-                position = LengthClasses.Count - 1;
+                position = Math.Max(0, LengthClasses.Count - 1);
             }
             LengthClasses.Insert(position, new DiffChange() { OriginalIndex = -1, NewIndex = position });
 
