@@ -99,6 +99,8 @@ namespace SilviA.ViewModel
         public void Load(ObjectInstructionType objectInstruction)
         {
             ObjectInstruction = objectInstruction;
+            if (ObjectInstruction.ObjectDefinition.ForestCertification == null)
+                ObjectInstruction.ObjectDefinition.ForestCertification = new ForestCertificationType[] { ForestCertificationType.None };
             // Filename is not set here, so Save needs one to be assigned afterwards.
             ObjectCertificationList = ForestCertificationHelper_v4p1.GetCertificatesFromForestCertification(ObjectInstruction.ObjectDefinition.ForestCertification);
             LoadFormData();
