@@ -176,7 +176,7 @@ namespace SilviA.ViewModel
                 {
                     // The first grade is the default selection. If there are no grades, an empty
                     // placeholder GradeInfo is used.
-                    if (GradeInfoProductCollection.Count > 0)
+                    if (GradeInfoProductCollection != null && GradeInfoProductCollection.Count > 0)
                     {
                         selectedGrade = GradeInfoProductCollection[0];
                     }
