@@ -388,12 +388,13 @@ namespace SilviA.ViewModel
                             c.OperatorKey.ToString() == operatorInfoMom.OperatorKey))
                         {
                             var duration = Convert.ToInt32(singleRunTime.MonitoringTimeLength);
-                            // A stop goes into the first bucket whose limit is at least its
-                            // duration. With limits 0, 60, 120, a 90 second stop lands in the 120
-                            // bucket. A stop longer than the last limit is counted nowhere.
+                            // A stop goes into the bucket whose 60 second range holds its
+                            // duration. With limits 0, 60, 120, a 90 second stop lands in the 60
+                            // bucket. A stop longer than the last limit goes into the last bucket.
                             for (var i = 0; i < singleOperator.ShortDownTimeList.Count; i++)
                             {
-                                if (duration <= singleOperator.ShortDownTimeList[i].LowerTimeLimit)
+                                if (duration < singleOperator.ShortDownTimeList[i].LowerTimeLimit + 60 ||
+                                    i == singleOperator.ShortDownTimeList.Count - 1)
                                 {
                                     singleOperator.ShortDownTimeList[i].NumberOfDownTimes += 1;
                                     OperatorDefinition[0].ShortDownTimeList[i].NumberOfDownTimes += 1;
@@ -743,12 +744,14 @@ namespace SilviA.ViewModel
                                 
                                 }
 
-                                // Runs for every item, harvester items included, once the generic
-                                // forwarded summary exists. It therefore adds the run time's fuel
-                                // once per item, starting after the first forwarder item.
-                                if (OperatorDefinition[0].ForwardedProductionListSummarized != null)
-                                    OperatorDefinition[0].ForwardedProductionListSummarized.TotalFuel += singleRunTime.OtherMachineData.FuelConsumption;
                             }
+
+                            // Adds the run time's fuel once per run time, once the forwarded
+                            // summary exists.
+                            if (installedOperator.ForwardedProductionListSummarized != null)
+                                installedOperator.ForwardedProductionListSummarized.TotalFuel += singleRunTime.OtherMachineData.FuelConsumption;
+                            if (OperatorDefinition[0].ForwardedProductionListSummarized != null)
+                                OperatorDefinition[0].ForwardedProductionListSummarized.TotalFuel += singleRunTime.OtherMachineData.FuelConsumption;
                         }
                     }
                 }
