@@ -178,7 +178,7 @@ namespace SilviA.ViewModel
                     {
                         if (Convert.ToDecimal(UtilizedTimeEt) / 3600m > 0)
                         {
-                            return ForwardedMass / 1000 / (Convert.ToDecimal(UtilizedTimeEt) / 3600);
+                            return ForwardedMass / (Convert.ToDecimal(UtilizedTimeEt) / 3600);
                         }
                     }
                 }
@@ -195,7 +195,7 @@ namespace SilviA.ViewModel
             {
                 if (NoLoads == 0)
                     return 0;
-                return (ForwardedMass/1000) / NoLoads;
+                return (ForwardedMass) / NoLoads;
             }
             set
             {
