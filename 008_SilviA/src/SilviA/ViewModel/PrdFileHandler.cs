@@ -758,7 +758,7 @@ namespace SilviA.ViewModel
             {
                 for (int i = 0; i < specieIndex; i++)
                 {
-                    for (int j = 0; j < _prdFil.ExternalGetVariable(122, 1).NumeriskVardeLista[specieIndex]; j++)
+                    for (int j = 0; j < _prdFil.ExternalGetVariable(122, 1).NumeriskVardeLista[i]; j++)
                     {
                         tounrArrayIndex += _prdFil.ExternalGetVariable(116, 1).NumeriskVardeLista[i];
                     }
@@ -795,7 +795,7 @@ namespace SilviA.ViewModel
             {
                 for (int i = 0; i < specieIndex; i++)
                 {
-                    for (int j = 0; j < _prdFil.ExternalGetVariable(122, 1).NumeriskVardeLista[specieIndex]; j++)
+                    for (int j = 0; j < _prdFil.ExternalGetVariable(122, 1).NumeriskVardeLista[i]; j++)
                     {
                         tounrArrayIndex += _prdFil.ExternalGetVariable(116, 1).NumeriskVardeLista[i];
                     }
