@@ -993,14 +993,18 @@ namespace SilviA.ViewModel.StanForD_v2p1
             double volume2;
             PriceTypes priceType2 = (PriceTypes) productRight.PriceType.ID;
 
-            // If the two products use different price types, both sides fall back to m3f volume
-            // with the current taper so the values stay comparable. If both share m3o, both use
+            // If the two products use different price types, each side uses the volume of its own
+            // price type: m3o uses GetM3ToVolume, any other m3f with the current taper. If both share m3o, both use
             // GetM3ToVolume; any other shared type uses m3f. The grid only ever uses these two
             // volume functions; the chart uses three.
             if (priceType1 != priceType2)
             {
-                volume1 = VolumeCalculationHelper.GetM3FVolume(cellLenghtVal, cellDiaVal, SlopeValue);
-                volume2 = VolumeCalculationHelper.GetM3FVolume(cellLenghtVal2, cellDiaVal2, SlopeValue);
+                volume1 = priceType1 == PriceTypes.m3to
+                    ? VolumeCalculationHelper.GetM3ToVolume(cellLenghtVal, cellDiaVal)
+                    : VolumeCalculationHelper.GetM3FVolume(cellLenghtVal, cellDiaVal, SlopeValue);
+                volume2 = priceType2 == PriceTypes.m3to
+                    ? VolumeCalculationHelper.GetM3ToVolume(cellLenghtVal2, cellDiaVal2)
+                    : VolumeCalculationHelper.GetM3FVolume(cellLenghtVal2, cellDiaVal2, SlopeValue);
             }
             else
             {
