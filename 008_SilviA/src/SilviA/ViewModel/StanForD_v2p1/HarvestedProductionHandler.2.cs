@@ -158,10 +158,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                 //Kolla om detta är ihoppkopplad stam....
                                 bool CombinedBarkDroppedStems = false;
                                 // The setting is read as text. The joining of split stems runs
-                                // only when it reads "false" in any letter case; any other value
+                                // only when it reads "true" in any letter case; any other value
                                 // leaves every stem as it is.
                                 if (SilviA.Properties.Settings.Default.CombineDroppedStems.ToLower() ==
-                                    "false")
+                                    "true")
                                 {
                                     if (i + 1 < harvestedProductionInterface.HarvestedProduction.Machine[0].Stem.Length)
                                     {
@@ -1073,7 +1073,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                             {
                                                 if (String.IsNullOrEmpty(stemBunchKey))
                                                 {
-                                                    summarySpecies.AddLogToSpecieByUserId(
+                                                    summarySpecies.AddLogToSpecieByKey(
                                                         Stem.SpeciesGroupKey,
                                                         Convert.ToInt32(log.LogMeasurement
                                                             .LogLength),
