@@ -65,7 +65,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 .Where(pd => pd.ConversionReasoning?[0] != ConversionReasoningEnumType.allbYfuel)
                 .ToList();
 
-            if (productDefinitionsToList.Any())
+            if (productDefinitionsToList.Count > 1)
             {
                 // Only single-tree and multi-tree processed stems carry logs here; other stem
                 // kinds are ignored.
