@@ -78,8 +78,16 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         report_Data_Table.Rows[count_row][count_col] = Convert.ToInt32(Math.Round(ratio * 1000));
                     }
                 }
-                // Adds each per-mille cell onto the value already in its column total, its row
-                // total and the corner cell.
+                // The totals are first set to zero, then each per-mille cell is added onto its
+                // column total, its row total and the corner cell.
+                for (var count_col = 1; count_col < report_Data_Table.Columns.Count; count_col++)
+                {
+                    report_Data_Table.Rows[report_Data_Table.Rows.Count - 1][count_col] = 0.ToString(CultureInfo.InvariantCulture);
+                }
+                for (var count_row = 0; count_row < report_Data_Table.Rows.Count; count_row++)
+                {
+                    report_Data_Table.Rows[count_row][report_Data_Table.Columns.Count - 1] = 0.ToString(CultureInfo.InvariantCulture);
+                }
                 for (var count_col = 1; count_col < report_Data_Table.Columns.Count - 1; count_col++)
                 {
                     for (var count_row = 0; count_row < report_Data_Table.Rows.Count - 1; count_row++)
