@@ -466,7 +466,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 }
                 // CombinedUnutilizedTime
                 // Shows you data on the combined types of unutilized times, such as e.g. meal breaks
-                else if (itCMWT.CombinedUnutilizedTime != null)
+                if (itCMWT.CombinedUnutilizedTime != null)
                 {
                     foreach (var itCUUT in itCMWT.CombinedUnutilizedTime)
                     {
@@ -825,11 +825,12 @@ namespace SilviA.ViewModel.StanForD_v2p1
                             }
                         }
 
-                        //Add forward fuel to the total
-                        if (OperatorDefinition[0].ForwardedProductionListSummarized != null)
-                        {
-                            OperatorDefinition[0].ForwardedProductionListSummarized.TotalFuel += itIMWT.OtherMachineData.FuelConsumption;
-                        }
+                    }
+
+                    //Add forward fuel to the total
+                    if (OperatorDefinition[0].ForwardedProductionListSummarized != null)
+                    {
+                        OperatorDefinition[0].ForwardedProductionListSummarized.TotalFuel += itIMWT.OtherMachineData.FuelConsumption;
                     }
                 }
                 // Once this operator has had forwarder data, the length of each of its records is
