@@ -95,17 +95,17 @@ namespace SilviA.ViewModel.StanForD_v2p1
                     // Order of choice: both names give "First Last"; otherwise whichever name is
                     // non-empty is used; with no contact information, or both names empty, UserID
                     // is used.
-                    if (ContactInformation.FirstName != "" && ContactInformation.LastName != "")
+                    if (!string.IsNullOrEmpty(ContactInformation.FirstName) && !string.IsNullOrEmpty(ContactInformation.LastName))
                     {
                         return ContactInformation.FirstName + " " + ContactInformation.LastName;
                     }
 
-                    if (ContactInformation.LastName != "")
+                    if (!string.IsNullOrEmpty(ContactInformation.LastName))
                     {
                         return ContactInformation.LastName;
                     }
 
-                    if (ContactInformation.FirstName != "")
+                    if (!string.IsNullOrEmpty(ContactInformation.FirstName))
                     {
                         return ContactInformation.FirstName;
                     }
