@@ -310,7 +310,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                 if (pt.Item is UnclassifiedProductDefinitionMachineType)
                     return (pt.Item as UnclassifiedProductDefinitionMachineType).ProductName;
 
-                if (pt.Item is CommonProductDefinitionType)
+                if (pt.Item is CommonProductDefinitionMachineType)
                     return (((pt.Item as CommonProductDefinitionMachineType))).ProductName;
 
                 return "";
