@@ -539,7 +539,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     if (CombineKeys)
                                     {
                                         string l = GetUserId(((StemType)stemTemp.Item).SpeciesGroupKey);
-                                        var sumary = productionPerProductRows.FirstOrDefault(x => x.SpeciesGroupProdUserId == l);
+                                        var sumary = productionPerProductRows.FirstOrDefault(x => x.SpeciesGroupProdUserId == l && x.ProductUserId == productDefinitionStanForD_v3p6.ProductUserID.Value);
                                         // A log whose species user id has no product row is
                                         // dropped without being reported.
                                         if (sumary != null)
@@ -633,15 +633,15 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     {
                                         if (string.IsNullOrEmpty(bunchedKey))
                                         {
-                                            productionSummarySpecies.AddLogToSpecieByUserId(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength),
+                                            productionSummarySpecies.AddLogToSpecieByKey(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength),
                                                 separationSizeQuality, separationSizeHarvesting, separationSizeTotal);
-                                            productionPerProductRows.AddUnclassifiedLogSpecieByUserId(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength), separationSizeHarvesting, separationSizeTotal);
+                                            productionPerProductRows.AddUnclassifiedLogSpecieByKey(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength), separationSizeHarvesting, separationSizeTotal);
                                         }
                                         else
                                         {
-                                            productionSummarySpecies.AddBunchedLogToSpecieByUserId(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength),
+                                            productionSummarySpecies.AddBunchedLogToSpecieByKey(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength),
                                                 separationSizeQuality, separationSizeForwarder, separationSizeSlopCondition, bunchedKey);
-                                            productionPerProductRows.AddBunchedUnclassifiedLogSpecieByUserId(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength), separationSizeForwarder, separationSizeSlopCondition);
+                                            productionPerProductRows.AddBunchedUnclassifiedLogSpecieByKey(((StemType)stemTemp.Item).SpeciesGroupKey, System.Convert.ToInt32(logHarvesting.LogMeasurement.LogLength), separationSizeForwarder, separationSizeSlopCondition);
                                         }
                                     }
                                 }
