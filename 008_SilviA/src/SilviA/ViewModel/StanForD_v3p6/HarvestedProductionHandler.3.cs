@@ -60,9 +60,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 return;
 
             // Only definitions with a ProductClass and a non-blank group name take part.
-            var prodDefs = HarvestedProduction.Machine[0].ProductDefinition.Where(x => x.ProductClass != null && x.ProductGroupName.Trim().Length > 0).ToList();
+            var prodDefs = HarvestedProduction.Machine[0].ProductDefinition.Where(x => x.ProductClass != null && x.ProductGroupName != null && x.ProductGroupName.Trim().Length > 0).ToList();
 
-            if (prodDefs.Any())
+            if (prodDefs.Count > 1)
             {
                 // Only single-tree and multi-tree processed stems are scanned for logs here.
                 foreach (var stem in HarvestedProduction.Machine[0].Stem.Where(x => x.Item is SingleTreeProcessedStemType || x.Item is MultiTreeProcessedStemType))
@@ -94,14 +94,14 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 {
                                     piiList.Add(new ProductInstructionInfo()
                                     {
-                                        SpeciesGroupKey = presRows.FirstOrDefault(spr => spr.SpeciesGroupName == stem.SpeciesGroupKey)?.SpeciesGroupKey,
+                                        SpeciesGroupKey = presRows.FirstOrDefault(spr => spr.SpeciesGroupKey == stem.SpeciesGroupKey)?.SpeciesGroupKey,
                                         SpeciesGroupUserID = GetSpeciesGroupUserID(stem.SpeciesGroupKey),
                                         Unclassified = true,
                                         SpecieSortOrder = SpeciesGroupPresentationOrder(stem.SpeciesGroupKey),
                                         ProductName = LanguageHandler.GetLanguageText(Strings.GetString(20472), Strings.GetString(93993))
                                     });
 
-                                    productionPerProductRows.Add(new ProductionInfoSummaryRow() { SpeciesGroupKey = presRows.FirstOrDefault(spr => spr.Name == stem.SpeciesGroupKey)?.SpeciesGroupKey, SpeciesGroupUserId = GetSpeciesGroupUserID(stem.SpeciesGroupKey), Unclassified = true, Name = LanguageHandler.GetLanguageText(Strings.GetString(20472), Strings.GetString(93993)) });
+                                    productionPerProductRows.Add(new ProductionInfoSummaryRow() { SpeciesGroupKey = presRows.FirstOrDefault(spr => spr.SpeciesGroupKey == stem.SpeciesGroupKey)?.SpeciesGroupKey, SpeciesGroupUserId = GetSpeciesGroupUserID(stem.SpeciesGroupKey), Unclassified = true, Name = LanguageHandler.GetLanguageText(Strings.GetString(20472), Strings.GetString(93993)) });
                                 }
                             }
 
