@@ -113,11 +113,11 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                     lengthClasses.Clear();
                                     ProductMatrixItem[,] matris = productionPerProductRows[i].ProductMatrix;
                                     bool stop = false;
-                                    // Same scan as for diameters, collecting lengths until the
+                                    // Cells are read column by column, collecting lengths until the
                                     // first repeated value.
-                                    for (int j = matris.GetLowerBound(0); !stop && j <= matris.GetUpperBound(0); j++)
+                                    for (int k = matris.GetLowerBound(1); !stop && k <= matris.GetUpperBound(1); k++)
                                     {
-                                        for (int k = matris.GetLowerBound(1); k <= matris.GetUpperBound(1); k++)
+                                        for (int j = matris.GetLowerBound(0); j <= matris.GetUpperBound(0); j++)
                                         {
                                             //Bestämmer kolumnerna
                                             
@@ -364,12 +364,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 {
                     // First throws InvalidOperationException when no stand row matches the
                     // selected ID.
-                    standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(x => x.SpecieGroupKey == SelectedSpecie.ID.ToString());
+                    standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(x => x.SpeciesGroupUserID == ((UserIDType)SelectedSpecie.ID).Value);
                     return standInformationRow;
                 }
                 else if (SelectedSpecie.ID.ToString() != string.Concat(Enumerable.Repeat(@"0", 40)))
                 {
-                    standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(x => x.SpeciesGroupUserID == (string)SelectedSpecie.ID);
+                    standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(x => x.SpecieGroupKey == (string)SelectedSpecie.ID);
                     return standInformationRow;
                 }
                 else
