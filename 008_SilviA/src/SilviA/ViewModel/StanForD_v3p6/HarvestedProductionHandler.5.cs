@@ -156,9 +156,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
 				sum.TotalVolumeSob += stm.TotalVolumeSob;
 				sum.TotalVolumeSub += stm.TotalVolumeSub;
 			}
-			// The averages divide by the full species count, not by the number of product rows.
-			sum.AvgLengthStem = sumAvgLengths / ProductionSummarySpecies.Count;
-			sum.AvgVolumeStem = sumAvgVolumes / ProductionSummarySpecies.Count;
+			// The averages divide by the number of product rows.
+			sum.AvgLengthLog = sumAvgLengths / rowCollection.Count;
+			sum.AvgVolumeLog = sumAvgVolumes / rowCollection.Count;
 			ProductionSummaryProductSummary.Add(sum);
 		}
 
