@@ -161,11 +161,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
                         {
                             try
                             {
-                                // A missing log list returns from the whole method, not just from
-                                // this stem. Nothing is added to the stand summary or to
-                                // StemProfiles for this key, and any keys after it in
-                                // containingKeys are not handled in this call.
-                                if (logs == null) return;
+                                // A missing log list ends this stem's curve in the catch block.
+                                // The stem is still added to the stand summary and to
+                                // StemProfiles, and later keys in containingKeys are handled.
+                                if (logs == null) throw new InvalidOperationException();
                                 int length = 0;
                                 decimal volume1 = 0, volume2 = 0;
                                 int[] xDataSeries1, yDataSeriesTop;
@@ -585,7 +584,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 if (length20m >= xDataSeries1.Length)
                                 {
                                     if (spo.TopYDataSeriesBottom != null)
-                                        diameter20m = spo.TopYDataSeriesBottom[Math.Abs(xDataSeries1.Length - length20m)];
+                                        diameter20m = xSeriestempTop[Math.Abs(xDataSeries1.Length - length20m)];
                                     else
                                         diameter20m = yDataSeriesTop[length20m];
                                 } else
@@ -594,7 +593,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 if (length60m >= xDataSeries1.Length)
                                 {
                                     if (spo.TopYDataSeriesBottom != null)
-                                        diameter60m = spo.TopYDataSeriesBottom[Math.Abs(xDataSeries1.Length - length60m)];
+                                        diameter60m = xSeriestempTop[Math.Abs(xDataSeries1.Length - length60m)];
                                     else
                                         diameter60m = yDataSeriesTop[length60m];
                                 }
