@@ -213,9 +213,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
             string gradeN = LanguageHandler.GetLanguageText("Harvested", "GradeNr");
 
-            // foreach casts every group to SpeciesGroupDefinitionWithDetailsType, so each lookup
-            // above must return that type or a subtype, or the loop throws InvalidCastException.
-            foreach (SpeciesGroupDefinitionWithDetailsType type in speciesgroups)
+            // Only groups that are SpeciesGroupDefinitionWithDetailsType or a subtype supply
+            // grades; other group definitions are passed over.
+            foreach (SpeciesGroupDefinitionWithDetailsType type in speciesgroups.OfType<SpeciesGroupDefinitionWithDetailsType>())
             {
                 if (type.Grades != null)
                 {
