@@ -468,7 +468,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     // values are stored unchanged.
                     if (!value.ToLower().EndsWith(".oin"))
                     {
-                        value = Path.GetFileNameWithoutExtension(value) + ".oin";
+                        value = Path.ChangeExtension(value, ".oin");
                     }
                 }
                 m_Filename = value;
