@@ -145,18 +145,18 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 {
                     return this.UserID;
                 }
-                if (!Equals(this.ContactInformation.FirstName, ""))
+                if (!string.IsNullOrEmpty(this.ContactInformation.FirstName))
                 {
-                    if (!Equals(this.ContactInformation.LastName, ""))
+                    if (!string.IsNullOrEmpty(this.ContactInformation.LastName))
                     {
                         return this.ContactInformation.FirstName + " " + this.ContactInformation.LastName;
                     }
                 }
-                if (!Equals(this.ContactInformation.LastName, ""))
+                if (!string.IsNullOrEmpty(this.ContactInformation.LastName))
                 {
                     return this.ContactInformation.LastName;
                 }
-                return !Equals(this.ContactInformation.FirstName, "")
+                return !string.IsNullOrEmpty(this.ContactInformation.FirstName)
                            ? this.ContactInformation.FirstName
                            : this.UserID;
             }
