@@ -105,7 +105,7 @@ namespace SilviA.ViewModel
             {
                 if (sum != 0)
                 {
-                    var hundra = ((decimal)row.BestandTable.Rows[6][col] / sum) * 100;
+                    var hundra = ((decimal)BestandTable.Rows[5][col] / sum) * 100;
                     BestandTable.Rows[6][col] = Math.Round(hundra);
                 }
 
@@ -327,7 +327,7 @@ namespace SilviA.ViewModel
                 if (NrOfTrees != 0)
                 {
                     var decValue = TotalVolumeM3sobForAverage / NrOfTrees;
-                    return Convert.ToDecimal(decValue.ToString("#.##"));
+                    return Convert.ToDecimal(decValue.ToString("0.##"));
                 }
                 return 0;
             }
