@@ -65,6 +65,7 @@ namespace SilviA.ViewModel
             OperatorInformationList.Add(operatorInfo);
 
             //Operatörer
+            if (TotalHarvestedProductionType.Machine[0].OperatorDefinition is not null)
             foreach (var OperatorDefinitionType in TotalHarvestedProductionType.Machine[0].OperatorDefinition)
             {
                 operatorInfo = new OperatorInformation
@@ -84,8 +85,10 @@ namespace SilviA.ViewModel
             foreach (var total in TotalHarvestedProductionType.Machine[0].Total)
             {
                 // Each Total row is credited to the operator whose key text matches its
-                // OperatorKey. First throws if no OperatorDefinition has that key, so every key
-                // used in Total must also be defined.
+                // OperatorKey. A key that no OperatorDefinition has (the machine may define none)
+                // gets its own entry, named by GetOperatorFullNameFromKey's no-data text.
+                if (OperatorInformationList.All(x => x.OperatorKey != total.OperatorKey.ToString()))
+                    OperatorInformationList.Add(new OperatorInformation { OperatorIndex = OperatorIndex++, OperatorName = GetOperatorFullNameFromKey(total.OperatorKey.ToString()), OperatorKey = total.OperatorKey.ToString() });
                 var operatorIndex = OperatorInformationList.IndexOf(OperatorInformationList.First(x => x.OperatorKey == total.OperatorKey.ToString()));
                 var specieProduction = new TotalSpecieProduction { Name = GetSpecieName(total.SpeciesGroupKey.ToString()), SpecieGroupKey = total.SpeciesGroupKey.ToString() };
                 // A missing or non-numeric count becomes 0 rather than failing the file.
