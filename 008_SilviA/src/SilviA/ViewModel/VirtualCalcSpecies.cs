@@ -407,16 +407,11 @@ namespace SilviA.ViewModel
         private void AddMjvKvalitet(object parameter)
         {
 
-            // With a selection, the letter comes from the position after the selected item. The
-            // new item is still appended at the end, so the letter can match one already in the
-            // list.
+            // With a selection, the new item is still appended at the end, so its letter follows
+            // the current count just as without a selection.
             if (SelectedKvalitet != null)
             {
-                // IndexOf is at most 6 here because the list has at most 7 entries when adding is
-                // allowed, so index + 1 stays within 0–7.
-                int index = KvalitetCollection.IndexOf(SelectedKvalitet);
-
-                KvalitetCollection.Add(new Kvalitet(ValidKvalitet(index + 1)));
+                KvalitetCollection.Add(new Kvalitet(ValidKvalitet(KvalitetCollection.Count())));
 
             }
             else
