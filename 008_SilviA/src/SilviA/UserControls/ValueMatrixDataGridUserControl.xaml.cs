@@ -73,6 +73,10 @@ namespace SilviA.UserControls
         }
 
         int columnIndex = ((DataGridColumnHeader)source).DisplayIndex;
+        if (columnIndex < 0)
+        {
+          return;
+        }
         for (int rowIndex = 0; rowIndex < dataGrid.Items.Count; rowIndex++)
         {
           dataGrid.CurrentCell =

@@ -97,6 +97,10 @@ namespace SilviA.UserControls.StanForD_v3p6
                 // Every item in the clicked column is added to the selection, so Ctrl-clicking
                 // several headers builds a multi-column selection.
                 int currentColumn = dataGridColumnHeader.DisplayIndex;
+                if (currentColumn < 0)
+                {
+                    return;
+                }
 
                 for (int i = 0; i < myDataGrid.Items.Count; ++i)
                 {
