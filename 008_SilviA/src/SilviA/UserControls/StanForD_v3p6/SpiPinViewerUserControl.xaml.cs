@@ -208,6 +208,7 @@ namespace SilviA.UserControls.StanForD_v3p6
                         if (product.Item is ClassifiedProductDefinitionMachineHarvestedProductionType)
                         {
                             var cpTemp = product.Item as ClassifiedProductDefinitionMachineHarvestedProductionType;
+                            if (cpTemp.ProductName != null && cpTemp.ProductName.EndsWith(" [ " + product.ProductKey)) continue;
                             cpTemp.ProductName += " [ " + product.ProductKey;
                         }
                     }
