@@ -125,7 +125,7 @@ namespace SilviA.Classes.StanForD_v2p1
             }
             hpr.Machine[0].OperatorDefinition = operatorDefinitionMachine.ToArray();
 
-            var stemHarvestedProduction = hpr.Machine[0].Stem.ToList();
+            var stemHarvestedProduction = hpr.Machine[0].Stem?.ToList() ?? new List<StemHarvestedProductionType>();
             foreach (var stemhr in hpr2.Machine[0].Stem)
             {
                 string newstemkey = hprx + Strings.GetString(111025) + (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).StemKey;

@@ -142,7 +142,7 @@ namespace SilviA.Classes.StanForD_v3p6
             }
             combinedHpr.Machine[0].OperatorDefinition = combinedOperatorDefinition.ToArray();
 
-            var combinedStem = combinedHpr.Machine[0].Stem.ToList();
+            var combinedStem = combinedHpr.Machine[0].Stem?.ToList() ?? new List<StanForD2010.V3p6.StemHarvestedProductionType>();
             foreach (var item in nextHpr.Machine[0].Stem)
             {
                 var modifiedKey = $"{machineKey}:{item.StemKey}";
