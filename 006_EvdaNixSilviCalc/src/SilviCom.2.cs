@@ -102,12 +102,14 @@ namespace EvdaNix.SilviCalc
             stamfilStream.Close();
             stamfilStream.Dispose();
 
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out m_Messages);
+            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages);
+            m_Messages.AddRange(simMessages);
             return resSim;
         }
 
         public HarvestedProductionInterface_v3p6 SilviCalcStart(ApteringsmetodEnum apteringsmetod, List<Schema.StanForD.StanForD2010.V3p6.ProductInstructionType> pinLista, List<string> stamfiler, string spiFolder, CancellationToken token, IProgress<string> progressCallback)
         {
+            m_Messages.Clear();
             List<Assortment> assortments = new List<Assortment>();
             List<string> specieList = new List<string>();
 
@@ -177,12 +179,15 @@ namespace EvdaNix.SilviCalc
 
             SetSpecieInfoOnAssortments_v3pX(assortments, speciesGroupInstructionClass.SpeciesGroupInstruction);
 
-            return StartSimulation(Optimization.GetStammar(stamfiler, ref m_Messages), assortments, apteringsmetod, token, progressCallback, out m_Messages);
+            var resSim = StartSimulation(Optimization.GetStammar(stamfiler, ref m_Messages), assortments, apteringsmetod, token, progressCallback, out var simMessages);
+            m_Messages.AddRange(simMessages);
+            return resSim;
         }
 
 
         public HarvestedProductionInterface_v3p6 SilviCalcStart(ApteringsmetodEnum apteringsmetod, List<Schema.StanForD.StanForD2010.V2p1.ProductInstructionType> pinLista_v2p1, List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.ProductInstructionType> pinLista_v3pX, List<Schema.StanForD.StanForD2010.V2p1.SpeciesGroupInstructionType> spiLista_v2p1, List<EvdaNix.Schema.StanForD.StanForD2010.V3p6.SpeciesGroupInstructionType> spiLista_v3pX, Stream stamfilStream, CancellationToken token, IProgress<string> progressCallback)
         {
+            m_Messages.Clear();
             List<Assortment> assortments = new List<Assortment>();
 
             if (pinLista_v2p1 != null && pinLista_v2p1.Any())
@@ -265,7 +270,8 @@ namespace EvdaNix.SilviCalc
                 stemList = Optimization.GetStammarFromHpr(stamfilStream, ref m_Messages);
             }
 
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out m_Messages);
+            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages);
+            m_Messages.AddRange(simMessages);
             return resSim;
         }
 
