@@ -70,5 +70,23 @@ namespace Tests
                 Assert.Equal(products, panel.ProductPresentationClassList.Count);
             }
         }
+
+        /// <summary>
+        /// The 3.6 SPI/PIN panel lists each product once also when a report is loaded again, as
+        /// when another treatment is opened.
+        /// </summary>
+        [Fact]
+        public void SpiPinPanelListsProductsOnceWhenLoadedAgain()
+        {
+            var harvester = Transform.ToV3p6(Read("hpr36.hpr")).Machine[0];
+            var panel = new SelectionViewModelHelper();
+            panel.LoadHarvestedPresentations(harvester.SpeciesGroupDefinition, harvester.ProductDefinition);
+            var products = panel.ProductPresentationClassList.Select(p => p.ProductName).ToList();
+
+            panel.LoadHarvestedPresentations(harvester.SpeciesGroupDefinition, harvester.ProductDefinition);
+
+            Assert.NotEmpty(products);
+            Assert.Equal(products, panel.ProductPresentationClassList.Select(p => p.ProductName));
+        }
     }
 }

@@ -168,5 +168,28 @@ namespace Tests
 
             Assert.Equal(profiles, CreateStems().Select(s => string.Join(" ", s.DiameterPerDmOb)));
         }
+
+        /// <summary>
+        /// Messages from reading the price list (an obsolete variable 164,2) are still held after
+        /// the run, beside the simulation's own.
+        /// </summary>
+        [Fact]
+        public void KeepsPriceListMessagesAfterTheRun()
+        {
+            var aptFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".apt");
+            File.WriteAllText(aptFile, File.ReadAllText(Path.Combine(Data, "prices.apt")) + "164 2 1~\n");
+            try
+            {
+                var com = new SilviCom();
+                com.SilviCalcStart(ApteringsmetodEnum.Stegvis, aptFile, Stems("stems.stm"), CancellationToken.None, new Progress<string>());
+
+                Assert.True(com.ErrorFound());
+                Assert.Contains(com.GetErrors(), m => m.MessageCode == "WARNING_USING_OLD_VARIABLE");
+            }
+            finally
+            {
+                File.Delete(aptFile);
+            }
+        }
     }
 }
