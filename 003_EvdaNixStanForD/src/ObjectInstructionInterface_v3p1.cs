@@ -125,6 +125,10 @@ namespace EvdaNix.StanForD
             List<string> prodIdList = new List<string>();
             // Returns each product ID value once, in first-seen order, compared case-sensitively.
             // For example, A, B, A gives A, B.
+            if (m_ObjectInstruction.ObjectDefinition.ProductUserID == null)
+            {
+                return prodIdList;
+            }
             foreach (UserIDType pId in m_ObjectInstruction.ObjectDefinition.ProductUserID)
             {
                 if (!prodIdList.Contains(pId.Value))

@@ -155,8 +155,11 @@ namespace EvdaNix.StanForD
         public List<string> GetProductList()
         {
             List<string> products = new List<string>();
-            // ProductUserID must not be null here; an instruction with no product entries makes
-            // this loop throw instead of returning an empty list.
+            // An instruction with no product entries gives an empty list.
+            if (m_ObjectInstruction.ObjectDefinition.ProductUserID == null)
+            {
+                return products;
+            }
             foreach (UserIDType ProductId in m_ObjectInstruction.ObjectDefinition.ProductUserID)
             {
                 // Duplicate IDs appear only once, in the order they are first seen; for example A,
