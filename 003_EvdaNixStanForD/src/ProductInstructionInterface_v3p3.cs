@@ -168,6 +168,26 @@ namespace EvdaNix.StanForD
                             v[loop] = m_ProductInstruction.ProductDefinition[loop];
                         }
                     }
+                    for (Int32 loop = 0; loop < value; loop++) {
+                        if (v[loop] == null) {
+                            v[loop] =
+                                new ProductDefinitionProductInstructionType() {
+                                    Item = new ClassifiedProductDefinitionProductInstructionType() {
+                                        DiameterDefinition = new DiameterDefinitionType() { },
+                                        LengthDefinition = new LengthDefinitionType() { },
+                                        ProductCondition = ProductConditionType.Buckalways,
+                                        PermittedGradesDefinition = new PermittedGradesDefinitionType() { },
+                                        PriceDefinition = new PriceDefinitionType() { },
+                                        LengthDistributionDefinition = new LengthDistributionDefinitionType() { },
+                                        LimitationDefinition = new LimitationDefinitionType() { },
+                                        ProductMatrixes = new ProductMatrixType() { }
+                                    }
+                                };
+
+                            ((ProductDefinitionWithCommonDetailsType)v[loop].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.NoAdjustment;
+                            ((ProductDefinitionWithCommonDetailsType)v[loop].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
+                        }
+                    }
                     m_ProductInstruction.ProductDefinition = v;
                 }
             }
@@ -485,7 +505,7 @@ namespace EvdaNix.StanForD
                 bool found = false;
                 // The directory is listed again for every product, and each .pin file is reloaded
                 // into a fresh interface.
-                foreach (var fileInfo in new DirectoryInfo(Path.GetDirectoryName(oinFile)).GetFiles("*.pin")) {
+                foreach (var fileInfo in new DirectoryInfo(Path.GetDirectoryName(Path.GetFullPath(oinFile))).GetFiles("*.pin")) {
                     var pin = new ProductInstructionInterface_v3p3();
                     pin.LoadProductDefinitionFile(fileInfo.FullName);
 
