@@ -199,6 +199,31 @@ namespace EvdaNix.StanForD
                                 tempPID[i] = m_ProductInstruction.ProductDefinition[i];
                             }
                         }
+                        for (int i = 0; i < value; i++)
+                        {
+                            if (tempPID[i] == null)
+                            {
+                                tempPID[i] = new ProductDefinitionProductInstructionType()
+                                {
+                                    Item = new ClassifiedProductDefinitionProductInstructionType()
+                                    {
+                                        DiameterDefinition = new DiameterDefinitionType(),
+                                        LengthDefinition = new LengthDefinitionType(),
+                                        ProductCondition = ProductConditionType.Buckalways,
+                                        PermittedGradesDefinition = new PermittedGradesDefinitionType(),
+                                        PriceDefinition = new PriceDefinitionType(),
+                                        LengthDistributionDefinition = new LengthDistributionDefinitionType(),
+                                        LimitationDefinition = new LimitationDefinitionType(),
+                                        ProductMatrixes = new ProductMatrixType()
+                                    }
+                                };
+
+                                ((ClassifiedProductDefinitionProductInstructionType)
+                                    tempPID[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
+                                ((ClassifiedProductDefinitionProductInstructionType)
+                                    tempPID[i].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.lowerLimitNEG;
+                            }
+                        }
                         m_ProductInstruction.ProductDefinition = tempPID;
                     }
                 }
