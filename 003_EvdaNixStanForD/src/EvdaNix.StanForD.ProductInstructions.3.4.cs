@@ -114,7 +114,8 @@ namespace EvdaNix.StanForD
             }
             // A null array is created with value fully initialised classified definitions.
             // Shrinking keeps the first value entries and fills any null ones with fresh
-            // definitions. Growing copies the existing entries and leaves the added slots null.
+            // definitions. Growing copies the existing entries and fills the added slots the
+            // same way.
             set
             {
                 if (m_ProductInstruction.ProductDefinition == null)
@@ -189,6 +190,27 @@ namespace EvdaNix.StanForD
                                 {
                                     Tmp_ProductInstruction[i] = m_ProductInstruction.ProductDefinition[i];
                                 }
+                            }
+                            for (int i = 0; i < value; i++)
+                            {
+                                if (Tmp_ProductInstruction[i] != null)
+                                    continue;
+                                Tmp_ProductInstruction[i] = new ProductDefinitionProductInstructionType()
+                                {
+                                    Item = new ClassifiedProductDefinitionProductInstructionType()
+                                    {
+                                        DiameterDefinition = new DiameterDefinitionType(),
+                                        LengthDefinition = new LengthDefinitionType(),
+                                        ProductCondition = 0,
+                                        PermittedGradesDefinition = new PermittedGradesDefinitionType(),
+                                        PriceDefinition = new PriceDefinitionType(),
+                                        LengthDistributionDefinition = new LengthDistributionDefinitionType(),
+                                        LimitationDefinition = new LimitationDefinitionType(),
+                                        ProductMatrixes = new ProductMatrixType()
+                                    }
+                                };
+                                ((ProductDefinitionWithCommonDetailsType)Tmp_ProductInstruction[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
+                                ((ProductDefinitionWithCommonDetailsType)Tmp_ProductInstruction[i].Item).LengthDefinition.LengthClassAdjustment = 0;
                             }
                             m_ProductInstruction.ProductDefinition = Tmp_ProductInstruction;
 

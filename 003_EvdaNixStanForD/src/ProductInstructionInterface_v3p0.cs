@@ -155,14 +155,30 @@ namespace EvdaNix.StanForD
                 }
                 else if (m_ProductInstruction.ProductDefinition.Length < value)
                 {
-                    // Growing copies the existing definitions and leaves the new slots null.
-                    // Unlike the first-time path above, no defaults are created here, so later
-                    // code that reads Item must allow for null entries.
+                    // Growing copies the existing definitions and fills the new slots with the
+                    // same default definitions as the first-time path above.
                     ProductDefinitionProductInstructionType[] temp = new ProductDefinitionProductInstructionType[value];
                     for (int i = 0; i < m_ProductInstruction.ProductDefinition.Length; i++)
                     {
                         if (m_ProductInstruction.ProductDefinition[i] != null)
                             temp[i] = m_ProductInstruction.ProductDefinition[i];
+                    }
+                    for (int i = 0; i < value; i++)
+                    {
+                        if (temp[i] != null)
+                            continue;
+                        temp[i] = new ProductDefinitionProductInstructionType();
+                        temp[i].Item = new Schema.StanForD.StanForD2010.V3p0.ClassifiedProductDefinitionProductInstructionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).DiameterDefinition = new Schema.StanForD.StanForD2010.V3p0.DiameterDefinitionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDefinitionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductCondition = ProductConditionType.Buckalways;
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).PermittedGradesDefinition = new Schema.StanForD.StanForD2010.V3p0.PermittedGradesDefinitionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).PriceDefinition = new Schema.StanForD.StanForD2010.V3p0.PriceDefinitionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDistributionDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDistributionDefinitionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LimitationDefinition = new Schema.StanForD.StanForD2010.V3p0.LimitationDefinitionType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductMatrixes = new Schema.StanForD.StanForD2010.V3p0.ProductMatrixType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).DiameterDefinition.DiameterClasses = new DiameterClassesType();
+                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.NEAR;
                     }
 
                     m_ProductInstruction.ProductDefinition = temp;

@@ -154,13 +154,30 @@ namespace EvdaNix.StanForD
                 }
                 else if(m_ProductInstruction.ProductDefinition.Length < value)
                 {
-                    // Growing copies the existing definitions and leaves the new slots null;
-                    // unlike the null-array case, they get no default content.
+                    // Growing copies the existing definitions and fills the new slots with the
+                    // same default content as the null-array case.
                     ProductDefinitionProductInstructionType[] tempPd = new ProductDefinitionProductInstructionType[value];
                     for (int i = 0; i < m_ProductInstruction.ProductDefinition.Length; i++)
                     {
                         if (m_ProductInstruction.ProductDefinition[i] != null)
                             tempPd[i] = m_ProductInstruction.ProductDefinition[i];
+                    }
+                    for (int i = 0; i < value; i++)
+                    {
+                        if (tempPd[i] != null)
+                            continue;
+                        tempPd[i] = new ProductDefinitionProductInstructionType();
+                        tempPd[i].Item = new ClassifiedProductDefinitionProductInstructionType();
+                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).DiameterDefinition = new DiameterDefinitionType();
+                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).LengthDefinition = new LengthDefinitionType();
+                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).ProductCondition = ProductConditionType.Buckalways;
+                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).PermittedGradesDefinition = new PermittedGradesDefinitionType();
+                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).PriceDefinition = new PriceDefinitionType();
+                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).LengthDistributionDefinition = new LengthDistributionDefinitionType();
+                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).LimitationDefinition = new LimitationDefinitionType();
+                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).ProductMatrixes = new ProductMatrixType();
+                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
+                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.none;
                     }
                     m_ProductInstruction.ProductDefinition = tempPd;
                     return;
