@@ -551,7 +551,7 @@ namespace EvdaNix.StanForD
                     // instruction being built here.
                     ProductInstructionInterface_v3p4 k = new ProductInstructionInterface_v3p4();
                     k.LoadProductDefinitionFile(f.FullName);
-                    ProductDefinitionProductInstructionType piT = k.GetProduct(asstName);
+                    ProductDefinitionProductInstructionType piT = k.NumberOfProductDefinitions == 0 ? null : k.GetProduct(asstName);
                     if (piT != null)
                     {
                         AddProduct(piT);

@@ -723,7 +723,7 @@ namespace EvdaNix.StanForD
                 {
                     ProductInstructionInterface_v2p1 pii = new ProductInstructionInterface_v2p1();
                     pii.LoadProductDefinitionFile(f.FullName);
-                    var pinProduct = pii.GetProduct(product);
+                    var pinProduct = pii.NumberOfProductDefinitions == 0 ? null : pii.GetProduct(product);
                     if (pinProduct != null)
                     {
                         AddProduct(pinProduct);

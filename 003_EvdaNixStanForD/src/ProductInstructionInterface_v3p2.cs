@@ -579,7 +579,7 @@ namespace EvdaNix.StanForD
                     // the instruction being built here is not replaced.
                     pin.LoadProductDefinitionFile(file.FullName);
 
-                    var asst = pin.GetProduct(id);
+                    var asst = pin.NumberOfProductDefinitions == 0 ? null : pin.GetProduct(id);
                     if (asst != null)
                     {
                         // Products are appended even if a definition with the same id is already

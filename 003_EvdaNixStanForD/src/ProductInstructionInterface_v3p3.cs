@@ -509,7 +509,7 @@ namespace EvdaNix.StanForD
                     var pin = new ProductInstructionInterface_v3p3();
                     pin.LoadProductDefinitionFile(fileInfo.FullName);
 
-                    var product = pin.GetProduct(productID);
+                    var product = pin.NumberOfProductDefinitions == 0 ? null : pin.GetProduct(productID);
                     if (product != null) {
                         AddProduct(product);
                         found = true;

@@ -638,9 +638,9 @@ namespace EvdaNix.StanForD
                 {
                     ProductInstructionInterface_v3p5 p = new ProductInstructionInterface_v3p5();
                     // A pin file that fails to load leaves this instance without an instruction,
-                    // so GetProduct throws instead of moving on to the next file.
+                    // so NumberOfProductDefinitions throws instead of moving on to the next file.
                     p.LoadProductDefinitionFile(pin.FullName);
-                    var prod = p.GetProduct(productID);
+                    var prod = p.NumberOfProductDefinitions == 0 ? null : p.GetProduct(productID);
                     if (prod != null)
                     {
                         this.AddProduct(prod);

@@ -596,10 +596,10 @@ namespace EvdaNix.StanForD
                 {
                     ProductInstructionInterface_v3p6 u_pin = new ProductInstructionInterface_v3p6();
                     // A listed file that no longer exists is skipped by the loader, and that
-                    // instance keeps no definitions, so GetProduct on it throws instead of
-                    // returning null.
+                    // instance keeps no instruction, so NumberOfProductDefinitions throws
+                    // instead of moving on to the next file.
                     u_pin.LoadProductDefinitionFile(pinFile.FullName);
-                    ProductDefinitionProductInstructionType producttype = u_pin.GetProduct(id);
+                    ProductDefinitionProductInstructionType producttype = u_pin.NumberOfProductDefinitions == 0 ? null : u_pin.GetProduct(id);
                     if (producttype != null)
                     {
                         AddProduct(producttype);
