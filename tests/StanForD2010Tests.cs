@@ -350,5 +350,41 @@ namespace Tests
             var error = await Assert.ThrowsAsync<Exception>(() => hpr.GetKeyFigureDtos());
             Assert.Contains(nameof(hpr.LoadKeyFigureDefinition), error.Message);
         }
+
+        /// <summary>
+        /// Products are loaded from a 2.1 object instruction that names none (a new one, saved):
+        /// the load succeeds.
+        /// </summary>
+        [Fact]
+        public void ProductsLoadFromAnObjectInstructionWithoutProducts()
+        {
+            string oin = Path.Combine(m_TempDir, "object.oin");
+            new ObjectInstructionInterface_v2p1().SaveObjectInstruction_v2p1(oin);
+
+            Assert.True(new ProductInstructionInterface_v2p1().LoadProductsFromOin(oin));
+        }
+
+        /// <summary>
+        /// A 3.0 object instruction names products A and B; its folder holds a .pin with A and a
+        /// .pin without definitions. A is taken, the empty file is passed over, and the missing B
+        /// is reported.
+        /// </summary>
+        [Fact]
+        public void ProductsLoadPastAPinWithoutDefinitions()
+        {
+            var oin = new ObjectInstructionInterface_v3p0();
+            oin.ObjectInstruction.ObjectDefinition.ProductUserID = new[] { new V3p0.UserIDType { Value = "A" }, new V3p0.UserIDType { Value = "B" } };
+            oin.SaveObjectInstruction_v3p0(Path.Combine(m_TempDir, "object.oin"));
+            var pins = new ProductInstructionInterface_v3p0();
+            pins.NewProductInstructionInterface_v3p0();
+            pins.SaveProductInstruction(Path.Combine(m_TempDir, "empty.pin"));
+            pins.AddProduct(new V3p0.ProductDefinitionProductInstructionType { ProductUserID = new V3p0.UserIDType { Value = "A" } });
+            pins.SaveProductInstruction(Path.Combine(m_TempDir, "a.pin"));
+
+            var pin = new ProductInstructionInterface_v3p0();
+            pin.NewProductInstructionInterface_v3p0();
+            Assert.Equal("Product missing", Assert.Throws<Exception>(() => pin.LoadProductsFromOin(Path.Combine(m_TempDir, "object.oin"))).Message);
+            Assert.Equal("A", pin.GetProduct("A").ProductUserID.Value);
+        }
     }
 }
