@@ -344,5 +344,52 @@ namespace Tests
 
             Assert.Equal("8", Assert.Single(machine.Stem).StemNumber);
         }
+
+        /// <summary>
+        /// A .pri without product names (121.1) or product texts (121.2) still converts: its
+        /// products take the keys 1..n from the counts in 116 and "XXXX" as name and text.
+        /// </summary>
+        [Fact]
+        public void PriWithoutProductNamesConverts()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".pri");
+            File.WriteAllText(path, File.ReadAllText(Data("production.pri")).Replace("121 1 \nTalltimmer~121 2 \nTT~", ""));
+            try
+            {
+                var machine = PriFil.ConvertPriToHprV2(path).HarvestedProduction.Machine[0];
+
+                var product = (V2p1.ClassifiedProductDefinitionMachineHarvestedProductionType)machine.ProductDefinition.Single(p => p.ProductKey == "1").Item;
+                Assert.Equal(("XXXX", "XXXX"), (product.ProductName, product.ProductInfo));
+                Assert.Equal("1", Assert.Single(((V2p1.SingleTreeProcessedStemType)Assert.Single(machine.Stem).Item).Log).ProductKey);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// A multi-tree row (265..267 type 2) with a stem count of 2 and no log rows, numbered below
+        /// the first single-tree stem, converts to two multi-tree stems without logs in front of it
+        /// (the stems are then numbered on from the first).
+        /// </summary>
+        [Fact]
+        public void PriMultiTreeRowWithoutLogsConverts()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".pri");
+            File.WriteAllText(path, File.ReadAllText(Data("production.pri")) + "265 2 3 ~266 2 3 512 513 ~267 2 1 2 5 ~");
+            try
+            {
+                var machine = PriFil.ConvertPriToHprV2(path).HarvestedProduction.Machine[0];
+
+                Assert.Equal(new[] { "5", "6", "7" }, machine.Stem.Select(s => s.StemNumber));
+                Assert.IsType<V2p1.SingleTreeProcessedStemType>(machine.Stem[2].Item);
+                Assert.All(machine.Stem.Take(2), s => Assert.Null(((V2p1.MultiTreeProcessedStemType)s.Item).Log));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
