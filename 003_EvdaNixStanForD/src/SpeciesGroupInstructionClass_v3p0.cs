@@ -78,7 +78,7 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// Growing leaves new slots null while shrinking fills null slots. Null entries later throw
+        /// Growing and shrinking both fill null slots with new groups. Null entries later throw
         /// in lookup and in SetSpecieInfoOnAssortments.
         /// </summary>
         public void SetNumberOfSpecieGroups(int numberOfSpecieGroups)
@@ -113,11 +113,15 @@ namespace EvdaNix.StanForD
                 else if (m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length < numberOfSpecieGroups)
                 {
                     EvdaNix.Schema.StanForD.StanForD2010.V3p0.SpeciesGroupDefinitionSpeciesGroupInstructionType[] newList = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.SpeciesGroupDefinitionSpeciesGroupInstructionType[numberOfSpecieGroups];
-                    for (int i = 0; i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length; i++)
+                    for (int i = 0; i < numberOfSpecieGroups; i++)
                     {
-                        if (m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
+                        if (i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length && m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
                         {
                             newList[i] = m_SpeciesGroupInstruction.SpeciesGroupDefinition[i];
+                        }
+                        else
+                        {
+                            newList[i] = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.SpeciesGroupDefinitionSpeciesGroupInstructionType();
                         }
                     }
                     m_SpeciesGroupInstruction.SpeciesGroupDefinition = newList;
