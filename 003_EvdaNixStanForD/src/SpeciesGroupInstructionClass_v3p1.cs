@@ -74,9 +74,9 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// Resizes the group array while keeping existing entries at their positions. Growing
-        /// leaves the new slots null, whereas creating the array from scratch or shrinking fills
-        /// every empty slot with a new definition. An equal length changes nothing.
+        /// Resizes the group array while keeping existing entries at their positions. Creating
+        /// the array from scratch, growing or shrinking fills every empty slot with a new
+        /// definition. An equal length changes nothing.
         /// </summary>
         public void SetNumberOfSpecieGroups(int numberOfSpecieGroups)
         {
@@ -115,13 +115,16 @@ namespace EvdaNix.StanForD
                 SpeciesGroupDefinitionSpeciesGroupInstructionType[] speciesGroupDefinition =
                     new SpeciesGroupDefinitionSpeciesGroupInstructionType[numberOfSpecieGroups];
 
-                // Only the old length is copied, so for 2 grown to 4, indices 2 and 3 stay null,
-                // and later lookups that read SpeciesGroupUserID will throw on them.
-                for (int i = 0; i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length; i++)
+                // Existing entries are copied, and the added indices get new definitions.
+                for (int i = 0; i < numberOfSpecieGroups; i++)
                 {
-                    if (m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
+                    if (i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length && m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
                     {
                         speciesGroupDefinition[i] = m_SpeciesGroupInstruction.SpeciesGroupDefinition[i];
+                    }
+                    else
+                    {
+                        speciesGroupDefinition[i] = new SpeciesGroupDefinitionSpeciesGroupInstructionType();
                     }
                 }
 
