@@ -129,10 +129,14 @@ namespace EvdaNix.StanForD
                 {
                     // Increase number of groups
                     SpeciesGroupDefinitionSpeciesGroupInstructionType[] newA = new SpeciesGroupDefinitionSpeciesGroupInstructionType[numberOfSpecieGroups];
-                    for (int i = 0; i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length; i++)
+                    for (int i = 0; i < numberOfSpecieGroups; i++)
                     {
-                        if (m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
+                        if (i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length && m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
                             newA[i] = m_SpeciesGroupInstruction.SpeciesGroupDefinition[i];
+                        else
+                        {
+                            newA[i] = new SpeciesGroupDefinitionSpeciesGroupInstructionType();
+                        }
                     }
                     m_SpeciesGroupInstruction.SpeciesGroupDefinition = newA;
                 }
