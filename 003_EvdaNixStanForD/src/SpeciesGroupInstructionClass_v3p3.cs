@@ -86,8 +86,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Shrinking keeps the first entries and fills null slots with new definitions. Growing
-        /// copies the old entries but leaves the new slots null, unlike the first allocation, which
-        /// fills every slot. Equal length changes nothing.
+        /// copies the old entries and fills the new slots with new definitions, like the first
+        /// allocation. Equal length changes nothing.
         /// </summary>
         public void SetNumberOfSpecieGroups(int numberOfSpecieGroups)
         {
@@ -119,10 +119,14 @@ namespace EvdaNix.StanForD
             {
                 SpeciesGroupDefinitionSpeciesGroupInstructionType[] temp = new SpeciesGroupDefinitionSpeciesGroupInstructionType[numberOfSpecieGroups];
 
-                for (int i = 0; i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length; i++)
+                for (int i = 0; i < numberOfSpecieGroups; i++)
                 {
-                    if (m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
+                    if (i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length && m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
                         temp[i] = m_SpeciesGroupInstruction.SpeciesGroupDefinition[i];
+                    else
+                    {
+                        temp[i] = new SpeciesGroupDefinitionSpeciesGroupInstructionType();
+                    }
                 }
                 m_SpeciesGroupInstruction.SpeciesGroupDefinition = temp;
             }

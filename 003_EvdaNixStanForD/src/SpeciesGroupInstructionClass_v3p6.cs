@@ -81,8 +81,8 @@ namespace EvdaNix.StanForD
         #region SpeciesGroupInstruction
         #region Number of specie groups
         /// <summary>
-        /// A negative count throws. Shrinking fills null kept slots with new groups. Growing leaves
-        /// the new slots null.
+        /// A negative count throws. Shrinking fills null kept slots with new groups. Growing fills
+        /// the new slots with new groups.
         /// </summary>
         public void SetNumberOfSpecieGroups(int numberOfSpecieGroups)
         {
@@ -115,10 +115,14 @@ namespace EvdaNix.StanForD
                 {
                     // Increase number of groups
                     SpeciesGroupDefinitionSpeciesGroupInstructionType[] newA = new SpeciesGroupDefinitionSpeciesGroupInstructionType[numberOfSpecieGroups];
-                    for (int i = 0; i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length; i++)
+                    for (int i = 0; i < numberOfSpecieGroups; i++)
                     {
-                        if (m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
+                        if (i < m_SpeciesGroupInstruction.SpeciesGroupDefinition.Length && m_SpeciesGroupInstruction.SpeciesGroupDefinition[i] != null)
                             newA[i] = m_SpeciesGroupInstruction.SpeciesGroupDefinition[i];
+                        else
+                        {
+                            newA[i] = new SpeciesGroupDefinitionSpeciesGroupInstructionType();
+                        }
                     }
                     m_SpeciesGroupInstruction.SpeciesGroupDefinition = newA;
                 }
