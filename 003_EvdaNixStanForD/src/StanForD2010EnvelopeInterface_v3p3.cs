@@ -61,6 +61,8 @@ namespace EvdaNix.StanForD
             if (!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !(Directory.Exists(Path.GetDirectoryName(filename))))
                 Directory.CreateDirectory(Path.GetDirectoryName(filename));
 
+            StanForD2010Envelope.StanForD2010Message = m_StanForD2010MessageList.ToArray();
+
             // The version must be set before the date, because the date is looked up from this
             // version string.
             StanForD2010Envelope.version = "3.3";
