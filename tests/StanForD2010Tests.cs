@@ -10,6 +10,7 @@ using EvdaNix.StanForD.HprYield;
 using Xunit;
 using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
+using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 
 namespace Tests
 {
@@ -385,6 +386,40 @@ namespace Tests
             pin.NewProductInstructionInterface_v3p0();
             Assert.Equal("Product missing", Assert.Throws<Exception>(() => pin.LoadProductsFromOin(Path.Combine(m_TempDir, "object.oin"))).Message);
             Assert.Equal("A", pin.GetProduct("A").ProductUserID.Value);
+        }
+
+        /// <summary>
+        /// A species group instruction queued with AddObject in a 4.0 envelope is in the saved
+        /// file and comes back out of it through the generic message extractor.
+        /// </summary>
+        [Fact]
+        public void EnvelopeKeepsTheAddedMessages()
+        {
+            string path = Path.Combine(m_TempDir, "groups.env");
+            var envelope = new StanForD2010EnvelopeInterface_v4p0();
+            envelope.AddObject(new V4p0.SpeciesGroupInstructionType { version = "4.0" }, "groups.spi");
+            envelope.SaveStanForD2010Envelope(path);
+
+            var saved = StanForD2010Helpers.LoadStanForD2010File<V4p0.StanForD2010EnvelopeType>(path);
+            var messages = StanForD2010EnvelopeInterface.GetMessagesFromEnvelope<V4p0.SpeciesGroupInstructionType>(saved);
+            Assert.Equal("4.0", Assert.Single(messages).version);
+        }
+
+        /// <summary>
+        /// A 3.6 species group instruction grown from one group to two gets a second group that can
+        /// be given an ID and found by it.
+        /// </summary>
+        [Fact]
+        public void GrownSpeciesGroupInstructionCanBeFilledIn()
+        {
+            var spi = new SpeciesGroupInstructionClass_v3p6();
+            spi.SetNumberOfSpecieGroups(1);
+            spi.SetNumberOfSpecieGroups(2);
+            var groups = spi.SpeciesGroupInstruction.SpeciesGroupDefinition;
+            groups[0].SpeciesGroupUserID = new V3p6.UserIDType { Value = "1" };
+            groups[1].SpeciesGroupUserID = new V3p6.UserIDType { Value = "2" };
+
+            Assert.Same(groups[1], spi.GetSpeciesGroupInstruction("2"));
         }
     }
 }
