@@ -1638,7 +1638,7 @@ namespace EvdaNix.StanForD
                             HDiaContPos = LiContPos;
                         }
                     }
-                    else if ((DiCtContPos != null) && (LiCont.Count == DiCtContPos.Count))
+                    else if ((DiCtContPos != null) && (HDiaCont.Count == DiCtContPos.Count))
                     {
                         HDiaContPos = DiCtContPos;
                     }
