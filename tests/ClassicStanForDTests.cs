@@ -391,5 +391,29 @@ namespace Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>
+        /// A .ktr without a creation date converts; its stem number 270/3 is taken over the tree
+        /// number, and a zero control diameter is left out without losing those after it.
+        /// </summary>
+        [Fact]
+        public void KtrStemNumberAndControlDiametersAfterAZero()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".ktr");
+            File.WriteAllText(path, File.ReadAllText(Data("control.ktr"), Encoding.Latin1).Replace("12 4 \n20240315083045~", "").Replace("270 1 17 ~", "270 1 17 ~270 3 42 ~")
+                .Replace("372 5 2 ~373 5 250 240 ~374 5 50 150 ~", "372 5 3 ~373 5 250 0 240 ~374 5 50 100 150 ~"), Encoding.Latin1);
+            try
+            {
+                var hqc = new HarvestingQualityControlInterface_v2p1();
+                hqc.LoadHarvestingQualityControlFile(path);
+                var stem = ((V2p1.ControlValuesType)hqc.HarvestingQualityControl.Machine[0].Items.Single()).Stem.Single();
+                var measurement = ((V2p1.SingleTreeProcessedStemHarvestingQualityControlType)stem.Item).Log.Single().LogMeasurement.Single();
+                Assert.Equal(("42", "250@50 240@150"), (stem.StemNumber, string.Join(" ", measurement.ControlLogDiameter.Select(d => d.Value + "@" + d.diameterPosition))));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
