@@ -344,7 +344,7 @@ namespace SilviA.ViewModel
                 if (NrOfTrees != 0)
                 {
                     var decValue = TotalVolumeM3subForAverage / NrOfTrees;
-                    return Convert.ToDecimal(decValue.ToString("#.##"));
+                    return Convert.ToDecimal(decValue.ToString("0.##"));
                 }
                 return 0;
             }
