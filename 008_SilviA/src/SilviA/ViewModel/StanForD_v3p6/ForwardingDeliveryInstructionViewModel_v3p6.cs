@@ -281,13 +281,15 @@ namespace SilviA.ViewModel.StanForD_v3p6
             ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.ForwardingDeliveryInstructionHeader.ApplicationVersionModified = AppInfo.DisplayVersion;
             ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.ForwardingDeliveryInstructionHeader.ModificationDate = new ModificationDateType() { Value = DateTime.Now };
 
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryDescription = Description;
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryDestination = DeliveryDestination;
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryInfo = new InfoType() { Value = DeliveryInfo };
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryName = DeliveryName;
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryPresentationOrder = PresentationOrder;
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryUserID = new UserIDType() { Value = DeliveryUserID };
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).DeliveryVersion = new VersionType() { Value = DeliveryVersion };
+            var deliveryIndex = DeliveryList.IndexOf(SelectedDelivery);
+
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryDescription = Description;
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryDestination = DeliveryDestination;
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryInfo = new InfoType() { Value = DeliveryInfo };
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryName = DeliveryName;
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryPresentationOrder = PresentationOrder;
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryUserID = new UserIDType() { Value = DeliveryUserID };
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).DeliveryVersion = new VersionType() { Value = DeliveryVersion };
             // The density array is rebuilt on every save. It is set to null when neither density
             // applies, so the element is left out.
             var currentDensities = new List<DensityType>();
@@ -307,19 +309,19 @@ namespace SilviA.ViewModel.StanForD_v3p6
             }
             if (currentDensities.Any())
             {
-                ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).Density = currentDensities.ToArray();
+                ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).Density = currentDensities.ToArray();
             }
             else
             {
-                ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).Density = null;
+                ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).Density = null;
             }
-            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0]).ModificationDate = new ModificationDateType() { Value = DateTime.Now };
+            ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex]).ModificationDate = new ModificationDateType() { Value = DateTime.Now };
 
             if (CurrentProducts.Any())
             {
                 // Product IDs are written in list order, including products with no definition
                 // found.
-                ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[0].ProductUserID = CurrentProducts.Select(t => new UserIDType() { agencySpecified = false, Value = t.ProductID }).ToArray();
+                ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[deliveryIndex].ProductUserID = CurrentProducts.Select(t => new UserIDType() { agencySpecified = false, Value = t.ProductID }).ToArray();
                 var tempProductDefinitions = new List<ProductDefinitionForwardingDeliveryInstructionType>();
                 foreach (var currentProd in CurrentProducts)
                 {
@@ -401,14 +403,8 @@ namespace SilviA.ViewModel.StanForD_v3p6
             DeliveryName = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryName;
             // A missing modification date is shown as the current time.
             DeliveryModificationDate = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).ModificationDate?.Value ?? DateTime.Now;
-            if (((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryInfo != null)
-            {
-                DeliveryInfo = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryInfo.Value;
-            }
-            if (((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryVersion != null)
-            {
-                DeliveryVersion = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryVersion.Value;
-            }
+            DeliveryInfo = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryInfo?.Value;
+            DeliveryVersion = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryVersion?.Value;
             DeliveryDestination = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryDestination;
             if (((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).Density != null)
             {
@@ -425,10 +421,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     DensityBelowBark = underBark.Value.ToString();
                 }
             }
-            if (((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryPresentationOrder != null)
-            {
-                PresentationOrder = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryPresentationOrder.ToString();
-            }
+            PresentationOrder = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryPresentationOrder?.ToString();
             Description = ((CommonDeliveryDefinitionType)ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i]).DeliveryDescription;
             LoadProducts(i);
         }
@@ -441,7 +434,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
             // the delivery lists product IDs.
             if (ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.ProductDefinition != null)
             {
-                foreach (var prodUserID in ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i].ProductUserID)
+                foreach (var prodUserID in ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.DeliveryDefinition[i].ProductUserID ?? new UserIDType[0])
                 {
                     // Products found in the local library are shown from the library entry and
                     // flagged as present there.
