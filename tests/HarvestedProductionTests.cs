@@ -168,5 +168,27 @@ namespace Tests
             Assert.NotEqual(MessageId.FelledStemError, LanguageHandler.GetLanguageText(MessageId.FelledStemError));
             Assert.StartsWith("2 ", string.Format(LanguageHandler.GetLanguageText(MessageId.FelledStemErrorMultipleStems), 2));
         }
+
+        /// <summary>
+        /// The stand information total (StandInformationRow.AddRow, as the production view merges
+        /// its species groups) gives each diameter class its share of all merged stems in row 6;
+        /// trees counted without volume for the average give an average stem of 0.
+        /// </summary>
+        [Fact]
+        public void StandInformationTotalGivesEachClassItsShareOfTheStems()
+        {
+            var pine = new StandInformationRow();
+            pine.BestandTable.Rows[5][1] = 3m;
+            var spruce = new StandInformationRow();
+            spruce.BestandTable.Rows[5][2] = 1m;
+            spruce.NrOfTrees = 1;
+            var total = new StandInformationRow();
+
+            total.AddRow(pine);
+            total.AddRow(spruce);
+
+            Assert.Equal((75m, 25m), ((decimal)total.BestandTable.Rows[6][1], (decimal)total.BestandTable.Rows[6][2]));
+            Assert.Equal((0m, 0m), (total.AverageStemM3sob, total.AverageStemM3sub));
+        }
     }
 }

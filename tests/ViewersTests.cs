@@ -335,5 +335,22 @@ namespace Tests
             Assert.True(envelope.SaveButtonEnabled);
             Assert.True(envelope.OpenButtonEnabled);
         }
+
+        /// <summary>
+        /// The PRD view's under-bark volumes of the second species start after all 122,1 entries
+        /// of the first species' assortments (two entries of one assortment here), not after as
+        /// many entries as the second species has.
+        /// </summary>
+        [Fact]
+        public void PrdSecondSpeciesVolumesStartAfterTheFirstSpeciesEntries()
+        {
+            string path = TempFile("two.prd");
+            File.WriteAllText(path, "1 2 \nprd~111 1 2 ~116 1 1 2 ~117 1 0 0 0 ~118 1 0 0 0 ~122 1 2 1 ~236 5 10 20 30 40 ~");
+
+            var handler = new PrdFileHandler(path);
+
+            Assert.Equal(30m, Assert.Single(handler.SpecieList[0].AssortmentList).SolidVolumeUb);
+            Assert.Equal(new[] { 30m, 40m }, handler.SpecieList[1].AssortmentList.Select(a => a.SolidVolumeUb));
+        }
     }
 }
