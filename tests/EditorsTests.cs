@@ -200,5 +200,22 @@ namespace Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        /// <summary>
+        /// A new BOI, created in the editor after another object that had a logging organisation,
+        /// starts without that organisation's contact details.
+        /// </summary>
+        [Fact]
+        public void FellerBuncherInstructionStartsWithoutThePreviousLoggingOrganisation()
+        {
+            var viewModel = new FellerBuncherObjectDefinitionViewModel();
+            viewModel.CreateFellerBuncherInstruction();
+            viewModel.LoggingOrganisation.Team = "Lag 1";
+            viewModel.LoggingOrganisation.ContactInformation.BusinessName = "Skogsbolaget";
+
+            viewModel.CreateFellerBuncherInstruction();
+
+            Assert.Equal((null, null), (viewModel.LoggingOrganisation.Team, viewModel.LoggingOrganisation.ContactInformation.BusinessName));
+        }
     }
 }
