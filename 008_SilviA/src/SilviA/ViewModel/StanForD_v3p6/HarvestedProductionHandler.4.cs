@@ -285,9 +285,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 if (CombineKeys)
                 {
                     // In this mode a species is skipped when a summary row already carries its
-                    // user ID as ProductUserId. The continue then leaves that species out of the
+                    // user ID. The continue then leaves that species out of the
                     // summary, felled and stand lists as well, not just the picker.
-                    if (productionInfoSummaryRowCollection.Any(x => x.ProductUserId == ((CommonSpeciesGroupDefinitionType)HarvestedProduction.Machine[0].SpeciesGroupDefinition[i]).SpeciesGroupUserID.Value))
+                    if (productionInfoSummaryRowCollection.Any(x => x.SpeciesGroupUserId == ((CommonSpeciesGroupDefinitionType)HarvestedProduction.Machine[0].SpeciesGroupDefinition[i]).SpeciesGroupUserID.Value))
                     {
                         continue;
                     }
