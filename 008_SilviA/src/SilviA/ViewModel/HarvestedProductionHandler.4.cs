@@ -720,9 +720,9 @@ namespace SilviA.ViewModel
                                         {
                                             if (string.IsNullOrEmpty(bunchedStemKey))
                                             {
-                                                productionInfoRows.AddLogToSpecieByUserId(((StemType)stem).SpeciesGroupKey.ToString(), Convert.ToInt32(_log.LogMeasurement.LogLength), treeMass, volumeOverTop, barkVolume);
+                                                productionInfoRows.AddLogToSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(), Convert.ToInt32(_log.LogMeasurement.LogLength), treeMass, volumeOverTop, barkVolume);
 
-                                                ProductionPerProductRowsPerSpecie.AddUnclassifiedLogSpecieByUserId(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                ProductionPerProductRowsPerSpecie.AddUnclassifiedLogSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
                                                     Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                     volumeOverTop,
                                                     barkVolume);
@@ -730,14 +730,14 @@ namespace SilviA.ViewModel
                                             else
                                             {
 
-                                                productionInfoRows.AddBunchedLogToSpecieByUserId(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                productionInfoRows.AddBunchedLogToSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
                                                   Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                   treeMass,
                                                   barkMass,
                                                   ecVolumeOB,
                                                   bunchedStemKey);
 
-                                                ProductionPerProductRowsPerSpecie.AddBunchedUnclassifiedLogSpecieByUserId(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                ProductionPerProductRowsPerSpecie.AddBunchedUnclassifiedLogSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
                                                 Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                 barkMass,
                                                 ecVolumeOB);
