@@ -1082,7 +1082,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                                         innerbarkSmallreAllLogs);
                                                     //Unclassified products will not have diameter classification...vi visar inte dessa stockar här
                                                     productRows
-                                                        .AddUnclassifiedLogSpecieByUserId(
+                                                        .AddUnclassifiedLogSpecieByKey(
                                                             Stem.SpeciesGroupKey,
                                                             Convert.ToInt32(log
                                                                 .LogMeasurement.LogLength),
@@ -1092,7 +1092,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                                 else
                                                 {
                                                     summarySpecies
-                                                        .AddBunchedLogToSpecieByUserId(
+                                                        .AddBunchedLogToSpecieByKey(
                                                             Stem.SpeciesGroupKey,
                                                             Convert.ToInt32(log
                                                                 .LogMeasurement.LogLength),
@@ -1101,7 +1101,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                                                             WoodmassWithBark,
                                                             stemBunchKey);
                                                     productRows
-                                                        .AddBunchedUnclassifiedLogSpecieByUserId(
+                                                        .AddBunchedUnclassifiedLogSpecieByKey(
                                                             Stem.SpeciesGroupKey,
                                                             Convert.ToInt32(log
                                                                 .LogMeasurement.LogLength),
