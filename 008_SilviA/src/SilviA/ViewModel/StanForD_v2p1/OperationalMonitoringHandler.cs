@@ -197,15 +197,14 @@ namespace SilviA.ViewModel.StanForD_v2p1
                             foreach (var itShDoItem in OMInterface_v2p1.OperationalMonitoring.Machine[0].Items1.Where(x => x.OperatorKey == itOpDef.OperatorKey))
                             {
                                 var shdoTime = Convert.ToInt32((itShDoItem as EvdaNix.Schema.StanForD.StanForD2010.V2p1.IndividualShortDownTimeType).MonitoringTimeLength);
-                                // Each stop is counted in the first bucket whose LowerTimeLimit is
-                                // at least its length, so that limit acts as the bucket's upper
-                                // edge. With a 900 s filter the limits are 0, 60, …, 840. A 75 s
-                                // stop lands in the 120 bucket at index 2, and a 0 s stop lands in
-                                // the 0 bucket. A stop longer than 840 s matches no bucket and is
-                                // not counted.
+                                // Each stop is counted in the bucket whose 60 s range holds its
+                                // length. With a 900 s filter the limits are 0, 60, …, 840. A 75 s
+                                // stop lands in the 60 bucket at index 1, and a 0 s stop lands in
+                                // the 0 bucket. A stop longer than 840 s goes into the last bucket.
                                 for (int intI = 0; intI < opinfo.ShortDownTimeList.Count; intI++)
                                 {
-                                    if (shdoTime <= opinfo.ShortDownTimeList[intI].LowerTimeLimit)
+                                    if (shdoTime < opinfo.ShortDownTimeList[intI].LowerTimeLimit + 60 ||
+                                        intI == opinfo.ShortDownTimeList.Count - 1)
                                     {
                                         opinfo.ShortDownTimeList[intI].NumberOfDownTimes++;
                                         // The aggregate is incremented at the same index. This

@@ -241,14 +241,15 @@ namespace SilviA.ViewModel.StanForD_v3p6
 									Convert.ToInt32(
 										(stdTimes as IndividualShortDownTimeType).MonitoringTimeLength);
 
-								// A stop is counted in the first bucket whose LowerTimeLimit is at
-								// least its length. With buckets 0, 60 and 120, a 45-second stop
-								// and a 60-second stop both land in 60. A stop longer than the
-								// last limit is counted in no bucket.
+								// A stop is counted in the bucket whose 60-second range holds its
+								// length. With buckets 0, 60 and 120, a 45-second stop lands in 0
+								// and a 60-second stop in 60. A stop longer than the last limit is
+								// counted in the last bucket.
 								for (var j = 0; j < operatorInfo.ShortDownTimeList.Count; j++)
 								{
-									if (individualStopTime <=
-										operatorInfo.ShortDownTimeList[j].LowerTimeLimit)
+									if (individualStopTime <
+										operatorInfo.ShortDownTimeList[j].LowerTimeLimit + 60 ||
+										j == operatorInfo.ShortDownTimeList.Count - 1)
 									{
 										operatorInfo.ShortDownTimeList[j].NumberOfDownTimes++;
 										this.OperatorDefinition[0].ShortDownTimeList[j]
