@@ -826,7 +826,11 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                     }
 
-                    //Add forward fuel to the total
+                    //Add forward fuel to the operator and to the total
+                    if (opinfo.ForwardedProductionListSummarized != null)
+                    {
+                        opinfo.ForwardedProductionListSummarized.TotalFuel += itIMWT.OtherMachineData.FuelConsumption;
+                    }
                     if (OperatorDefinition[0].ForwardedProductionListSummarized != null)
                     {
                         OperatorDefinition[0].ForwardedProductionListSummarized.TotalFuel += itIMWT.OtherMachineData.FuelConsumption;

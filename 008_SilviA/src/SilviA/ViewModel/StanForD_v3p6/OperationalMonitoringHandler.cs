@@ -1039,14 +1039,21 @@ namespace SilviA.ViewModel.StanForD_v3p6
 											.TotalWeight += forwarderData.ForwardedGreenMass;
 									}
 								}
+							}
 
-								// Add fuel consumption for the total machine consumption as well.
-								if (
-									this.OperatorDefinition[0].ForwardedProductionListSummarized != null)
-								{
-									this.OperatorDefinition[0].ForwardedProductionListSummarized
-										.TotalFuel += work.OtherMachineData.FuelConsumption;
-								}
+							// Add fuel consumption once per work time, for the operator and for the total
+							// machine consumption as well.
+							if (operatorReference.ForwardedProductionListSummarized != null)
+							{
+								operatorReference.ForwardedProductionListSummarized
+									.TotalFuel += work.OtherMachineData.FuelConsumption;
+							}
+
+							if (
+								this.OperatorDefinition[0].ForwardedProductionListSummarized != null)
+							{
+								this.OperatorDefinition[0].ForwardedProductionListSummarized
+									.TotalFuel += work.OtherMachineData.FuelConsumption;
 							}
 						}
 					}
