@@ -604,7 +604,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 						this.OperatorDefinition[0].TimeRegistrationList.Add(newTimeRegistration);
 					}
 				}
-				else if (work.CombinedUnutilizedTime != null)
+				if (work.CombinedUnutilizedTime != null)
 				{
 					foreach (var unuTimeType in work.CombinedUnutilizedTime)
 					{
