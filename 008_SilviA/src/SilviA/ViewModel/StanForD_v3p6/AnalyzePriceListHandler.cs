@@ -749,13 +749,17 @@ namespace SilviA.ViewModel.StanForD_v3p6
             PriceTypes comparePriceType = (PriceTypes)pi2.PriceType.ID;
             double m3Volume;
             double compareVolume;
-            // When the two price types differ, both volumes go through GetM3FVolume with the same
-            // SlopeValue, so the two products are compared on one basis. GetM3ToVolume is used
-            // only when both are M3Topmätt, and in that case SlopeValue has no effect on the cell.
+            // When the two price types differ, each side uses the volume of its own price type:
+            // GetM3ToVolume for M3Topmätt, GetM3FVolume with SlopeValue for any other. When both
+            // are M3Topmätt, SlopeValue has no effect on the cell.
             if (priceType != comparePriceType)
             {
-                m3Volume = VolumeCalculationHelper.GetM3FVolume(length, diameter, this.SlopeValue);
-                compareVolume = VolumeCalculationHelper.GetM3FVolume(compareLength, compareDiameter, this.SlopeValue);
+                m3Volume = priceType == PriceTypes.m3to
+                    ? VolumeCalculationHelper.GetM3ToVolume(length, diameter)
+                    : VolumeCalculationHelper.GetM3FVolume(length, diameter, this.SlopeValue);
+                compareVolume = comparePriceType == PriceTypes.m3to
+                    ? VolumeCalculationHelper.GetM3ToVolume(compareLength, compareDiameter)
+                    : VolumeCalculationHelper.GetM3FVolume(compareLength, compareDiameter, this.SlopeValue);
             }
             else
             {
