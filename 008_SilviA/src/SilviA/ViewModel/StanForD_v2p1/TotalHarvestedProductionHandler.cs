@@ -276,16 +276,16 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                 // Gives "First, Last" when both names are non-empty, else whichever one is
                 // non-empty, else the operator user ID.
-                if (op.ContactInformation.FirstName != "")
+                if (!string.IsNullOrEmpty(op.ContactInformation.FirstName))
                 {
-                    if (op.ContactInformation.LastName != "")
+                    if (!string.IsNullOrEmpty(op.ContactInformation.LastName))
                         return op.ContactInformation.FirstName + ", " + op.ContactInformation.LastName;
                 }
 
-                if (op.ContactInformation.FirstName != "")
+                if (!string.IsNullOrEmpty(op.ContactInformation.FirstName))
                     return op.ContactInformation.FirstName;
 
-                if (op.ContactInformation.LastName != "")
+                if (!string.IsNullOrEmpty(op.ContactInformation.LastName))
                     return op.ContactInformation.LastName;
 
                 return op.OperatorUserID.Value;
