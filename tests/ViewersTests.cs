@@ -352,5 +352,31 @@ namespace Tests
             Assert.Equal(30m, Assert.Single(handler.SpecieList[0].AssortmentList).SolidVolumeUb);
             Assert.Equal(new[] { 30m, 40m }, handler.SpecieList[1].AssortmentList.Select(a => a.SolidVolumeUb));
         }
+
+        /// <summary>
+        /// A THP whose machine defines no operator opens: its totals count under all operators
+        /// and under an entry of their own operator key.
+        /// </summary>
+        [Fact]
+        public void TotalProductionWithoutOperatorDefinitionsOpens()
+        {
+            string path = TempFile("nooperators.thp");
+            new V4p1.TotalHarvestedProductionType
+            {
+                version = "4.1",
+                Machine = new[]
+                {
+                    new V4p1.MachineTotalHarvestedProductionType
+                    {
+                        Total = new[] { new V4p1.TotalType { OperatorKey = 7, SpeciesGroupKey = 1, TotalNumberOfStems = "3", TotalStemVolume = new[] { new V4p1.TotalStemVolumeType { totalStemVolumeCategory = V4p1.StemVolumeCategoryType.m3sob, Value = 1.5m } } } }
+                    }
+                }
+            }.Serialize(path);
+
+            var handler = new TotalHarvestedProductionHandler(path);
+
+            Assert.Equal(new[] { "-1", "7" }, handler.OperatorInformationList.Select(o => o.OperatorKey));
+            Assert.Equal(3, Assert.Single(handler.SelectedOperatorInformation.TotalSpecieProductionList).TotalNumberOfStems);
+        }
     }
 }
