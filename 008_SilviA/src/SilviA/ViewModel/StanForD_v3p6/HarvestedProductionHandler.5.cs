@@ -125,12 +125,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
 				sum.TotalVolumeSob += stm.TotalVolumeSob;
 				sum.TotalVolumeSub += stm.TotalVolumeSub;
 			}
-			// The divisor is the full species count, not the length of rowCollection. The check
-			// keeps an empty species list from dividing by zero.
-			if (ProductionSummarySpecies.Count > 0)
+			// The divisor is the number of rows summed. The check keeps an empty species list
+			// from dividing by zero.
+			if (rowCollection.Count > 0)
 			{
-				sum.AvgLengthStem = sumAvgLengths / ProductionSummarySpecies.Count;
-				sum.AvgVolumeStem = sumAvgVolumes / ProductionSummarySpecies.Count;
+				sum.AvgLengthStem = sumAvgLengths / rowCollection.Count;
+				sum.AvgVolumeStem = sumAvgVolumes / rowCollection.Count;
 			}
 			ProductionSummarySpeciesSummary.Add(sum);
 		}
