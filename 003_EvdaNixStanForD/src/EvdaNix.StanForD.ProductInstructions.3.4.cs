@@ -191,26 +191,13 @@ namespace EvdaNix.StanForD
                                     Tmp_ProductInstruction[i] = m_ProductInstruction.ProductDefinition[i];
                                 }
                             }
+                            // The new slots take the default definitions of the first-time path above.
+                            m_ProductInstruction.ProductDefinition = null;
+                            NumberOfProductDefinitions = value;
                             for (int i = 0; i < value; i++)
                             {
-                                if (Tmp_ProductInstruction[i] != null)
-                                    continue;
-                                Tmp_ProductInstruction[i] = new ProductDefinitionProductInstructionType()
-                                {
-                                    Item = new ClassifiedProductDefinitionProductInstructionType()
-                                    {
-                                        DiameterDefinition = new DiameterDefinitionType(),
-                                        LengthDefinition = new LengthDefinitionType(),
-                                        ProductCondition = 0,
-                                        PermittedGradesDefinition = new PermittedGradesDefinitionType(),
-                                        PriceDefinition = new PriceDefinitionType(),
-                                        LengthDistributionDefinition = new LengthDistributionDefinitionType(),
-                                        LimitationDefinition = new LimitationDefinitionType(),
-                                        ProductMatrixes = new ProductMatrixType()
-                                    }
-                                };
-                                ((ProductDefinitionWithCommonDetailsType)Tmp_ProductInstruction[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
-                                ((ProductDefinitionWithCommonDetailsType)Tmp_ProductInstruction[i].Item).LengthDefinition.LengthClassAdjustment = 0;
+                                if (Tmp_ProductInstruction[i] == null)
+                                    Tmp_ProductInstruction[i] = m_ProductInstruction.ProductDefinition[i];
                             }
                             m_ProductInstruction.ProductDefinition = Tmp_ProductInstruction;
 

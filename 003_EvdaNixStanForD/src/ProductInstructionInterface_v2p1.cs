@@ -218,23 +218,13 @@ namespace EvdaNix.StanForD
                             if (m_ProductInstruction.ProductDefinition[i] != null)
                                 items[i] = m_ProductInstruction.ProductDefinition[i];
                         }
+                        // The new slots take the default definitions of the first-time path above.
+                        m_ProductInstruction.ProductDefinition = null;
+                        NumberOfProductDefinitions = value;
                         for (int i = 0; i < value; i++)
                         {
-                            if (items[i] != null)
-                                continue;
-                            // Fyll på med nya.
-                            items[i] = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductDefinitionProductInstructionType();
-                            items[i].Item = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ClassifiedProductDefinitionProductInstructionType();
-                            items[i].Item.DiameterDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.DiameterDefinitionType();
-                            items[i].Item.LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthDefinitionType();
-                            items[i].Item.ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductConditionType.Buckalways;
-                            items[i].Item.PermittedGradesDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.PermittedGradesDefinitionType();
-                            items[i].Item.PriceDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.PriceDefinitionType();
-                            items[i].Item.LengthDistributionDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthDistributionDefinitionType();
-                            items[i].Item.LimitationDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.LimitationDefinitionType();
-                            items[i].Item.ProductMatrixes = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.ProductMatrixType();
-                            items[i].Item.DiameterDefinition.DiameterClasses = new EvdaNix.Schema.StanForD.StanForD2010.V2p1.DiameterClassesType();
-                            items[i].Item.LengthDefinition.LengthClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LengthClassAdjustmentType.Truncate;
+                            if (items[i] == null)
+                                items[i] = m_ProductInstruction.ProductDefinition[i];
                         }
                         m_ProductInstruction.ProductDefinition = items;
                     }

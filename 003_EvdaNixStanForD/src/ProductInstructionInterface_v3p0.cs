@@ -163,22 +163,13 @@ namespace EvdaNix.StanForD
                         if (m_ProductInstruction.ProductDefinition[i] != null)
                             temp[i] = m_ProductInstruction.ProductDefinition[i];
                     }
+                    // The new slots take the default definitions of the first-time path above.
+                    m_ProductInstruction.ProductDefinition = null;
+                    NumberOfProductDefinitions = value;
                     for (int i = 0; i < value; i++)
                     {
-                        if (temp[i] != null)
-                            continue;
-                        temp[i] = new ProductDefinitionProductInstructionType();
-                        temp[i].Item = new Schema.StanForD.StanForD2010.V3p0.ClassifiedProductDefinitionProductInstructionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).DiameterDefinition = new Schema.StanForD.StanForD2010.V3p0.DiameterDefinitionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDefinitionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductCondition = ProductConditionType.Buckalways;
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).PermittedGradesDefinition = new Schema.StanForD.StanForD2010.V3p0.PermittedGradesDefinitionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).PriceDefinition = new Schema.StanForD.StanForD2010.V3p0.PriceDefinitionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDistributionDefinition = new Schema.StanForD.StanForD2010.V3p0.LengthDistributionDefinitionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LimitationDefinition = new Schema.StanForD.StanForD2010.V3p0.LimitationDefinitionType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).ProductMatrixes = new Schema.StanForD.StanForD2010.V3p0.ProductMatrixType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).DiameterDefinition.DiameterClasses = new DiameterClassesType();
-                        (temp[i].Item as ClassifiedProductDefinitionProductInstructionType).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.NEAR;
+                        if (temp[i] == null)
+                            temp[i] = m_ProductInstruction.ProductDefinition[i];
                     }
 
                     m_ProductInstruction.ProductDefinition = temp;

@@ -162,22 +162,13 @@ namespace EvdaNix.StanForD
                         if (m_ProductInstruction.ProductDefinition[i] != null)
                             tempPd[i] = m_ProductInstruction.ProductDefinition[i];
                     }
+                    // The new slots take the default definitions of the first-time path above.
+                    m_ProductInstruction.ProductDefinition = null;
+                    NumberOfProductDefinitions = value;
                     for (int i = 0; i < value; i++)
                     {
-                        if (tempPd[i] != null)
-                            continue;
-                        tempPd[i] = new ProductDefinitionProductInstructionType();
-                        tempPd[i].Item = new ClassifiedProductDefinitionProductInstructionType();
-                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).DiameterDefinition = new DiameterDefinitionType();
-                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).LengthDefinition = new LengthDefinitionType();
-                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).ProductCondition = ProductConditionType.Buckalways;
-                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).PermittedGradesDefinition = new PermittedGradesDefinitionType();
-                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).PriceDefinition = new PriceDefinitionType();
-                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).LengthDistributionDefinition = new LengthDistributionDefinitionType();
-                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).LimitationDefinition = new LimitationDefinitionType();
-                        ((ProductDefinitionWithDetailsType)tempPd[i].Item).ProductMatrixes = new ProductMatrixType();
-                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
-                        ((ProductDefinitionWithCommonDetailsType)tempPd[i].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.none;
+                        if (tempPd[i] == null)
+                            tempPd[i] = m_ProductInstruction.ProductDefinition[i];
                     }
                     m_ProductInstruction.ProductDefinition = tempPd;
                     return;

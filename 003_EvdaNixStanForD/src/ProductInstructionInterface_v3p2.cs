@@ -196,31 +196,19 @@ namespace EvdaNix.StanForD
                         // When growing, the existing definitions are kept and every other slot is
                         // filled with a default definition, as on creation.
                         var x = new ProductDefinitionProductInstructionType[value];
+                        for (int i = 0; i < m_ProductInstruction.ProductDefinition.Length; i++)
+                        {
+                            if (m_ProductInstruction.ProductDefinition[i] != null)
+                                x[i] = m_ProductInstruction.ProductDefinition[i];
+
+                        }
+                        // The new slots take the default definitions of the first-time path above.
+                        m_ProductInstruction.ProductDefinition = null;
+                        NumberOfProductDefinitions = value;
                         for (int i = 0; i < value; i++)
                         {
-                            if (i < m_ProductInstruction.ProductDefinition.Length && m_ProductInstruction.ProductDefinition[i] != null)
+                            if (x[i] == null)
                                 x[i] = m_ProductInstruction.ProductDefinition[i];
-                            else
-                            {
-                                x[i] = new ProductDefinitionProductInstructionType()
-                                {
-                                    Item = new ClassifiedProductDefinitionProductInstructionType()
-                                    {
-                                        DiameterDefinition = new DiameterDefinitionType(),
-                                        LengthDefinition = new LengthDefinitionType(),
-                                        ProductCondition = ProductConditionType.BUCKALLOCATION,
-                                        PermittedGradesDefinition = new PermittedGradesDefinitionType(),
-                                        PriceDefinition = new PriceDefinitionType(),
-                                        LengthDistributionDefinition = new LengthDistributionDefinitionType(),
-                                        LimitationDefinition = new LimitationDefinitionType(),
-                                        ProductMatrixes = new ProductMatrixType()
-                                    }
-                                };
-
-                                ((ProductDefinitionWithCommonDetailsType)x[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
-
-                                ((ProductDefinitionWithCommonDetailsType)x[i].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.EXACT;
-                            }
                         }
                         m_ProductInstruction.ProductDefinition = x;
                     }

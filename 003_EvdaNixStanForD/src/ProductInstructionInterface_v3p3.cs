@@ -168,24 +168,12 @@ namespace EvdaNix.StanForD
                             v[loop] = m_ProductInstruction.ProductDefinition[loop];
                         }
                     }
+                    // The new slots take the default definitions of the first-time path above.
+                    m_ProductInstruction.ProductDefinition = null;
+                    NumberOfProductDefinitions = value;
                     for (Int32 loop = 0; loop < value; loop++) {
                         if (v[loop] == null) {
-                            v[loop] =
-                                new ProductDefinitionProductInstructionType() {
-                                    Item = new ClassifiedProductDefinitionProductInstructionType() {
-                                        DiameterDefinition = new DiameterDefinitionType() { },
-                                        LengthDefinition = new LengthDefinitionType() { },
-                                        ProductCondition = ProductConditionType.Buckalways,
-                                        PermittedGradesDefinition = new PermittedGradesDefinitionType() { },
-                                        PriceDefinition = new PriceDefinitionType() { },
-                                        LengthDistributionDefinition = new LengthDistributionDefinitionType() { },
-                                        LimitationDefinition = new LimitationDefinitionType() { },
-                                        ProductMatrixes = new ProductMatrixType() { }
-                                    }
-                                };
-
-                            ((ProductDefinitionWithCommonDetailsType)v[loop].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.NoAdjustment;
-                            ((ProductDefinitionWithCommonDetailsType)v[loop].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
+                            v[loop] = m_ProductInstruction.ProductDefinition[loop];
                         }
                     }
                     m_ProductInstruction.ProductDefinition = v;

@@ -202,27 +202,13 @@ namespace EvdaNix.StanForD
                             }
                         }
 
+                        // The new slots take the default definitions of the first-time path above.
+                        m_ProductInstruction.ProductDefinition = null;
+                        NumberOfProductDefinitions = value;
                         for (int i = 0; i < value; i++)
                         {
                             if (p[i] == null)
-                            {
-                                p[i] = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductDefinitionProductInstructionType
-                                    {
-                                        Item = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.ClassifiedProductDefinitionProductInstructionType
-                                        {
-                                            DiameterDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterDefinitionType(),
-                                            LengthDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthDefinitionType(),
-                                            ProductCondition = EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways,
-                                            PermittedGradesDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.PermittedGradesDefinitionType(),
-                                            PriceDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.PriceDefinitionType(),
-                                            LengthDistributionDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthDistributionDefinitionType(),
-                                            LimitationDefinition = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.LimitationDefinitionType(),
-                                            ProductMatrixes = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.ProductMatrixType()
-                                        }
-                                    };
-                                ((EvdaNix.Schema.StanForD.StanForD2010.V3p5.ClassifiedProductDefinitionProductInstructionType)p[i].Item).DiameterDefinition.DiameterClasses = new EvdaNix.Schema.StanForD.StanForD2010.V3p5.DiameterClassesType();
-                                ((EvdaNix.Schema.StanForD.StanForD2010.V3p5.ClassifiedProductDefinitionProductInstructionType)p[i].Item).LengthDefinition.LengthClassAdjustment = EvdaNix.Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.minimum;
-                            }
+                                p[i] = m_ProductInstruction.ProductDefinition[i];
                         }
 
                         m_ProductInstruction.ProductDefinition = p;

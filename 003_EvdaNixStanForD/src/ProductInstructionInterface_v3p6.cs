@@ -199,30 +199,13 @@ namespace EvdaNix.StanForD
                                 tempPID[i] = m_ProductInstruction.ProductDefinition[i];
                             }
                         }
+                        // The new slots take the default definitions of the first-time path above.
+                        m_ProductInstruction.ProductDefinition = null;
+                        NumberOfProductDefinitions = value;
                         for (int i = 0; i < value; i++)
                         {
                             if (tempPID[i] == null)
-                            {
-                                tempPID[i] = new ProductDefinitionProductInstructionType()
-                                {
-                                    Item = new ClassifiedProductDefinitionProductInstructionType()
-                                    {
-                                        DiameterDefinition = new DiameterDefinitionType(),
-                                        LengthDefinition = new LengthDefinitionType(),
-                                        ProductCondition = ProductConditionType.Buckalways,
-                                        PermittedGradesDefinition = new PermittedGradesDefinitionType(),
-                                        PriceDefinition = new PriceDefinitionType(),
-                                        LengthDistributionDefinition = new LengthDistributionDefinitionType(),
-                                        LimitationDefinition = new LimitationDefinitionType(),
-                                        ProductMatrixes = new ProductMatrixType()
-                                    }
-                                };
-
-                                ((ClassifiedProductDefinitionProductInstructionType)
-                                    tempPID[i].Item).DiameterDefinition.DiameterClasses = new DiameterClassesType();
-                                ((ClassifiedProductDefinitionProductInstructionType)
-                                    tempPID[i].Item).LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.lowerLimitNEG;
-                            }
+                                tempPID[i] = m_ProductInstruction.ProductDefinition[i];
                         }
                         m_ProductInstruction.ProductDefinition = tempPID;
                     }
