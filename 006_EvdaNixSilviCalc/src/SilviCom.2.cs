@@ -63,8 +63,7 @@ namespace EvdaNix.SilviCalc
 
             // The simulation's messages are appended to m_Messages. Messages gathered from the
             // instruction and stem reading are therefore still held after this call.
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages);
-            m_Messages.AddRange(simMessages);
+            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
             return resSim;
 
         }
@@ -102,8 +101,7 @@ namespace EvdaNix.SilviCalc
             stamfilStream.Close();
             stamfilStream.Dispose();
 
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages);
-            m_Messages.AddRange(simMessages);
+            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
             return resSim;
         }
 
@@ -179,9 +177,7 @@ namespace EvdaNix.SilviCalc
 
             SetSpecieInfoOnAssortments_v3pX(assortments, speciesGroupInstructionClass.SpeciesGroupInstruction);
 
-            var resSim = StartSimulation(Optimization.GetStammar(stamfiler, ref m_Messages), assortments, apteringsmetod, token, progressCallback, out var simMessages);
-            m_Messages.AddRange(simMessages);
-            return resSim;
+            return StartSimulation(Optimization.GetStammar(stamfiler, ref m_Messages), assortments, apteringsmetod, token, progressCallback, m_Messages);
         }
 
 
@@ -270,8 +266,7 @@ namespace EvdaNix.SilviCalc
                 stemList = Optimization.GetStammarFromHpr(stamfilStream, ref m_Messages);
             }
 
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages);
-            m_Messages.AddRange(simMessages);
+            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
             return resSim;
         }
 
@@ -310,7 +305,7 @@ namespace EvdaNix.SilviCalc
         /// Assortment SpecieCode values may be overwritten here, so callers see the changed codes
         /// on their assortments afterwards.
         /// </summary>
-        private static HarvestedProductionInterface_v3p6 StartSimulation(List<Stem> stemList, List<Assortment> assortments, ApteringsmetodEnum apteringsmetod, CancellationToken token, IProgress<string> progressCallback, out List<StandForDNETMessage> messageList)
+        private static HarvestedProductionInterface_v3p6 StartSimulation(List<Stem> stemList, List<Assortment> assortments, ApteringsmetodEnum apteringsmetod, CancellationToken token, IProgress<string> progressCallback, List<StandForDNETMessage> messageList)
         {
             var specieCodeFromStam = stemList.Select(x => x.SpecieCode.ToUpper()).Distinct().ToList();
             var specieNamesFromStam = stemList.Select(x => x.TradslagsNamn.ToUpper()).Distinct().ToList();
@@ -394,7 +389,10 @@ namespace EvdaNix.SilviCalc
             if (matchedSpecies.Count == 0)
                 throw new Exception("NO_MATCHING_PRODUCTS_FOUND");
 
-            return Optimization.StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out messageList, null);
+            // The simulation's messages are appended to messageList, after those already there.
+            var resSim = Optimization.StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, out var simMessages, null);
+            messageList.AddRange(simMessages);
+            return resSim;
         }
 
         private void SetSpecieInfoOnAssortments_v2p1(List<Assortment> assortmentList, Schema.StanForD.StanForD2010.V2p1.SpeciesGroupInstructionType speciesGroupInstruction)
