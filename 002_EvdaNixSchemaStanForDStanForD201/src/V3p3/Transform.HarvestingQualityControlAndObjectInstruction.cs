@@ -32,7 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
                 Items = x.Items.To(modificationDate),
                 SpeciesGroupDefinition = x.GetSpeciesGroupDefinition().To()
             }
-            : (MachineHarvestingQualityControlType)null;
+            : null;
 
         /// <summary>
         /// Converts a V3p0 machine record. This version has no Tracking, so that field is left

@@ -446,7 +446,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4 {
 				ProductVersion = To( x.ProductVersion ),
 				Extension = To( x.Extension ),
 				ProductGroupName = x.ProductGroupName,
-				SpeciesGroupKey = x.SpeciesGroupKeySpecified ? F.ToStr( x.SpeciesGroupKey ) : (string)null
+				SpeciesGroupKey = x.SpeciesGroupKeySpecified ? F.ToStr( x.SpeciesGroupKey ) : null
 			};
 		#endregion
 

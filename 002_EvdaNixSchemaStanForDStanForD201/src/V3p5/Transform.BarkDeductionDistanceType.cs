@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     distanceClassLowerLimit = x.distanceClassLowerLimit,
                     Value = x.Value
                 }
-                : (BarkDeductionDistanceType)null;
+                : null;
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     lowerDiameterLimit = x.lowerDiameterLimit,
                     Value = x.Value
                 }
-                : (BarkDeductionType)null;
+                : null;
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     ParameterName = x.ParameterName,
                     ParameterValue = x.ParameterValue
                 }
-                : (ButtEndProfileExtrapolationFunctionParameterType)null;
+                : null;
 
         /// <summary>
         /// Maps each element through the single-item overload using the shared array helper.

@@ -11,6 +11,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 {
                     Parameter = To(x.Parameter)
                 }
-                : (ButtEndProfileExtrapolationFunctionType)null;
+                : null;
     }
 }

@@ -40,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     ButtEndProfileExtrapolationFunction = To(x.ButtEndProfileExtrapolationFunction),
                     buttEndProfileExtrapolationMethod = To(x.buttEndProfileExtrapolationMethod)
                 }
-                : (ButtEndProfileExtrapolationType)null;
+                : null;
 
         public static ButtEndProfileExtrapolationType To(this V2p1.IButtEndProfileExtrapolationSpeciesGroupInstructionType x)
             => !StanForD2010.Transform.IsDefault(x)
@@ -52,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     buttEndProfileExtrapolationMethod = To(x.buttEndProfileExtrapolationMethod),
                     modificationRestricted = x.modificationRestricted
                 }
-                : (ButtEndProfileExtrapolationType)null;
+                : null;
 
         /// <summary>
         /// Maps the same fields as the V2p1 species-group variant.
@@ -67,6 +67,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     buttEndProfileExtrapolationMethod = To(x.buttEndProfileExtrapolationMethod),
                     modificationRestricted = x.modificationRestricted
                 }
-                : (ButtEndProfileExtrapolationType)null;
+                : null;
     }
 }

@@ -15,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     cellID = x.cellID,
                     Value = x.Value
                 }
-                : (ColumnDataType)null;
+                : null;
 
         /// <summary>
         /// Maps each element through the single-item overload.

@@ -12,6 +12,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     ContractCategory = x.ContractCategory,
                     Value = x.Value
                 }
-                : (ContractNumberType)null;
+                : null;
     }
 }

@@ -14,6 +14,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     UpperLengthLimit = x.UpperLengthLimit,
                     modificationRestricted = x.modificationRestricted
                 }
-                : (CuttingWindowDefinitionType)null;
+                : null;
     }
 }

@@ -12,6 +12,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     modificationRestricted = x.modificationRestricted,
                     Value = x.Value
                 }
-                : (DBHHeightType)null;
+                : null;
     }
 }

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     tableID = x.tableID,
                     tableName = x.tableName
                 }
-                : (DataTableType)null;
+                : null;
 
         public static DataTableType[] To(this IDataTableType[] xs) => StanForD2010.Transform.To(xs, To);
     }

@@ -12,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     densityCategory = To(x.densityCategory),
                     Value = x.Value
                 }
-                : (DensityType)null;
+                : null;
 
         public static DensityType[] To(this IDensityType[] xs) => StanForD2010.Transform.To(xs, To);
 

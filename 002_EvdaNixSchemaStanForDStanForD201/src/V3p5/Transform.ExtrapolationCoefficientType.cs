@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     distanceClass = x.distanceClass,
                     Value = x.Value
                 }
-                : (ExtrapolationCoefficientType)null;
+                : null;
 
         /// <summary>
         /// Maps each element through the single-item overload.

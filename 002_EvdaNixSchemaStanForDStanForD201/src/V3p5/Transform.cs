@@ -16,7 +16,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                     Province = x.Province,
                     Country = x.Country
                 }
-                : (AddressType)null;
+                : null;
         }
     }
 }
