@@ -214,10 +214,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3
         {
             // The version 4.0 interface is tested before 2.1, so an instance implementing both is
             // mapped as 4.0. Any other version gives null.
-            var result = x is V4p0.IDiameterSectionDefinitionMachineType v40 ? v40.To()
+            return x is V4p0.IDiameterSectionDefinitionMachineType v40 ? v40.To()
                 : (x is V2p1.IDiameterSectionDefinitionMachineType v21 ? v21.To()
                     : (DiameterSectionDefinitionMachineType)null);
-            return result;
         }
 
         /// <summary>
