@@ -345,8 +345,6 @@ namespace SilviA.ViewModel
         private SpecieProductListViewItem _SelectedSpecieProduct;
         private Visibility _SpecieProductListVisibility;
         private SortableObservableCollection<IDValueObject> _StemSelectionList;
-        private IDValueObject _SelectedStem;
-        private SpeciesSelectionList _SpeciesSelectionList;
         private IDValueObject _SelectedSpecies;
         private StemProfilePresentationObject _SelectedStemProfile;
         public Dictionary<string, StemProfilePresentationObject> StemProfiles;
@@ -379,7 +377,6 @@ namespace SilviA.ViewModel
         private RelayCommand m_ApplySearchFilterRelayCommand;
         private SearchAttributeBaseClassCollection _SearchAttributes;
         private SearchAttributeBaseClassCollection _SelectedSearchAttributes;
-        private SearchAttributeBaseClass _SelectedSearchAttribute;
         private EvdaNix.StanForD.KeyFigureDefinition _SelectedKeyFigure;
         private DataTable _ProductionGridDataTable;
         private ProductionPerProductRowCollection c5484f98a666a7c190f305dc2c64e8b2a = new ProductionPerProductRowCollection();
