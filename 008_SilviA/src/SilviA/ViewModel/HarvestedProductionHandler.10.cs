@@ -12,22 +12,22 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
-        private ReportTypeList c0e93b7977c9a697371d57ed6b16131fd;
-        private bool c3de337ff2dac3a8de3400c1d34914c9a;
-        private Visibility c3583de656cd20e5051d763a139465660;
-        private ProductionRowCollection c7e91252d91d56a7e80d557a814e829f0;
-        private ProductionRowCollection c508845c22021dc159556c156002c5cfa;
-        private ProductionRow cfb4083bb8646f2f093025d19477f0ffd;
-        private ProductionRowCollection c6ffdfa0c1fda03fae09cd9c29ca9f91c;
-        private bool c63a0580f78d48d06f51eec3bb29884ea;
-        private bool cb923da807f2663f7ef589872469133ce;
-        private bool ca962d7ba811700998dff63b7e9972db4;
-        private bool c4ef24d1ce9f6292112ac816d482ae8ac;
-        private Visibility c18eaa3fa7de8c8ba5ce2139d20df22aa;
-        private string c37a86b43b926c1652b2a1418f1a262bc;
-        private bool caa48f0d6c32a25c82c697752f5f02415;
-        private bool c5d3245d726f275def04d1bc5a9e27336;
-        private string cf7661de4f415c6964447f7833ccbb651;
+        private ReportTypeList _ReportTypeList;
+        private bool _ShowRelativeValues;
+        private Visibility _ShowValueCalculationTab;
+        private ProductionRowCollection _ValueSummarySpecies;
+        private ProductionRowCollection _ValueCollection;
+        private ProductionRow _SelectedValueSummarySpecie;
+        private ProductionRowCollection _SelectedValueListSpecie;
+        private bool _IsPercentDeviation;
+        private bool _IsPermilleDeviation;
+        private bool _IsVolumeCalculation;
+        private bool _IsPiecesCalculation;
+        private Visibility _DistributionFailedText;
+        private string _IsDistributionData;
+        private bool _IsCellCalculation;
+        private bool _IsColumnCalculation;
+        private string _TabItemSelected;
 
         #region Helpers
         /// <summary>
@@ -144,11 +144,11 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c0e93b7977c9a697371d57ed6b16131fd == null)
+                if (_ReportTypeList == null)
                 {
                     CreateReportTypeList();
                 }
-                return c0e93b7977c9a697371d57ed6b16131fd;
+                return _ReportTypeList;
             }
         }
         private void CreateReportTypeList()
@@ -162,19 +162,19 @@ namespace SilviA.ViewModel
                 new IDValueObject { ID=ProductMatrixReportType.BunchedVolumeUnderBarkReport,Value=LanguageHandler.GetLanguageText(LanguageHandler.PrintText,"Buntad volym m³sub (VMF)") },
                 new IDValueObject { ID=ProductMatrixReportType.PriceTypeVolume,Value=LanguageHandler.GetLanguageText(LanguageHandler.PrintText,"Pristillämpad volym") }
             };
-            c0e93b7977c9a697371d57ed6b16131fd = new ReportTypeList(list);
+            _ReportTypeList = new ReportTypeList(list);
 
         }
         public bool ShowRelativeValues
         {
             get
             {
-                return c3de337ff2dac3a8de3400c1d34914c9a;
+                return _ShowRelativeValues;
             }
             set
             {
                 // Load_ProductionGridDataView runs on every assignment, even when the value is unchanged.
-                SetProperty(ref c3de337ff2dac3a8de3400c1d34914c9a, value);
+                SetProperty(ref _ShowRelativeValues, value);
                 Load_ProductionGridDataView();
             }
         }
@@ -188,13 +188,13 @@ namespace SilviA.ViewModel
             {
                 if (LicensingHandler.IsFeatureEnabled(LicensingHandler.LicenseFeature.StanforD2010ProducedValue))
                 {
-                    c3583de656cd20e5051d763a139465660 = Visibility.Visible;
+                    _ShowValueCalculationTab = Visibility.Visible;
                 }
                 else
                 {
-                    c3583de656cd20e5051d763a139465660 = Visibility.Collapsed;
+                    _ShowValueCalculationTab = Visibility.Collapsed;
                 }
-                return c3583de656cd20e5051d763a139465660;
+                return _ShowValueCalculationTab;
             }
         }
 
@@ -202,15 +202,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c7e91252d91d56a7e80d557a814e829f0 == null)
+                if (_ValueSummarySpecies == null)
                 {
-                    c7e91252d91d56a7e80d557a814e829f0 = new ProductionRowCollection();
+                    _ValueSummarySpecies = new ProductionRowCollection();
                 }
-                return c7e91252d91d56a7e80d557a814e829f0;
+                return _ValueSummarySpecies;
             }
             set
             {
-                if (SetProperty(ref c7e91252d91d56a7e80d557a814e829f0, value))
+                if (SetProperty(ref _ValueSummarySpecies, value))
                 {
                     OnPropertyChanged("ValueSummarySpecies");
                 }
@@ -280,26 +280,26 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c508845c22021dc159556c156002c5cfa == null)
+                if (_ValueCollection == null)
                 {
-                    c508845c22021dc159556c156002c5cfa = new ProductionRowCollection();
+                    _ValueCollection = new ProductionRowCollection();
                 }
-                return c508845c22021dc159556c156002c5cfa;
+                return _ValueCollection;
             }
             set
             {
-                SetProperty(ref c508845c22021dc159556c156002c5cfa, value);
+                SetProperty(ref _ValueCollection, value);
             }
         }
 
         public ProductionRow SelectedValueSummarySpecie
         {
-            get { return cfb4083bb8646f2f093025d19477f0ffd; }
+            get { return _SelectedValueSummarySpecie; }
             set
             {
                 // Work runs only when the selection actually changes. A null selection passes null
                 // to the chart, which also happens when CreateListForSpecieKey returns null.
-                if (SetProperty(ref cfb4083bb8646f2f093025d19477f0ffd, value))
+                if (SetProperty(ref _SelectedValueSummarySpecie, value))
                 {
                     SelectedValueListSpecie = CreateListForSpecieKey();
                     if (SelectedValueListSpecie != null)
@@ -365,10 +365,10 @@ namespace SilviA.ViewModel
 
         public ProductionRowCollection SelectedValueListSpecie
         {
-            get { return c6ffdfa0c1fda03fae09cd9c29ca9f91c; }
+            get { return _SelectedValueListSpecie; }
             set
             {
-                if (SetProperty(ref c6ffdfa0c1fda03fae09cd9c29ca9f91c, value))
+                if (SetProperty(ref _SelectedValueListSpecie, value))
                 {
                     OnPropertyChanged("SelectedValueListSpecie");
                 }
@@ -441,21 +441,21 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c63a0580f78d48d06f51eec3bb29884ea;
+                return _IsPercentDeviation;
             }
             set
             {
-                SetProperty(ref c63a0580f78d48d06f51eec3bb29884ea, value);
+                SetProperty(ref _IsPercentDeviation, value);
                 // With no product selected, the flag is stored but the partner flag is not cleared
                 // and nothing is recalculated.
                 if (SelectedSpecieProductListViewItem == null) return;
-                if (c63a0580f78d48d06f51eec3bb29884ea)
+                if (_IsPercentDeviation)
                 {
                     // The partner flag is written through its backing field rather than its
                     // setter, so the UI is notified without re-entering that setter and running
                     // CalculateDistribution a second time. The same pattern keeps each of the
                     // three radio pairs exclusive.
-                    SetProperty(ref cb923da807f2663f7ef589872469133ce, false, nameof(IsPermilleDeviation));
+                    SetProperty(ref _IsPermilleDeviation, false, nameof(IsPermilleDeviation));
                     CalculateDistribution();
                 }
             }
@@ -491,15 +491,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return cb923da807f2663f7ef589872469133ce;
+                return _IsPermilleDeviation;
             }
             set
             {
-                SetProperty(ref cb923da807f2663f7ef589872469133ce, value);
+                SetProperty(ref _IsPermilleDeviation, value);
                 if (SelectedSpecieProductListViewItem == null) return;
-                if (cb923da807f2663f7ef589872469133ce)
+                if (_IsPermilleDeviation)
                 {
-                    SetProperty(ref c63a0580f78d48d06f51eec3bb29884ea, false, nameof(IsPercentDeviation));
+                    SetProperty(ref _IsPercentDeviation, false, nameof(IsPercentDeviation));
                     CalculateDistribution();
                 }
             }
@@ -509,15 +509,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return ca962d7ba811700998dff63b7e9972db4;
+                return _IsVolumeCalculation;
             }
             set
             {
-                SetProperty(ref ca962d7ba811700998dff63b7e9972db4, value);
+                SetProperty(ref _IsVolumeCalculation, value);
                 if (SelectedSpecieProductListViewItem == null) return;
-                if (ca962d7ba811700998dff63b7e9972db4)
+                if (_IsVolumeCalculation)
                 {
-                    SetProperty(ref c4ef24d1ce9f6292112ac816d482ae8ac, false, nameof(IsPiecesCalculation));
+                    SetProperty(ref _IsPiecesCalculation, false, nameof(IsPiecesCalculation));
                     CalculateDistribution();
                 }
             }
@@ -527,15 +527,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c4ef24d1ce9f6292112ac816d482ae8ac;
+                return _IsPiecesCalculation;
             }
             set
             {
-                SetProperty(ref c4ef24d1ce9f6292112ac816d482ae8ac, value);
+                SetProperty(ref _IsPiecesCalculation, value);
                 if (SelectedSpecieProductListViewItem == null) return;
-                if (c4ef24d1ce9f6292112ac816d482ae8ac)
+                if (_IsPiecesCalculation)
                 {
-                    SetProperty(ref ca962d7ba811700998dff63b7e9972db4, false, nameof(IsVolumeCalculation));
+                    SetProperty(ref _IsVolumeCalculation, false, nameof(IsVolumeCalculation));
                     CalculateDistribution();
                 }
             }
@@ -545,11 +545,11 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c18eaa3fa7de8c8ba5ce2139d20df22aa;
+                return _DistributionFailedText;
             }
             set
             {
-                SetProperty(ref c18eaa3fa7de8c8ba5ce2139d20df22aa, value);
+                SetProperty(ref _DistributionFailedText, value);
             }
         }
 
@@ -557,12 +557,12 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c37a86b43b926c1652b2a1418f1a262bc;
+                return _IsDistributionData;
             }
             // Any assignment, even an empty text, makes the failure text visible.
             set
             {
-                SetProperty(ref c37a86b43b926c1652b2a1418f1a262bc, value);
+                SetProperty(ref _IsDistributionData, value);
                 DistributionFailedText = Visibility.Visible;
             }
         }
@@ -571,15 +571,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return caa48f0d6c32a25c82c697752f5f02415;
+                return _IsCellCalculation;
             }
             set
             {
-                SetProperty(ref caa48f0d6c32a25c82c697752f5f02415, value);
+                SetProperty(ref _IsCellCalculation, value);
                 if (SelectedSpecieProductListViewItem == null) return;
-                if (caa48f0d6c32a25c82c697752f5f02415)
+                if (_IsCellCalculation)
                 {
-                    SetProperty(ref c5d3245d726f275def04d1bc5a9e27336, false, nameof(IsColumnCalculation));
+                    SetProperty(ref _IsColumnCalculation, false, nameof(IsColumnCalculation));
                     CalculateDistribution();
                 }
             }
@@ -589,15 +589,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c5d3245d726f275def04d1bc5a9e27336;
+                return _IsColumnCalculation;
             }
             set
             {
-                SetProperty(ref c5d3245d726f275def04d1bc5a9e27336, value);
+                SetProperty(ref _IsColumnCalculation, value);
                 if (SelectedSpecieProductListViewItem == null) return;
-                if (c5d3245d726f275def04d1bc5a9e27336)
+                if (_IsColumnCalculation)
                 {
-                    SetProperty(ref caa48f0d6c32a25c82c697752f5f02415, false, nameof(IsCellCalculation));
+                    SetProperty(ref _IsCellCalculation, false, nameof(IsCellCalculation));
                     CalculateDistribution();
                 }
             }
@@ -609,13 +609,13 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return cf7661de4f415c6964447f7833ccbb651;
+                return _TabItemSelected;
             }
             set
             {
                 // The field is set without change notification. Every assignment resets the
                 // failure text and the default buttons.
-                cf7661de4f415c6964447f7833ccbb651 = value;
+                _TabItemSelected = value;
                 SetCorrectCalculationButtonsInDistribution();
             }
         }
@@ -629,11 +629,11 @@ namespace SilviA.ViewModel
             DistributionFailedText = Visibility.Hidden;
             if (!IsPermilleDeviation && !IsPercentDeviation)
             {
-                SetProperty(ref cb923da807f2663f7ef589872469133ce, true, nameof(IsPermilleDeviation));
+                SetProperty(ref _IsPermilleDeviation, true, nameof(IsPermilleDeviation));
             }
             if (!IsCellCalculation && !IsColumnCalculation)
             {
-                SetProperty(ref caa48f0d6c32a25c82c697752f5f02415, true, nameof(IsCellCalculation));
+                SetProperty(ref _IsCellCalculation, true, nameof(IsCellCalculation));
             }
         }
         #endregion

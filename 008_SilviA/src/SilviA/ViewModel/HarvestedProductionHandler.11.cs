@@ -38,7 +38,7 @@ namespace SilviA.ViewModel
             #endregion
 
             // First throws if no summary row has this product user id and species group.
-            ProductionInfoSummaryRow summaryRow = caf3781f098afc41a8f64045a60c8a9f7.First(row => row.ProductUserId == productDefinition.ProductUserID &&
+            ProductionInfoSummaryRow summaryRow = _ProductionPerProductRowsPerSpecie.First(row => row.ProductUserId == productDefinition.ProductUserID &&
                                                                                                    row.SpeciesGroupKey == productDefinition.SpeciesGroupKey.ToString());
 
             DataTable logMatrix = GetLogMatrix(
@@ -210,12 +210,12 @@ namespace SilviA.ViewModel
 
         private void BuildDistributionMatrix(ClassifiedProductDefinitionMachineHarvestedProductionType productDefinition, ProductionInfoSummaryRow summaryRow, out DataTable distributionMatrix, out decimal distributionTotal)
         {
-            distributionMatrix = CreateLogTableForRow(summaryRow, c8b7848942d704e5047c83681e3ef3702);
+            distributionMatrix = CreateLogTableForRow(summaryRow, RotateMatrixes);
 
             decimal[] arrayOfDecimals;
             // Both branches fill one row per class. Column 0 holds the class lower limit, the item
             // distributions follow from column 1, and the row total goes after them.
-            if (c8b7848942d704e5047c83681e3ef3702)
+            if (RotateMatrixes)
             {
                 foreach (DiameterClassType current in productDefinition.DiameterDefinition.DiameterClasses.DiameterClass)
                 {
@@ -299,7 +299,7 @@ namespace SilviA.ViewModel
 
             row2[0] = LanguageHandler.GetLanguageText("ProductMatrixVolume", "ProductMatrixVolume");
 
-            if (c8b7848942d704e5047c83681e3ef3702)
+            if (RotateMatrixes)
             {
                 // The grand total goes just past the class columns, which is the same slot as the
                 // row totals above.
@@ -317,7 +317,7 @@ namespace SilviA.ViewModel
 
         private DataTable CalculateCellPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal distributionTotal, decimal scale = 100m)
         {
-            DataTable dataTable = CreateLogTableForRow(summaryRow, c8b7848942d704e5047c83681e3ef3702);
+            DataTable dataTable = CreateLogTableForRow(summaryRow, RotateMatrixes);
 
             if (dataTable.Columns.Count > 0)
             {
@@ -380,7 +380,7 @@ namespace SilviA.ViewModel
 
     private DataTable CalculateColumnPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal scale = 100m)
     {
-        DataTable dataTable = CreateLogTableForRow(summaryRow, c8b7848942d704e5047c83681e3ef3702);
+        DataTable dataTable = CreateLogTableForRow(summaryRow, RotateMatrixes);
         if (dataTable.Columns.Count > 0)
         {
             dataTable.Columns.RemoveAt(dataTable.Columns.Count - 1);

@@ -15,13 +15,13 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
-        private IDValueObject c63ec49ade4d79658025b8943f18981f4;
-        private DataView c3b66db8f4e9a92c83cca27e1be581d22;
-        private DataView c8c32174dc8dbe2f1e5609634c3a6be41;
-        private string c66092c5d23cc50b2d136d86f3bef4ea5;
-        private SearchAttributeBaseClassCollection c36f25fb9555883b3b0e4cf950e092d98;
-        private SearchAttributeBaseClassCollection c03422d731ac2d760eb1c6eb307f46565;
-        private SearchAttributeBaseClass c934ea3c1842467b9774cf433110fcab4;
+        private IDValueObject _SelectedReportType;
+        private DataView _ProductionGridDataView;
+        private DataView _DistributionGridDataView;
+        private string _FilterString;
+        private SearchAttributeBaseClassCollection _SelectedSearchAttributesCollection;
+        private SearchAttributeBaseClassCollection _SearchAttributeCollection;
+        private SearchAttributeBaseClass _SelectedSearchAttribute;
 
         #region Declarations
         #endregion
@@ -34,7 +34,7 @@ namespace SilviA.ViewModel
         /// </summary>
         DataTable CreateProductionByStemBasedByProductTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable VolumeByProductTable, decimal PriAreaFactor)
         {
-            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
+            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, RotateMatrixes);
 
             // The last column of the created table is dropped, so it gets no value in the loop
             // below.
@@ -94,7 +94,7 @@ namespace SilviA.ViewModel
         /// </summary>
         DataTable CreateProductionInfoTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable TreeCount)
         {
-            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, c8b7848942d704e5047c83681e3ef3702);
+            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, RotateMatrixes);
 
             if (DataTable.Columns.Count > 0)
                 DataTable.Columns.RemoveAt(DataTable.Columns.Count - 1);
@@ -150,12 +150,12 @@ namespace SilviA.ViewModel
             {
                 // Defaults to the first report type on first read. It stays null while
                 // ReportTypeList is empty.
-                if (c63ec49ade4d79658025b8943f18981f4 == null)
+                if (_SelectedReportType == null)
                 {
                     if (ReportTypeList.Count > 0)
-                        c63ec49ade4d79658025b8943f18981f4 = ReportTypeList[0];
+                        _SelectedReportType = ReportTypeList[0];
                 }
-                return c63ec49ade4d79658025b8943f18981f4;
+                return _SelectedReportType;
             }
             set
             {
@@ -165,7 +165,7 @@ namespace SilviA.ViewModel
 
                 // The grids are rebuilt only when SetProperty reports a real change, so setting
                 // the same report type again does nothing.
-                if (SetProperty(ref c63ec49ade4d79658025b8943f18981f4, value))
+                if (SetProperty(ref _SelectedReportType, value))
                 {
                     Load_ProductionGridDataView();
                     RefreshDistribution();
@@ -179,18 +179,18 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c2d6486c4675a45823c79f477f40268b6 == null)
+                if (_SelectedSpecieProductListViewItem == null)
                 {
                     if (SelectedReportType == null)
-                        c3b66db8f4e9a92c83cca27e1be581d22 = new DataView();
+                        _ProductionGridDataView = new DataView();
                 }
-                return c3b66db8f4e9a92c83cca27e1be581d22;
+                return _ProductionGridDataView;
             }
             set
             {
                 // Also raises a change for DistributionGridDataView, so bindings on both grids
                 // re-read their views.
-                if (SetProperty(ref c3b66db8f4e9a92c83cca27e1be581d22, value))
+                if (SetProperty(ref _ProductionGridDataView, value))
                     OnPropertyChanged("DistributionGridDataView");
             }
         }
@@ -198,14 +198,14 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c2d6486c4675a45823c79f477f40268b6 == null)
+                if (_SelectedSpecieProductListViewItem == null)
                 {
                     if (SelectedReportType == null)
-                        c8c32174dc8dbe2f1e5609634c3a6be41 = new DataView();
+                        _DistributionGridDataView = new DataView();
                 }
-                return c8c32174dc8dbe2f1e5609634c3a6be41;
+                return _DistributionGridDataView;
             }
-            set { bool Changed = SetProperty(ref c8c32174dc8dbe2f1e5609634c3a6be41, value); }
+            set { bool Changed = SetProperty(ref _DistributionGridDataView, value); }
         }
         public Visibility ShowRootExtensionsTab
         {
@@ -361,7 +361,7 @@ namespace SilviA.ViewModel
         {
             // Forgets the key the stem list was built for, so the list is built again with the
             // filter now chosen.
-            c9fc073f888bd1e62b0accf395f2ab817 = null;
+            _StemSelectionListKey = null;
             if (SelectedSpecie == null)
             {
 
@@ -387,8 +387,8 @@ namespace SilviA.ViewModel
         #endregion
         public string FilterString
         {
-            get { return c66092c5d23cc50b2d136d86f3bef4ea5; }
-            set { bool Changed = SetProperty(ref c66092c5d23cc50b2d136d86f3bef4ea5, value); }
+            get { return _FilterString; }
+            set { bool Changed = SetProperty(ref _FilterString, value); }
         }
 
 
@@ -396,17 +396,17 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c36f25fb9555883b3b0e4cf950e092d98 == null)
+                if (_SelectedSearchAttributesCollection == null)
                 {
                     // FilterString is synced when the collection is first created, so it matches
                     // the empty criteria list before any criterion is added.
-                    c36f25fb9555883b3b0e4cf950e092d98 = new SearchAttributeBaseClassCollection();
-                    FilterString = c36f25fb9555883b3b0e4cf950e092d98.FilterString;
+                    _SelectedSearchAttributesCollection = new SearchAttributeBaseClassCollection();
+                    FilterString = _SelectedSearchAttributesCollection.FilterString;
                 }
-                return c36f25fb9555883b3b0e4cf950e092d98;
+                return _SelectedSearchAttributesCollection;
 
             }
-            set { bool Changed = SetProperty(ref c36f25fb9555883b3b0e4cf950e092d98, value); }
+            set { bool Changed = SetProperty(ref _SelectedSearchAttributesCollection, value); }
 
         }
 
@@ -415,16 +415,16 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c03422d731ac2d760eb1c6eb307f46565 == null)
-                    c03422d731ac2d760eb1c6eb307f46565 = new SearchAttributeBaseClassCollection();
-                return c03422d731ac2d760eb1c6eb307f46565;
+                if (_SearchAttributeCollection == null)
+                    _SearchAttributeCollection = new SearchAttributeBaseClassCollection();
+                return _SearchAttributeCollection;
             }
             set
             {
                 // The chosen criteria are cleared before the swap, so none from the old attribute
                 // set remain. FilterString is then refreshed to match.
                 SelectedSearchAttributesCollection.Clear();
-                bool Changed = SetProperty(ref c03422d731ac2d760eb1c6eb307f46565, value);
+                bool Changed = SetProperty(ref _SearchAttributeCollection, value);
                 // Assumes the new collection has at least one entry, since index 0 is selected
                 // right after the assignment.
                 SelectedSearchAttribute = SearchAttributeCollection[0];
@@ -436,8 +436,8 @@ namespace SilviA.ViewModel
 
         public SearchAttributeBaseClass SelectedSearchAttribute
         {
-            get { return c934ea3c1842467b9774cf433110fcab4; }
-            set { bool Changed = SetProperty(ref c934ea3c1842467b9774cf433110fcab4, value); }
+            get { return _SelectedSearchAttribute; }
+            set { bool Changed = SetProperty(ref _SelectedSearchAttribute, value); }
         }
     }
 }

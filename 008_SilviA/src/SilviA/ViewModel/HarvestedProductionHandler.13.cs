@@ -21,8 +21,8 @@ namespace SilviA.ViewModel
         /// </summary>
         private ProductionPerProductRowCollection ProductionPerProductRowsPerSpecie
         {
-            get { return caf3781f098afc41a8f64045a60c8a9f7; }
-            set { caf3781f098afc41a8f64045a60c8a9f7 = value; }
+            get { return _ProductionPerProductRowsPerSpecie; }
+            set { _ProductionPerProductRowsPerSpecie = value; }
         }
 
         /// <summary>
@@ -30,14 +30,14 @@ namespace SilviA.ViewModel
         /// </summary>
         private ProductionPerProductRowCollection ProductionPerGroupedProductRowsPerSpecie
         {
-            get { return c5484f98a666a7c190f305dc2c64e8b2a; }
-            set { c5484f98a666a7c190f305dc2c64e8b2a = value; }
+            get { return _ProductionPerGroupedProductRowsPerSpecie; }
+            set { _ProductionPerGroupedProductRowsPerSpecie = value; }
         }
 
         private FelledProductionSummaryRowCollection felledProductionSummaryRowCollection
         {
-            get { return c26be305259654d4cd93081d1e6ad3b1d; }
-            set { c26be305259654d4cd93081d1e6ad3b1d = value; }
+            get { return _FelledProductionSummaryRowCollection; }
+            set { _FelledProductionSummaryRowCollection = value; }
         }
 
         private DataTableBuilderHandler DataTableBuilderHandler { get; set; }

@@ -12,7 +12,7 @@ namespace SilviA.ViewModel
 {  
 	public partial class HarvestedProductionHandler : EventHandlingHelperClass
 	{
-		private FelledProductionSummaryRowCollection c26be305259654d4cd93081d1e6ad3b1d;
+		private FelledProductionSummaryRowCollection _FelledProductionSummaryRowCollection;
 
 		/// <summary>
 		/// Created on first read, so bindings and callers never get null. A value assigned through
@@ -22,12 +22,12 @@ namespace SilviA.ViewModel
 		{
 			get
 			{
-				if (c26be305259654d4cd93081d1e6ad3b1d == null) c26be305259654d4cd93081d1e6ad3b1d = new FelledProductionSummaryRowCollection();                
-				return c26be305259654d4cd93081d1e6ad3b1d;
+				if (_FelledProductionSummaryRowCollection == null) _FelledProductionSummaryRowCollection = new FelledProductionSummaryRowCollection();                
+				return _FelledProductionSummaryRowCollection;
 			}
 			set
 			{
-                var triggerEventForChange = SetProperty(ref c26be305259654d4cd93081d1e6ad3b1d, value);
+                var triggerEventForChange = SetProperty(ref _FelledProductionSummaryRowCollection, value);
 			}
 		}
 		/// <summary>

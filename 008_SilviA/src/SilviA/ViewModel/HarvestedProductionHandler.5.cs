@@ -14,7 +14,7 @@ namespace SilviA.ViewModel
     {
         private void AddAverageDimensions()
         {
-            foreach (ProductionInfoSummaryRow row in c5484f98a666a7c190f305dc2c64e8b2a)
+            foreach (ProductionInfoSummaryRow row in _ProductionPerGroupedProductRowsPerSpecie)
             {
                 // Rows with no logs are skipped because decimal division by zero throws; their
                 // averages keep whatever value they had.
@@ -38,7 +38,7 @@ namespace SilviA.ViewModel
             {
                 // The row is matched on species group key alone, and the first match wins. If no
                 // row matches, the log is not counted anywhere.
-                var ProdRow = c5484f98a666a7c190f305dc2c64e8b2a.FirstOrDefault(
+                var ProdRow = _ProductionPerGroupedProductRowsPerSpecie.FirstOrDefault(
                     row => row.SpeciesGroupKey == Product.SpeciesGroupKey.ToString()
                 );
                 if (ProdRow != null)
@@ -118,7 +118,7 @@ namespace SilviA.ViewModel
                                         );
                                     }
                                     {
-                                        caf3781f098afc41a8f64045a60c8a9f7.Add(new ProductionInfoSummaryRow()
+                                        _ProductionPerProductRowsPerSpecie.Add(new ProductionInfoSummaryRow()
                                         {
                                             SpeciesGroupKey = ProductionCollection.FirstOrDefault(c => c.SpeciesGroupKey == stemitem.SpeciesGroupKey.ToString())?.SpeciesGroupKey,
                                             SpeciesGroupUserId = retrieveSpeciesGroupUserIdGivenID(stemitem.SpeciesGroupKey),
@@ -167,7 +167,7 @@ namespace SilviA.ViewModel
 
 
             // add products
-            foreach (var itemProduct in caf3781f098afc41a8f64045a60c8a9f7)
+            foreach (var itemProduct in _ProductionPerProductRowsPerSpecie)
             {
                 // A product takes its species' presentation order so it sorts next to that
                 // species. If no species matches, it gets "" and sorts ahead of all others.

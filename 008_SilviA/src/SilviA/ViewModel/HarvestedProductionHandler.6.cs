@@ -24,21 +24,21 @@ namespace SilviA.ViewModel
 {
 	public partial class HarvestedProductionHandler : EventHandlingHelperClass
 	{
-		private StandInformationRowCollection ced35a517b27a6db055d8fd7096729f3d;
+		private StandInformationRowCollection _StandInformationList;
 
 		public StandInformationRowCollection StandInformationList
 		{
 			get
 			{
-				if (ced35a517b27a6db055d8fd7096729f3d == null)
+				if (_StandInformationList == null)
 				{
-					ced35a517b27a6db055d8fd7096729f3d = new StandInformationRowCollection();
+					_StandInformationList = new StandInformationRowCollection();
 				}
-				return ced35a517b27a6db055d8fd7096729f3d;
+				return _StandInformationList;
 			}
 			set
 			{
-				SetProperty(ref ced35a517b27a6db055d8fd7096729f3d, value, "StandInformationList");
+				SetProperty(ref _StandInformationList, value, "StandInformationList");
 			}
 		}
 
@@ -55,15 +55,15 @@ namespace SilviA.ViewModel
 					// First throws when no stand row's SpecieGroupKey text equals the selected ID,
 					// so a row must exist for every selectable species before a non-total species
 					// is selected.
-					standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(sir => sir.SpecieGroupKey.ToString() == SelectedSpecie.ID.ToString());
+					standInformationRow = _StandInformationList.First(sir => sir.SpecieGroupKey.ToString() == SelectedSpecie.ID.ToString());
 					return standInformationRow;
 				}
 				// SelectedSpecie.ID = SpecieGroupKey.TOTAL, so sum all species
-				if (ced35a517b27a6db055d8fd7096729f3d == null)
+				if (_StandInformationList == null)
 				{
 					return standInformationRow;
 				}
-				foreach (var sir in ced35a517b27a6db055d8fd7096729f3d)
+				foreach (var sir in _StandInformationList)
 				{
 					standInformationRow.AddRow(sir);
 				}
@@ -136,7 +136,7 @@ namespace SilviA.ViewModel
 					if (this.CombineKeys)
 					{
 						// If we have combined multiple keys into one key we cannot determine the species list, because it potentially contains multiple species groups (as defined at harvester or felling head).
-						var newKey = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(promrow => productName == promrow.Name);
+						var newKey = _ProductionPerProductRowsPerSpecie.FirstOrDefault(promrow => productName == promrow.Name);
 						if (newKey != null)
 						{
 							// The stored row is rebuilt only when this product has more length or
@@ -146,44 +146,44 @@ namespace SilviA.ViewModel
 							if (((ProductDefinitionWithCommonDetailsType)classifiedProduct).LengthDefinition.LengthClass.Count() > newKey.NoLengthClasses
 								|| ((ProductDefinitionWithCommonDetailsType)classifiedProduct).DiameterDefinition.DiameterClasses.DiameterClass.Count() > newKey.NoDiameterClasses)
 							{
-								var productionInfoKeyIndex = caf3781f098afc41a8f64045a60c8a9f7.IndexOf(newKey);
+								var productionInfoKeyIndex = _ProductionPerProductRowsPerSpecie.IndexOf(newKey);
 
 								// The key with the wrong sized length or diameter class dimension, has to be updated with the complete class matrix.
 								// Find the right length and diameter class dimensions by checking all other keys assigned row and column values in the product matrix.
 								if (((ProductDefinitionWithCommonDetailsType)classifiedProduct).DiameterDefinition.DiameterClasses.DiameterClass.Count() < newKey.NoDiameterClasses)
 								{
 									lowerLimitOfDiameterClass.Clear();
-									for (int i = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetLowerBound(0/* rank = 0, dimension = 1 */), i_UpperBoundLimit = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetUpperBound(0/* rank = 0, dimension = 1 */); i <= i_UpperBoundLimit; i++)
+									for (int i = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetLowerBound(0/* rank = 0, dimension = 1 */), i_UpperBoundLimit = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetUpperBound(0/* rank = 0, dimension = 1 */); i <= i_UpperBoundLimit; i++)
 									{
-										for (int j = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetLowerBound(1/* rank = 1, dimension = 2 */), j_UpperBoundLimit = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetUpperBound(1/* rank = 1, dimension = 2 */); j <= j_UpperBoundLimit; j++)
+										for (int j = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetLowerBound(1/* rank = 1, dimension = 2 */), j_UpperBoundLimit = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetUpperBound(1/* rank = 1, dimension = 2 */); j <= j_UpperBoundLimit; j++)
 										{
 											// Do not add duplicates.
-											if (lowerLimitOfDiameterClass.Exists(d => d == caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix[i, j].diameter))
+											if (lowerLimitOfDiameterClass.Exists(d => d == _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix[i, j].diameter))
 											{
 												continue;
 											}
-											lowerLimitOfDiameterClass.Add(caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix[i, j].diameter);
+											lowerLimitOfDiameterClass.Add(_ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix[i, j].diameter);
 										}
 									}
 								}
 								if (((ProductDefinitionWithCommonDetailsType)classifiedProduct).LengthDefinition.LengthClass.Count() < newKey.NoLengthClasses)
 								{
 									lowerLimitOfLengthClass.Clear();
-									for (int i = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetLowerBound(0/* rank = 0, dimension = 1 */), i_UpperBoundLimit = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetUpperBound(0/* rank = 0, dimension = 1 */); i <= i_UpperBoundLimit; i++)
+									for (int i = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetLowerBound(0/* rank = 0, dimension = 1 */), i_UpperBoundLimit = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetUpperBound(0/* rank = 0, dimension = 1 */); i <= i_UpperBoundLimit; i++)
 									{
-										for (int j = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetLowerBound(1/* rank = 1, dimension = 2 */), j_UpperBoundLimit = caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix.GetUpperBound(1/* rank = 1, dimension = 2 */); j <= j_UpperBoundLimit; j++)
+										for (int j = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetLowerBound(1/* rank = 1, dimension = 2 */), j_UpperBoundLimit = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetUpperBound(1/* rank = 1, dimension = 2 */); j <= j_UpperBoundLimit; j++)
 										{
 											// Do not add duplicates.
-											if (lowerLimitOfLengthClass.Exists(l => l == caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix[i, j].length))
+											if (lowerLimitOfLengthClass.Exists(l => l == _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix[i, j].length))
 											{
 												continue;
 											}
-											lowerLimitOfLengthClass.Add(caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex].ProductMatrix[i, j].length);
+											lowerLimitOfLengthClass.Add(_ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix[i, j].length);
 										}
 									}
 								}
 
-								caf3781f098afc41a8f64045a60c8a9f7[productionInfoKeyIndex] = new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
+								_ProductionPerProductRowsPerSpecie[productionInfoKeyIndex] = new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
 								{
 									SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
 									SpeciesGroupUserId = SpeciesGroupUserID,
@@ -199,7 +199,7 @@ namespace SilviA.ViewModel
 							// The species key is borrowed from an existing row with the same
 							// species user ID; an empty string is used when none exists yet.
 							var productionInfoSummaryRow = ProductionInfoSummaryRowCollection.FirstOrDefault(promrow => promrow.SpeciesGroupUserId == SpeciesGroupUserID);
-							caf3781f098afc41a8f64045a60c8a9f7.Add(new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
+							_ProductionPerProductRowsPerSpecie.Add(new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
 							{
 								SpeciesGroupKey = productionInfoSummaryRow != null ? productionInfoSummaryRow.SpeciesGroupKey : "",
 								SpeciesGroupUserId = SpeciesGroupUserID,
@@ -225,7 +225,7 @@ namespace SilviA.ViewModel
 					}
 					else
 					{
-						caf3781f098afc41a8f64045a60c8a9f7.Add(new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
+						_ProductionPerProductRowsPerSpecie.Add(new ProductionInfoSummaryRow(lowerLimitOfLengthClass, lowerLimitOfDiameterClass)
 						{
 							SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
 							SpeciesGroupUserId = SpeciesGroupUserID,
@@ -272,8 +272,8 @@ namespace SilviA.ViewModel
 			productionInfoSummaryListCompany = productionInfoSummaryListCompany.OrderBy(pisrLC => pisrLC.SpeciesGroupPresentationOrder).ThenBy(pisrLC => pisrLC.ProductPresentationOrder).ToList();
 
 			// Become the new list
-			c5484f98a666a7c190f305dc2c64e8b2a.Clear();
-			productionInfoSummaryListCompany.ForEach(c5484f98a666a7c190f305dc2c64e8b2a.Add);
+			_ProductionPerGroupedProductRowsPerSpecie.Clear();
+			productionInfoSummaryListCompany.ForEach(_ProductionPerGroupedProductRowsPerSpecie.Add);
 		}
 
 		/// <summary>

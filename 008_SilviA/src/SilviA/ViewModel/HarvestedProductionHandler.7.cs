@@ -16,19 +16,19 @@ namespace SilviA.ViewModel
 {
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
-        private ProductionInfoSummaryRow c27b5b2d6cf8d27333b26b707968d819a;
-        private ProductionInfoSummaryRowCollection c8537deaa3aa56c4de9bf3e7e1f46d724;
-        private ProductionInfoSummaryRowCollection cae51e710edf53bc20adb51e5d096c679;
-        private ProductionInfoSummaryRowCollection ce72903034c5ccbe6b6fd4dd398e9e75e;
-        private ProductionInfoSummaryRowCollection cd2cf2c9a6af2e0655a5b0358bde7248f;
-        private ProductionInfoSummaryRowCollection cbd49e9e726b938f6f124864a1562320b;
-        private ProductionInfoSummaryRowCollection c9bbc5e038be54c409b19fee41e763fa2;
-        private FelledProductionSummaryRowCollection c9b9c51d6532f5a8b1ff60b27f44a40ef;
-        private ProductionRowCollection ce4df59be027c5215369ca04a0506d193;
-        private ProductionRowCollection c57c9d76431d9dce8797e6af982752052;
-        private ObservableCollection<SpecieProductListViewItem> cee671102e29abbf0fc4f680b12dcaaf3;
-        private SpecieProductListViewItem c2d6486c4675a45823c79f477f40268b6;
-        private Visibility c89fecc6834341d276a51c22b6d264a5a;
+        private ProductionInfoSummaryRow _SelectedProductionSummarySpecie;
+        private ProductionInfoSummaryRowCollection _ProductionSummarySpecies;
+        private ProductionInfoSummaryRowCollection _SelectedSpecieProductSummary;
+        private ProductionInfoSummaryRowCollection _ProductionSummarySpeciesSummary;
+        private ProductionInfoSummaryRowCollection _ProductionSummaryProductSummary;
+        private ProductionInfoSummaryRowCollection _BunchedProductionSummarySpeciesSummary;
+        private ProductionInfoSummaryRowCollection _BunchedProductionSummaryProductSummary;
+        private FelledProductionSummaryRowCollection _SummaryFelledProductionSummaryRowCollection;
+        private ProductionRowCollection _SummarySelectedValueSummarySpecieCollection;
+        private ProductionRowCollection _SummarySelectedValueListSpecie;
+        private ObservableCollection<SpecieProductListViewItem> _ProductInstructionInfoPerSpeciesList;
+        private SpecieProductListViewItem _SelectedSpecieProductListViewItem;
+        private Visibility _ShowReportDataGrid;
 
         /// <summary>
         /// Summary of production for each specie.
@@ -38,15 +38,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so bindings never see a null row.
-                if (c27b5b2d6cf8d27333b26b707968d819a == null)
+                if (_SelectedProductionSummarySpecie == null)
                 {
-                    c27b5b2d6cf8d27333b26b707968d819a = new ProductionInfoSummaryRow();
+                    _SelectedProductionSummarySpecie = new ProductionInfoSummaryRow();
                 }
-                return c27b5b2d6cf8d27333b26b707968d819a;
+                return _SelectedProductionSummarySpecie;
             }
             set
             {
-                if (SetProperty(ref c27b5b2d6cf8d27333b26b707968d819a, value))
+                if (SetProperty(ref _SelectedProductionSummarySpecie, value))
                 {
                     if (value != null)
                     {
@@ -55,11 +55,11 @@ namespace SilviA.ViewModel
                             // With CombineKeys the rows are matched by the species user id, so
                             // products of species groups that share it are gathered together.
                             // Otherwise the species group key must match.
-                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(caf3781f098afc41a8f64045a60c8a9f7.Where(i => i.SpeciesGroupUserId == value.SpeciesGroupUserId));
+                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(_ProductionPerProductRowsPerSpecie.Where(i => i.SpeciesGroupUserId == value.SpeciesGroupUserId));
                         }
                         else
                         {
-                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(caf3781f098afc41a8f64045a60c8a9f7.Where(i => i.SpeciesGroupKey == value.SpeciesGroupKey));
+                            SelectedSpecieProductSummary = new ProductionInfoSummaryRowCollection(_ProductionPerProductRowsPerSpecie.Where(i => i.SpeciesGroupKey == value.SpeciesGroupKey));
                         }
                         
                         
@@ -88,11 +88,11 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c8537deaa3aa56c4de9bf3e7e1f46d724;
+                return _ProductionSummarySpecies;
             }
             set
             {
-                if (SetProperty(ref c8537deaa3aa56c4de9bf3e7e1f46d724, value))
+                if (SetProperty(ref _ProductionSummarySpecies, value))
                 {
 
                 }
@@ -106,11 +106,11 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return cae51e710edf53bc20adb51e5d096c679;
+                return _SelectedSpecieProductSummary;
             }
             set
             {
-                if (SetProperty(ref cae51e710edf53bc20adb51e5d096c679, value))
+                if (SetProperty(ref _SelectedSpecieProductSummary, value))
                 {
                     // Notifies the selected species and the matrix selection too, so views bound
                     // to them refresh whenever the product list is replaced.
@@ -129,15 +129,15 @@ namespace SilviA.ViewModel
             {
                 // Created on first read so Summarize_ProductVolume can clear and add without a
                 // null check.
-                if (ce72903034c5ccbe6b6fd4dd398e9e75e == null)
+                if (_ProductionSummarySpeciesSummary == null)
                 {
-                    ce72903034c5ccbe6b6fd4dd398e9e75e = new ProductionInfoSummaryRowCollection();
+                    _ProductionSummarySpeciesSummary = new ProductionInfoSummaryRowCollection();
                 }
-                return ce72903034c5ccbe6b6fd4dd398e9e75e;
+                return _ProductionSummarySpeciesSummary;
             }
             set
             {
-                if (SetProperty(ref ce72903034c5ccbe6b6fd4dd398e9e75e, value))
+                if (SetProperty(ref _ProductionSummarySpeciesSummary, value))
                 {
 
                 }
@@ -152,15 +152,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so the product totals can always be cleared.
-                if (cd2cf2c9a6af2e0655a5b0358bde7248f == null)
+                if (_ProductionSummaryProductSummary == null)
                 {
-                    cd2cf2c9a6af2e0655a5b0358bde7248f = new ProductionInfoSummaryRowCollection();
+                    _ProductionSummaryProductSummary = new ProductionInfoSummaryRowCollection();
                 }
-                return cd2cf2c9a6af2e0655a5b0358bde7248f;
+                return _ProductionSummaryProductSummary;
             }
             set
             {
-                if (SetProperty(ref cd2cf2c9a6af2e0655a5b0358bde7248f, value))
+                if (SetProperty(ref _ProductionSummaryProductSummary, value))
                 {
                 
                 }
@@ -235,15 +235,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so the bunched totals can always be cleared.
-                if (cbd49e9e726b938f6f124864a1562320b == null)
+                if (_BunchedProductionSummarySpeciesSummary == null)
                 {
-                    cbd49e9e726b938f6f124864a1562320b = new ProductionInfoSummaryRowCollection();
+                    _BunchedProductionSummarySpeciesSummary = new ProductionInfoSummaryRowCollection();
                 }
-                return cbd49e9e726b938f6f124864a1562320b;
+                return _BunchedProductionSummarySpeciesSummary;
             }
             set
             {
-                if (SetProperty(ref cbd49e9e726b938f6f124864a1562320b, value))
+                if (SetProperty(ref _BunchedProductionSummarySpeciesSummary, value))
                 {
 
                 }
@@ -281,15 +281,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so the bunched product totals can always be cleared.
-                if (c9bbc5e038be54c409b19fee41e763fa2 == null)
+                if (_BunchedProductionSummaryProductSummary == null)
                 {
-                    c9bbc5e038be54c409b19fee41e763fa2 = new ProductionInfoSummaryRowCollection();
+                    _BunchedProductionSummaryProductSummary = new ProductionInfoSummaryRowCollection();
                 }
-                return c9bbc5e038be54c409b19fee41e763fa2;
+                return _BunchedProductionSummaryProductSummary;
             }
             set
             {
-                if (SetProperty(ref c9bbc5e038be54c409b19fee41e763fa2, value))
+                if (SetProperty(ref _BunchedProductionSummaryProductSummary, value))
                 {
                     
                 }
@@ -323,15 +323,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so the felled totals can always be cleared.
-                if (c9b9c51d6532f5a8b1ff60b27f44a40ef == null)
+                if (_SummaryFelledProductionSummaryRowCollection == null)
                 {
-                    c9b9c51d6532f5a8b1ff60b27f44a40ef = new FelledProductionSummaryRowCollection();
+                    _SummaryFelledProductionSummaryRowCollection = new FelledProductionSummaryRowCollection();
                 }
-                return c9b9c51d6532f5a8b1ff60b27f44a40ef;
+                return _SummaryFelledProductionSummaryRowCollection;
             }
             set
             {
-                if (SetProperty(ref c9b9c51d6532f5a8b1ff60b27f44a40ef, value))
+                if (SetProperty(ref _SummaryFelledProductionSummaryRowCollection, value))
                 {
 
                 }
@@ -371,15 +371,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so the species value totals can always be cleared.
-                if (ce4df59be027c5215369ca04a0506d193 == null)
+                if (_SummarySelectedValueSummarySpecieCollection == null)
                 {
-                    ce4df59be027c5215369ca04a0506d193 = new ProductionRowCollection();
+                    _SummarySelectedValueSummarySpecieCollection = new ProductionRowCollection();
                 }
-                return ce4df59be027c5215369ca04a0506d193;
+                return _SummarySelectedValueSummarySpecieCollection;
             }
             set
             {
-                if (SetProperty(ref ce4df59be027c5215369ca04a0506d193, value))
+                if (SetProperty(ref _SummarySelectedValueSummarySpecieCollection, value))
                 {
 
                 }
@@ -418,15 +418,15 @@ namespace SilviA.ViewModel
             get
             {
                 // Created on first read so the product value totals can always be cleared.
-                if (c57c9d76431d9dce8797e6af982752052 == null)
+                if (_SummarySelectedValueListSpecie == null)
                 {
-                    c57c9d76431d9dce8797e6af982752052 = new ProductionRowCollection();
+                    _SummarySelectedValueListSpecie = new ProductionRowCollection();
                 }
-                return c57c9d76431d9dce8797e6af982752052;
+                return _SummarySelectedValueListSpecie;
             }
             set
             {
-                if (SetProperty(ref c57c9d76431d9dce8797e6af982752052, value))
+                if (SetProperty(ref _SummarySelectedValueListSpecie, value))
                 {
 
                 }
@@ -465,15 +465,15 @@ namespace SilviA.ViewModel
             {
                 // Created on first read so the Show filter in Load_ProductionGridDataView always
                 // has a list to query.
-                if (cee671102e29abbf0fc4f680b12dcaaf3 == null)
+                if (_ProductInstructionInfoPerSpeciesList == null)
                 {
-                    cee671102e29abbf0fc4f680b12dcaaf3 = new ObservableCollection<SpecieProductListViewItem>();
+                    _ProductInstructionInfoPerSpeciesList = new ObservableCollection<SpecieProductListViewItem>();
                 }
-                return cee671102e29abbf0fc4f680b12dcaaf3;
+                return _ProductInstructionInfoPerSpeciesList;
             }
             set
             {
-                if (SetProperty(ref cee671102e29abbf0fc4f680b12dcaaf3, value))
+                if (SetProperty(ref _ProductInstructionInfoPerSpeciesList, value))
                 {
 
                 }
@@ -487,13 +487,13 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c2d6486c4675a45823c79f477f40268b6;
+                return _SelectedSpecieProductListViewItem;
             }
             set
             {
                 // The SetProperty result is ignored, so the matrix is reloaded and shown on every
                 // assignment, even when the same item is set again.
-                SetProperty(ref c2d6486c4675a45823c79f477f40268b6, value);
+                SetProperty(ref _SelectedSpecieProductListViewItem, value);
                 // Null hides the report grid and leaves the last ProductionGridDataView in place.
                 if (value == null)
                 {
@@ -525,11 +525,11 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c89fecc6834341d276a51c22b6d264a5a;
+                return _ShowReportDataGrid;
             }
             set
             {
-                if (SetProperty(ref c89fecc6834341d276a51c22b6d264a5a, value))
+                if (SetProperty(ref _ShowReportDataGrid, value))
                 {
 
                 }
@@ -554,7 +554,7 @@ namespace SilviA.ViewModel
                     {
                         // With CombineKeys the first summary row of that name is taken, so one row
                         // can stand for the same product name across species.
-                        ProductionInfoSummaryRow pis = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(i => i.Name == spli.ProductName);
+                        ProductionInfoSummaryRow pis = _ProductionPerProductRowsPerSpecie.FirstOrDefault(i => i.Name == spli.ProductName);
                         if (pis != null)
                         {
                             // Several selected items can resolve to the same summary row. It is
@@ -569,7 +569,7 @@ namespace SilviA.ViewModel
                     {
                         // Without CombineKeys a row must match both the species StanForD key and
                         // the product key.
-                        ProductionInfoSummaryRow pis = caf3781f098afc41a8f64045a60c8a9f7.FirstOrDefault(i => i.SpeciesGroupKey == spli.SpeciesGroupKey && i.ProductKey == spli.ProductKey);
+                        ProductionInfoSummaryRow pis = _ProductionPerProductRowsPerSpecie.FirstOrDefault(i => i.SpeciesGroupKey == spli.SpeciesGroupKey && i.ProductKey == spli.ProductKey);
                         if (pis != null)
                         {
                             if (productionInfoSummaryRowList.Contains(pis) == false)

@@ -23,12 +23,12 @@ namespace SilviA.ViewModel
     /// </summary>
     public partial class HarvestedProductionHandler : EventHandlingHelperClass
     {
-        private SortableObservableCollection<IDValueObject> c1aa1cca4236f6aa599de4d49e2510d82;
-        private IDValueObject c8a5c6227eab64d4eaa618436046f3169;
-        private string c9fc073f888bd1e62b0accf395f2ab817;
-        private SpeciesSelectionList c944eccff5285c1a81b0435e1bd464b6f;
-        private IDValueObject ccaff1d8b4e9d5ff1fe8ec693b19d8820;
-        private StemProfilePresentationObject cd81b8e2debba54f47892f162d3ab664c;
+        private SortableObservableCollection<IDValueObject> _StemProfileList;
+        private IDValueObject _SelectedStem;
+        private string _StemSelectionListKey;
+        private SpeciesSelectionList _SpeciesSelectionList;
+        private IDValueObject _SelectedSpecie;
+        private StemProfilePresentationObject _StemProfilePresentationObject;
 
         #region Log data calculations
         private void PadBarkVolumeInLogMatrix(DataTable table)
@@ -110,7 +110,7 @@ namespace SilviA.ViewModel
             // When this field is true, baseClassRow is matched against column captions and
             // baseClassColumn against row labels. Otherwise they swap. This matches the
             // orientation CreateLogTable builds.
-            if (c8b7848942d704e5047c83681e3ef3702 == true)
+            if (RotateMatrixes == true)
             {
                 // The search starts at 1 to skip the label column and stops before the sum column.
                 // If no caption matches, the index is left on the sum column. The same holds for
@@ -179,7 +179,7 @@ namespace SilviA.ViewModel
         {
             DataTable table = new DataTable();
 
-            if (c8b7848942d704e5047c83681e3ef3702 == true)
+            if (RotateMatrixes == true)
             {
                 table.Columns.Add(new DataColumn(LanguageHandler.GetLanguageText("PageHeader", "Header.Products")));
             }
@@ -191,7 +191,7 @@ namespace SilviA.ViewModel
             // Column 0 holds labels, the class columns follow in ascending order, and the sum
             // column and sum row come last. AddValueToLogMatrix and PadBarkVolumeInLogMatrix index
             // by this layout.
-            if (c8b7848942d704e5047c83681e3ef3702 == true)
+            if (RotateMatrixes == true)
             {
                 var uniqueLengths = CreateSortedLogLengthList(productionInfoSummaryRows);
 
@@ -333,15 +333,15 @@ namespace SilviA.ViewModel
             get
             {
                 // The list is created on first read, so bindings never receive null.
-                if (c1aa1cca4236f6aa599de4d49e2510d82 == null)
+                if (_StemProfileList == null)
                 {
-                    c1aa1cca4236f6aa599de4d49e2510d82 = new SortableObservableCollection<IDValueObject>();
+                    _StemProfileList = new SortableObservableCollection<IDValueObject>();
                 }
-                return c1aa1cca4236f6aa599de4d49e2510d82;
+                return _StemProfileList;
             }
             set
             {
-                SetProperty(ref c1aa1cca4236f6aa599de4d49e2510d82, value);
+                SetProperty(ref _StemProfileList, value);
             }
         }
 
@@ -349,7 +349,7 @@ namespace SilviA.ViewModel
         {
             get
             {
-                return c8a5c6227eab64d4eaa618436046f3169;
+                return _SelectedStem;
             }
             set
             {
@@ -360,7 +360,7 @@ namespace SilviA.ViewModel
                     var mereloidag = SelectStemProfile(value.ID.ToString());
                 }
 
-                SetProperty(ref c8a5c6227eab64d4eaa618436046f3169, value);
+                SetProperty(ref _SelectedStem, value);
             }
         }
 
@@ -377,7 +377,7 @@ namespace SilviA.ViewModel
             }
             // A repeated call for the key that built the current list returns at once. The key is
             // stored only at the end, so an early return above leaves the stored key unchanged.
-            if (speciesGroupKey == c9fc073f888bd1e62b0accf395f2ab817)
+            if (speciesGroupKey == _StemSelectionListKey)
             {
                 return;
             }
@@ -419,7 +419,7 @@ namespace SilviA.ViewModel
                 SelectedStem = null;
             }
 
-            c9fc073f888bd1e62b0accf395f2ab817 = speciesGroupKey;
+            _StemSelectionListKey = speciesGroupKey;
         }
 
 
@@ -475,15 +475,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (c944eccff5285c1a81b0435e1bd464b6f == null)
+                if (_SpeciesSelectionList == null)
                 {
-                    c944eccff5285c1a81b0435e1bd464b6f = new SpeciesSelectionList();
+                    _SpeciesSelectionList = new SpeciesSelectionList();
                 }
-                return c944eccff5285c1a81b0435e1bd464b6f;
+                return _SpeciesSelectionList;
             }
             set
             {
-                SetProperty(ref c944eccff5285c1a81b0435e1bd464b6f, value);
+                SetProperty(ref _SpeciesSelectionList, value);
             }
         }
         public IDValueObject SelectedSpecie
@@ -492,18 +492,18 @@ namespace SilviA.ViewModel
             {
                 // Reading this property can select the first species, and that set rebuilds the
                 // stem list and search attributes.
-                if (ccaff1d8b4e9d5ff1fe8ec693b19d8820 == null)
+                if (_SelectedSpecie == null)
                 {
                     if (SpeciesSelectionList.Any())
                     {
                         SelectedSpecie = SpeciesSelectionList[0];
                     }
                 }
-                return ccaff1d8b4e9d5ff1fe8ec693b19d8820;
+                return _SelectedSpecie;
             }
             set
             {
-                if (SetProperty(ref ccaff1d8b4e9d5ff1fe8ec693b19d8820, value))
+                if (SetProperty(ref _SelectedSpecie, value))
                 {
                     // A null selection is stored but triggers no rebuild.
                     if (value == null)
@@ -526,15 +526,15 @@ namespace SilviA.ViewModel
         {
             get
             {
-                if (cd81b8e2debba54f47892f162d3ab664c == null)
+                if (_StemProfilePresentationObject == null)
                 {
-                    cd81b8e2debba54f47892f162d3ab664c = new StemProfilePresentationObject();
+                    _StemProfilePresentationObject = new StemProfilePresentationObject();
                 }
-                return cd81b8e2debba54f47892f162d3ab664c;
+                return _StemProfilePresentationObject;
             }
             set
             {
-                SetProperty(ref cd81b8e2debba54f47892f162d3ab664c, value);
+                SetProperty(ref _StemProfilePresentationObject, value);
             }
         }
 

@@ -379,9 +379,9 @@ namespace SilviA.ViewModel
         private SearchAttributeBaseClassCollection _SelectedSearchAttributes;
         private EvdaNix.StanForD.KeyFigureDefinition _SelectedKeyFigure;
         private DataTable _ProductionGridDataTable;
-        private ProductionPerProductRowCollection c5484f98a666a7c190f305dc2c64e8b2a = new ProductionPerProductRowCollection();
-        private ProductionPerProductRowCollection caf3781f098afc41a8f64045a60c8a9f7 = new ProductionPerProductRowCollection();
-        private bool c8b7848942d704e5047c83681e3ef3702 => CaculateForwarderDistance;
+        private ProductionPerProductRowCollection _ProductionPerGroupedProductRowsPerSpecie = new ProductionPerProductRowCollection();
+        private ProductionPerProductRowCollection _ProductionPerProductRowsPerSpecie = new ProductionPerProductRowCollection();
+        private bool RotateMatrixes => CaculateForwarderDistance;
 
         /// <summary>
         /// Created eagerly so it is never null.

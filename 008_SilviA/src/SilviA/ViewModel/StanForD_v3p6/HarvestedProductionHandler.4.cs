@@ -8,7 +8,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 {
     public partial class HarvestedProductionHandler : SilviA.Classes.EventHandlingHelperClass
     {
-        private StandInformationRowCollection ced35a517b27a6db055d8fd7096729f3d;
+        private StandInformationRowCollection _StandInformationList;
 
         #region Private methods
 
@@ -342,15 +342,15 @@ namespace SilviA.ViewModel.StanForD_v3p6
             get
             {
                 // Created on first read, so this getter never returns null.
-                if (ced35a517b27a6db055d8fd7096729f3d == null)
+                if (_StandInformationList == null)
                 {
-                    ced35a517b27a6db055d8fd7096729f3d = new StandInformationRowCollection();
+                    _StandInformationList = new StandInformationRowCollection();
                 }
-                return ced35a517b27a6db055d8fd7096729f3d;
+                return _StandInformationList;
             }
             set
             {
-                SetProperty(ref ced35a517b27a6db055d8fd7096729f3d, value);
+                SetProperty(ref _StandInformationList, value);
             }
         }
 
@@ -364,24 +364,24 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 {
                     // First throws InvalidOperationException when no stand row matches the
                     // selected ID.
-                    standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(x => x.SpeciesGroupUserID == ((UserIDType)SelectedSpecie.ID).Value);
+                    standInformationRow = _StandInformationList.First(x => x.SpeciesGroupUserID == ((UserIDType)SelectedSpecie.ID).Value);
                     return standInformationRow;
                 }
                 else if (SelectedSpecie.ID.ToString() != string.Concat(Enumerable.Repeat(@"0", 40)))
                 {
-                    standInformationRow = ced35a517b27a6db055d8fd7096729f3d.First(x => x.SpecieGroupKey == (string)SelectedSpecie.ID);
+                    standInformationRow = _StandInformationList.First(x => x.SpecieGroupKey == (string)SelectedSpecie.ID);
                     return standInformationRow;
                 }
                 else
                 {
-                    if (ced35a517b27a6db055d8fd7096729f3d == null)
+                    if (_StandInformationList == null)
                     {
                         return standInformationRow;
                     }
                     // Every stand row is summed into the fresh row, and stem percentages are then
                     // recalculated from the totals. The result is a new object on every read, so
                     // changes made to it are not kept.
-                    foreach (StandInformationRow item in ced35a517b27a6db055d8fd7096729f3d)
+                    foreach (StandInformationRow item in _StandInformationList)
                     {
                         standInformationRow.AddRow(item);
                     }
