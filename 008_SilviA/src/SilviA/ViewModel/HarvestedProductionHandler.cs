@@ -48,7 +48,7 @@ namespace SilviA.ViewModel
         /// <summary>
         /// Set only by the file overload of LoadHarvestedProduction.
         /// </summary>
-        private bool CaculateForwarderDistance = false;
+        private bool _RotateMatrixes = false;
         private bool _CombineKeys = false;
 
         private Visibility _PriControlVisibility;
@@ -170,7 +170,7 @@ namespace SilviA.ViewModel
             FileName = filePath;
             // Only the file overload reads this setting. The in-memory overload keeps whatever
             // value an earlier load left.
-            CaculateForwarderDistance = SilviA.Properties.Settings.Default.RotateMatrixes;
+            _RotateMatrixes = SilviA.Properties.Settings.Default.RotateMatrixes;
             this.HarvestedProduction = HarvestedProductionType.Deserialize(filePath, true, null);
             executeLoadHarvestedProduction();
         }
@@ -381,7 +381,7 @@ namespace SilviA.ViewModel
         private DataTable _ProductionGridDataTable;
         private ProductionPerProductRowCollection _ProductionPerGroupedProductRowsPerSpecie = new ProductionPerProductRowCollection();
         private ProductionPerProductRowCollection _ProductionPerProductRowsPerSpecie = new ProductionPerProductRowCollection();
-        private bool RotateMatrixes => CaculateForwarderDistance;
+        private bool RotateMatrixes => _RotateMatrixes;
 
         /// <summary>
         /// Created eagerly so it is never null.
