@@ -50,7 +50,7 @@ namespace Tests
 
         /// <summary>
         /// With CombineDroppedStems on, the handler merges stem 18 of logs.pri (DBH 240) into stem
-        /// 17 (last log butt 260 mm) and empties its slot (HarvestedProductionHandler.4.cs); the
+        /// 17 (last log butt 260 mm) and empties its slot (HarvestedProductionHandler.ProductionCalculation.cs); the
         /// summary it then builds skips the slot and holds both stems' logs under the one stem.
         /// </summary>
         [Fact]
@@ -71,7 +71,7 @@ namespace Tests
 
         /// <summary>
         /// A report whose products carry no modification date opens: the handler's product list
-        /// casts each date (HarvestedProductionHandler.6.cs), which gives no date.
+        /// casts each date (HarvestedProductionHandler.StandInformationAndSummaryRows.cs), which gives no date.
         /// </summary>
         [Fact]
         public void ProductWithoutModificationDateGivesNoDate()
