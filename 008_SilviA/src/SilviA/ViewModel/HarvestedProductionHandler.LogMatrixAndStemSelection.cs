@@ -403,7 +403,7 @@ namespace SilviA.ViewModel
                     // user-id variant lists every non-null stem.
                     if (stem?.Item is SingleTreeProcessedStemType)
                     {
-                        StemProfileList.Add(new IDValueObject(((StemType)stem).StemKey, ((StemType)stem).StemNumber));
+                        StemProfileList.Add(new IDValueObject(stem.StemKey, stem.StemNumber));
                     }
                 }
             }
@@ -457,7 +457,7 @@ namespace SilviA.ViewModel
                 {
                     if (stem != null)
                     {
-                        StemProfileList.Add(new IDValueObject(((StemType)stem).StemKey, ((StemType)stem).StemNumber));
+                        StemProfileList.Add(new IDValueObject(stem.StemKey, stem.StemNumber));
                     }
                 }
             }

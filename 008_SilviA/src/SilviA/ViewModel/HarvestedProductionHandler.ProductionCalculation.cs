@@ -120,17 +120,17 @@ namespace SilviA.ViewModel
                                     // Rows are matched by the combined key when CombineKeys is on,
                                     // and by the stem's raw species group key otherwise. The same
                                     // choice is made for every stem kind below.
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey));
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey));
                                     productionRow.NumberOfBunchedStems++;
 
                                     StandInformationList.Add_v4p1ByUserId(productionRow.SpeciesGroupUserId, stem.Item, true, 0, 0, log, stemLog.DBH, timberStackLength.ToString(), useBark);
                                 }
                                 else
                                 {
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == ((StemType)stem).SpeciesGroupKey.ToString());
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == stem.SpeciesGroupKey.ToString());
                                     productionRow.NumberOfBunchedStems++;
 
-                                    StandInformationList.Add_v4p1ByKey(((StemType)stem).SpeciesGroupKey.ToString(), stem.Item, true, 0, 0, log, stemLog.DBH, timberStackLength.ToString(), useBark);
+                                    StandInformationList.Add_v4p1ByKey(stem.SpeciesGroupKey.ToString(), stem.Item, true, 0, 0, log, stemLog.DBH, timberStackLength.ToString(), useBark);
                                 }
                             }
                             else if (stem.Item is SingleTreeProcessedStemType)
@@ -272,7 +272,7 @@ namespace SilviA.ViewModel
                                 var useBark = CheckUseBark(stem);
                                 if (CombineKeys)
                                 {
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey));
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey));
                                     // With combined keys, a stem whose combined key has no
                                     // production row is skipped: it is not counted, and nothing
                                     // from it is added to stand information or the species table.
@@ -289,14 +289,14 @@ namespace SilviA.ViewModel
                                 }
                                 else
                                 {
-                                    StandInformationList.Add_v4p1ByKey(((StemType)stem).SpeciesGroupKey.ToString(), stem.Item, true, 0, 0, log, stemLog.DBH, totalStemLegth, useBark);
+                                    StandInformationList.Add_v4p1ByKey(stem.SpeciesGroupKey.ToString(), stem.Item, true, 0, 0, log, stemLog.DBH, totalStemLegth, useBark);
 
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == ((StemType)stem).SpeciesGroupKey.ToString());
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupKey == stem.SpeciesGroupKey.ToString());
                                     productionRow.NumberOfStems++;
 
                                     if (isDroppedStemCombined) productionRow.NumberOfCombinedDroppedStems++;
 
-                                    AttachSpeciesKeyFiguresToRow(retreiveSpeciesGroupGivenKey(((StemType)stem).SpeciesGroupKey), stemLog);
+                                    AttachSpeciesKeyFiguresToRow(retreiveSpeciesGroupGivenKey(stem.SpeciesGroupKey), stemLog);
                                 }
                             }
                             else if (stem.Item is MultiTreeFelledStemType)
@@ -328,7 +328,7 @@ namespace SilviA.ViewModel
                                     // Multi-tree felled stems follow the same rule: with no
                                     // production row for the combined key, the stem adds nothing
                                     // to the felled summary or stand information.
-                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey));
+                                    var productionRow = productionInfoRows.FirstOrDefault(x => x.SpeciesGroupUserId == retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey));
                                     if (productionRow != null)
                                     {
                                         this.FelledProductionSummaryRowCollection.AddInfoByUserId(productionRow.SpeciesGroupUserId, Convert.ToInt32(stemLog.DBH), 0, 0, volumeOverTop, treeMassAboveStump);
@@ -338,9 +338,9 @@ namespace SilviA.ViewModel
                                 }
                                 else
                                 {
-                                    this.FelledProductionSummaryRowCollection.AddInfoByKey(((StemType)stem).SpeciesGroupKey.ToString(), Convert.ToInt32(stemLog.DBH), 0, 0, volumeOverTop, treeMassAboveStump);
+                                    this.FelledProductionSummaryRowCollection.AddInfoByKey(stem.SpeciesGroupKey.ToString(), Convert.ToInt32(stemLog.DBH), 0, 0, volumeOverTop, treeMassAboveStump);
 
-                                    StandInformationList.Add_v4p1ByKey(((StemType)stem).SpeciesGroupKey.ToString(), stemLog, true, volumeOverTop, treeMassAboveStump, null, stemLog.DBH, "", useBark);
+                                    StandInformationList.Add_v4p1ByKey(stem.SpeciesGroupKey.ToString(), stemLog, true, volumeOverTop, treeMassAboveStump, null, stemLog.DBH, "", useBark);
                                 }
 
                             }
@@ -366,16 +366,16 @@ namespace SilviA.ViewModel
                                 var useBark = CheckUseBark(stem);
                                 if (CombineKeys)
                                 {
-                                    var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                    var combinedKey = retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey);
                                     this.FelledProductionSummaryRowCollection.AddInfoByUserId(combinedKey, Convert.ToInt32(stemLog.DBH), volumeOverTop, treeMassAboveStump, 0, 0);
 
                                     StandInformationList.Add_v3p6ByUserId(combinedKey, stemLog, true, volumeOverTop, treeMassAboveStump, null, stemLog.DBH, "", useBark);
                                 }
                                 else
                                 {
-                                    this.FelledProductionSummaryRowCollection.AddInfoByKey(((StemType)stem).SpeciesGroupKey.ToString(), Convert.ToInt32(stemLog.DBH), volumeOverTop, treeMassAboveStump, 0, 0);
+                                    this.FelledProductionSummaryRowCollection.AddInfoByKey(stem.SpeciesGroupKey.ToString(), Convert.ToInt32(stemLog.DBH), volumeOverTop, treeMassAboveStump, 0, 0);
 
-                                    StandInformationList.Add_v4p1ByKey(((StemType)stem).SpeciesGroupKey.ToString(), stemLog, true, volumeOverTop, treeMassAboveStump, null, stemLog.DBH, "", useBark);
+                                    StandInformationList.Add_v4p1ByKey(stem.SpeciesGroupKey.ToString(), stemLog, true, volumeOverTop, treeMassAboveStump, null, stemLog.DBH, "", useBark);
                                 }
                             }
 
@@ -593,7 +593,7 @@ namespace SilviA.ViewModel
 
                                         if (CombineKeys)
                                         {
-                                            var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                            var combinedKey = retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey);
                                             var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupUserId == combinedKey && x.ProductUserId == classifiedProduct.ProductUserID);
                                             if (productRow != null)
                                             {
@@ -637,9 +637,9 @@ namespace SilviA.ViewModel
                                         {
                                             if (string.IsNullOrEmpty(bunchedStemKey))
                                             {
-                                                productionInfoRows.AddLogToSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(), Convert.ToInt32(_log.LogMeasurement.LogLength), treeMass, volumeOverTop, barkVolume);
+                                                productionInfoRows.AddLogToSpecieByKey(stem.SpeciesGroupKey.ToString(), Convert.ToInt32(_log.LogMeasurement.LogLength), treeMass, volumeOverTop, barkVolume);
 
-                                                ProductionPerProductRowsPerSpecie.AddLogToProductByKeys(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                ProductionPerProductRowsPerSpecie.AddLogToProductByKeys(stem.SpeciesGroupKey.ToString(),
                                                     _log.ProductKey.ToString(),
                                                     lengthRow,
                                                     diameterRow,
@@ -651,15 +651,15 @@ namespace SilviA.ViewModel
                                             else
                                             {
 
-                                                productionInfoRows.AddBunchedLogToSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                productionInfoRows.AddBunchedLogToSpecieByKey(stem.SpeciesGroupKey.ToString(),
                                                   Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                   treeMass,
                                                   barkMass,
                                                   ecVolumeOB,
                                                   bunchedStemKey);
 
-                                                ProductionPerProductRowsPerSpecie.AddBunchedLogToProductByKeys(((StemType)stem).SpeciesGroupKey.ToString(),
-                                                ((LogType)_log).ProductKey.ToString(),
+                                                ProductionPerProductRowsPerSpecie.AddBunchedLogToProductByKeys(stem.SpeciesGroupKey.ToString(),
+                                                _log.ProductKey.ToString(),
                                                 lengthRow,
                                                 diameterRow,
                                                 Convert.ToInt32(_log.LogMeasurement.LogLength),
@@ -673,11 +673,11 @@ namespace SilviA.ViewModel
                                             {
                                                 // The grouped production list is always keyed by the
                                                 // combined key, even when CombineKeys is off.
-                                                var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                                var combinedKey = retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey);
                                                 UpdateProductionPerProduct(classifiedProduct, combinedKey, _log, treeMass, barkMass, ecVolumeOB, volumeOverTop, barkVolume);
                                             }
 
-                                            ProductWithProductionAvailable(((LogType)_log).ProductKey.ToString(), ((StemType)stem).SpeciesGroupKey.ToString());
+                                            ProductWithProductionAvailable(_log.ProductKey.ToString(), stem.SpeciesGroupKey.ToString());
                                         }
                                     }
 
@@ -687,7 +687,7 @@ namespace SilviA.ViewModel
                                     {
                                         if (CombineKeys)
                                         {
-                                            var combinedKey = retrieveSpeciesGroupUserIdGivenID(((StemType)stem).SpeciesGroupKey);
+                                            var combinedKey = retrieveSpeciesGroupUserIdGivenID(stem.SpeciesGroupKey);
                                             var productRow = ProductionPerProductRowsPerSpecie.FirstOrDefault(x => x.SpeciesGroupUserId == combinedKey);
                                             if (productRow != null)
                                             {
@@ -720,9 +720,9 @@ namespace SilviA.ViewModel
                                         {
                                             if (string.IsNullOrEmpty(bunchedStemKey))
                                             {
-                                                productionInfoRows.AddLogToSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(), Convert.ToInt32(_log.LogMeasurement.LogLength), treeMass, volumeOverTop, barkVolume);
+                                                productionInfoRows.AddLogToSpecieByKey(stem.SpeciesGroupKey.ToString(), Convert.ToInt32(_log.LogMeasurement.LogLength), treeMass, volumeOverTop, barkVolume);
 
-                                                ProductionPerProductRowsPerSpecie.AddUnclassifiedLogSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                ProductionPerProductRowsPerSpecie.AddUnclassifiedLogSpecieByKey(stem.SpeciesGroupKey.ToString(),
                                                     Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                     volumeOverTop,
                                                     barkVolume);
@@ -730,14 +730,14 @@ namespace SilviA.ViewModel
                                             else
                                             {
 
-                                                productionInfoRows.AddBunchedLogToSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                productionInfoRows.AddBunchedLogToSpecieByKey(stem.SpeciesGroupKey.ToString(),
                                                   Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                   treeMass,
                                                   barkMass,
                                                   ecVolumeOB,
                                                   bunchedStemKey);
 
-                                                ProductionPerProductRowsPerSpecie.AddBunchedUnclassifiedLogSpecieByKey(((StemType)stem).SpeciesGroupKey.ToString(),
+                                                ProductionPerProductRowsPerSpecie.AddBunchedUnclassifiedLogSpecieByKey(stem.SpeciesGroupKey.ToString(),
                                                 Convert.ToInt32(_log.LogMeasurement.LogLength),
                                                 barkMass,
                                                 ecVolumeOB);

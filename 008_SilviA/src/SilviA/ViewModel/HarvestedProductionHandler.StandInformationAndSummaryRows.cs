@@ -96,24 +96,24 @@ namespace SilviA.ViewModel
 					// non-blank group name, and never switched back off.
 					if (!this.ShowGroupedProductionTab)
 					{
-						if (((CommonProductDefinitionType)classifiedProduct).ProductGroupName != null && ((CommonProductDefinitionType)classifiedProduct).ProductGroupName.Trim().Length > 0)
+						if (classifiedProduct.ProductGroupName != null && classifiedProduct.ProductGroupName.Trim().Length > 0)
 						{
 							this.ShowGroupedProductionTab = true;
 						}
 					}
 					#region NameCreation
-					var productName = ((CommonProductDefinitionType)classifiedProduct).ProductName;
+					var productName = classifiedProduct.ProductName;
 					// Example: name "Log" with info "A" becomes "Log (A)"; this full name is the
 					// matching key used further down.
-					if (((CommonProductDefinitionType)classifiedProduct).ProductInfo != null && ((CommonProductDefinitionType)classifiedProduct).ProductInfo.Value?.Length > 0)
+					if (classifiedProduct.ProductInfo != null && classifiedProduct.ProductInfo.Value?.Length > 0)
 					{
-						productName += " (" + ((CommonProductDefinitionType)classifiedProduct).ProductInfo.Value + ")";
+						productName += " (" + classifiedProduct.ProductInfo.Value + ")";
 					}
 					#endregion // NameCreation
 
 					#region UpperAndLowerLimitCreation
 					List<int> lowerLimitOfLengthClass = new List<int>();
-					foreach (var lanLength in ((ProductDefinitionWithCommonDetailsType)classifiedProduct).LengthDefinition.LengthClass)
+					foreach (var lanLength in classifiedProduct.LengthDefinition.LengthClass)
 					{
 						int xx;
 						// A lower limit that fails to parse is still added as 0, so the list keeps
@@ -122,7 +122,7 @@ namespace SilviA.ViewModel
 						lowerLimitOfLengthClass.Add(xx);
 					}
 					List<int> lowerLimitOfDiameterClass = new List<int>();
-					foreach (var lanDiameter in ((ProductDefinitionWithCommonDetailsType)classifiedProduct).DiameterDefinition.DiameterClasses.DiameterClass)
+					foreach (var lanDiameter in classifiedProduct.DiameterDefinition.DiameterClasses.DiameterClass)
 					{
 						int xx;
 						bool succ = int.TryParse(lanDiameter.DiameterClassLowerLimit, out xx);
@@ -130,7 +130,7 @@ namespace SilviA.ViewModel
 					}
 					#endregion // UpperAndLowerLimitCreation
 					#region SpeciesCreation
-					var SpeciesGroupUserID = retrieveSpeciesGroupUserIdGivenID((ulong)classifiedProduct.SpeciesGroupKey);
+					var SpeciesGroupUserID = retrieveSpeciesGroupUserIdGivenID(classifiedProduct.SpeciesGroupKey);
 					#endregion // SpeciesCreation
 
 					if (this.CombineKeys)
@@ -143,14 +143,14 @@ namespace SilviA.ViewModel
 							// diameter classes than it. Example: stored 3 lengths by 4 diameters,
 							// incoming 5 by 2: lengths come from the incoming definition and the 4
 							// diameters are taken from the stored matrix.
-							if (((ProductDefinitionWithCommonDetailsType)classifiedProduct).LengthDefinition.LengthClass.Count() > newKey.NoLengthClasses
-								|| ((ProductDefinitionWithCommonDetailsType)classifiedProduct).DiameterDefinition.DiameterClasses.DiameterClass.Count() > newKey.NoDiameterClasses)
+							if (classifiedProduct.LengthDefinition.LengthClass.Count() > newKey.NoLengthClasses
+								|| classifiedProduct.DiameterDefinition.DiameterClasses.DiameterClass.Count() > newKey.NoDiameterClasses)
 							{
 								var productionInfoKeyIndex = _ProductionPerProductRowsPerSpecie.IndexOf(newKey);
 
 								// The key with the wrong sized length or diameter class dimension, has to be updated with the complete class matrix.
 								// Find the right length and diameter class dimensions by checking all other keys assigned row and column values in the product matrix.
-								if (((ProductDefinitionWithCommonDetailsType)classifiedProduct).DiameterDefinition.DiameterClasses.DiameterClass.Count() < newKey.NoDiameterClasses)
+								if (classifiedProduct.DiameterDefinition.DiameterClasses.DiameterClass.Count() < newKey.NoDiameterClasses)
 								{
 									lowerLimitOfDiameterClass.Clear();
 									for (int i = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetLowerBound(0/* rank = 0, dimension = 1 */), i_UpperBoundLimit = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetUpperBound(0/* rank = 0, dimension = 1 */); i <= i_UpperBoundLimit; i++)
@@ -166,7 +166,7 @@ namespace SilviA.ViewModel
 										}
 									}
 								}
-								if (((ProductDefinitionWithCommonDetailsType)classifiedProduct).LengthDefinition.LengthClass.Count() < newKey.NoLengthClasses)
+								if (classifiedProduct.LengthDefinition.LengthClass.Count() < newKey.NoLengthClasses)
 								{
 									lowerLimitOfLengthClass.Clear();
 									for (int i = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetLowerBound(0/* rank = 0, dimension = 1 */), i_UpperBoundLimit = _ProductionPerProductRowsPerSpecie[productionInfoKeyIndex].ProductMatrix.GetUpperBound(0/* rank = 0, dimension = 1 */); i <= i_UpperBoundLimit; i++)
@@ -190,7 +190,7 @@ namespace SilviA.ViewModel
 									Name = productName,
 									ProductKey = pdct.ProductKey.ToString(),
 									ProductUserId = classifiedProduct.ProductUserID,
-									ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName
+									ProductGroupName = classifiedProduct.ProductGroupName
 								};
 							}
 						}
@@ -207,19 +207,19 @@ namespace SilviA.ViewModel
 								Name = productName,
 								ProductKey = pdct.ProductKey.ToString(),
 								ProductUserId = classifiedProduct.ProductUserID,
-								ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName
+								ProductGroupName = classifiedProduct.ProductGroupName
 							});
 
 							availableProductsList.Add(new ProductInstructionInfo()
 							{
 								ProductKey = pdct.ProductKey.ToString(),
 								ProductID = classifiedProduct.ProductUserID,
-								ProductName = ((CommonProductDefinitionType)classifiedProduct).ProductName,
+								ProductName = classifiedProduct.ProductName,
 								SpeciesGroupKey = productionInfoSummaryRow != null ? productionInfoSummaryRow.SpeciesGroupKey : "",
-								TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProduct).ModificationDate,
+								TimeStamp = (DateTime)classifiedProduct.ModificationDate,
 								SpeciesGroupUserID = SpeciesGroupUserID,
 								SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(classifiedProduct.SpeciesGroupKey),
-								ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), ((CommonProductDefinitionType)classifiedProduct).ProductVersion),
+								ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), classifiedProduct.ProductVersion),
 							});
 						}
 					}
@@ -232,19 +232,19 @@ namespace SilviA.ViewModel
 							Name = productName,
 							ProductKey = pdct.ProductKey.ToString(),
 							ProductUserId = classifiedProduct.ProductUserID,
-							ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName
+							ProductGroupName = classifiedProduct.ProductGroupName
 						});
 
 						availableProductsList.Add(new ProductInstructionInfo()
 						{
 							ProductKey = pdct.ProductKey.ToString(),
 							ProductID = classifiedProduct.ProductUserID,
-							ProductName = ((CommonProductDefinitionType)classifiedProduct).ProductName,
+							ProductName = classifiedProduct.ProductName,
 							SpeciesGroupKey = classifiedProduct.SpeciesGroupKey.ToString(),
-							TimeStamp = (DateTime)((CommonProductDefinitionType)classifiedProduct).ModificationDate,
+							TimeStamp = (DateTime)classifiedProduct.ModificationDate,
 							SpeciesGroupUserID = SpeciesGroupUserID,
 							SpecieSortOrder = retrieveSpeciesGroupPresentationOrderGivenID(classifiedProduct.SpeciesGroupKey),
-							ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), ((CommonProductDefinitionType)classifiedProduct).ProductVersion),
+							ViewString = string.Format("{0}:{1} {2}:{3}", LanguageHandler.GetLanguageText("CommonText", "ProductID"), pdct.ProductKey, LanguageHandler.GetLanguageText("CommonText", "ProductVersion"), classifiedProduct.ProductVersion),
 						});
 					}
 
@@ -261,8 +261,8 @@ namespace SilviA.ViewModel
 							Name = productName,
 							ProductKey = pdct.ProductKey.ToString(),
 							ProductUserId = classifiedProduct.ProductUserID,
-							ProductGroupName = ((CommonProductDefinitionType)classifiedProduct).ProductGroupName,
-							ProductPresentationOrder = ((CommonProductDefinitionType)classifiedProduct).ProductPresentationOrder
+							ProductGroupName = classifiedProduct.ProductGroupName,
+							ProductPresentationOrder = classifiedProduct.ProductPresentationOrder
 						});
 					}
 				}
