@@ -2,7 +2,7 @@ using EvdaNix.Schema.StanForD.StanForD2010.V3p2;
 using System;
 using System.Collections.Generic;
 
-using oldInst = EvdaNix.Schema.StanForD.StanForD2010.V3p1.SpeciesGroupInstructionType;
+using oldSpeciesGroupInstructionType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.SpeciesGroupInstructionType;
 using oldSpeciesGroupDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.SpeciesGroupDefinitionSpeciesGroupInstructionType;
 using oldStemTypeDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.StemTypeDefinitionType;
 using oldStemCodeType = EvdaNix.Schema.StanForD.StanForD2010.V3p1.StemCodeType;
@@ -20,7 +20,7 @@ namespace EvdaNix.StanForD.Converters
 {
     public static partial class SpeciesGroupInstructionConverters
     {
-        public static SpeciesGroupInstructionType ConvertSpiFromV3P1ToV3P2(oldInst oldInst)
+        public static SpeciesGroupInstructionType ConvertSpiFromV3P1ToV3P2(oldSpeciesGroupInstructionType oldInst)
         {
             // Units are fixed for the new message and are not read from the old one. The version
             // string and versionDate are set together so that they always agree on 3.2.
