@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using FT = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using FT1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
+using V3p2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
+using V3p1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 
 namespace EvdaNix.StanForD.Converters
 {
@@ -15,7 +15,7 @@ namespace EvdaNix.StanForD.Converters
         /// distinct types. A null input returns null. Every other message-level section may be
         /// absent except DeliveryDefinition and the header, which are dereferenced unconditionally.
         /// </summary>
-        public static FT.ForwardingDeliveryInstructionType ConvertFdiFromV3p1toV3p2(FT1.ForwardingDeliveryInstructionType convertFrom)
+        public static V3p2.ForwardingDeliveryInstructionType ConvertFdiFromV3p1toV3p2(V3p1.ForwardingDeliveryInstructionType convertFrom)
         {
             if (convertFrom == null)
             {
@@ -25,31 +25,31 @@ namespace EvdaNix.StanForD.Converters
             // Units, message type and version are fixed for the V3p2 output and are not read from
             // the source message. Values are copied without any unit conversion, so they keep the
             // numbers they had in the source.
-            var convertTo = new FT.ForwardingDeliveryInstructionType
+            var convertTo = new V3p2.ForwardingDeliveryInstructionType
             {
-                areaUnit = FT.AreaUnitType.m2,
-                diameterUnit = FT.DiameterUnitType.cm,
-                lengthUnit = FT.LengthUnitType.Decimetre,
-                messageType = FT.MessageCategoryType.fdi,
-                weightUnit = FT.WeightUnitType.kg,
+                areaUnit = V3p2.AreaUnitType.m2,
+                diameterUnit = V3p2.DiameterUnitType.cm,
+                lengthUnit = V3p2.LengthUnitType.Decimetre,
+                messageType = V3p2.MessageCategoryType.fdi,
+                weightUnit = V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = FT.VolumeUnitType.m3
+                volumeUnit = V3p2.VolumeUnitType.m3
             };
 
-            var tmpDeliveryDefinition = new List<FT.DeliveryDefinitionForwardingDeliveryInstructionType>();
+            var tmpDeliveryDefinition = new List<V3p2.DeliveryDefinitionForwardingDeliveryInstructionType>();
 
             // DeliveryDefinition is enumerated without a null check. An absent delivery list
             // throws here, whereas an empty list yields an empty array.
             foreach (var dd in convertFrom.DeliveryDefinition)
             {
-                var tmpRwDd = new FT.DeliveryDefinitionForwardingDeliveryInstructionType();
+                var tmpRwDd = new V3p2.DeliveryDefinitionForwardingDeliveryInstructionType();
 
                 tmpRwDd.DeliveryDescription = dd.DeliveryDescription;
                 tmpRwDd.DeliveryDestination = dd.DeliveryDestination;
                 if (dd.DeliveryInfo != null)
                 {
-                    tmpRwDd.DeliveryInfo = new FT.InfoType
+                    tmpRwDd.DeliveryInfo = new V3p2.InfoType
                     {
                         modificationRestricted = dd.DeliveryInfo.modificationRestricted,
                         Value = dd.DeliveryInfo.Value
@@ -60,7 +60,7 @@ namespace EvdaNix.StanForD.Converters
                 tmpRwDd.DeliveryPresentationOrder = dd.DeliveryPresentationOrder;
                 // DeliveryUserID and ModificationDate are treated as required: a definition
                 // lacking either throws a NullReferenceException instead of being skipped.
-                tmpRwDd.DeliveryUserID = new FT.UserIDType
+                tmpRwDd.DeliveryUserID = new V3p2.UserIDType
                 {
                     Value = dd.DeliveryUserID.Value
                 };
@@ -75,7 +75,7 @@ namespace EvdaNix.StanForD.Converters
 
                 if (dd.DeliveryVersion != null)
                 {
-                    tmpRwDd.DeliveryVersion = new FT.VersionType
+                    tmpRwDd.DeliveryVersion = new V3p2.VersionType
                     {
                         modificationRestricted = dd.DeliveryVersion.modificationRestricted,
                         Value = dd.DeliveryVersion.Value
@@ -86,12 +86,12 @@ namespace EvdaNix.StanForD.Converters
                 // empty arrays, so a missing element remains missing after conversion.
                 if (dd.Density != null)
                 {
-                    var tmpRwDensity = new List<FT.DensityType>();
+                    var tmpRwDensity = new List<V3p2.DensityType>();
                     foreach (var densityType in dd.Density)
                     {
-                        tmpRwDensity.Add(new FT.DensityType
+                        tmpRwDensity.Add(new V3p2.DensityType
                         {
-                            densityCategory = (FT.DensityCategoryType)densityType.densityCategory,
+                            densityCategory = (V3p2.DensityCategoryType)densityType.densityCategory,
                             Value = densityType.Value
                         });
                     }
@@ -99,18 +99,18 @@ namespace EvdaNix.StanForD.Converters
                     tmpRwDd.Density = tmpRwDensity.ToArray();
                 }
 
-                tmpRwDd.ModificationDate = new FT.ModificationDateType
+                tmpRwDd.ModificationDate = new V3p2.ModificationDateType
                 {
                     Value = dd.ModificationDate.Value
                 };
 
                 if (dd.ProductUserID != null)
                 {
-                    var tmpProductUserId = new List<FT.UserIDType>();
+                    var tmpProductUserId = new List<V3p2.UserIDType>();
 
                     foreach (var uid in dd.ProductUserID)
                     {
-                        tmpProductUserId.Add(new FT.UserIDType
+                        tmpProductUserId.Add(new V3p2.UserIDType
                         {
                             Value = uid.Value
                         });
@@ -133,13 +133,13 @@ namespace EvdaNix.StanForD.Converters
             // The header keeps its original creation data, but the modifying application and the
             // modification time are replaced. DateTime.Now records local time, so two conversions
             // of the same input differ in this field. A missing source header throws here.
-            convertTo.ForwardingDeliveryInstructionHeader = new FT.MessageHeaderType
+            convertTo.ForwardingDeliveryInstructionHeader = new V3p2.MessageHeaderType
             {
                 ApplicationVersionCreated = convertFrom.ForwardingDeliveryInstructionHeader.ApplicationVersionCreated,
                 ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
                 CountryCode = convertFrom.ForwardingDeliveryInstructionHeader.CountryCode,
                 CreationDate = convertFrom.ForwardingDeliveryInstructionHeader.CreationDate,
-                ModificationDate = new FT.ModificationDateType
+                ModificationDate = new V3p2.ModificationDateType
                 {
                     Value = DateTime.Now
                 }
@@ -147,15 +147,15 @@ namespace EvdaNix.StanForD.Converters
 
             if (convertFrom.ProductDefinition != null)
             {
-                var tmpProductDefinition = new List<FT.ProductDefinitionForwardingDeliveryInstructionType>();
+                var tmpProductDefinition = new List<V3p2.ProductDefinitionForwardingDeliveryInstructionType>();
 
                 foreach (var pd in convertFrom.ProductDefinition)
                 {
-                    var tmpRwPd = new FT.ProductDefinitionForwardingDeliveryInstructionType();
+                    var tmpRwPd = new V3p2.ProductDefinitionForwardingDeliveryInstructionType();
 
                     // Each product definition requires ProductUserID, Item and
                     // Item.ModificationDate; a null in any of these throws.
-                    tmpRwPd.ProductUserID = new FT.UserIDType { Value = pd.ProductUserID.Value };
+                    tmpRwPd.ProductUserID = new V3p2.UserIDType { Value = pd.ProductUserID.Value };
                     if (pd.ProductUserID.agencySpecified)
                     {
                         tmpRwPd.ProductUserID.agencySpecified = true;
@@ -164,13 +164,13 @@ namespace EvdaNix.StanForD.Converters
 
                     // Item is always built as the classified product definition type, whatever
                     // concrete type the source Item has. Only the members read below carry over.
-                    tmpRwPd.Item = new FT.ClassifiedProductDefinitionForwardingDeliveryInstructionType();
+                    tmpRwPd.Item = new V3p2.ClassifiedProductDefinitionForwardingDeliveryInstructionType();
 
                     if (pd.Item.LoggingOrganisation != null)
                     {
                         tmpRwPd.Item.LoggingOrganisation = CommonConverters.ConvertLoggingOrganisationFromV3p1ToV3p2(pd.Item.LoggingOrganisation);
                     }
-                    tmpRwPd.Item.ModificationDate = new FT.ModificationDateType { Value = pd.Item.ModificationDate.Value };
+                    tmpRwPd.Item.ModificationDate = new V3p2.ModificationDateType { Value = pd.Item.ModificationDate.Value };
                     // ProductBuyer is passed on even when null, leaving null handling to the
                     // common converter. LoggingOrganisation and each destination go through the
                     // same shared converters, so they convert the same way as in other messages.
@@ -190,7 +190,7 @@ namespace EvdaNix.StanForD.Converters
 
                     if (pd.Item.ProductDestination != null)
                     {
-                        var tmpProdDestination = new List<FT.ContactInformationType>();
+                        var tmpProdDestination = new List<V3p2.ContactInformationType>();
 
                         foreach (var dest in pd.Item.ProductDestination)
                         {
@@ -204,7 +204,7 @@ namespace EvdaNix.StanForD.Converters
 
                     if (pd.Item.ProductInfo != null)
                     {
-                        tmpRwPd.Item.ProductInfo = new FT.InfoType
+                        tmpRwPd.Item.ProductInfo = new V3p2.InfoType
                         {
                             modificationRestricted = pd.Item.ProductInfo.modificationRestricted,
                             Value = pd.Item.ProductInfo.Value
@@ -215,7 +215,7 @@ namespace EvdaNix.StanForD.Converters
                     tmpRwPd.Item.ProductPresentationOrder = pd.Item.ProductPresentationOrder;
                     if (pd.Item.ProductVersion != null)
                     {
-                        tmpRwPd.Item.ProductVersion = new FT.VersionType
+                        tmpRwPd.Item.ProductVersion = new V3p2.VersionType
                         {
                             modificationRestricted = pd.Item.ProductVersion.modificationRestricted,
                             Value = pd.Item.ProductVersion.Value
@@ -224,7 +224,7 @@ namespace EvdaNix.StanForD.Converters
 
                     if (pd.Item.SpeciesGroupUserID != null)
                     {
-                        tmpRwPd.Item.SpeciesGroupUserID = new FT.UserIDType {Value = pd.Item.SpeciesGroupUserID.Value};
+                        tmpRwPd.Item.SpeciesGroupUserID = new V3p2.UserIDType {Value = pd.Item.SpeciesGroupUserID.Value};
                         if (pd.Item.SpeciesGroupUserID.agencySpecified)
                         {
                             tmpRwPd.Item.SpeciesGroupUserID.agencySpecified = true;
@@ -236,7 +236,7 @@ namespace EvdaNix.StanForD.Converters
 
                     // This rebuilds ProductUserID from the same source values as the start of the
                     // loop. The object assigned there is replaced, and the result is unchanged.
-                    tmpRwPd.ProductUserID = new FT.UserIDType {Value = pd.ProductUserID.Value};
+                    tmpRwPd.ProductUserID = new V3p2.UserIDType {Value = pd.ProductUserID.Value};
                     if (pd.ProductUserID.agencySpecified)
                     {
                         tmpRwPd.ProductUserID.agencySpecified = true;
@@ -252,11 +252,11 @@ namespace EvdaNix.StanForD.Converters
             // required and a null there throws.
             if (convertFrom.SpeciesGroupDefinition != null)
             {
-                var tmpSpeciesDef = new List<FT.CommonSpeciesGroupDefinitionType>();
+                var tmpSpeciesDef = new List<V3p2.CommonSpeciesGroupDefinitionType>();
 
                 foreach (var sd in convertFrom.SpeciesGroupDefinition)
                 {
-                    var tmpRwSd = new FT.CommonSpeciesGroupDefinitionType();
+                    var tmpRwSd = new V3p2.CommonSpeciesGroupDefinitionType();
                     if (sd.LoggingOrganisation != null)
                     {
                         tmpRwSd.LoggingOrganisation = CommonConverters.ConvertLoggingOrganisationFromV3p1ToV3p2(sd.LoggingOrganisation);
@@ -264,7 +264,7 @@ namespace EvdaNix.StanForD.Converters
 
                     if (sd.SpeciesGroupInfo != null)
                     {
-                        tmpRwSd.SpeciesGroupInfo = new FT.InfoType
+                        tmpRwSd.SpeciesGroupInfo = new V3p2.InfoType
                         {
                             modificationRestricted = sd.SpeciesGroupInfo.modificationRestricted,
                             Value = sd.SpeciesGroupInfo.Value
@@ -275,11 +275,11 @@ namespace EvdaNix.StanForD.Converters
                     // product modification dates above.
                     if (sd.SpeciesGroupModificationDate != null)
                     {
-                        tmpRwSd.SpeciesGroupModificationDate = new FT.ModificationDateType {Value = sd.SpeciesGroupModificationDate.Value };}
+                        tmpRwSd.SpeciesGroupModificationDate = new V3p2.ModificationDateType {Value = sd.SpeciesGroupModificationDate.Value };}
 
                     tmpRwSd.SpeciesGroupName = sd.SpeciesGroupName;
                     tmpRwSd.SpeciesGroupPresentationOrder = sd.SpeciesGroupPresentationOrder;
-                    tmpRwSd.SpeciesGroupUserID = new FT.UserIDType {Value = sd.SpeciesGroupUserID.Value};
+                    tmpRwSd.SpeciesGroupUserID = new V3p2.UserIDType {Value = sd.SpeciesGroupUserID.Value};
                     if (sd.SpeciesGroupUserID.agencySpecified)
                     {
                         tmpRwSd.SpeciesGroupUserID.agencySpecified = true;
@@ -288,7 +288,7 @@ namespace EvdaNix.StanForD.Converters
 
                     if (sd.SpeciesGroupVersion != null)
                     {
-                        tmpRwSd.SpeciesGroupVersion = new FT.VersionType
+                        tmpRwSd.SpeciesGroupVersion = new V3p2.VersionType
                         {
                             modificationRestricted = sd.SpeciesGroupVersion.modificationRestricted,
                             Value = sd.SpeciesGroupVersion.Value
@@ -297,10 +297,10 @@ namespace EvdaNix.StanForD.Converters
 
                     if (sd.StemTypeDefinition != null)
                     {
-                        var tmpRwStd = new List<FT.StemTypeDefinitionType>();
+                        var tmpRwStd = new List<V3p2.StemTypeDefinitionType>();
                         foreach (var td in sd.StemTypeDefinition)
                         {
-                            tmpRwStd.Add(new FT.StemTypeDefinitionType
+                            tmpRwStd.Add(new V3p2.StemTypeDefinitionType
                             {
                                 StemTypeCode = td.StemTypeCode,
                                 StemTypeName = td.StemTypeName

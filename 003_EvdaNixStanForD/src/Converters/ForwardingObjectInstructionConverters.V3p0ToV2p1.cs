@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using drivingForward = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using innsyn = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 namespace EvdaNix.StanForD.Converters
 {
@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
         /// <summary>
         /// Builds a new 2.1 message from a 3.0 one; the source is only read, never changed.
         /// </summary>
-        public static drivingForward.ForwardingObjectInstructionType ConvertFoiFromV3p0toV2p1(innsyn.ForwardingObjectInstructionType convertFrom)
+        public static V2p1.ForwardingObjectInstructionType ConvertFoiFromV3p0toV2p1(V3p0.ForwardingObjectInstructionType convertFrom)
         {
             // A null message converts to null rather than throwing.
             if (convertFrom == null)
@@ -21,28 +21,28 @@ namespace EvdaNix.StanForD.Converters
 
             // The units are fixed for the 2.1 message whatever the source message declared, and
             // numeric values such as ObjectArea are copied below without rescaling.
-            var FOI = new drivingForward.ForwardingObjectInstructionType()
+            var FOI = new V2p1.ForwardingObjectInstructionType()
             {
-                areaUnit = drivingForward.AreaUnitType.ha,
-                diameterUnit = drivingForward.DiameterUnitType.mm,
-                lengthUnit = drivingForward.LengthUnitType.cm,
-                messageType = drivingForward.MessageCategoryType.foi,
-                weightUnit = drivingForward.WeightUnitType.kg,
+                areaUnit = V2p1.AreaUnitType.ha,
+                diameterUnit = V2p1.DiameterUnitType.mm,
+                lengthUnit = V2p1.LengthUnitType.cm,
+                messageType = V2p1.MessageCategoryType.foi,
+                weightUnit = V2p1.WeightUnitType.kg,
                 version = "2.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("2.1"),
-                volumeUnit = drivingForward.VolumeUnitType.m3
+                volumeUnit = V2p1.VolumeUnitType.m3
             };
 
             // The source header must be non-null; CreationDate and ApplicationVersionCreated keep
             // the original values, while ApplicationVersionModified and ModificationDate record
             // this conversion.
-            FOI.ForwardingObjectInstructionHeader = new drivingForward.MessageHeaderType()
+            FOI.ForwardingObjectInstructionHeader = new V2p1.MessageHeaderType()
             {
                 ApplicationVersionCreated = convertFrom.ForwardingObjectInstructionHeader.ApplicationVersionCreated,
                 ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
                 CountryCode = convertFrom.ForwardingObjectInstructionHeader.CountryCode,
                 CreationDate = convertFrom.ForwardingObjectInstructionHeader.CreationDate,
-                ModificationDate = new drivingForward.ModificationDateType()
+                ModificationDate = new V2p1.ModificationDateType()
                 {
                     Value = DateTime.Now,
                 }
@@ -50,18 +50,18 @@ namespace EvdaNix.StanForD.Converters
             };
 
 
-            var locationDefinitions = new List<drivingForward.LocationDefinitionType>();
+            var locationDefinitions = new List<V2p1.LocationDefinitionType>();
             // LocationDefinition must be non-null; an empty array gives an empty, non-null output
             // array.
             foreach (var ld in convertFrom.LocationDefinition)
             {
-                drivingForward.LocationDefinitionType newLd = new drivingForward.LocationDefinitionType();
+                V2p1.LocationDefinitionType newLd = new V2p1.LocationDefinitionType();
 
                 // Each location carries the object's user ID, so every converted location repeats
                 // the same ID and agency taken from the single object definition.
                 if (convertFrom.ObjectDefinition != null)
                 {
-                    newLd.ObjectUserID = new drivingForward.UserIDType()
+                    newLd.ObjectUserID = new V2p1.UserIDType()
                     {
                         agencySpecified = convertFrom.ObjectDefinition.ObjectUserID.agencySpecified,
                         agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(convertFrom.ObjectDefinition.ObjectUserID.agency),
@@ -81,23 +81,23 @@ namespace EvdaNix.StanForD.Converters
                 {
                     // Latitude and Longitude must be non-null whenever LocationCoordinates is
                     // present.
-                    newLd.LocationCoordinates = new drivingForward.CoordinatesType()
+                    newLd.LocationCoordinates = new V2p1.CoordinatesType()
                     {
                         Altitude = ld.LocationCoordinates.Altitude,
                         CoordinateDateSpecified = ld.LocationCoordinates.CoordinateDateSpecified,
                         CoordinateDate = ld.LocationCoordinates.CoordinateDate,
-                        coordinateReferenceSystem = (drivingForward.CoordinateReferenceSystemType)ld.LocationCoordinates.coordinateReferenceSystem,
-                        Latitude = new drivingForward.LatitudeType()
+                        coordinateReferenceSystem = (V2p1.CoordinateReferenceSystemType)ld.LocationCoordinates.coordinateReferenceSystem,
+                        Latitude = new V2p1.LatitudeType()
                         {
-                            latitudeCategory = (drivingForward.LatitudeCategoryType)ld.LocationCoordinates.Latitude.latitudeCategory,
+                            latitudeCategory = (V2p1.LatitudeCategoryType)ld.LocationCoordinates.Latitude.latitudeCategory,
                             Value = ld.LocationCoordinates.Latitude.Value
                         },
-                        Longitude = new drivingForward.LongitudeType()
+                        Longitude = new V2p1.LongitudeType()
                         {
-                            longitudeCategory = (drivingForward.LongitudeCategoryType)ld.LocationCoordinates.Longitude.longitudeCategory,
+                            longitudeCategory = (V2p1.LongitudeCategoryType)ld.LocationCoordinates.Longitude.longitudeCategory,
                             Value = ld.LocationCoordinates.Longitude.Value
                         },
-                        receiverPosition = (drivingForward.ReceiverPositionType)ld.LocationCoordinates.receiverPosition
+                        receiverPosition = (V2p1.ReceiverPositionType)ld.LocationCoordinates.receiverPosition
                     };
                 }
 
@@ -109,7 +109,7 @@ namespace EvdaNix.StanForD.Converters
                 }
 
                 newLd.LocationName = ld.LocationName;
-                newLd.LocationUserID = new drivingForward.UserIDType()
+                newLd.LocationUserID = new V2p1.UserIDType()
                 {
                     Value = ld.LocationUserID.Value
                 };
@@ -129,7 +129,7 @@ namespace EvdaNix.StanForD.Converters
 
                 // ModificationDate and LocationUserID must be present on every source location,
                 // since both are read without a null check.
-                newLd.ModificationDate = new drivingForward.ModificationDateType()
+                newLd.ModificationDate = new V2p1.ModificationDateType()
                 {
                     modificationAuthor = ld.ModificationDate.modificationAuthor,
                     Value = ld.ModificationDate.Value
@@ -145,9 +145,9 @@ namespace EvdaNix.StanForD.Converters
                 // The 2.1 message holds object definitions as an array, while 3.0 has a single
                 // one, so the output array always has exactly one element and everything below
                 // fills index 0.
-                FOI.ObjectDefinition = new drivingForward.ObjectDefinitionForwardingObjectInstructionType[]
+                FOI.ObjectDefinition = new V2p1.ObjectDefinitionForwardingObjectInstructionType[]
                 {
-                    new drivingForward.ObjectDefinitionForwardingObjectInstructionType()
+                    new V2p1.ObjectDefinitionForwardingObjectInstructionType()
                     {
                         ObjectName = convertFrom.ObjectDefinition.ObjectName,
                         TextToMachine = convertFrom.ObjectDefinition.TextToMachine,
@@ -159,21 +159,21 @@ namespace EvdaNix.StanForD.Converters
 
                 if (convertFrom.ObjectDefinition.ContractNumber != null)
                 {
-                    FOI.ObjectDefinition[0].ContractNumber = new drivingForward.ContractNumberType()
+                    FOI.ObjectDefinition[0].ContractNumber = new V2p1.ContractNumberType()
                     {
                         ContractCategory = convertFrom.ObjectDefinition.ContractNumber.ContractCategory,
                         Value = convertFrom.ObjectDefinition.ContractNumber.Value
                     };
                 }
 
-                var deliveryUserIDs = new List<drivingForward.UserIDType>();
+                var deliveryUserIDs = new List<V2p1.UserIDType>();
                 // A missing or empty DeliveryUserID array yields an empty array.
                 if (convertFrom.ObjectDefinition.DeliveryUserID != null)
                 {
                     foreach (var duid in convertFrom.ObjectDefinition.DeliveryUserID)
                     {
                         deliveryUserIDs.Add(
-                        new drivingForward.UserIDType()
+                        new V2p1.UserIDType()
                         {
                             Value = duid.Value
                         });
@@ -194,36 +194,36 @@ namespace EvdaNix.StanForD.Converters
                 // rather than set to an empty array.
                 if (convertFrom.ObjectDefinition.ForestCertification != null)
                 {
-                    var fcs = new List<drivingForward.ForestCertificationType>();
+                    var fcs = new List<V2p1.ForestCertificationType>();
                     foreach (var fc in convertFrom.ObjectDefinition.ForestCertification)
                     {
                         // Only the five listed certification values are carried over; any other
                         // value is skipped, so the output array can be shorter than the input one.
                         switch (fc)
                         {
-                            case innsyn.ForestCertificationType.Item1:
+                            case V3p0.ForestCertificationType.Item1:
                                 {
-                                    fcs.Add(drivingForward.ForestCertificationType.Item1);
+                                    fcs.Add(V2p1.ForestCertificationType.Item1);
                                     break;
                                 }
-                            case innsyn.ForestCertificationType.Item3:
+                            case V3p0.ForestCertificationType.Item3:
                                 {
-                                    fcs.Add(drivingForward.ForestCertificationType.Item3);
+                                    fcs.Add(V2p1.ForestCertificationType.Item3);
                                     break;
                                 }
-                            case innsyn.ForestCertificationType.Item4:
+                            case V3p0.ForestCertificationType.Item4:
                                 {
-                                    fcs.Add(drivingForward.ForestCertificationType.Item4);
+                                    fcs.Add(V2p1.ForestCertificationType.Item4);
                                     break;
                                 }
-                            case innsyn.ForestCertificationType.No:
+                            case V3p0.ForestCertificationType.No:
                                 {
-                                    fcs.Add(drivingForward.ForestCertificationType.No);
+                                    fcs.Add(V2p1.ForestCertificationType.No);
                                     break;
                                 }
-                            case innsyn.ForestCertificationType.Yes:
+                            case V3p0.ForestCertificationType.Yes:
                                 {
-                                    fcs.Add(drivingForward.ForestCertificationType.Yes);
+                                    fcs.Add(V2p1.ForestCertificationType.Yes);
                                     break;
                                 }
                         }
@@ -235,7 +235,7 @@ namespace EvdaNix.StanForD.Converters
                 FOI.ObjectDefinition[0].ForestOwner = CommonConverters.ConvertContactInformationTypeFromV3p0ToV2p1(convertFrom.ObjectDefinition.ForestOwner);
                 if (convertFrom.ObjectDefinition.LoggingForm != null)
                 {
-                    FOI.ObjectDefinition[0].LoggingForm = new drivingForward.LoggingFormType()
+                    FOI.ObjectDefinition[0].LoggingForm = new V2p1.LoggingFormType()
                     {
                         LoggingFormCode = convertFrom.ObjectDefinition.LoggingForm.LoggingFormCode,
                         LoggingFormDescription = convertFrom.ObjectDefinition.LoggingForm.LoggingFormDescription
@@ -256,13 +256,13 @@ namespace EvdaNix.StanForD.Converters
                 FOI.ObjectDefinition[0].ObjectAreaSpecified = convertFrom.ObjectDefinition.ObjectAreaSpecified;
                 // ObjectModificationDate and ObjectUserID must be non-null on the source object
                 // definition.
-                FOI.ObjectDefinition[0].ObjectModificationDate = new drivingForward.ModificationDateType()
+                FOI.ObjectDefinition[0].ObjectModificationDate = new V2p1.ModificationDateType()
                 {
                     modificationAuthor = convertFrom.ObjectDefinition.ObjectModificationDate.modificationAuthor,
                     Value = convertFrom.ObjectDefinition.ObjectModificationDate.Value
                 };
 
-                FOI.ObjectDefinition[0].ObjectUserID = new drivingForward.UserIDType()
+                FOI.ObjectDefinition[0].ObjectUserID = new V2p1.UserIDType()
                 {
                     agencySpecified = convertFrom.ObjectDefinition.ObjectUserID.agencySpecified,
                     agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(convertFrom.ObjectDefinition.ObjectUserID.agency),
@@ -271,7 +271,7 @@ namespace EvdaNix.StanForD.Converters
 
                 if (convertFrom.ObjectDefinition.RealEstateIDObject != null)
                 {
-                    FOI.ObjectDefinition[0].RealEstateIDObject = new drivingForward.RealEstateIDObjectType()
+                    FOI.ObjectDefinition[0].RealEstateIDObject = new V2p1.RealEstateIDObjectType()
                     {
                         agency = CommonConverters.ConvertAgencyFromV3p0ToV2p1(convertFrom.ObjectDefinition.RealEstateIDObject.agency),
                         agencySpecified = convertFrom.ObjectDefinition.RealEstateIDObject.agencySpecified,

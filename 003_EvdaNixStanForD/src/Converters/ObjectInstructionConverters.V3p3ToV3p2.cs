@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using STV = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using STS = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
+using V3p2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
+using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
 
 namespace EvdaNix.StanForD.Converters
 {
@@ -11,7 +11,7 @@ namespace EvdaNix.StanForD.Converters
         /// optional definition parts are mapped only when present. ObjectDefinition itself is read
         /// without a null check, so the input must have one.
         /// </summary>
-        public static STV.ObjectInstructionType ConvertOinFromV3P3ToV3P2(STS.ObjectInstructionType oinV3P3)
+        public static V3p2.ObjectInstructionType ConvertOinFromV3P3ToV3P2(V3p3.ObjectInstructionType oinV3P3)
         {
             // A null input gives a null result rather than an empty 3.2 message.
             if (null == oinV3P3)
@@ -20,16 +20,16 @@ namespace EvdaNix.StanForD.Converters
             // Units, message type, version and version date are set to fixed 3.2 values and are
             // not copied from the input, so any unit differences in the source are not carried
             // over.
-            STV.ObjectInstructionType oinRet = new STV.ObjectInstructionType
+            V3p2.ObjectInstructionType oinRet = new V3p2.ObjectInstructionType
             {
-                areaUnit = STV.AreaUnitType.ha,
-                diameterUnit = STV.DiameterUnitType.mm,
-                lengthUnit = STV.LengthUnitType.m,
-                messageType = STV.MessageCategoryType.MESSAGE_OBJECT_INSTRUCTION,
-                weightUnit = STV.WeightUnitType.kg,
+                areaUnit = V3p2.AreaUnitType.ha,
+                diameterUnit = V3p2.DiameterUnitType.mm,
+                lengthUnit = V3p2.LengthUnitType.m,
+                messageType = V3p2.MessageCategoryType.MESSAGE_OBJECT_INSTRUCTION,
+                weightUnit = V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                volumeUnit = STV.VolumeUnitType.m3
+                volumeUnit = V3p2.VolumeUnitType.m3
             };
 
             if (null != oinV3P3.ObjectInstructionHeader)
@@ -37,20 +37,20 @@ namespace EvdaNix.StanForD.Converters
                 // ApplicationVersionModified and ModificationDate describe this conversion, not
                 // the source message. The modification time is local time taken when the
                 // conversion runs, so converting the same input twice gives different headers.
-                oinRet.ObjectInstructionHeader = new STV.MessageHeaderType
+                oinRet.ObjectInstructionHeader = new V3p2.MessageHeaderType
                 {
                     ApplicationVersionCreated = oinV3P3.ObjectInstructionHeader.ApplicationVersionCreated,
                     ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
                     CountryCode = oinV3P3.ObjectInstructionHeader.CountryCode,
                     CreationDate = oinV3P3.ObjectInstructionHeader.CreationDate,
-                    ModificationDate = new STV.ModificationDateType { Value = System.DateTime.Now }
+                    ModificationDate = new V3p2.ModificationDateType { Value = System.DateTime.Now }
                 };
 
                 // Latitude and Longitude are dereferenced without checks inside this block, so
                 // coordinates that are present must carry both.
                 if (null != oinV3P3.ObjectInstructionHeader.CreationCoordinates)
                 {
-                    oinRet.ObjectInstructionHeader.CreationCoordinates = new STV.CoordinatesType
+                    oinRet.ObjectInstructionHeader.CreationCoordinates = new V3p2.CoordinatesType
                     {
                         Altitude = oinV3P3.ObjectInstructionHeader.CreationCoordinates.Altitude,
                         CoordinateDate = oinV3P3.ObjectInstructionHeader.CreationCoordinates.CoordinateDate,
@@ -59,12 +59,12 @@ namespace EvdaNix.StanForD.Converters
 
                     // Only WGS84 is carried across. Any other reference system leaves the 3.2
                     // value at its default instead of being mapped.
-                    if (STS.CoordinateReferenceSystemType.WGS84 == oinV3P3.ObjectInstructionHeader.CreationCoordinates.coordinateReferenceSystem)
+                    if (V3p3.CoordinateReferenceSystemType.WGS84 == oinV3P3.ObjectInstructionHeader.CreationCoordinates.coordinateReferenceSystem)
                     {
-                        oinRet.ObjectInstructionHeader.CreationCoordinates.coordinateReferenceSystem = STV.CoordinateReferenceSystemType.WGS84;
+                        oinRet.ObjectInstructionHeader.CreationCoordinates.coordinateReferenceSystem = V3p2.CoordinateReferenceSystemType.WGS84;
                     }
 
-                    oinRet.ObjectInstructionHeader.CreationCoordinates.Latitude = new STV.LatitudeType
+                    oinRet.ObjectInstructionHeader.CreationCoordinates.Latitude = new V3p2.LatitudeType
                     {
                         Value = oinV3P3.ObjectInstructionHeader.CreationCoordinates.Latitude.Value
                     };
@@ -73,15 +73,15 @@ namespace EvdaNix.StanForD.Converters
                     // default. The same holds for the longitude switch below.
                     switch (oinV3P3.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory)
                     {
-                        case STS.LatitudeCategoryType.EastOfGreenwich:
-                            oinRet.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = STV.LatitudeCategoryType.EastOfGreenwich;
+                        case V3p3.LatitudeCategoryType.EastOfGreenwich:
+                            oinRet.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p2.LatitudeCategoryType.EastOfGreenwich;
                             break;
-                        case STS.LatitudeCategoryType.WestOfGreenwich:
-                            oinRet.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = STV.LatitudeCategoryType.WestOfGreenwich;
+                        case V3p3.LatitudeCategoryType.WestOfGreenwich:
+                            oinRet.ObjectInstructionHeader.CreationCoordinates.Latitude.latitudeCategory = V3p2.LatitudeCategoryType.WestOfGreenwich;
                             break;
                     }
 
-                    oinRet.ObjectInstructionHeader.CreationCoordinates.Longitude = new STV.LongitudeType
+                    oinRet.ObjectInstructionHeader.CreationCoordinates.Longitude = new V3p2.LongitudeType
                     {
                         Value = oinV3P3.ObjectInstructionHeader.CreationCoordinates.Longitude.Value
                     };
@@ -90,24 +90,24 @@ namespace EvdaNix.StanForD.Converters
                     // values read.
                     switch (oinV3P3.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory)
                     {
-                        case STS.LongitudeCategoryType.NorthOfEquator:
-                            oinRet.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = STV.LongitudeCategoryType.NorthOfEquator;
+                        case V3p3.LongitudeCategoryType.NorthOfEquator:
+                            oinRet.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p2.LongitudeCategoryType.NorthOfEquator;
                             break;
-                        case STS.LongitudeCategoryType.SouthOfEquator:
-                            oinRet.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = STV.LongitudeCategoryType.SouthOfEquator;
+                        case V3p3.LongitudeCategoryType.SouthOfEquator:
+                            oinRet.ObjectInstructionHeader.CreationCoordinates.Longitude.longitudeCategory = V3p2.LongitudeCategoryType.SouthOfEquator;
                             break;
                     }
                 }
             }
 
             // ObjectDefinition
-            STV.ObjectDefinitionObjectInstructionType objDefRet = new STV.ObjectDefinitionObjectInstructionType();
+            V3p2.ObjectDefinitionObjectInstructionType objDefRet = new V3p2.ObjectDefinitionObjectInstructionType();
             // ObjectUserID is converted here and again further down. The second assignment
             // replaces this one with the same values, so whichever copy is edited, the later one
             // wins.
             if (null != oinV3P3.ObjectDefinition.ObjectUserID)
             {
-                objDefRet.ObjectUserID = new STV.UserIDType
+                objDefRet.ObjectUserID = new V3p2.UserIDType
                 {
                     agencySpecified = oinV3P3.ObjectDefinition.ObjectUserID.agencySpecified,
                     agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(oinV3P3.ObjectDefinition.ObjectUserID.agency),
@@ -122,7 +122,7 @@ namespace EvdaNix.StanForD.Converters
 
             if (null != oinV3P3.ObjectDefinition.ContractNumber)
             {
-                objDefRet.ContractNumber = new STV.ContractNumberType
+                objDefRet.ContractNumber = new V3p2.ContractNumberType
                 {
                     ContractCategory = oinV3P3.ObjectDefinition.ContractNumber.ContractCategory,
                     Value = oinV3P3.ObjectDefinition.ContractNumber.Value
@@ -133,10 +133,10 @@ namespace EvdaNix.StanForD.Converters
             // An empty source array gives an empty array, not null.
             if (null != oinV3P3.ObjectDefinition.DiameterSectionUserID)
             {
-                List<STV.UserIDType> userIDs = new List<STV.UserIDType>();
+                List<V3p2.UserIDType> userIDs = new List<V3p2.UserIDType>();
                 foreach (var oldUserID in oinV3P3.ObjectDefinition.DiameterSectionUserID)
                 {
-                    userIDs.Add(new STV.UserIDType
+                    userIDs.Add(new V3p2.UserIDType
                     {
                         agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(oldUserID.agency),
                         agencySpecified = oldUserID.agencySpecified,
@@ -155,25 +155,25 @@ namespace EvdaNix.StanForD.Converters
             // can therefore be shorter than the input, and it is empty if nothing matches.
             if (null != oinV3P3.ObjectDefinition.ForestCertification)
             {
-                List<STV.ForestCertificationType> forestCertificationTypes = new List<STV.ForestCertificationType>();
+                List<V3p2.ForestCertificationType> forestCertificationTypes = new List<V3p2.ForestCertificationType>();
                 foreach (var forestCertificationType in oinV3P3.ObjectDefinition.ForestCertification)
                 {
                     switch (forestCertificationType)
                     {
-                        case STS.ForestCertificationType.FSC:
-                            forestCertificationTypes.Add(STV.ForestCertificationType.FSC);
+                        case V3p3.ForestCertificationType.FSC:
+                            forestCertificationTypes.Add(V3p2.ForestCertificationType.FSC);
                             break;
-                        case STS.ForestCertificationType.None:
-                            forestCertificationTypes.Add(STV.ForestCertificationType.None);
+                        case V3p3.ForestCertificationType.None:
+                            forestCertificationTypes.Add(V3p2.ForestCertificationType.None);
                             break;
-                        case STS.ForestCertificationType.ISO14001:
-                            forestCertificationTypes.Add(STV.ForestCertificationType.ISO14001);
+                        case V3p3.ForestCertificationType.ISO14001:
+                            forestCertificationTypes.Add(V3p2.ForestCertificationType.ISO14001);
                             break;
-                        case STS.ForestCertificationType.PEFC:
-                            forestCertificationTypes.Add(STV.ForestCertificationType.PEFC);
+                        case V3p3.ForestCertificationType.PEFC:
+                            forestCertificationTypes.Add(V3p2.ForestCertificationType.PEFC);
                             break;
-                        case STS.ForestCertificationType.SFI:
-                            forestCertificationTypes.Add(STV.ForestCertificationType.SFI);
+                        case V3p3.ForestCertificationType.SFI:
+                            forestCertificationTypes.Add(V3p2.ForestCertificationType.SFI);
                             break;
                     }
                 }
@@ -187,7 +187,7 @@ namespace EvdaNix.StanForD.Converters
 
             if (null != oinV3P3.ObjectDefinition.LoggingForm)
             {
-                objDefRet.LoggingForm = new STV.LoggingFormType
+                objDefRet.LoggingForm = new V3p2.LoggingFormType
                 {
                     agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(oinV3P3.ObjectDefinition.LoggingForm.agency),
                     agencySpecified = oinV3P3.ObjectDefinition.LoggingForm.agencySpecified,
@@ -200,7 +200,7 @@ namespace EvdaNix.StanForD.Converters
             // unchecked, so how a missing value behaves depends on that helper.
             if (null != oinV3P3.ObjectDefinition.LoggingOrganisation)
             {
-                objDefRet.LoggingOrganisation = new STV.LoggingOrganisationType
+                objDefRet.LoggingOrganisation = new V3p2.LoggingOrganisationType
                 {
                     ContactInformation = CommonConverters.ConvertContactInformationTypeFromV3p3ToV3p2(oinV3P3.ObjectDefinition.LoggingOrganisation.ContactInformation),
                     District = oinV3P3.ObjectDefinition.LoggingOrganisation.District,
@@ -218,7 +218,7 @@ namespace EvdaNix.StanForD.Converters
             // date is restamped.
             if (null != oinV3P3.ObjectDefinition.ObjectModificationDate)
             {
-                objDefRet.ObjectModificationDate = new STV.ModificationDateType
+                objDefRet.ObjectModificationDate = new V3p2.ModificationDateType
                 {
                     modificationAuthor = oinV3P3.ObjectDefinition.ObjectModificationDate.modificationAuthor,
                     Value = oinV3P3.ObjectDefinition.ObjectModificationDate.Value
@@ -234,7 +234,7 @@ namespace EvdaNix.StanForD.Converters
             // overwrites it with identical content.
             if (null != oinV3P3.ObjectDefinition.ObjectUserID)
             {
-                objDefRet.ObjectUserID = new STV.UserIDType
+                objDefRet.ObjectUserID = new V3p2.UserIDType
                 {
                     agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(oinV3P3.ObjectDefinition.ObjectUserID.agency),
                     agencySpecified = oinV3P3.ObjectDefinition.ObjectUserID.agencySpecified,
@@ -244,10 +244,10 @@ namespace EvdaNix.StanForD.Converters
 
             if (null != oinV3P3.ObjectDefinition.ProductUserID)
             {
-                List<STV.UserIDType> productUserIDs = new List<STV.UserIDType>();
+                List<V3p2.UserIDType> productUserIDs = new List<V3p2.UserIDType>();
                 foreach (var oldUserID in oinV3P3.ObjectDefinition.ProductUserID)
                 {
-                    productUserIDs.Add(new STV.UserIDType
+                    productUserIDs.Add(new V3p2.UserIDType
                     {
                         agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(oldUserID.agency),
                         agencySpecified = oldUserID.agencySpecified,
@@ -259,7 +259,7 @@ namespace EvdaNix.StanForD.Converters
 
             if (null != oinV3P3.ObjectDefinition.RealEstateIDObject)
             {
-                objDefRet.RealEstateIDObject = new STV.RealEstateIDObjectType
+                objDefRet.RealEstateIDObject = new V3p2.RealEstateIDObjectType
                 {
                     agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(oinV3P3.ObjectDefinition.RealEstateIDObject.agency),
                     agencySpecified = oinV3P3.ObjectDefinition.RealEstateIDObject.agencySpecified,
@@ -271,20 +271,20 @@ namespace EvdaNix.StanForD.Converters
             // when the source has them and leaves them null otherwise, and so does Extension.
             if (null != oinV3P3.ObjectDefinition.SubObject)
             {
-                List<STV.SubObjectDefinitionObjectInstructionType> subObjectsV3p2 = new List<STV.SubObjectDefinitionObjectInstructionType>();
+                List<V3p2.SubObjectDefinitionObjectInstructionType> subObjectsV3p2 = new List<V3p2.SubObjectDefinitionObjectInstructionType>();
                 foreach (var subObject in oinV3P3.ObjectDefinition.SubObject)
                 {
-                    subObjectsV3p2.Add(new STV.SubObjectDefinitionObjectInstructionType
+                    subObjectsV3p2.Add(new V3p2.SubObjectDefinitionObjectInstructionType
                     {
                         Extension = subObject.Extension == null ? null : CommonConverters.ConvertExtensionFromV3p3ToV3p2(subObject.Extension),
-                        LoggingForm = subObject.LoggingForm == null ? null : new STV.LoggingFormType
+                        LoggingForm = subObject.LoggingForm == null ? null : new V3p2.LoggingFormType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.LoggingForm.agency),
                             agencySpecified = subObject.LoggingForm.agencySpecified,
                             LoggingFormCode = subObject.LoggingForm.LoggingFormCode,
                             LoggingFormDescription = subObject.LoggingForm.LoggingFormDescription
                         },
-                        RealEstateIDSubObject = subObject.RealEstateIDSubObject == null ? null : new STV.RealEstateIDObjectType
+                        RealEstateIDSubObject = subObject.RealEstateIDSubObject == null ? null : new V3p2.RealEstateIDObjectType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.RealEstateIDSubObject.agency),
                             agencySpecified = subObject.RealEstateIDSubObject.agencySpecified,
@@ -293,7 +293,7 @@ namespace EvdaNix.StanForD.Converters
                         SubObjectArea = subObject.SubObjectArea,
                         SubObjectAreaSpecified = subObject.SubObjectAreaSpecified,
                         SubObjectName = subObject.SubObjectName,
-                        SubObjectUserID = subObject.SubObjectUserID == null ? null : new STV.UserIDType
+                        SubObjectUserID = subObject.SubObjectUserID == null ? null : new V3p2.UserIDType
                         {
                             agency = CommonConverters.ConvertAgencyFromV3p3ToV3p2(subObject.SubObjectUserID.agency),
                             agencySpecified = subObject.SubObjectUserID.agencySpecified,

@@ -1,8 +1,8 @@
 using EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 using System;
 using System.Linq;
-using V3_1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-using V3_2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
+using V3p1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
+using V3p2 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
 
 namespace EvdaNix.StanForD.Converters
 {
@@ -15,22 +15,22 @@ namespace EvdaNix.StanForD.Converters
         /// input's ProductDefinition and each definition's Item are dereferenced without a null
         /// check.
         /// </summary>
-        public static V3_1.ProductInstructionType ConvertPinFromV3P2ToV3P1(
-            V3_2.ProductInstructionType convertFromPin)
+        public static V3p1.ProductInstructionType ConvertPinFromV3P2ToV3P1(
+            V3p2.ProductInstructionType convertFromPin)
         {
             // Units, message type and version are fixed for every converted message; they are not
             // read from the input. The output always claims hectares, millimetres, metres, tonnes
             // and m3fub together with version 3.1 and its version date.
-            var convertedPin = new V3_1.ProductInstructionType
+            var convertedPin = new V3p1.ProductInstructionType
             {
-                areaUnit = V3_1.AreaUnitType.ha,
-                diameterUnit = V3_1.DiameterUnitType.mm,
-                lengthUnit = V3_1.LengthUnitType.m,
+                areaUnit = V3p1.AreaUnitType.ha,
+                diameterUnit = V3p1.DiameterUnitType.mm,
+                lengthUnit = V3p1.LengthUnitType.m,
                 messageType = MessageCategoryType.ProductInstruction_PIN,
-                weightUnit = V3_1.WeightUnitType.WeightUnit_t,
+                weightUnit = V3p1.WeightUnitType.WeightUnit_t,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),
-                volumeUnit = V3_1.VolumeUnitType.VolumeUnit_m3fub
+                volumeUnit = V3p1.VolumeUnitType.VolumeUnit_m3fub
             };
 
             // A missing header in the input leaves the output without a header. When one is
@@ -175,13 +175,13 @@ namespace EvdaNix.StanForD.Converters
                         // known members stops the conversion with an exception.
                         switch (oldClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case V3_2.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly:
+                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly:
                                 newClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = 
-                                    V3_1.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly;
+                                    V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly;
                                 break;
-                            case V3_2.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations:
+                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations:
                                 newClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
-                                    V3_1.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations;
+                                    V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -191,11 +191,11 @@ namespace EvdaNix.StanForD.Converters
                         // diameter and sorting diameter are accepted.
                         switch (oldClassified.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case V3_2.DiameterClassCategoryType.Top:
-                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.Top;
+                            case V3p2.DiameterClassCategoryType.Top:
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p1.DiameterClassCategoryType.Top;
                                 break;
-                            case V3_2.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter:
-                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3_1.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter;
+                            case V3p2.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter:
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p1.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -245,13 +245,13 @@ namespace EvdaNix.StanForD.Converters
                     // it belongs to LengthDefinition itself.
                     switch (oldClassified.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3_2.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly:
+                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly:
                             newClassified.LengthDefinition.LengthClassAdjustment = 
-                                V3_1.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly;
+                                V3p1.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly;
                             break;
-                        case V3_2.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations:
+                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations:
                             newClassified.LengthDefinition.LengthClassAdjustment =
-                                V3_1.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations;
+                                V3p1.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -272,13 +272,13 @@ namespace EvdaNix.StanForD.Converters
                     // price-calculation members; anything else throws.
                     switch (oldClassified.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case V3_2.DistributionCategoryType.DistributionCategory_InformationOnly:
+                        case V3p2.DistributionCategoryType.DistributionCategory_InformationOnly:
                             newClassified.LengthDistributionDefinition.DistributionCategory =
-                                V3_1.DistributionCategoryType.DistributionCategory_InformationOnly;
+                                V3p1.DistributionCategoryType.DistributionCategory_InformationOnly;
                             break;
-                        case V3_2.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations:
+                        case V3p2.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations:
                             newClassified.LengthDistributionDefinition.DistributionCategory =
-                                V3_1.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations;
+                                V3p1.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -298,41 +298,41 @@ namespace EvdaNix.StanForD.Converters
                     // whole conversion.
                     switch (oldClassified.LimitationDefinition.LimitationCategory)
                     {
-                        case V3_2.LimitationCategoryType.LimitationCategory_Crook:
+                        case V3p2.LimitationCategoryType.LimitationCategory_Crook:
                             newClassified.LimitationDefinition.LimitationCategory = 
-                                V3_1.LimitationCategoryType.LimitationCategory_Crook;
+                                V3p1.LimitationCategoryType.LimitationCategory_Crook;
                             break;
-                        case V3_2.LimitationCategoryType.damage:
+                        case V3p2.LimitationCategoryType.damage:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.damage;
+                                V3p1.LimitationCategoryType.damage;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_Defect:
+                        case V3p2.LimitationCategoryType.LimitationCategory_Defect:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_Defect;
+                                V3p1.LimitationCategoryType.LimitationCategory_Defect;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_FreeZone:
+                        case V3p2.LimitationCategoryType.LimitationCategory_FreeZone:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_FreeZone;
+                                V3p1.LimitationCategoryType.LimitationCategory_FreeZone;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_Ovality:
+                        case V3p2.LimitationCategoryType.LimitationCategory_Ovality:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_Ovality;
+                                V3p1.LimitationCategoryType.LimitationCategory_Ovality;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_Rot:
+                        case V3p2.LimitationCategoryType.LimitationCategory_Rot:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_Rot;
+                                V3p1.LimitationCategoryType.LimitationCategory_Rot;
                             break;
-                        case V3_2.LimitationCategoryType.sweep:
+                        case V3p2.LimitationCategoryType.sweep:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.sweep;
+                                V3p1.LimitationCategoryType.sweep;
                             break;
-                        case V3_2.LimitationCategoryType.LimitationCategory_Taper:
+                        case V3p2.LimitationCategoryType.LimitationCategory_Taper:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.LimitationCategory_Taper;
+                                V3p1.LimitationCategoryType.LimitationCategory_Taper;
                             break;
-                        case V3_2.LimitationCategoryType.ReducionPerMetre:
+                        case V3p2.LimitationCategoryType.ReducionPerMetre:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3_1.LimitationCategoryType.ReducionPerMetre;
+                                V3p1.LimitationCategoryType.ReducionPerMetre;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -342,17 +342,17 @@ namespace EvdaNix.StanForD.Converters
                     // only diameter, information-only and reduction.
                     switch (oldClassified.LimitationDefinition.LimitationResult)
                     {
-                        case V3_2.LimitationResultType.Diameter:
+                        case V3p2.LimitationResultType.Diameter:
                             newClassified.LimitationDefinition.LimitationResult =
-                                V3_1.LimitationResultType.Diameter;
+                                V3p1.LimitationResultType.Diameter;
                             break;
-                        case V3_2.LimitationResultType.InformationOnly:
+                        case V3p2.LimitationResultType.InformationOnly:
                             newClassified.LimitationDefinition.LimitationResult =
-                                V3_1.LimitationResultType.InformationOnly;
+                                V3p1.LimitationResultType.InformationOnly;
                             break;
-                        case V3_2.LimitationResultType.Reduction:
+                        case V3p2.LimitationResultType.Reduction:
                             newClassified.LimitationDefinition.LimitationResult =
-                                V3_1.LimitationResultType.Reduction;
+                                V3p1.LimitationResultType.Reduction;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -401,13 +401,13 @@ namespace EvdaNix.StanForD.Converters
                     // present.
                     switch (oldClassified.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3_2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly:
+                        case V3p2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly:
                             newClassified.PriceDefinition.VolumeDiameterAdjustment =
-                                V3_1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly;
+                                V3p1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly;
                             break;
-                        case V3_2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations:
+                        case V3p2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations:
                             newClassified.PriceDefinition.VolumeDiameterAdjustment =
-                                V3_1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations;
+                                V3p1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -424,25 +424,25 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (oldClassified.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea:
+                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea;
+                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea;
                                 break;
-                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter:
+                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter;
+                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter;
                                 break;
-                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter:
+                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter;
+                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter;
                                 break;
-                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles:
+                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles;
+                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles;
                                 break;
-                            case V3_2.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume:
+                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3_1.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume;
+                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -453,21 +453,21 @@ namespace EvdaNix.StanForD.Converters
                     // accepts four members, and any other value throws.
                     switch (oldClassified.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_LogLength:
+                        case V3p2.VolumeLengthCategoryType.VolumeLengthCategory_LogLength:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_LogLength;
+                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_LogLength;
                             break;
-                        case V3_2.VolumeLengthCategoryType.meter:
+                        case V3p2.VolumeLengthCategoryType.meter:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_Meter;
+                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_Meter;
                             break;
-                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount:
+                        case V3p2.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount;
+                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount;
                             break;
-                        case V3_2.VolumeLengthCategoryType.VolumeLengthCategory_Metering:
+                        case V3p2.VolumeLengthCategoryType.VolumeLengthCategory_Metering:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3_1.VolumeLengthCategoryType.VolumeLengthCategory_Metering;
+                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_Metering;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -484,14 +484,14 @@ namespace EvdaNix.StanForD.Converters
                 // section is present, so an unlisted condition always stops the conversion.
                 switch (oldClassified.ProductCondition)
                 {
-                    case V3_2.ProductConditionType.ProductCondition_InformationOnly:
-                        newClassified.ProductCondition = V3_1.ProductConditionType.ProductCondition_InformationOnly;
+                    case V3p2.ProductConditionType.ProductCondition_InformationOnly:
+                        newClassified.ProductCondition = V3p1.ProductConditionType.ProductCondition_InformationOnly;
                         break;
-                    case V3_2.ProductConditionType.ProductCondition_ManualMarkingRequired:
-                        newClassified.ProductCondition = V3_1.ProductConditionType.ProductCondition_ManualMarkingRequired;
+                    case V3p2.ProductConditionType.ProductCondition_ManualMarkingRequired:
+                        newClassified.ProductCondition = V3p1.ProductConditionType.ProductCondition_ManualMarkingRequired;
                         break;
-                    case V3_2.ProductConditionType.ProductCondition_MarkingRequired:
-                        newClassified.ProductCondition = V3_1.ProductConditionType.ProductCondition_MarkingRequired;
+                    case V3p2.ProductConditionType.ProductCondition_MarkingRequired:
+                        newClassified.ProductCondition = V3p1.ProductConditionType.ProductCondition_MarkingRequired;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -555,21 +555,21 @@ namespace EvdaNix.StanForD.Converters
                         // false, so its default value must also be one of the four listed members.
                         switch (matrixItem.BuckingCriteria)
                         {
-                            case V3_2.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd:
+                            case V3p2.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd:
                                 item.BuckingCriteria =
-                                    V3_1.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd;
+                                    V3p1.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd;
                                 break;
-                            case V3_2.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd:
+                            case V3p2.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd:
                                 item.BuckingCriteria =
-                                    V3_1.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd;
+                                    V3p1.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd;
                                 break;
-                            case V3_2.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd:
+                            case V3p2.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd:
                                 item.BuckingCriteria =
-                                    V3_1.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd;
+                                    V3p1.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd;
                                 break;
-                            case V3_2.BuckingCriteriaType.ShortLogAtButt:
+                            case V3p2.BuckingCriteriaType.ShortLogAtButt:
                                 item.BuckingCriteria =
-                                    V3_1.BuckingCriteriaType.ShortLogAtButt;
+                                    V3p1.BuckingCriteriaType.ShortLogAtButt;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

@@ -6,8 +6,8 @@ namespace EvdaNix.StanForD.Converters
     using System.Collections.Generic;
     using System.Linq;
     using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-    using ConvertFroms3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-    using ConvertToms3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+    using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+    using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
     /// <summary>
     /// The product instruction converters.
@@ -21,29 +21,29 @@ namespace EvdaNix.StanForD.Converters
         /// The convert from pin.
         /// </param>
         /// <returns>
-        /// The <see cref="ConvertToms3.ProductInstructionType"/>.
+        /// The <see cref="V3p0.ProductInstructionType"/>.
         /// </returns>
-        public static ConvertToms3.ProductInstructionType ConvertPinFromV2P1ToV3P0(ConvertFroms3.ProductInstructionType convertFromPin)
+        public static V3p0.ProductInstructionType ConvertPinFromV2P1ToV3P0(V2p1.ProductInstructionType convertFromPin)
         {
             // The new message always declares these fixed units and version 3.0, whatever the
             // source message declared; values below are copied without rescaling.
-            ConvertToms3.ProductInstructionType newpin = new ConvertToms3.ProductInstructionType
+            V3p0.ProductInstructionType newpin = new V3p0.ProductInstructionType
             {
-                areaUnit = ConvertToms3.AreaUnitType.ha,
-                diameterUnit = ConvertToms3.DiameterUnitType.mm,
-                lengthUnit = ConvertToms3.LengthUnitType.cm,
-                messageType = ConvertToms3.MessageCategoryType.pin,
-                weightUnit = ConvertToms3.WeightUnitType.kg,
+                areaUnit = V3p0.AreaUnitType.ha,
+                diameterUnit = V3p0.DiameterUnitType.mm,
+                lengthUnit = V3p0.LengthUnitType.cm,
+                messageType = V3p0.MessageCategoryType.pin,
+                weightUnit = V3p0.WeightUnitType.kg,
                 version = "3.0",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.0"),
-                volumeUnit = ConvertToms3.VolumeUnitType.m3
+                volumeUnit = V3p0.VolumeUnitType.m3
             };
 
             // Without a source header the new message has no header at all; nothing is
             // synthesized.
             if (convertFromPin.ProductInstructionHeader != null)
             {
-                newpin.ProductInstructionHeader = new ConvertToms3.MessageHeaderType
+                newpin.ProductInstructionHeader = new V3p0.MessageHeaderType
                 {
                     ApplicationVersionCreated = convertFromPin.ProductInstructionHeader.ApplicationVersionCreated,
                     ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
@@ -53,7 +53,7 @@ namespace EvdaNix.StanForD.Converters
                 newpin.ProductInstructionHeader.CreationDate = convertFromPin.ProductInstructionHeader.CreationDate;
                 // The header's modification date records the time of conversion, while the
                 // creation date is kept from the source message.
-                newpin.ProductInstructionHeader.ModificationDate = new ConvertToms3.ModificationDateType { Value = DateTime.Now };
+                newpin.ProductInstructionHeader.ModificationDate = new V3p0.ModificationDateType { Value = DateTime.Now };
                 // A blank creating-application name is filled with this converter's name and
                 // version, so the header never carries an empty creator.
                 if (string.IsNullOrWhiteSpace(newpin.ProductInstructionHeader.ApplicationVersionCreated))
@@ -62,17 +62,17 @@ namespace EvdaNix.StanForD.Converters
                 }
             }
 
-            List<ConvertToms3.ProductDefinitionProductInstructionType> newProductDefinitionCollection = new List<ConvertToms3.ProductDefinitionProductInstructionType>();
+            List<V3p0.ProductDefinitionProductInstructionType> newProductDefinitionCollection = new List<V3p0.ProductDefinitionProductInstructionType>();
             // ProductDefinition is iterated without a null check, so a message without product
             // definitions throws NullReferenceException.
-            foreach (ConvertFroms3.ProductDefinitionProductInstructionType productDefinition in convertFromPin.ProductDefinition)
+            foreach (V2p1.ProductDefinitionProductInstructionType productDefinition in convertFromPin.ProductDefinition)
             {
-                ConvertToms3.ProductDefinitionProductInstructionType newPd = new ConvertToms3.ProductDefinitionProductInstructionType();
+                V3p0.ProductDefinitionProductInstructionType newPd = new V3p0.ProductDefinitionProductInstructionType();
                 if (productDefinition.ProductUserID != null)
                 {
                     // The agency is converted by value; agencySpecified is copied as is, so an
                     // unspecified agency stays unspecified.
-                    newPd.ProductUserID = new ConvertToms3.UserIDType
+                    newPd.ProductUserID = new V3p0.UserIDType
                     {
                         agencySpecified = productDefinition.ProductUserID.agencySpecified,
                         agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(productDefinition.ProductUserID.agency),
@@ -82,8 +82,8 @@ namespace EvdaNix.StanForD.Converters
 
                 // Item is used as a classified product definition and dereferenced directly; a
                 // definition with no Item throws NullReferenceException.
-                ConvertFroms3.ClassifiedProductDefinitionProductInstructionType classProdDef = productDefinition.Item;
-                ConvertToms3.ClassifiedProductDefinitionProductInstructionType newClassProd = new ConvertToms3.ClassifiedProductDefinitionProductInstructionType
+                V2p1.ClassifiedProductDefinitionProductInstructionType classProdDef = productDefinition.Item;
+                V3p0.ClassifiedProductDefinitionProductInstructionType newClassProd = new V3p0.ClassifiedProductDefinitionProductInstructionType
                 {
                     LongLogButtHeight = classProdDef.LongLogButtHeight,
                     ManualFreeBuck = classProdDef.ManualFreeBuck,
@@ -96,7 +96,7 @@ namespace EvdaNix.StanForD.Converters
 
                 if (classProdDef.CuttingWindowDefinition != null)
                 {
-                    newClassProd.CuttingWindowDefinition = new ConvertToms3.CuttingWindowDefinitionType
+                    newClassProd.CuttingWindowDefinition = new V3p0.CuttingWindowDefinitionType
                     {
                         LowerLengthLimit = classProdDef.CuttingWindowDefinition.LowerLengthLimit,
                         modificationRestricted = classProdDef.CuttingWindowDefinition.modificationRestricted,
@@ -116,7 +116,7 @@ namespace EvdaNix.StanForD.Converters
                         maxBuck = 999;
                     }
 
-                    newClassProd.DiameterDefinition = new ConvertToms3.DiameterDefinitionType
+                    newClassProd.DiameterDefinition = new V3p0.DiameterDefinitionType
                     {
                         DiameterMAXButt = maxBuck.ToString(),
                         DiameterTopPosition = classProdDef.DiameterDefinition.DiameterTopPosition,
@@ -136,17 +136,17 @@ namespace EvdaNix.StanForD.Converters
 
                     if (classProdDef.DiameterDefinition.DiameterClasses != null)
                     {
-                        newClassProd.DiameterDefinition.DiameterClasses = new ConvertToms3.DiameterClassesType
+                        newClassProd.DiameterDefinition.DiameterClasses = new V3p0.DiameterClassesType
                         {
                             DiameterClassMAX = classProdDef.DiameterDefinition.DiameterClasses.DiameterClassMAX,
                             DiameterUnderBark = classProdDef.DiameterDefinition.DiameterClasses.DiameterUnderBark
                         };
                         if (classProdDef.DiameterDefinition.DiameterClasses.DiameterClass != null)
                         {
-                            List<ConvertToms3.DiameterClassType> diameterClassList = new List<ConvertToms3.DiameterClassType>();
+                            List<V3p0.DiameterClassType> diameterClassList = new List<V3p0.DiameterClassType>();
                             foreach (DiameterClassType diameterClassType in classProdDef.DiameterDefinition.DiameterClasses.DiameterClass)
                             {
-                                diameterClassList.Add(new ConvertToms3.DiameterClassType
+                                diameterClassList.Add(new V3p0.DiameterClassType
                                 {
                                     DiameterClassLowerLimit = diameterClassType.DiameterClassLowerLimit,
                                     DiameterClassName = diameterClassType.DiameterClassName
@@ -162,10 +162,10 @@ namespace EvdaNix.StanForD.Converters
                         switch (classProdDef.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
                             case DiameterClassAdjustmentType.DiameterClassAdjustment1:
-                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.DiameterClassAdjustment1;
+                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p0.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
                             case DiameterClassAdjustmentType.DiameterClassAdjustment2:
-                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = ConvertToms3.DiameterClassAdjustmentType.DiameterClassAdjustment2;
+                                newClassProd.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p0.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -176,12 +176,12 @@ namespace EvdaNix.StanForD.Converters
                         switch (classProdDef.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
                             case DiameterClassCategoryType.Top:
-                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Top;
+                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p0.DiameterClassCategoryType.Top;
                                 break;
                             case DiameterClassCategoryType.Midpoint:
                             case DiameterClassCategoryType.CalculatedNorwegianmid:
                             case DiameterClassCategoryType.CalculatedEstonianmid:
-                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = ConvertToms3.DiameterClassCategoryType.Midpoint;
+                                newClassProd.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p0.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -191,17 +191,17 @@ namespace EvdaNix.StanForD.Converters
 
                 if (classProdDef.LengthDefinition != null)
                 {
-                    newClassProd.LengthDefinition = new ConvertToms3.LengthDefinitionType
+                    newClassProd.LengthDefinition = new V3p0.LengthDefinitionType
                     {
                         LengthClassMAX = classProdDef.LengthDefinition.LengthClassMAX,
                         modificationRestricted = classProdDef.LengthDefinition.modificationRestricted
                     };
                     if (classProdDef.LengthDefinition.LengthClass != null)
                     {
-                        List<ConvertToms3.LengthClassType> lengthClassList = new List<ConvertToms3.LengthClassType>();
+                        List<V3p0.LengthClassType> lengthClassList = new List<V3p0.LengthClassType>();
                         foreach (LengthClassType lengthClassType in classProdDef.LengthDefinition.LengthClass)
                         {
-                            lengthClassList.Add(new ConvertToms3.LengthClassType
+                            lengthClassList.Add(new V3p0.LengthClassType
                             {
                                 LengthClassLowerLimit = lengthClassType.LengthClassLowerLimit,
                                 LengthClassMargin = lengthClassType.LengthClassMargin
@@ -211,7 +211,7 @@ namespace EvdaNix.StanForD.Converters
                             {
                                 // Last() refers to the class just added in this iteration, so the
                                 // long-timber limits attach to the matching length class.
-                                lengthClassList.Last().LongTimberDefinition = new ConvertToms3.LongTimberDefinitionType
+                                lengthClassList.Last().LongTimberDefinition = new V3p0.LongTimberDefinitionType
                                 {
                                     LongLogButtMAX = lengthClassType.LongTimberDefinition.LongLogButtMAX,
                                     LongLogButtMIN = lengthClassType.LongTimberDefinition.LongLogButtMIN
@@ -227,10 +227,10 @@ namespace EvdaNix.StanForD.Converters
                     switch (classProdDef.LengthDefinition.LengthClassAdjustment)
                     {
                         case LengthClassAdjustmentType.LengthClassAdjustment1:
-                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.LengthClassAdjustment1;
+                            newClassProd.LengthDefinition.LengthClassAdjustment = V3p0.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
                         case LengthClassAdjustmentType.LengthClassAdjustment2:
-                            newClassProd.LengthDefinition.LengthClassAdjustment = ConvertToms3.LengthClassAdjustmentType.LengthClassAdjustment2;
+                            newClassProd.LengthDefinition.LengthClassAdjustment = V3p0.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -239,7 +239,7 @@ namespace EvdaNix.StanForD.Converters
 
                 if (classProdDef.LengthDistributionDefinition != null)
                 {
-                    newClassProd.LengthDistributionDefinition = new ConvertToms3.LengthDistributionDefinitionType
+                    newClassProd.LengthDistributionDefinition = new V3p0.LengthDistributionDefinitionType
                     {
                         DistributionAllowed = classProdDef.LengthDistributionDefinition.DistributionAllowed,
                         DistributionWithinProduct = classProdDef.LengthDistributionDefinition.DistributionWithinProduct,
@@ -249,10 +249,10 @@ namespace EvdaNix.StanForD.Converters
                     switch (classProdDef.LengthDistributionDefinition.DistributionCategory)
                     {
                         case DistributionCategoryType.Numberoflogs:
-                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Numberoflogs;
+                            newClassProd.LengthDistributionDefinition.DistributionCategory = V3p0.DistributionCategoryType.Numberoflogs;
                             break;
                         case DistributionCategoryType.Volumeoflogs:
-                            newClassProd.LengthDistributionDefinition.DistributionCategory = ConvertToms3.DistributionCategoryType.Volumeoflogs;
+                            newClassProd.LengthDistributionDefinition.DistributionCategory = V3p0.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -261,7 +261,7 @@ namespace EvdaNix.StanForD.Converters
 
                 if (classProdDef.LimitationDefinition != null)
                 {
-                    newClassProd.LimitationDefinition = new ConvertToms3.LimitationDefinitionType
+                    newClassProd.LimitationDefinition = new V3p0.LimitationDefinitionType
                     {
                         modificationRestricted = classProdDef.LimitationDefinition.modificationRestricted
                     };
@@ -269,31 +269,31 @@ namespace EvdaNix.StanForD.Converters
                     switch (classProdDef.LimitationDefinition.LimitationCategory)
                     {
                         case LimitationCategoryType.Nolimitation:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Nolimitation;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Nolimitation;
                             break;
                         case LimitationCategoryType.Totalnumberquantityperproduct:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Totalnumberquantityperproduct;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
                         case LimitationCategoryType.Totalvolumem3perproduct:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Totalvolumem3perproduct;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
                         case LimitationCategoryType.Numberperdiameterclassperproduct:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Numberperdiameterclassperproduct;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
                         case LimitationCategoryType.Volumeperdiameterclassperproduct:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Volumeperdiameterclassperproduct;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
                         case LimitationCategoryType.Numberperlengthclassperproduct:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Numberperlengthclassperproduct;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
                         case LimitationCategoryType.Volumeperlengthclassperproduct:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Volumeperlengthclassperproduct;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
                         case LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
                         case LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
-                            newClassProd.LimitationDefinition.LimitationCategory = ConvertToms3.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
+                            newClassProd.LimitationDefinition.LimitationCategory = V3p0.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -302,13 +302,13 @@ namespace EvdaNix.StanForD.Converters
                     switch (classProdDef.LimitationDefinition.LimitationResult)
                     {
                         case LimitationResultType.Noaction:
-                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Noaction;
+                            newClassProd.LimitationDefinition.LimitationResult = V3p0.LimitationResultType.Noaction;
                             break;
                         case LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
-                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
+                            newClassProd.LimitationDefinition.LimitationResult = V3p0.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
                         case LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
-                            newClassProd.LimitationDefinition.LimitationResult = ConvertToms3.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
+                            newClassProd.LimitationDefinition.LimitationResult = V3p0.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -322,11 +322,11 @@ namespace EvdaNix.StanForD.Converters
 
                 // Each classified product gets the current local time as its modification date, so
                 // repeated conversions of the same input produce different output.
-                newClassProd.ModificationDate = new ConvertToms3.ModificationDateType { Value = DateTime.Now };
+                newClassProd.ModificationDate = new V3p0.ModificationDateType { Value = DateTime.Now };
 
                 if (classProdDef.PermittedGradesDefinition != null)
                 {
-                    newClassProd.PermittedGradesDefinition = new ConvertToms3.PermittedGradesDefinitionType
+                    newClassProd.PermittedGradesDefinition = new V3p0.PermittedGradesDefinitionType
                     {
                         GradeToleranceButt = classProdDef.PermittedGradesDefinition.GradeToleranceButt,
                         GradeToleranceTop = classProdDef.PermittedGradesDefinition.GradeToleranceTop,
@@ -342,7 +342,7 @@ namespace EvdaNix.StanForD.Converters
 
                 if (classProdDef.PriceDefinition != null)
                 {
-                    newClassProd.PriceDefinition = new ConvertToms3.PriceDefinitionType()
+                    newClassProd.PriceDefinition = new V3p0.PriceDefinitionType()
                     {
                         modificationRestricted = classProdDef.PriceDefinition.modificationRestricted,
                         VolumeUnderBark = classProdDef.PriceDefinition.VolumeUnderBark
@@ -351,10 +351,10 @@ namespace EvdaNix.StanForD.Converters
                     switch (classProdDef.PriceDefinition.VolumeDiameterAdjustment)
                     {
                         case VolumeDiameterAdjustmentType.Measureddiameterinmm:
-                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Measureddiameterinmm;
+                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = V3p0.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
                         case VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
-                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = ConvertToms3.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
+                            newClassProd.PriceDefinition.VolumeDiameterAdjustment = V3p0.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -362,23 +362,23 @@ namespace EvdaNix.StanForD.Converters
 
                     if (classProdDef.PriceDefinition.VolumeDiameterCategory != null)
                     {
-                        newClassProd.PriceDefinition.VolumeDiameterCategory = new ConvertToms3.VolumeDiameterCategoryBaseType { volumeDiameterTopPosition = classProdDef.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition };
+                        newClassProd.PriceDefinition.VolumeDiameterCategory = new V3p0.VolumeDiameterCategoryBaseType { volumeDiameterTopPosition = classProdDef.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition };
                         switch (classProdDef.PriceDefinition.VolumeDiameterCategory.Value)
                         {
                             case VolumeDiameterCategoryType.Alldiameterssolidvolume:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.Alldiameterssolidvolume;
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = V3p0.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
                             case VolumeDiameterCategoryType.Top:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.Top;
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = V3p0.VolumeDiameterCategoryType.Top;
                                 break;
                             case VolumeDiameterCategoryType.Mid:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.Mid;
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = V3p0.VolumeDiameterCategoryType.Mid;
                                 break;
                             case VolumeDiameterCategoryType.CalculatedNorwegianmid:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.CalculatedNorwegianmid;
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = V3p0.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
                             case VolumeDiameterCategoryType.CalculatedEstonianmid:
-                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = ConvertToms3.VolumeDiameterCategoryType.CalculatedEstonianmid;
+                                newClassProd.PriceDefinition.VolumeDiameterCategory.Value = V3p0.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -388,16 +388,16 @@ namespace EvdaNix.StanForD.Converters
                     switch (classProdDef.PriceDefinition.VolumeLengthCategory)
                     {
                         case VolumeLengthCategoryType.Physicallengthcm:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.Physicallengthcm;
+                            newClassProd.PriceDefinition.VolumeLengthCategory = V3p0.VolumeLengthCategoryType.Physicallengthcm;
                             break;
                         case VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
+                            newClassProd.PriceDefinition.VolumeLengthCategory = V3p0.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
                         case VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
+                            newClassProd.PriceDefinition.VolumeLengthCategory = V3p0.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
                         case VolumeLengthCategoryType.Roundedtonearestmiddm:
-                            newClassProd.PriceDefinition.VolumeLengthCategory = ConvertToms3.VolumeLengthCategoryType.Roundedtonearestmiddm;
+                            newClassProd.PriceDefinition.VolumeLengthCategory = V3p0.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -412,13 +412,13 @@ namespace EvdaNix.StanForD.Converters
                 switch (classProdDef.ProductCondition)
                 {
                     case ProductConditionType.Buckalways:
-                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Buckalways;
+                        newClassProd.ProductCondition = V3p0.ProductConditionType.Buckalways;
                         break;
                     case ProductConditionType.Buckbuttlogonly:
-                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Buckbuttlogonly;
+                        newClassProd.ProductCondition = V3p0.ProductConditionType.Buckbuttlogonly;
                         break;
                     case ProductConditionType.Donotbuckbuttlog:
-                        newClassProd.ProductCondition = ConvertToms3.ProductConditionType.Donotbuckbuttlog;
+                        newClassProd.ProductCondition = V3p0.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -428,7 +428,7 @@ namespace EvdaNix.StanForD.Converters
                 newClassProd.ProductCreationDateSpecified = classProdDef.ProductCreationDateSpecified;
                 // ProductInfo is always wrapped, even when the source value is null, and the
                 // wrapper is marked as not modification restricted.
-                newClassProd.ProductInfo = new ConvertToms3.InfoType { modificationRestricted = false, Value = classProdDef.ProductInfo };
+                newClassProd.ProductInfo = new V3p0.InfoType { modificationRestricted = false, Value = classProdDef.ProductInfo };
                 if (classProdDef.ProductDestination != null)
                 {
                     // Each destination is converted separately and order is kept.
@@ -440,7 +440,7 @@ namespace EvdaNix.StanForD.Converters
                     // The older format has a single restriction flag for the matrix; it is copied
                     // to all five separate flags of the newer format, so they always start out
                     // equal.
-                    newClassProd.ProductMatrixes = new ConvertToms3.ProductMatrixType
+                    newClassProd.ProductMatrixes = new V3p0.ProductMatrixType
                     {
                         modificationRestrictedBuckingCriteria = classProdDef.ProductMatrixes.modificationRestricted,
                         modificationRestrictedDistribution = classProdDef.ProductMatrixes.modificationRestricted,
@@ -448,12 +448,12 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestrictedLogColorMarking = classProdDef.ProductMatrixes.modificationRestricted,
                         modificationRestrictedPrice = classProdDef.ProductMatrixes.modificationRestricted
                     };
-                    List<ConvertToms3.ProductMatrixItemType> productMatrixItemTypes = new List<ConvertToms3.ProductMatrixItemType>();
+                    List<V3p0.ProductMatrixItemType> productMatrixItemTypes = new List<V3p0.ProductMatrixItemType>();
                     // ProductMatrixItem is iterated without a null check, so a matrix element with
                     // no items throws NullReferenceException.
                     foreach (ProductMatrixItemType productMatrixItemType in classProdDef.ProductMatrixes.ProductMatrixItem)
                     {
-                        ConvertToms3.ProductMatrixItemType pit1 = new ConvertToms3.ProductMatrixItemType
+                        V3p0.ProductMatrixItemType pit1 = new V3p0.ProductMatrixItemType
                         {
                             BuckingCriteriaSpecified = productMatrixItemType.BuckingCriteriaSpecified,
                             diameterClassLowerLimit = productMatrixItemType.diameterClassLowerLimit,
@@ -465,16 +465,16 @@ namespace EvdaNix.StanForD.Converters
                         switch (productMatrixItemType.BuckingCriteria)
                         {
                             case BuckingCriteriaType.Nolimit:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Nolimit;
+                                pit1.BuckingCriteria = V3p0.BuckingCriteriaType.Nolimit;
                                 break;
                             case BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
+                                pit1.BuckingCriteria = V3p0.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
                             case BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
+                                pit1.BuckingCriteria = V3p0.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
                             case BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
-                                pit1.BuckingCriteria = ConvertToms3.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
+                                pit1.BuckingCriteria = V3p0.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -486,7 +486,7 @@ namespace EvdaNix.StanForD.Converters
                             // copied, so the output has no LogColorMarking element in that case.
                             if (productMatrixItemType.LogColorMarking.Color1 || productMatrixItemType.LogColorMarking.Color2 || productMatrixItemType.LogColorMarking.Color3)
                             {
-                                pit1.LogColorMarking = new ConvertToms3.LogColorMarkingType();
+                                pit1.LogColorMarking = new V3p0.LogColorMarkingType();
                                 pit1.LogColorMarking.Color1 = productMatrixItemType.LogColorMarking.Color1;
                                 pit1.LogColorMarking.Color2 = productMatrixItemType.LogColorMarking.Color2;
                                 pit1.LogColorMarking.Color3 = productMatrixItemType.LogColorMarking.Color3;
@@ -501,13 +501,13 @@ namespace EvdaNix.StanForD.Converters
                     // product without matrixes loses its version.
                     if (!string.IsNullOrEmpty(classProdDef.ProductVersion))
                     {
-                        newClassProd.ProductVersion = new ConvertToms3.VersionType { modificationRestricted = false, Value = classProdDef.ProductVersion };
+                        newClassProd.ProductVersion = new V3p0.VersionType { modificationRestricted = false, Value = classProdDef.ProductVersion };
                     }
                 }
 
                 if (classProdDef.SpeciesGroupUserID != null)
                 {
-                    newClassProd.SpeciesGroupUserID = new ConvertToms3.UserIDType
+                    newClassProd.SpeciesGroupUserID = new V3p0.UserIDType
                     {
                         agency = CommonConverters.ConvertAgencyFromV2p1ToV3p0(classProdDef.SpeciesGroupUserID.agency),
                         agencySpecified = classProdDef.SpeciesGroupUserID.agencySpecified,

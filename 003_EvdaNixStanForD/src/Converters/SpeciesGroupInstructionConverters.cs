@@ -5,8 +5,8 @@ using EvdaNix.Schema.StanForD;
 using EvdaNix.Schema.StanForD.StanForD2010;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.StanForD;
-using V6 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using V7 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
+using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
 namespace EvdaNix.StanForD.Converters
 {
@@ -22,7 +22,7 @@ namespace EvdaNix.StanForD.Converters
         /// </summary>
         /// <param name="oldInst">An object containing all data in a V3.0 message</param>
         /// <returns>An object containing all data in a V2.1 message</returns>
-        public static SpeciesGroupInstructionType ConvertSpiFromV3P0ToV2P1(V7.SpeciesGroupInstructionType oldInst)
+        public static SpeciesGroupInstructionType ConvertSpiFromV3P0ToV2P1(V3p0.SpeciesGroupInstructionType oldInst)
         {
             // Units are fixed to ha, cm, m, tonne and m3 whatever the source says. Only the header
             // and the group data are carried over from the source.
@@ -64,7 +64,7 @@ namespace EvdaNix.StanForD.Converters
                 new List<SpeciesGroupDefinitionSpeciesGroupInstructionType>();
             // SpeciesGroupDefinition must not be null, because the foreach throws on a null array.
             // An empty array gives an empty group list.
-            foreach (V7.SpeciesGroupDefinitionSpeciesGroupInstructionType oldSPIGroup in oldInst.SpeciesGroupDefinition)
+            foreach (V3p0.SpeciesGroupDefinitionSpeciesGroupInstructionType oldSPIGroup in oldInst.SpeciesGroupDefinition)
             {
                 SpeciesGroupDefinitionSpeciesGroupInstructionType newSPIGroup = new SpeciesGroupDefinitionSpeciesGroupInstructionType();
 
@@ -107,7 +107,7 @@ namespace EvdaNix.StanForD.Converters
                 {
                     List<StemTypeDefinitionType> lstNewStemTypeDefinition = new List<StemTypeDefinitionType>();
                     foreach (
-                        V7.StemTypeDefinitionType oldStemTypeDefinition in oldSPIGroup.StemTypeDefinition)
+                        V3p0.StemTypeDefinitionType oldStemTypeDefinition in oldSPIGroup.StemTypeDefinition)
                     {
                         lstNewStemTypeDefinition.Add(new StemTypeDefinitionType
                                                          {
@@ -128,21 +128,21 @@ namespace EvdaNix.StanForD.Converters
                 //SpeciesGroupDefinitionWithDetail
                 newSPIGroup.DBHHeight = new DBHHeightType()
                 {
-                    modificationRestricted = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).DBHHeight.modificationRestricted,
-                    Value = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).DBHHeight.Value
+                    modificationRestricted = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).DBHHeight.modificationRestricted,
+                    Value = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).DBHHeight.Value
                 };
                 newSPIGroup.Grades = new GradesType()
                 {
-                    modificationRestricted = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.modificationRestricted,
-                    StartGrade = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.StartGrade
+                    modificationRestricted = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.modificationRestricted,
+                    StartGrade = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.StartGrade
                 };
                 // MTHStartGrade is carried over only when the source has one.
-                if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.MTHStartGrade != null)
+                if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.MTHStartGrade != null)
                 {
-                    newSPIGroup.Grades.MTHStartGrade = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.MTHStartGrade;
+                    newSPIGroup.Grades.MTHStartGrade = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.MTHStartGrade;
                 }
                 List<GradeType> lstGrade = new List<GradeType>();
-                foreach (V7.GradeType v in ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.Grade)
+                foreach (V3p0.GradeType v in ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).Grades.Grade)
                 {
                     lstGrade.Add(new GradeType()
                     {
@@ -153,72 +153,72 @@ namespace EvdaNix.StanForD.Converters
                 newSPIGroup.Grades.Grade = lstGrade.ToArray();
                 newSPIGroup.BarkFunction = new BarkFunctionSpeciesGroupInstructionType();
 
-                switch (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).BarkFunction.barkFunctionCategory)
+                switch (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).BarkFunction.barkFunctionCategory)
                 {
                     // The target property is declared as BarkFunctionSpeciesGroupInstructionType,
-                    // so it is cast to V6.BarkFunctionType to reach the category and the detail
+                    // so it is cast to V2p1.BarkFunctionType to reach the category and the detail
                     // Item.
-                    case V7.BarkFunctionCategoryType.Item0:
-                        ((V6.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V6.BarkFunctionCategoryType.Item0;
+                    case V3p0.BarkFunctionCategoryType.Item0:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item0;
                         break;
-                    case V7.BarkFunctionCategoryType.Item1:
-                        ((V6.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V6.BarkFunctionCategoryType.Item1;
+                    case V3p0.BarkFunctionCategoryType.Item1:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item1;
                         break;
-                    case V7.BarkFunctionCategoryType.Item2:
-                        ((V6.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V6.BarkFunctionCategoryType.Item2;
+                    case V3p0.BarkFunctionCategoryType.Item2:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item2;
                         break;
                     // The numbering shifts here: source category Item4 becomes target Item3 and
                     // Item5 becomes Item4, while Item0 to Item2 keep their numbers. Keep this
                     // offset if either enum changes, because matching by name would write the
                     // wrong category.
-                    case V7.BarkFunctionCategoryType.Item4:
-                        ((V6.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V6.BarkFunctionCategoryType.Item3;
+                    case V3p0.BarkFunctionCategoryType.Item4:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item3;
                         break;
-                    case V7.BarkFunctionCategoryType.Item5:
-                        ((V6.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V6.BarkFunctionCategoryType.Item4;
+                    case V3p0.BarkFunctionCategoryType.Item5:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item4;
                         break;
                 }
                 newSPIGroup.BarkFunction.modificationRestricted =
-                    ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.modificationRestricted;
+                    ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.modificationRestricted;
                 // Each "as" check gives null when the bark detail is of another type. At most one
                 // of the Zacco, German and Skogforsk blocks below fills Item, and any other detail
                 // type leaves Item unset.
-                V7.SwedishZaccoType v3ZaccoDetails =
-                    ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.Item as V7.SwedishZaccoType;
+                V3p0.SwedishZaccoType v3ZaccoDetails =
+                    ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.Item as V3p0.SwedishZaccoType;
                 if (v3ZaccoDetails != null)
                 {
-                    ((V6.BarkFunctionType) newSPIGroup.BarkFunction).Item = new V6.SwedishZaccoType()
+                    ((V2p1.BarkFunctionType) newSPIGroup.BarkFunction).Item = new V2p1.SwedishZaccoType()
                                                                                 {
                                                                                     ConstantA = v3ZaccoDetails.ConstantA,
                                                                                     FactorB = v3ZaccoDetails.FactorB
                                                                                 };
                 }
-                V7.GermanType v3GermanDetails =
-                    ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.Item as V7.GermanType;
+                V3p0.GermanType v3GermanDetails =
+                    ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.Item as V3p0.GermanType;
                 if (v3GermanDetails != null)
                 {
-                    V6.GermanType v5GermanBark = new V6.GermanType();
-                    List<V6.BarkDeductionType> lstBarkDed=new List<V6.BarkDeductionType>();
+                    V2p1.GermanType v5GermanBark = new V2p1.GermanType();
+                    List<V2p1.BarkDeductionType> lstBarkDed=new List<V2p1.BarkDeductionType>();
                     // BarkDeduction must not be null when German details are present, or the loop
                     // throws. The entries keep their source order together with their lower
                     // diameter limits.
-                    foreach (V7.BarkDeductionType barkDeductionType in v3GermanDetails.BarkDeduction)
+                    foreach (V3p0.BarkDeductionType barkDeductionType in v3GermanDetails.BarkDeduction)
                     {
-                        lstBarkDed.Add(new V6.BarkDeductionType()
+                        lstBarkDed.Add(new V2p1.BarkDeductionType()
                                            {
                                                lowerDiameterLimit = barkDeductionType.lowerDiameterLimit,
                                                Value = barkDeductionType.Value
                                            });
                     }
                     v5GermanBark.BarkDeduction = lstBarkDed.ToArray();
-                    ((V6.BarkFunctionType) newSPIGroup.BarkFunction).Item = v5GermanBark;
+                    ((V2p1.BarkFunctionType) newSPIGroup.BarkFunction).Item = v5GermanBark;
                 }
-                V7.Skogforsk2004ScotsPineType v3Skogforsk2010ScotsPineDetails =
-                    ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.Item as
-                    V7.Skogforsk2004ScotsPineType;
+                V3p0.Skogforsk2004ScotsPineType v3Skogforsk2010ScotsPineDetails =
+                    ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).BarkFunction.Item as
+                    V3p0.Skogforsk2004ScotsPineType;
                 if (v3Skogforsk2010ScotsPineDetails != null)
                 {
-                    V6.Skogforsk2004ScotsPineType v5Skogforsk2004ScotsPineDetails = new V6.Skogforsk2004ScotsPineType();
+                    V2p1.Skogforsk2004ScotsPineType v5Skogforsk2004ScotsPineDetails = new V2p1.Skogforsk2004ScotsPineType();
                     v5Skogforsk2004ScotsPineDetails.LatitudeSpecified =
                         v3Skogforsk2010ScotsPineDetails.LatitudeSpecified;
                     // The latitude is copied only when its Specified flag is set, so an unset
@@ -227,54 +227,54 @@ namespace EvdaNix.StanForD.Converters
                     {
                         v5Skogforsk2004ScotsPineDetails.Latitude = v3Skogforsk2010ScotsPineDetails.Latitude;
                     }
-                    ((V6.BarkFunctionType) newSPIGroup.BarkFunction).Item = v5Skogforsk2004ScotsPineDetails;
+                    ((V2p1.BarkFunctionType) newSPIGroup.BarkFunction).Item = v5Skogforsk2004ScotsPineDetails;
                 }
 
                 //SoundKnot
-                if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction != null)
+                if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction != null)
                 {
-                    V6.SoundKnotFunctionType skType = new V6.SoundKnotFunctionType()
+                    V2p1.SoundKnotFunctionType skType = new V2p1.SoundKnotFunctionType()
                     {
-                        ConstantA = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.ConstantA,
-                        FactorB = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.FactorB,
-                        FactorC = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.FactorC,
-                        modificationRestricted = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.modificationRestricted,
-                        ToleranceD = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.ToleranceD,
-                        SoundKnotFunctionGrade = ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).SoundKnotFunction.SoundKnotFunctionGrade
+                        ConstantA = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.ConstantA,
+                        FactorB = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.FactorB,
+                        FactorC = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.FactorC,
+                        modificationRestricted = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.modificationRestricted,
+                        ToleranceD = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).SoundKnotFunction.ToleranceD,
+                        SoundKnotFunctionGrade = ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).SoundKnotFunction.SoundKnotFunctionGrade
                     };
                     newSPIGroup.SoundKnotFunction = skType;
                 }
                 //BEPE
-                if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation != null)
+                if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation != null)
                 {
-                   V6.ButtEndProfileExtrapolationSpeciesGroupInstructionType bePEType = new V6.ButtEndProfileExtrapolationSpeciesGroupInstructionType()
+                   V2p1.ButtEndProfileExtrapolationSpeciesGroupInstructionType bePEType = new V2p1.ButtEndProfileExtrapolationSpeciesGroupInstructionType()
                    {
-                       ReferenceHeight = ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ReferenceHeight
+                       ReferenceHeight = ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ReferenceHeight
                    };
-                    V7.ButtEndProfileExtrapolationMethodType m =
-                        ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).ButtEndProfileExtrapolation.
+                    V3p0.ButtEndProfileExtrapolationMethodType m =
+                        ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).ButtEndProfileExtrapolation.
                             buttEndProfileExtrapolationMethod;
                     switch (m)
                     {
-                            case V7.ButtEndProfileExtrapolationMethodType.Item0:
-                                bePEType.buttEndProfileExtrapolationMethod = V6.ButtEndProfileExtrapolationMethodType.Item0;
+                            case V3p0.ButtEndProfileExtrapolationMethodType.Item0:
+                                bePEType.buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Item0;
                                 break;
-                            case V7.ButtEndProfileExtrapolationMethodType.Item1:
+                            case V3p0.ButtEndProfileExtrapolationMethodType.Item1:
                                 bePEType.buttEndProfileExtrapolationMethod =
-                                    V6.ButtEndProfileExtrapolationMethodType.Item1;
+                                    V2p1.ButtEndProfileExtrapolationMethodType.Item1;
                                 break;
-                            case V7.ButtEndProfileExtrapolationMethodType.Item2:
-                                bePEType.buttEndProfileExtrapolationMethod = V6.ButtEndProfileExtrapolationMethodType.Item2;
+                            case V3p0.ButtEndProfileExtrapolationMethodType.Item2:
+                                bePEType.buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Item2;
                                 break;
                         }
                     // The coefficient table keeps each entry's diameter class and distance class
                     // unchanged, so the target's lookup by class pair matches the source.
-                    if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
-                        List<V6.ExtrapolationCoefficientType> lstExtrapolationCoefs = new List<V6.ExtrapolationCoefficientType>();
-                        foreach (V7.ExtrapolationCoefficientType ec in ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
+                        List<V2p1.ExtrapolationCoefficientType> lstExtrapolationCoefs = new List<V2p1.ExtrapolationCoefficientType>();
+                        foreach (V3p0.ExtrapolationCoefficientType ec in ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
                         {
-                            lstExtrapolationCoefs.Add(new V6.ExtrapolationCoefficientType()
+                            lstExtrapolationCoefs.Add(new V2p1.ExtrapolationCoefficientType()
                             {
                                 diameterClass = ec.diameterClass,
                                 distanceClass = ec.distanceClass,
@@ -283,21 +283,21 @@ namespace EvdaNix.StanForD.Converters
                         }
                         bePEType.ButtEndProfileExtrapolationTable = lstExtrapolationCoefs.ToArray();
                     }
-                    if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
+                    if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
                     {
-                        bePEType.ButtEndProfileExtrapolationFunction = new V6.ButtEndProfileExtrapolationFunctionType();
-                        if (((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).ButtEndProfileExtrapolation.
+                        bePEType.ButtEndProfileExtrapolationFunction = new V2p1.ButtEndProfileExtrapolationFunctionType();
+                        if (((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).ButtEndProfileExtrapolation.
                             ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory ==
-                            V7.ButtEndProfileExtrapolationFunctionCategoryType.Item0)
+                            V3p0.ButtEndProfileExtrapolationFunctionCategoryType.Item0)
                         {
-                            bePEType.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory = V6.ButtEndProfileExtrapolationFunctionCategoryType.Item0;
+                            bePEType.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory = V2p1.ButtEndProfileExtrapolationFunctionCategoryType.Item0;
                         }
-                        List<V6.ButtEndProfileExtrapolationFunctionParameterType> lstPExPFT = new List<V6.ButtEndProfileExtrapolationFunctionParameterType>();
+                        List<V2p1.ButtEndProfileExtrapolationFunctionParameterType> lstPExPFT = new List<V2p1.ButtEndProfileExtrapolationFunctionParameterType>();
                         // Parameter must not be null when a function is present. Names and values
                         // are copied in order.
-                        foreach (V7.ButtEndProfileExtrapolationFunctionParameterType pFType in ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction.Parameter)
+                        foreach (V3p0.ButtEndProfileExtrapolationFunctionParameterType pFType in ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction.Parameter)
                         {
-                            lstPExPFT.Add(new V6.ButtEndProfileExtrapolationFunctionParameterType()
+                            lstPExPFT.Add(new V2p1.ButtEndProfileExtrapolationFunctionParameterType()
                             {
                                 ParameterName = pFType.ParameterName,
                                 ParameterValue = pFType.ParameterValue
@@ -305,12 +305,12 @@ namespace EvdaNix.StanForD.Converters
                         }
                         bePEType.ButtEndProfileExtrapolationFunction.Parameter = lstPExPFT.ToArray();
                     }
-                    if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
+                    if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
-                        List<V6.ExtrapolationCoefficientType> lstExtrapolationCoefs=new List<V6.ExtrapolationCoefficientType>();
-                        foreach (V7.ExtrapolationCoefficientType ec in ((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
+                        List<V2p1.ExtrapolationCoefficientType> lstExtrapolationCoefs=new List<V2p1.ExtrapolationCoefficientType>();
+                        foreach (V3p0.ExtrapolationCoefficientType ec in ((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable)
                         {
-                            lstExtrapolationCoefs.Add(new V6.ExtrapolationCoefficientType()
+                            lstExtrapolationCoefs.Add(new V2p1.ExtrapolationCoefficientType()
                             {
                                 diameterClass = ec.diameterClass,
                                 distanceClass = ec.distanceClass,
@@ -322,13 +322,13 @@ namespace EvdaNix.StanForD.Converters
                     newSPIGroup.ButtEndProfileExtrapolation = bePEType;
                 }
                 //EVP
-                if (((V7.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).EstonianVolumeParameters != null)
+                if (((V3p0.SpeciesGroupDefinitionWithDetailsType)oldSPIGroup).EstonianVolumeParameters != null)
                 {
                     newSPIGroup.EstonianVolumeParameters = new EstonianVolumeParametersType
                                                                {
-                                                                   ParameterA1 = ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).EstonianVolumeParameters.ParameterA1, 
-                                                                   ParameterA2 = ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).EstonianVolumeParameters.ParameterA2, 
-                                                                   ParameterA3 = ((V7.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).EstonianVolumeParameters.ParameterA3
+                                                                   ParameterA1 = ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).EstonianVolumeParameters.ParameterA1, 
+                                                                   ParameterA2 = ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).EstonianVolumeParameters.ParameterA2, 
+                                                                   ParameterA3 = ((V3p0.SpeciesGroupDefinitionWithDetailsType) oldSPIGroup).EstonianVolumeParameters.ParameterA3
                                                                };
                 }
 
