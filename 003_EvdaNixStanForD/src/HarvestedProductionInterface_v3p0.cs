@@ -375,7 +375,7 @@ namespace EvdaNix.StanForD
             messageHeader.ModificationDate.Value = DateTime.Now;
             messageHeader.ApplicationVersionCreated = "StanForDNET";
             messageHeader.ApplicationVersionModified = "";
-            messageHeader.CountryCode = ((int)752).ToString();
+            messageHeader.CountryCode = 752.ToString();
 
             m_HarvestedProduction.HarvestedProductionHeader = messageHeader;
         }

@@ -397,7 +397,7 @@ namespace EvdaNix.StanForD
             mHdr.ApplicationVersionCreated = "StanForDNET";
             mHdr.ApplicationVersionModified = "";
             // Country code is written as the numeric code 752.
-            mHdr.CountryCode = ((int)752).ToString();
+            mHdr.CountryCode = 752.ToString();
             m_HarvestedProduction.HarvestedProductionHeader = mHdr;
         }
 
@@ -1169,7 +1169,7 @@ namespace EvdaNix.StanForD
                     }
                     else
                     {
-                        item.Limitation = ((int)0).ToString();
+                        item.Limitation = 0.ToString();
 
                         switch (d.Limitation)
                         {

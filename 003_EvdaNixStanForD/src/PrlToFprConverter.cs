@@ -150,9 +150,9 @@ namespace EvdaNix.StanForD
                 // Object numbers of zero or below are shifted by 1000, so 0 becomes 1000 and -3
                 // becomes 997. Load records get the same shift further down, so lookups by object
                 // number still match.
-                if ((int)TranspObj.TranspObjNo[i] <= 0)
+                if (TranspObj.TranspObjNo[i] <= 0)
                 {
-                    TranspObj.TranspObjNo[i] = TranspObj.TranspObjNo[i] + (int)1000;
+                    TranspObj.TranspObjNo[i] = TranspObj.TranspObjNo[i] + 1000;
                 }
 
                 // Mounting point
@@ -376,7 +376,7 @@ namespace EvdaNix.StanForD
             // Max 100 unique species
             int[] AntMtrTPS;
             // Slots 0 to 100 hold the cumulative product counts per species, filled further down.
-            AntMtrTPS = new int[(int)101];
+            AntMtrTPS = new int[101];
             for (int i = 1; i <= 100; i++)
             {
                 AntMtrTPS[i] = 0;
