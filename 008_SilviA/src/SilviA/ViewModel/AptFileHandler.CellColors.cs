@@ -1072,19 +1072,19 @@ namespace SilviA.ViewModel
         /// delegate's signature to a parameterless handler, so what is passed from the view has no
         /// effect.
         /// </summary>
-        private void ExecuteFirstCommand(object parameter)
+        private void ExecuteOpenSpeciePopup(object parameter)
         {
-            OnFirstCommand();
+            OnOpenSpeciePopup();
         }
 
-        private void ExecuteSecondCommand(object parameter)
+        private void ExecuteAutoGradeHandlingPopup(object parameter)
         {
-            OnSecondCommand();
+            OnAutoGradeHandlingPopup();
         }
 
-        private void ExecuteThirdCommand(object parameter)
+        private void ExecuteOpenBarkParameterSelectionDialog(object parameter)
         {
-            OnThirdCommand();
+            OnOpenBarkParameterSelectionDialog();
         }
 
         private void ExecuteCalculateDbhClasses(object parameter)
@@ -1101,35 +1101,35 @@ namespace SilviA.ViewModel
             return CalculateDbhClassesCommandCanExecute();
         }
 
-        private void ExecuteFourthCommand(object parameter)
+        private void ExecuteCopyProduct(object parameter)
         {
-            OnFourthCommand();
+            OnCopyProduct();
         }
 
         /// <summary>
-        /// The answer depends only on CanFourthCommand, not on any value passed with the command.
+        /// The answer depends only on CanCopyProduct, not on any value passed with the command.
         /// </summary>
-        private bool CanExecuteFourthCommand(object parameter)
+        private bool CanExecuteCopyProduct(object parameter)
         {
-            return CanFourthCommand();
+            return CanCopyProduct();
         }
 
-        private void ExecuteFifthCommand(object parameter)
+        private void ExecutePasteProduct(object parameter)
         {
-            OnFifthCommand();
+            OnPasteProduct();
         }
 
         /// <summary>
-        /// The answer depends only on CanFifthCommand; the command parameter plays no part.
+        /// The answer depends only on CanPasteProduct; the command parameter plays no part.
         /// </summary>
-        private bool CanExecuteFifthCommand(object parameter)
+        private bool CanExecutePasteProduct(object parameter)
         {
-            return CanFifthCommand();
+            return CanPasteProduct();
         }
 
-        private void ExecuteSixthCommand(object parameter)
+        private void ExecuteSetNoLimitations(object parameter)
         {
-            OnSixthCommand();
+            OnSetNoLimitations();
         }
     }
 }

@@ -31,17 +31,17 @@ namespace SilviA.ViewModel
         #region Commands
         public RelayCommand OpenSpeciePopupCommand
         {
-            get { return m_OpenSpeciePopupCommand ?? (m_OpenSpeciePopupCommand = new RelayCommand(ExecuteFirstCommand)); }
+            get { return m_OpenSpeciePopupCommand ?? (m_OpenSpeciePopupCommand = new RelayCommand(ExecuteOpenSpeciePopup)); }
         }
 
         public RelayCommand AutoGradeHandlingPopupCommand
         {
-            get { return m_AutoGradeHandlingPopupCommand ?? (m_AutoGradeHandlingPopupCommand = new RelayCommand(ExecuteSecondCommand)); }
+            get { return m_AutoGradeHandlingPopupCommand ?? (m_AutoGradeHandlingPopupCommand = new RelayCommand(ExecuteAutoGradeHandlingPopup)); }
         }
 
         public RelayCommand OpenBarkParameterSelectionDialog
         {
-            get { return m_OpenBarkParameterSelectionDialog ?? (m_OpenBarkParameterSelectionDialog = new RelayCommand(ExecuteThirdCommand)); }
+            get { return m_OpenBarkParameterSelectionDialog ?? (m_OpenBarkParameterSelectionDialog = new RelayCommand(ExecuteOpenBarkParameterSelectionDialog)); }
         }
 
         public RelayCommand CalculateDbhClassesCommand
@@ -51,23 +51,23 @@ namespace SilviA.ViewModel
 
         public RelayCommand CopyProductCommand
         {
-            get { return m_CopyProductCommand ?? (m_CopyProductCommand = new RelayCommand(ExecuteFourthCommand, CanExecuteFourthCommand)); }
+            get { return m_CopyProductCommand ?? (m_CopyProductCommand = new RelayCommand(ExecuteCopyProduct, CanExecuteCopyProduct)); }
         }
 
         public RelayCommand PasteProductCommand
         {
-            get { return m_PasteProductCommand ?? (m_PasteProductCommand = new RelayCommand(ExecuteFifthCommand, CanExecuteFifthCommand)); }
+            get { return m_PasteProductCommand ?? (m_PasteProductCommand = new RelayCommand(ExecutePasteProduct, CanExecutePasteProduct)); }
         }
 
         public RelayCommand SetNoLimitationsCommand
         {
-            get { return m_SetNoLimitationsCommand ?? (m_SetNoLimitationsCommand = new RelayCommand(ExecuteSixthCommand)); }
+            get { return m_SetNoLimitationsCommand ?? (m_SetNoLimitationsCommand = new RelayCommand(ExecuteSetNoLimitations)); }
         }
 
         /// <summary>
         /// The species of the file, to edit in a window of their own.
         /// </summary>
-        private void OnFirstCommand()
+        private void OnOpenSpeciePopup()
         {
             var popupWindow = new PopupWindow { WindowStartupLocation = WindowStartupLocation.CenterOwner };
             popupWindow.AddUserControl(new AptFileSpeciesHandlingUserControl(SpeciesInfoList), LanguageHandler.GetLanguageText("AptFileHandler", "Species"), ResizeMode.NoResize);
@@ -80,7 +80,7 @@ namespace SilviA.ViewModel
         /// <summary>
         /// The automatic grading of the file, in a window of its own.
         /// </summary>
-        private void OnSecondCommand()
+        private void OnAutoGradeHandlingPopup()
         {
             var popupWindow = new PopupWindow { WindowStartupLocation = WindowStartupLocation.CenterOwner };
             popupWindow.AddUserControl(new AptFileAutoQualityHandlingUserControl(FuncMode149T1, SpeciesInfoList), LanguageHandler.GetLanguageText("AptFileHandler", "AutoGrade"), ResizeMode.NoResize);
@@ -105,7 +105,7 @@ namespace SilviA.ViewModel
         /// <summary>
         /// Lets the user pick the bark parameters of the selected species.
         /// </summary>
-        private void OnThirdCommand()
+        private void OnOpenBarkParameterSelectionDialog()
         {
             var popupWindow = new PopupWindow { WindowStartupLocation = WindowStartupLocation.CenterOwner };
             popupWindow.AddUserControl(new AptFileBarkParameterSelectorUserControl(), LanguageHandler.GetLanguageText("AptFileHandler", "BarkParameters"), ResizeMode.NoResize);
@@ -138,12 +138,12 @@ namespace SilviA.ViewModel
             return SelectedSpecie != null && SelectedSpecie.NumberOfDbhClasses501T1 > 0 && DbhIncreaseValue > 0;
         }
 
-        private void OnFourthCommand()
+        private void OnCopyProduct()
         {
             CopyProductInfo = SelectedProduct.Copy();
         }
 
-        private bool CanFourthCommand()
+        private bool CanCopyProduct()
         {
             return SelectedProduct != null;
         }
@@ -151,13 +151,13 @@ namespace SilviA.ViewModel
         /// <summary>
         /// A copy of the copied product is put after the selected product.
         /// </summary>
-        private void OnFifthCommand()
+        private void OnPasteProduct()
         {
             AddProductToSelectedSpecie();
             HasChanges = true;
         }
 
-        private bool CanFifthCommand()
+        private bool CanPasteProduct()
         {
             return CopyProductInfo != null && SelectedSpecie != null;
         }
@@ -165,7 +165,7 @@ namespace SilviA.ViewModel
         /// <summary>
         /// No cell of the selected product is limited.
         /// </summary>
-        private void OnSixthCommand()
+        private void OnSetNoLimitations()
         {
             if (SelectedProduct == null)
             {
