@@ -38,19 +38,19 @@ namespace SilviA.ViewModel
 					{
 						case "boardfeetperdbhclass":
 							{
-								return IsChartTypeInFirstEight();
+								return IsBoardFeetPerDbhClassChartType();
 							}
 						case "log":
 							{
-								return IsChartTypeInFirstSeven();
+								return IsLogChartType();
 							}
 						case "distribution":
 							{
-								return IsChartTypeInFirstEightRecheck();
+								return IsDistributionChartType();
 							}
 						case "linegrouped":
 							{
-								return IsChartTypeInFirstFour();
+								return IsLineGroupedChartType();
 							}
 					} // switch 
 					return false;
@@ -158,7 +158,7 @@ namespace SilviA.ViewModel
 			}
 			//
 			#region Private functions
-			private bool IsChartTypeInFirstEight()
+			private bool IsBoardFeetPerDbhClassChartType()
 			{
 				switch (harvesterChartType)
 				{
@@ -180,7 +180,7 @@ namespace SilviA.ViewModel
 			/// This accepts all per-product types except DiameterDistributionPerProduct and is used
 			/// for the "log" key.
 			/// </summary>
-			private bool IsChartTypeInFirstSeven()
+			private bool IsLogChartType()
 			{
 				switch (harvesterChartType)
 				{
@@ -198,10 +198,10 @@ namespace SilviA.ViewModel
 				return false; // Okänd enum sa avvisa
 			}
 			/// <summary>
-			/// This accepts the same eight types as IsChartTypeInFirstEight and is used for the
+			/// This accepts the same eight types as IsBoardFeetPerDbhClassChartType and is used for the
 			/// "distribution" key.
 			/// </summary>
-			private bool IsChartTypeInFirstEightRecheck()
+			private bool IsDistributionChartType()
 			{
 				switch (harvesterChartType)
 				{
@@ -222,7 +222,7 @@ namespace SilviA.ViewModel
 			/// <summary>
 			/// This accepts only the four total-value types and is used for the "linegrouped" key.
 			/// </summary>
-			private bool IsChartTypeInFirstFour()
+			private bool IsLineGroupedChartType()
 			{
 				switch (harvesterChartType)
 				{
