@@ -63,8 +63,7 @@ namespace EvdaNix.SilviCalc
 
             // The simulation's messages are appended to m_Messages. Messages gathered from the
             // instruction and stem reading are therefore still held after this call.
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
-            return resSim;
+            return StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
 
         }
 
@@ -101,8 +100,7 @@ namespace EvdaNix.SilviCalc
             stamfilStream.Close();
             stamfilStream.Dispose();
 
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
-            return resSim;
+            return StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
         }
 
         public HarvestedProductionInterface_v3p6 SilviCalcStart(ApteringsmetodEnum apteringsmetod, List<Schema.StanForD.StanForD2010.V3p6.ProductInstructionType> pinLista, List<string> stamfiler, string spiFolder, CancellationToken token, IProgress<string> progressCallback)
@@ -266,8 +264,7 @@ namespace EvdaNix.SilviCalc
                 stemList = Optimization.GetStammarFromHpr(stamfilStream, ref m_Messages);
             }
 
-            var resSim = StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
-            return resSim;
+            return StartSimulation(stemList, assortments, apteringsmetod, token, progressCallback, m_Messages);
         }
 
         public enum ExceptionErrors
