@@ -742,8 +742,7 @@ namespace SilviA.ViewModel
 
             int diameterCount = _prdFil.ExternalGetVariable(117, 1).NumeriskVardeLista[tounrArrayIndex + tounr] * diameterIndex;
 
-            int noLogs = lengthLogs[lvPos + diameterCount + lengthIndex];
-            return noLogs;
+            return lengthLogs[lvPos + diameterCount + lengthIndex];
         }
 
         /// <summary>

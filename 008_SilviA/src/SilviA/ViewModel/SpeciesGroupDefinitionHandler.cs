@@ -1622,8 +1622,7 @@ namespace SilviA.ViewModel
             {
                 // The getter reflects the model, not the backing field, so it is true exactly when
                 // SoundKnotFunction is present.
-                bool hasSoundKnotFunction = (SelectedSpecieGroupObj?.SoundKnotFunction != null);
-                return hasSoundKnotFunction;
+                return SelectedSpecieGroupObj?.SoundKnotFunction != null;
             }
             set
             {

@@ -1116,10 +1116,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
         {
             get
             {
-                var EndTime = ReportIntervalEndtime;
-                var StartTime = ReportIntervalStartTime;
-                var t = EndTime.Subtract(StartTime);
-                return t;
+                return ReportIntervalEndtime.Subtract(ReportIntervalStartTime);
             }
         }
 
@@ -1131,8 +1128,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
         {
             get
             {
-                var sum = ProcessingDiff + TerrainTravelDiff;
-                return sum;
+                return ProcessingDiff + TerrainTravelDiff;
             }
         }
 
