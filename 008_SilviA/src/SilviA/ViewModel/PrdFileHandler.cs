@@ -475,7 +475,7 @@ namespace SilviA.ViewModel
                                 {
                                     if ((startRowTn + j) < vOver.NumeriskVardeLista.Count)
                                     {
-                                        double ladd = ((double)vOver.NumeriskVardeLista[startRowTn + j] * (double)0.001);
+                                        double ladd = ((double)vOver.NumeriskVardeLista[startRowTn + j] * 0.001);
                                         assortment.MetersRun += Convert.ToDecimal(ladd);
                                     }
                                 }
@@ -492,7 +492,7 @@ namespace SilviA.ViewModel
 
                                 if (_prdFil.StanfordVariabelInitierad(1236, 1))
                                 {
-                                    double ladd = ((double)_prdFil.ExternalGetVariable(1236, 1).NumeriskVardeLista[startRowTn + j] * (double)0.001);
+                                    double ladd = ((double)_prdFil.ExternalGetVariable(1236, 1).NumeriskVardeLista[startRowTn + j] * 0.001);
                                     assortment.PriceTypeVolume += Convert.ToDecimal(ladd);
                                     specie.TotalPricetypeVolume += Convert.ToDecimal(ladd);
                                 }
@@ -563,7 +563,7 @@ namespace SilviA.ViewModel
                                     {
                                         try
                                         {
-                                            ooSpecVolume += Convert.ToDecimal((double)_prdFil.ExternalGetVariable(1244, 7).NumeriskVardeLista[j2] * (double)0.001);
+                                            ooSpecVolume += Convert.ToDecimal((double)_prdFil.ExternalGetVariable(1244, 7).NumeriskVardeLista[j2] * 0.001);
                                         }
                                         catch
                                         {
@@ -597,7 +597,7 @@ namespace SilviA.ViewModel
                                     {
                                         try
                                         {
-                                            ooSpecVolume += Convert.ToDecimal((double)_prdFil.ExternalGetVariable(1244, 8).NumeriskVardeLista[j2] * (double)0.001);
+                                            ooSpecVolume += Convert.ToDecimal((double)_prdFil.ExternalGetVariable(1244, 8).NumeriskVardeLista[j2] * 0.001);
                                         }
                                         catch
                                         {
@@ -623,7 +623,7 @@ namespace SilviA.ViewModel
                                 {
                                     try
                                     {
-                                        ooSpecVolume += Convert.ToDecimal((double)_prdFil.ExternalGetVariable(1246, 1).NumeriskVardeLista[i] * (double)0.001);
+                                        ooSpecVolume += Convert.ToDecimal((double)_prdFil.ExternalGetVariable(1246, 1).NumeriskVardeLista[i] * 0.001);
                                     }
                                     catch
                                     {
@@ -775,7 +775,7 @@ namespace SilviA.ViewModel
 
                     if (_prdFil.StanfordVariabelInitierad(1236, 5))
                     {
-                        double ladd = (double)_prdFil.ExternalGetVariable(1236, 5).NumeriskVardeLista[tounrArrayIndex + i * noRows + tounr] * (double)0.001;
+                        double ladd = (double)_prdFil.ExternalGetVariable(1236, 5).NumeriskVardeLista[tounrArrayIndex + i * noRows + tounr] * 0.001;
                         ub += Convert.ToDecimal(ladd);
                     }
                 }
@@ -812,7 +812,7 @@ namespace SilviA.ViewModel
 
                     if (_prdFil.StanfordVariabelInitierad(1236, 6))
                     {
-                        double ladd = (double)_prdFil.ExternalGetVariable(1236, 6).NumeriskVardeLista[tounrArrayIndex + i * noRows + tounr] * (double)0.001;
+                        double ladd = (double)_prdFil.ExternalGetVariable(1236, 6).NumeriskVardeLista[tounrArrayIndex + i * noRows + tounr] * 0.001;
                         ob += Convert.ToDecimal(ladd);
                     }
                 }
