@@ -55,7 +55,7 @@ namespace EvdaNix.SilviCalc
                     ApplicationVersionModified = "",
                     CountryCode = new CountryCodeType
                     {
-                        Value = 752.ToString(),
+                        Value = EvdaNix.BaseTypes.Registries.RegisterRecord.SWEDEN.ToString(),
                         countryCodeCategory = CountryCodeCategoryType.ISO3166
                     }
                 }

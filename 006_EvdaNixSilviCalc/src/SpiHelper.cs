@@ -32,7 +32,7 @@ namespace EvdaNix.SilviCalc
                     ModificationDate = new FSTypes.ModificationDateType() { Value = DateTime.Now },
                     ApplicationVersionCreated = "StanForDNET",
                     ApplicationVersionModified = "",
-                    CountryCode = new FSTypes.CountryCodeType() { Value = 752.ToString(), countryCodeCategory = FSTypes.CountryCodeCategoryType.ISO3166 },
+                    CountryCode = new FSTypes.CountryCodeType() { Value = EvdaNix.BaseTypes.Registries.RegisterRecord.SWEDEN.ToString(), countryCodeCategory = FSTypes.CountryCodeCategoryType.ISO3166 },
                 }
             };
         }
