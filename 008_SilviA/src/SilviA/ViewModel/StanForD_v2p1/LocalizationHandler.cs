@@ -1,6 +1,6 @@
 using SilviA.ViewModel;
 
-namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
+namespace SilviA.ViewModel.StanForD_v2p1
 {
     /// <summary>
     /// Texts the 2.1 operational monitoring view shows where the file gives no value.

@@ -393,8 +393,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         var tempTm = new TimeRegistrationMom { StartTime = itMDT.StartTime, TimeLength = Convert.ToInt32(itMDT.TimeLength) };
                         // Manufacturer code and description show the unknown-value text unless the
                         // entry carries a manufacturer code.
-                        string strManucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
-                        string strManuDesc = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string strManucode = LocalizationHandler.UnknownValue();
+                        string strManuDesc = LocalizationHandler.UnknownValue();
 
                         if (itMDT.Item is EvdaNix.Schema.StanForD.StanForD2010.V2p1.RepairType)
                         {
@@ -555,8 +555,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         EvdaNix.Schema.StanForD.StanForD2010.V2p1.RepairType tempReparitionType = dummy.Item as EvdaNix.Schema.StanForD.StanForD2010.V2p1.RepairType;
 
                         var strText = GetRepairTypeText(tempReparitionType);
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manucode = LocalizationHandler.UnknownValue();
+                        string manudes = LocalizationHandler.UnknownValue();
                         if (tempReparitionType.RepairManufacturerCode != null)
                         {
                             manucode = tempReparitionType.RepairManufacturerCode.Code;
@@ -574,8 +574,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                         var strText = GetDisturbanceText(disTyp);
 
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manucode = LocalizationHandler.UnknownValue();
+                        string manudes = LocalizationHandler.UnknownValue();
                         if (disTyp.DisturbanceManufacturerCode != null)
                         {
                             manucode = disTyp.DisturbanceManufacturerCode.Code;
@@ -595,8 +595,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
 
                         var strText = GetMaintenanceText(mantyp);
 
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manucode = LocalizationHandler.UnknownValue();
+                        string manudes = LocalizationHandler.UnknownValue();
                         if (mantyp.MaintenanceManufacturerCode != null)
                         {
                             manucode = mantyp.MaintenanceManufacturerCode.Code;
@@ -613,7 +613,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeType machineDownType = dummy.Item as EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeType;
                         // The text stays the unknown value for any standard code not handled
                         // below.
-                        string strText = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string strText = LocalizationHandler.UnknownValue();
                         switch (machineDownType.OtherMachineDownTimeStandardCode)
                         {
                             case EvdaNix.Schema.StanForD.StanForD2010.V2p1.OtherMachineDownTimeCodeCategoryType.Other:
@@ -635,8 +635,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
                         }
 
 
-                        string manucode = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
-                        string manudes = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                        string manucode = LocalizationHandler.UnknownValue();
+                        string manudes = LocalizationHandler.UnknownValue();
 
                         if (machineDownType.OtherMachineDownTimeManufacturerCode != null)
                         {
@@ -897,7 +897,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// </summary>
         private static string GetMaintenanceText(EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceType mantyp)
         {
-            string returnValue = EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+            string returnValue = LocalizationHandler.UnknownValue();
             switch (mantyp.MaintenanceStandardCode)
             {
                 case EvdaNix.Schema.StanForD.StanForD2010.V2p1.MaintenanceCodeType.SRTransport:
@@ -1433,7 +1433,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                     decimal timeAsKm = timeAsMeters / 1000;
                     return timeAsKm.ToString("0.#");
                 }
-                return EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                return LocalizationHandler.UnknownValue();
             }
             // The setter stores nothing. It only raises PropertyChanged so bindings read the
             // computed value again.
@@ -1457,7 +1457,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
                     var timeAsHours = ts.TotalHours;
                     return timeAsHours.ToString("0.#");
                 }
-                return EvdaNix.Schema.StanForD.StanForD2010.V2p1.LocalizationHandler.UnknownValue();
+                return LocalizationHandler.UnknownValue();
             }
             set
             {
