@@ -11,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this V3p1.IClassifiedProductDefinitionProductInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (ClassifiedProductDefinitionForwardingDeliveryInstructionType)null : new ClassifiedProductDefinitionForwardingDeliveryInstructionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new ClassifiedProductDefinitionForwardingDeliveryInstructionType()
             {
                 ProductName = x.ProductName,
                 ModificationDate = To(x.ModificationDate),
@@ -38,7 +38,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this V4p0.IClassifiedProductDefinitionProductInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (ClassifiedProductDefinitionForwardingDeliveryInstructionType)null : new ClassifiedProductDefinitionForwardingDeliveryInstructionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new ClassifiedProductDefinitionForwardingDeliveryInstructionType()
             {
                 ProductName = x.ProductName,
                 ModificationDate = To(x.ModificationDate),
@@ -80,7 +80,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                     return ((V2p1.ISpeciesGroupDefinitionSpeciesGroupInstructionType)x).ToCommonSpeciesGroupDefinitionType();
 
                 default:
-                    return (CommonSpeciesGroupDefinitionType)null;
+                    return null;
             }
         }
 
@@ -91,7 +91,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V2p1.ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (CommonSpeciesGroupDefinitionType)null : new CommonSpeciesGroupDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new CommonSpeciesGroupDefinitionType()
             {
                 SpeciesGroupModificationDate = To(x.SpeciesGroupModificationDate),
                 SpeciesGroupUserID = To(x.SpeciesGroupUserID, false),
@@ -111,7 +111,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (CommonSpeciesGroupDefinitionType)null : new CommonSpeciesGroupDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new CommonSpeciesGroupDefinitionType()
             {
                 SpeciesGroupModificationDate = To(x.SpeciesGroupModificationDate),
                 SpeciesGroupUserID = To(x.SpeciesGroupUserID, false),
@@ -127,7 +127,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (CommonSpeciesGroupDefinitionType)null : new CommonSpeciesGroupDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new CommonSpeciesGroupDefinitionType()
             {
                 SpeciesGroupModificationDate = To(x.SpeciesGroupModificationDate),
                 SpeciesGroupUserID = To(x.SpeciesGroupUserID, false),
@@ -147,7 +147,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V4p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (CommonSpeciesGroupDefinitionType)null : new CommonSpeciesGroupDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new CommonSpeciesGroupDefinitionType()
             {
                 SpeciesGroupModificationDate = To(x.SpeciesGroupModificationDate),
                 SpeciesGroupUserID = To<UserIDType>(x.SpeciesGroupUserID),
@@ -163,21 +163,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         public static CommonSpeciesGroupDefinitionType[] ToCommonSpeciesGroupDefinitionType(this StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType[] xs)
         {
-            return StanForD2010.Transform.To<StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, (Func<StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>)(x => To(x)));
+            return StanForD2010.Transform.To<StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, x => To(x));
         }
 
         public static ForwardingObjectInstructionType To(this IForwardingObjectInstructionType x)
         {
             // Only V3p0 and V2p1 forwarding object instructions are recognised, with V3p0 tested
             // first. Null and every other version give null.
-            switch ((object)(IForwardingObjectInstructionType)x)
+            switch (x)
             {
                 case V3p0.IForwardingObjectInstructionType _:
                     return To((V3p0.IForwardingObjectInstructionType)x);
                 case V2p1.IForwardingObjectInstructionType _:
                     return To((V2p1.IForwardingObjectInstructionType)x);
                 default:
-                    return (ForwardingObjectInstructionType)null;
+                    return null;
             }
         }
 
@@ -185,7 +185,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         {
             // Checked before anything else, so no member of a default instruction is read.
             if (StanForD2010.Transform.IsDefault(x))
-                return (ForwardingObjectInstructionType)null;
+                return null;
             MessageHeaderType header = To(x.ForwardingObjectInstructionHeader);
             // Only the first V2p1 object definition is kept, because the common instruction holds
             // a single object definition. Any later entries are dropped.
@@ -197,7 +197,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
             return new ForwardingObjectInstructionType()
             {
                 ForwardingObjectInstructionHeader = header,
-                ObjectDefinition = objectDefinition == null ? (ObjectDefinitionForwardingObjectInstructionType)null : To(objectDefinition, GetLocationUserIds(x.LocationDefinition)),
+                ObjectDefinition = objectDefinition == null ? null : To(objectDefinition, GetLocationUserIds(x.LocationDefinition)),
                 LocationDefinition = To(x.LocationDefinition),
                 Extension = To(x.Extension)
             };
@@ -207,7 +207,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         {
             // No location list is passed because V3p0 object definitions hold their own
             // LocationUserID. The dispatcher reads the list only for V2p1.
-            return StanForD2010.Transform.IsDefault(x) ? (ForwardingObjectInstructionType)null : new ForwardingObjectInstructionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new ForwardingObjectInstructionType()
             {
                 ForwardingObjectInstructionHeader = To(x.ForwardingObjectInstructionHeader),
                 ObjectDefinition = To(x.ObjectDefinition, (UserIDType[])null),
@@ -222,7 +222,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static LocationDefinitionType To(this ILocationDefinitionType x)
         {
-            switch ((object)(ILocationDefinitionType)x)
+            switch (x)
             {
                 case V4p0.ILocationDefinitionType _:
                     return To((V4p0.ILocationDefinitionType)x);
@@ -231,7 +231,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 case V2p1.ILocationDefinitionType _:
                     return To((V2p1.ILocationDefinitionType)x);
                 default:
-                    return (LocationDefinitionType)null;
+                    return null;
             }
         }
 
@@ -241,7 +241,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static LocationDefinitionType To(this V2p1.ILocationDefinitionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (LocationDefinitionType)null : new LocationDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new LocationDefinitionType()
             {
                 LocationUserID = To(x.LocationUserID, false),
                 LocationName = x.LocationName,
@@ -259,7 +259,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static LocationDefinitionType To(this V3p0.ILocationDefinitionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (LocationDefinitionType)null : new LocationDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new LocationDefinitionType()
             {
                 LocationUserID = To(x.LocationUserID, false),
                 LocationName = x.LocationName,
@@ -279,7 +279,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static LocationDefinitionType To(this V4p0.ILocationDefinitionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (LocationDefinitionType)null : new LocationDefinitionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new LocationDefinitionType()
             {
                 LocationUserID = To<UserIDType>(x.LocationUserID),
                 LocationName = x.LocationName,
@@ -300,7 +300,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static LocationDefinitionType[] To(this ILocationDefinitionType[] xs)
         {
-            return StanForD2010.Transform.To<ILocationDefinitionType, LocationDefinitionType>(xs, (Func<ILocationDefinitionType, LocationDefinitionType>)(x => To(x)));
+            return StanForD2010.Transform.To<ILocationDefinitionType, LocationDefinitionType>(xs, x => To(x));
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static ObjectDefinitionForwardingObjectInstructionType To(this IObjectDefinitionForwardingObjectInstructionType x, UserIDType[] locationUserIDs = null)
         {
-            switch ((object)(IObjectDefinitionForwardingObjectInstructionType)x)
+            switch (x)
             {
                 case V4p0.IObjectDefinitionForwardingObjectInstructionType _:
                     return To((V4p0.IObjectDefinitionForwardingObjectInstructionType)x);
@@ -321,7 +321,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                     return To((V2p1.IObjectDefinitionForwardingObjectInstructionType)x, locationUserIDs);
 
                 default:
-                    return (ObjectDefinitionForwardingObjectInstructionType)null;
+                    return null;
             }
         }
 
@@ -331,7 +331,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static ObjectDefinitionForwardingObjectInstructionType To(this V2p1.IObjectDefinitionForwardingObjectInstructionType x, UserIDType[] locationUserID)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (ObjectDefinitionForwardingObjectInstructionType)null : new ObjectDefinitionForwardingObjectInstructionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionForwardingObjectInstructionType()
             {
                 ObjectUserID = To(x.ObjectUserID, false),
                 ObjectName = x.ObjectName,
@@ -358,7 +358,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static ObjectDefinitionForwardingObjectInstructionType To(this V3p0.IObjectDefinitionForwardingObjectInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (ObjectDefinitionForwardingObjectInstructionType)null : new ObjectDefinitionForwardingObjectInstructionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionForwardingObjectInstructionType()
             {
                 ObjectUserID = To(x.ObjectUserID, false),
                 ObjectName = x.ObjectName,
@@ -388,7 +388,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static ObjectDefinitionForwardingObjectInstructionType To(this V4p0.IObjectDefinitionForwardingObjectInstructionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (ObjectDefinitionForwardingObjectInstructionType)null : new ObjectDefinitionForwardingObjectInstructionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionForwardingObjectInstructionType()
             {
                 ObjectUserID = To<UserIDType>(x.ObjectUserID),
                 ObjectName = x.ObjectName,
@@ -418,9 +418,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         public static UserIDType[] To(this IDeliveryUserIDsType xs)
         {
             if (xs == null)
-                return (UserIDType[])null;
+                return null;
             IDeliveryUserIDType[] deliveryUserId = xs.DeliveryUserID;
-            return deliveryUserId == null ? (UserIDType[])null : StanForD2010.Transform.To<IDeliveryUserIDType, UserIDType>(deliveryUserId, (Func<IDeliveryUserIDType, UserIDType>)(x => x == null ? (UserIDType)null : To<UserIDType>(x.Value)));
+            return deliveryUserId == null ? null : StanForD2010.Transform.To<IDeliveryUserIDType, UserIDType>(deliveryUserId, x => x == null ? null : To<UserIDType>(x.Value));
         }
 
         /// <summary>
@@ -430,14 +430,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         public static UserIDType[] To(this ILocationUserIDsType xs)
         {
             if (xs == null)
-                return (UserIDType[])null;
+                return null;
             string[] locationUserId = xs.LocationUserID;
-            return locationUserId == null ? (UserIDType[])null : StanForD2010.Transform.To<string, UserIDType>(locationUserId, (Func<string, UserIDType>)(x => To<UserIDType>(x)));
+            return locationUserId == null ? null : StanForD2010.Transform.To<string, UserIDType>(locationUserId, x => To<UserIDType>(x));
         }
 
         public static UserIDType[] GetLocationUserIds(this ILocationDefinitionType[] xs)
         {
-            return StanForD2010.Transform.To<ILocationDefinitionType, UserIDType>(xs, (Func<ILocationDefinitionType, UserIDType>)(x => x.GetLocationUserId()));
+            return StanForD2010.Transform.To<ILocationDefinitionType, UserIDType>(xs, x => x.GetLocationUserId());
         }
 
         /// <summary>
@@ -447,14 +447,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static UserIDType GetLocationUserId(this ILocationDefinitionType x)
         {
-            switch ((object)(ILocationDefinitionType)x)
+            switch (x)
             {
                 case V2p1.ILocationDefinitionType _:
                     return To(((V2p1.ILocationDefinitionType)x).LocationUserID, false);
                 case V4p0.ILocationDefinitionType _:
                     return To<UserIDType>(((V4p0.ILocationDefinitionType)x).LocationUserID);
                 default:
-                    return (UserIDType)null;
+                    return null;
             }
         }
 
@@ -464,20 +464,20 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static BoomPositioningType To(this IBoomPositioningType x)
         {
-            switch ((object)(IBoomPositioningType)x)
+            switch (x)
             {
                 case V4p0.IBoomPositioningType _:
                     return To((V4p0.IBoomPositioningType)x);
                 case V3p2.IBoomPositioningType _:
                     return To((V3p2.IBoomPositioningType)x);
                 default:
-                    return (BoomPositioningType)null;
+                    return null;
             }
         }
 
         public static BoomPositioningType To(this V3p2.IBoomPositioningType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (BoomPositioningType)null : new BoomPositioningType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new BoomPositioningType()
             {
                 BoomAngle = x.BoomAngle,
                 BoomExtension = x.BoomExtension,
@@ -492,7 +492,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static BoomPositioningType To(this V4p0.IBoomPositioningType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (BoomPositioningType)null : new BoomPositioningType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new BoomPositioningType()
             {
                 BoomAngle = x.BoomAngle,
                 BoomExtension = x.BoomExtension,
@@ -507,7 +507,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static BoomPositioningType[] To(this IBoomPositioningType[] xs)
         {
-            return StanForD2010.Transform.To<IBoomPositioningType, BoomPositioningType>(xs, (Func<IBoomPositioningType, BoomPositioningType>)(x => To(x)));
+            return StanForD2010.Transform.To<IBoomPositioningType, BoomPositioningType>(xs, x => To(x));
         }
 
         /// <summary>
@@ -516,20 +516,20 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static DataTableGroupHarvestedProductionType To(this IDataTableGroupHarvestedProductionType x)
         {
-            switch ((object)(IDataTableGroupHarvestedProductionType)x)
+            switch (x)
             {
                 case V4p0.IDataTableGroupHarvestedProductionType _:
                     return To((V4p0.IDataTableGroupHarvestedProductionType)x);
                 case V2p1.IDataTableGroupHarvestedProductionType _:
                     return To((V2p1.IDataTableGroupHarvestedProductionType)x);
                 default:
-                    return (DataTableGroupHarvestedProductionType)null;
+                    return null;
             }
         }
 
         public static DataTableGroupHarvestedProductionType To(this V2p1.IDataTableGroupHarvestedProductionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (DataTableGroupHarvestedProductionType)null : new DataTableGroupHarvestedProductionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new DataTableGroupHarvestedProductionType()
             {
                 DataTable = To(x.DataTable),
                 tableGroupID = x.tableGroupID,
@@ -544,7 +544,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static DataTableGroupHarvestedProductionType To(this V4p0.IDataTableGroupHarvestedProductionType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (DataTableGroupHarvestedProductionType)null : new DataTableGroupHarvestedProductionType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new DataTableGroupHarvestedProductionType()
             {
                 DataTable = To(x.DataTable),
                 tableGroupID = x.tableGroupID,
@@ -555,7 +555,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
         public static DataTableGroupHarvestedProductionType[] To(this IDataTableGroupHarvestedProductionType[] xs)
         {
-            return StanForD2010.Transform.To<IDataTableGroupHarvestedProductionType, DataTableGroupHarvestedProductionType>(xs, (Func<IDataTableGroupHarvestedProductionType, DataTableGroupHarvestedProductionType>)(x => To(x)));
+            return StanForD2010.Transform.To<IDataTableGroupHarvestedProductionType, DataTableGroupHarvestedProductionType>(xs, x => To(x));
         }
 
         /// <summary>
@@ -564,7 +564,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static DiameterSectionDefinitionMachineType To(this IDiameterSectionDefinitionMachineType x)
         {
-            switch ((object)(IDiameterSectionDefinitionMachineType)x)
+            switch (x)
             {
                 case V4p0.IDiameterSectionDefinitionMachineType _:
                     return To((V4p0.IDiameterSectionDefinitionMachineType)x);
@@ -573,7 +573,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                     return To((V2p1.IDiameterSectionDefinitionMachineType)x);
 
                 default:
-                    return (DiameterSectionDefinitionMachineType)null;
+                    return null;
             }
         }
 
@@ -583,7 +583,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         /// </summary>
         public static DiameterSectionDefinitionMachineType To(this V2p1.IDiameterSectionDefinitionMachineType x)
         {
-            return StanForD2010.Transform.IsDefault(x) ? (DiameterSectionDefinitionMachineType)null : new DiameterSectionDefinitionMachineType()
+            return StanForD2010.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionMachineType()
             {
                 DiameterSectionUserID = To(x.DiameterSectionUserID, false),
                 DiameterSectionName = x.DiameterSectionName,

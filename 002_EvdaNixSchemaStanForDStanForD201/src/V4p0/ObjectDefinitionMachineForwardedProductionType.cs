@@ -10,11 +10,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
     public class ObjectDefinitionMachineForwardedProductionType : ObjectDefinitionMachineType, IObjectDefinitionMachineForwardedProductionType
     {   
         public static ObjectDefinitionMachineForwardedProductionType From ( StanForD2010.IObjectDefinitionMachineType x, StanForD2010.IModificationDateType modificationDate )
-            => ((x as IObjectDefinitionMachineForwardedProductionType) is IObjectDefinitionMachineForwardedProductionType y0) ? From(y0)
-            : (x as IObjectDefinitionMachineType) is IObjectDefinitionMachineType y3 ? From(y3)
-            : ((x as StanForD2010.V3p0.IObjectDefinitionMachineType) is StanForD2010.V3p0.IObjectDefinitionMachineType y2) ? From(y2)
-            : ((x as StanForD2010.V2p1.IObjectDefinitionMachineType) is StanForD2010.V2p1.IObjectDefinitionMachineType y1) ? From(y1, modificationDate)
-            : (ObjectDefinitionMachineForwardedProductionType)null;
+            => (x is IObjectDefinitionMachineForwardedProductionType y0) ? From(y0)
+            : x is IObjectDefinitionMachineType y3 ? From(y3)
+            : (x is StanForD2010.V3p0.IObjectDefinitionMachineType y2) ? From(y2)
+            : (x is StanForD2010.V2p1.IObjectDefinitionMachineType y1) ? From(y1, modificationDate)
+            : null;
         
         public static ObjectDefinitionMachineForwardedProductionType From ( StanForD2010.V2p1.IObjectDefinitionMachineType x, StanForD2010.IModificationDateType modificationDate  )
             => StanForD2010.Transform.IsDefault(x) ? null
