@@ -23,12 +23,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010
             string fileName = typeToValidate.Name.Replace("Type", string.Empty);
             
             // A resource name that is not found yields a null entry rather than an exception.
-            List<Stream> result = new List<Stream>()
+            return new List<Stream>()
             {
                 assembly.GetManifestResourceStream($"{assemblyName}.StanForD2010.{schemaVersion}.Schema.StanForD2010CommonDefinitions_{schemaVersion}.xsd"), 
                 assembly.GetManifestResourceStream($"{assemblyName}.StanForD2010.{schemaVersion}.Schema.{fileName}_{schemaVersion}.xsd")
             };
-            return result;
         }
     }
 }

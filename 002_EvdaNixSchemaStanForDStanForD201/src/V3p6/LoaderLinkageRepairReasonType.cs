@@ -32,8 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         {
             get
             {
-                var tmp = Item;
-                switch (tmp)
+                switch (Item)
                 {
                     case LoaderLinkageElectricalRepairReasonCodeType loaderLinkageElectricalRepairReasonCodeType: return Transform.To(loaderLinkageElectricalRepairReasonCodeType);
                     case LoaderLinkageHydraulicsRepairReasonCodeType loaderLinkageHydraulicsRepairReasonCodeType: return Transform.To(loaderLinkageHydraulicsRepairReasonCodeType);

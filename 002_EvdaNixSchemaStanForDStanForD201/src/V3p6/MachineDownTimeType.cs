@@ -41,8 +41,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
         {
             get
             {
-                var tmp = Item;
-                switch (tmp)
+                switch (Item)
                 {
                     case DisturbanceType disturbanceType: return disturbanceType;
                     case MaintenanceType maintenanceType: return maintenanceType;

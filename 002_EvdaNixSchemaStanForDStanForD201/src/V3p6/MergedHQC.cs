@@ -226,8 +226,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 					}
 				}
 			}
-			var result = merged.ToArray().To(x => x.ToHqc());
-			return result;
+			return merged.ToArray().To(x => x.ToHqc());
 		}
 
 	}

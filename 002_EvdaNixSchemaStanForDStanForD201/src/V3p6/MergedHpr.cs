@@ -195,9 +195,8 @@ class MergedHpr
 			}
 		}
 		// This is deferred. ToHpr runs on each enumeration and builds new objects each time.
-		IEnumerable<HarvestedProductionType> enumerable = from x in dict.Values
+		return from x in dict.Values
 			select x.ToHpr();
-		return enumerable;
 	}
 }
 }

@@ -354,8 +354,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         public static Type GetMessageType(Stream s) => EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.GetMessageType(s, GetTypeByName);
         
         public static IMessageDocumentType Deserialize(Stream data) {
-            IMessageDocumentType retval = EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, GetTypeByName) as IMessageDocumentType;
-            return retval;
+            return EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize(data, GetTypeByName) as IMessageDocumentType;
         }
 
         public static IMessageDocumentType Deserialize(byte[] data) => EvdaNix.Schema.StanForD.StanForD2010.MessageDocumentType.Deserialize<IMessageDocumentType>(data, Deserialize);

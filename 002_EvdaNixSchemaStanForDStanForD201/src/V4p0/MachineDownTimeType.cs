@@ -60,8 +60,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         {
             get
             {
-                var tmp = Item;
-                switch (tmp)
+                switch (Item)
                 {
                     case DisturbanceType disturbanceType: return disturbanceType;
                     case MaintenanceType maintenanceType: return maintenanceType;

@@ -39,9 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static ShortDownTimeType[] To(this IFrequencyShortDownTimesType[] xs)
         {
-            var ys = xs.To( FromFrequency );
-            var zs = ys;
-            return zs;
+            return xs.To( FromFrequency );
         }
         /// <summary>
         /// Only the V3p0 and V2p1 shapes use barkFunctionKey; the V4p0 shape is converted without
@@ -69,11 +67,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static TotalForwardedVolumeType To(this ITotalForwardedVolumeType x)
         {
-            var y = x.IsDefault() ? null : new TotalForwardedVolumeType {
+            return x.IsDefault() ? null : new TotalForwardedVolumeType {
                 forwardedVolumeCategory = x.forwardedVolumeCategory.To(),
                 Value = x.Value
             };
-            return y;
         }
         public static TotalForwardedVolumeType[] To(this ITotalForwardedVolumeType[] xs) => xs.To( x => x.To() );
         /// <summary>
@@ -82,11 +79,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static TotalVolumeOfHarvestedLogsType To(this ITotalVolumeOfHarvestedLogsType x)
         {
-            var y = x.IsDefault() ? null : new TotalVolumeOfHarvestedLogsType {
+            return x.IsDefault() ? null : new TotalVolumeOfHarvestedLogsType {
                 harvestedLogsVolumeCategory = x.harvestedLogsVolumeCategory.To(),
                 Value = x.Value
             };
-            return y;
         }
         public static TotalVolumeOfHarvestedLogsType[] To(this ITotalVolumeOfHarvestedLogsType[] xs) => xs.To( x => x.To() );
         /// <summary>
@@ -111,7 +107,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static ClassifiedProductDefinitionProductInstructionType To(this V2p1.IClassifiedProductDefinitionProductInstructionType x)
         {
-            var y = x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
+            return x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = To<InfoType>( x.ProductInfo ),
@@ -138,7 +134,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LongLogButtHeight = x.LongLogButtHeight,
                 SpeciesGroupUserID = x.SpeciesGroupUserID?.Value
             };
-            return y;
         }
         /// <summary>
         /// V3p0 adds ProductPresentationOrder and ProductDescription, but it still has no
@@ -146,7 +141,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static ClassifiedProductDefinitionProductInstructionType To(this V3p0.IClassifiedProductDefinitionProductInstructionType x)
         {
-            var y = x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
+            return x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
@@ -175,7 +170,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LongLogButtHeight = x.LongLogButtHeight,
                 SpeciesGroupUserID = x.SpeciesGroupUserID?.Value
             };
-            return y;
         }
         /// <summary>
         /// V3p1 is the first shape here that carries ProductClass. The ID is still unwrapped
@@ -183,7 +177,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static ClassifiedProductDefinitionProductInstructionType To(this V3p1.IClassifiedProductDefinitionProductInstructionType x)
         {
-            var y = x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
+            return x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
@@ -213,7 +207,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LongLogButtHeight = x.LongLogButtHeight,
                 SpeciesGroupUserID = x.SpeciesGroupUserID?.Value
             };
-            return y;
         }
         /// <summary>
         /// The unqualified interface resolves to this namespace's own version. SpeciesGroupUserID
@@ -221,7 +214,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static ClassifiedProductDefinitionProductInstructionType To(this IClassifiedProductDefinitionProductInstructionType x)
         {
-            var y = x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
+            return x.IsDefault() ? null : new ClassifiedProductDefinitionProductInstructionType {
                 ProductName = x.ProductName,
                 ModificationDate = x.ModificationDate.To(),
                 ProductInfo = x.ProductInfo.To(),
@@ -251,7 +244,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LongLogButtHeight = x.LongLogButtHeight,
                 SpeciesGroupUserID = x.SpeciesGroupUserID
             };
-            return y;
         }
         /// <summary>
         /// The unqualified interface is the V4p0 one. Only that shape and V2p1 are matched, so
@@ -272,11 +264,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static ProductDefinitionProductInstructionType To(this V2p1.IProductDefinitionProductInstructionType x)
         {
-            var y = x.IsDefault() ? null : new ProductDefinitionProductInstructionType {
+            return x.IsDefault() ? null : new ProductDefinitionProductInstructionType {
                 ProductUserID = x.ProductUserID?.Value,
                 Item = x.Item.To()
             };
-            return y;
         }
         /// <summary>
         /// In this shape ProductUserID is copied directly, without unwrapping.
@@ -332,7 +323,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static SpeciesGroupDefinitionSpeciesGroupInstructionType To(this V2p1.ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            var y = x.IsDefault() ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType {
+            return x.IsDefault() ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType {
                 SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
                 SpeciesGroupUserID = x.SpeciesGroupUserID?.Value,
                 SpeciesGroupName = x.SpeciesGroupName,
@@ -350,7 +341,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 BarkFunction = x.BarkFunction.To().AsArray(),
                 SpeciesDefinition = x.SpeciesDefinition.To()
             };
-            return y;
         }
         /// <summary>
         /// V3p0 has a singular StemCode field, which fills the plural StemCodes. It has no
@@ -358,7 +348,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static SpeciesGroupDefinitionSpeciesGroupInstructionType To(this V3p0.ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            var y = x.IsDefault() ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType {
+            return x.IsDefault() ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType {
                 SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
                 SpeciesGroupUserID = x.SpeciesGroupUserID?.Value,
                 SpeciesGroupName = x.SpeciesGroupName,
@@ -377,7 +367,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 BarkFunction = x.BarkFunction.To().AsArray(),
                 SpeciesDefinition = x.SpeciesDefinition.To()
             };
-            return y;
         }
         /// <summary>
         /// V3p6 is the first shape here that carries ButtLogMAXStartHeight. BarkFunction is still a
@@ -385,7 +374,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// </summary>
         public static SpeciesGroupDefinitionSpeciesGroupInstructionType To(this V3p6.ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
         {
-            var y = x.IsDefault() ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType {
+            return x.IsDefault() ? null : new SpeciesGroupDefinitionSpeciesGroupInstructionType {
                 SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
                 SpeciesGroupUserID = x.SpeciesGroupUserID?.Value,
                 SpeciesGroupName = x.SpeciesGroupName,
@@ -405,7 +394,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 BarkFunction = x.BarkFunction.To().AsArray(),
                 SpeciesDefinition = x.SpeciesDefinition.To()
             };
-            return y;
         }
         /// <summary>
         /// This shape already matches the target, so BarkFunction and StemCodes are converted

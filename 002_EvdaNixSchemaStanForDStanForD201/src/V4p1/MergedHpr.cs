@@ -58,12 +58,11 @@ internal class MergedHpr
 
     internal HarvestedProductionType ToHpr()
     {
-        var result = new HarvestedProductionType
+        return new HarvestedProductionType
         {
             HarvestedProductionHeader = HarvestedProductionHeader,
             Machine = [ToMachine()]
         };
-        return result;
     } // ToHpr
 
     internal MachineHarvestedProductionType ToMachine()

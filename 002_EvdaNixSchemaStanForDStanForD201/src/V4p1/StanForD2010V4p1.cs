@@ -427,7 +427,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
             }
             var v3 = new V3p6.OperationalMonitoringType();
             var now = System.DateTime.Now;
-            var l = new OperationalMonitoringCodeListType {
+            return new OperationalMonitoringCodeListType {
                 OperationalMonitoringCodeListHeader = new MessageHeaderType {
                     CreationDate = now,
                     ModificationDate = new ModificationDateType { Value = now },
@@ -506,7 +506,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1 {
                     },
                 }
             };
-            return l;
         }
 
         public OperationalMonitoringCodeListType() {
