@@ -1,8 +1,3 @@
-using FF = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
-using V2 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using V3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using V4 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]

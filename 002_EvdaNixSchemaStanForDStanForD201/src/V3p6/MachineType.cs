@@ -2,11 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
   using System;
   using System.Xml.Serialization;
-  using CV = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-  using CVBase = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-  using CV3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
-  using CVX4p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
-  using CVX4p0Eng = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 
   /// <remarks/>
 #pragma warning disable CS0618 // Type or member is obsolete
@@ -26,7 +21,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class MachineType : CVX4p0.IMachineType, CVBase.IMachineType, CV.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, CV.IHasMachineUserID, CVBase.IMachineBase, CVX4p0.IMachineBase, System.ComponentModel.INotifyPropertyChanged
+  public class MachineType : V3p4.IMachineType, V3p0.IMachineType, V2p1.IMachineType, IMachineType, IHasExtension, IHasMachineUserID, V2p1.IHasMachineUserID, V3p0.IMachineBase, V3p4.IMachineBase, System.ComponentModel.INotifyPropertyChanged
   {
     private string machineKeyField;
 
@@ -64,7 +59,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
     #region Copy constructors
     /// <remarks/>
-    public MachineType(CV.IMachineType x)
+    public MachineType(V2p1.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
       this.MachineUserID = Transform.To(x.MachineUserID, required: false);
@@ -82,7 +77,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineType(CVBase.IMachineType x)
+    public MachineType(V3p0.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
       this.MachineUserID = Transform.To(x.MachineUserID, required: false);
@@ -101,7 +96,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineType(CV3p3.IMachineType x)
+    public MachineType(V3p3.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
       this.MachineUserID = Transform.To(x.MachineUserID, required: false);
@@ -122,7 +117,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineType(CVX4p0.IMachineType x)
+    public MachineType(V3p4.IMachineType x)
     {
       this.MachineKey = x.MachineKey;
       this.MachineUserID = Transform.To(x.MachineUserID, required: false);
@@ -144,7 +139,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineType(CVX4p0Eng.IMachineType x, ITrackCoordinatesOperationalMonitoringType[] trackCoordinates)
+    public MachineType(V4p0.IMachineType x, ITrackCoordinatesOperationalMonitoringType[] trackCoordinates)
     {
       this.MachineKey = x.MachineKey;
       this.MachineUserID = Transform.To<UserIDType>(x.MachineUserID);
@@ -378,7 +373,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
       }
     }
     #region Interface properties
-    V2p1.IUserIDType CV.IHasMachineUserID.MachineUserID
+    V2p1.IUserIDType V2p1.IHasMachineUserID.MachineUserID
     {
       get { return this.MachineUserID; }
       set { this.MachineUserID = value as UserIDType; }
@@ -420,7 +415,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
       set { this.machineCategory = Transform.To(value); }
     }
 
-    ITrackCoordinatesType[] CVX4p0.IMachineBase.Tracking
+    ITrackCoordinatesType[] V3p4.IMachineBase.Tracking
     {
       get { return this.Tracking; }
       set { this.Tracking = value as TrackCoordinatesType[]; }

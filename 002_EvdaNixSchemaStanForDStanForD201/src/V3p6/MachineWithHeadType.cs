@@ -2,11 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
   using System;
   using System.Xml.Serialization;
-  using CV = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-  using CVBase = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-  using CV3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
-  using CVX4p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
-  using CVX4p0Eng = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 
   /// <remarks/>
 #pragma warning disable CS0618 // Type or member is obsolete
@@ -23,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class MachineWithHeadType : MachineType, CVX4p0.IMachineWithHeadType, CVX4p0.IMachineType, CVBase.IMachineType, CV.IMachineType, IMachineType, IMachineWithHeadType
+  public class MachineWithHeadType : MachineType, V3p4.IMachineWithHeadType, V3p4.IMachineType, V3p0.IMachineType, V2p1.IMachineType, IMachineType, IMachineWithHeadType
   {
     private string machineHeadManufacturerField;
 
@@ -37,7 +32,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
     #region Copy constructors
     /// <remarks/>
-    public MachineWithHeadType(CV.IMachineWithHeadType x)
+    public MachineWithHeadType(V2p1.IMachineWithHeadType x)
       : base(x)
     {
       this.MachineHeadManufacturer = x.MachineHeadManufacturer;
@@ -45,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineWithHeadType(CVBase.IMachineWithHeadType x)
+    public MachineWithHeadType(V3p0.IMachineWithHeadType x)
       : base(x)
     {
       this.MachineHeadManufacturer = x.MachineHeadManufacturer;
@@ -53,7 +48,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineWithHeadType(CV3p3.IMachineWithHeadType x)
+    public MachineWithHeadType(V3p3.IMachineWithHeadType x)
       : base(x)
     {
       this.MachineHeadManufacturer = x.MachineHeadManufacturer;
@@ -61,7 +56,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineWithHeadType(CVX4p0.IMachineWithHeadType x)
+    public MachineWithHeadType(V3p4.IMachineWithHeadType x)
       : base(x)
     {
       this.MachineHeadManufacturer = x.MachineHeadManufacturer;
@@ -69,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
     }
 
     /// <remarks/>
-    public MachineWithHeadType(CVX4p0Eng.IMachineWithAttachmentType x, ITrackCoordinatesOperationalMonitoringType[] trackCoordinates)
+    public MachineWithHeadType(V4p0.IMachineWithAttachmentType x, ITrackCoordinatesOperationalMonitoringType[] trackCoordinates)
       : base(x, trackCoordinates)
     {
       this.MachineHeadManufacturer = x.MachineAttachmentManufacturer;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvdaNix.Schema.StanForD.StanForD2010;
-using T = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using EvdaNix.Schema.StanForD.StanForD2010;
-using T = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {

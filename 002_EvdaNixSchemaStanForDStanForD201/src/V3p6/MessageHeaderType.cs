@@ -2,7 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
   using System;
   using System.Xml.Serialization;
-  using CV = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
 
   /// <remarks/>
 #pragma warning disable CS0618 // Type or member is obsolete
@@ -12,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class MessageHeaderType : CV.IMessageHeaderType, IMessageHeaderType, System.ComponentModel.INotifyPropertyChanged
+  public class MessageHeaderType : V3p4.IMessageHeaderType, IMessageHeaderType, System.ComponentModel.INotifyPropertyChanged
   {
     private string senderApplicationField;
 
@@ -40,7 +39,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
       set { this.CreationCoordinates = value as CoordinatesType; }
     }
 
-    ICountryCodeType CV.IMessageHeaderType.CountryCode
+    ICountryCodeType V3p4.IMessageHeaderType.CountryCode
     {
       get { return this.CountryCode; }
       set { this.CountryCode = value as CountryCodeType; }

@@ -2,8 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
   using System;
   using System.Xml.Serialization;
-  using CV = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-  using CVBase = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
   /// <remarks/>
 #pragma warning disable CS0618 // Type or member is obsolete
@@ -14,7 +12,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class ObjectDefinitionMachineType : CommonObjectDefinitionType, CVBase.IObjectDefinitionMachineType, CV.IObjectDefinitionMachineType, IObjectDefinitionMachineType
+  public class ObjectDefinitionMachineType : CommonObjectDefinitionType, V3p0.IObjectDefinitionMachineType, V2p1.IObjectDefinitionMachineType, IObjectDefinitionMachineType
   {
     private string objectKeyField;
 

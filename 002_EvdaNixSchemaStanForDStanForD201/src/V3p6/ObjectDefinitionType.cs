@@ -2,7 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
   using System;
   using System.Xml.Serialization;
-  using CV = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 
   /// <remarks/>
 #pragma warning disable CS0618 // Type or member is obsolete
@@ -16,7 +15,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class ObjectDefinitionType : CommonObjectDefinitionType, CV.IObjectDefinitionType, IObjectDefinitionType
+  public class ObjectDefinitionType : CommonObjectDefinitionType, V3p0.IObjectDefinitionType, IObjectDefinitionType
   {
     private string textToMachineField;
 

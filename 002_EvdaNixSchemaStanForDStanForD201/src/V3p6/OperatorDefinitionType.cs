@@ -2,7 +2,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
   using System;
   using System.Xml.Serialization;
-  using CV = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
   /// <remarks/>
 #pragma warning disable CS0618 // Type or member is obsolete
@@ -12,7 +11,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
 #pragma warning restore CS0618 // Type or member is obsolete
-  public class OperatorDefinitionType : CV.IOperatorDefinitionType, IOperatorDefinitionType, System.ComponentModel.INotifyPropertyChanged
+  public class OperatorDefinitionType : V2p1.IOperatorDefinitionType, IOperatorDefinitionType, System.ComponentModel.INotifyPropertyChanged
   {
     private string operatorKeyField;
 
@@ -20,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 
     private ContactInformationType contactInformationField;
     #region Interface properties
-    V2p1.IUserIDType CV.IHasOperatorUserID.OperatorUserID
+    V2p1.IUserIDType V2p1.IHasOperatorUserID.OperatorUserID
     {
       get { return this.OperatorUserID; }
       set { this.OperatorUserID = value as UserIDType; }

@@ -1,5 +1,4 @@
 using System;
-using SysLib = System;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
 {
@@ -463,7 +462,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 case ItemChoiceType.LocationKey: return IItemChoiceType.LocationKey;
                 case ItemChoiceType.ObjectKey: return IItemChoiceType.ObjectKey;
 
-                default: throw new SysLib.NotSupportedException(x.GetTypeAndNameOf());
+                default: throw new System.NotSupportedException(x.GetTypeAndNameOf());
             }
         }
 
@@ -478,7 +477,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 case IItemChoiceType.LocationKey: return ItemChoiceType.LocationKey;
                 case IItemChoiceType.ObjectKey: return ItemChoiceType.ObjectKey;
 
-                default: throw new SysLib.NotSupportedException(x.GetTypeAndNameOf());
+                default: throw new System.NotSupportedException(x.GetTypeAndNameOf());
             }
         }
 
@@ -493,7 +492,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 case ILoadGreenMassMethodType.Loading: return LoadGreenMassMethodType.Loading;
                 case ILoadGreenMassMethodType.Unloading: return LoadGreenMassMethodType.Unloading;
 
-                default: throw new SysLib.NotSupportedException(x.GetTypeAndNameOf());
+                default: throw new System.NotSupportedException(x.GetTypeAndNameOf());
             }
         }
 
@@ -508,7 +507,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                 case LoadGreenMassMethodType.Loading: return ILoadGreenMassMethodType.Loading;
                 case LoadGreenMassMethodType.Unloading: return ILoadGreenMassMethodType.Unloading;
 
-                default: throw new SysLib.NotSupportedException(x.GetTypeAndNameOf());
+                default: throw new System.NotSupportedException(x.GetTypeAndNameOf());
             }
         }
 

@@ -1,4 +1,3 @@
-using FS01 = EvdaNix.Schema.StanForD;
 using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using V3p1 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
