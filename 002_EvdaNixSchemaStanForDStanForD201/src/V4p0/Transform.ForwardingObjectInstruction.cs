@@ -1,19 +1,18 @@
 using System.Linq;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
-  using I = StanForD2010;
 
   public static partial class Transform {
 
-    public static ProductDefinitionForwardingDeliveryInstructionType[] ToProductDefinitionForwardingDeliveryInstructionType(this I.IProductDefinitionProductInstructionType[] xs)
-      => I.Transform.To<I.IProductDefinitionProductInstructionType, ProductDefinitionForwardingDeliveryInstructionType>(xs, x => x.ToProductDefinitionForwardingDeliveryInstructionType());
+    public static ProductDefinitionForwardingDeliveryInstructionType[] ToProductDefinitionForwardingDeliveryInstructionType(this StanForD2010.IProductDefinitionProductInstructionType[] xs)
+      => StanForD2010.Transform.To<StanForD2010.IProductDefinitionProductInstructionType, ProductDefinitionForwardingDeliveryInstructionType>(xs, x => x.ToProductDefinitionForwardingDeliveryInstructionType());
 
     /// <summary>
     /// Cases run from newest to oldest and the first match wins, so an object implementing several
     /// version interfaces is converted as the newest one. Unknown implementations and null give
     /// null.
     /// </summary>
-    public static ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this I.IClassifiedProductDefinitionProductInstructionType x) {
+    public static ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this StanForD2010.IClassifiedProductDefinitionProductInstructionType x) {
       switch (x) {
         case IClassifiedProductDefinitionProductInstructionType v4: return v4.ToClassifiedProductDefinitionForwardingDeliveryInstructionType();
         case V3p1.IClassifiedProductDefinitionProductInstructionType v3p1: return v3p1.ToClassifiedProductDefinitionForwardingDeliveryInstructionType();
@@ -110,7 +109,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// Same newest-first dispatch as the product definitions. There is no v3.1 case, so only v4,
     /// v3.6, v3.0 and v2.1 species groups are recognised.
     /// </summary>
-    public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this I.ISpeciesGroupDefinitionSpeciesGroupInstructionType x) {
+    public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType x) {
       switch (x) {
         case ISpeciesGroupDefinitionSpeciesGroupInstructionType v4: return v4.ToCommonSpeciesGroupDefinitionType();
         case V3p6.ISpeciesGroupDefinitionSpeciesGroupInstructionType v3p6: return v3p6.ToCommonSpeciesGroupDefinitionType();
@@ -176,8 +175,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
         SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder
       };
 
-    public static CommonSpeciesGroupDefinitionType[] ToCommonSpeciesGroupDefinitionType(this I.ISpeciesGroupDefinitionSpeciesGroupInstructionType[] xs)
-      => I.Transform.To<I.ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, x => x.To());
+    public static CommonSpeciesGroupDefinitionType[] ToCommonSpeciesGroupDefinitionType(this StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType[] xs)
+      => StanForD2010.Transform.To<StanForD2010.ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, x => x.To());
 
     public static DeliveryUserIDType To(this StanForD2010.IDeliveryUserIDType x)
       => x.IsDefault() ? null : new DeliveryUserIDType {
@@ -186,7 +185,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
       };
 
     public static DeliveryUserIDType[] To(this StanForD2010.IDeliveryUserIDType[] xs)
-      => I.Transform.To(xs, x => x.To());
+      => StanForD2010.Transform.To(xs, x => x.To());
 
     public static DeliveryUserIDsType To(this StanForD2010.IDeliveryUserIDsType x)
       => x.IsDefault() ? null : new DeliveryUserIDsType {
@@ -213,7 +212,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
       };
 
     public static DeliveryUserIDType[] ToDeliveryUserIDType(this IUserIDType[] xs)
-      => I.Transform.To(xs, x => x.ToDeliveryUserIDType());
+      => StanForD2010.Transform.To(xs, x => x.ToDeliveryUserIDType());
 
     /// <summary>
     /// DensityAdjustment is paired with DensityAdjustmentSpecified for XmlSerializer, so copying
@@ -228,7 +227,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
       };
 
     public static DensityAdjustmentsType[] To(this IDensityAdjustmentsType[] xs)
-      => I.Transform.To(xs, x => x.To());
+      => StanForD2010.Transform.To(xs, x => x.To());
 
     /// <summary>
     /// Only the two older forms are matched here. Any other implementation, including a
@@ -272,7 +271,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// Newest-first dispatch with null for unrecognised versions, matching the other version
     /// switches.
     /// </summary>
-    public static LocationDefinitionType To(this I.ILocationDefinitionType x) {
+    public static LocationDefinitionType To(this StanForD2010.ILocationDefinitionType x) {
       switch (x) {
         case ILocationDefinitionType v4: return v4.To();
         case V3p0.ILocationDefinitionType v3p0: return v3p0.To();
@@ -329,7 +328,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// Gives the location ID as a plain string for any version: a direct copy in v4, the wrapper's
     /// Value in older ones, and null for unknown types or a missing ID.
     /// </summary>
-    public static string ToLocationUserIDString(this I.ILocationDefinitionType x) {
+    public static string ToLocationUserIDString(this StanForD2010.ILocationDefinitionType x) {
       switch (x) {
         case ILocationDefinitionType v4: return v4?.LocationUserID;
         case V3p0.ILocationDefinitionType v3p0: return v3p0.LocationUserID?.Value;
@@ -338,15 +337,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
       }
     }
 
-    public static LocationDefinitionType[] To(this I.ILocationDefinitionType[] xs)
-      => I.Transform.To<I.ILocationDefinitionType, LocationDefinitionType>(xs, x => x.To());
+    public static LocationDefinitionType[] To(this StanForD2010.ILocationDefinitionType[] xs)
+      => StanForD2010.Transform.To<StanForD2010.ILocationDefinitionType, LocationDefinitionType>(xs, x => x.To());
 
     /// <summary>
     /// Like the delivery variant, this always returns a wrapper. A null element becomes a null ID
     /// instead of throwing.
     /// </summary>
     public static LocationUserIDsType ToLocationUserIDsType(this IUserIDType[] xs) {
-      var locationUserIDs = I.Transform.To(xs, x => x?.Value);
+      var locationUserIDs = StanForD2010.Transform.To(xs, x => x?.Value);
       return new LocationUserIDsType {
         LocationUserID = locationUserIDs
       };
@@ -356,8 +355,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// Each entry comes from ToLocationUserIDString, so locations of an unknown version or without
     /// an ID contribute null.
     /// </summary>
-    public static LocationUserIDsType ToLocationUserIDsType(this I.ILocationDefinitionType[] xs) {
-      var locationUserIDs = I.Transform.To(xs, x => x.ToLocationUserIDString());
+    public static LocationUserIDsType ToLocationUserIDsType(this StanForD2010.ILocationDefinitionType[] xs) {
+      var locationUserIDs = StanForD2010.Transform.To(xs, x => x.ToLocationUserIDString());
       return new LocationUserIDsType {
         LocationUserID = locationUserIDs
       };
@@ -373,7 +372,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0 {
     /// The locationUserIDs argument only reaches the v2.1 branch. Newer object definitions are
     /// converted without it, so whatever is passed is ignored for them.
     /// </summary>
-    public static ObjectDefinitionForwardingObjectInstructionType To(this I.IObjectDefinitionForwardingObjectInstructionType x, LocationUserIDsType locationUserIDs = null) {
+    public static ObjectDefinitionForwardingObjectInstructionType To(this StanForD2010.IObjectDefinitionForwardingObjectInstructionType x, LocationUserIDsType locationUserIDs = null) {
       switch (x) {
         case IObjectDefinitionForwardingObjectInstructionType v4: return v4.To();
         case V3p0.IObjectDefinitionForwardingObjectInstructionType v3p0: return v3p0.To();

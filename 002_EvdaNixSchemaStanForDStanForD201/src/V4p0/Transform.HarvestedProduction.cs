@@ -1,10 +1,4 @@
 using System;
-using sf = EvdaNix.Schema.StanForD.StanForD2010;
-using v30 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using v32 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using v33 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
-using v34 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
-using v21 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 {
@@ -15,8 +9,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// stays null. Its single DeliveryUserID and LocationUserID become the plural containers.
 		/// BorderPolygon and DensityAdjustments do not exist in v30 and are left null.
 		/// </summary>
-		public static ObjectDefinitionForwardingObjectInstructionType To(this v30.IObjectDefinitionForwardingObjectInstructionType x)
-			=> sf.Transform.IsDefault(x) ? null : new ObjectDefinitionForwardingObjectInstructionType
+		public static ObjectDefinitionForwardingObjectInstructionType To(this V3p0.IObjectDefinitionForwardingObjectInstructionType x)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new ObjectDefinitionForwardingObjectInstructionType
 			{
 				ObjectUserID = x.ObjectUserID?.Value,
 				ObjectName = x.ObjectName,
@@ -42,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// DensityAdjustments.
 		/// </summary>
 		public static ObjectDefinitionForwardingObjectInstructionType To(this IObjectDefinitionForwardingObjectInstructionType x)
-			=> sf.Transform.IsDefault(x) ? null :  new ObjectDefinitionForwardingObjectInstructionType
+			=> StanForD2010.Transform.IsDefault(x) ? null :  new ObjectDefinitionForwardingObjectInstructionType
 			{
 				ObjectUserID = x.ObjectUserID,
 				ObjectName = x.ObjectName,
@@ -70,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Dispatches on the runtime version. Anything other than the current version or v32,
         /// including null, yields null.
         /// </summary>
-        public static BoomPositioningType To(this sf.IBoomPositioningType x)
+        public static BoomPositioningType To(this StanForD2010.IBoomPositioningType x)
         {
 
             switch (x)
@@ -78,7 +72,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				case IBoomPositioningType y:
 					return y.To();
 
-				case v32.IBoomPositioningType y:
+				case V3p2.IBoomPositioningType y:
 					return y.To();
 
                 default:
@@ -89,9 +83,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// The v32 bearing is converted through the generic To into the current MachineBearingType.
         /// </summary>
-        public static BoomPositioningType To(this v32.IBoomPositioningType x)
+        public static BoomPositioningType To(this V3p2.IBoomPositioningType x)
         {
-            return sf.Transform.IsDefault(x) ? null : new BoomPositioningType
+            return StanForD2010.Transform.IsDefault(x) ? null : new BoomPositioningType
             {
                 BoomAngle = x.BoomAngle,
                 BoomExtension = x.BoomExtension,
@@ -103,7 +97,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         }
         public static BoomPositioningType To(this IBoomPositioningType x)
         {
-            return sf.Transform.IsDefault(x) ? null : new BoomPositioningType
+            return StanForD2010.Transform.IsDefault(x) ? null : new BoomPositioningType
             {
                 BoomAngle = x.BoomAngle,
                 BoomExtension = x.BoomExtension,
@@ -117,14 +111,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Converts element by element through the per-item dispatcher, so unknown versions become
         /// null entries.
         /// </summary>
-        public static BoomPositioningType[] To(this sf.IBoomPositioningType[] xs)
+        public static BoomPositioningType[] To(this StanForD2010.IBoomPositioningType[] xs)
             => xs.To(x => x.To());
 
 
         /// <summary>
         /// Only the current version and v21 are recognised. Other versions and null return null.
         /// </summary>
-        public static DataTableGroupHarvestedProductionType To(this sf.IDataTableGroupHarvestedProductionType x)
+        public static DataTableGroupHarvestedProductionType To(this StanForD2010.IDataTableGroupHarvestedProductionType x)
         {
 
             switch (x)
@@ -132,7 +126,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				case IDataTableGroupHarvestedProductionType y:
 					return y.To();
 
-				case v21.IDataTableGroupHarvestedProductionType y:
+				case V2p1.IDataTableGroupHarvestedProductionType y:
 					return y.To();
 
                 default:
@@ -143,9 +137,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// v21 object keys are converted to ulong to match the current key type.
         /// </summary>
-        public static DataTableGroupHarvestedProductionType To(this v21.IDataTableGroupHarvestedProductionType x)
+        public static DataTableGroupHarvestedProductionType To(this V2p1.IDataTableGroupHarvestedProductionType x)
         {
-            return sf.Transform.IsDefault(x) ? null : new DataTableGroupHarvestedProductionType
+            return StanForD2010.Transform.IsDefault(x) ? null : new DataTableGroupHarvestedProductionType
             {
                 DataTable = x.DataTable.To(),
                 tableGroupID = x.tableGroupID,
@@ -155,7 +149,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         }
         public static DataTableGroupHarvestedProductionType To(this IDataTableGroupHarvestedProductionType x)
         {
-            return sf.Transform.IsDefault(x) ? null : new DataTableGroupHarvestedProductionType
+            return StanForD2010.Transform.IsDefault(x) ? null : new DataTableGroupHarvestedProductionType
             {
                 DataTable = x.DataTable.To(),
                 tableGroupID = x.tableGroupID,
@@ -163,7 +157,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 ObjectKey = x.ObjectKey
             };
         }
-        public static DataTableGroupHarvestedProductionType[] To(this sf.IDataTableGroupHarvestedProductionType[] xs)
+        public static DataTableGroupHarvestedProductionType[] To(this StanForD2010.IDataTableGroupHarvestedProductionType[] xs)
             => xs.To(x => x.To());
 
 
@@ -171,7 +165,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The date argument only reaches the v21 branch. Current-version definitions keep their
 		/// own DiameterSectionModificationDate, and the argument is ignored for them.
 		/// </summary>
-		public static DiameterSectionDefinitionMachineType To(this sf.IDiameterSectionDefinitionMachineType x, StanForD2010.IModificationDateType diameterSectionModificationDate)
+		public static DiameterSectionDefinitionMachineType To(this StanForD2010.IDiameterSectionDefinitionMachineType x, StanForD2010.IModificationDateType diameterSectionModificationDate)
 		{
 
             switch (x)
@@ -179,7 +173,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				case IDiameterSectionDefinitionMachineType y:
 					return y.To();
 
-				case v21.IDiameterSectionDefinitionMachineType y:
+				case V2p1.IDiameterSectionDefinitionMachineType y:
 					return y.To(diameterSectionModificationDate);
 
                 default:
@@ -191,8 +185,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// v21 has no per-section date, so the date comes from the caller, usually the report
 		/// header. The keys are converted to ulong to match the current schema's key type.
 		/// </summary>
-		public static DiameterSectionDefinitionMachineType To(this v21.IDiameterSectionDefinitionMachineType x, StanForD2010.IModificationDateType diameterSectionModificationDate = null)
-			=> sf.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionMachineType
+		public static DiameterSectionDefinitionMachineType To(this V2p1.IDiameterSectionDefinitionMachineType x, StanForD2010.IModificationDateType diameterSectionModificationDate = null)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionMachineType
 			{
 				DiameterSectionUserID = x.DiameterSectionUserID?.Value,
 				DiameterSectionName = x.DiameterSectionName,
@@ -206,7 +200,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 			};
 
 		public static DiameterSectionDefinitionMachineType To(this IDiameterSectionDefinitionMachineType x)
-			=> sf.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionMachineType
+			=> StanForD2010.Transform.IsDefault(x) ? null : new DiameterSectionDefinitionMachineType
 			{
 				DiameterSectionUserID = x.DiameterSectionUserID,
 				DiameterSectionName = x.DiameterSectionName,
@@ -219,14 +213,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				SpeciesGroupKey = x.SpeciesGroupKey,
 			};
 
-		public static DiameterSectionDefinitionMachineType[] To(this sf.IDiameterSectionDefinitionMachineType[] xs, StanForD2010.IModificationDateType diameterSectionModificationDate = null)
+		public static DiameterSectionDefinitionMachineType[] To(this StanForD2010.IDiameterSectionDefinitionMachineType[] xs, StanForD2010.IModificationDateType diameterSectionModificationDate = null)
 			=> xs.To(x => x.To(diameterSectionModificationDate));
 
 		/// <summary>
 		/// The wrapper is created only when the array conversion returns non-null. The container is
 		/// then absent rather than holding a null DiameterSectionDefinition.
 		/// </summary>
-		public static DiameterSectionDefinitionsHarvestedProductionType ToDiameterSectionDefinitionsHarvestedProductionType(this sf.IDiameterSectionDefinitionMachineType[] xs, StanForD2010.IModificationDateType y)
+		public static DiameterSectionDefinitionsHarvestedProductionType ToDiameterSectionDefinitionsHarvestedProductionType(this StanForD2010.IDiameterSectionDefinitionMachineType[] xs, StanForD2010.IModificationDateType y)
 			=> xs.To(x => x.To(y)) is var ys && ys != null ? new DiameterSectionDefinitionsHarvestedProductionType { DiameterSectionDefinition = ys } : null;
 
 		/// <summary>
@@ -235,7 +229,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// local DateTime.Now is used, so converting the same file twice can give different dates.
 		/// </summary>
 		public static HarvestedProductionType To(this IHarvestedProductionType x)
-			=> sf.Transform.IsDefault(x) ? null : new HarvestedProductionType
+			=> StanForD2010.Transform.IsDefault(x) ? null : new HarvestedProductionType
 			{
 				HarvestedProductionHeader = To(x.HarvestedProductionHeader),
 				Machine = To(x.Machine, x.HarvestedProductionHeader.ModificationDate ?? new ModificationDateType { Value = DateTime.Now }),
@@ -243,7 +237,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 			};
 
 		public static LogDiameterType To(this ILogDiameterType x)
-			=> sf.Transform.IsDefault(x) ? null : new LogDiameterType
+			=> StanForD2010.Transform.IsDefault(x) ? null : new LogDiameterType
 			{
 				logDiameterCategory = x.logDiameterCategory.To(),
 				Value = x.Value,
@@ -257,12 +251,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// object implements both interfaces, it gets the v21 mapping, so reordering the cases
 		/// changes the result.
 		/// </summary>
-		public static LogHarvestedProductionType To(this sf.ILogHarvestedProductionType x)
+		public static LogHarvestedProductionType To(this StanForD2010.ILogHarvestedProductionType x)
 		{
 
             switch (x)
             {
-				case v21.ILogHarvestedProductionType y:
+				case V2p1.ILogHarvestedProductionType y:
 					return y.To();
 
 				case ILogHarvestedProductionType y:
@@ -276,8 +270,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// <summary>
 		/// The v21 product key is converted to ulong. LogKey is copied as it is.
 		/// </summary>
-		public static LogHarvestedProductionType To(this v21.ILogHarvestedProductionType x)
-			=> sf.Transform.IsDefault(x) ? null : new LogHarvestedProductionType
+		public static LogHarvestedProductionType To(this V2p1.ILogHarvestedProductionType x)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new LogHarvestedProductionType
 			{
 				LogKey = x.LogKey,
 				ProductKey = x.ProductKey.To<ulong>(),
@@ -293,7 +287,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 			};
 
 		public static LogHarvestedProductionType To(this ILogHarvestedProductionType x)
-			=> sf.Transform.IsDefault(x) ? null : new LogHarvestedProductionType
+			=> StanForD2010.Transform.IsDefault(x) ? null : new LogHarvestedProductionType
 			{
 				LogKey = x.LogKey,
 				ProductKey = x.ProductKey,
@@ -308,13 +302,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				LogMeasurement = x.LogMeasurement.To(),
 			};
 
-		public static LogHarvestedProductionType[] To(this sf.ILogHarvestedProductionType[] xs)
+		public static LogHarvestedProductionType[] To(this StanForD2010.ILogHarvestedProductionType[] xs)
 			=> xs.To(x => x.To());
 
 		/// <summary>
 		/// Only the current version and v21 are recognised. Any other input returns null.
 		/// </summary>
-		public static LogMeasurementType To(this sf.ILogMeasurementType x)
+		public static LogMeasurementType To(this StanForD2010.ILogMeasurementType x)
 		{
 
             switch (x)
@@ -322,7 +316,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 				case ILogMeasurementType y:
 					return y.To();
 
-				case v21.ILogMeasurementType y:
+				case V2p1.ILogMeasurementType y:
 					return y.To();
 
                 default:
@@ -333,8 +327,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// <summary>
 		/// The v21 log length is converted to decimal, the current schema's type.
 		/// </summary>
-		public static LogMeasurementType To(this v21.ILogMeasurementType x)
-			=> sf.Transform.IsDefault(x) ? null : new LogMeasurementType
+		public static LogMeasurementType To(this V2p1.ILogMeasurementType x)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new LogMeasurementType
 			{
 				LogDiameter = x.LogDiameter.To(),
 				LogLength = x.LogLength.To<decimal>(),
@@ -342,7 +336,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 			};
 
 		public static LogMeasurementType To(this ILogMeasurementType x)
-			=> sf.Transform.IsDefault(x) ? null : new LogMeasurementType
+			=> StanForD2010.Transform.IsDefault(x) ? null : new LogMeasurementType
 			{
 				LogDiameter = x.LogDiameter.To(),
 				LogLength = x.LogLength,
@@ -353,8 +347,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// Works for every version through the shared interface. GetDecimalValue gives one decimal
 		/// value whatever the source's value type.
 		/// </summary>
-		public static MachineBearingType To(this sf.IMachineBearingType x)
-			=> sf.Transform.IsDefault(x) ? null : new MachineBearingType
+		public static MachineBearingType To(this StanForD2010.IMachineBearingType x)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new MachineBearingType
 			{
 				accuracyMachineBearing = x.accuracyMachineBearing,
 				accuracyMachineBearingSpecified = x.accuracyMachineBearingSpecified,
@@ -367,7 +361,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// because a type pattern never matches null. Only the older versions take md, since they
 		/// carry no diameter section modification date of their own.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this sf.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
+		public static MachineHarvestedProductionType To(this StanForD2010.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
 		{
 
 			switch (x)
@@ -376,16 +370,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 case IMachineHarvestedProductionType y:
 					return y.To();
 
-				case v34.IMachineHarvestedProductionType y:
+				case V3p4.IMachineHarvestedProductionType y:
 					return y.To(md);
 
-				case v33.IMachineHarvestedProductionType y:
+				case V3p3.IMachineHarvestedProductionType y:
 					return y.To(md);
 
-				case v30.IMachineHarvestedProductionType y:
+				case V3p0.IMachineHarvestedProductionType y:
 					return y.To(md);
 
-				case v21.IMachineHarvestedProductionType y:
+				case V2p1.IMachineHarvestedProductionType y:
 					return y.To(md);
 
 
@@ -400,8 +394,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// v21 names the attachment "Head", and it maps to MachineAttachment*. v21 has no
 		/// BaseMachineManufacturerID or track coordinates, so those stay unset.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this v21.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
-			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
+		public static MachineHarvestedProductionType To(this V2p1.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
 				MachineUserID = x.MachineUserID?.Value,
@@ -425,10 +419,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 			};
 
 		/// <summary>
-		/// Same as v21, plus BaseMachineManufacturerID. There are no track coordinates before v33.
+		/// Same as v21, plus BaseMachineManufacturerID. There are no track coordinates before V3p3.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this v30.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
-			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
+		public static MachineHarvestedProductionType To(this V3p0.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
+			=> StanForD2010.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
 				MachineUserID = x.MachineUserID?.Value,
@@ -457,8 +451,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// v33 keeps track data under Tracking. ToTrackCoordinates reshapes it into the current
         /// coordinate type, with stem keys.
         /// </summary>
-        public static MachineHarvestedProductionType To(this v33.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
-            => sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
+        public static MachineHarvestedProductionType To(this V3p3.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
+            => StanForD2010.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
             {
                 MachineKey = x.MachineKey,
                 MachineUserID = x.MachineUserID?.Value,
@@ -487,8 +481,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// <summary>
 		/// v34 Tracking converts with the generic To, unlike the v33 path.
 		/// </summary>
-		public static MachineHarvestedProductionType To(this v34.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
-            => sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
+		public static MachineHarvestedProductionType To(this V3p4.IMachineHarvestedProductionType x, StanForD2010.IModificationDateType md)
+            => StanForD2010.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
             {
                 MachineKey = x.MachineKey,
                 MachineUserID = x.MachineUserID?.Value,
@@ -518,7 +512,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// object definition converts without separate diameter section definitions.
 		/// </summary>
 		public static MachineHarvestedProductionType To(this IMachineHarvestedProductionType x)
-			=> sf.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
+			=> StanForD2010.Transform.IsDefault(x) ? null : new MachineHarvestedProductionType
 			{
 				MachineKey = x.MachineKey,
 				MachineUserID = x.MachineUserID,
@@ -548,7 +542,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The same date is given to every machine, so all diameter sections of older versions
 		/// share it.
 		/// </summary>
-		public static MachineHarvestedProductionType[] To(this sf.IMachineHarvestedProductionType[] xs, StanForD2010.IModificationDateType md)
+		public static MachineHarvestedProductionType[] To(this StanForD2010.IMachineHarvestedProductionType[] xs, StanForD2010.IModificationDateType md)
 			=> xs.To(x => x.To(md));
 
 		/// <summary>
@@ -556,14 +550,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 		/// The machine-level diameter section definitions and their date are passed in so they are
 		/// attached to the converted object definition.
 		/// </summary>
-		public static ObjectDefinitionMachineWithDiameterSectionDefinitionsType To(this sf.IObjectDefinitionMachineType x, sf.IDiameterSectionDefinitionMachineType[] ys, StanForD2010.IModificationDateType md)
+		public static ObjectDefinitionMachineWithDiameterSectionDefinitionsType To(this StanForD2010.IObjectDefinitionMachineType x, StanForD2010.IDiameterSectionDefinitionMachineType[] ys, StanForD2010.IModificationDateType md)
 		{
             switch (x)
             {
-				case v30.IObjectDefinitionMachineType y:
+				case V3p0.IObjectDefinitionMachineType y:
 					return y.To(ys, md);
 				
-				case v21.IObjectDefinitionMachineType y:
+				case V2p1.IObjectDefinitionMachineType y:
 					return y.To(ys, md);
 
                 default:

@@ -1,25 +1,6 @@
 using System.Linq;
 
-using StanForD_1 = EvdaNix.Schema.StanForD.StanForD2010;
-using StanForD_4 = EvdaNix.Schema.StanForD.StanForD2010;
-using FU = EvdaNix.Schema.StanForD.StanForD2010;
-using S1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using S2 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using S2_2 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-using S3 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using S3_1 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
-using S3_4 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
-using S4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 using System;
-using SE = System.Xml.Schema.XmlSchemaException;
-using US = EvdaNix.Schema.StanForD.StanForD2010.Transform;
-using T = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using T1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using T2 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using T2_2 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-using T3 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using T3_1 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
-using T3_4 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
 using static EvdaNix.Schema.StanForD.StanForD2010.Transform;
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 {
@@ -29,8 +10,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Each element is converted through its own dispatcher, so elements of mixed versions can
         /// appear in one array.
         /// </summary>
-        public static ForwardingStatusType[] To(this FU.IForwardingStatusType[] xs)
-          => xs.To<FU.IForwardingStatusType, ForwardingStatusType>(x => x.To());
+        public static ForwardingStatusType[] To(this StanForD2010.IForwardingStatusType[] xs)
+          => xs.To<StanForD2010.IForwardingStatusType, ForwardingStatusType>(x => x.To());
 
 
         /// <summary>
@@ -104,13 +85,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Dispatches on the runtime type, current version first. Input matching no case, including
         /// null, returns null.
         /// </summary>
-        public static LoadType To(this FU.ILoadType x)
+        public static LoadType To(this StanForD2010.ILoadType x)
         {
             switch (x)
             {
                 case ILoadType iLoadType:
                     return To(iLoadType);
-                case T1.ILoadType v2p1:
+                case V2p1.ILoadType v2p1:
                     return To(v2p1);
                 default:
                     return default;
@@ -120,7 +101,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Older keys need To&lt;ulong&gt; conversion, while the current version copies ulong keys
         /// directly. The nested PartialLoad array is converted element by element.
         /// </summary>
-        public static LoadType To(this T1.ILoadType x)
+        public static LoadType To(this V2p1.ILoadType x)
           => IsDefault(x)
             ? default
             : new LoadType
@@ -148,8 +129,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Per-element dispatch. An element whose version is not handled becomes null in the
         /// result.
         /// </summary>
-        public static LoadType[] To(this FU.ILoadType[] xs)
-          => xs.To<FU.ILoadType, LoadType>(x => x.To());
+        public static LoadType[] To(this StanForD2010.ILoadType[] xs)
+          => xs.To<StanForD2010.ILoadType, LoadType>(x => x.To());
 
 
 
@@ -209,15 +190,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Newest interface first, then v3p0, then v2p1. Unmatched input, including null, returns
         /// null.
         /// </summary>
-        public static LocationDefinitionMachineType To(this FU.ILocationDefinitionMachineType x)
+        public static LocationDefinitionMachineType To(this StanForD2010.ILocationDefinitionMachineType x)
         {
             switch (x)
             {
                 case ILocationDefinitionMachineType iLocationDefinitionMachineType:
                     return To(iLocationDefinitionMachineType);
-                case T2.ILocationDefinitionMachineType v3p0:
+                case V3p0.ILocationDefinitionMachineType v3p0:
                     return To(v3p0);
-                case T1.ILocationDefinitionMachineType v2p1:
+                case V2p1.ILocationDefinitionMachineType v2p1:
                     return To(v2p1);
                 default:
                     return default;
@@ -228,7 +209,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// through the generic To&lt;T&gt; here, unlike the v3p0 overload, which uses the typed To
         /// overloads.
         /// </summary>
-        public static LocationDefinitionMachineType To(this T1.ILocationDefinitionMachineType x)
+        public static LocationDefinitionMachineType To(this V2p1.ILocationDefinitionMachineType x)
           => IsDefault(x)
             ? default
             : new LocationDefinitionMachineType
@@ -248,7 +229,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Adds LocationDescription compared with v2p1. Keys still need To&lt;ulong&gt; because
         /// this version does not hold them as ulong.
         /// </summary>
-        public static LocationDefinitionMachineType To(this T2.ILocationDefinitionMachineType x)
+        public static LocationDefinitionMachineType To(this V3p0.ILocationDefinitionMachineType x)
           => IsDefault(x)
             ? default
             : new LocationDefinitionMachineType
@@ -289,8 +270,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// Per-element dispatch through the location dispatcher above.
         /// </summary>
-        public static LocationDefinitionMachineType[] To(this FU.ILocationDefinitionMachineType[] xs)
-          => xs.To<FU.ILocationDefinitionMachineType, LocationDefinitionMachineType>(x => x.To());
+        public static LocationDefinitionMachineType[] To(this StanForD2010.ILocationDefinitionMachineType[] xs)
+          => xs.To<StanForD2010.ILocationDefinitionMachineType, LocationDefinitionMachineType>(x => x.To());
 
 
 
@@ -299,19 +280,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// is checked before any older one. Input matching no case returns null rather than
         /// throwing. modificationDate reaches only the v2p1 branch; the other versions ignore it.
         /// </summary>
-        public static MachineForwardedProductionType To(this FU.IMachineForwardedProductionType x, StanForD2010.IModificationDateType modificationDate)
+        public static MachineForwardedProductionType To(this StanForD2010.IMachineForwardedProductionType x, StanForD2010.IModificationDateType modificationDate)
         {
             switch (x)
             {
                 case IMachineForwardedProductionType iMachineForwardedProductionType:
                     return To(iMachineForwardedProductionType);
-                case S3_4.IMachineForwardedProductionType v3p4:
+                case V3p4.IMachineForwardedProductionType v3p4:
                     return To(v3p4);
-                case S3_1.IMachineForwardedProductionType v3p3:
+                case V3p3.IMachineForwardedProductionType v3p3:
                     return To(v3p3);
-                case S2.IMachineForwardedProductionType v3p0:
+                case V3p0.IMachineForwardedProductionType v3p0:
                     return To(v3p0);
-                case S1.IMachineForwardedProductionType v2p1:
+                case V2p1.IMachineForwardedProductionType v2p1:
                     return To(v2p1, modificationDate: modificationDate);
                 default:
                     return default;
@@ -323,7 +304,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// ?.Value, so a missing ID stays null. BaseMachineManufacturerID and TrackCoordinates are
         /// not read here and stay at their defaults.
         /// </summary>
-        public static MachineForwardedProductionType To(this S1.IMachineForwardedProductionType x, StanForD2010.IModificationDateType modificationDate)
+        public static MachineForwardedProductionType To(this V2p1.IMachineForwardedProductionType x, StanForD2010.IModificationDateType modificationDate)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType
@@ -354,7 +335,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// v3p0 adds BaseMachineManufacturerID compared with v2p1, but has no tracking member, so
         /// TrackCoordinates is left unset.
         /// </summary>
-        public static MachineForwardedProductionType To(this S2.IMachineForwardedProductionType x)
+        public static MachineForwardedProductionType To(this V3p0.IMachineForwardedProductionType x)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType
@@ -387,7 +368,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// overload maps the same member with To&lt;TrackCoordinatesForwardedProductionType&gt;
         /// instead, so the two paths must be kept apart when either is changed.
         /// </summary>
-        public static MachineForwardedProductionType To(this S3_1.IMachineForwardedProductionType x)
+        public static MachineForwardedProductionType To(this V3p3.IMachineForwardedProductionType x)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType
@@ -420,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// Identical to the v3p3 mapping except for TrackCoordinates, which uses the generic
         /// To&lt;TrackCoordinatesForwardedProductionType&gt; on Tracking.
         /// </summary>
-        public static MachineForwardedProductionType To(this S3_4.IMachineForwardedProductionType x)
+        public static MachineForwardedProductionType To(this V3p4.IMachineForwardedProductionType x)
           => IsDefault(x)
             ? default
             : new MachineForwardedProductionType
@@ -486,8 +467,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// The same modificationDate is handed to every element. It defaults to null, which is what
         /// the non-v2p1 overloads use anyway.
         /// </summary>
-        public static MachineForwardedProductionType[] To(this FU.IMachineForwardedProductionType[] xs, StanForD2010.IModificationDateType modificationDate = default)
-          => xs.To<FU.IMachineForwardedProductionType, MachineForwardedProductionType>(x => x.To(modificationDate));
+        public static MachineForwardedProductionType[] To(this StanForD2010.IMachineForwardedProductionType[] xs, StanForD2010.IModificationDateType modificationDate = default)
+          => xs.To<StanForD2010.IMachineForwardedProductionType, MachineForwardedProductionType>(x => x.To(modificationDate));
 
 
 
@@ -504,17 +485,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                     return To(iUnclassifiedProductDefinitionMachineType);
                 case IClassifiedProductDefinitionMachineForwardedProductionType iClassifiedProductDefinitionMachineForwardedProductionType:
                     return To(iClassifiedProductDefinitionMachineForwardedProductionType);
-                case S3.IUnclassifiedProductDefinitionMachineType v3p2:
+                case V3p2.IUnclassifiedProductDefinitionMachineType v3p2:
                     return To(v3p2);
-                case S2_2.IClassifiedProductDefinitionMachineForwardedProductionType v3p1:
+                case V3p1.IClassifiedProductDefinitionMachineForwardedProductionType v3p1:
                     return To(v3p1);
-                case S2.IClassifiedProductDefinitionMachineForwardedProductionType v3p0:
+                case V3p0.IClassifiedProductDefinitionMachineForwardedProductionType v3p0:
                     return To(v3p0);
-                case S2.IUnclassifiedProductDefinitionMachineType v3p0:
+                case V3p0.IUnclassifiedProductDefinitionMachineType v3p0:
                     return To(v3p0);
-                case S1.ICommonProductDefinitionMachineType v2p1:
+                case V2p1.ICommonProductDefinitionMachineType v2p1:
                     return To(v2p1);
-                case S1.IUnclassifiedProductDefinitionMachineType v2p1:
+                case V2p1.IUnclassifiedProductDefinitionMachineType v2p1:
                     return To(v2p1);
                 default:
                     return default;
@@ -525,15 +506,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// Dispatch order is current, v3p4, v2p1. Unmatched input gives null.
         /// </summary>
-        public static PartialLoadType To(this FU.IPartialLoadType x)
+        public static PartialLoadType To(this StanForD2010.IPartialLoadType x)
         {
             switch (x)
             {
                 case IPartialLoadType iPartialLoadType:
                     return To(iPartialLoadType);
-                case S3_4.IPartialLoadType v3p4:
+                case V3p4.IPartialLoadType v3p4:
                     return To(v3p4);
-                case S1.IPartialLoadType v2p1:
+                case V2p1.IPartialLoadType v2p1:
                     return To(v2p1);
                 default:
                     return default;
@@ -541,10 +522,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         }
         /// <summary>
         /// Keys in this version need To&lt;ulong&gt; conversion. ScaleKeySpecified is derived from
-        /// the source key through US.IsPositiveInteger, not copied from a flag, so a key that test
+        /// the source key through StanForD2010.Transform.IsPositiveInteger, not copied from a flag, so a key that test
         /// rejects leaves the scale key marked as absent.
         /// </summary>
-        public static PartialLoadType To(this S1.IPartialLoadType x)
+        public static PartialLoadType To(this V2p1.IPartialLoadType x)
           => IsDefault(x)
             ? default
             : new PartialLoadType
@@ -556,13 +537,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LoadVolume = To(x.LoadVolume),
                 LoadGreenMass = To(x.LoadGreenMass),
                 ScaleKey = To<ulong>(x.ScaleKey),
-                ScaleKeySpecified = US.IsPositiveInteger(x.ScaleKey),
+                ScaleKeySpecified = StanForD2010.Transform.IsPositiveInteger(x.ScaleKey),
             };
         /// <summary>
         /// Same derivation as the v2p1 overload, plus SubObjectKey, whose Specified flag is
-        /// likewise set by US.IsPositiveInteger on the source key.
+        /// likewise set by StanForD2010.Transform.IsPositiveInteger on the source key.
         /// </summary>
-        public static PartialLoadType To(this S3_4.IPartialLoadType x)
+        public static PartialLoadType To(this V3p4.IPartialLoadType x)
           => IsDefault(x)
             ? default
             : new PartialLoadType
@@ -574,9 +555,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
                 LoadVolume = To(x.LoadVolume),
                 LoadGreenMass = To(x.LoadGreenMass),
                 ScaleKey = To<ulong>(x.ScaleKey),
-                ScaleKeySpecified = US.IsPositiveInteger(x.ScaleKey),
+                ScaleKeySpecified = StanForD2010.Transform.IsPositiveInteger(x.ScaleKey),
                 SubObjectKey = To<ulong>(x.SubObjectKey),
-                SubObjectKeySpecified = US.IsPositiveInteger(x.SubObjectKey),
+                SubObjectKeySpecified = StanForD2010.Transform.IsPositiveInteger(x.SubObjectKey),
             };
         /// <summary>
         /// Keys and both Specified flags are copied directly, so the flags keep whatever the source
@@ -601,20 +582,20 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
         /// <summary>
         /// Per-element dispatch through the partial-load dispatcher above.
         /// </summary>
-        public static PartialLoadType[] To(this FU.IPartialLoadType[] xs)
-          => xs.To<FU.IPartialLoadType, PartialLoadType>(x => x.To());
+        public static PartialLoadType[] To(this StanForD2010.IPartialLoadType[] xs)
+          => xs.To<StanForD2010.IPartialLoadType, PartialLoadType>(x => x.To());
 
 
         /// <summary>
         /// Only the current and v2p1 interfaces are matched. Anything else yields null.
         /// </summary>
-        public static ProductDefinitionMachineForwardedProductionType To(this FU.IProductDefinitionMachineForwardedProductionType x)
+        public static ProductDefinitionMachineForwardedProductionType To(this StanForD2010.IProductDefinitionMachineForwardedProductionType x)
         {
             switch (x)
             {
                 case IProductDefinitionMachineForwardedProductionType iProductDefinitionMachineForwardedProductionType:
                     return To(iProductDefinitionMachineForwardedProductionType);
-                case S1.IProductDefinitionMachineForwardedProductionType v2p1:
+                case V2p1.IProductDefinitionMachineForwardedProductionType v2p1:
                     return To(v2p1);
                 default:
                     return default;

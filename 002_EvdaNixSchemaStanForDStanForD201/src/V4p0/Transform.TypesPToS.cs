@@ -1,6 +1,5 @@
 using System;
 
-using Trans = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p0
 {
@@ -13,7 +12,7 @@ public static partial class Transform
     {
         // A default input yields the version 4 default object, not null. Callers can rely on a
         // non-null price definition.
-        if( Trans.IsDefault( x ) )
+        if( StanForD2010.Transform.IsDefault( x ) )
             return EvdaNix.Schema.StanForD.StanForD2010.V4p0.PriceDefinitionType.GetDefault();
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.PriceDefinitionType{
                 VolumeDiameterAdjustment =      x.VolumeDiameterAdjustment.To(),
@@ -29,8 +28,8 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.IProductMatrixItemType x
     )
     {
-        // A default item becomes null. Array conversion goes through Trans.To.
-        if( Trans.IsDefault(x) )
+        // A default item becomes null. Array conversion goes through StanForD2010.Transform.To.
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductMatrixItemType{
@@ -46,7 +45,7 @@ public static partial class Transform
     }
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductMatrixItemType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.IProductMatrixItemType[] xs
-    ) => Trans.To( xs, x => x.To() );
+    ) => StanForD2010.Transform.To( xs, x => x.To() );
 
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductMatrixType To(
         this EvdaNix.Schema.StanForD.StanForD2010.IProductMatrixType x
@@ -70,7 +69,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IProductMatrixType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductMatrixType{
                 ProductMatrixItem =                         x.ProductMatrixItem.To(),
@@ -89,7 +88,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V3p0.IProductMatrixType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.ProductMatrixType{
                 ProductMatrixItem =                         x.ProductMatrixItem.To(),
@@ -105,7 +104,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.IReferenceDiameterType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.ReferenceDiameterType{
                 referenceDiameterHeight =       x.referenceDiameterHeight,
@@ -135,7 +134,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V4p0.IRowType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.RowType{
                 OperatorKey =       x.OperatorKey,
@@ -155,7 +154,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IRowType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.RowType{
                 OperatorKey =       x.OperatorKey.To<ulong>(),
@@ -169,7 +168,7 @@ public static partial class Transform
     }
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.RowType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.IRowType[] xs
-    ) => Trans.To( xs, x => x.To() );
+    ) => StanForD2010.Transform.To( xs, x => x.To() );
 
 
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.ScaleDefinitionType To(
@@ -190,7 +189,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IScaleDefinitionType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.ScaleDefinitionType{
                 ScaleKey =                      x.ScaleKey.To<ulong>(),
@@ -199,7 +198,7 @@ public static partial class Transform
                 ScaleCategory =                 x.ScaleCategory.To(),
                 ScaleApplicationVersion =       x.ScaleApplicationVersion.IsRequired(),
 
-                ScaleCertificate =              Trans.To(x.ScaleCertificate),
+                ScaleCertificate =              StanForD2010.Transform.To(x.ScaleCertificate),
             };
     }
 
@@ -207,7 +206,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V4p0.IScaleDefinitionType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.ScaleDefinitionType{
                 ScaleKey =                      x.ScaleKey,
@@ -216,12 +215,12 @@ public static partial class Transform
                 ScaleCategory =                 x.ScaleCategory.To(),
                 ScaleApplicationVersion =       x.ScaleApplicationVersion.IsRequired(),
 
-                ScaleCertificate =              Trans.To(x.ScaleCertificate),
+                ScaleCertificate =              StanForD2010.Transform.To(x.ScaleCertificate),
             };
     }
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.ScaleDefinitionType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.IScaleDefinitionType[] xs
-    ) => Trans.To( xs, x => x.To() );
+    ) => StanForD2010.Transform.To( xs, x => x.To() );
 
 
 
@@ -254,7 +253,7 @@ public static partial class Transform
     )
     {
         // A default sound knot function becomes null rather than a default instance.
-        if( Trans.IsDefault( x ) )
+        if( StanForD2010.Transform.IsDefault( x ) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SoundKnotFunctionType{
                 ConstantA =                 x.ConstantA,
@@ -262,7 +261,7 @@ public static partial class Transform
                 FactorC =                   x.FactorC,
                 ToleranceD =                x.ToleranceD,
                 SoundKnotFunctionGrade =    x.SoundKnotFunctionGrade,
-                GradeIncluded =             Trans.To(x.GradeIncluded),
+                GradeIncluded =             StanForD2010.Transform.To(x.GradeIncluded),
                 modificationRestricted =    x.modificationRestricted,
             };
     }
@@ -276,7 +275,7 @@ public static partial class Transform
         ulong barkFunctionKey
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType{
                 SpeciesGroupModificationDate =      x.SpeciesGroupModificationDate.To(),
@@ -293,7 +292,7 @@ public static partial class Transform
                 ButtEndProfileExtrapolation =       x.ButtEndProfileExtrapolation.To(),
                 EstonianVolumeParameters =          x.EstonianVolumeParameters.To(),
                 SpeciesGroupKey =                   x.SpeciesGroupKey.To<ulong>(),
-                BarkFunction =                      Trans.AsArray( x.BarkFunction.To().WithKey(barkFunctionKey) ),
+                BarkFunction =                      StanForD2010.Transform.AsArray( x.BarkFunction.To().WithKey(barkFunctionKey) ),
                 SpeciesGroupPresentationOrder =     x.SpeciesGroupPresentationOrder,
             };
     }
@@ -307,7 +306,7 @@ public static partial class Transform
         ulong barkFunctionKey
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType{
                 SpeciesGroupModificationDate =      x.SpeciesGroupModificationDate.To(),
@@ -325,7 +324,7 @@ public static partial class Transform
                 EstonianVolumeParameters =          x.EstonianVolumeParameters.To(),
                 StemCodes =                         x.StemCode.To(),
                 SpeciesGroupKey =                   x.SpeciesGroupKey.To<ulong>(),
-                BarkFunction =                      Trans.AsArray( x.BarkFunction.To().WithKey(barkFunctionKey) ),
+                BarkFunction =                      StanForD2010.Transform.AsArray( x.BarkFunction.To().WithKey(barkFunctionKey) ),
                 SpeciesGroupPresentationOrder =     x.SpeciesGroupPresentationOrder,
             };
     }
@@ -338,7 +337,7 @@ public static partial class Transform
         ulong barkFunctionKey
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType{
                 SpeciesGroupModificationDate =      x.SpeciesGroupModificationDate.To(),
@@ -357,7 +356,7 @@ public static partial class Transform
                 StemCodes =                         x.StemCode.To(),
                 ButtLogMAXStartHeight =             x.ButtLogMAXStartHeight,
                 SpeciesGroupKey =                   x.SpeciesGroupKey.To<ulong>(),
-                BarkFunction =                      Trans.AsArray( x.BarkFunction.To().WithKey(barkFunctionKey) ),
+                BarkFunction =                      StanForD2010.Transform.AsArray( x.BarkFunction.To().WithKey(barkFunctionKey) ),
                 SpeciesGroupPresentationOrder =     x.SpeciesGroupPresentationOrder,
             };
     }
@@ -378,7 +377,7 @@ public static partial class Transform
         var ret = new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[ xs.Length ];
         var reti = 0;
         for( var i = 0; i < xs.Length; i++ ) {
-            if( Trans.IsDefault(xs[i]) )
+            if( StanForD2010.Transform.IsDefault(xs[i]) )
                 continue;
             // The key is the next position in the output, plus one, so keys match output positions
             // and stay unique within this call. They are not unique across separate calls.
@@ -386,7 +385,7 @@ public static partial class Transform
             // If the conversion yields a default value, this slot is left null but the position
             // and its key are still used. The output can therefore hold null entries between
             // converted groups.
-            if( ! Trans.IsDefault( v ) )
+            if( ! StanForD2010.Transform.IsDefault( v ) )
                 ret[ reti ] = v;
             reti++;
         }
@@ -425,7 +424,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V4p0.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType{
                 SpeciesGroupModificationDate =      x.SpeciesGroupModificationDate.To(),
@@ -451,7 +450,7 @@ public static partial class Transform
 
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType[] xs
-    ) => Trans.To( xs, x => x.To() );
+    ) => StanForD2010.Transform.To( xs, x => x.To() );
 
     /// <summary>
     /// Like the price definition, a default stem grade becomes the version 4 default instance, not
@@ -461,7 +460,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType x
     )
     {
-        if( Trans.IsDefault( x ) )
+        if( StanForD2010.Transform.IsDefault( x ) )
             return EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemGradeType.GetDefault();
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemGradeType{
                 GradeValue = x.GradeValue.To(),
@@ -473,7 +472,7 @@ public static partial class Transform
     /// </summary>
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemGradeType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.IStemGradeType[] xs
-    ) => Trans.To( xs, x => x.To(), EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemGradeType.GetDefault() );
+    ) => StanForD2010.Transform.To( xs, x => x.To(), EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemGradeType.GetDefault() );
 
 
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemTypeDefinitionType To(
@@ -482,7 +481,7 @@ public static partial class Transform
     {
         // Code and name both pass through IsRequired, so a stem type definition is expected to
         // carry both.
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemTypeDefinitionType{
                 StemTypeCode =  x.StemTypeCode.IsRequired(),
@@ -491,7 +490,7 @@ public static partial class Transform
     }
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.StemTypeDefinitionType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.IStemTypeDefinitionType[] xs
-    ) => Trans.To(xs, x => x.To());
+    ) => StanForD2010.Transform.To(xs, x => x.To());
     
 
 
@@ -513,7 +512,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISubObjectDefinitionType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionType{
                 SubObjectUserID =               x.SubObjectUserID?.Value,
@@ -530,7 +529,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V4p0.ISubObjectDefinitionType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionType{
                 SubObjectUserID =               x.SubObjectUserID,
@@ -544,7 +543,7 @@ public static partial class Transform
     }
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionType[] xs
-    ) => Trans.To( xs, x => x.To() );
+    ) => StanForD2010.Transform.To( xs, x => x.To() );
 
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionMachineType To(
         this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType x
@@ -563,7 +562,7 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V2p1.ISubObjectDefinitionMachineType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionMachineType{
                 SubObjectUserID =               x.SubObjectUserID?.Value,
@@ -581,21 +580,21 @@ public static partial class Transform
         this EvdaNix.Schema.StanForD.StanForD2010.V4p0.ISubObjectDefinitionMachineType x
     )
     {
-        if( Trans.IsDefault(x) )
+        if( StanForD2010.Transform.IsDefault(x) )
             return null;
         return new EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionMachineType{
-                SubObjectUserID =               Trans.To(x.SubObjectUserID),
+                SubObjectUserID =               StanForD2010.Transform.To(x.SubObjectUserID),
                 SubObjectName =                 x.SubObjectName,
                 SubObjectArea =                 x.SubObjectArea,
                 SubObjectAreaSpecified =        x.SubObjectAreaSpecified,
                 LoggingForm =                   x.LoggingForm.To(),
-                RealEstateIDSubObject =         Trans.To(x.RealEstateIDSubObject),
+                RealEstateIDSubObject =         StanForD2010.Transform.To(x.RealEstateIDSubObject),
                 Extension =                     x.Extension.To(),
                 SubObjectKey =                  x.SubObjectKey,
             };
     }
     public static EvdaNix.Schema.StanForD.StanForD2010.V4p0.SubObjectDefinitionMachineType[] To(
         this EvdaNix.Schema.StanForD.StanForD2010.ISubObjectDefinitionMachineType[] xs
-    ) => Trans.To( xs, x => x.To() );
+    ) => StanForD2010.Transform.To( xs, x => x.To() );
 }
 }
