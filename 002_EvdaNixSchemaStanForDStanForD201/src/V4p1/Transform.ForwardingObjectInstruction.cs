@@ -7,19 +7,18 @@ using V4p0_ISpeciesGroupDefinitionSpeciesGroupInstructionType = EvdaNix.Schema.S
 using V2p1_ILocationDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILocationDefinitionType;
 using V3p0_ILocationDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V3p0.ILocationDefinitionType;
 using V4p0_ILocationDefinitionType = EvdaNix.Schema.StanForD.StanForD2010.V4p0.ILocationDefinitionType;
-using ForDTransform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
 	public static partial class Transform
 	{
 		/// <summary>
-		/// ForDTransform.IsDefault guards every single-record conversion in this file. A default
+		/// StanForD2010.Transform.IsDefault guards every single-record conversion in this file. A default
 		/// source returns default (null for these classes), and none of its members are read. V3p0
 		/// has no ProductClass, so that field keeps its default.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this EvdaNix.Schema.StanForD.StanForD2010.V3p0.IClassifiedProductDefinitionProductInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType
 		{
 			ProductName = x.ProductName,
 			ModificationDate = x.ModificationDate.To(),
@@ -42,7 +41,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// copied, and a missing wrapper gives null.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this EvdaNix.Schema.StanForD.StanForD2010.V3p1.IClassifiedProductDefinitionProductInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType
 		{
 			ProductName = x.ProductName,
 			ModificationDate = x.ModificationDate.To(),
@@ -65,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// From V4p0 onward SpeciesGroupUserID is a plain string and is copied as is.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType ToClassifiedProductDefinitionForwardingDeliveryInstructionType(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.IClassifiedProductDefinitionProductInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ClassifiedProductDefinitionForwardingDeliveryInstructionType
 		{
 			ProductName = x.ProductName,
 			ModificationDate = x.ModificationDate.To(),
@@ -102,7 +101,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		}
 
 		public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V2p1_ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
 		{
 			SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
 			SpeciesGroupUserID = x.SpeciesGroupUserID.Value,
@@ -115,7 +114,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 			SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
 		} : default(CommonSpeciesGroupDefinitionType); }
 		public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V3p0_ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
 		{
 			SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
 			SpeciesGroupUserID = x.SpeciesGroupUserID.Value,
@@ -128,7 +127,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 			SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
 		} : default(CommonSpeciesGroupDefinitionType); }
 		public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V3p6_ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
 		{
 			SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
 			SpeciesGroupUserID = x.SpeciesGroupUserID.Value,
@@ -144,7 +143,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// The V4p0 species-group ID is already a string. Older versions unwrap it through Value.
 		/// </summary>
 		public static CommonSpeciesGroupDefinitionType ToCommonSpeciesGroupDefinitionType(this V4p0_ISpeciesGroupDefinitionSpeciesGroupInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new CommonSpeciesGroupDefinitionType
 		{
 			SpeciesGroupModificationDate = x.SpeciesGroupModificationDate.To(),
 			SpeciesGroupUserID = x.SpeciesGroupUserID,
@@ -157,18 +156,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 			SpeciesGroupPresentationOrder = x.SpeciesGroupPresentationOrder,
 		} : default(CommonSpeciesGroupDefinitionType); }
 
-		public static CommonSpeciesGroupDefinitionType[] ToCommonSpeciesGroupDefinitionType(this ISpeciesGroupDefinitionSpeciesGroupInstructionType[] xs) => ForDTransform.To<ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, x => x.To());
+		public static CommonSpeciesGroupDefinitionType[] ToCommonSpeciesGroupDefinitionType(this ISpeciesGroupDefinitionSpeciesGroupInstructionType[] xs) => StanForD2010.Transform.To<ISpeciesGroupDefinitionSpeciesGroupInstructionType, SpeciesGroupDefinitionSpeciesGroupInstructionType>(xs, x => x.To());
 
 		public static DeliveryUserIDType To(this IDeliveryUserIDType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType
 		{
 			textToMachine = x.textToMachine,
 			Value = x.Value,
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType); }
-		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType[] To(this IDeliveryUserIDType[] xs) => ForDTransform.To<IDeliveryUserIDType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType>(xs, x => x.To());
+		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType[] To(this IDeliveryUserIDType[] xs) => StanForD2010.Transform.To<IDeliveryUserIDType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType>(xs, x => x.To());
 
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDsType To(this IDeliveryUserIDsType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDsType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDsType
 		{
 			DeliveryUserID = x.DeliveryUserID.To(),
 			modificationRestricted = x.modificationRestricted,
@@ -184,21 +183,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// The source carries only Value, so textToMachine stays at its default.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType ToDeliveryUserIDType(this IUserIDType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType
 		{
 			Value = x.Value,
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType); }
-		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType[] ToDeliveryUserIDType(this IUserIDType[] xs) => ForDTransform.To<IUserIDType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType>(xs, x => x.ToDeliveryUserIDType());
+		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType[] ToDeliveryUserIDType(this IUserIDType[] xs) => StanForD2010.Transform.To<IUserIDType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.DeliveryUserIDType>(xs, x => x.ToDeliveryUserIDType());
 
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType To(this IDensityAdjustmentsType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType
 		{
 			DeliveryUserID = x.DeliveryUserID,
 			DensityAdjustment = x.DensityAdjustment,
 			DensityAdjustmentSpecified = x.DensityAdjustmentSpecified,
 			modificationRestricted = x.modificationRestricted,
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType); }
-		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType[] To(this IDensityAdjustmentsType[] xs) => ForDTransform.To<IDensityAdjustmentsType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType>(xs, x => x.To());
+		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType[] To(this IDensityAdjustmentsType[] xs) => StanForD2010.Transform.To<IDensityAdjustmentsType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.DensityAdjustmentsType>(xs, x => x.To());
 
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType To(this IForwardingObjectInstructionType x)
 		{
@@ -214,16 +213,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 
 		/// <summary>
 		/// A V2p1 instruction holds its object definitions as a collection, and only the one
-		/// returned by ForDTransform.First is converted. V2p1 object definitions carry no location
+		/// returned by StanForD2010.Transform.First is converted. V2p1 object definitions carry no location
 		/// IDs, so the IDs of the instruction's LocationDefinition list are gathered and attached
 		/// to that object. If First yields null, ObjectDefinition stays null and
 		/// ToLocationUserIDsType is never evaluated, because of the null-conditional call.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IForwardingObjectInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType
 		{
 			ForwardingObjectInstructionHeader = x.ForwardingObjectInstructionHeader.To(),
-			ObjectDefinition = ForDTransform.First<IObjectDefinitionForwardingObjectInstructionType>(x.ObjectDefinition)?.To(locationUserIDs: x.LocationDefinition.ToLocationUserIDsType()),
+			ObjectDefinition = StanForD2010.Transform.First<IObjectDefinitionForwardingObjectInstructionType>(x.ObjectDefinition)?.To(locationUserIDs: x.LocationDefinition.ToLocationUserIDsType()),
 			LocationDefinition = x.LocationDefinition.To(),
 			Extension = x.Extension.To(),
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType); }
@@ -233,7 +232,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// LocationUserID list.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V3p0.IForwardingObjectInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType
 		{
 			ForwardingObjectInstructionHeader = x.ForwardingObjectInstructionHeader.To(),
 			ObjectDefinition = x.ObjectDefinition.To(locationUserIDs: null),
@@ -242,9 +241,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.ForwardingObjectInstructionType); }
 
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType To(this ILocationUserIDsType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType
 		{
-			LocationUserID = ForDTransform.To(x.LocationUserID),
+			LocationUserID = StanForD2010.Transform.To(x.LocationUserID),
 			modificationRestricted = x.modificationRestricted,
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType); }
 
@@ -266,7 +265,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// LocationUserID wrapper gives a null ID.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILocationDefinitionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType
 		{
 			LocationUserID = x.LocationUserID?.Value,
 			LocationName = x.LocationName,
@@ -278,7 +277,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 			ModificationDate = x.ModificationDate.To(),
 		} : default(EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType); }
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType To(this V3p0.ILocationDefinitionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType
 		{
 			LocationUserID = x.LocationUserID?.Value,
 			LocationName = x.LocationName,
@@ -295,7 +294,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// The V4p0 LocationUserID is a plain string and is copied directly.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType To(this V4p0.ILocationDefinitionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType
 		{
 			LocationUserID = x.LocationUserID,
 			LocationName = x.LocationName,
@@ -324,21 +323,21 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 			}
 		}
 
-		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType[] To(this ILocationDefinitionType[] xs) => ForDTransform.To<ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType>(xs, x => x.To());
+		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType[] To(this ILocationDefinitionType[] xs) => StanForD2010.Transform.To<ILocationDefinitionType, EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationDefinitionType>(xs, x => x.To());
 
 		/// <summary>
 		/// This always returns a non-null wrapper. A null element maps to a null ID through
 		/// x?.Value instead of throwing.
 		/// </summary>
-		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType ToLocationUserIDsType(this IUserIDType[] xs) { var LocationUserID = ForDTransform.To<IUserIDType, string>(xs, x => x?.Value); return new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType { LocationUserID = LocationUserID, }; }
+		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType ToLocationUserIDsType(this IUserIDType[] xs) { var LocationUserID = StanForD2010.Transform.To<IUserIDType, string>(xs, x => x?.Value); return new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType { LocationUserID = LocationUserID, }; }
 		/// <summary>
 		/// A null element also gives a null ID: the extension call on a null reference matches no
 		/// type pattern and falls to the default branch.
 		/// </summary>
-		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType ToLocationUserIDsType(this ILocationDefinitionType[] xs) { var LocationUserID = ForDTransform.To<ILocationDefinitionType, string>(xs, x => x.ToLocationUserIDString()); return new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType { LocationUserID = LocationUserID, }; }
+		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType ToLocationUserIDsType(this ILocationDefinitionType[] xs) { var LocationUserID = StanForD2010.Transform.To<ILocationDefinitionType, string>(xs, x => x.ToLocationUserIDString()); return new EvdaNix.Schema.StanForD.StanForD2010.V4p1.LocationUserIDsType { LocationUserID = LocationUserID, }; }
 
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.MultiPolygonType To(this IMultiPolygonType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.MultiPolygonType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.MultiPolygonType
 		{
 			MultiPolygonGeoJSON = x.MultiPolygonGeoJSON,
 			GISCoordinateReferenceSystem = x.GISCoordinateReferenceSystem,
@@ -368,7 +367,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// empty.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IObjectDefinitionForwardingObjectInstructionType x, LocationUserIDsType locationUserIDs)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType
 		{
 			ObjectUserID = x.ObjectUserID?.Value,
 			ObjectName = x.ObjectName,
@@ -393,7 +392,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// Like the builders they use, these wrappers are non-null even when the arrays are empty.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType To(this V3p0.IObjectDefinitionForwardingObjectInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType
 		{
 			ObjectUserID = x.ObjectUserID?.Value,
 			ObjectName = x.ObjectName,
@@ -419,7 +418,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// so they are converted with To instead of being rebuilt from arrays.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType To(this V4p0.IObjectDefinitionForwardingObjectInstructionType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.ObjectDefinitionForwardingObjectInstructionType
 		{
 			ObjectUserID = x.ObjectUserID,
 			ObjectName = x.ObjectName,
@@ -462,7 +461,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 		/// be told apart from a real zero afterwards.
 		/// </summary>
 		public static EvdaNix.Schema.StanForD.StanForD2010.V4p1.BoomPositioningType To(this V3p2.IBoomPositioningType x)
-		{ return ForDTransform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.BoomPositioningType
+		{ return StanForD2010.Transform.IsDefault(x) == false ? new EvdaNix.Schema.StanForD.StanForD2010.V4p1.BoomPositioningType
 		{
 			BoomAngle = decimal.TryParse(x.BoomAngle, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : decimal.Zero,
 			BoomExtension = x.BoomExtension,

@@ -1,6 +1,3 @@
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -11,13 +8,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <inheritdoc cref="IProductMatrixType.To"/>
         public static ProductMatrixType To(this IProductMatrixType x) => x switch
         {
-            In2::IProductMatrixType y => y.To(),
-            In3::IProductMatrixType y => y.To(),
+            V3p0.IProductMatrixType y => y.To(),
+            V2p1.IProductMatrixType y => y.To(),
             _ => default
         };
 
-        /// <inheritdoc cref="In3::IProductMatrixType.To"/>
-        public static ProductMatrixType To(this In3::IProductMatrixType x)
+        /// <inheritdoc cref="V2p1.IProductMatrixType.To"/>
+        public static ProductMatrixType To(this V2p1.IProductMatrixType x)
         {
             // An empty source matrix yields default.
             if (x.IsDefault()) return default;
@@ -35,8 +32,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In2::IProductMatrixType.To"/>
-        public static ProductMatrixType To(this In2::IProductMatrixType x)
+        /// <inheritdoc cref="V3p0.IProductMatrixType.To"/>
+        public static ProductMatrixType To(this V3p0.IProductMatrixType x)
         {
             if (x.IsDefault()) return default;
             // This source already has a separate restriction flag for each field, so each maps one

@@ -1,6 +1,3 @@
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -12,13 +9,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         public static RowType To(this IRowType x) => x switch
         {
             null => null,
-            In2::IRowType y => y.To(),
-            In3::IRowType y => y.To(),
+            V4p0.IRowType y => y.To(),
+            V2p1.IRowType y => y.To(),
             _ => default,
         };
 
-        /// <inheritdoc cref="In2::IRowType.To"/>
-        public static RowType To(this In2::IRowType x)
+        /// <inheritdoc cref="V4p0.IRowType.To"/>
+        public static RowType To(this V4p0.IRowType x)
         {
             // An empty source row yields default.
             if (x.IsDefault()) return default;
@@ -35,8 +32,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In3::IRowType.To"/>
-        public static RowType To(this In3::IRowType x)
+        /// <inheritdoc cref="V2p1.IRowType.To"/>
+        public static RowType To(this V2p1.IRowType x)
         {
             if (x.IsDefault()) return default;
             // OperatorKey has a different type in this source and is converted with To<ulong>().

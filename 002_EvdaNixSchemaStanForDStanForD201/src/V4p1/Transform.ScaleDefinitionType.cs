@@ -1,6 +1,3 @@
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -11,13 +8,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <inheritdoc cref="IScaleDefinitionType.To"/>
         public static ScaleDefinitionType To(this IScaleDefinitionType x) => x switch
         {
-            In2::IScaleDefinitionType y => y.To(),
-            In3::IScaleDefinitionType y => y.To(),
+            V4p0.IScaleDefinitionType y => y.To(),
+            V2p1.IScaleDefinitionType y => y.To(),
             _ => default
         };
 
-        /// <inheritdoc cref="In3::IScaleDefinitionType.To"/>
-        public static ScaleDefinitionType To(this In3::IScaleDefinitionType x)
+        /// <inheritdoc cref="V2p1.IScaleDefinitionType.To"/>
+        public static ScaleDefinitionType To(this V2p1.IScaleDefinitionType x)
         {
             // An empty source scale yields default.
             if (x.IsDefault()) return default;
@@ -35,8 +32,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In2::IScaleDefinitionType.To"/>
-        public static ScaleDefinitionType To(this In2::IScaleDefinitionType x)
+        /// <inheritdoc cref="V4p0.IScaleDefinitionType.To"/>
+        public static ScaleDefinitionType To(this V4p0.IScaleDefinitionType x)
         {
             if (x.IsDefault()) return default;
             // This is the same mapping as the older overload, except ScaleKey, which already has

@@ -1,8 +1,4 @@
 using System;
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
-using In4 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using In5 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
@@ -18,10 +14,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <returns>Результат преобразования</returns>
         public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey) => x switch
         {
-            In2::ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType y => y.To(),
-            In3::ISpeciesGroupDefinitionWithDetailsAndKeyType y => y.To(barkFunctionKey),
-            In4::ISpeciesGroupDefinitionWithDetailsAndKeyType y => y.To(barkFunctionKey),
-            In5::ISpeciesGroupDefinitionWithDetailsAndKeyType y => y.To(barkFunctionKey),
+            V4p0.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType y => y.To(),
+            V3p6.ISpeciesGroupDefinitionWithDetailsAndKeyType y => y.To(barkFunctionKey),
+            V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType y => y.To(barkFunctionKey),
+            V2p1.ISpeciesGroupDefinitionWithDetailsAndKeyType y => y.To(barkFunctionKey),
             _ => default,
         };
 
@@ -44,8 +40,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In5::ISpeciesGroupDefinitionWithDetailsAndKeyType.To"/>
-        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this In5::ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey)
+        /// <inheritdoc cref="V2p1.ISpeciesGroupDefinitionWithDetailsAndKeyType.To"/>
+        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this V2p1.ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey)
         {
             // Sources before V4p0 carry no bark function key, so the caller supplies
             // barkFunctionKey. An empty group yields default.
@@ -74,8 +70,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In4::ISpeciesGroupDefinitionWithDetailsAndKeyType.To"/>
-        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this In4::ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey)
+        /// <inheritdoc cref="V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType.To"/>
+        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this V3p0.ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey)
         {
             if (x.IsDefault()) return default;
             // This follows the V2p1 overload and adds StemCode, which maps to StemCodes in the
@@ -102,8 +98,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In3::ISpeciesGroupDefinitionWithDetailsAndKeyType.To"/>
-        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this In3::ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey)
+        /// <inheritdoc cref="V3p6.ISpeciesGroupDefinitionWithDetailsAndKeyType.To"/>
+        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this V3p6.ISpeciesGroupDefinitionWithDetailsAndKeyType x, ulong barkFunctionKey)
         {
             if (x.IsDefault()) return default;
             // This matches the V3p0 overload and adds ButtLogMAXStartHeight. SpeciesGroupKey still
@@ -166,12 +162,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <inheritdoc cref="ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType.To"/>
         public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x) => x switch
         {
-            In2::ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType y => y.To(),
+            V4p0.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType y => y.To(),
             _ => default,
         };
 
-        /// <inheritdoc cref="In2::ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType.To"/>
-        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this In2::ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x)
+        /// <inheritdoc cref="V4p0.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType.To"/>
+        public static SpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType To(this V4p0.ISpeciesGroupDefinitionWithDetailsAndBarkFunctionAndKeyType x)
         {
             // This source already has keyed bark functions, so no key is generated here.
             if (x.IsDefault()) return default;

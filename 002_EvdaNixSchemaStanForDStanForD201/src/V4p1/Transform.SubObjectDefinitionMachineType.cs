@@ -1,6 +1,3 @@
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -11,13 +8,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <inheritdoc cref="ISubObjectDefinitionMachineType.To"/>
         public static SubObjectDefinitionMachineType To(this ISubObjectDefinitionMachineType x) => x switch
         {
-            In2::ISubObjectDefinitionMachineType y => y.To(),
-            In3::ISubObjectDefinitionMachineType y => y.To(),
+            V4p0.ISubObjectDefinitionMachineType y => y.To(),
+            V2p1.ISubObjectDefinitionMachineType y => y.To(),
             _ => default
         };
 
-        /// <inheritdoc cref="In3::ISubObjectDefinitionMachineType.To"/>
-        public static SubObjectDefinitionMachineType To(this In3::ISubObjectDefinitionMachineType x)
+        /// <inheritdoc cref="V2p1.ISubObjectDefinitionMachineType.To"/>
+        public static SubObjectDefinitionMachineType To(this V2p1.ISubObjectDefinitionMachineType x)
         {
             // An empty source sub-object yields default.
             if (x.IsDefault()) return default;
@@ -36,8 +33,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In2::ISubObjectDefinitionMachineType.To"/>
-        public static SubObjectDefinitionMachineType To(this In2::ISubObjectDefinitionMachineType x)
+        /// <inheritdoc cref="V4p0.ISubObjectDefinitionMachineType.To"/>
+        public static SubObjectDefinitionMachineType To(this V4p0.ISubObjectDefinitionMachineType x)
         {
             if (x.IsDefault()) return default;
             // Unlike the V4p0 path for SubObjectDefinitionType, user ID and real estate ID still

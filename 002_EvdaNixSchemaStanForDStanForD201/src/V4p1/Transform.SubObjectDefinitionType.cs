@@ -1,6 +1,3 @@
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -11,13 +8,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <inheritdoc cref="ISubObjectDefinitionType.To"/>
         public static SubObjectDefinitionType To(this ISubObjectDefinitionType x) => x switch
         {
-            In2::ISubObjectDefinitionType y => y.To(),
-            In3::ISubObjectDefinitionType y => y.To(),
+            V4p0.ISubObjectDefinitionType y => y.To(),
+            V2p1.ISubObjectDefinitionType y => y.To(),
             _ => default
         };
 
-        /// <inheritdoc cref="In3::ISubObjectDefinitionType.To"/>
-        public static SubObjectDefinitionType To(this In3::ISubObjectDefinitionType x)
+        /// <inheritdoc cref="V2p1.ISubObjectDefinitionType.To"/>
+        public static SubObjectDefinitionType To(this V2p1.ISubObjectDefinitionType x)
         {
             // An empty source sub-object yields default.
             if (x.IsDefault()) return default;
@@ -36,8 +33,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
             };
         }
 
-        /// <inheritdoc cref="In2::ISubObjectDefinitionType.To"/>
-        public static SubObjectDefinitionType To(this In2::ISubObjectDefinitionType x)
+        /// <inheritdoc cref="V4p0.ISubObjectDefinitionType.To"/>
+        public static SubObjectDefinitionType To(this V4p0.ISubObjectDefinitionType x)
         {
             if (x.IsDefault()) return default;
             // Here user ID and real estate ID already match the target and copy directly.

@@ -1,6 +1,5 @@
 using System;
 using static EvdaNix.Schema.StanForD.StanForD2010.Transform;
-using Any = System.Object;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
@@ -274,7 +273,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// Returns object because the item holds either a classified or an unclassified product
         /// definition. Callers must type-check the result; anything else gives null.
         /// </summary>
-        public static Any To(this IProductDefinitionMachineTotalHarvestedProductionTypeItem x)
+        public static object To(this IProductDefinitionMachineTotalHarvestedProductionTypeItem x)
         {
             switch(x)
             {

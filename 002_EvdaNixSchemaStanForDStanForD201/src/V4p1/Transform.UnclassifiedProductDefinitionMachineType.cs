@@ -1,8 +1,3 @@
-using In2 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using In3 = EvdaNix.Schema.StanForD.StanForD2010.V3p2;
-using In4 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using In5 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
 {
     /// <summary>
@@ -13,15 +8,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         /// <inheritdoc cref="IUnclassifiedProductDefinitionMachineType.To"/>
         public static UnclassifiedProductDefinitionMachineType To(this IUnclassifiedProductDefinitionMachineType x) => x switch
         {
-            In2::IUnclassifiedProductDefinitionMachineType y => y.To(),
-            In3::IUnclassifiedProductDefinitionMachineType y => y.To(),
-            In4::IUnclassifiedProductDefinitionMachineType y => y.To(),
-            In5::IUnclassifiedProductDefinitionMachineType y => y.To(),
+            V4p0.IUnclassifiedProductDefinitionMachineType y => y.To(),
+            V3p2.IUnclassifiedProductDefinitionMachineType y => y.To(),
+            V3p0.IUnclassifiedProductDefinitionMachineType y => y.To(),
+            V2p1.IUnclassifiedProductDefinitionMachineType y => y.To(),
             _ => default
         };
 
-        /// <inheritdoc cref="In5::IUnclassifiedProductDefinitionMachineType.To"/>
-        public static UnclassifiedProductDefinitionMachineType To(this In5::IUnclassifiedProductDefinitionMachineType x)
+        /// <inheritdoc cref="V2p1.IUnclassifiedProductDefinitionMachineType.To"/>
+        public static UnclassifiedProductDefinitionMachineType To(this V2p1.IUnclassifiedProductDefinitionMachineType x)
         {
             // An empty source product yields default.
             if (x.IsDefault()) return default;
