@@ -161,40 +161,40 @@ namespace SilviA.UserControls
 
                 // The filter picks the row keyed by the control's x:Name, so renaming a control in
                 // XAML needs a matching row in the language table.
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.c2d642b64f0b359f95be4583f007495c1.Name + @"'";
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.SlopeLabel.Name + @"'";
                 // A missing row makes [0] throw; the empty catch then leaves this control and
                 // every later one without text.
-                this.c2d642b64f0b359f95be4583f007495c1.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                this.SlopeLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.cd08bc2d0bb7bbdf6a4753393a945630f.Name + @"'";
-                this.cd08bc2d0bb7bbdf6a4753393a945630f.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.ComparisonLabel.Name + @"'";
+                this.ComparisonLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.c7d2f85ee6a149c236b2a8e284f638624.Name + @"'";
-                this.c7d2f85ee6a149c236b2a8e284f638624.Header = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.CompareTabItem.Name + @"'";
+                this.CompareTabItem.Header = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.c66621e3d5cc7f1852f3ed8a14448ea1e.Name + @"'";
-                this.c66621e3d5cc7f1852f3ed8a14448ea1e.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.FirstAssortmentLabel.Name + @"'";
+                this.FirstAssortmentLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.c181a3e9fd5d5d984338bda8df97575b5.Name + @"'";
-                this.c181a3e9fd5d5d984338bda8df97575b5.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.SecondAssortmentLabel.Name + @"'";
+                this.SecondAssortmentLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.cdb8c78881c8f2708b6a87c4f9c29cf01.Name + @"'";
-                this.cdb8c78881c8f2708b6a87c4f9c29cf01.Header = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.PriceDifferenceGroupBox.Name + @"'";
+                this.PriceDifferenceGroupBox.Header = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.cbcf3517add70afe151fdd45fb6827a31.Name + @"'";
-                this.cbcf3517add70afe151fdd45fb6827a31.Header = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.DiagramTabItem.Name + @"'";
+                this.DiagramTabItem.Header = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.cc7951b917c0da56efb187150b6879df7.Name + @"'";
-                this.cc7951b917c0da56efb187150b6879df7.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.LimitTypeLabel.Name + @"'";
+                this.LimitTypeLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.c68900ca7f9c2789d4add81307aab2633.Name + @"'";
-                this.c68900ca7f9c2789d4add81307aab2633.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.LimitValueLabel.Name + @"'";
+                this.LimitValueLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.caea947c1c46bf59ca24bac566de4dd7b.Name + @"'";
-                this.caea947c1c46bf59ca24bac566de4dd7b.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.LimitValueUnitLabel.Name + @"'";
+                this.LimitValueUnitLabel.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
 
-                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.c2f17e786ef1ee26c52b4b84aefedf634.Name + @"'";
-                this.c2f17e786ef1ee26c52b4b84aefedf634.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
+                lDataView.RowFilter = MenuConstants.AnalysisLanguageRowName + this.ResetGridButton.Name + @"'";
+                this.ResetGridButton.Content = lDataView[0][@"TextToDisplay"].ToString().Trim();
             }
             catch
             {
@@ -205,7 +205,7 @@ namespace SilviA.UserControls
         {
             // The handler receives the chart and the row-3 label, and becomes the DataContext
             // below.
-            this.mHandler = new ViewModel.StanForD_v3p6.AnalyzePriceListHandler(productList, speciesInfoList, this.PriceChart, this.caea947c1c46bf59ca24bac566de4dd7b);
+            this.mHandler = new ViewModel.StanForD_v3p6.AnalyzePriceListHandler(productList, speciesInfoList, this.PriceChart, this.LimitValueUnitLabel);
 
             // BeginUpdate and EndUpdate batch the binding and scale changes into one redraw.
             this.PriceChart.BeginUpdate();
