@@ -17,6 +17,6 @@ namespace SilviA.UserControls.StanForD_v3p6
         /// <summary>
         /// The content of the view, enabled only when the instruction may be exported.
         /// </summary>
-        internal Grid c68e05911309273c3bbb9c2fc3a498d38 => UserControlGrid;
+        internal Grid ContentGrid => UserControlGrid;
     }
 }
