@@ -7,7 +7,7 @@ using System.Windows.Controls;
 
 namespace SilviA.UserControls.StanForD_v2p1 {
     /// <summary>
-    /// Interaction logic for HarvestedProduction.xaml
+    /// Interaction logic for HarvestedProductionUserControl.xaml
     /// </summary>
     public partial class HarvestedProductionUserControl : UserControl, IDocumentFile {
         public HarvestedProductionUserControl() {
