@@ -134,19 +134,19 @@ namespace SilviA.Classes {
 
         public string Street {
             get { return _Street; }
-            set { bool b = SetProperty(ref _Street, value, nameof(Street)); }
+            set { SetProperty(ref _Street, value, nameof(Street)); }
         }
         public string City {
             get { return _City; }
-            set { bool b = SetProperty(ref _City, value, nameof(City)); }
+            set { SetProperty(ref _City, value, nameof(City)); }
         }
         public string Province {
             get { return _Province; }
-            set { bool b = SetProperty(ref _Province, value, nameof(Province)); }
+            set { SetProperty(ref _Province, value, nameof(Province)); }
         }
         public string Country {
             get { return _Country; }
-            set { bool b = SetProperty(ref _Country, value, nameof(Country)); }
+            set { SetProperty(ref _Country, value, nameof(Country)); }
         }
     }
 
@@ -166,36 +166,36 @@ namespace SilviA.Classes {
 
         public string FirstName {
             get { return _FirstName; }
-            set { bool b = SetProperty(ref _FirstName, value, nameof(FirstName)); }
+            set { SetProperty(ref _FirstName, value, nameof(FirstName)); }
         }
         public string LastName {
             get { return _LastName; }
-            set { bool b = SetProperty(ref _LastName, value, nameof(LastName)); }
+            set { SetProperty(ref _LastName, value, nameof(LastName)); }
         }
         public string Phone {
             get { return _Phone; }
-            set { bool b = SetProperty(ref _Phone, value, nameof(Phone)); }
+            set { SetProperty(ref _Phone, value, nameof(Phone)); }
         }
         public string Fax {
             get { return _Fax; }
-            set { bool b = SetProperty(ref _Fax, value, nameof(Fax)); }
+            set { SetProperty(ref _Fax, value, nameof(Fax)); }
         }
         public string Email {
             get { return _Email; }
-            set { bool b = SetProperty(ref _Email, value, nameof(Email)); }
+            set { SetProperty(ref _Email, value, nameof(Email)); }
         }
         public string BusinessName {
             get { return _BusinessName; }
-            set { bool b = SetProperty(ref _BusinessName, value, nameof(BusinessName)); }
+            set { SetProperty(ref _BusinessName, value, nameof(BusinessName)); }
         }
         public string BusinessID {
             get { return _BusinessID; }
-            set { bool b = SetProperty(ref _BusinessID, value, nameof(BusinessID)); }
+            set { SetProperty(ref _BusinessID, value, nameof(BusinessID)); }
         }
 
         public Address Address {
             get { return _Address; }
-            set { bool b = SetProperty(ref _Address, value, nameof(Address)); }
+            set { SetProperty(ref _Address, value, nameof(Address)); }
         }
     }
     public class LoggingOrganisationContactInformation : EventHandlingHelperClass {
@@ -207,15 +207,15 @@ namespace SilviA.Classes {
 
         public ContactInformation ContactInformation {
             get { return _ContactInformation; }
-            set { bool b = SetProperty(ref _ContactInformation, value, nameof(ContactInformation)); }
+            set { SetProperty(ref _ContactInformation, value, nameof(ContactInformation)); }
         }
         public string District {
             get { return _District; }
-            set { bool b = SetProperty(ref _District, value, nameof(District)); }
+            set { SetProperty(ref _District, value, nameof(District)); }
         }
         public string Team {
             get { return _Team; }
-            set { bool b = SetProperty(ref _Team, value, nameof(Team)); }
+            set { SetProperty(ref _Team, value, nameof(Team)); }
         }
 
     }
@@ -234,20 +234,20 @@ namespace SilviA.Classes {
 
         public string OperatorUserID {
             get { return _OperatorUserID; }
-            set { bool b = SetProperty(ref _OperatorUserID, value, nameof(OperatorUserID)); }
+            set { SetProperty(ref _OperatorUserID, value, nameof(OperatorUserID)); }
         }
         public string OperatorKey {
             get { return _OperatorKey; }
-            set { bool b = SetProperty(ref _OperatorKey, value, nameof(OperatorKey)); }
+            set { SetProperty(ref _OperatorKey, value, nameof(OperatorKey)); }
         }
         public ContactInformation ContactInformation {
             get { return _ContactInformation; }
-            set { bool b = SetProperty(ref _ContactInformation, value, nameof(ContactInformation)); }
+            set { SetProperty(ref _ContactInformation, value, nameof(ContactInformation)); }
         }
 
         public string OperatorPresentationString {
             get { return _OperatorPresentationString; }
-            set { bool b = SetProperty(ref _OperatorPresentationString, value, nameof(OperatorPresentationString)); }
+            set { SetProperty(ref _OperatorPresentationString, value, nameof(OperatorPresentationString)); }
         }
     }
 }
