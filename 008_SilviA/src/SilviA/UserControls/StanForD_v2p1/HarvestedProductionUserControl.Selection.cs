@@ -5,15 +5,15 @@ namespace SilviA.UserControls.StanForD_v2p1
 
     public partial class HarvestedProductionUserControl : System.Windows.Controls.UserControl
     {
-        private bool MatchesSelectedStem(EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemHarvestedProductionType _PocoUnit)
+        private bool MatchesSelectedStem(EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemHarvestedProductionType stem)
         {
             var retValue = false;
             // A null record never matches.
-            if (_PocoUnit != null)
+            if (stem != null)
             {
                 // Compares string forms, so keys of different types match when they print the
                 // same.
-                retValue = _PocoUnit.StemKey.ToString() == productionHandler.SelectedStem.ID.ToString();
+                retValue = stem.StemKey.ToString() == productionHandler.SelectedStem.ID.ToString();
             }
             return retValue;
         }
