@@ -1,10 +1,3 @@
-using Anchor = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using Inh = EvdaNix.Schema.StanForD.StanForD2010;
-using Fam1 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
-using Fam2 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
-using Fam3 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
-using Fom = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 {
 	public static partial class Transform
@@ -13,23 +6,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
 	    /// <summary>
 	    /// Picks the mapping by the runtime interface of x. Cases are tried in order, so an object
-	    /// that implements both interfaces takes the Fam3 mapping. A null x or an unlisted
+	    /// that implements both interfaces takes the V3p6 mapping. A null x or an unlisted
 	    /// implementation matches no case and yields null.
 	    /// </summary>
 	    public static ControlMeasurementDefinitionType To(this IControlMeasurementDefinitionType x)
 	    {
 	        switch (x)
 	        {
-	            case Fam3.IControlMeasurementDefinitionType fam3: return fam3.To();
-	            case Fom.IControlMeasurementDefinitionType fom: return fom.To();
+	            case V3p6.IControlMeasurementDefinitionType v3p6: return v3p6.To();
+	            case V2p1.IControlMeasurementDefinitionType v2p1: return v2p1.To();
 	        }
 	        return null;
 	    }
 	    /// <summary>
-	    /// The Fom and Fam3 mappings copy the same fields. Each is kept separate because the source
+	    /// The V2p1 and V3p6 mappings copy the same fields. Each is kept separate because the source
 	    /// interfaces are distinct types.
 	    /// </summary>
-	    public static ControlMeasurementDefinitionType To(this Fom.IControlMeasurementDefinitionType x) =>
+	    public static ControlMeasurementDefinitionType To(this V2p1.IControlMeasurementDefinitionType x) =>
             x.IsDefault()
 	            ? null
 	            : new ControlMeasurementDefinitionType()
@@ -43,7 +36,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 		/// A source that IsDefault reports as default maps to null instead of an empty object. The
 		/// other single-item mappings here follow the same rule.
 		/// </summary>
-		public static ControlMeasurementDefinitionType To(this Fam3.IControlMeasurementDefinitionType x) =>
+		public static ControlMeasurementDefinitionType To(this V3p6.IControlMeasurementDefinitionType x) =>
             x.IsDefault()
 	            ? null
 	            : new ControlMeasurementDefinitionType()
@@ -56,25 +49,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         /// <summary>
         /// Maps each element with the dispatcher above. Handling of a null or empty array is left
-        /// to Inh.Transform.To.
+        /// to StanForD2010.Transform.To.
         /// </summary>
         public static ControlMeasurementDefinitionType[] To(this IControlMeasurementDefinitionType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
         #region ControlStemSettingsType
 
 	    /// <summary>
-	    /// Only Anchor and Fom sources are recognised. Any other implementation, or null, yields
+	    /// Only V4p0 and V2p1 sources are recognised. Any other implementation, or null, yields
 	    /// null.
 	    /// </summary>
 	    public static ControlStemSettingsType To(this IControlStemSettingsType x)
 	    {
 	        switch (x)
 	        {
-	            case Anchor.IControlStemSettingsType anchor: return anchor.To();
-	            case Fom.IControlStemSettingsType fom: return fom.To();
+	            case V4p0.IControlStemSettingsType v4p0: return v4p0.To();
+	            case V2p1.IControlStemSettingsType v2p1: return v2p1.To();
 	        }
             return null;
         }
@@ -93,10 +86,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
             };
 
         /// <summary>
-        /// SpeciesGroupUserID goes through To(false) here, while the Anchor mapping uses
+        /// SpeciesGroupUserID goes through To(false) here, while the V4p0 mapping uses
         /// To&lt;UserIDType&gt;(). The two sources expose this field as different types.
         /// </summary>
-        public static ControlStemSettingsType To(this Fom.IControlStemSettingsType x) =>
+        public static ControlStemSettingsType To(this V2p1.IControlStemSettingsType x) =>
             x.IsDefault()
                 ? null
                 : new ControlStemSettingsType()
@@ -113,10 +106,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                     ,ProcessingCategory = x.ProcessingCategory.To()
                 };
         /// <summary>
-        /// Field for field the same as the Fom mapping, except for how SpeciesGroupUserID is
+        /// Field for field the same as the V2p1 mapping, except for how SpeciesGroupUserID is
         /// converted.
         /// </summary>
-        public static ControlStemSettingsType To(this Anchor.IControlStemSettingsType x) =>
+        public static ControlStemSettingsType To(this V4p0.IControlStemSettingsType x) =>
             x.IsDefault()
                 ? null
                 : new ControlStemSettingsType()
@@ -134,33 +127,33 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static ControlStemSettingsType[] To(this IControlStemSettingsType[] xS) =>
-	        Inh.Transform.To(xS, x => x.To());
+	        StanForD2010.Transform.To(xS, x => x.To());
 
 		#endregion
 
         #region ControlValuesType
 
 	    /// <summary>
-	    /// modificationDate is used only on the Fom path. Fam3 and same-version sources are
+	    /// modificationDate is used only on the V2p1 path. V3p6 and same-version sources are
 	    /// converted without it.
 	    /// </summary>
-	    public static ControlValuesType To(this Inh.IControlValuesType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null)
+	    public static ControlValuesType To(this StanForD2010.IControlValuesType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate = null)
 	    {
-	        // Order matters: Fam3 is tested before this version's own interface, and both before
-	        // Fom. An object implementing more than one takes the first match.
+	        // Order matters: V3p6 is tested before this version's own interface, and both before
+	        // V2p1. An object implementing more than one takes the first match.
 	        switch (x)
 	        {
-	            case Fam3.IControlValuesType fam3: return fam3.To();
-                case IControlValuesType ixcvt: return ixcvt.To();
-	            case Fom.IControlValuesType fom: return fom.To(modificationDate);
+	            case V3p6.IControlValuesType v3p6: return v3p6.To();
+                case IControlValuesType v3p0: return v3p0.To();
+	            case V2p1.IControlValuesType v2p1: return v2p1.To(modificationDate);
 	        }
 	        return null;
 	    }
 		/// <summary>
-		/// Fom object definitions need the document's modification date, so it is passed down to
+		/// V2p1 object definitions need the document's modification date, so it is passed down to
 		/// ObjectDefinition.
 		/// </summary>
-		public static ControlValuesType To(this Fom.IControlValuesType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
+		public static ControlValuesType To(this V2p1.IControlValuesType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
 			x.IsDefault()
 				? null
 				: new ControlValuesType()
@@ -183,7 +176,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 					,ControlStemSettings = x.ControlStemSettings.To()
 					,Stem = x.Stem.To()
 				};
-		public static ControlValuesType To(this Fam3.IControlValuesType x) =>
+		public static ControlValuesType To(this V3p6.IControlValuesType x) =>
 			x.IsDefault()
 				? null
 				: new ControlValuesType()
@@ -211,26 +204,26 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static DiameterCalibrationAdjustmentType[] To(this IDiameterCalibrationAdjustmentType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
         #region DiameterCalibrationType
 
         /// <summary>
-        /// Only Anchor and Fom calibrations are recognised. Other implementations, or null, yield
+        /// Only V4p0 and V2p1 calibrations are recognised. Other implementations, or null, yield
         /// null.
         /// </summary>
         public static DiameterCalibrationType To(this IDiameterCalibrationType x)
 	    {
 	        switch (x)
 	        {
-	            case Anchor.IDiameterCalibrationType anchor: return anchor.To();
-	            case Fom.IDiameterCalibrationType fom: return fom.To();
+	            case V4p0.IDiameterCalibrationType v4p0: return v4p0.To();
+	            case V2p1.IDiameterCalibrationType v2p1: return v2p1.To();
 	        }
 	        return null;
 	    }
-        public static DiameterCalibrationType To(this Fom.IDiameterCalibrationType x) =>
+        public static DiameterCalibrationType To(this V2p1.IDiameterCalibrationType x) =>
             x.IsDefault()
                 ? null
                 : new DiameterCalibrationType()
@@ -244,10 +237,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         /// <summary>
-        /// OperatorKey is passed through ToStr because the Anchor source does not expose it as the
-        /// target's type. The Fom mapping assigns it directly.
+        /// OperatorKey is passed through ToStr because the V4p0 source does not expose it as the
+        /// target's type. The V2p1 mapping assigns it directly.
         /// </summary>
-        public static DiameterCalibrationType To(this Anchor.IDiameterCalibrationType x) =>
+        public static DiameterCalibrationType To(this V4p0.IDiameterCalibrationType x) =>
             x.IsDefault()
                 ? null
                 : new DiameterCalibrationType()
@@ -261,7 +254,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static DiameterCalibrationType[] To(this IDiameterCalibrationType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
@@ -269,7 +262,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 
         /// <summary>
         /// The header's ModificationDate is read before the machine is mapped and handed to it,
-        /// because Fom machine items depend on it. With no header, null is passed on.
+        /// because V2p1 machine items depend on it. With no header, null is passed on.
         /// </summary>
         public static HarvestingQualityControlType To(this IHarvestingQualityControlType x) => x.IsDefault()
             ? null
@@ -294,7 +287,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static LengthCalibrationAdjustmentButtLogType[] To(this ILengthCalibrationAdjustmentButtLogType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
@@ -310,22 +303,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static LengthCalibrationAdjustmentType[] To(this ILengthCalibrationAdjustmentType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
         #region LengthCalibrationType
 
         /// <summary>
-        /// Only Anchor and Fom calibrations are recognised. Other implementations, or null, yield
+        /// Only V4p0 and V2p1 calibrations are recognised. Other implementations, or null, yield
         /// null.
         /// </summary>
         public static LengthCalibrationType To(this ILengthCalibrationType x)
 	    {
 	        switch (x)
 	        {
-	            case Anchor.ILengthCalibrationType anchor: return anchor.To();
-	            case Fom.ILengthCalibrationType fom: return fom.To();
+	            case V4p0.ILengthCalibrationType v4p0: return v4p0.To();
+	            case V2p1.ILengthCalibrationType v2p1: return v2p1.To();
 	        }
 	        return null;
 	    }
@@ -333,7 +326,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// Both adjustment lists are mapped, the general one and the butt-log one. The target keeps
         /// them apart.
         /// </summary>
-        public static LengthCalibrationType To(this Fom.ILengthCalibrationType x) =>
+        public static LengthCalibrationType To(this V2p1.ILengthCalibrationType x) =>
             x.IsDefault()
                 ? null
                 : new LengthCalibrationType()
@@ -348,9 +341,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         /// <summary>
-        /// OperatorKey needs ToStr on the Anchor path, as in the diameter calibration mapping.
+        /// OperatorKey needs ToStr on the V4p0 path, as in the diameter calibration mapping.
         /// </summary>
-        public static LengthCalibrationType To(this Anchor.ILengthCalibrationType x) =>
+        public static LengthCalibrationType To(this V4p0.ILengthCalibrationType x) =>
             x.IsDefault()
                 ? null
                 : new LengthCalibrationType()
@@ -365,7 +358,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static LengthCalibrationType[] To(this ILengthCalibrationType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
@@ -385,22 +378,22 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
         #region LogHarvestingQualityControlType
 
         /// <summary>
-        /// Unlike most dispatchers here, Fom is tested before Anchor. An object implementing both
-        /// takes the Fom mapping.
+        /// Unlike most dispatchers here, V2p1 is tested before V4p0. An object implementing both
+        /// takes the V2p1 mapping.
         /// </summary>
         public static LogHarvestingQualityControlType To(this ILogHarvestingQualityControlType x)
 	    {
 	        switch (x)
 	        {
-	            case Fom.ILogHarvestingQualityControlType fom: return fom.To();
-	            case Anchor.ILogHarvestingQualityControlType anchor: return anchor.To();
+	            case V2p1.ILogHarvestingQualityControlType v2p1: return v2p1.To();
+	            case V4p0.ILogHarvestingQualityControlType v4p0: return v4p0.To();
 	        }
 	        return null;
 	    }
@@ -408,7 +401,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// Each optional boolean is copied with its Specified flag, so an unset value stays unset
         /// and does not become false.
         /// </summary>
-        public static LogHarvestingQualityControlType To(this Fom.ILogHarvestingQualityControlType x) =>
+        public static LogHarvestingQualityControlType To(this V2p1.ILogHarvestingQualityControlType x) =>
             x.IsDefault()
                 ? null
                 : new LogHarvestingQualityControlType()
@@ -431,9 +424,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         /// <summary>
-        /// ProductKey needs ToStr on the Anchor path. LogKey is assigned directly in both mappings.
+        /// ProductKey needs ToStr on the V4p0 path. LogKey is assigned directly in both mappings.
         /// </summary>
-        public static LogHarvestingQualityControlType To(this Anchor.ILogHarvestingQualityControlType x) =>
+        public static LogHarvestingQualityControlType To(this V4p0.ILogHarvestingQualityControlType x) =>
             x.IsDefault()
                 ? null
                 : new LogHarvestingQualityControlType()
@@ -456,7 +449,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static LogHarvestingQualityControlType[] To(this ILogHarvestingQualityControlType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
@@ -466,16 +459,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
 	    {
 	        switch (x)
 	        {
-	            case Anchor.ILogMeasurementHarvestingQualityControlType anchor: return anchor.To();
-	            case Fom.ILogMeasurementHarvestingQualityControlType fom: return fom.To();
+	            case V4p0.ILogMeasurementHarvestingQualityControlType v4p0: return v4p0.To();
+	            case V2p1.ILogMeasurementHarvestingQualityControlType v2p1: return v2p1.To();
 	        }
 	        return null;
 	    }
         /// <summary>
-        /// LogLength is assigned directly from Fom, while the Anchor mapping converts it with
+        /// LogLength is assigned directly from V2p1, while the V4p0 mapping converts it with
         /// ToStr.
         /// </summary>
-        public static LogMeasurementHarvestingQualityControlType To(this Fom.ILogMeasurementHarvestingQualityControlType x) =>
+        public static LogMeasurementHarvestingQualityControlType To(this V2p1.ILogMeasurementHarvestingQualityControlType x) =>
             x.IsDefault()
                 ? null
                 : new LogMeasurementHarvestingQualityControlType()
@@ -487,7 +480,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                     ,logMeasurementCategory = x.logMeasurementCategory.To()
                 };
 
-        public static LogMeasurementHarvestingQualityControlType To(this Anchor.ILogMeasurementHarvestingQualityControlType x) =>
+        public static LogMeasurementHarvestingQualityControlType To(this V4p0.ILogMeasurementHarvestingQualityControlType x) =>
             x.IsDefault()
                 ? null
                 : new LogMeasurementHarvestingQualityControlType()
@@ -500,26 +493,26 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 };
 
         public static LogMeasurementHarvestingQualityControlType[] To(this ILogMeasurementHarvestingQualityControlType[] xs) =>
-	        Inh.Transform.To(xs, x => x.To());
+	        StanForD2010.Transform.To(xs, x => x.To());
 
 		#endregion
 
         #region MachineHarvestingQualityControlType
 
         /// <summary>
-        /// Order matters: Anchor, Fam1, Fam2, this version, then Fom. An object implementing
-        /// several interfaces takes the first match. modificationDate is used only by the Fom
+        /// Order matters: V4p0, V3p4, V3p3, this version, then V2p1. An object implementing
+        /// several interfaces takes the first match. modificationDate is used only by the V2p1
         /// mapping.
         /// </summary>
-        public static MachineHarvestingQualityControlType To(this Inh.IMachineHarvestingQualityControlType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) 
+        public static MachineHarvestingQualityControlType To(this StanForD2010.IMachineHarvestingQualityControlType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) 
 	    {
 	        switch (x)
 	        {
-	            case Anchor.IMachineHarvestingQualityControlType anchor: return anchor.To();
-	            case Fam1.IMachineHarvestingQualityControlType fam1: return fam1.To();
-	            case Fam2.IMachineHarvestingQualityControlType fam2: return fam2.To();
-                case IMachineHarvestingQualityControlType ixmhqct: return ixmhqct.To();
-	            case Fom.IMachineHarvestingQualityControlType fom: return fom.To(modificationDate);
+	            case V4p0.IMachineHarvestingQualityControlType v4p0: return v4p0.To();
+	            case V3p4.IMachineHarvestingQualityControlType v3p4: return v3p4.To();
+	            case V3p3.IMachineHarvestingQualityControlType v3p3: return v3p3.To();
+                case IMachineHarvestingQualityControlType v3p0: return v3p0.To();
+	            case V2p1.IMachineHarvestingQualityControlType v2p1: return v2p1.To(modificationDate);
 	        }
 	        return null;
 	    }
@@ -527,7 +520,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// Species groups come from GetSpeciesGroupDefinition() instead of a property. Items
         /// receive the modification date. This mapping leaves BaseMachineManufacturerID unset.
         /// </summary>
-        public static MachineHarvestingQualityControlType To(this Fom.IMachineHarvestingQualityControlType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
+        public static MachineHarvestingQualityControlType To(this V2p1.IMachineHarvestingQualityControlType x, EvdaNix.Schema.StanForD.StanForD2010.IModificationDateType modificationDate) =>
             x.IsDefault()
                 ? null
                 : new MachineHarvestingQualityControlType()
@@ -580,7 +573,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// Copies the same fields as the same-version mapping, including BaseMachineManufacturerID.
         /// Only the source interface differs.
         /// </summary>
-        public static MachineHarvestingQualityControlType To(this Fam2.IMachineHarvestingQualityControlType x) =>
+        public static MachineHarvestingQualityControlType To(this V3p3.IMachineHarvestingQualityControlType x) =>
             x.IsDefault()
                 ? null
                 : new MachineHarvestingQualityControlType()
