@@ -1,12 +1,4 @@
 using System;
-using indV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-using inxV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using indV1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using indM1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
-using indMV3 = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-using indMV4 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using ns = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
-using nm = EvdaNix.Schema.StanForD.StanForD2010.V3p1;
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
   public static partial class Transform {
 		# region 2.0 files
@@ -22,12 +14,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// member to either enum needs a new case here, or values carrying it will throw at run
 	    /// time.
 	    /// </summary>
-	    public static nm.ProcessingCategoryType To(this IProcessingCategoryType x) {
+	    public static V3p1.ProcessingCategoryType To(this IProcessingCategoryType x) {
 	      switch (x) {
-		      case IProcessingCategoryType.SingleTreeProcessing:         return nm.ProcessingCategoryType.SingleTreeProcessing;
-		      case IProcessingCategoryType.MultiTreeProcessing:          return nm.ProcessingCategoryType.MultiTreeProcessing;
-		      case IProcessingCategoryType.SingleTreeFelling:            return nm.ProcessingCategoryType.SingleTreeFelling;
-		      case IProcessingCategoryType.MultiTreeFelling:             return nm.ProcessingCategoryType.MultiTreeFelling;
+		      case IProcessingCategoryType.SingleTreeProcessing:         return V3p1.ProcessingCategoryType.SingleTreeProcessing;
+		      case IProcessingCategoryType.MultiTreeProcessing:          return V3p1.ProcessingCategoryType.MultiTreeProcessing;
+		      case IProcessingCategoryType.SingleTreeFelling:            return V3p1.ProcessingCategoryType.SingleTreeFelling;
+		      case IProcessingCategoryType.MultiTreeFelling:             return V3p1.ProcessingCategoryType.MultiTreeFelling;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -37,12 +29,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// This is the reverse of the converter above. The four categories map one to one, so a
 	    /// round trip gives back the value it started with.
 	    /// </summary>
-	    public static IProcessingCategoryType To(this nm.ProcessingCategoryType x) {
+	    public static IProcessingCategoryType To(this V3p1.ProcessingCategoryType x) {
 	      switch (x) {
-		      case nm.ProcessingCategoryType.SingleTreeProcessing:              return IProcessingCategoryType.SingleTreeProcessing;
-		      case nm.ProcessingCategoryType.MultiTreeProcessing:               return IProcessingCategoryType.MultiTreeProcessing;
-		      case nm.ProcessingCategoryType.SingleTreeFelling:                 return IProcessingCategoryType.SingleTreeFelling;
-		      case nm.ProcessingCategoryType.MultiTreeFelling:                  return IProcessingCategoryType.MultiTreeFelling;
+		      case V3p1.ProcessingCategoryType.SingleTreeProcessing:              return IProcessingCategoryType.SingleTreeProcessing;
+		      case V3p1.ProcessingCategoryType.MultiTreeProcessing:               return IProcessingCategoryType.MultiTreeProcessing;
+		      case V3p1.ProcessingCategoryType.SingleTreeFelling:                 return IProcessingCategoryType.SingleTreeFelling;
+		      case V3p1.ProcessingCategoryType.MultiTreeFelling:                  return IProcessingCategoryType.MultiTreeFelling;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -50,14 +42,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    # endregion ENUM ProcessingCategoryType
 	
 	    # region ENUM RandomControlStemMeasurementModeType
-	    public static nm.RandomControlStemMeasurementModeType To(this IRandomControlStemMeasurementModeType x) {
+	    public static V3p1.RandomControlStemMeasurementModeType To(this IRandomControlStemMeasurementModeType x) {
 	      switch (x) {
-		      case IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:       return nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
-		      case IRandomControlStemMeasurementModeType.Onlylengthsregistered:                    return nm.RandomControlStemMeasurementModeType.Onlylengthsregistered;
+		      case IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:       return V3p1.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
+		      case IRandomControlStemMeasurementModeType.Onlylengthsregistered:                    return V3p1.RandomControlStemMeasurementModeType.Onlylengthsregistered;
 		      // Nolengthsordiametersregisteredincaliper has no case of its own in the target. It
 		      // is folded into Bothdiametersandlengthsregistered. Converting back therefore yields
 		      // Bothdiametersandlengthsregistered, and the original value cannot be recovered.
-		      case IRandomControlStemMeasurementModeType.Nolengthsordiametersregisteredincaliper:  return nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
+		      case IRandomControlStemMeasurementModeType.Nolengthsordiametersregisteredincaliper:  return V3p1.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -68,10 +60,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// instead of being passed through. No value ever maps back to
 	    /// Nolengthsordiametersregisteredincaliper.
 	    /// </summary>
-	    public static IRandomControlStemMeasurementModeType To(this nm.RandomControlStemMeasurementModeType x) {
+	    public static IRandomControlStemMeasurementModeType To(this V3p1.RandomControlStemMeasurementModeType x) {
 	      switch (x) {
-		      case nm.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:          return IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
-		      case nm.RandomControlStemMeasurementModeType.Onlylengthsregistered:                       return IRandomControlStemMeasurementModeType.Onlylengthsregistered;
+		      case V3p1.RandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered:          return IRandomControlStemMeasurementModeType.Bothdiametersandlengthsregistered;
+		      case V3p1.RandomControlStemMeasurementModeType.Onlylengthsregistered:                       return IRandomControlStemMeasurementModeType.Onlylengthsregistered;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -84,16 +76,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Notrejected is an ordinary value here rather than an absence, so it round-trips like the
 	    /// others.
 	    /// </summary>
-	    public static nm.RandomControlStemRejectedReasonType To(this IRandomControlStemRejectedReasonType x) {
+	    public static V3p1.RandomControlStemRejectedReasonType To(this IRandomControlStemRejectedReasonType x) {
 	      switch (x) {
-		      case IRandomControlStemRejectedReasonType.Notrejected:                       return nm.RandomControlStemRejectedReasonType.Notrejected;
-		      case IRandomControlStemRejectedReasonType.Stemdefect:                        return nm.RandomControlStemRejectedReasonType.Stemdefect;
-		      case IRandomControlStemRejectedReasonType.Outofreach:                        return nm.RandomControlStemRejectedReasonType.Outofreach;
-		      case IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:   return nm.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
-		      case IRandomControlStemRejectedReasonType.Poorweather:                       return nm.RandomControlStemRejectedReasonType.Poorweather;
-		      case IRandomControlStemRejectedReasonType.Buckingsystemerror:                return nm.RandomControlStemRejectedReasonType.Buckingsystemerror;
-		      case IRandomControlStemRejectedReasonType.Caliperbroken:                     return nm.RandomControlStemRejectedReasonType.Caliperbroken;
-		      case IRandomControlStemRejectedReasonType.Otherreasonsnotdefined:            return nm.RandomControlStemRejectedReasonType.Otherreasonsnotdefined;
+		      case IRandomControlStemRejectedReasonType.Notrejected:                       return V3p1.RandomControlStemRejectedReasonType.Notrejected;
+		      case IRandomControlStemRejectedReasonType.Stemdefect:                        return V3p1.RandomControlStemRejectedReasonType.Stemdefect;
+		      case IRandomControlStemRejectedReasonType.Outofreach:                        return V3p1.RandomControlStemRejectedReasonType.Outofreach;
+		      case IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:   return V3p1.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
+		      case IRandomControlStemRejectedReasonType.Poorweather:                       return V3p1.RandomControlStemRejectedReasonType.Poorweather;
+		      case IRandomControlStemRejectedReasonType.Buckingsystemerror:                return V3p1.RandomControlStemRejectedReasonType.Buckingsystemerror;
+		      case IRandomControlStemRejectedReasonType.Caliperbroken:                     return V3p1.RandomControlStemRejectedReasonType.Caliperbroken;
+		      case IRandomControlStemRejectedReasonType.Otherreasonsnotdefined:            return V3p1.RandomControlStemRejectedReasonType.Otherreasonsnotdefined;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -103,16 +95,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// This is the reverse of the rejection-reason mapping. Both switches must list the same
 	    /// eight values to stay symmetric.
 	    /// </summary>
-	    public static IRandomControlStemRejectedReasonType To(this nm.RandomControlStemRejectedReasonType x) {
+	    public static IRandomControlStemRejectedReasonType To(this V3p1.RandomControlStemRejectedReasonType x) {
 	      switch (x) {
-		      case nm.RandomControlStemRejectedReasonType.Notrejected:                 return IRandomControlStemRejectedReasonType.Notrejected;
-		      case nm.RandomControlStemRejectedReasonType.Stemdefect:                  return IRandomControlStemRejectedReasonType.Stemdefect;
-		      case nm.RandomControlStemRejectedReasonType.Outofreach:                  return IRandomControlStemRejectedReasonType.Outofreach;
-		      case nm.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:  return IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
-		      case nm.RandomControlStemRejectedReasonType.Poorweather:                 return IRandomControlStemRejectedReasonType.Poorweather;
-		      case nm.RandomControlStemRejectedReasonType.Buckingsystemerror:          return IRandomControlStemRejectedReasonType.Buckingsystemerror;
-		      case nm.RandomControlStemRejectedReasonType.Caliperbroken:               return IRandomControlStemRejectedReasonType.Caliperbroken;
-		      case nm.RandomControlStemRejectedReasonType.Otherreasonsnotdefined:      return IRandomControlStemRejectedReasonType.Otherreasonsnotdefined;
+		      case V3p1.RandomControlStemRejectedReasonType.Notrejected:                 return IRandomControlStemRejectedReasonType.Notrejected;
+		      case V3p1.RandomControlStemRejectedReasonType.Stemdefect:                  return IRandomControlStemRejectedReasonType.Stemdefect;
+		      case V3p1.RandomControlStemRejectedReasonType.Outofreach:                  return IRandomControlStemRejectedReasonType.Outofreach;
+		      case V3p1.RandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems:  return IRandomControlStemRejectedReasonType.Partofstemmixedupwithotherstems;
+		      case V3p1.RandomControlStemRejectedReasonType.Poorweather:                 return IRandomControlStemRejectedReasonType.Poorweather;
+		      case V3p1.RandomControlStemRejectedReasonType.Buckingsystemerror:          return IRandomControlStemRejectedReasonType.Buckingsystemerror;
+		      case V3p1.RandomControlStemRejectedReasonType.Caliperbroken:               return IRandomControlStemRejectedReasonType.Caliperbroken;
+		      case V3p1.RandomControlStemRejectedReasonType.Otherreasonsnotdefined:      return IRandomControlStemRejectedReasonType.Otherreasonsnotdefined;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -123,19 +115,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// There are two selection kinds, mapped by name. Any other value throws.
 	    /// </summary>
-	    public static nm.RandomControlStemSelectionType To(this IRandomControlStemSelectionType x) {
+	    public static V3p1.RandomControlStemSelectionType To(this IRandomControlStemSelectionType x) {
 	      switch (x) {
-		      case IRandomControlStemSelectionType.Randomlyselectedstem:                 return nm.RandomControlStemSelectionType.Randomlyselectedstem;
-		      case IRandomControlStemSelectionType.Manuallybyoperatorselectedstem:       return nm.RandomControlStemSelectionType.Manuallybyoperatorselectedstem;
+		      case IRandomControlStemSelectionType.Randomlyselectedstem:                 return V3p1.RandomControlStemSelectionType.Randomlyselectedstem;
+		      case IRandomControlStemSelectionType.Manuallybyoperatorselectedstem:       return V3p1.RandomControlStemSelectionType.Manuallybyoperatorselectedstem;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IRandomControlStemSelectionType To(this nm.RandomControlStemSelectionType x) {
+	    public static IRandomControlStemSelectionType To(this V3p1.RandomControlStemSelectionType x) {
 	      switch (x) {
-		      case nm.RandomControlStemSelectionType.Randomlyselectedstem:            return IRandomControlStemSelectionType.Randomlyselectedstem;
-		      case nm.RandomControlStemSelectionType.Manuallybyoperatorselectedstem:  return IRandomControlStemSelectionType.Manuallybyoperatorselectedstem;
+		      case V3p1.RandomControlStemSelectionType.Randomlyselectedstem:            return IRandomControlStemSelectionType.Randomlyselectedstem;
+		      case V3p1.RandomControlStemSelectionType.Manuallybyoperatorselectedstem:  return IRandomControlStemSelectionType.Manuallybyoperatorselectedstem;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -147,23 +139,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Notinuse is carried over as a value of its own, not dropped. A disabled frequency
 	    /// setting survives conversion.
 	    /// </summary>
-	    public static nm.RandomFrequencyCategoryType To(this IRandomFrequencyCategoryType x) {
+	    public static V3p1.RandomFrequencyCategoryType To(this IRandomFrequencyCategoryType x) {
 	      switch (x) {
-		      case IRandomFrequencyCategoryType.Numberofstems:    return nm.RandomFrequencyCategoryType.Numberofstems;
-		      case IRandomFrequencyCategoryType.Time:             return nm.RandomFrequencyCategoryType.Time;
-		      case IRandomFrequencyCategoryType.Volume:           return nm.RandomFrequencyCategoryType.Volume;
-		      case IRandomFrequencyCategoryType.Notinuse:         return nm.RandomFrequencyCategoryType.Notinuse;
+		      case IRandomFrequencyCategoryType.Numberofstems:    return V3p1.RandomFrequencyCategoryType.Numberofstems;
+		      case IRandomFrequencyCategoryType.Time:             return V3p1.RandomFrequencyCategoryType.Time;
+		      case IRandomFrequencyCategoryType.Volume:           return V3p1.RandomFrequencyCategoryType.Volume;
+		      case IRandomFrequencyCategoryType.Notinuse:         return V3p1.RandomFrequencyCategoryType.Notinuse;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IRandomFrequencyCategoryType To(this nm.RandomFrequencyCategoryType x) {
+	    public static IRandomFrequencyCategoryType To(this V3p1.RandomFrequencyCategoryType x) {
 	      switch (x) {
-		      case nm.RandomFrequencyCategoryType.Numberofstems:                  return IRandomFrequencyCategoryType.Numberofstems;
-		      case nm.RandomFrequencyCategoryType.Time:                           return IRandomFrequencyCategoryType.Time;
-		      case nm.RandomFrequencyCategoryType.Volume:                         return IRandomFrequencyCategoryType.Volume;
-		      case nm.RandomFrequencyCategoryType.Notinuse:                       return IRandomFrequencyCategoryType.Notinuse;
+		      case V3p1.RandomFrequencyCategoryType.Numberofstems:                  return IRandomFrequencyCategoryType.Numberofstems;
+		      case V3p1.RandomFrequencyCategoryType.Time:                           return IRandomFrequencyCategoryType.Time;
+		      case V3p1.RandomFrequencyCategoryType.Volume:                         return IRandomFrequencyCategoryType.Volume;
+		      case V3p1.RandomFrequencyCategoryType.Notinuse:                       return IRandomFrequencyCategoryType.Notinuse;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -176,10 +168,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// used by the other converters in this file. The overloads are chosen by parameter type,
 	    /// so both directions must name the same V2p1 enum.
 	    /// </summary>
-	    public static indV1.IReceiverPositionType To(this nm.ReceiverPositionType x) {
+	    public static V2p1.IReceiverPositionType To(this V3p1.ReceiverPositionType x) {
 	      switch (x) {
-		      case nm.ReceiverPositionType.Basemachineposition:                  return indV1.IReceiverPositionType.Basemachineposition;
-		      case nm.ReceiverPositionType.Cranetippositionwhenfellingthetree:   return indV1.IReceiverPositionType.Cranetippositionwhenfellingthetree;
+		      case V3p1.ReceiverPositionType.Basemachineposition:                  return V2p1.IReceiverPositionType.Basemachineposition;
+		      case V3p1.ReceiverPositionType.Cranetippositionwhenfellingthetree:   return V2p1.IReceiverPositionType.Cranetippositionwhenfellingthetree;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -188,10 +180,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// This is the inverse of the conversion above. The two positions map one to one.
 	    /// </summary>
-	    public static nm.ReceiverPositionType To(this indV1.IReceiverPositionType x) {
+	    public static V3p1.ReceiverPositionType To(this V2p1.IReceiverPositionType x) {
 	      switch (x) {
-		      case indV1.IReceiverPositionType.Basemachineposition:                  return nm.ReceiverPositionType.Basemachineposition;
-		      case indV1.IReceiverPositionType.Cranetippositionwhenfellingthetree:   return nm.ReceiverPositionType.Cranetippositionwhenfellingthetree;
+		      case V2p1.IReceiverPositionType.Basemachineposition:                  return V3p1.ReceiverPositionType.Basemachineposition;
+		      case V2p1.IReceiverPositionType.Cranetippositionwhenfellingthetree:   return V3p1.ReceiverPositionType.Cranetippositionwhenfellingthetree;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -203,15 +195,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Productposition both become Cranetippositionwhenfellingthetree. The V4 value cannot be
 	    /// recovered afterwards.
 	    /// </summary>
-	    public static nm.ReceiverPositionType To(this inxV4.IReceiverPositionType x) {
+	    public static V3p1.ReceiverPositionType To(this V4p0.IReceiverPositionType x) {
 	      switch (x) {
-		      case inxV4.IReceiverPositionType.Basemachine:      
-		      case inxV4.IReceiverPositionType.Other:      
-		        return nm.ReceiverPositionType.Basemachineposition;
+		      case V4p0.IReceiverPositionType.Basemachine:      
+		      case V4p0.IReceiverPositionType.Other:      
+		        return V3p1.ReceiverPositionType.Basemachineposition;
 		      
-		      case inxV4.IReceiverPositionType.Attachmentcenter:               
-		      case inxV4.IReceiverPositionType.Productposition:              
-		        return nm.ReceiverPositionType.Cranetippositionwhenfellingthetree;
+		      case V4p0.IReceiverPositionType.Attachmentcenter:               
+		      case V4p0.IReceiverPositionType.Productposition:              
+		        return V3p1.ReceiverPositionType.Cranetippositionwhenfellingthetree;
 		      
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
@@ -223,19 +215,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// There are two filter categories, mapped by name in both directions.
 	    /// </summary>
-	    public static nm.ReportFilterCategoryType To(this IReportFilterCategoryType x) {
+	    public static V3p1.ReportFilterCategoryType To(this IReportFilterCategoryType x) {
 	      switch (x) {
-		      case IReportFilterCategoryType.Nofilter:           return nm.ReportFilterCategoryType.Nofilter;
-		      case IReportFilterCategoryType.Objectfilter:            return nm.ReportFilterCategoryType.Objectfilter;
+		      case IReportFilterCategoryType.Nofilter:           return V3p1.ReportFilterCategoryType.Nofilter;
+		      case IReportFilterCategoryType.Objectfilter:            return V3p1.ReportFilterCategoryType.Objectfilter;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IReportFilterCategoryType To(this nm.ReportFilterCategoryType x) {
+	    public static IReportFilterCategoryType To(this V3p1.ReportFilterCategoryType x) {
 	      switch (x) {
-		      case nm.ReportFilterCategoryType.Nofilter:                   return IReportFilterCategoryType.Nofilter;
-		      case nm.ReportFilterCategoryType.Objectfilter:                    return IReportFilterCategoryType.Objectfilter;
+		      case V3p1.ReportFilterCategoryType.Nofilter:                   return IReportFilterCategoryType.Nofilter;
+		      case V3p1.ReportFilterCategoryType.Objectfilter:                    return IReportFilterCategoryType.Objectfilter;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -246,19 +238,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// Crane-tip and load-bearer scales map by name. Any other value throws.
 	    /// </summary>
-	    public static nm.ScaleCategoryType To(this IScaleCategoryType x) {
+	    public static V3p1.ScaleCategoryType To(this IScaleCategoryType x) {
 	      switch (x) {
-		      case IScaleCategoryType.Cranetipscale:            return nm.ScaleCategoryType.Cranetipscale;
-		      case IScaleCategoryType.Loadbearerscale:          return nm.ScaleCategoryType.Loadbearerscale;
+		      case IScaleCategoryType.Cranetipscale:            return V3p1.ScaleCategoryType.Cranetipscale;
+		      case IScaleCategoryType.Loadbearerscale:          return V3p1.ScaleCategoryType.Loadbearerscale;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IScaleCategoryType To(this nm.ScaleCategoryType x) {
+	    public static IScaleCategoryType To(this V3p1.ScaleCategoryType x) {
 	      switch (x) {
-		      case nm.ScaleCategoryType.Cranetipscale:                  return IScaleCategoryType.Cranetipscale;
-		      case nm.ScaleCategoryType.Loadbearerscale:                return IScaleCategoryType.Loadbearerscale;
+		      case V3p1.ScaleCategoryType.Cranetipscale:                  return IScaleCategoryType.Cranetipscale;
+		      case V3p1.ScaleCategoryType.Loadbearerscale:                return IScaleCategoryType.Loadbearerscale;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -269,25 +261,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// Notdefined is a real shift value and is kept, not treated as missing.
 	    /// </summary>
-	    public static nm.ShiftCategoryType To(this IShiftCategoryType x) {
+	    public static V3p1.ShiftCategoryType To(this IShiftCategoryType x) {
 	      switch (x) {
-		      case IShiftCategoryType.Notdefined:   return nm.ShiftCategoryType.Notdefined;
-		      case IShiftCategoryType.Morning:      return nm.ShiftCategoryType.Morning;
-		      case IShiftCategoryType.Day:          return nm.ShiftCategoryType.Day;
-		      case IShiftCategoryType.Evening:      return nm.ShiftCategoryType.Evening;
-		      case IShiftCategoryType.Night:        return nm.ShiftCategoryType.Night;
+		      case IShiftCategoryType.Notdefined:   return V3p1.ShiftCategoryType.Notdefined;
+		      case IShiftCategoryType.Morning:      return V3p1.ShiftCategoryType.Morning;
+		      case IShiftCategoryType.Day:          return V3p1.ShiftCategoryType.Day;
+		      case IShiftCategoryType.Evening:      return V3p1.ShiftCategoryType.Evening;
+		      case IShiftCategoryType.Night:        return V3p1.ShiftCategoryType.Night;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IShiftCategoryType To(this nm.ShiftCategoryType x) {
+	    public static IShiftCategoryType To(this V3p1.ShiftCategoryType x) {
 	      switch (x) {
-		      case nm.ShiftCategoryType.Notdefined:   return IShiftCategoryType.Notdefined;
-		      case nm.ShiftCategoryType.Morning:      return IShiftCategoryType.Morning;
-		      case nm.ShiftCategoryType.Day:          return IShiftCategoryType.Day;
-		      case nm.ShiftCategoryType.Evening:      return IShiftCategoryType.Evening;
-		      case nm.ShiftCategoryType.Night:        return IShiftCategoryType.Night;
+		      case V3p1.ShiftCategoryType.Notdefined:   return IShiftCategoryType.Notdefined;
+		      case V3p1.ShiftCategoryType.Morning:      return IShiftCategoryType.Morning;
+		      case V3p1.ShiftCategoryType.Day:          return IShiftCategoryType.Day;
+		      case V3p1.ShiftCategoryType.Evening:      return IShiftCategoryType.Evening;
+		      case V3p1.ShiftCategoryType.Night:        return IShiftCategoryType.Night;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -298,19 +290,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// XMLSignature and Other map by name. No other signature kinds are accepted.
 	    /// </summary>
-	    public static nm.SignatureCategoryType To(this ISignatureCategoryType x) {
+	    public static V3p1.SignatureCategoryType To(this ISignatureCategoryType x) {
 	      switch (x) {
-		      case ISignatureCategoryType.XMLSignature:   return nm.SignatureCategoryType.XMLSignature;
-		      case ISignatureCategoryType.Other:          return nm.SignatureCategoryType.Other;
+		      case ISignatureCategoryType.XMLSignature:   return V3p1.SignatureCategoryType.XMLSignature;
+		      case ISignatureCategoryType.Other:          return V3p1.SignatureCategoryType.Other;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static ISignatureCategoryType To(this nm.SignatureCategoryType x) {
+	    public static ISignatureCategoryType To(this V3p1.SignatureCategoryType x) {
 	      switch (x) {
-		      case nm.SignatureCategoryType.XMLSignature:                return ISignatureCategoryType.XMLSignature;
-		      case nm.SignatureCategoryType.Other:                       return ISignatureCategoryType.Other;
+		      case V3p1.SignatureCategoryType.XMLSignature:                return ISignatureCategoryType.XMLSignature;
+		      case V3p1.SignatureCategoryType.Other:                       return ISignatureCategoryType.Other;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -323,23 +315,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// value never turns into a measured one, and a measured value never turns into an
 	    /// estimated one.
 	    /// </summary>
-	    public static nm.StemVolumeCategoryType To(this IStemVolumeCategoryType x) {
+	    public static V3p1.StemVolumeCategoryType To(this IStemVolumeCategoryType x) {
 	      switch (x) {
-		      case IStemVolumeCategoryType.m3sob:             return nm.StemVolumeCategoryType.m3sob;
-		      case IStemVolumeCategoryType.m3sub:             return nm.StemVolumeCategoryType.m3sub;
-		      case IStemVolumeCategoryType.m3sobEstimated:    return nm.StemVolumeCategoryType.m3sobEstimated;
-		      case IStemVolumeCategoryType.m3subEstimated:    return nm.StemVolumeCategoryType.m3subEstimated;
+		      case IStemVolumeCategoryType.m3sob:             return V3p1.StemVolumeCategoryType.m3sob;
+		      case IStemVolumeCategoryType.m3sub:             return V3p1.StemVolumeCategoryType.m3sub;
+		      case IStemVolumeCategoryType.m3sobEstimated:    return V3p1.StemVolumeCategoryType.m3sobEstimated;
+		      case IStemVolumeCategoryType.m3subEstimated:    return V3p1.StemVolumeCategoryType.m3subEstimated;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IStemVolumeCategoryType To(this nm.StemVolumeCategoryType x) {
+	    public static IStemVolumeCategoryType To(this V3p1.StemVolumeCategoryType x) {
 	      switch (x) {
-		      case nm.StemVolumeCategoryType.m3sob:                 return IStemVolumeCategoryType.m3sob;
-		      case nm.StemVolumeCategoryType.m3sub:                 return IStemVolumeCategoryType.m3sub;
-		      case nm.StemVolumeCategoryType.m3sobEstimated:        return IStemVolumeCategoryType.m3sobEstimated;
-		      case nm.StemVolumeCategoryType.m3subEstimated:        return IStemVolumeCategoryType.m3subEstimated;
+		      case V3p1.StemVolumeCategoryType.m3sob:                 return IStemVolumeCategoryType.m3sob;
+		      case V3p1.StemVolumeCategoryType.m3sub:                 return IStemVolumeCategoryType.m3sub;
+		      case V3p1.StemVolumeCategoryType.m3sobEstimated:        return IStemVolumeCategoryType.m3sobEstimated;
+		      case V3p1.StemVolumeCategoryType.m3subEstimated:        return IStemVolumeCategoryType.m3subEstimated;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -350,19 +342,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// There are two unutilized-time categories, mapped by name.
 	    /// </summary>
-	    public static nm.UnutilizedTimeCategoryType To(this IUnutilizedTimeCategoryType x) {
+	    public static V3p1.UnutilizedTimeCategoryType To(this IUnutilizedTimeCategoryType x) {
 	      switch (x) {
-		      case IUnutilizedTimeCategoryType.Mealbreak:               return nm.UnutilizedTimeCategoryType.Mealbreak;
-		      case IUnutilizedTimeCategoryType.Otherunutilizedtime:     return nm.UnutilizedTimeCategoryType.Otherunutilizedtime;
+		      case IUnutilizedTimeCategoryType.Mealbreak:               return V3p1.UnutilizedTimeCategoryType.Mealbreak;
+		      case IUnutilizedTimeCategoryType.Otherunutilizedtime:     return V3p1.UnutilizedTimeCategoryType.Otherunutilizedtime;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IUnutilizedTimeCategoryType To(this nm.UnutilizedTimeCategoryType x) {
+	    public static IUnutilizedTimeCategoryType To(this V3p1.UnutilizedTimeCategoryType x) {
 	      switch (x) {
-		      case nm.UnutilizedTimeCategoryType.Mealbreak:               return IUnutilizedTimeCategoryType.Mealbreak;
-		      case nm.UnutilizedTimeCategoryType.Otherunutilizedtime:               return IUnutilizedTimeCategoryType.Otherunutilizedtime;
+		      case V3p1.UnutilizedTimeCategoryType.Mealbreak:               return IUnutilizedTimeCategoryType.Mealbreak;
+		      case V3p1.UnutilizedTimeCategoryType.Otherunutilizedtime:               return IUnutilizedTimeCategoryType.Otherunutilizedtime;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -373,19 +365,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// Whether the diameter is kept in mm or rounded down to cm is carried over unchanged.
 	    /// </summary>
-	    public static nm.VolumeDiameterAdjustmentType To(this IVolumeDiameterAdjustmentType x) {
+	    public static V3p1.VolumeDiameterAdjustmentType To(this IVolumeDiameterAdjustmentType x) {
 	      switch (x) {
-		      case IVolumeDiameterAdjustmentType.Measureddiameterinmm:        return nm.VolumeDiameterAdjustmentType.Measureddiameterinmm;
-		      case IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:        return nm.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
+		      case IVolumeDiameterAdjustmentType.Measureddiameterinmm:        return V3p1.VolumeDiameterAdjustmentType.Measureddiameterinmm;
+		      case IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:        return V3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IVolumeDiameterAdjustmentType To(this nm.VolumeDiameterAdjustmentType x) {
+	    public static IVolumeDiameterAdjustmentType To(this V3p1.VolumeDiameterAdjustmentType x) {
 	      switch (x) {
-		      case nm.VolumeDiameterAdjustmentType.Measureddiameterinmm:               return IVolumeDiameterAdjustmentType.Measureddiameterinmm;
-		      case nm.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:               return IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
+		      case V3p1.VolumeDiameterAdjustmentType.Measureddiameterinmm:               return IVolumeDiameterAdjustmentType.Measureddiameterinmm;
+		      case V3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:               return IVolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -397,25 +389,25 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// All five diameter categories, including the calculated Norwegian and Estonian mid
 	    /// diameters, map one to one.
 	    /// </summary>
-	    public static nm.VolumeDiameterCategoryType To(this IVolumeDiameterCategoryType x) {
+	    public static V3p1.VolumeDiameterCategoryType To(this IVolumeDiameterCategoryType x) {
 	      switch (x) {
-		      case IVolumeDiameterCategoryType.Alldiameterssolidvolume:              return nm.VolumeDiameterCategoryType.Alldiameterssolidvolume;
-		      case IVolumeDiameterCategoryType.Top:                                  return nm.VolumeDiameterCategoryType.Top;
-		      case IVolumeDiameterCategoryType.Mid:                                  return nm.VolumeDiameterCategoryType.Mid;
-		      case IVolumeDiameterCategoryType.CalculatedNorwegianmid:               return nm.VolumeDiameterCategoryType.CalculatedNorwegianmid;
-		      case IVolumeDiameterCategoryType.CalculatedEstonianmid:                return nm.VolumeDiameterCategoryType.CalculatedEstonianmid;
+		      case IVolumeDiameterCategoryType.Alldiameterssolidvolume:              return V3p1.VolumeDiameterCategoryType.Alldiameterssolidvolume;
+		      case IVolumeDiameterCategoryType.Top:                                  return V3p1.VolumeDiameterCategoryType.Top;
+		      case IVolumeDiameterCategoryType.Mid:                                  return V3p1.VolumeDiameterCategoryType.Mid;
+		      case IVolumeDiameterCategoryType.CalculatedNorwegianmid:               return V3p1.VolumeDiameterCategoryType.CalculatedNorwegianmid;
+		      case IVolumeDiameterCategoryType.CalculatedEstonianmid:                return V3p1.VolumeDiameterCategoryType.CalculatedEstonianmid;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IVolumeDiameterCategoryType To(this nm.VolumeDiameterCategoryType x) {
+	    public static IVolumeDiameterCategoryType To(this V3p1.VolumeDiameterCategoryType x) {
 	      switch (x) {
-		      case nm.VolumeDiameterCategoryType.Alldiameterssolidvolume:              return IVolumeDiameterCategoryType.Alldiameterssolidvolume;
-		      case nm.VolumeDiameterCategoryType.Top:                                  return IVolumeDiameterCategoryType.Top;
-		      case nm.VolumeDiameterCategoryType.Mid:                                  return IVolumeDiameterCategoryType.Mid;
-		      case nm.VolumeDiameterCategoryType.CalculatedNorwegianmid:               return IVolumeDiameterCategoryType.CalculatedNorwegianmid;
-		      case nm.VolumeDiameterCategoryType.CalculatedEstonianmid:                return IVolumeDiameterCategoryType.CalculatedEstonianmid;
+		      case V3p1.VolumeDiameterCategoryType.Alldiameterssolidvolume:              return IVolumeDiameterCategoryType.Alldiameterssolidvolume;
+		      case V3p1.VolumeDiameterCategoryType.Top:                                  return IVolumeDiameterCategoryType.Top;
+		      case V3p1.VolumeDiameterCategoryType.Mid:                                  return IVolumeDiameterCategoryType.Mid;
+		      case V3p1.VolumeDiameterCategoryType.CalculatedNorwegianmid:               return IVolumeDiameterCategoryType.CalculatedNorwegianmid;
+		      case V3p1.VolumeDiameterCategoryType.CalculatedEstonianmid:                return IVolumeDiameterCategoryType.CalculatedEstonianmid;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -427,23 +419,23 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// All four length rules map one to one, so the volume length setting round-trips
 	    /// unchanged.
 	    /// </summary>
-	    public static nm.VolumeLengthCategoryType To(this IVolumeLengthCategoryType x) {
+	    public static V3p1.VolumeLengthCategoryType To(this IVolumeLengthCategoryType x) {
 	      switch (x) {
-		      case IVolumeLengthCategoryType.Physicallengthcm:                    return nm.VolumeLengthCategoryType.Physicallengthcm;
-		      case IVolumeLengthCategoryType.LengthasdefinedinLengthClasses:      return nm.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
-		      case IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:   return nm.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
-		      case IVolumeLengthCategoryType.Roundedtonearestmiddm:               return nm.VolumeLengthCategoryType.Roundedtonearestmiddm;
+		      case IVolumeLengthCategoryType.Physicallengthcm:                    return V3p1.VolumeLengthCategoryType.Physicallengthcm;
+		      case IVolumeLengthCategoryType.LengthasdefinedinLengthClasses:      return V3p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
+		      case IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:   return V3p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
+		      case IVolumeLengthCategoryType.Roundedtonearestmiddm:               return V3p1.VolumeLengthCategoryType.Roundedtonearestmiddm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
 	    }
 	
-	    public static IVolumeLengthCategoryType To(this nm.VolumeLengthCategoryType x) {
+	    public static IVolumeLengthCategoryType To(this V3p1.VolumeLengthCategoryType x) {
 	      switch (x) {
-		      case nm.VolumeLengthCategoryType.Physicallengthcm:                  return IVolumeLengthCategoryType.Physicallengthcm;
-		      case nm.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:               return IVolumeLengthCategoryType.LengthasdefinedinLengthClasses;
-		      case nm.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:               return IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
-		      case nm.VolumeLengthCategoryType.Roundedtonearestmiddm:               return IVolumeLengthCategoryType.Roundedtonearestmiddm;
+		      case V3p1.VolumeLengthCategoryType.Physicallengthcm:                  return IVolumeLengthCategoryType.Physicallengthcm;
+		      case V3p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:               return IVolumeLengthCategoryType.LengthasdefinedinLengthClasses;
+		      case V3p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:               return IVolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
+		      case V3p1.VolumeLengthCategoryType.Roundedtonearestmiddm:               return IVolumeLengthCategoryType.Roundedtonearestmiddm;
 		      default:
 		        throw new NotSupportedException(EvdaNix.Schema.StanForD.StanForD2010.EnumHelper.GetTypeAndNameOf(x));
 	      }
@@ -461,12 +453,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 		/// generic call. When IsDefault() holds for the source, the result is null rather than an
 		/// empty object.
 		/// </summary>
-		public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this indV1.ICommonProductDefinitionMachineType x)
-	      => x.IsDefault() ? null : new nm.ClassifiedProductDefinitionMachineForwardedProductionType {
+		public static V3p1.ClassifiedProductDefinitionMachineForwardedProductionType To(this V2p1.ICommonProductDefinitionMachineType x)
+	      => x.IsDefault() ? null : new V3p1.ClassifiedProductDefinitionMachineForwardedProductionType {
 	        ProductName              = x.ProductName,
 	        ModificationDate         = x.ModificationDate.To(),
-	        ProductInfo              = x.ProductInfo.To<ns.InfoType>(),
-	        ProductVersion           = x.ProductVersion.To<ns.VersionType>(),
+	        ProductInfo              = x.ProductInfo.To<V3p1.InfoType>(),
+	        ProductVersion           = x.ProductVersion.To<V3p1.VersionType>(),
 	        ProductBuyer             = x.ProductBuyer.To(),
 	        LoggingOrganisation      = x.LoggingOrganisation.To(),
 	        ProductDestination       = x.ProductDestination.To(),
@@ -481,8 +473,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     /// This is the V3p1 classified product. Unlike the common definition, it carries presentation
     /// order and description. ProductClass is not taken over, so that field stays unset.
     /// </summary>
-    public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this indMV3.IClassifiedProductDefinitionMachineForwardedProductionType x)
-	      => x.IsDefault() ? null : new nm.ClassifiedProductDefinitionMachineForwardedProductionType {
+    public static V3p1.ClassifiedProductDefinitionMachineForwardedProductionType To(this V3p1.IClassifiedProductDefinitionMachineForwardedProductionType x)
+	      => x.IsDefault() ? null : new V3p1.ClassifiedProductDefinitionMachineForwardedProductionType {
 	        ProductName              = x.ProductName,
 	        ModificationDate         = x.ModificationDate.To(),
 	        ProductInfo              = x.ProductInfo.To(),
@@ -502,8 +494,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     /// <summary>
     /// The V3p0 source carries every field the target has, ProductClass included.
     /// </summary>
-    public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this indV3.IClassifiedProductDefinitionMachineForwardedProductionType x)
-	      => x.IsDefault() ? null : new nm.ClassifiedProductDefinitionMachineForwardedProductionType {
+    public static V3p1.ClassifiedProductDefinitionMachineForwardedProductionType To(this V3p0.IClassifiedProductDefinitionMachineForwardedProductionType x)
+	      => x.IsDefault() ? null : new V3p1.ClassifiedProductDefinitionMachineForwardedProductionType {
 	        ProductName              = x.ProductName,
 	        ModificationDate         = x.ModificationDate.To(),
 	        ProductInfo              = x.ProductInfo.To(),
@@ -523,10 +515,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 
     /// <summary>
     /// In the V4 source, SpeciesGroupKey goes through ToStr() to reach the target's form.
-    /// ProductUserID names ns.UserIDType explicitly in the generic call.
+    /// ProductUserID names V3p1.UserIDType explicitly in the generic call.
     /// </summary>
-    public static nm.ClassifiedProductDefinitionMachineForwardedProductionType To(this inxV4.IClassifiedProductDefinitionMachineForwardedProductionType x)
-	      => x.IsDefault() ? null : new nm.ClassifiedProductDefinitionMachineForwardedProductionType {
+    public static V3p1.ClassifiedProductDefinitionMachineForwardedProductionType To(this V4p0.IClassifiedProductDefinitionMachineForwardedProductionType x)
+	      => x.IsDefault() ? null : new V3p1.ClassifiedProductDefinitionMachineForwardedProductionType {
 	        ProductName              = x.ProductName,
 	        ModificationDate         = x.ModificationDate.To(),
 	        ProductInfo              = x.ProductInfo.To(),
@@ -539,7 +531,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	        Extension                = x.Extension.To(),
           ProductPresentationOrder = x.ProductPresentationOrder,
           ProductDescription       = x.ProductDescription,
-	        ProductUserID            = x.ProductUserID.To<ns.UserIDType>(),
+	        ProductUserID            = x.ProductUserID.To<V3p1.UserIDType>(),
           SpeciesGroupKey          = x.SpeciesGroupKey.ToStr(),
 	        ProductClass             = x.ProductClass,
       };
@@ -549,18 +541,18 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     /// matching both is converted as V4. Null, or an object of any other implementation, returns
     /// null instead of throwing.
     /// </summary>
-    public static nm.DataTableGroupForwardedProductionType To(this IDataTableGroupProductionType x) {
+    public static V3p1.DataTableGroupForwardedProductionType To(this IDataTableGroupProductionType x) {
       switch (x) {
-	      case indMV4.IDataTableGroupProductionType v4:  return v4.To();
-	      case indM1.IDataTableGroupProductionType v1:   return v1.To();
+	      case V4p0.IDataTableGroupProductionType v4:  return v4.To();
+	      case V2p1.IDataTableGroupProductionType v1:   return v1.To();
 	      default:                                       return null;
       }
     }
 	    /// <summary>
 	    /// Item is copied as is from the V2p1 source.
 	    /// </summary>
-	    public static nm.DataTableGroupForwardedProductionType To(this indM1.IDataTableGroupProductionType x)
-	      => x.IsDefault() ? null : new nm.DataTableGroupForwardedProductionType {
+	    public static V3p1.DataTableGroupForwardedProductionType To(this V2p1.IDataTableGroupProductionType x)
+	      => x.IsDefault() ? null : new V3p1.DataTableGroupForwardedProductionType {
 	        DataTable       = x.DataTable.To(),
 	        tableGroupID    = x.tableGroupID,
 	        tableGroupName  = x.tableGroupName,
@@ -570,8 +562,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// The V4 Item is stored in the target as the result of its ToString().
 	    /// </summary>
-	    public static nm.DataTableGroupForwardedProductionType To(this indMV4.IDataTableGroupProductionType x)
-	      => x.IsDefault() ? null : new nm.DataTableGroupForwardedProductionType {
+	    public static V3p1.DataTableGroupForwardedProductionType To(this V4p0.IDataTableGroupProductionType x)
+	      => x.IsDefault() ? null : new V3p1.DataTableGroupForwardedProductionType {
 	        DataTable       = x.DataTable.To(),
 	        tableGroupID    = x.tableGroupID,
 	        tableGroupName  = x.tableGroupName,
@@ -583,15 +575,15 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// Each element goes through the runtime-type dispatch above. An element of an unrecognised
 	    /// implementation converts to null rather than raising an error.
 	    /// </summary>
-	    public static nm.DataTableGroupForwardedProductionType[] To(this IDataTableGroupProductionType[] xs)
+	    public static V3p1.DataTableGroupForwardedProductionType[] To(this IDataTableGroupProductionType[] xs)
 	      => xs.To(x => x.To());
 
     /// <summary>
     /// The machine conversion receives the header's ModificationDate. Because of the
     /// null-conditional operator, a missing header passes null instead of throwing.
     /// </summary>
-    public static nm.ForwardedProductionType To(this IForwardedProductionType x)
-	      => x.IsDefault() ? null : new nm.ForwardedProductionType {
+    public static V3p1.ForwardedProductionType To(this IForwardedProductionType x)
+	      => x.IsDefault() ? null : new V3p1.ForwardedProductionType {
 	        ForwardedProductionHeader = x.ForwardedProductionHeader.To(),
 	        Machine                   = x.Machine.To(x.ForwardedProductionHeader?.ModificationDate),
 	        Extension                 = x.Extension.To(),
@@ -604,9 +596,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// </summary>
 	    public static DeliveryDefinitionWithDetailsType To(this StanForD2010.IDeliveryDefinitionWithDetailsType x) {
 	      switch (x) {
-	        case inxV4.IDeliveryDefinitionWithDetailsType v4: return v4.To();
-	        case indV3.IDeliveryDefinitionWithDetailsType v3:        return v3.To();
-	        case indM1.IDeliveryDefinitionWithDetailsType v1:        return v1.To();
+	        case V4p0.IDeliveryDefinitionWithDetailsType v4: return v4.To();
+	        case V3p0.IDeliveryDefinitionWithDetailsType v3:        return v3.To();
+	        case V2p1.IDeliveryDefinitionWithDetailsType v1:        return v1.To();
 	        default:                                                 return null;
 	      }
 	    }
@@ -614,16 +606,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
 	    /// <summary>
 	    /// DeliveryKey goes through IsRequired(), while ProductKey goes through Optional(), so the
 	    /// two keys are handled by different helpers. DeliveryInfo and DeliveryVersion name their
-	    /// ns target types explicitly. When IsDefault() holds for the source, the result is null.
+	    /// V3p1 target types explicitly. When IsDefault() holds for the source, the result is null.
 	    /// </summary>
-	    public static nm.DeliveryDefinitionWithDetailsType To(this indM1.IDeliveryDefinitionWithDetailsType x)
-	      => x.IsDefault() ? null : new nm.DeliveryDefinitionWithDetailsType {
+	    public static V3p1.DeliveryDefinitionWithDetailsType To(this V2p1.IDeliveryDefinitionWithDetailsType x)
+	      => x.IsDefault() ? null : new V3p1.DeliveryDefinitionWithDetailsType {
 	        DeliveryKey        = x.DeliveryKey.IsRequired(),
 	        DeliveryUserID     = x.DeliveryUserID.To(),
 	        DeliveryName       = x.DeliveryName.To(),
 	        ModificationDate   = x.ModificationDate.To(),
-	        DeliveryInfo       = x.DeliveryInfo.To<ns.InfoType>(),
-	        DeliveryVersion    = x.DeliveryVersion.To<ns.VersionType>(),
+	        DeliveryInfo       = x.DeliveryInfo.To<V3p1.InfoType>(),
+	        DeliveryVersion    = x.DeliveryVersion.To<V3p1.VersionType>(),
 	        DeliveryDestination= x.DeliveryDestination.To(),
 	        DeliveryEstimation = x.DeliveryEstimation.To(),
 	        Density            = x.Density.To(),
