@@ -2,7 +2,6 @@ using System;
 using EvdaNix.Schema.StanForD.StanForD2010;
 using EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using EvdaNix.Schema.StanForD.StanForD2010.V4p0;
-using R = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 {
@@ -483,7 +482,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             // unmatched, including null, yields null.
             switch (x)
             {
-                case R.IObjectDefinitionMachineType odmt: return odmt.To();
+                case V4p0.IObjectDefinitionMachineType odmt: return odmt.To();
                 case V3p0.IObjectDefinitionMachineType odmt: return odmt.To();
                 // Only the V2p1 branch uses modificationDate. For that version,
                 // ObjectModificationDate comes from the caller, while V3p0 and V4p0 objects carry
@@ -557,7 +556,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// For this version the user ID and real-estate ID go through the generic To with an
         /// explicit target type, and ObjectKey is turned into a string with ToStr.
         /// </summary>
-        public static ObjectDefinitionMachineType To(this R.IObjectDefinitionMachineType x) =>
+        public static ObjectDefinitionMachineType To(this V4p0.IObjectDefinitionMachineType x) =>
             x.IsDefault() ? (ObjectDefinitionMachineType)null :
             new ObjectDefinitionMachineType
             {
@@ -592,14 +591,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         #region OperatorDefinitionType
         /// <summary>
-        /// The R (V4p0) case is tested before V2p1, and anything unmatched, including null, yields
+        /// The V4p0 case is tested before V2p1, and anything unmatched, including null, yields
         /// null.
         /// </summary>
         public static OperatorDefinitionType To(this IOperatorDefinitionType x)
         {
             switch (x)
             {
-                case R.IOperatorDefinitionType odt: return odt.To();
+                case V4p0.IOperatorDefinitionType odt: return odt.To();
                 case V2p1.IOperatorDefinitionType odt: return odt.To();
             }
             return null;
@@ -625,7 +624,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// OperatorKey is turned into a string with ToStr here, whereas the V2p1 overload passes
         /// its key through IsRequired.
         /// </summary>
-        public static OperatorDefinitionType To(this R.IOperatorDefinitionType x) =>
+        public static OperatorDefinitionType To(this V4p0.IOperatorDefinitionType x) =>
             x.IsDefault() ? (OperatorDefinitionType)null :
             new OperatorDefinitionType
             {
@@ -802,8 +801,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 // the NotSupportedException below.
                 case null: return null;
 
-                // V4p0.IRowType is the same interface as R.IRowType, so this case reaches the R
-                // overload, which turns the operator key into a string with ToStr.
+                // This case reaches the V4p0 overload, which turns the operator key into a string
+                // with ToStr.
                 case V4p0.IRowType rt: return rt.To();
                 case V2p1.IRowType rt: return rt.To();
             }
@@ -817,7 +816,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// A default row becomes null. rowID and rowOrder are copied unchanged, so row identity and
         /// ordering survive the conversion.
         /// </summary>
-        public static RowType To(this R.IRowType x) =>
+        public static RowType To(this V4p0.IRowType x) =>
             x.IsDefault() ? (RowType)null :
             new RowType
             {
@@ -854,14 +853,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 
         #region ScaleDefinitionType
         /// <summary>
-        /// The R (V4p0) case is tested before V2p1, and anything unmatched, including null, yields
+        /// The V4p0 case is tested before V2p1, and anything unmatched, including null, yields
         /// null.
         /// </summary>
         public static ScaleDefinitionType To(this IScaleDefinitionType x)
         {
             switch (x)
             {
-                case R.IScaleDefinitionType sdt: return sdt.To();
+                case V4p0.IScaleDefinitionType sdt: return sdt.To();
                 case V2p1.IScaleDefinitionType sdt: return sdt.To();
             }
             return null;
