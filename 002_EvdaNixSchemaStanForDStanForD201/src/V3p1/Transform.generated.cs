@@ -1,5 +1,3 @@
-using C = EvdaNix.Schema.StanForD.StanForD2010;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
 {
     public static partial class Transform
@@ -15,7 +13,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// a non-null result for this type.
         /// </summary>
         public static ControlStemInfoType To(this IControlStemInfoType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? ControlStemInfoType.GetDefault()
             : new ControlStemInfoType {
                 RandomControlStemRejectedReason = To(x.RandomControlStemRejectedReason),
@@ -27,7 +25,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// A default V2p1 input yields null, so an empty source produces no settings element.
         /// </summary>
         public static ControlStemSettingsType To(this V2p1.IControlStemSettingsType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new ControlStemSettingsType {
                 RandomFrequency = x.RandomFrequency,
@@ -42,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 ProcessingCategory = To(x.ProcessingCategory)
             };
         public static ControlStemSettingsType To(this V4p0.IControlStemSettingsType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new ControlStemSettingsType {
                 RandomFrequency = x.RandomFrequency,
@@ -59,7 +57,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// <summary>
         /// Each element is converted by the version-dispatching To above.
         /// </summary>
-        public static ControlStemSettingsType[] To(this IControlStemSettingsType[] xS) => C.Transform.To(xS, x => To(x));
+        public static ControlStemSettingsType[] To(this IControlStemSettingsType[] xS) => StanForD2010.Transform.To(xS, x => To(x));
         /// <summary>
         /// Versions are tested from highest to lowest (V3p6, V3p0, V2p1), so an object implementing
         /// several is mapped by the highest match. The modification date reaches only the V2p1
@@ -71,7 +69,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// mappings pass null there instead.
         /// </summary>
         public static ControlValuesType To(this V2p1.IControlValuesType x, IModificationDateType modificationDate)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new ControlValuesType {
                 ProductDefinition = To(x.ProductDefinition),
@@ -80,7 +78,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 Stem = To(x.Stem)
             };
         public static ControlValuesType To(this V3p0.IControlValuesType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new ControlValuesType {
                 ProductDefinition = To(x.ProductDefinition),
@@ -89,7 +87,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 Stem = To(x.Stem)
             };
         public static ControlValuesType To(this V3p6.IControlValuesType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new ControlValuesType {
                 ProductDefinition = To(x.ProductDefinition),
@@ -98,19 +96,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 Stem = To(x.Stem)
             };
         public static DiameterCalibrationAdjustmentType To(this IDiameterCalibrationAdjustmentType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new DiameterCalibrationAdjustmentType {
                 diameterCalibrationPosition = x.diameterCalibrationPosition,
                 Value = x.Value
             };
-        public static DiameterCalibrationAdjustmentType[] To(this IDiameterCalibrationAdjustmentType[] xs) => C.Transform.To(xs, x => To(x));
+        public static DiameterCalibrationAdjustmentType[] To(this IDiameterCalibrationAdjustmentType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         /// <summary>
         /// V4p0 is tested before V2p1, and an unmatched type gives null.
         /// </summary>
         public static DiameterCalibrationType To(this IDiameterCalibrationType x) => x switch { V4p0.IDiameterCalibrationType d04 => To(d04), V2p1.IDiameterCalibrationType d02 => To(d02), _ => null };
         public static DiameterCalibrationType To(this V2p1.IDiameterCalibrationType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new DiameterCalibrationType {
                 SpeciesGroupUserID = To(x.SpeciesGroupUserID, false),
@@ -125,24 +123,24 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// of being copied directly.
         /// </summary>
         public static DiameterCalibrationType To(this V4p0.IDiameterCalibrationType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new DiameterCalibrationType {
                 SpeciesGroupUserID = To<UserIDType>(x.SpeciesGroupUserID),
-                OperatorKey = C.Transform.ToStr(x.OperatorKey),
+                OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
                 CalibrationDate = x.CalibrationDate,
                 DiameterCalibrationReason = To(x.DiameterCalibrationReason),
                 DiameterCalibrationDescription = x.DiameterCalibrationDescription,
                 DiameterCalibrationAdjustment = To(x.DiameterCalibrationAdjustment)
             };
-        public static DiameterCalibrationType[] To(this IDiameterCalibrationType[] xs) => C.Transform.To(xs, x => To(x));
+        public static DiameterCalibrationType[] To(this IDiameterCalibrationType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         /// <summary>
         /// The header's modification date is passed down to the machine conversion, where only a
         /// V2p1 machine uses it. If the header is null, the null-conditional yields null for the
         /// date instead of throwing.
         /// </summary>
         public static HarvestingQualityControlType To(this IHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new HarvestingQualityControlType {
                 HarvestingQualityControlHeader = To(x.HarvestingQualityControlHeader),
@@ -150,27 +148,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 Extension = To(x.Extension)
             };
         public static LengthCalibrationAdjustmentButtLogType To(this ILengthCalibrationAdjustmentButtLogType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LengthCalibrationAdjustmentButtLogType {
                 lengthCalibrationPosition = x.lengthCalibrationPosition,
                 Value = x.Value
             };
-        public static LengthCalibrationAdjustmentButtLogType[] To(this ILengthCalibrationAdjustmentButtLogType[] xs) => C.Transform.To(xs, x => To(x));
+        public static LengthCalibrationAdjustmentButtLogType[] To(this ILengthCalibrationAdjustmentButtLogType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         public static LengthCalibrationAdjustmentType To(this ILengthCalibrationAdjustmentType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LengthCalibrationAdjustmentType {
                 lengthCalibrationPosition = x.lengthCalibrationPosition,
                 Value = x.Value
             };
-        public static LengthCalibrationAdjustmentType[] To(this ILengthCalibrationAdjustmentType[] xs) => C.Transform.To(xs, x => To(x));
+        public static LengthCalibrationAdjustmentType[] To(this ILengthCalibrationAdjustmentType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         /// <summary>
         /// V4p0 is tested before V2p1, and any other type maps to null.
         /// </summary>
         public static LengthCalibrationType To(this ILengthCalibrationType x) => x switch { V4p0.ILengthCalibrationType d04 => To(d04), V2p1.ILengthCalibrationType d02 => To(d02), _ => null };
         public static LengthCalibrationType To(this V2p1.ILengthCalibrationType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LengthCalibrationType {
                 SpeciesGroupUserID = To(x.SpeciesGroupUserID, false),
@@ -182,34 +180,34 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 LengthCalibrationAdjustmentButtLog = To(x.LengthCalibrationAdjustmentButtLog)
             };
         public static LengthCalibrationType To(this V4p0.ILengthCalibrationType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LengthCalibrationType {
                 SpeciesGroupUserID = To<UserIDType>(x.SpeciesGroupUserID),
-                OperatorKey = C.Transform.ToStr(x.OperatorKey),
+                OperatorKey = StanForD2010.Transform.ToStr(x.OperatorKey),
                 CalibrationDate = x.CalibrationDate,
                 LengthCalibrationReason = To(x.LengthCalibrationReason),
                 LengthCalibrationDescription = x.LengthCalibrationDescription,
                 LengthCalibrationAdjustment = To(x.LengthCalibrationAdjustment),
                 LengthCalibrationAdjustmentButtLog = To(x.LengthCalibrationAdjustmentButtLog)
             };
-        public static LengthCalibrationType[] To(this ILengthCalibrationType[] xs) => C.Transform.To(xs, x => To(x));
+        public static LengthCalibrationType[] To(this ILengthCalibrationType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         public static LogDiameterHarvestingQualityControlType To(this ILogDiameterHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LogDiameterHarvestingQualityControlType {
                 logDiameterCategory = To(x.logDiameterCategory),
                 diameterMeasurementCategory = To(x.diameterMeasurementCategory),
                 Value = x.Value
             };
-        public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) => C.Transform.To(xs, x => To(x));
+        public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         /// <summary>
         /// Here V2p1 is tested before V4p0, the reverse of the other dispatchers in this class. An
         /// object implementing both is mapped as V2p1.
         /// </summary>
         public static LogHarvestingQualityControlType To(this ILogHarvestingQualityControlType x) => x switch { V2p1.ILogHarvestingQualityControlType d02 => To(d02), V4p0.ILogHarvestingQualityControlType d04 => To(d04), _ => null };
         public static LogHarvestingQualityControlType To(this V2p1.ILogHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LogHarvestingQualityControlType {
                 LogKey = x.LogKey,
@@ -229,11 +227,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 LogDiameterClass = x.LogDiameterClass
             };
         public static LogHarvestingQualityControlType To(this V4p0.ILogHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LogHarvestingQualityControlType {
                 LogKey = x.LogKey,
-                ProductKey = C.Transform.ToStr(x.ProductKey),
+                ProductKey = StanForD2010.Transform.ToStr(x.ProductKey),
                 LogVolume = To(x.LogVolume),
                 CuttingCategory = To(x.CuttingCategory),
                 DiameterSectionProduction = To(x.DiameterSectionProduction),
@@ -248,13 +246,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 LogLengthClass = x.LogLengthClass,
                 LogDiameterClass = x.LogDiameterClass
             };
-        public static LogHarvestingQualityControlType[] To(this ILogHarvestingQualityControlType[] xs) => C.Transform.To(xs, x => To(x));
+        public static LogHarvestingQualityControlType[] To(this ILogHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         /// <summary>
         /// V4p0 is tested first, then V2p1, and anything else gives null.
         /// </summary>
         public static LogMeasurementHarvestingQualityControlType To(this ILogMeasurementHarvestingQualityControlType x) => x switch { V4p0.ILogMeasurementHarvestingQualityControlType d04 => To(d04), V2p1.ILogMeasurementHarvestingQualityControlType d02 => To(d02), _ => null };
         public static LogMeasurementHarvestingQualityControlType To(this V2p1.ILogMeasurementHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LogMeasurementHarvestingQualityControlType {
                 LogDiameter = To(x.LogDiameter),
@@ -264,16 +262,16 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 logMeasurementCategory = To(x.logMeasurementCategory)
             };
         public static LogMeasurementHarvestingQualityControlType To(this V4p0.ILogMeasurementHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new LogMeasurementHarvestingQualityControlType {
                 LogDiameter = To(x.LogDiameter),
-                LogLength = C.Transform.ToStr(x.LogLength),
+                LogLength = StanForD2010.Transform.ToStr(x.LogLength),
                 MeasurementDate = x.MeasurementDate,
                 ControlLogDiameter = To(x.ControlLogDiameter),
                 logMeasurementCategory = To(x.logMeasurementCategory)
             };
-        public static LogMeasurementHarvestingQualityControlType[] To(this ILogMeasurementHarvestingQualityControlType[] xs) => C.Transform.To(xs, x => To(x));
+        public static LogMeasurementHarvestingQualityControlType[] To(this ILogMeasurementHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, x => To(x));
         /// <summary>
         /// Versions are tested from highest to lowest: V4p0, V3p4, V3p3, V3p0, V2p1. The first
         /// match wins. Only the V2p1 branch receives the modification date, and an unmatched type
@@ -286,7 +284,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// default value.
         /// </summary>
         public static MachineHarvestingQualityControlType To(this V2p1.IMachineHarvestingQualityControlType x, IModificationDateType modificationDate)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new MachineHarvestingQualityControlType {
                 MachineKey = x.MachineKey,
@@ -304,10 +302,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 MachineHeadManufacturer = x.MachineHeadManufacturer,
                 MachineHeadModel = To(x.MachineHeadModel),
                 Items = To(x.Items, modificationDate),
-                SpeciesGroupDefinition = To(C.Transform.GetSpeciesGroupDefinition(x))
+                SpeciesGroupDefinition = To(StanForD2010.Transform.GetSpeciesGroupDefinition(x))
             };
         public static MachineHarvestingQualityControlType To(this V3p0.IMachineHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new MachineHarvestingQualityControlType {
                 MachineKey = x.MachineKey,
@@ -329,7 +327,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 BaseMachineManufacturerID = x.BaseMachineManufacturerID
             };
         public static MachineHarvestingQualityControlType To(this V3p3.IMachineHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new MachineHarvestingQualityControlType {
                 MachineKey = x.MachineKey,
@@ -351,7 +349,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 BaseMachineManufacturerID = x.BaseMachineManufacturerID
             };
         public static MachineHarvestingQualityControlType To(this V3p4.IMachineHarvestingQualityControlType x)
-            => C.Transform.IsDefault(x)
+            => StanForD2010.Transform.IsDefault(x)
             ? null
             : new MachineHarvestingQualityControlType {
                 MachineKey = x.MachineKey,
