@@ -1,16 +1,14 @@
-using V3 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1 {
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.3928.0")]
     [System.Diagnostics.DebuggerStepThrough]
     [System.ComponentModel.DesignerCategory("code")]
     [System.Xml.Serialization.XmlType(Namespace = "urn:skogforsk:stanford2010")]
-    public class ExternalDocumentType : V3.IExternalDocumentType, IExternalDocumentType, IMessageItemType, System.ComponentModel.INotifyPropertyChanged {
+    public class ExternalDocumentType : V3p0.IExternalDocumentType, IExternalDocumentType, IMessageItemType, System.ComponentModel.INotifyPropertyChanged {
         private string documentLocationField;
         private CompressionType compressionField;
 
-        ICompressionType V3.IExternalDocumentType.Compression { get => this.Compression; set => this.Compression = value as CompressionType; }
+        ICompressionType V3p0.IExternalDocumentType.Compression { get => this.Compression; set => this.Compression = value as CompressionType; }
 
         [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 0)]
         public string DocumentLocation {
