@@ -1,16 +1,14 @@
-using SchmStanford = EvdaNix.Schema.StanForD.StanForD2010;
-
 namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 	public static partial class Transform {
 		#region ForwardingStatus
 		/// <summary>
 		/// Dispatches a forwarding status of any supported version to this schema's type.
 		/// </summary>
-		public static ForwardingStatusType To(this SchmStanford.IForwardingStatusType x) {
+		public static ForwardingStatusType To(this StanForD2010.IForwardingStatusType x) {
 			// The first matching branch wins, so V4p0 is tested before this version's own
 			// interface. Null, or an object of neither kind, gives null.
 			ForwardingStatusType z =
-			x is SchmStanford.V4p0.IForwardingStatusType 	x0 ? To(x0)
+			x is StanForD2010.V4p0.IForwardingStatusType 	x0 ? To(x0)
 			:x is              IForwardingStatusType                        x1 ? To(x1)
 														 : (ForwardingStatusType) null;
 			return z;
@@ -21,7 +19,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			// Input that IsDefault reports as default maps to null rather than to an empty
 			// element. Every element converter here follows this rule, so empty sections drop out
 			// of the output.
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new ForwardingStatusType();
 				y.LocationKey = x.LocationKey;
 				y.DeliveryKey = x.DeliveryKey;
@@ -37,10 +35,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// V4p0 keys are not assigned directly; ToStr turns each one into the form this schema's
 		/// key fields hold.
 		/// </summary>
-		public static ForwardingStatusType To(this SchmStanford.V4p0.IForwardingStatusType x) {
+		public static ForwardingStatusType To(this StanForD2010.V4p0.IForwardingStatusType x) {
 			
 			ForwardingStatusType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new ForwardingStatusType();
 				y.LocationKey = x.LocationKey.ToStr();
 				y.DeliveryKey = x.DeliveryKey.ToStr();
@@ -54,7 +52,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Each element goes through the dispatcher above, so an array that mixes versions is
 		/// converted element by element.
 		/// </summary>
-		public static ForwardingStatusType[] To(this SchmStanford.IForwardingStatusType[] xs) { return SchmStanford.Transform.To<SchmStanford.IForwardingStatusType, ForwardingStatusType>(xs, x => x.To()); }
+		public static ForwardingStatusType[] To(this StanForD2010.IForwardingStatusType[] xs) { return StanForD2010.Transform.To<StanForD2010.IForwardingStatusType, ForwardingStatusType>(xs, x => x.To()); }
 		#endregion
 		/// <summary>
 		/// Maps enum values one to one between the two choice enums.
@@ -96,7 +94,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		public static LoadGreenMassType To(this ILoadGreenMassType x) {
 			
 			LoadGreenMassType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LoadGreenMassType();
 				// The method is converted even when loadGreenMassMethodSpecified is false, so an
 				// unlisted value throws here whatever the flag says.
@@ -111,9 +109,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// <summary>
 		/// Tries V4p0 first, then this version. Other inputs give null.
 		/// </summary>
-		public static LoadType To(this SchmStanford.ILoadType x) {
+		public static LoadType To(this StanForD2010.ILoadType x) {
 			LoadType z =
-			x is SchmStanford.V4p0.ILoadType x0 ? To(x0)
+			x is StanForD2010.V4p0.ILoadType x0 ? To(x0)
 			:x is                      ILoadType  x1 ? To(x1)
 														 : (LoadType) null;
 			return z;
@@ -121,7 +119,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		public static LoadType To(this ILoadType x) {
 			
 			LoadType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LoadType();
 				y.LoadKey = x.LoadKey;
 				y.OperatorKey = x.OperatorKey;
@@ -132,10 +130,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			} else y = null;
 			return y;
 		}
-		public static LoadType To(this SchmStanford.V4p0.ILoadType x) {
+		public static LoadType To(this StanForD2010.V4p0.ILoadType x) {
 			
 			LoadType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LoadType();
 				y.LoadKey = x.LoadKey.ToStr();
 				y.OperatorKey = x.OperatorKey.ToStr();
@@ -146,7 +144,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			} else y = null;
 			return y;
 		}
-		public static LoadType[] To(this SchmStanford.ILoadType[] xs) { return SchmStanford.Transform.To<SchmStanford.ILoadType, LoadType>(xs, x => x.To()); }
+		public static LoadType[] To(this StanForD2010.ILoadType[] xs) { return StanForD2010.Transform.To<StanForD2010.ILoadType, LoadType>(xs, x => x.To()); }
 		#endregion
 		#region LoadVolumeCategory
 		/// <summary>
@@ -177,27 +175,27 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				default: throw new System.NotSupportedException(EnumHelper.GetTypeAndNameOf(x));
 			}
 		}
-		public static LoadVolumeType To(this SchmStanford.ILoadVolumeType x) {
+		public static LoadVolumeType To(this StanForD2010.ILoadVolumeType x) {
 			
 			LoadVolumeType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LoadVolumeType();
 				y.loadVolumeCategory = x.loadVolumeCategory.To();
 				y.Value = x.Value;
 			} else y = null;
 			return y;
 		}
-		public static LoadVolumeType[] To(this ILoadVolumeType[] xs) { return SchmStanford.Transform.To<ILoadVolumeType, LoadVolumeType>(xs, x => x.To()); }
+		public static LoadVolumeType[] To(this ILoadVolumeType[] xs) { return StanForD2010.Transform.To<ILoadVolumeType, LoadVolumeType>(xs, x => x.To()); }
 		#endregion
 		#region LocationDefinitionMachine
 		/// <summary>
 		/// Tries the newest version first: V4p0, then V3p0, then this version. Unrecognised input
 		/// gives null.
 		/// </summary>
-		public static LocationDefinitionMachineType To(this SchmStanford.ILocationDefinitionMachineType x) {
+		public static LocationDefinitionMachineType To(this StanForD2010.ILocationDefinitionMachineType x) {
 			LocationDefinitionMachineType z =
-			x is SchmStanford.V4p0.ILocationDefinitionMachineType x0 ? To(x0)
-			:x is SchmStanford.V3p0.ILocationDefinitionMachineType x1 ? To(x1)
+			x is StanForD2010.V4p0.ILocationDefinitionMachineType x0 ? To(x0)
+			:x is StanForD2010.V3p0.ILocationDefinitionMachineType x1 ? To(x1)
 			:x is                      ILocationDefinitionMachineType  x2 ? To(x2)
 														 : (LocationDefinitionMachineType) null;
 			return z;
@@ -205,7 +203,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		public static LocationDefinitionMachineType To(this ILocationDefinitionMachineType x) {
 			
 			LocationDefinitionMachineType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LocationDefinitionMachineType();
 				y.LocationKey = x.LocationKey;
 				y.ObjectKey = x.ObjectKey;
@@ -224,10 +222,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// <summary>
 		/// V3p0 keys are assigned as they are. Only V4p0 needs ToStr.
 		/// </summary>
-		public static LocationDefinitionMachineType To(this SchmStanford.V3p0.ILocationDefinitionMachineType x) {
+		public static LocationDefinitionMachineType To(this StanForD2010.V3p0.ILocationDefinitionMachineType x) {
 			
 			LocationDefinitionMachineType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LocationDefinitionMachineType();
 				y.LocationKey = x.LocationKey;
 				y.ObjectKey = x.ObjectKey;
@@ -249,10 +247,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Keys are converted with ToStr, and LocationUserID names UserIDType as its conversion
 		/// target.
 		/// </summary>
-		public static LocationDefinitionMachineType To(this SchmStanford.V4p0.ILocationDefinitionMachineType x) {
+		public static LocationDefinitionMachineType To(this StanForD2010.V4p0.ILocationDefinitionMachineType x) {
 			
 			LocationDefinitionMachineType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new LocationDefinitionMachineType();
 				y.LocationKey = x.LocationKey.ToStr();
 				y.ObjectKey = x.ObjectKey.ToStr();
@@ -267,19 +265,19 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			} else y = null;
 			return y;
 		}
-		public static LocationDefinitionMachineType[] To(this SchmStanford.ILocationDefinitionMachineType[] xs) { return SchmStanford.Transform.To<SchmStanford.ILocationDefinitionMachineType, LocationDefinitionMachineType>(xs, x => x.To()); }		
+		public static LocationDefinitionMachineType[] To(this StanForD2010.ILocationDefinitionMachineType[] xs) { return StanForD2010.Transform.To<StanForD2010.ILocationDefinitionMachineType, LocationDefinitionMachineType>(xs, x => x.To()); }		
 		#endregion
 		#region MachineForwardedProduction
 		/// <summary>
 		/// Tests versions from newest to oldest (V4p0, V3p4, V3p3, V3p0, then this version), and
 		/// the first match wins. Unrecognised input gives null.
 		/// </summary>
-		public static MachineForwardedProductionType To(this SchmStanford.IMachineForwardedProductionType x) {
+		public static MachineForwardedProductionType To(this StanForD2010.IMachineForwardedProductionType x) {
 			MachineForwardedProductionType z =
-			x is SchmStanford.V4p0.IMachineForwardedProductionType x0 ? To(x0)
-			:x is SchmStanford.V3p4.IMachineForwardedProductionType x1 ? To(x1)
-			:x is SchmStanford.V3p3.IMachineForwardedProductionType x2 ? To(x2)
-			:x is SchmStanford.V3p0.IMachineForwardedProductionType x3 ? To(x3)
+			x is StanForD2010.V4p0.IMachineForwardedProductionType x0 ? To(x0)
+			:x is StanForD2010.V3p4.IMachineForwardedProductionType x1 ? To(x1)
+			:x is StanForD2010.V3p3.IMachineForwardedProductionType x2 ? To(x2)
+			:x is StanForD2010.V3p0.IMachineForwardedProductionType x3 ? To(x3)
 			:x is                     IMachineForwardedProductionType  x4 ? To(x4)
 														 : (MachineForwardedProductionType) null;
 			return z;
@@ -291,7 +289,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		public static MachineForwardedProductionType To(this IMachineForwardedProductionType x) {
 			
 			MachineForwardedProductionType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new MachineForwardedProductionType();
 				y.MachineKey = x.MachineKey;
 				y.MachineUserID = x.MachineUserID.To();
@@ -321,10 +319,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Same field-by-field mapping as this version's overload. Only the source interface
 		/// differs.
 		/// </summary>
-		public static MachineForwardedProductionType To(this SchmStanford.V3p0.IMachineForwardedProductionType x) {
+		public static MachineForwardedProductionType To(this StanForD2010.V3p0.IMachineForwardedProductionType x) {
 			
 			MachineForwardedProductionType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new MachineForwardedProductionType();
 				y.MachineKey = x.MachineKey;
 				y.MachineUserID = x.MachineUserID.To();
@@ -350,10 +348,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			} else y = null;
 			return y;
 		}
-		public static MachineForwardedProductionType To(this SchmStanford.V3p3.IMachineForwardedProductionType x) {
+		public static MachineForwardedProductionType To(this StanForD2010.V3p3.IMachineForwardedProductionType x) {
 			
 			MachineForwardedProductionType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new MachineForwardedProductionType();
 				y.MachineKey = x.MachineKey;
 				y.MachineUserID = x.MachineUserID.To();
@@ -379,10 +377,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			} else y = null;
 			return y;
 		}
-		public static MachineForwardedProductionType To(this SchmStanford.V3p4.IMachineForwardedProductionType x) {
+		public static MachineForwardedProductionType To(this StanForD2010.V3p4.IMachineForwardedProductionType x) {
 			
 			MachineForwardedProductionType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new MachineForwardedProductionType();
 				y.MachineKey = x.MachineKey;
 				y.MachineUserID = x.MachineUserID.To();
@@ -412,10 +410,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Same mapping as the older versions, except MachineUserID converts with an explicit
 		/// UserIDType target and ObjectDefinition goes through a typed local.
 		/// </summary>
-		public static MachineForwardedProductionType To(this SchmStanford.V4p0.IMachineForwardedProductionType x) {
+		public static MachineForwardedProductionType To(this StanForD2010.V4p0.IMachineForwardedProductionType x) {
 			
 			MachineForwardedProductionType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new MachineForwardedProductionType();
 				y.MachineKey = x.MachineKey;
 				y.MachineUserID = x.MachineUserID.To<UserIDType>();
@@ -433,7 +431,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				// The local is typed as the shared interface array, so overload resolution picks
 				// the array overload over that base interface. Each object definition is then
 				// dispatched by its own version.
-				SchmStanford.IObjectDefinitionMachineType[] objs = x.ObjectDefinition;
+				StanForD2010.IObjectDefinitionMachineType[] objs = x.ObjectDefinition;
 				y.ObjectDefinition = To(objs);
 				y.LocationDefinition = x.LocationDefinition.To();
 				y.DeliveryDefinition = x.DeliveryDefinition.To();
@@ -448,7 +446,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// <summary>
 		/// Converts each production record through the version dispatcher above.
 		/// </summary>
-		public static MachineForwardedProductionType[] To(this SchmStanford.IMachineForwardedProductionType[] xs) { return SchmStanford.Transform.To<SchmStanford.IMachineForwardedProductionType, MachineForwardedProductionType>(xs, x => x.To()); }		
+		public static MachineForwardedProductionType[] To(this StanForD2010.IMachineForwardedProductionType[] xs) { return StanForD2010.Transform.To<StanForD2010.IMachineForwardedProductionType, MachineForwardedProductionType>(xs, x => x.To()); }		
 		#endregion
 		#region ProductDefinition
 		/// <summary>
@@ -458,14 +456,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// type, so an object implementing both takes the earlier mapping. Anything else gives
 		/// null.
 		/// </summary>
-		public static object To(this SchmStanford.IProductDefinitionMachineForwardedProductionItemType x) {
+		public static object To(this StanForD2010.IProductDefinitionMachineForwardedProductionItemType x) {
 			object z =
-			x is SchmStanford.V4p0.IUnclassifiedProductDefinitionMachineType      x0 ? To(x0)
-			:x is SchmStanford.V4p0.IClassifiedProductDefinitionMachineForwardedProductionType x1 ? To(x1)
-			:x is SchmStanford.V3p2.IUnclassifiedProductDefinitionMachineType      x2 ? To(x2)
-			:x is SchmStanford.V3p1.IClassifiedProductDefinitionMachineForwardedProductionType x3 ? To(x3)
-			:x is SchmStanford.V3p0.IClassifiedProductDefinitionMachineForwardedProductionType x4 ? To(x4)
-			:x is SchmStanford.V3p0.IUnclassifiedProductDefinitionMachineType      x5 ? To(x5)
+			x is StanForD2010.V4p0.IUnclassifiedProductDefinitionMachineType      x0 ? To(x0)
+			:x is StanForD2010.V4p0.IClassifiedProductDefinitionMachineForwardedProductionType x1 ? To(x1)
+			:x is StanForD2010.V3p2.IUnclassifiedProductDefinitionMachineType      x2 ? To(x2)
+			:x is StanForD2010.V3p1.IClassifiedProductDefinitionMachineForwardedProductionType x3 ? To(x3)
+			:x is StanForD2010.V3p0.IClassifiedProductDefinitionMachineForwardedProductionType x4 ? To(x4)
+			:x is StanForD2010.V3p0.IUnclassifiedProductDefinitionMachineType      x5 ? To(x5)
 			:x is     ICommonProductDefinitionMachineType                        x6 ? To(x6)
 			:x is     IUnclassifiedProductDefinitionMachineType                  x7 ? To(x7)
 														 : (object) null;
@@ -476,10 +474,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// <summary>
 		/// Tries V4p0, then V3p4, then this version. Unrecognised input gives null.
 		/// </summary>
-		public static PartialLoadType To(this SchmStanford.IPartialLoadType x) {
+		public static PartialLoadType To(this StanForD2010.IPartialLoadType x) {
 			PartialLoadType z =
-			x is SchmStanford.V4p0.IPartialLoadType x0 ? To(x0)
-			:x is SchmStanford.V3p4.IPartialLoadType x1 ? To(x1)
+			x is StanForD2010.V4p0.IPartialLoadType x0 ? To(x0)
+			:x is StanForD2010.V3p4.IPartialLoadType x1 ? To(x1)
 			:x is                      IPartialLoadType  x2 ? To(x2)
 														 : (PartialLoadType) null;
 			return z;
@@ -487,7 +485,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		public static PartialLoadType To(this IPartialLoadType x) {
 			
 			PartialLoadType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new PartialLoadType();
 				y.PartialLoadKey = x.PartialLoadKey;
 				y.DeliveryKey = x.DeliveryKey;
@@ -496,17 +494,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				y.LoadVolume = x.LoadVolume.To();
 				y.LoadGreenMass = x.LoadGreenMass.To();
 				y.LoadingCoordinates = x.LoadingCoordinates.To();
-				y.ScaleKey = SchmStanford.Transform.To(x.ScaleKey);
+				y.ScaleKey = StanForD2010.Transform.To(x.ScaleKey);
 			} else y = null;
 			return y;
 		}
 		/// <summary>
 		/// V3p4 fields map one to one. Keys need no ToStr here.
 		/// </summary>
-		public static PartialLoadType To(this SchmStanford.V3p4.IPartialLoadType x) {
+		public static PartialLoadType To(this StanForD2010.V3p4.IPartialLoadType x) {
 			
 			PartialLoadType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new PartialLoadType();
 				y.PartialLoadKey = x.PartialLoadKey;
 				y.DeliveryKey = x.DeliveryKey;
@@ -515,17 +513,17 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 				y.LoadVolume = x.LoadVolume.To();
 				y.LoadGreenMass = x.LoadGreenMass.To();
 				y.LoadingCoordinates = x.LoadingCoordinates.To();
-				y.ScaleKey = SchmStanford.Transform.To(x.ScaleKey);
+				y.ScaleKey = StanForD2010.Transform.To(x.ScaleKey);
 			} else y = null;
 			return y;
 		}
 		/// <summary>
 		/// V4p0 keys are string-converted with ToStr, as in the other V4p0 overloads.
 		/// </summary>
-		public static PartialLoadType To(this SchmStanford.V4p0.IPartialLoadType x) {
+		public static PartialLoadType To(this StanForD2010.V4p0.IPartialLoadType x) {
 			
 			PartialLoadType y;
-			if (!SchmStanford.Transform.IsDefault(x)) {
+			if (!StanForD2010.Transform.IsDefault(x)) {
 				y = new PartialLoadType();
 				y.PartialLoadKey = x.PartialLoadKey.ToStr();
 				y.DeliveryKey = x.DeliveryKey.ToStr();
