@@ -7,7 +7,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// path. Null or any other implementation gives null.
         /// </summary>
         public static DiameterSectionDefinitionObjectInstructionType To(this IDiameterSectionDefinitionObjectInstructionType x) =>
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDiameterSectionDefinitionObjectInstructionType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDiameterSectionDefinitionObjectInstructionType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType v2p1 ? To(v2p1) :
             (DiameterSectionDefinitionObjectInstructionType)null;
 
@@ -61,7 +61,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// Tries V4p0 before V2p1. Anything else, including null, gives null.
         /// </summary>
         public static CarrierRepairReasonType To(this ICarrierRepairReasonType x) =>
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICarrierRepairReasonType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICarrierRepairReasonType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICarrierRepairReasonType v2p1 ? To(v2p1) :
             (CarrierRepairReasonType)null;
 
@@ -167,7 +167,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// </summary>
         public static DataTableGroupOperationalMonitoringType To(this IDataTableGroupOperationalMonitoringType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDataTableGroupOperationalMonitoringType v2p1 ? new DataTableGroupOperationalMonitoringType(v2p1) :
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDataTableGroupOperationalMonitoringType v3p3 ? new DataTableGroupOperationalMonitoringType(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDataTableGroupOperationalMonitoringType v4p0 ? new DataTableGroupOperationalMonitoringType(v4p0) :
             (DataTableGroupOperationalMonitoringType)null;
 
         public static DataTableGroupOperationalMonitoringType[] To(this IDataTableGroupOperationalMonitoringType[] xs) =>
@@ -181,7 +181,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             EnumHelper.To<DisturbanceCodeType>(x.Value, DisturbanceCodeType.Miscellaneousother);
 
         public static DisturbanceType To(this IDisturbanceType x) =>
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDisturbanceType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDisturbanceType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDisturbanceType v2p1 ? To(v2p1) :
             (DisturbanceType)null;
 
@@ -223,7 +223,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// </summary>
         public static HarvesterDataType To(this IHarvesterDataType x) =>
             x.IsDefault() ? (HarvesterDataType)null :
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHarvesterDataType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHarvesterDataType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHarvesterDataType v2p1 ? To(v2p1) :
             (HarvesterDataType)null;
 
@@ -256,9 +256,9 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// </summary>
         public static MachineOperationalMonitoringType To(this IMachineOperationalMonitoringType x, IModificationDateType modificationDate) =>
             x.IsDefault() ? (MachineOperationalMonitoringType)null :
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineOperationalMonitoringType v3p3 ? new MachineOperationalMonitoringType(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineOperationalMonitoringType v4p0 ? new MachineOperationalMonitoringType(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineOperationalMonitoringType v3p4 ? new MachineOperationalMonitoringType(v3p4) :
-            x is EvdaNix.Schema.StanForD.StanForD2010.V3p3.IMachineOperationalMonitoringType v3p3_ ? new MachineOperationalMonitoringType(v3p3_) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V3p3.IMachineOperationalMonitoringType v3p3 ? new MachineOperationalMonitoringType(v3p3) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineOperationalMonitoringType v3p0 ? new MachineOperationalMonitoringType(v3p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType v2p1 ? new MachineOperationalMonitoringType(v2p1, modificationDate) : (MachineOperationalMonitoringType)null;
 
@@ -269,7 +269,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             xs.To(x => x.To(modificationDate));
 
         public static MachineRunTimeCategoryType To(this IMachineRunTimeCategoryType x) =>
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineRunTimeCategoryType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineRunTimeCategoryType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineRunTimeCategoryType v2p1 ? To(v2p1) :
             (MachineRunTimeCategoryType)null;
 
@@ -327,7 +327,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
                 : default(MaintenanceCodeType);
 
         public static MaintenanceType To(this IMaintenanceType x) =>
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMaintenanceType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMaintenanceType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMaintenanceType v2p1 ? To(v2p1) :
             (MaintenanceType)null;
 
@@ -353,7 +353,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             } : null;
 
         public static MonitoringSettingsType To(this IMonitoringSettingsType x) =>
-            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMonitoringSettingsType v3p3 ? To(v3p3) :
+            x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMonitoringSettingsType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMonitoringSettingsType v2p1 ? To(v2p1) :
             (MonitoringSettingsType)null;
 
