@@ -72,8 +72,8 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                 return x4p0.To();
             if (x is IBarkFunctionType x3p0)
                 return x3p0.To();
-            if (x is V2p1.IBarkFunctionSpeciesGroupInstructionType x2p2)
-                return x2p2.To();
+            if (x is V2p1.IBarkFunctionSpeciesGroupInstructionType x2p1SpeciesGroup)
+                return x2p1SpeciesGroup.To();
             if (x is V2p1.IBarkFunctionType x2p1)
                 return x2p1.To();
 
