@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			ForwardingStatusType z =
 			x is StanForD2010.V4p0.IForwardingStatusType 	x0 ? To(x0)
 			:x is              IForwardingStatusType                        x1 ? To(x1)
-														 : (ForwardingStatusType) null;
+														 : null;
 			return z;
 		}
 		public static ForwardingStatusType To(this IForwardingStatusType x) {
@@ -113,7 +113,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			LoadType z =
 			x is StanForD2010.V4p0.ILoadType x0 ? To(x0)
 			:x is                      ILoadType  x1 ? To(x1)
-														 : (LoadType) null;
+														 : null;
 			return z;
 		}
 		public static LoadType To(this ILoadType x) {
@@ -197,7 +197,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			x is StanForD2010.V4p0.ILocationDefinitionMachineType x0 ? To(x0)
 			:x is StanForD2010.V3p0.ILocationDefinitionMachineType x1 ? To(x1)
 			:x is                      ILocationDefinitionMachineType  x2 ? To(x2)
-														 : (LocationDefinitionMachineType) null;
+														 : null;
 			return z;
 		}
 		public static LocationDefinitionMachineType To(this ILocationDefinitionMachineType x) {
@@ -279,7 +279,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			:x is StanForD2010.V3p3.IMachineForwardedProductionType x2 ? To(x2)
 			:x is StanForD2010.V3p0.IMachineForwardedProductionType x3 ? To(x3)
 			:x is                     IMachineForwardedProductionType  x4 ? To(x4)
-														 : (MachineForwardedProductionType) null;
+														 : null;
 			return z;
 		}
 		/// <summary>
@@ -479,7 +479,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 			x is StanForD2010.V4p0.IPartialLoadType x0 ? To(x0)
 			:x is StanForD2010.V3p4.IPartialLoadType x1 ? To(x1)
 			:x is                      IPartialLoadType  x2 ? To(x2)
-														 : (PartialLoadType) null;
+														 : null;
 			return z;
 		}
 		public static PartialLoadType To(this IPartialLoadType x) {

@@ -14,7 +14,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ExtensionType To(this IExtensionType x)
         {
             return
-                x.IsDefault() ? (ExtensionType)null :
+                x.IsDefault() ? null :
                 new ExtensionType
                 {
                     Any = x.Any
@@ -94,7 +94,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static GradesType To(this IGradesType x)
         {
             return
-                x.IsDefault() ? (GradesType)null :
+                x.IsDefault() ? null :
                 new GradesType
                 {
                     StartGrade = x.StartGrade,
@@ -112,7 +112,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static GradeType To(this IGradeType x)
         {
             return
-                x.IsDefault() ? (GradeType)null :
+                x.IsDefault() ? null :
                 new GradeType
                 {
                     GradeNumber = x.GradeNumber,
@@ -131,7 +131,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static GradeValueType To(this IGradeValueType x)
         {
             return
-                x.IsDefault() ? (GradeValueType)null :
+                x.IsDefault() ? null :
                 new GradeValueType
                 {
                     gradeStartPosition = x.gradeStartPosition,
@@ -144,7 +144,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static InfoType To(this IInfoType x)
         {
             return
-                x.IsDefault() ? (InfoType)null :
+                x.IsDefault() ? null :
                 new InfoType
                 {
                     modificationRestricted = x.modificationRestricted,
@@ -160,7 +160,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LatitudeType To(this ILatitudeType x)
         {
             return
-                x.IsDefault() ? (LatitudeType)null :
+                x.IsDefault() ? null :
                 new LatitudeType
                 {
                     latitudeCategory = x.latitudeCategory.To(),
@@ -252,7 +252,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LoadNumberOfItemsType To(this ILoadNumberOfItemsType x)
         {
             return
-                x.IsDefault() ? (LoadNumberOfItemsType)null :
+                x.IsDefault() ? null :
                 new LoadNumberOfItemsType
                 {
                     loadNumberOfCategory = x.loadNumberOfCategory.To(),
@@ -265,7 +265,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LogColorMarkingType To(this ILogColorMarkingType x)
         {
             return
-                x.IsDefault() ? (LogColorMarkingType)null :
+                x.IsDefault() ? null :
                 new LogColorMarkingType
                 {
                     Color1 = x.Color1,
@@ -283,7 +283,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LoggingFormType To(this ILoggingFormType x)
         {
             return
-                x.IsDefault() ? (LoggingFormType)null :
+                x.IsDefault() ? null :
                 new LoggingFormType
                 {
                     LoggingFormCode = x.LoggingFormCode,
@@ -302,7 +302,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LoggingOrganisationType To(this ILoggingOrganisationType x)
         {
             return
-                x.IsDefault() ? (LoggingOrganisationType)null :
+                x.IsDefault() ? null :
                 new LoggingOrganisationType
                 {
                     ContactInformation = x.ContactInformation.To(false),
@@ -320,7 +320,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LogVolumeType To(this ILogVolumeType x)
         {
             return
-                x.IsDefault() ? (LogVolumeType)null :
+                x.IsDefault() ? null :
                 new LogVolumeType
                 {
                     logVolumeCategory = x.logVolumeCategory.To(),
@@ -343,7 +343,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LongitudeType To(this ILongitudeType x)
         {
             return
-                x.IsDefault() ? (LongitudeType)null :
+                x.IsDefault() ? null :
                 new LongitudeType
                 {
                     longitudeCategory = x.longitudeCategory.To(),
@@ -356,7 +356,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static LongTimberDefinitionType To(this ILongTimberDefinitionType x)
         {
             return
-                x.IsDefault() ? (LongTimberDefinitionType)null :
+                x.IsDefault() ? null :
                 new LongTimberDefinitionType
                 {
                     LongLogButtMIN = x.LongLogButtMIN,
@@ -388,7 +388,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MachineHeadModelType To(this IMachineAttachmentModelType x)
         {
             return
-                x.IsDefault() ? (MachineHeadModelType)null :
+                x.IsDefault() ? null :
                 new MachineHeadModelType
                 {
                     headModelYear = x.attachmentModelYear,
@@ -399,7 +399,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MachineHeadModelType To(this IMachineHeadModelType x)
         {
             return
-                x.IsDefault() ? (MachineHeadModelType)null :
+                x.IsDefault() ? null :
                 new MachineHeadModelType
                 {
                     headModelYear = x.headModelYear,
@@ -415,7 +415,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MessageHeaderType To(this V2p1.IMessageHeaderType x)
         {
             return
-                x.IsDefault() ? (MessageHeaderType)null :
+                x.IsDefault() ? null :
                 new MessageHeaderType
                 {
                     SenderApplication = x.SenderApplication,
@@ -433,7 +433,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// CountryCode gives a null string instead of throwing.
         /// </summary>
         public static MessageHeaderType To(this V3p4.IMessageHeaderType x) =>
-            x.IsDefault() ? (MessageHeaderType)null :
+            x.IsDefault() ? null :
             new MessageHeaderType
             {
                 SenderApplication = x.SenderApplication,
@@ -465,7 +465,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ModificationDateType To(this IModificationDateType x)
         {
             return
-                x.IsDefault() ? (ModificationDateType)null :
+                x.IsDefault() ? null :
                 new ModificationDateType
                 {
                     modificationAuthor = x.modificationAuthor,
@@ -499,7 +499,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ObjectDefinitionMachineType To(this V2p1.IObjectDefinitionMachineType x, IModificationDateType modificationDate)
         {
             return
-                x.IsDefault() ? (ObjectDefinitionMachineType)null :
+                x.IsDefault() ? null :
                 new ObjectDefinitionMachineType
                 {
                     ObjectUserID = x.ObjectUserID.To(false),
@@ -527,7 +527,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ObjectDefinitionMachineType To(this V3p0.IObjectDefinitionMachineType x)
         {
             return
-                x.IsDefault() ? (ObjectDefinitionMachineType)null :
+                x.IsDefault() ? null :
                 new ObjectDefinitionMachineType
                 {
                     ObjectUserID = x.ObjectUserID.To(false),
@@ -557,7 +557,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// explicit target type, and ObjectKey is turned into a string with ToStr.
         /// </summary>
         public static ObjectDefinitionMachineType To(this V4p0.IObjectDefinitionMachineType x) =>
-            x.IsDefault() ? (ObjectDefinitionMachineType)null :
+            x.IsDefault() ? null :
             new ObjectDefinitionMachineType
             {
                 ObjectUserID = x.ObjectUserID.To<UserIDType>(),
@@ -611,7 +611,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static OperatorDefinitionType To(this V2p1.IOperatorDefinitionType x)
         {
             return
-                x.IsDefault() ? (OperatorDefinitionType)null :
+                x.IsDefault() ? null :
                 new OperatorDefinitionType
                 {
                     OperatorKey = x.OperatorKey.IsRequired(),
@@ -625,7 +625,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// its key through IsRequired.
         /// </summary>
         public static OperatorDefinitionType To(this V4p0.IOperatorDefinitionType x) =>
-            x.IsDefault() ? (OperatorDefinitionType)null :
+            x.IsDefault() ? null :
             new OperatorDefinitionType
             {
                 OperatorKey = x.OperatorKey.ToStr(),
@@ -645,7 +645,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static PermittedGradesDefinitionType To(this IPermittedGradesDefinitionType x)
         {
             return
-                x.IsDefault() ? (PermittedGradesDefinitionType)null :
+                x.IsDefault() ? null :
                 new PermittedGradesDefinitionType
                 {
                     PermittedGradeNumber = x.PermittedGradeNumber.To(),
@@ -684,7 +684,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ProductMatrixItemType To(this IProductMatrixItemType x)
         {
             return
-                x.IsDefault() ? (ProductMatrixItemType)null :
+                x.IsDefault() ? null :
                 new ProductMatrixItemType
                 {
                     Price = x.Price,
@@ -729,7 +729,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ProductMatrixType To(this V2p1.IProductMatrixType x)
         {
             return
-                x.IsDefault() ? (ProductMatrixType)null :
+                x.IsDefault() ? null :
                 new ProductMatrixType
                 {
                     ProductMatrixItem = x.ProductMatrixItem.To(),
@@ -748,7 +748,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ProductMatrixType To(this V3p0.IProductMatrixType x)
         {
             return
-                x.IsDefault() ? (ProductMatrixType)null :
+                x.IsDefault() ? null :
                 new ProductMatrixType
                 {
                     ProductMatrixItem = x.ProductMatrixItem.To(),
@@ -769,7 +769,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static RealEstateIDObjectType To(this IRealEstateIDObjectType x)
         {
             return
-                x.IsDefault() ? (RealEstateIDObjectType)null :
+                x.IsDefault() ? null :
                 new RealEstateIDObjectType
                 {
                     agency = x.agency.To(),
@@ -783,7 +783,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ReferenceDiameterType To(this IReferenceDiameterType x)
         {
             return
-                x.IsDefault() ? (ReferenceDiameterType)null :
+                x.IsDefault() ? null :
                 new ReferenceDiameterType
                 {
                     referenceDiameterHeight = x.referenceDiameterHeight,
@@ -817,7 +817,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// ordering survive the conversion.
         /// </summary>
         public static RowType To(this V4p0.IRowType x) =>
-            x.IsDefault() ? (RowType)null :
+            x.IsDefault() ? null :
             new RowType
             {
                 OperatorKey = x.OperatorKey.ToStr(),
@@ -831,7 +831,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static RowType To(this V2p1.IRowType x)
         {
             return
-                x.IsDefault() ? (RowType)null :
+                x.IsDefault() ? null :
                 new RowType
                 {
                     OperatorKey = x.OperatorKey,
@@ -873,7 +873,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static ScaleDefinitionType To(this V2p1.IScaleDefinitionType x)
         {
             return
-                x.IsDefault() ? (ScaleDefinitionType)null :
+                x.IsDefault() ? null :
                 new ScaleDefinitionType
                 {
                     ScaleKey = x.ScaleKey.IsRequired(),

@@ -9,14 +9,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static DiameterSectionDefinitionObjectInstructionType To(this IDiameterSectionDefinitionObjectInstructionType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDiameterSectionDefinitionObjectInstructionType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType v2p1 ? To(v2p1) :
-            (DiameterSectionDefinitionObjectInstructionType)null;
+            null;
 
         /// <summary>
         /// This path passes required: false for both IDs, while the V4p0 path uses the generic
         /// To&lt;UserIDType&gt;(). Keep the two apart. Input that IsDefault flags gives null.
         /// </summary>
         public static DiameterSectionDefinitionObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDiameterSectionDefinitionObjectInstructionType x) =>
-            x.IsDefault() ? (DiameterSectionDefinitionObjectInstructionType)null : new DiameterSectionDefinitionObjectInstructionType
+            x.IsDefault() ? null : new DiameterSectionDefinitionObjectInstructionType
             {
                 DiameterSectionUserID = x.DiameterSectionUserID.To(required: false),
                 DiameterSectionName = x.DiameterSectionName,
@@ -28,7 +28,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             };
 
         public static DiameterSectionDefinitionObjectInstructionType To(this EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDiameterSectionDefinitionObjectInstructionType x) =>
-            x.IsDefault() ? (DiameterSectionDefinitionObjectInstructionType)null : new DiameterSectionDefinitionObjectInstructionType
+            x.IsDefault() ? null : new DiameterSectionDefinitionObjectInstructionType
             {
                 DiameterSectionUserID = x.DiameterSectionUserID.To<UserIDType>(),
                 DiameterSectionName = x.DiameterSectionName,
@@ -63,7 +63,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static CarrierRepairReasonType To(this ICarrierRepairReasonType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.ICarrierRepairReasonType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICarrierRepairReasonType v2p1 ? To(v2p1) :
-            (CarrierRepairReasonType)null;
+            null;
 
         public static CarrierRepairReasonType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICarrierRepairReasonType x) =>
             x.IsDefault() ? null : new CarrierRepairReasonType
@@ -93,7 +93,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static CombinedMachineDownTimeType To(this ICombinedMachineDownTimeType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p4.ICombinedMachineDownTimeType v3p4 ? new CombinedMachineDownTimeType(v3p4) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICombinedMachineDownTimeType v2p1 ? new CombinedMachineDownTimeType(v2p1) :
-            (CombinedMachineDownTimeType)null;
+            null;
 
         public static CombinedMachineDownTimeType[] To(this ICombinedMachineDownTimeType[] xs) =>
             xs.To(x => x.To());
@@ -103,7 +103,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// converted.
         /// </summary>
         public static CombinedMachineWorkTimeType To(this ICombinedMachineWorkTimeType x) =>
-            x.IsDefault() ? (CombinedMachineWorkTimeType)null : new CombinedMachineWorkTimeType
+            x.IsDefault() ? null : new CombinedMachineWorkTimeType
             {
                 OperatorKey = x.OperatorKey,
                 StartTime = x.StartTime,
@@ -119,7 +119,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             };
 
         public static CombinedMachineRunTimeType To(this ICombinedMachineRunTimeType x) =>
-            x.IsDefault() ? (CombinedMachineRunTimeType)null : new CombinedMachineRunTimeType
+            x.IsDefault() ? null : new CombinedMachineRunTimeType
             {
                 MachineRunTimeCategory = x.MachineRunTimeCategory.To(),
                 TimeLength = x.TimeLength
@@ -145,7 +145,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             null;
 
         public static CombinedUnutilizedTimeType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.ICombinedUnutilizedTimeType x) =>
-            x.IsDefault() ? (CombinedUnutilizedTimeType)null : new CombinedUnutilizedTimeType
+            x.IsDefault() ? null : new CombinedUnutilizedTimeType
             {
                 UnutilizedTimeCategory = x.UnutilizedTimeCategory.To(),
                 TimeLength = x.TimeLength
@@ -168,7 +168,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static DataTableGroupOperationalMonitoringType To(this IDataTableGroupOperationalMonitoringType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDataTableGroupOperationalMonitoringType v2p1 ? new DataTableGroupOperationalMonitoringType(v2p1) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDataTableGroupOperationalMonitoringType v4p0 ? new DataTableGroupOperationalMonitoringType(v4p0) :
-            (DataTableGroupOperationalMonitoringType)null;
+            null;
 
         public static DataTableGroupOperationalMonitoringType[] To(this IDataTableGroupOperationalMonitoringType[] xs) =>
             xs.To(x => x.To());
@@ -183,7 +183,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static DisturbanceType To(this IDisturbanceType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IDisturbanceType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IDisturbanceType v2p1 ? To(v2p1) :
-            (DisturbanceType)null;
+            null;
 
         /// <summary>
         /// Only null gives null. A non-null input that IsDefault would flag still produces an
@@ -207,7 +207,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
             } : null;
 
         public static ForwarderDataType To(this IForwarderDataType x) =>
-            x.IsDefault() ? (ForwarderDataType)null : new ForwarderDataType
+            x.IsDefault() ? null : new ForwarderDataType
             {
                 ForwardedGreenMass = x.ForwardedGreenMass,
                 ForwardedGreenMassSpecified = x.ForwardedGreenMassSpecified,
@@ -222,13 +222,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// checks again.
         /// </summary>
         public static HarvesterDataType To(this IHarvesterDataType x) =>
-            x.IsDefault() ? (HarvesterDataType)null :
+            x.IsDefault() ? null :
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IHarvesterDataType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHarvesterDataType v2p1 ? To(v2p1) :
-            (HarvesterDataType)null;
+            null;
 
         public static HarvesterDataType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IHarvesterDataType x) =>
-            x.IsDefault() ? (HarvesterDataType)null : new HarvesterDataType
+            x.IsDefault() ? null : new HarvesterDataType
             {
                 TotalVolumeOfHarvestedLogs = x.TotalVolumeOfHarvestedLogs.To(),
                 NumberOfHarvestedStems = x.NumberOfHarvestedStems,
@@ -255,12 +255,12 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         /// the V2p1 constructor.
         /// </summary>
         public static MachineOperationalMonitoringType To(this IMachineOperationalMonitoringType x, IModificationDateType modificationDate) =>
-            x.IsDefault() ? (MachineOperationalMonitoringType)null :
+            x.IsDefault() ? null :
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineOperationalMonitoringType v4p0 ? new MachineOperationalMonitoringType(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineOperationalMonitoringType v3p4 ? new MachineOperationalMonitoringType(v3p4) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p3.IMachineOperationalMonitoringType v3p3 ? new MachineOperationalMonitoringType(v3p3) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p0.IMachineOperationalMonitoringType v3p0 ? new MachineOperationalMonitoringType(v3p0) :
-            x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType v2p1 ? new MachineOperationalMonitoringType(v2p1, modificationDate) : (MachineOperationalMonitoringType)null;
+            x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineOperationalMonitoringType v2p1 ? new MachineOperationalMonitoringType(v2p1, modificationDate) : null;
 
         /// <summary>
         /// The same modificationDate, null by default, is passed to every element.
@@ -271,7 +271,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MachineRunTimeCategoryType To(this IMachineRunTimeCategoryType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMachineRunTimeCategoryType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineRunTimeCategoryType v2p1 ? To(v2p1) :
-            (MachineRunTimeCategoryType)null;
+            null;
 
         /// <summary>
         /// Unlike most converters here, default input gives
@@ -299,7 +299,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MachineDownTimeType To(this IMachineDownTimeType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V3p4.IMachineDownTimeType v3p4 ? To(v3p4) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMachineDownTimeType v2p1 ? To(v2p1) :
-            (MachineDownTimeType)null;
+            null;
 
         /// <summary>
         /// Null gives MachineDownTimeType.GetDefault(), not null.
@@ -329,7 +329,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MaintenanceType To(this IMaintenanceType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMaintenanceType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMaintenanceType v2p1 ? To(v2p1) :
-            (MaintenanceType)null;
+            null;
 
         public static MaintenanceType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMaintenanceType x) =>
             x != null ? new MaintenanceType
@@ -355,10 +355,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
         public static MonitoringSettingsType To(this IMonitoringSettingsType x) =>
             x is EvdaNix.Schema.StanForD.StanForD2010.V4p0.IMonitoringSettingsType v4p0 ? To(v4p0) :
             x is EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMonitoringSettingsType v2p1 ? To(v2p1) :
-            (MonitoringSettingsType)null;
+            null;
 
         public static MonitoringSettingsType To(this EvdaNix.Schema.StanForD.StanForD2010.V2p1.IMonitoringSettingsType x) =>
-            x.IsDefault() ? (MonitoringSettingsType)null : new MonitoringSettingsType
+            x.IsDefault() ? null : new MonitoringSettingsType
             {
                 MonitoringFilterTimeDown = x.MonitoringFilterTimeDown,
                 MonitoringFilterTimeRun = x.MonitoringFilterTimeRun,
