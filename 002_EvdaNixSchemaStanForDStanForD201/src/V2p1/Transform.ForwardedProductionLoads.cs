@@ -7,11 +7,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		public static ForwardingStatusType To(this StanForD2010.IForwardingStatusType x) {
 			// The first matching branch wins, so V4p0 is tested before this version's own
 			// interface. Null, or an object of neither kind, gives null.
-			ForwardingStatusType z =
+			return
 			x is StanForD2010.V4p0.IForwardingStatusType 	x0 ? To(x0)
 			:x is              IForwardingStatusType                        x1 ? To(x1)
 														 : null;
-			return z;
 		}
 		public static ForwardingStatusType To(this IForwardingStatusType x) {
 			
@@ -110,11 +109,10 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Tries V4p0 first, then this version. Other inputs give null.
 		/// </summary>
 		public static LoadType To(this StanForD2010.ILoadType x) {
-			LoadType z =
+			return
 			x is StanForD2010.V4p0.ILoadType x0 ? To(x0)
 			:x is                      ILoadType  x1 ? To(x1)
 														 : null;
-			return z;
 		}
 		public static LoadType To(this ILoadType x) {
 			
@@ -193,12 +191,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// gives null.
 		/// </summary>
 		public static LocationDefinitionMachineType To(this StanForD2010.ILocationDefinitionMachineType x) {
-			LocationDefinitionMachineType z =
+			return
 			x is StanForD2010.V4p0.ILocationDefinitionMachineType x0 ? To(x0)
 			:x is StanForD2010.V3p0.ILocationDefinitionMachineType x1 ? To(x1)
 			:x is                      ILocationDefinitionMachineType  x2 ? To(x2)
 														 : null;
-			return z;
 		}
 		public static LocationDefinitionMachineType To(this ILocationDefinitionMachineType x) {
 			
@@ -273,14 +270,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// the first match wins. Unrecognised input gives null.
 		/// </summary>
 		public static MachineForwardedProductionType To(this StanForD2010.IMachineForwardedProductionType x) {
-			MachineForwardedProductionType z =
+			return
 			x is StanForD2010.V4p0.IMachineForwardedProductionType x0 ? To(x0)
 			:x is StanForD2010.V3p4.IMachineForwardedProductionType x1 ? To(x1)
 			:x is StanForD2010.V3p3.IMachineForwardedProductionType x2 ? To(x2)
 			:x is StanForD2010.V3p0.IMachineForwardedProductionType x3 ? To(x3)
 			:x is                     IMachineForwardedProductionType  x4 ? To(x4)
 														 : null;
-			return z;
 		}
 		/// <summary>
 		/// Every section converts through its own To. A section that is empty or default comes back
@@ -475,12 +471,11 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
 		/// Tries V4p0, then V3p4, then this version. Unrecognised input gives null.
 		/// </summary>
 		public static PartialLoadType To(this StanForD2010.IPartialLoadType x) {
-			PartialLoadType z =
+			return
 			x is StanForD2010.V4p0.IPartialLoadType x0 ? To(x0)
 			:x is StanForD2010.V3p4.IPartialLoadType x1 ? To(x1)
 			:x is                      IPartialLoadType  x2 ? To(x2)
 														 : null;
-			return z;
 		}
 		public static PartialLoadType To(this IPartialLoadType x) {
 			

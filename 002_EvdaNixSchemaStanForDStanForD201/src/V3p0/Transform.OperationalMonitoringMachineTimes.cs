@@ -402,7 +402,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
         /// </summary>
         public static HarvesterDataType To(this V4p0.IHarvesterDataType x)
         {
-            var harvesterData = IsDefault(x)
+            return IsDefault(x)
                 ? null
                 : new HarvesterDataType
                 {
@@ -411,7 +411,6 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0
                     ProcessingCategory = x.ProcessingCategory.To(),
                     SpeciesGroupKey = x.SpeciesGroupKeySpecified ? x.SpeciesGroupKey.ToStr() : null
                 };
-            return harvesterData;
         }
 
         /// <summary>
