@@ -5,7 +5,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
   /// Transformations from old version to this version.
   /// </summary>
   public static partial class Transform {
-    #region 4.4
+    #region ControlValuesType
     /// <summary>
     /// Builds control values from a V3p6 source. The species group definitions come from the
     /// caller, normally the enclosing machine, because this version keeps them on the control
@@ -18,7 +18,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     /// </summary>
     public static ControlValuesType[] To(this StanForD2010.IControlValuesType[] xs, StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinition) => StanForD2010.Transform.To(xs, (x) => x.To(speciesGroupDefinition));
     #endregion
-    #region 4.14
+    #region DiameterCalibrationType
     /// <summary>
     /// Position and value are copied unchanged; a default adjustment becomes null.
     /// </summary>
@@ -41,14 +41,14 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     /// </summary>
     public static DiameterCalibrationType To(this StanForD2010.IDiameterCalibrationType x) { { if (x is V4p0.IDiameterCalibrationType y) return y.To(); } { if (x is IDiameterCalibrationType y) return y.To(); } return null; }
     #endregion
-    #region 4.16
+    #region HarvestingQualityControlType
     /// <summary>
     /// Only header, machine list and extension are carried; each child returns null when its source
     /// is default.
     /// </summary>
     public static HarvestingQualityControlType To(this IHarvestingQualityControlType x) { HarvestingQualityControlType y; if (!IsDefault(x)) { y = new HarvestingQualityControlType(); y.HarvestingQualityControlHeader = To(x.HarvestingQualityControlHeader); y.Machine = To(x.Machine); y.Extension = To(x.Extension);} else y = null; return y; }
     #endregion
-    #region 4.18
+    #region LengthCalibrationType
     public static LengthCalibrationAdjustmentButtLogType To(this ILengthCalibrationAdjustmentButtLogType x) { LengthCalibrationAdjustmentButtLogType y; if (!IsDefault(x)) { y = new LengthCalibrationAdjustmentButtLogType(); y.lengthCalibrationPosition = x.lengthCalibrationPosition; y.Value = x.Value;} else y = null; return y; }
     public static LengthCalibrationAdjustmentButtLogType[] To(this ILengthCalibrationAdjustmentButtLogType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
     public static LengthCalibrationAdjustmentType To(this ILengthCalibrationAdjustmentType x) { LengthCalibrationAdjustmentType y; if (!IsDefault(x)) { y = new LengthCalibrationAdjustmentType(); y.lengthCalibrationPosition = x.lengthCalibrationPosition; y.Value = x.Value;} else y = null; return y; }
@@ -64,7 +64,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     /// </summary>
     public static LengthCalibrationType To(this StanForD2010.ILengthCalibrationType x) { { if (x is V4p0.ILengthCalibrationType y) return y.To(); } { if (x is ILengthCalibrationType y) return y.To(); } return null; }
     #endregion
-    #region 4.22
+    #region LogHarvestingQualityControlType
     public static LogDiameterHarvestingQualityControlType To(this ILogDiameterHarvestingQualityControlType x) { LogDiameterHarvestingQualityControlType y; if (!IsDefault(x)) { y = new LogDiameterHarvestingQualityControlType(); y.logDiameterCategory = To(x.logDiameterCategory); y.diameterMeasurementCategory = To(x.diameterMeasurementCategory); y.Value = x.Value;} else y = null; return y; }
     public static LogDiameterHarvestingQualityControlType[] To(this ILogDiameterHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
     /// <summary>
@@ -81,7 +81,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     public static LogHarvestingQualityControlType To(this StanForD2010.ILogHarvestingQualityControlType x) { { if (x is ILogHarvestingQualityControlType y) return y.To(); } { if (x is V4p0.ILogHarvestingQualityControlType y) return y.To(); } return null; }
     public static LogHarvestingQualityControlType[] To(this StanForD2010.ILogHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
     #endregion
-    #region 4.23
+    #region LogMeasurementHarvestingQualityControlType
     /// <summary>
     /// Log length is converted with ToStr because V4p0 types it differently; diameters and category
     /// go through their own conversions.
@@ -94,7 +94,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     public static LogMeasurementHarvestingQualityControlType To(this StanForD2010.ILogMeasurementHarvestingQualityControlType x) { { if (x is V4p0.ILogMeasurementHarvestingQualityControlType y) return y.To(); } { if (x is ILogMeasurementHarvestingQualityControlType y) return y.To(); } return null; }
     public static LogMeasurementHarvestingQualityControlType[] To(this StanForD2010.ILogMeasurementHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
     #endregion
-    #region 4.35
+    #region MachineHarvestingQualityControlType
     /// <summary>
     /// V3p0, V3p3 and V3p4 map field for field the same way. Their species group definitions are
     /// passed straight to the item conversion so control values can take them over.
@@ -120,7 +120,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     public static MachineHarvestingQualityControlType To(this StanForD2010.IMachineHarvestingQualityControlType x) { { if (x is V4p0.IMachineHarvestingQualityControlType y) return y.To(); } { if (x is V3p4.IMachineHarvestingQualityControlType y) return y.To(); } { if (x is V3p3.IMachineHarvestingQualityControlType y) return y.To(); } { if (x is V3p0.IMachineHarvestingQualityControlType y) return y.To(); } { if (x is IMachineHarvestingQualityControlType y) return y.To(); } return null; }
     public static MachineHarvestingQualityControlType[] To(this StanForD2010.IMachineHarvestingQualityControlType[] xs) => StanForD2010.Transform.To(xs, (x) => x.To());
     #endregion
-    #region 4.36
+    #region MachineHarvestingQualityControlItemType
     /// <summary>
     /// A machine item is either calibration values or control values, hence the object return.
     /// Calibration values are tested first, and only control values receive the species group
@@ -132,7 +132,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1 {
     /// </summary>
     public static object[] To(this IMachineHarvestingQualityControlItemType[] xs, StanForD2010.ISpeciesGroupDefinitionWithDetailsAndKeyType[] speciesGroupDefinition) => StanForD2010.Transform.To(xs, (x) => x.To(speciesGroupDefinition));
     #endregion
-    #region 4.38
+    #region ProductDefinitionMachineHarvestingQualityControlType
     /// <summary>
     /// The product key is converted because V4p0 types it differently; the item is resolved by the
     /// classified or unclassified dispatch below.
