@@ -142,7 +142,7 @@ namespace App.Threading
                     if (row.TopDiameterLastCut.Any())
                     {
                         row.TopDiameterAtLastCut =
-                            string.Format("{0:0.0}", Extensions2.Median(row.TopDiameterLastCut));
+                            string.Format("{0:0.0}", Extensions.Median(row.TopDiameterLastCut));
                     }
                     else
                     {
@@ -159,7 +159,7 @@ namespace App.Threading
                     if (row.TopDiameterLastTimberCut.Any())
                     {
                         row.TopDiameterAtLastTimberCut =
-                            string.Format("{0:0.0}", Extensions2.Median(row.TopDiameterLastTimberCut));
+                            string.Format("{0:0.0}", Extensions.Median(row.TopDiameterLastTimberCut));
                     }
                     else
                     {

@@ -562,7 +562,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 // Blank values skip sanitising and are stored as they are.
                 if (!string.IsNullOrWhiteSpace(value))
                 {
-                    value = Extensions2.SanitizeFileName(value);
+                    value = Extensions.SanitizeFileName(value);
                 }
                 SetProperty(ref m_ObjectUserID, value);
             }

@@ -6,7 +6,7 @@ using System.Linq;
 namespace App.Threading
 {
 
-	static class Extensions2
+	static class Extensions
 	{
 
 		/// <summary>
