@@ -28,8 +28,8 @@ namespace App.Threading
         /// <summary>
         /// Created on first read, so callers never see null.
         /// </summary>
-        public List<ProductInfo2> ProductIDsInOin { get => productIDsInOin ?? (productIDsInOin = new List<ProductInfo2>()); set => SetProperty(ref productIDsInOin, value); }
-        List<ProductInfo2> productIDsInOin;
+        public List<ProductInstructionFile> ProductIDsInOin { get => productIDsInOin ?? (productIDsInOin = new List<ProductInstructionFile>()); set => SetProperty(ref productIDsInOin, value); }
+        List<ProductInstructionFile> productIDsInOin;
 
         public List<SpeciesGroupInstructionInfo> SpecieIDsInOin { get => specieIDsInOin ?? (specieIDsInOin = new List<SpeciesGroupInstructionInfo>()); set => SetProperty(ref specieIDsInOin, value); }
         List<SpeciesGroupInstructionInfo> specieIDsInOin;
@@ -105,7 +105,7 @@ namespace App.Threading
             }
 
             listOfProductDefinitionInstruction = new List<ProductDefinitionProductInstructionType>();
-            foreach (ProductInfo2 instr in ProductIDsInOin)
+            foreach (ProductInstructionFile instr in ProductIDsInOin)
             {                
                 string path = instr.Path;
                 ProductInstructionInterface_v2p1 productinstructionInterface = new ProductInstructionInterface_v2p1();
@@ -961,7 +961,7 @@ namespace App.Threading
                 ProductInstructionInfo instrInfo = ImportHandlers.ProductInstructionListHandlerObject.ListOfProducts.FirstOrDefault((ProductInstructionInfo s) => s.ProductID == id.Value && s.StanForD2010VersionEnum == StanForD2010VersionEnum.V2P1);
                 if (instrInfo != null)
                 {
-                    ProductIDsInOin.Add(new ProductInfo2() { ProductId = instrInfo.ProductID, Path = instrInfo.Path });
+                    ProductIDsInOin.Add(new ProductInstructionFile() { ProductId = instrInfo.ProductID, Path = instrInfo.Path });
                     if (SpecieIDsInOin.FirstOrDefault(s => s.SpeciesGroupUserID == instrInfo.SpeciesGroupUserID) == null)
                     {
                         SpecieIDsInOin.Add(new SpeciesGroupInstructionInfo() { SpeciesGroupUserID = instrInfo.SpeciesGroupUserID, SortOrder = instrInfo.SpecieSortOrder });

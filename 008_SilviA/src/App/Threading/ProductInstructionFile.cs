@@ -1,10 +1,10 @@
 namespace App.Threading
 {
-    class ProductInfo2 : SilviA.Classes.EventHandlingHelperClass
+    class ProductInstructionFile : SilviA.Classes.EventHandlingHelperClass
     {
         string productId;
         string path;
-        public ProductInfo2()
+        public ProductInstructionFile()
         {
         }
         /// <summary>
