@@ -360,7 +360,7 @@ namespace SilviA
                 if (element != null)
                 {
                     TraversalRequest request = new TraversalRequest(FocusNavigationDirection.Next);
-                    bool retval = element.MoveFocus(request);
+                    element.MoveFocus(request);
                 }
                 e.Handled = true;
             }

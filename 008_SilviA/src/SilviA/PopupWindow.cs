@@ -106,7 +106,7 @@ namespace SilviA {
                 }
                 else if (obj is SilviA.UserControls.SettingsUserControl) {
                     SilviA.UserControls.SettingsUserControl settingsUserControl = obj as SilviA.UserControls.SettingsUserControl;
-                    bool success = (obj as SilviA.UserControls.SettingsUserControl).SaveSettings();
+                    (obj as SilviA.UserControls.SettingsUserControl).SaveSettings();
                     //key figures
                     ((settingsUserControl.FindName("keyFigureSettingsUserControl") as SilviA.UserControls.KeyFigureSettingsUserControl)?.DataContext as SilviA.ViewModel.KeyFigureSettingsViewModel)?.SaveSettings();
                     //logging user information

@@ -47,7 +47,7 @@ internal class ElementNode {
                     // Keys are local names without prefix. Hashtable.Add throws on a duplicate
                     // key, so two attributes sharing a local name across namespaces stop the
                     // parse.
-                    bool moveToFirstAttribute = reader.MoveToFirstAttribute();
+                    reader.MoveToFirstAttribute();
                     node.Attributes.Add(reader.LocalName, reader.Value);
                     while (reader.MoveToNextAttribute()) {
                         node.Attributes.Add(reader.LocalName, reader.Value);
@@ -55,11 +55,11 @@ internal class ElementNode {
                 }
 
                 ElementNode parent = arrayList[arrayList.Count - 1] as ElementNode;
-                int num = parent.Children.Add(node);
+                parent.Children.Add(node);
                 if (!isEmptyElement) {
                     // Self-closing elements produce no EndElement, so pushing them would leave the
                     // stack one level too deep.
-                    int num2 = arrayList.Add(node);
+                    arrayList.Add(node);
                 }
 
                 break;
@@ -81,7 +81,7 @@ internal class ElementNode {
 
         foreach (ElementNode item in ChildNodes) {
             if (item.ElementName == name) {
-                int num = arrayList.Add(item);
+                arrayList.Add(item);
             }
         }
 

@@ -98,7 +98,7 @@ namespace App.Threading
                 string ns = p.PluginName + ".SilviAPlugin";
 
                 //ACTIVATION OF PLUGIN
-                Object result = Activator.CreateInstance(assembly.GetType(ns));
+                Activator.CreateInstance(assembly.GetType(ns));
             }
             catch
             {

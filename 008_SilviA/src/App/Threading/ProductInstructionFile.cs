@@ -11,7 +11,7 @@ namespace App.Threading
         /// Both setters raise change notification through the base SetProperty, and its return
         /// value is not used.
         /// </summary>
-        public string ProductId                { get => productId; set { var g = SetProperty(ref productId, value, Strings.GetString(161014)); } }
-        public string Path                { get => path; set { var g = SetProperty(ref path, value, Strings.GetString(152475)); } }
+        public string ProductId                { get => productId; set { SetProperty(ref productId, value, Strings.GetString(161014)); } }
+        public string Path                { get => path; set { SetProperty(ref path, value, Strings.GetString(152475)); } }
     }
 }

@@ -181,7 +181,7 @@ namespace App.Threading
                     "Label_Variable"));
             foreach (var speciesRow in rows)
             {
-                var speciesColumn = table.Columns.Add(speciesRow.SpecieName);
+                table.Columns.Add(speciesRow.SpecieName);
             }
 
             // There are eighteen rows. Rows 3, 7, 11 and 15 get no label or value and act as

@@ -75,7 +75,7 @@ namespace App.Threading
 
             SetSpeciesVariables();
 
-            string r = aptfile.SaveToFile();
+            aptfile.SaveToFile();
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             return true;
         }

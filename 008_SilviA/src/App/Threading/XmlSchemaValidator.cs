@@ -27,7 +27,7 @@ namespace App.Threading
 
             set
             {
-                bool g = this.SetProperty(ref validationError, value, Strings.GetString(111132));
+                this.SetProperty(ref validationError, value, Strings.GetString(111132));
             }
         }
 
