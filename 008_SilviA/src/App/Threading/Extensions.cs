@@ -45,7 +45,7 @@ namespace App.Threading
 				var before = array[arraySize / 2 - 1];
 				var after = array[arraySize / 2];
 				// Integer division truncates toward zero: 2 and 5 give 3, -2 and -5 give -3.
-				return Convert.ToInt32((before + after) / 2);
+				return (before + after) / 2;
 			}
 
 
@@ -64,7 +64,7 @@ namespace App.Threading
 		/// </returns>
 		public static IList<T> CloneEach<T>(this IList<T> collection) where T : ICloneable
 		{
-			return (IList<T>)collection.Select(x => (T)x.Clone()).ToList();
+			return collection.Select(x => (T)x.Clone()).ToList();
 		}
 
 		public static string SanitizeFileName(this string fileName)
