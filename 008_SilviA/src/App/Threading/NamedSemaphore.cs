@@ -8,8 +8,7 @@ namespace App.Threading {
     /// </summary>
     class NamedSemaphore : WaitHandle {
 		internal NamedSemaphore (int initialCount, int maximumCount, string name) {
-			IntPtr handle = NativeMethods.CreateSemaphore (IntPtr.Zero, initialCount, maximumCount, name);
-			this.Handle = handle;
+			this.Handle = NativeMethods.CreateSemaphore (IntPtr.Zero, initialCount, maximumCount, name);
 		}
 
 		internal int Release () {

@@ -122,22 +122,22 @@ namespace App.Threading
         public string PluginName
         {
             get { return _PluginName; }
-            set { bool b = SetProperty(ref _PluginName, value, "PluginName"); }
+            set { SetProperty(ref _PluginName, value, "PluginName"); }
         }
         public string PluginPath
         {
             get { return _PluginPath; }
-            set { bool b = SetProperty(ref _PluginPath, value, "PluginPath"); }
+            set { SetProperty(ref _PluginPath, value, "PluginPath"); }
         }
         public ImageSource PluginImage
         {
             get { return _PluginImage; }
-            set { bool b = SetProperty(ref _PluginImage, value, "PluginImage"); }
+            set { SetProperty(ref _PluginImage, value, "PluginImage"); }
         }
         public bool Active
         {
             get { return _Active; }
-            set { bool b = SetProperty(ref _Active, value, "Active"); }
+            set { SetProperty(ref _Active, value, "Active"); }
         }
     }
 }

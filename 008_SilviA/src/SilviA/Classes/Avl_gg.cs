@@ -11,7 +11,7 @@ namespace SilviA.Classes {
     private string _PresentationString;
     public string PresentationString {
       get { return this._PresentationString; }
-      set { bool? response = SetProperty(ref this._PresentationString, value, "PresentationString"); }
+      set { SetProperty(ref this._PresentationString, value, "PresentationString"); }
     }
 
     private string _LocationUserID;
@@ -19,43 +19,43 @@ namespace SilviA.Classes {
       get { return this._LocationUserID; }
       // The SetProperty result is discarded, so the stamp is written on every assignment, even one
       // that repeats the current value. The setters below follow the same pattern.
-      set { bool? response = SetProperty(ref this._LocationUserID, value, "LocationUserID"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._LocationUserID, value, "LocationUserID"); ModificationDate = DateTime.Now; }
     }
 
     private string _LocationName;
     public string LocationName {
       get { return this._LocationName; }
-      set { bool? response = SetProperty(ref this._LocationName, value, "LocationName"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._LocationName, value, "LocationName"); ModificationDate = DateTime.Now; }
     }
 
     private string _LocationInfo;
     public string LocationInfo {
       get { return this._LocationInfo; }
-      set { bool? response = SetProperty(ref this._LocationInfo, value, "LocationInfo"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._LocationInfo, value, "LocationInfo"); ModificationDate = DateTime.Now; }
     }
 
     private string _LocationDescription;
     public string LocationDescription {
       get { return this._LocationDescription; }
-      set { bool? response = SetProperty(ref this._LocationDescription, value, "LocationDescription"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._LocationDescription, value, "LocationDescription"); ModificationDate = DateTime.Now; }
     }
 
     private string _LocationVersion;
     public string LocationVersion {
       get { return this._LocationVersion; }
-      set { bool? response = SetProperty(ref this._LocationVersion, value, "LocationVersion"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._LocationVersion, value, "LocationVersion"); ModificationDate = DateTime.Now; }
     }
 
     private string _RoadCondition;
     public string RoadCondition {
       get { return this._RoadCondition; }
-      set { bool? response = SetProperty(ref this._RoadCondition, value, "RoadCondition"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._RoadCondition, value, "RoadCondition"); ModificationDate = DateTime.Now; }
     }
 
     private DateTime _HarvestDate;
     public DateTime HarvestDate {
       get { return this._HarvestDate; }
-      set { bool? response = SetProperty(ref this._HarvestDate, value, "HarvestDate"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._HarvestDate, value, "HarvestDate"); ModificationDate = DateTime.Now; }
     }
 
     /// <summary>
@@ -65,51 +65,51 @@ namespace SilviA.Classes {
     private string _Latitude;
     public string Latitude {
       get { return this._Latitude; }
-      set { bool? response = SetProperty(ref this._Latitude, value, "Latitude"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._Latitude, value, "Latitude"); ModificationDate = DateTime.Now; }
     }
 
     private string _Longitude;
     public string Longitude {
       get { return this._Longitude; }
-      set { bool? response = SetProperty(ref this._Longitude, value, "Longitude"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._Longitude, value, "Longitude"); ModificationDate = DateTime.Now; }
     }
 
     private string _Altitude;
     public string Altitude {
       get { return this._Altitude; }
-      set { bool? response = SetProperty(ref this._Altitude, value, "Altitude"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._Altitude, value, "Altitude"); ModificationDate = DateTime.Now; }
     }
 
     private bool _HarvestedDateChecked;
     public bool HarvestedDateChecked {
       get { return this._HarvestedDateChecked; }
-      set { bool? response = SetProperty(ref this._HarvestedDateChecked, value, "HarvestedDateChecked"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._HarvestedDateChecked, value, "HarvestedDateChecked"); ModificationDate = DateTime.Now; }
     }
 
     private bool _AngeKoordinatChecked;
     public bool AngeKoordinatChecked {
       get { return this._AngeKoordinatChecked; }
       // Leaves ModificationDate unchanged, so toggling this flag alone does not count as a change.
-      set { bool? response = SetProperty(ref this._AngeKoordinatChecked, value, "AngeKoordinatChecked"); }
+      set { SetProperty(ref this._AngeKoordinatChecked, value, "AngeKoordinatChecked"); }
     }
 
     private bool _AngeKoordinatDatumChecked;
     public bool AngeKoordinatDatumChecked {
       get { return this._AngeKoordinatDatumChecked; }
-      set { bool? response = SetProperty(ref this._AngeKoordinatDatumChecked, value, "AngeKoordinatDatumChecked"); }
+      set { SetProperty(ref this._AngeKoordinatDatumChecked, value, "AngeKoordinatDatumChecked"); }
     }
 
     private DateTime _Koordinatdatum;
     public DateTime Koordinatdatum {
       get { return this._Koordinatdatum; }
-      set { bool? response = SetProperty(ref this._Koordinatdatum, value, "Koordinatdatum"); ModificationDate = DateTime.Now; }
+      set { SetProperty(ref this._Koordinatdatum, value, "Koordinatdatum"); ModificationDate = DateTime.Now; }
     }
 
     private DateTime _ModificationDate;
     public DateTime ModificationDate {
       get { return this._ModificationDate; }
       // Must not assign ModificationDate here: doing so would re-enter this setter without end.
-      set { bool? response = SetProperty(ref this._ModificationDate, value, "ModificationDate"); }
+      set { SetProperty(ref this._ModificationDate, value, "ModificationDate"); }
     }
 
     #endregion

@@ -17,25 +17,25 @@ namespace SilviA.Classes {
     private string _ID;
     public String ID {
       get { return this._ID; }
-      set { bool? response = SetProperty(ref this._ID, value, "ID"); }
+      set { SetProperty(ref this._ID, value, "ID"); }
     }
 
     private string _Name;
     public String Name {
       get { return this._Name; }
-      set { bool? response = SetProperty(ref this._Name, value, "Name"); }
+      set { SetProperty(ref this._Name, value, "Name"); }
     }
 
     private string _Path;
     public String Path {
       get { return this._Path; }
-      set { bool? response = SetProperty(ref this._Path, value, "Path"); }
+      set { SetProperty(ref this._Path, value, "Path"); }
     }
 
     private bool _Include;
     public bool Include {
       get { return this._Include; }
-      set { bool? response = SetProperty(ref this._Include, value, "Include"); }
+      set { SetProperty(ref this._Include, value, "Include"); }
     }
   }
 }

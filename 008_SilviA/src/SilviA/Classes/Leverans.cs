@@ -33,7 +33,7 @@ namespace SilviA.Classes
             {
                 // The result of SetProperty is discarded, so the setter behaves the same whether
                 // or not the value changed.
-                bool _ = this.SetProperty(ref _isSelected, value);
+                this.SetProperty(ref _isSelected, value);
             }
         }
 
@@ -42,7 +42,7 @@ namespace SilviA.Classes
             get { return _deliveryName; }
             set
             {
-                bool _ = this.SetProperty(ref _deliveryName, value);
+                this.SetProperty(ref _deliveryName, value);
             }
         }
 
@@ -51,7 +51,7 @@ namespace SilviA.Classes
             get { return _deliveryUserID; }
             set
             {
-                bool _ = this.SetProperty(ref _deliveryUserID, value);
+                this.SetProperty(ref _deliveryUserID, value);
             }
         }
 
@@ -60,7 +60,7 @@ namespace SilviA.Classes
             get { return _deliveryInfo; }
             set
             {
-                bool _ = this.SetProperty(ref _deliveryInfo, value);
+                this.SetProperty(ref _deliveryInfo, value);
             }
         }
 
@@ -69,7 +69,7 @@ namespace SilviA.Classes
             get { return _deliveryVersion; }
             set
             {
-                bool _ = this.SetProperty(ref _deliveryVersion, value);
+                this.SetProperty(ref _deliveryVersion, value);
             }
         }
 
@@ -78,7 +78,7 @@ namespace SilviA.Classes
             get { return _modificationDate; }
             set
             {
-                bool _ = this.SetProperty(ref _modificationDate, value);
+                this.SetProperty(ref _modificationDate, value);
             }
         }
 
@@ -87,7 +87,7 @@ namespace SilviA.Classes
             get { return _deliveryDestination; }
             set
             {
-                bool _ = this.SetProperty(ref _deliveryDestination, value);
+                this.SetProperty(ref _deliveryDestination, value);
             }
         }
 
@@ -96,7 +96,7 @@ namespace SilviA.Classes
             get { return _density; }
             set
             {
-                bool _ = this.SetProperty(ref _density, value);
+                this.SetProperty(ref _density, value);
             }
         }
 
@@ -105,7 +105,7 @@ namespace SilviA.Classes
             get { return _note; }
             set
             {
-                bool _ = this.SetProperty(ref _note, value);
+                this.SetProperty(ref _note, value);
             }
         }
 
@@ -114,7 +114,7 @@ namespace SilviA.Classes
             get { return _exportPath; }
             set
             {
-                bool _ = this.SetProperty(ref _exportPath, value);
+                this.SetProperty(ref _exportPath, value);
             }
         }
 

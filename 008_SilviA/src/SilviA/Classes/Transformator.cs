@@ -56,8 +56,7 @@ namespace SilviA.Classes
                     if (string.IsNullOrEmpty(wkt))
                         throw new Exception($"Unknown SRID '{SRID}'!");
 
-                    var res = CoordinateSystemWktReader.Parse(wkt) as CoordinateSystem;
-                    return res;
+                    return CoordinateSystemWktReader.Parse(wkt) as CoordinateSystem;
             }
         }
 
