@@ -124,8 +124,8 @@ namespace SilviA.Classes
                 string fileName = Path.GetFileNameWithoutExtension(filename);
 
                 // For base name "Merged" and machine key "K7", the name is "Merged", then
-                // FILE_QUESTION_MARK, then "K7", then the XML extension.
-                General.Save(productionReport, Path.Combine(path, fileName + Constants.FILE_QUESTION_MARK + machineKey + Constants.FILEEXTENSION_XML), false);
+                // FILE_MACHINE_KEY_SEPARATOR, then "K7", then the XML extension.
+                General.Save(productionReport, Path.Combine(path, fileName + Constants.FILE_MACHINE_KEY_SEPARATOR + machineKey + Constants.FILEEXTENSION_XML), false);
             }
 
         }

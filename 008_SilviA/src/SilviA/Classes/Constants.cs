@@ -15,7 +15,7 @@ namespace SilviA.Classes
         /// Stands between the base name of a merged file and the machine key in the name of each
         /// machine's file.
         /// </summary>
-        public const string FILE_QUESTION_MARK = "_";
+        public const string FILE_MACHINE_KEY_SEPARATOR = "_";
 
         public const string FILE_DIAGRAM_CONTROL = "DiagramUserControl";
         public const string TABLE_ELEMENT = "Element";
