@@ -9,7 +9,7 @@ namespace App.Threading
         {
             // Null gives null, and a non-string throws InvalidCastException. ToUpper uses the
             // current culture, not culture.
-            return ((string)value)?.ToString().ToUpper();
+            return ((string)value)?.ToUpper();
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
