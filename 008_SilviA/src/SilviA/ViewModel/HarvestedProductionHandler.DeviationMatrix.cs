@@ -210,12 +210,12 @@ namespace SilviA.ViewModel
 
         private void BuildDistributionMatrix(ClassifiedProductDefinitionMachineHarvestedProductionType productDefinition, ProductionInfoSummaryRow summaryRow, out DataTable distributionMatrix, out decimal distributionTotal)
         {
-            distributionMatrix = CreateLogTableForRow(summaryRow, RotateMatrixes);
+            distributionMatrix = CreateLogTableForRow(summaryRow, _RotateMatrixes);
 
             decimal[] arrayOfDecimals;
             // Both branches fill one row per class. Column 0 holds the class lower limit, the item
             // distributions follow from column 1, and the row total goes after them.
-            if (RotateMatrixes)
+            if (_RotateMatrixes)
             {
                 foreach (DiameterClassType current in productDefinition.DiameterDefinition.DiameterClasses.DiameterClass)
                 {
@@ -299,7 +299,7 @@ namespace SilviA.ViewModel
 
             row2[0] = LanguageHandler.GetLanguageText("ProductMatrixVolume", "ProductMatrixVolume");
 
-            if (RotateMatrixes)
+            if (_RotateMatrixes)
             {
                 // The grand total goes just past the class columns, which is the same slot as the
                 // row totals above.
@@ -317,7 +317,7 @@ namespace SilviA.ViewModel
 
         private DataTable CalculateCellPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal distributionTotal, decimal scale = 100m)
         {
-            DataTable dataTable = CreateLogTableForRow(summaryRow, RotateMatrixes);
+            DataTable dataTable = CreateLogTableForRow(summaryRow, _RotateMatrixes);
 
             if (dataTable.Columns.Count > 0)
             {
@@ -380,7 +380,7 @@ namespace SilviA.ViewModel
 
     private DataTable CalculateColumnPercentDeviation(ProductionInfoSummaryRow summaryRow, DataTable logMatrix, DataTable distributionMatrix, decimal scale = 100m)
     {
-        DataTable dataTable = CreateLogTableForRow(summaryRow, RotateMatrixes);
+        DataTable dataTable = CreateLogTableForRow(summaryRow, _RotateMatrixes);
         if (dataTable.Columns.Count > 0)
         {
             dataTable.Columns.RemoveAt(dataTable.Columns.Count - 1);

@@ -110,7 +110,7 @@ namespace SilviA.ViewModel
             // When this field is true, baseClassRow is matched against column captions and
             // baseClassColumn against row labels. Otherwise they swap. This matches the
             // orientation CreateLogTable builds.
-            if (RotateMatrixes == true)
+            if (_RotateMatrixes == true)
             {
                 // The search starts at 1 to skip the label column and stops before the sum column.
                 // If no caption matches, the index is left on the sum column. The same holds for
@@ -179,7 +179,7 @@ namespace SilviA.ViewModel
         {
             DataTable table = new DataTable();
 
-            if (RotateMatrixes == true)
+            if (_RotateMatrixes == true)
             {
                 table.Columns.Add(new DataColumn(LanguageHandler.GetLanguageText("PageHeader", "Header.Products")));
             }
@@ -191,7 +191,7 @@ namespace SilviA.ViewModel
             // Column 0 holds labels, the class columns follow in ascending order, and the sum
             // column and sum row come last. AddValueToLogMatrix and PadBarkVolumeInLogMatrix index
             // by this layout.
-            if (RotateMatrixes == true)
+            if (_RotateMatrixes == true)
             {
                 var uniqueLengths = CreateSortedLogLengthList(productionInfoSummaryRows);
 

@@ -34,7 +34,7 @@ namespace SilviA.ViewModel
         /// </summary>
         DataTable CreateProductionByStemBasedByProductTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable VolumeByProductTable, decimal PriAreaFactor)
         {
-            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, RotateMatrixes);
+            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, _RotateMatrixes);
 
             // The last column of the created table is dropped, so it gets no value in the loop
             // below.
@@ -94,7 +94,7 @@ namespace SilviA.ViewModel
         /// </summary>
         DataTable CreateProductionInfoTable(ProductionInfoSummaryRow ProductionSummaryRow, DataTable ProductionTable, DataTable TreeCount)
         {
-            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, RotateMatrixes);
+            DataTable DataTable = CreateLogTableForRow(ProductionSummaryRow, _RotateMatrixes);
 
             if (DataTable.Columns.Count > 0)
                 DataTable.Columns.RemoveAt(DataTable.Columns.Count - 1);

@@ -381,7 +381,6 @@ namespace SilviA.ViewModel
         private DataTable _ProductionGridDataTable;
         private ProductionPerProductRowCollection _ProductionPerGroupedProductRowsPerSpecie = new ProductionPerProductRowCollection();
         private ProductionPerProductRowCollection _ProductionPerProductRowsPerSpecie = new ProductionPerProductRowCollection();
-        private bool RotateMatrixes => _RotateMatrixes;
 
         /// <summary>
         /// Created eagerly so it is never null.
