@@ -14,7 +14,7 @@ namespace App.Threading
         internal static bool? ShowOinExport(EvdaNix.Schema.StanForD.StanForD2010.V3p6.ObjectInstructionType objectInstruction, ref SilviA.PopupWindow popupWindow, bool isEnabled = true)
         {
             SilviA.UserControls.StanForD_v3p6.OinExportUserControl exportControl = new SilviA.UserControls.StanForD_v3p6.OinExportUserControl(objectInstruction);
-            exportControl.ContentGrid.IsEnabled = isEnabled;
+            exportControl.UserControlGrid.IsEnabled = isEnabled;
             popupWindow.AddUserControl(exportControl, (SilviA.ViewModel.LanguageHandler.GetLanguageText(Strings.GetString(3676), Strings.GetString(74544))), System.Windows.ResizeMode.NoResize);
             return popupWindow.ShowDialog();
         }

@@ -1,4 +1,3 @@
-using System.Windows.Controls;
 using EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
@@ -13,10 +12,5 @@ namespace SilviA.UserControls.StanForD_v3p6
             : base(Transform.ToV4p1(objectInstruction))
         {
         }
-
-        /// <summary>
-        /// The content of the view, enabled only when the instruction may be exported.
-        /// </summary>
-        internal Grid ContentGrid => UserControlGrid;
     }
 }
