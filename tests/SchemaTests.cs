@@ -301,6 +301,30 @@ namespace Tests
             Assert.Equal("3.6", Serializer.GetVersion(path));
         }
 
+        /// <summary>
+        /// A harvesting head repair reason set through the common interface is read back as set,
+        /// for each of the three codes, and is written out.
+        /// </summary>
+        [Theory]
+        [InlineData("V2p1"), InlineData("V3p0"), InlineData("V3p1"), InlineData("V3p2")]
+        [InlineData("V3p3"), InlineData("V3p4"), InlineData("V3p5"), InlineData("V3p6")]
+        public void HarvestingHeadRepairReasonSetThroughTheInterfaceIsKept(string version)
+        {
+            Type type = typeof(V2p1.HarvestingHeadRepairReasonType).Assembly.GetType($"EvdaNix.Schema.StanForD.StanForD2010.{version}.HarvestingHeadRepairReasonType", true);
+            var reason = (IHarvestingHeadRepairReasonType)Activator.CreateInstance(type);
+
+            reason.Item = IHarvestingHeadElectricalRepairReasonCodeType.Sensor;
+            Assert.Equal(IHarvestingHeadElectricalRepairReasonCodeType.Sensor, reason.Item.Value);
+            reason.Item = IHarvestingHeadHydraulicsRepairReasonCodeType.Valves;
+            Assert.Equal(IHarvestingHeadHydraulicsRepairReasonCodeType.Valves, reason.Item.Value);
+            reason.Item = IHarvestingHeadMechanicalRepairReasonCodeType.Frame;
+            Assert.Equal(IHarvestingHeadMechanicalRepairReasonCodeType.Frame, reason.Item.Value);
+
+            var writer = new StringWriter();
+            new System.Xml.Serialization.XmlSerializer(type).Serialize(writer, reason);
+            Assert.Contains(">Frame</Mechanical>", writer.ToString());
+        }
+
         private class ForwardOnlyStream : MemoryStream
         {
             public ForwardOnlyStream(byte[] data) : base(data) { }

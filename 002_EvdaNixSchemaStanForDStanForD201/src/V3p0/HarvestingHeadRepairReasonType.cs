@@ -42,7 +42,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
                 return default(OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType>);
             }
-            set => this.Item = value.Value;
+            set => this.Item = Transform.To(value);
         }
 #nullable disable
 

@@ -9,7 +9,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
 
         private object itemField;
 
-        OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType> IHarvestingHeadRepairReasonType.Item { get => Item switch { HarvestingHeadElectricalRepairReasonCodeType x => Transform.To(x), HarvestingHeadHydraulicsRepairReasonCodeType x => Transform.To(x), HarvestingHeadMechanicalRepairReasonCodeType x => Transform.To(x), _ => default, }; set => Item = value.Value; }
+        OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType> IHarvestingHeadRepairReasonType.Item { get => Item switch { HarvestingHeadElectricalRepairReasonCodeType x => Transform.To(x), HarvestingHeadHydraulicsRepairReasonCodeType x => Transform.To(x), HarvestingHeadMechanicalRepairReasonCodeType x => Transform.To(x), _ => default, }; set => Item = Transform.To(value); }
 
         [System.Xml.Serialization.XmlElementAttribute("Electrical", typeof(HarvestingHeadElectricalRepairReasonCodeType), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("Hydraulics", typeof(HarvestingHeadHydraulicsRepairReasonCodeType), Order=0)]

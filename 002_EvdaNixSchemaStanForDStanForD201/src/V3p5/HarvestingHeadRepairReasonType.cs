@@ -29,7 +29,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5
                 }
                 return default(OneOf<IHarvestingHeadElectricalRepairReasonCodeType, IHarvestingHeadHydraulicsRepairReasonCodeType, IHarvestingHeadMechanicalRepairReasonCodeType>);
             }
-            set => Item = value.Value;
+            set => Item = Transform.To(value);
         }
 
         /// <remarks/>

@@ -26,7 +26,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
                         return default;
                 }
             }
-            set => Item = value.Value;
+            set => Item = Transform.To(value);
         }
 
         /// <remarks/>
