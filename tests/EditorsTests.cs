@@ -170,6 +170,20 @@ namespace Tests
         }
 
         /// <summary>
+        /// A product with a version but no price matrix keeps its version through every step of
+        /// the product instruction chain from 2.1 up to 3.6.
+        /// </summary>
+        [Fact]
+        public void ProductVersionWithoutMatrixesSurvivesEveryVersionStep()
+        {
+            var instruction = new V2p1.ProductInstructionType { ProductDefinition = new[] { new V2p1.ProductDefinitionProductInstructionType { Item = new V2p1.ClassifiedProductDefinitionProductInstructionType { ProductVersion = "7" } } } };
+
+            V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(instruction);
+
+            Assert.Equal("7", pin.ProductDefinition[0].Item.ProductVersion?.Value);
+        }
+
+        /// <summary>
         /// A felling-bunching object instruction keeps the name it is opened from or saved as,
         /// folder and .boi included, and only a name without extension gets .xml. Save writes the
         /// instruction to that name through General.Save (Serialize), which cannot load here, and

@@ -543,12 +543,12 @@ namespace EvdaNix.StanForD.Converters
 
                 classifiedProductDefinitionWithDetailsType.ProductMatrixes.ProductMatrixItem =
                     productMatrix.ToArray();
-                // The product version is written only when it is non-empty, and only on this
-                // matrix-present path. It is marked as not modification-restricted.
-                if (!string.IsNullOrEmpty(convert.ProductVersion))
-                {
-                    classifiedProductDefinitionWithDetailsType.ProductVersion = new V3p6.VersionType() { modificationRestricted = false, Value = convert.ProductVersion };
-                }
+            }
+            // The product version is written only when it is non-empty. It is marked as not
+            // modification-restricted.
+            if (!string.IsNullOrEmpty(convert.ProductVersion))
+            {
+                classifiedProductDefinitionWithDetailsType.ProductVersion = new V3p6.VersionType() { modificationRestricted = false, Value = convert.ProductVersion };
             }
             // The classified definition becomes the choice item of the returned wrapper.
             productDefinitionWithDetailsType.Item = classifiedProductDefinitionWithDetailsType;

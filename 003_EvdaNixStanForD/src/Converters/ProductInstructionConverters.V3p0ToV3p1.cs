@@ -518,17 +518,15 @@ namespace EvdaNix.StanForD.Converters
                     }
 
                     convertTo.ProductMatrixes.ProductMatrixItem = productMatrixItems.ToArray();
+                }
 
-                    // ProductVersion is only carried over when ProductMatrixes is present; a
-                    // product with a version but no matrixes loses its version in the output.
-                    if (convertFrom.ProductVersion != null)
+                if (convertFrom.ProductVersion != null)
+                {
+                    convertTo.ProductVersion = new v3p1.VersionType()
                     {
-                        convertTo.ProductVersion = new v3p1.VersionType()
-                        {
-                            modificationRestricted = convertFrom.ProductVersion.modificationRestricted,
-                            Value = convertFrom.ProductVersion.Value
-                        };
-                    }
+                        modificationRestricted = convertFrom.ProductVersion.modificationRestricted,
+                        Value = convertFrom.ProductVersion.Value
+                    };
                 }
 
                 if (convertFrom.SpeciesGroupUserID != null)

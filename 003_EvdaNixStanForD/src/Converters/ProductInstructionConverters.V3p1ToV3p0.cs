@@ -522,17 +522,15 @@ namespace EvdaNix.StanForD.Converters
                     // Matrix items keep their source order and count. Only the colour marking can
                     // be left out of an item.
                     newItem.ProductMatrixes.ProductMatrixItem = productMatrixItemTypes.ToArray();
-                    // ProductVersion is copied only inside the matrices block. A product without
-                    // matrices, or with an empty or null version text, gets no version in the
-                    // output.
-                    if (!string.IsNullOrEmpty(oldItem.ProductVersion?.Value))
+                }
+                // A product with an empty or null version text gets no version in the output.
+                if (!string.IsNullOrEmpty(oldItem.ProductVersion?.Value))
+                {
+                    newItem.ProductVersion = new VersionType()
                     {
-                        newItem.ProductVersion = new VersionType()
-                        {
-                            modificationRestricted = oldItem.ProductVersion.modificationRestricted,
-                            Value = oldItem.ProductVersion.Value,
-                        };
-                    }
+                        modificationRestricted = oldItem.ProductVersion.modificationRestricted,
+                        Value = oldItem.ProductVersion.Value,
+                    };
                 }
                 if (oldItem.SpeciesGroupUserID != null)
                 {

@@ -503,19 +503,16 @@ namespace EvdaNix.StanForD.Converters
                     }
 
                     pdv32item.ProductMatrixes.ProductMatrixItem = items.ToArray();
+                }
 
-                    // ProductVersion is copied only inside the matrix branch, so a product without
-                    // ProductMatrixes loses its version even when one is set; an empty or null
-                    // version string is also skipped.
-                    if (!string.IsNullOrEmpty(pdv31item.ProductVersion?.Value))
+                // An empty or null version string is skipped.
+                if (!string.IsNullOrEmpty(pdv31item.ProductVersion?.Value))
+                {
+                    pdv32item.ProductVersion = new VersionType
                     {
-                        pdv32item.ProductVersion = new VersionType
-                        {
-                            modificationRestricted = pdv31item.ProductVersion.modificationRestricted,
-                            Value = pdv31item.ProductVersion.Value
-                        };
-                    }
-                    
+                        modificationRestricted = pdv31item.ProductVersion.modificationRestricted,
+                        Value = pdv31item.ProductVersion.Value
+                    };
                 }
 
                 // The species group ID is rebuilt with the agency mapped through the shared

@@ -593,17 +593,17 @@ namespace EvdaNix.StanForD.Converters
                         productMatrixItems.Add(item);
                     }
                     newClassified.ProductMatrixes.ProductMatrixItem = productMatrixItems.ToArray();
+                }
 
-                    // ProductVersion is copied together with its modificationRestricted flag, only
-                    // when the input has one.
-                    if (oldClassified.ProductVersion != null)
+                // ProductVersion is copied together with its modificationRestricted flag, only
+                // when the input has one.
+                if (oldClassified.ProductVersion != null)
+                {
+                    newClassified.ProductVersion = new VersionType
                     {
-                        newClassified.ProductVersion = new VersionType
-                        {
-                            modificationRestricted = oldClassified.ProductVersion.modificationRestricted,
-                            Value = oldClassified.ProductVersion.Value
-                        };
-                    }
+                        modificationRestricted = oldClassified.ProductVersion.modificationRestricted,
+                        Value = oldClassified.ProductVersion.Value
+                    };
                 }
 
                 // The species group ID is converted the same way as the product user ID, with the

@@ -528,13 +528,13 @@ namespace EvdaNix.StanForD.Converters
                     // The matrix items keep the input order, which lines them up with the class
                     // lower limits they reference.
                     outClassifiedProductDef.ProductMatrixes.ProductMatrixItem = matrixItemList.ToArray();
+                }
 
-                    //Product version
-                    if(!String.IsNullOrEmpty(inClassifiedProductDef.ProductVersion?.Value))
-                    {
-                        // The version is copied only when its value is neither null nor empty.
-                        outClassifiedProductDef.ProductVersion = new V3p3.VersionType {modificationRestricted = inClassifiedProductDef.ProductVersion.modificationRestricted, Value = inClassifiedProductDef.ProductVersion.Value };
-                    }
+                //Product version
+                if(!String.IsNullOrEmpty(inClassifiedProductDef.ProductVersion?.Value))
+                {
+                    // The version is copied only when its value is neither null nor empty.
+                    outClassifiedProductDef.ProductVersion = new V3p3.VersionType {modificationRestricted = inClassifiedProductDef.ProductVersion.modificationRestricted, Value = inClassifiedProductDef.ProductVersion.Value };
                 }
 
                 //Product species group user ID

@@ -533,17 +533,15 @@ namespace EvdaNix.StanForD.Converters
 
                     classifiedProductDefinitionProductInstructionTypeV3P4.ProductMatrixes.ProductMatrixItem =
                         newProductMatrixItemV3P4s.ToArray();
+                }
 
-                    // ProductVersion is copied only when ProductMatrixes is present; a product
-                    // without matrices loses its version.
-                    if (itemV3P3.ProductVersion != null)
+                if (itemV3P3.ProductVersion != null)
+                {
+                    classifiedProductDefinitionProductInstructionTypeV3P4.ProductVersion = new VersionType()
                     {
-                        classifiedProductDefinitionProductInstructionTypeV3P4.ProductVersion = new VersionType()
-                        {
-                            modificationRestricted = itemV3P3.ProductVersion.modificationRestricted,
-                            Value = itemV3P3.ProductVersion.Value
-                        };
-                    }
+                        modificationRestricted = itemV3P3.ProductVersion.modificationRestricted,
+                        Value = itemV3P3.ProductVersion.Value
+                    };
                 }
 
                 // The species group ID is read through the original Item, the same object as

@@ -539,13 +539,11 @@ namespace EvdaNix.StanForD.Converters
 
                     // The item array replaces any default set by the constructor.
                     newItem.ProductMatrixes.ProductMatrixItem = pmis.ToArray();
+                }
 
-                    // ProductVersion is copied only inside the matrix block, so a product without
-                    // matrixes loses its version.
-                    if (oldItem.ProductVersion != null)
-                    {
-                        newItem.ProductVersion = new VersionType() { modificationRestricted = oldItem.ProductVersion.modificationRestricted, Value = oldItem.ProductVersion.Value };
-                    }
+                if (oldItem.ProductVersion != null)
+                {
+                    newItem.ProductVersion = new VersionType() { modificationRestricted = oldItem.ProductVersion.modificationRestricted, Value = oldItem.ProductVersion.Value };
                 }
 
                 // The species group ID is rebuilt like ProductUserID, with its agency mapped to

@@ -427,15 +427,13 @@ namespace EvdaNix.StanForD.Converters {
 
               }
               classifiedProductDefinitionProductInstructionType.ProductMatrixes.ProductMatrixItem = matrixItems.ToArray();
-                
-              // The product version is only examined when ProductMatrixes is present, so a product
-              // without matrixes never gets a ProductVersion even if the input has one. A version
-              // whose value is null or empty is dropped.
-              var productVersion = inputPdpit.ProductVersion?.Value;
-              if (!string.IsNullOrEmpty(productVersion))
-              {
-                classifiedProductDefinitionProductInstructionType.ProductVersion = new VersionType{ modificationRestricted = inputPdpit.ProductVersion.modificationRestricted, Value = inputPdpit.ProductVersion.Value };
-              }
+            }
+
+            // A version whose value is null or empty is dropped.
+            var productVersion = inputPdpit.ProductVersion?.Value;
+            if (!string.IsNullOrEmpty(productVersion))
+            {
+              classifiedProductDefinitionProductInstructionType.ProductVersion = new VersionType{ modificationRestricted = inputPdpit.ProductVersion.modificationRestricted, Value = inputPdpit.ProductVersion.Value };
             }
               
             if (inputPdpit.SpeciesGroupUserID != null)

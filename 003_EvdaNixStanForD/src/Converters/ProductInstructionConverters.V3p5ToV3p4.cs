@@ -532,16 +532,15 @@ namespace EvdaNix.StanForD.Converters
 
 					// Items keep their source order, one output item per source item.
 					itemNew.ProductMatrixes.ProductMatrixItem = pmilist.ToArray();
+				}
 
-					// ProductVersion is only copied when ProductMatrixes is present.
-					if (itemOld.ProductVersion != null)
+				if (itemOld.ProductVersion != null)
+				{
+					itemNew.ProductVersion = new VersionType
 					{
-						itemNew.ProductVersion = new VersionType
-						{
-							modificationRestricted = itemOld.ProductVersion.modificationRestricted,
-							Value = itemOld.ProductVersion.Value
-						};
-					}
+						modificationRestricted = itemOld.ProductVersion.modificationRestricted,
+						Value = itemOld.ProductVersion.Value
+					};
 				}
 
 				if (itemOld.SpeciesGroupUserID != null)

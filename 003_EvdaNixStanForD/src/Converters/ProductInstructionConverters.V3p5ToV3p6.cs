@@ -520,18 +520,16 @@ namespace EvdaNix.StanForD.Converters
 
                     // An input with an empty item list still yields an empty array here, not null.
                     newProductDef.ProductMatrixes.ProductMatrixItem = productMatrixItems.ToArray();
+                }
 
-                    // ProductVersion is copied only inside the ProductMatrixes branch, so a
-                    // product without matrixes loses its version even when one is present. An
-                    // empty version value is also skipped.
-                    if (!string.IsNullOrEmpty(productDefOld.ProductVersion?.Value))
+                // An empty version value is skipped.
+                if (!string.IsNullOrEmpty(productDefOld.ProductVersion?.Value))
+                {
+                    newProductDef.ProductVersion = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.VersionType
                     {
-                        newProductDef.ProductVersion = new EvdaNix.Schema.StanForD.StanForD2010.V3p6.VersionType
-                        {
-                            modificationRestricted = productDefOld.ProductVersion.modificationRestricted,
-                            Value = productDefOld.ProductVersion.Value
-                        };
-                    }
+                        modificationRestricted = productDefOld.ProductVersion.modificationRestricted,
+                        Value = productDefOld.ProductVersion.Value
+                    };
                 }
 
                 if (productDefOld.SpeciesGroupUserID != null)

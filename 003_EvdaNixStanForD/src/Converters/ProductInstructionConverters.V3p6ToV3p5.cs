@@ -480,17 +480,15 @@ namespace EvdaNix.StanForD.Converters
                         productMatrixItems.Add(productMatrixItem);
                     }
                     singleProductDefinition.ProductMatrixes.ProductMatrixItem = productMatrixItems.ToArray();
-                    // ProductVersion is copied only inside the matrixes branch, so a product
-                    // without ProductMatrixes loses its version.
-                    if (item.ProductVersion != null)
+                }
+                if (item.ProductVersion != null)
+                {
+                    singleProductDefinition.ProductVersion = new VersionType
                     {
-                        singleProductDefinition.ProductVersion = new VersionType
-                        {
-                            modificationRestricted = item.ProductVersion.modificationRestricted,
-                            Value = item.ProductVersion.Value
-                        };
+                        modificationRestricted = item.ProductVersion.modificationRestricted,
+                        Value = item.ProductVersion.Value
+                    };
 
-                    }
                 }
                 // Converted with the same agency mapping as ProductUserID.
                 if (item.SpeciesGroupUserID != null)

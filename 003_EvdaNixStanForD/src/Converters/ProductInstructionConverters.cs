@@ -497,12 +497,11 @@ namespace EvdaNix.StanForD.Converters
                     }
 
                     newClassProd.ProductMatrixes.ProductMatrixItem = productMatrixItemTypes.ToArray();
-                    // ProductVersion is only carried over when a product matrix is present; a
-                    // product without matrixes loses its version.
-                    if (!string.IsNullOrEmpty(classProdDef.ProductVersion))
-                    {
-                        newClassProd.ProductVersion = new V3p0.VersionType { modificationRestricted = false, Value = classProdDef.ProductVersion };
-                    }
+                }
+
+                if (!string.IsNullOrEmpty(classProdDef.ProductVersion))
+                {
+                    newClassProd.ProductVersion = new V3p0.VersionType { modificationRestricted = false, Value = classProdDef.ProductVersion };
                 }
 
                 if (classProdDef.SpeciesGroupUserID != null)
