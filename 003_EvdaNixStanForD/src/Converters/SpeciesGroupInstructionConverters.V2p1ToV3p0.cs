@@ -134,6 +134,9 @@ namespace EvdaNix.StanForD.Converters
           case V2p1.BarkFunctionCategoryType.German:
             newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
             break;
+          case V2p1.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;
+            break;
           case V2p1.BarkFunctionCategoryType.SwedishZacco:
             newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
             break;
