@@ -199,7 +199,7 @@ namespace EvdaNix.StanForD.Converters
         }
 
         // When neither a table nor a function is present, only the restriction flag and reference
-        // height set in the initializer are kept; the method stays at its default.
+        // height set in the initializer and the method are kept.
         if (sgDef.ButtEndProfileExtrapolation != null)
         {
           var buttEndProfileExtrapolation = new ButtEndProfileExtrapolationType()
@@ -211,9 +211,9 @@ namespace EvdaNix.StanForD.Converters
           {
             #region  ButtEnd Profile Extrapolation as Table
 
-            // This discards the object built just above, so the method, reference height and
-            // restriction flag have to be set again at the end of this block; removing those later
-            // assignments would lose them whenever a table is present.
+            // This discards the object built just above, so the reference height and restriction
+            // flag have to be set again at the end of this block; removing those later assignments
+            // would lose them whenever a table is present.
             buttEndProfileExtrapolation = new ButtEndProfileExtrapolationType();
 
             if (sgDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
@@ -241,21 +241,6 @@ namespace EvdaNix.StanForD.Converters
             }
 
 
-            // An extrapolation method without a case here keeps its default value.
-            switch (sgDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
-            {
-              case V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationFunction:
-                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationFunction;
-                break;
-              case V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
-                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
-                break;
-              case V2p1.ButtEndProfileExtrapolationMethodType.Both:
-                buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Both;
-                break;
-            }
-
-
             if (sgDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
             {
               var coeffList = new List<ExtrapolationCoefficientType>();
@@ -277,6 +262,21 @@ namespace EvdaNix.StanForD.Converters
             buttEndProfileExtrapolation.ReferenceHeight = sgDef.ButtEndProfileExtrapolation.ReferenceHeight;
             #endregion
           }
+
+          // An extrapolation method without a case here keeps its default value.
+          switch (sgDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
+          {
+            case V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationFunction:
+              buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationFunction;
+              break;
+            case V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+              buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+              break;
+            case V2p1.ButtEndProfileExtrapolationMethodType.Both:
+              buttEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Both;
+              break;
+          }
+
           // When both a table and a function are present, the table block has already built the
           // function and this block rebuilds it, replacing the earlier
           // ButtEndProfileExtrapolationFunction; the table copied above is also copied again here.

@@ -261,7 +261,7 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = oldBep.modificationRestricted,
                         ReferenceHeight = oldBep.ReferenceHeight,
                     };
-                    // In this branch the function and method are set from the table-present path.
+                    // In this branch the function is set from the table-present path.
                     // If a function also exists, the block below replaces that function object
                     // with a new one holding the same parameters and category.
                     if (oldBep.ButtEndProfileExtrapolationTable != null)
@@ -286,30 +286,30 @@ namespace EvdaNix.StanForD.Converters
                                 newBep.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.ButtEndProfileExtrapolationFunctionCategoryType.FinnishFSCET8104;
                             }
                         }
-                        // The extrapolation method is set only when a table exists. Methods other
-                        // than the three listed keep the default.
-                        switch (oldBep.buttEndProfileExtrapolationMethod)
-                        {
-                            case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.EstonianEMI:
-                                {
-                                    newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.EstonianEMI;
-                                }
-                                break;
-                            case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.FinnishMetla:
-                                {
-                                    newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.FinnishMetla;
-                                }
-                                break;
-                            case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.FinnishArhimetsa:
-                                {
-                                    newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.FinnishArhimetsa;
-                                }
-                                break;
-                        }
                         // These repeat the values already set in the initializer, so they change
                         // nothing.
                         newBep.modificationRestricted = oldBep.modificationRestricted;
                         newBep.ReferenceHeight = oldBep.ReferenceHeight;
+                    }
+                    // The extrapolation method is set with or without a table. Methods other
+                    // than the three listed keep the default.
+                    switch (oldBep.buttEndProfileExtrapolationMethod)
+                    {
+                        case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.EstonianEMI:
+                            {
+                                newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.EstonianEMI;
+                            }
+                            break;
+                        case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.FinnishMetla:
+                            {
+                                newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.FinnishMetla;
+                            }
+                            break;
+                        case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.FinnishArhimetsa:
+                            {
+                                newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.FinnishArhimetsa;
+                            }
+                            break;
                     }
                     // Parameter is iterated without a null check, so a function element needs a
                     // parameter array.

@@ -233,9 +233,8 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = speciesGroupDefinition.ButtEndProfileExtrapolation.modificationRestricted,
                         ReferenceHeight = speciesGroupDefinition.ButtEndProfileExtrapolation.ReferenceHeight,
                     };
-                    // The method is mapped, and modificationRestricted and ReferenceHeight are set
-                    // again, only when the old message has an extrapolation table. Without a
-                    // table, buttEndProfileExtrapolationMethod keeps the new enum's default value.
+                    // modificationRestricted and ReferenceHeight are set again only when the old
+                    // message has an extrapolation table.
                     if (speciesGroupDefinition.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
                         if (speciesGroupDefinition.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
@@ -258,15 +257,15 @@ namespace EvdaNix.StanForD.Converters
                                 extrapol.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory = ButtEndProfileExtrapolationFunctionCategoryType.StanForD2010Swe;
                             }
                         }
-                        switch (speciesGroupDefinition.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
-                        {
-                            case oldButtEndProfileExtrapolationMethodType.AbsoluteDiff: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.AbsoluteDiff; break;
-                            case oldButtEndProfileExtrapolationMethodType.RelativeRatio: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.RelativeRatio; break;
-                            case oldButtEndProfileExtrapolationMethodType.HeightFunction: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.HeightFunction; break;
-                        }
 
                         extrapol.modificationRestricted = speciesGroupDefinition.ButtEndProfileExtrapolation.modificationRestricted;
                         extrapol.ReferenceHeight = speciesGroupDefinition.ButtEndProfileExtrapolation.ReferenceHeight;
+                    }
+                    switch (speciesGroupDefinition.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
+                    {
+                        case oldButtEndProfileExtrapolationMethodType.AbsoluteDiff: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.AbsoluteDiff; break;
+                        case oldButtEndProfileExtrapolationMethodType.RelativeRatio: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.RelativeRatio; break;
+                        case oldButtEndProfileExtrapolationMethodType.HeightFunction: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.HeightFunction; break;
                     }
                     // When a function is present, this block builds a fresh function object that
                     // replaces any built in the table branch above. Its parameters come from the

@@ -321,24 +321,25 @@ namespace EvdaNix.StanForD.Converters
                             }
                         }
 
-                        // Set the extrapolation method
-                        switch (input.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
-                        {
-                            // Only the three listed methods are mapped; an unlisted method keeps
-                            // the default. The method is set only when a table is present.
-                            case V3p2.ButtEndProfileExtrapolationMethodType.StanForD_2005_EfdCoefDLL:
-                                nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.StanForD_2005_EfdCoefDLL;
-                                break;
-                            case V3p2.ButtEndProfileExtrapolationMethodType.Swedish_Tapertable:
-                                nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.Swedish_Tapertable;
-                                break;
-                            case V3p2.ButtEndProfileExtrapolationMethodType.TapeOLinnBark:
-                                nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.TapeOLinnBark;
-                                break;
-                        }
                         nbp.modificationRestricted = input.ButtEndProfileExtrapolation.modificationRestricted;
                         nbp.ReferenceHeight = input.ButtEndProfileExtrapolation.ReferenceHeight;
 
+                    }
+
+                    // Set the extrapolation method
+                    switch (input.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
+                    {
+                        // Only the three listed methods are mapped; an unlisted method keeps
+                        // the default.
+                        case V3p2.ButtEndProfileExtrapolationMethodType.StanForD_2005_EfdCoefDLL:
+                            nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.StanForD_2005_EfdCoefDLL;
+                            break;
+                        case V3p2.ButtEndProfileExtrapolationMethodType.Swedish_Tapertable:
+                            nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.Swedish_Tapertable;
+                            break;
+                        case V3p2.ButtEndProfileExtrapolationMethodType.TapeOLinnBark:
+                            nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.TapeOLinnBark;
+                            break;
                     }
 
                     // In the case of StanForD 2010 ExtrapolationFunction.dll style

@@ -272,9 +272,6 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = spegDef.ButtEndProfileExtrapolation.modificationRestricted,
                         ReferenceHeight = spegDef.ButtEndProfileExtrapolation.ReferenceHeight
                     };
-                    // The extrapolation method is mapped only inside this branch. Without a table,
-                    // buttEndProfileExtrapolationMethod keeps its 3.4 default even if the source
-                    // set it.
                     if (spegDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
                         // When both a table and a function exist, the function built here is
@@ -301,20 +298,6 @@ namespace EvdaNix.StanForD.Converters
                             }
 
                         }
-                        // A method value outside the three listed cases leaves the default of the
-                        // 3.4 enum.
-                        switch (spegDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
-                        {
-                            case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.ConstantDifference:
-                                newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.ConstantDifference;
-                                break;
-                            case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.MultiplicativeApproach:
-                                newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.MultiplicativeApproach;
-                                break;
-                            case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.Table:
-                                newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.Table;
-                                break;
-                        }
                         newExtrap.modificationRestricted = spegDef.ButtEndProfileExtrapolation.modificationRestricted;
                         newExtrap.ReferenceHeight = spegDef.ButtEndProfileExtrapolation.ReferenceHeight;
                         var coeffTable = new List<Schema.StanForD.StanForD2010.V3p4.ExtrapolationCoefficientType>();
@@ -331,6 +314,20 @@ namespace EvdaNix.StanForD.Converters
                             });
                         }
                         newExtrap.ButtEndProfileExtrapolationTable = coeffTable.ToArray();
+                    }
+                    // The method is mapped with or without a table. A value outside the three
+                    // listed cases leaves the default of the 3.4 enum.
+                    switch (spegDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
+                    {
+                        case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.ConstantDifference:
+                            newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.ConstantDifference;
+                            break;
+                        case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.MultiplicativeApproach:
+                            newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.MultiplicativeApproach;
+                            break;
+                        case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.Table:
+                            newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.Table;
+                            break;
                     }
                     // Runs whether or not a table exists, so a function without a table is still
                     // converted. A null Parameter array throws in the loop below.

@@ -263,8 +263,6 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = speciesGroupDef.ButtEndProfileExtrapolation.modificationRestricted,
                         ReferenceHeight = speciesGroupDef.ButtEndProfileExtrapolation.ReferenceHeight,
                     };
-                    // This is the only place buttEndProfileExtrapolationMethod is copied. With no
-                    // table in the input, the method keeps the 3.5 enum default.
                     if (speciesGroupDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
                         if (speciesGroupDef.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
@@ -288,24 +286,24 @@ namespace EvdaNix.StanForD.Converters
                                 BEPE.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationFunctionCategoryType.customExtrapolation;
                             }
                         }
-                        // Taper, stemWallGrowth and stemWallGrowthUpToMax200 map by name. Any
-                        // other value leaves the default.
-                        switch (speciesGroupDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
-                        {
-                            case ButtEndProfileExtrapolationMethodType.taper:
-                                BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.taper;
-                                break;
-                            case ButtEndProfileExtrapolationMethodType.stemWallGrowth:
-                                BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.stemWallGrowth;
-                                break;
-                            case ButtEndProfileExtrapolationMethodType.stemWallGrowthUpToMax200:
-                                BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.stemWallGrowthUpToMax200;
-                                break;
-                        }
                         // Repeats the values already set in the initializer above, so the result
                         // is the same either way.
                         BEPE.modificationRestricted = speciesGroupDef.ButtEndProfileExtrapolation.modificationRestricted;
                         BEPE.ReferenceHeight = speciesGroupDef.ButtEndProfileExtrapolation.ReferenceHeight;
+                    }
+                    // Taper, stemWallGrowth and stemWallGrowthUpToMax200 map by name, with or
+                    // without a table. Any other value leaves the default.
+                    switch (speciesGroupDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
+                    {
+                        case ButtEndProfileExtrapolationMethodType.taper:
+                            BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.taper;
+                            break;
+                        case ButtEndProfileExtrapolationMethodType.stemWallGrowth:
+                            BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.stemWallGrowth;
+                            break;
+                        case ButtEndProfileExtrapolationMethodType.stemWallGrowthUpToMax200:
+                            BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.stemWallGrowthUpToMax200;
+                            break;
                     }
 
                     // Parameters must be non-null whenever the function is present, because the

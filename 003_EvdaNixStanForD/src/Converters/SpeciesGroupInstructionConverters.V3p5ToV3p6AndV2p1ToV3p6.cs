@@ -176,9 +176,6 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = SpeciesGroupDefinition2.ButtEndProfileExtrapolation.modificationRestricted,
                         ReferenceHeight = SpeciesGroupDefinition2.ButtEndProfileExtrapolation.ReferenceHeight
                     };
-                    // When a table is present, this block sets the extrapolation method. The
-                    // method enum is only copied inside this branch, so an extrapolation without a
-                    // table keeps the default value of the 3.6 method field.
                     if (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationTable != null)
                     {
                         if (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction != null)
@@ -193,16 +190,16 @@ namespace EvdaNix.StanForD.Converters
                             if (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory == EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationFunctionCategoryType.firstgeneration)
                                 b.ButtEndProfileExtrapolationFunction.ButtEndProfileExtrapolationFunctionCategory = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationFunctionCategoryType.firstgeneration;
                         }
-                        switch (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
-                        {
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Function: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.function; break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Table: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.table; break;
-                            case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.functiontable: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.functiontable; break;
-                        }
                         // This repeats the values already set in the initializer above, so the
                         // result does not change.
                         b.modificationRestricted = SpeciesGroupDefinition2.ButtEndProfileExtrapolation.modificationRestricted;
                         b.ReferenceHeight = SpeciesGroupDefinition2.ButtEndProfileExtrapolation.ReferenceHeight;
+                    }
+                    switch (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
+                    {
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Function: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.function; break;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Table: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.table; break;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.functiontable: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.functiontable; break;
                     }
                     // This block runs whether or not the table branch above already built the
                     // function, and it replaces that function with a new object. Both paths copy
