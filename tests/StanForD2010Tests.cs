@@ -8,6 +8,7 @@ using EvdaNix.StanForD.Anonymisering;
 using EvdaNix.StanForD.Converters;
 using EvdaNix.StanForD.HprYield;
 using Xunit;
+using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
@@ -420,6 +421,59 @@ namespace Tests
             groups[1].SpeciesGroupUserID = new V3p6.UserIDType { Value = "2" };
 
             Assert.Same(groups[1], spi.GetSpeciesGroupInstruction("2"));
+        }
+
+        /// <summary>
+        /// Stepped up from 2.1, a species group keeps its Scots pine bark category, and each step
+        /// keeps the method of a butt-end extrapolation that has a function but no table.
+        /// </summary>
+        [Fact]
+        public void SpeciesGroupStepsKeepTheExtrapolationMethodWithoutATable()
+        {
+            var v21 = new V2p1.SpeciesGroupInstructionType
+            {
+                SpeciesGroupDefinition = new[]
+                {
+                    new V2p1.SpeciesGroupDefinitionSpeciesGroupInstructionType
+                    {
+                        SpeciesGroupModificationDate = new V2p1.ModificationDateType(),
+                        SpeciesGroupUserID = new V2p1.UserIDType { Value = "1" },
+                        DBHHeight = new V2p1.DBHHeightType(),
+                        Grades = new V2p1.GradesType { Grade = new V2p1.GradeType[0] },
+                        BarkFunction = new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.Skogforsk2004Scotspine, Item = new V2p1.Skogforsk2004ScotsPineType() },
+                        ButtEndProfileExtrapolation = new V2p1.ButtEndProfileExtrapolationSpeciesGroupInstructionType
+                        {
+                            buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Both,
+                            ButtEndProfileExtrapolationFunction = new V2p1.ButtEndProfileExtrapolationFunctionType { Parameter = new V2p1.ButtEndProfileExtrapolationFunctionParameterType[0] }
+                        }
+                    }
+                }
+            };
+
+            var v30 = SpeciesGroupInstructionConverters.ConvertSpiFromV2P1ToV3P0(v21);
+            Assert.Equal(V3p0.BarkFunctionCategoryType.Skogforsk2004Scotspine, v30.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
+            Assert.Equal("Both", Method(v30));
+            var v31 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P0ToV3P1(v30);
+            Assert.Equal("FinnishMetla", Method(SpeciesGroupInstructionConverters.ConvertSpiFromV3P1ToV3P0(SetMethod(v31, "FinnishMetla"))));
+            var v32 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P1ToV3P2(SetMethod(v31, "HeightFunction"));
+            Assert.Equal("HeightFunction", Method(v32));
+            var v33 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P2ToV3P3(SetMethod(v32, "TapeOLinnBark"));
+            Assert.Equal("TapeOLinnBark", Method(v33));
+            var v34 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P3ToV3P4(SetMethod(v33, "ConstantDifference"));
+            Assert.Equal("ConstantDifference", Method(v34));
+            var v35 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P4ToV3P5(SetMethod(v34, "taper"));
+            Assert.Equal("taper", Method(v35));
+            Assert.Equal("function", Method(SpeciesGroupInstructionConverters.ConvertSpiFromV3P5ToV3P6(SetMethod(v35, "Function"))));
+
+            // The method enums differ between versions, so the method is read and set by name.
+            static dynamic Extrapolation(object spi) => ((dynamic)spi).SpeciesGroupDefinition[0].ButtEndProfileExtrapolation;
+            static string Method(object spi) => Extrapolation(spi).buttEndProfileExtrapolationMethod.ToString();
+            static T SetMethod<T>(T spi, string method)
+            {
+                var extrapolation = Extrapolation(spi);
+                extrapolation.buttEndProfileExtrapolationMethod = (dynamic)Enum.Parse(extrapolation.buttEndProfileExtrapolationMethod.GetType(), method);
+                return spi;
+            }
         }
     }
 }
