@@ -303,12 +303,12 @@ namespace Tests
 
         /// <summary>
         /// A harvesting head repair reason set through the common interface is read back as set,
-        /// for each of the three codes, and is written out.
+        /// for each of the three codes, and is written out; so is a loader linkage repair reason.
         /// </summary>
         [Theory]
         [InlineData("V2p1"), InlineData("V3p0"), InlineData("V3p1"), InlineData("V3p2")]
         [InlineData("V3p3"), InlineData("V3p4"), InlineData("V3p5"), InlineData("V3p6")]
-        public void HarvestingHeadRepairReasonSetThroughTheInterfaceIsKept(string version)
+        public void RepairReasonSetThroughTheInterfaceIsKept(string version)
         {
             Type type = typeof(V2p1.HarvestingHeadRepairReasonType).Assembly.GetType($"EvdaNix.Schema.StanForD.StanForD2010.{version}.HarvestingHeadRepairReasonType", true);
             var reason = (IHarvestingHeadRepairReasonType)Activator.CreateInstance(type);
@@ -323,6 +323,10 @@ namespace Tests
             var writer = new StringWriter();
             new System.Xml.Serialization.XmlSerializer(type).Serialize(writer, reason);
             Assert.Contains(">Frame</Mechanical>", writer.ToString());
+
+            var linkage = (V2p1.ILoaderLinkageRepairReasonType)Activator.CreateInstance(type.Assembly.GetType(type.FullName.Replace("HarvestingHead", "LoaderLinkage"), true));
+            linkage.Item = ILoaderLinkageMechanicalRepairReasonCodeType.Boom;
+            Assert.Equal(ILoaderLinkageMechanicalRepairReasonCodeType.Boom, linkage.Item.Value);
         }
 
         private class ForwardOnlyStream : MemoryStream

@@ -23,7 +23,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V2p1
                     default: return default;
                 }
             }
-            set => Item = value.Value;
+            set => Item = Transform.To(value);
         }
 
         /// <remarks/>

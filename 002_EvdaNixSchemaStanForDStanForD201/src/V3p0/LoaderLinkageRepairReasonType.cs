@@ -45,7 +45,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p0 {
 
                 return default(OneOf<ILoaderLinkageElectricalRepairReasonCodeType, ILoaderLinkageHydraulicsRepairReasonCodeType, ILoaderLinkageMechanicalRepairReasonCodeType>);
             }
-            set => this.Item = value.Value;
+            set => this.Item = Transform.To(value);
         }
 #nullable disable
 

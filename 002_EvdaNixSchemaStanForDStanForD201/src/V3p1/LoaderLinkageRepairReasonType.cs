@@ -10,7 +10,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p1
     
         private object itemField;
 
-        OneOf<ILoaderLinkageElectricalRepairReasonCodeType, ILoaderLinkageHydraulicsRepairReasonCodeType, ILoaderLinkageMechanicalRepairReasonCodeType> EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoaderLinkageRepairReasonType.Item { get => Item switch { LoaderLinkageElectricalRepairReasonCodeType x => Transform.To(x), LoaderLinkageHydraulicsRepairReasonCodeType x => Transform.To(x), LoaderLinkageMechanicalRepairReasonCodeType x => Transform.To(x), _ => default, }; set => Item = value.Value; }
+        OneOf<ILoaderLinkageElectricalRepairReasonCodeType, ILoaderLinkageHydraulicsRepairReasonCodeType, ILoaderLinkageMechanicalRepairReasonCodeType> EvdaNix.Schema.StanForD.StanForD2010.V2p1.ILoaderLinkageRepairReasonType.Item { get => Item switch { LoaderLinkageElectricalRepairReasonCodeType x => Transform.To(x), LoaderLinkageHydraulicsRepairReasonCodeType x => Transform.To(x), LoaderLinkageMechanicalRepairReasonCodeType x => Transform.To(x), _ => default, }; set => Item = Transform.To(value); }
 
         [System.Xml.Serialization.XmlElementAttribute("Electrical", typeof(LoaderLinkageElectricalRepairReasonCodeType), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("Hydraulics", typeof(LoaderLinkageHydraulicsRepairReasonCodeType), Order=0)]

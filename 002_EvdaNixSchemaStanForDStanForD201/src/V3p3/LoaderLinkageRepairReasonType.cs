@@ -24,7 +24,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p3 {
                 default:                                                return default;
                 }
             }
-            set => Item = value.Value;
+            set => Item = Transform.To(value);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("Electrical", typeof(LoaderLinkageElectricalRepairReasonCodeType), Order=0)]

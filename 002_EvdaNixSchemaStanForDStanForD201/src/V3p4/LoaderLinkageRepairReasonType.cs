@@ -55,7 +55,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p4
 
                 return default;
             }
-            set => Item = value.Value;
+            set => Item = Transform.To(value);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

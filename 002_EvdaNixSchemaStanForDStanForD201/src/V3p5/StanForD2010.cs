@@ -20,7 +20,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p5 {
 
                 return default;
             }
-            set => this.Item = value.Value;
+            set => this.Item = Transform.To(value);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("Electrical", typeof(LoaderLinkageElectricalRepairReasonCodeType), Order=0)]

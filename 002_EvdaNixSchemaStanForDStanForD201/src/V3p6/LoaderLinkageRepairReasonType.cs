@@ -40,7 +40,7 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6
                     default: return default;
                 }
             }
-            set => Item = value.Value;
+            set => Item = Transform.To(value);
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
