@@ -184,6 +184,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// The 2.1 product instruction, opened as 3.6, converts down through every version to 2.1
+        /// again, each step mapping the schema's members of the product's enumerations, so its
+        /// products keep their conditions and class adjustments. A product of a 2.1 harvested
+        /// production converts to 3.6 with its condition, a calculated mid class as Midpoint.
+        /// </summary>
+        [Fact]
+        public void ProductInstruction36ConvertsDownTo21AndAMachineProductTo36WithTheirConditions()
+        {
+            var productInstruction_v2p1 = new ProductInstructionInterface_v2p1();
+            productInstruction_v2p1.LoadProductDefinitionFile(DataFile("products21.pin"));
+            V3p6.ProductInstructionType pin = ProductInstructionConverters.ConvertPinFromV2P1ToV3P6(productInstruction_v2p1.ProductInstruction);
+
+            V2p1.ProductInstructionType pin21 = ProductInstructionConverters.ConvertPinFromV3P0ToV2P1(ProductInstructionConverters.ConvertPinFromV3P1ToV3P0(ProductInstructionConverters.ConvertPinFromV3P2ToV3P1(ProductInstructionConverters.ConvertPinFromV3P3ToV3P2(
+                ProductInstructionConverters.ConvertPinFromV3P4ToV3P3(ProductInstructionConverters.ConvertPinFromV3P5ToV3P4(ProductInstructionConverters.ConvertPinFromV3P6toV3P5(pin)))))));
+
+            Assert.Equal(new[] { V2p1.ProductConditionType.Buckalways, V2p1.ProductConditionType.Donotbuckbuttlog }, pin21.ProductDefinition.Select(p => p.Item.ProductCondition));
+            Assert.Equal(V2p1.LengthClassAdjustmentType.LengthClassAdjustment2, pin21.ProductDefinition[1].Item.LengthDefinition.LengthClassAdjustment);
+            var machineProduct = new V2p1.ClassifiedProductDefinitionMachineHarvestedProductionType { ProductCondition = V2p1.ProductConditionType.Buckbuttlogonly, DiameterDefinition = new V2p1.DiameterDefinitionType { DiameterClasses = new V2p1.DiameterClassesType { diameterClassCategory = V2p1.DiameterClassCategoryType.CalculatedNorwegianmid } } };
+            var product36 = (V3p6.ClassifiedProductDefinitionProductInstructionType)ProductInstructionConverters.ConvertMachinePinFromV2P1ToV3P6(new V2p1.ProductDefinitionMachineMachineHarvestedProductionType { Item = machineProduct }).Item;
+            Assert.Equal((V3p6.ProductConditionType.Buckbuttlogonly, V3p6.DiameterClassCategoryType.Midpoint), (product36.ProductCondition, product36.DiameterDefinition.DiameterClasses.diameterClassCategory));
+        }
+
+        /// <summary>
         /// A felling-bunching object instruction keeps the name it is opened from or saved as,
         /// folder and .boi included, and only a name without extension gets .xml. Save writes the
         /// instruction to that name through General.Save (Serialize), which cannot load here, and

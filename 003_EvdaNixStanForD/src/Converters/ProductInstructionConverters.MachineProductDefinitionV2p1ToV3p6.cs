@@ -123,24 +123,27 @@ namespace EvdaNix.StanForD.Converters
                     // listed counterpart stops the whole conversion with an exception.
                     switch (convert.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                     {
-                        case V2p1.DiameterClassAdjustmentType.nearestBigger:
-                            classifiedProductDefinitionWithDetailsType.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p6.DiameterClassAdjustmentType.nearestBigger;
+                        case V2p1.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                            classifiedProductDefinitionWithDetailsType.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                             break;
-                        case V2p1.DiameterClassAdjustmentType.nearestSmaller:
-                            classifiedProductDefinitionWithDetailsType.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p6.DiameterClassAdjustmentType.nearestSmaller;
+                        case V2p1.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                            classifiedProductDefinitionWithDetailsType.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
                     switch (convert.DiameterDefinition.DiameterClasses.diameterClassCategory)
                     {
-                        case V2p1.DiameterClassCategoryType.lowerDiameterClass:
+                        case V2p1.DiameterClassCategoryType.Top:
                             classifiedProductDefinitionWithDetailsType.DiameterDefinition.DiameterClasses
-                                .diameterClassCategory = V3p6.DiameterClassCategoryType.lowerDiameterClass;
+                                .diameterClassCategory = V3p6.DiameterClassCategoryType.Top;
                             break;
-                        case V2p1.DiameterClassCategoryType.upperDiameterClass:
+                        // 3.6 has only Top and Midpoint, so the calculated mids become Midpoint.
+                        case V2p1.DiameterClassCategoryType.Midpoint:
+                        case V2p1.DiameterClassCategoryType.CalculatedNorwegianmid:
+                        case V2p1.DiameterClassCategoryType.CalculatedEstonianmid:
                             classifiedProductDefinitionWithDetailsType.DiameterDefinition.DiameterClasses
-                                .diameterClassCategory = V3p6.DiameterClassCategoryType.upperDiameterClass;
+                                .diameterClassCategory = V3p6.DiameterClassCategoryType.Midpoint;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -183,13 +186,13 @@ namespace EvdaNix.StanForD.Converters
                 // Length class adjustment is mapped even when the source has no length classes.
                 switch (convert.LengthDefinition.LengthClassAdjustment)
                 {
-                    case V2p1.LengthClassAdjustmentType.nearestBigger:
+                    case V2p1.LengthClassAdjustmentType.LengthClassAdjustment1:
                         classifiedProductDefinitionWithDetailsType.LengthDefinition.LengthClassAdjustment =
-                            V3p6.LengthClassAdjustmentType.nearestBigger;
+                            V3p6.LengthClassAdjustmentType.LengthClassAdjustment1;
                         break;
-                    case V2p1.LengthClassAdjustmentType.nearestSmaller:
+                    case V2p1.LengthClassAdjustmentType.LengthClassAdjustment2:
                         classifiedProductDefinitionWithDetailsType.LengthDefinition.LengthClassAdjustment =
-                            V3p6.LengthClassAdjustmentType.nearestSmaller;
+                            V3p6.LengthClassAdjustmentType.LengthClassAdjustment2;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -211,15 +214,15 @@ namespace EvdaNix.StanForD.Converters
                     };
                 switch (convert.LengthDistributionDefinition.DistributionCategory)
                 {
-                    case V2p1.DistributionCategoryType.percentageOfMeasurmentsToBeWithinIntervall:
+                    case V2p1.DistributionCategoryType.Numberoflogs:
                         classifiedProductDefinitionWithDetailsType.LengthDistributionDefinition
                                 .DistributionCategory =
-                            V3p6.DistributionCategoryType.percentageOfMeasurmentsToBeWithinIntervall;
+                            V3p6.DistributionCategoryType.Numberoflogs;
                         break;
-                    case V2p1.DistributionCategoryType.percentileValueLieWithinInterval:
+                    case V2p1.DistributionCategoryType.Volumeoflogs:
                         classifiedProductDefinitionWithDetailsType.LengthDistributionDefinition
                                 .DistributionCategory =
-                            V3p6.DistributionCategoryType.percentileValueLieWithinInterval;
+                            V3p6.DistributionCategoryType.Volumeoflogs;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -237,42 +240,42 @@ namespace EvdaNix.StanForD.Converters
                 };
                 switch (convert.LimitationDefinition.LimitationCategory)
                 {
-                    case V2p1.LimitationCategoryType.limitationAccordingToNordicFinger:
+                    case V2p1.LimitationCategoryType.Nolimitation:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationAccordingToNordicFinger;
+                            V3p6.LimitationCategoryType.Nolimitation;
                         break;
-                    case V2p1.LimitationCategoryType.limitationBuckingAccuracy:
+                    case V2p1.LimitationCategoryType.Totalnumberquantityperproduct:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationBuckingAccuracy;
+                            V3p6.LimitationCategoryType.Totalnumberquantityperproduct;
                         break;
-                    case V2p1.LimitationCategoryType.limitationCurvature:
+                    case V2p1.LimitationCategoryType.Totalvolumem3perproduct:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationCurvature;
+                            V3p6.LimitationCategoryType.Totalvolumem3perproduct;
                         break;
-                    case V2p1.LimitationCategoryType.limitationInsectAttack:
+                    case V2p1.LimitationCategoryType.Numberperdiameterclassperproduct:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationInsectAttack;
+                            V3p6.LimitationCategoryType.Numberperdiameterclassperproduct;
                         break;
-                    case V2p1.LimitationCategoryType.limitationOval:
+                    case V2p1.LimitationCategoryType.Volumeperdiameterclassperproduct:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationOval;
+                            V3p6.LimitationCategoryType.Volumeperdiameterclassperproduct;
                         break;
-                    case V2p1.LimitationCategoryType.limitationRot:
+                    case V2p1.LimitationCategoryType.Numberperlengthclassperproduct:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationRot;
+                            V3p6.LimitationCategoryType.Numberperlengthclassperproduct;
                         break;
-                    case V2p1.LimitationCategoryType.limitationSweep:
+                    case V2p1.LimitationCategoryType.Volumeperlengthclassperproduct:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationSweep;
+                            V3p6.LimitationCategoryType.Volumeperlengthclassperproduct;
                         break;
-                    case V2p1.LimitationCategoryType.limitationDiameterOutOfRound:
+                    case V2p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                         classifiedProductDefinitionWithDetailsType
                                 .LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationDiameterOutOfRound;
+                            V3p6.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                         break;
-                    case V2p1.LimitationCategoryType.limitationSnowball:
+                    case V2p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationCategory =
-                            V3p6.LimitationCategoryType.limitationSnowball;
+                            V3p6.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -280,17 +283,17 @@ namespace EvdaNix.StanForD.Converters
 
                 switch (convert.LimitationDefinition.LimitationResult)
                 {
-                    case V2p1.LimitationResultType.limitationWeakerOrEqual:
+                    case V2p1.LimitationResultType.Noaction:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationResult =
-                            V3p6.LimitationResultType.limitationWeakerOrEqual;
+                            V3p6.LimitationResultType.Noaction;
                         break;
-                    case V2p1.LimitationResultType.limitationStronger:
+                    case V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationResult =
-                            V3p6.LimitationResultType.limitationStronger;
+                            V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                         break;
-                    case V2p1.LimitationResultType.limitationWeaker:
+                    case V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                         classifiedProductDefinitionWithDetailsType.LimitationDefinition.LimitationResult =
-                            V3p6.LimitationResultType.limitationWeaker;
+                            V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -344,13 +347,13 @@ namespace EvdaNix.StanForD.Converters
                     };
                 switch (convert.PriceDefinition.VolumeDiameterAdjustment)
                 {
-                    case V2p1.VolumeDiameterAdjustmentType.nearestBigger:
+                    case V2p1.VolumeDiameterAdjustmentType.Measureddiameterinmm:
                         classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterAdjustment =
-                            V3p6.VolumeDiameterAdjustmentType.nearestBigger;
+                            V3p6.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                         break;
-                    case V2p1.VolumeDiameterAdjustmentType.nearestSmaller:
+                    case V2p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                         classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterAdjustment =
-                            V3p6.VolumeDiameterAdjustmentType.nearestSmaller;
+                            V3p6.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -366,25 +369,25 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (convert.PriceDefinition.VolumeDiameterCategory.Value)
                     {
-                        case V2p1.VolumeDiameterCategoryType.volumeDiameterNumericalDbhClass:
+                        case V2p1.VolumeDiameterCategoryType.Alldiameterssolidvolume:
                             classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterCategory.Value =
-                                V3p6.VolumeDiameterCategoryType.volumeDiameterNumericalDbhClass;
+                                V3p6.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                             break;
-                        case V2p1.VolumeDiameterCategoryType.volumeDiameterNumericalTopdiameterClass:
+                        case V2p1.VolumeDiameterCategoryType.Top:
                             classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterCategory.Value =
-                                V3p6.VolumeDiameterCategoryType.volumeDiameterNumericalTopdiameterClass;
+                                V3p6.VolumeDiameterCategoryType.Top;
                             break;
-                        case V2p1.VolumeDiameterCategoryType.volumeDiameterValue:
+                        case V2p1.VolumeDiameterCategoryType.Mid:
                             classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterCategory.Value =
-                                V3p6.VolumeDiameterCategoryType.volumeDiameterValue;
+                                V3p6.VolumeDiameterCategoryType.Mid;
                             break;
-                        case V2p1.VolumeDiameterCategoryType.volumeDiameterClasses:
+                        case V2p1.VolumeDiameterCategoryType.CalculatedNorwegianmid:
                             classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterCategory.Value =
-                                V3p6.VolumeDiameterCategoryType.volumeDiameterClasses;
+                                V3p6.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                             break;
-                        case V2p1.VolumeDiameterCategoryType.volumeDiameterClassesMerged:
+                        case V2p1.VolumeDiameterCategoryType.CalculatedEstonianmid:
                             classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeDiameterCategory.Value =
-                                V3p6.VolumeDiameterCategoryType.volumeDiameterClassesMerged;
+                                V3p6.VolumeDiameterCategoryType.CalculatedEstonianmid;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -395,21 +398,21 @@ namespace EvdaNix.StanForD.Converters
                 // definition exists. An unknown value throws.
                 switch (convert.PriceDefinition.VolumeLengthCategory)
                 {
-                    case V2p1.VolumeLengthCategoryType.volumeLengthValue:
+                    case V2p1.VolumeLengthCategoryType.Physicallengthcm:
                         classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeLengthCategory =
-                            V3p6.VolumeLengthCategoryType.volumeLengthValue;
+                            V3p6.VolumeLengthCategoryType.Physicallengthcm;
                         break;
-                    case V2p1.VolumeLengthCategoryType.volumeLengthClasses:
+                    case V2p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
                         classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeLengthCategory =
-                            V3p6.VolumeLengthCategoryType.volumeLengthClasses;
+                            V3p6.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                         break;
-                    case V2p1.VolumeLengthCategoryType.volumeLengthClassesMerged:
+                    case V2p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
                         classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeLengthCategory =
-                            V3p6.VolumeLengthCategoryType.volumeLengthClassesMerged;
+                            V3p6.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                         break;
-                    case V2p1.VolumeLengthCategoryType.volumeLengthNumericalClasses:
+                    case V2p1.VolumeLengthCategoryType.Roundedtonearestmiddm:
                         classifiedProductDefinitionWithDetailsType.PriceDefinition.VolumeLengthCategory =
-                            V3p6.VolumeLengthCategoryType.volumeLengthNumericalClasses;
+                            V3p6.VolumeLengthCategoryType.Roundedtonearestmiddm;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -433,17 +436,17 @@ namespace EvdaNix.StanForD.Converters
             // value outside the three listed conditions throws.
             switch (convert.ProductCondition)
             {
-                case V2p1.ProductConditionType.productConditionAlive:
+                case V2p1.ProductConditionType.Buckalways:
                     classifiedProductDefinitionWithDetailsType.ProductCondition =
-                        V3p6.ProductConditionType.productConditionAlive;
+                        V3p6.ProductConditionType.Buckalways;
                     break;
-                case V2p1.ProductConditionType.productConditionFrozen:
+                case V2p1.ProductConditionType.Buckbuttlogonly:
                     classifiedProductDefinitionWithDetailsType.ProductCondition =
-                        V3p6.ProductConditionType.productConditionFrozen;
+                        V3p6.ProductConditionType.Buckbuttlogonly;
                     break;
-                case V2p1.ProductConditionType.productConditionFallen:
+                case V2p1.ProductConditionType.Donotbuckbuttlog:
                     classifiedProductDefinitionWithDetailsType.ProductCondition =
-                        V3p6.ProductConditionType.productConditionFallen;
+                        V3p6.ProductConditionType.Donotbuckbuttlog;
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -507,17 +510,17 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (instructionProductMatrix.BuckingCriteria)
                     {
-                        case V2p1.BuckingCriteriaType.buckingCriteriaBuckingLayer:
-                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.buckingCriteriaBuckingLayer;
+                        case V2p1.BuckingCriteriaType.Nolimit:
+                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.Nolimit;
                             break;
-                        case V2p1.BuckingCriteriaType.buckingCriteriaDiameterButt:
-                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.buckingCriteriaDiameterButt;
+                        case V2p1.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                             break;
-                        case V2p1.BuckingCriteriaType.buckingCriteriaDiameterTop:
-                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.buckingCriteriaDiameterTop;
+                        case V2p1.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                             break;
-                        case V2p1.BuckingCriteriaType.buckingCriteriaDiameterMiddle:
-                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.buckingCriteriaDiameterMiddle;
+                        case V2p1.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                            matrix.BuckingCriteria = V3p6.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();

@@ -172,15 +172,15 @@ namespace EvdaNix.StanForD.Converters
                         switch (inputProductDefinition.DiameterDefinition.DiameterClasses
                             .DiameterClassAdjustment)
                         {
-                            case V3p0.DiameterClassAdjustmentType.None:
+                            case V3p0.DiameterClassAdjustmentType.DiameterClassAdjustment1:
                                 classifiedProductDefinition.DiameterDefinition.DiameterClasses
                                         .DiameterClassAdjustment =
-                                    V2p1.DiameterClassAdjustmentType.None;
+                                    V2p1.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case V3p0.DiameterClassAdjustmentType.DownwardRounding:
+                            case V3p0.DiameterClassAdjustmentType.DiameterClassAdjustment2:
                                 classifiedProductDefinition.DiameterDefinition.DiameterClasses
                                         .DiameterClassAdjustment =
-                                    V2p1.DiameterClassAdjustmentType.DownwardRounding;
+                                    V2p1.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -196,10 +196,10 @@ namespace EvdaNix.StanForD.Converters
                                         .diameterClassCategory =
                                     V2p1.DiameterClassCategoryType.Top;
                                 break;
-                            case V3p0.DiameterClassCategoryType.UnderBark:
+                            case V3p0.DiameterClassCategoryType.Midpoint:
                                 classifiedProductDefinition.DiameterDefinition.DiameterClasses
                                         .diameterClassCategory =
-                                    V2p1.DiameterClassCategoryType.UnderBark;
+                                    V2p1.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -248,13 +248,13 @@ namespace EvdaNix.StanForD.Converters
                     // adjustment value throws regardless of classes.
                     switch (inputProductDefinition.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3p0.LengthClassAdjustmentType.None:
+                        case V3p0.LengthClassAdjustmentType.LengthClassAdjustment1:
                             classifiedProductDefinition.LengthDefinition.LengthClassAdjustment =
-                                V2p1.LengthClassAdjustmentType.None;
+                                V2p1.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case V3p0.LengthClassAdjustmentType.DownwardRounding:
+                        case V3p0.LengthClassAdjustmentType.LengthClassAdjustment2:
                             classifiedProductDefinition.LengthDefinition.LengthClassAdjustment =
-                                V2p1.LengthClassAdjustmentType.DownwardRounding;
+                                V2p1.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -274,13 +274,13 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = inputProductDefinition.LengthDistributionDefinition
                             .modificationRestricted
                     };
-                    // Only Length and Volume distribution categories exist in the mapping. Any
+                    // Only the number and volume of logs categories exist in the mapping. Any
                     // other value throws.
                     switch (inputProductDefinition.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case V3p0.DistributionCategoryType.Length:
+                        case V3p0.DistributionCategoryType.Numberoflogs:
                             classifiedProductDefinition.LengthDistributionDefinition.DistributionCategory =
-                                V2p1.DistributionCategoryType.Length;
+                                V2p1.DistributionCategoryType.Numberoflogs;
                             break;
                         case V3p0.DistributionCategoryType.Volumeoflogs:
                             classifiedProductDefinition.LengthDistributionDefinition.DistributionCategory =
@@ -302,41 +302,41 @@ namespace EvdaNix.StanForD.Converters
                     // LimitationDefinition with an unlisted value for either throws.
                     switch (inputProductDefinition.LimitationDefinition.LimitationCategory)
                     {
-                        case V3p0.LimitationCategoryType.Asp:
+                        case V3p0.LimitationCategoryType.Nolimitation:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.Asp;
+                                V2p1.LimitationCategoryType.Nolimitation;
                             break;
-                        case V3p0.LimitationCategoryType.Biometrics:
+                        case V3p0.LimitationCategoryType.Totalnumberquantityperproduct:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.Biometrics;
+                                V2p1.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case V3p0.LimitationCategoryType.DefSeg:
+                        case V3p0.LimitationCategoryType.Totalvolumem3perproduct:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.DefSeg;
+                                V2p1.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case V3p0.LimitationCategoryType.Hardwood:
+                        case V3p0.LimitationCategoryType.Numberperdiameterclassperproduct:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.Hardwood;
+                                V2p1.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case V3p0.LimitationCategoryType.NonDefSeg:
+                        case V3p0.LimitationCategoryType.Volumeperdiameterclassperproduct:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.NonDefSeg;
+                                V2p1.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case V3p0.LimitationCategoryType.NonPrefSpcNorms:
+                        case V3p0.LimitationCategoryType.Numberperlengthclassperproduct:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.NonPrefSpcNorms;
+                                V2p1.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case V3p0.LimitationCategoryType.PrefSpcNorms:
+                        case V3p0.LimitationCategoryType.Volumeperlengthclassperproduct:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.PrefSpcNorms;
+                                V2p1.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case V3p0.LimitationCategoryType.Price:
+                        case V3p0.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.Price;
+                                V2p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case V3p0.LimitationCategoryType.StandardCount:
+                        case V3p0.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                             classifiedProductDefinition.LimitationDefinition.LimitationCategory =
-                                V2p1.LimitationCategoryType.StandardCount;
+                                V2p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -344,17 +344,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (inputProductDefinition.LimitationDefinition.LimitationResult)
                     {
-                        case V3p0.LimitationResultType.ExcludeStrict:
+                        case V3p0.LimitationResultType.Noaction:
                             classifiedProductDefinition.LimitationDefinition.LimitationResult =
-                                V2p1.LimitationResultType.ExcludeStrict;
+                                V2p1.LimitationResultType.Noaction;
                             break;
-                        case V3p0.LimitationResultType.ExcludeWeak:
+                        case V3p0.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                             classifiedProductDefinition.LimitationDefinition.LimitationResult =
-                                V2p1.LimitationResultType.ExcludeWeak;
+                                V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case V3p0.LimitationResultType.Include:
+                        case V3p0.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                             classifiedProductDefinition.LimitationDefinition.LimitationResult =
-                                V2p1.LimitationResultType.Include;
+                                V2p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -409,13 +409,13 @@ namespace EvdaNix.StanForD.Converters
                     // VolumeDiameterCategory, which may be absent.
                     switch (inputProductDefinition.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p0.VolumeDiameterAdjustmentType.None:
+                        case V3p0.VolumeDiameterAdjustmentType.Measureddiameterinmm:
                             classifiedProductDefinition.PriceDefinition.VolumeDiameterAdjustment =
-                                V2p1.VolumeDiameterAdjustmentType.None;
+                                V2p1.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case V3p0.VolumeDiameterAdjustmentType.Rounded:
+                        case V3p0.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                             classifiedProductDefinition.PriceDefinition.VolumeDiameterAdjustment =
-                                V2p1.VolumeDiameterAdjustmentType.Rounded;
+                                V2p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -435,25 +435,25 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (inputProductDefinition.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case V3p0.VolumeDiameterCategoryType.Rough:
+                            case V3p0.VolumeDiameterCategoryType.Alldiameterssolidvolume:
                                 classifiedProductDefinition.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V2p1.VolumeDiameterCategoryType.Rough;
+                                    V2p1.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case V3p0.VolumeDiameterCategoryType.ShellChain:
+                            case V3p0.VolumeDiameterCategoryType.Top:
                                 classifiedProductDefinition.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V2p1.VolumeDiameterCategoryType.ShellChain;
+                                    V2p1.VolumeDiameterCategoryType.Top;
                                 break;
-                            case V3p0.VolumeDiameterCategoryType.ShellEdge:
+                            case V3p0.VolumeDiameterCategoryType.Mid:
                                 classifiedProductDefinition.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V2p1.VolumeDiameterCategoryType.ShellEdge;
+                                    V2p1.VolumeDiameterCategoryType.Mid;
                                 break;
-                            case V3p0.VolumeDiameterCategoryType.Solid:
+                            case V3p0.VolumeDiameterCategoryType.CalculatedNorwegianmid:
                                 classifiedProductDefinition.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V2p1.VolumeDiameterCategoryType.Solid;
+                                    V2p1.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case V3p0.VolumeDiameterCategoryType.ThreeSides:
+                            case V3p0.VolumeDiameterCategoryType.CalculatedEstonianmid:
                                 classifiedProductDefinition.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V2p1.VolumeDiameterCategoryType.ThreeSides;
+                                    V2p1.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -464,21 +464,21 @@ namespace EvdaNix.StanForD.Converters
                     // the other price fields were valid.
                     switch (inputProductDefinition.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3p0.VolumeLengthCategoryType.Machined:
+                        case V3p0.VolumeLengthCategoryType.Physicallengthcm:
                             classifiedProductDefinition.PriceDefinition.VolumeLengthCategory =
-                                V2p1.VolumeLengthCategoryType.Machined;
+                                V2p1.VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case V3p0.VolumeLengthCategoryType.M3Sub:
+                        case V3p0.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
                             classifiedProductDefinition.PriceDefinition.VolumeLengthCategory =
-                                V2p1.VolumeLengthCategoryType.M3Sub;
+                                V2p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case V3p0.VolumeLengthCategoryType.MiHigh:
+                        case V3p0.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
                             classifiedProductDefinition.PriceDefinition.VolumeLengthCategory =
-                                V2p1.VolumeLengthCategoryType.MiHigh;
+                                V2p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case V3p0.VolumeLengthCategoryType.MiLow:
+                        case V3p0.VolumeLengthCategoryType.Roundedtonearestmiddm:
                             classifiedProductDefinition.PriceDefinition.VolumeLengthCategory =
-                                V2p1.VolumeLengthCategoryType.MiLow;
+                                V2p1.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -493,17 +493,17 @@ namespace EvdaNix.StanForD.Converters
                 }
 
                 // ProductCondition has no null guard and is always mapped. A value outside
-                // Ordered, Specified and Suggested throws.
+                // Buckalways, Buckbuttlogonly and Donotbuckbuttlog throws.
                 switch (inputProductDefinition.ProductCondition)
                 {
-                    case V3p0.ProductConditionType.Ordered:
-                        classifiedProductDefinition.ProductCondition = V2p1.ProductConditionType.Ordered;
+                    case V3p0.ProductConditionType.Buckalways:
+                        classifiedProductDefinition.ProductCondition = V2p1.ProductConditionType.Buckalways;
                         break;
-                    case V3p0.ProductConditionType.Specified:
-                        classifiedProductDefinition.ProductCondition = V2p1.ProductConditionType.Specified;
+                    case V3p0.ProductConditionType.Buckbuttlogonly:
+                        classifiedProductDefinition.ProductCondition = V2p1.ProductConditionType.Buckbuttlogonly;
                         break;
-                    case V3p0.ProductConditionType.Suggested:
-                        classifiedProductDefinition.ProductCondition = V2p1.ProductConditionType.Suggested;
+                    case V3p0.ProductConditionType.Donotbuckbuttlog:
+                        classifiedProductDefinition.ProductCondition = V2p1.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -559,17 +559,17 @@ namespace EvdaNix.StanForD.Converters
                         // default value would still throw.
                         switch (pdItem.BuckingCriteria)
                         {
-                            case V3p0.BuckingCriteriaType.DefSeg:
-                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.DefSeg;
+                            case V3p0.BuckingCriteriaType.Nolimit:
+                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.Nolimit;
                                 break;
-                            case V3p0.BuckingCriteriaType.NonDefSeg:
-                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.NonDefSeg;
+                            case V3p0.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case V3p0.BuckingCriteriaType.NormSeg:
-                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.NormSeg;
+                            case V3p0.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case V3p0.BuckingCriteriaType.PrefSeg:
-                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.PrefSeg;
+                            case V3p0.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                productMatrixItemType.BuckingCriteria = V2p1.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

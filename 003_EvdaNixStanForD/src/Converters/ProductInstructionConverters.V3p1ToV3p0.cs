@@ -162,11 +162,11 @@ namespace EvdaNix.StanForD.Converters
                         // DiameterClass entries.
                         switch (oldItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassAdjustmentType.CropVolumeToDiameterClassLimit:
-                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.CropVolumeToDiameterClassLimit;
+                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassAdjustmentType.DoNotUse:
-                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DoNotUse;
+                            case Schema.StanForD.StanForD2010.V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             // Any adjustment value not listed above throws. New 3.1 values need a
                             // case here before such input can convert.
@@ -224,11 +224,11 @@ namespace EvdaNix.StanForD.Converters
                     // throws even for a definition with no classes.
                     switch (oldItem.LengthDefinition.LengthClassAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p1.LengthClassAdjustmentType.CropVolumeToLengthClassLimit:
-                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.CropVolumeToLengthClassLimit;
+                        case Schema.StanForD.StanForD2010.V3p1.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LengthClassAdjustmentType.DoNotUse:
-                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.DoNotUse;
+                        case Schema.StanForD.StanForD2010.V3p1.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default: throw new ArgumentOutOfRangeException();
                     }
@@ -245,11 +245,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (oldItem.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p1.DistributionCategoryType.ProductDistribution:
-                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.ProductDistribution;
+                        case Schema.StanForD.StanForD2010.V3p1.DistributionCategoryType.Numberoflogs:
+                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Numberoflogs;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.DistributionCategoryType.LengthClassDistribution:
-                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.LengthClassDistribution;
+                        case Schema.StanForD.StanForD2010.V3p1.DistributionCategoryType.Volumeoflogs:
+                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Volumeoflogs;
                             break;
                         default: throw new ArgumentOutOfRangeException();
                     }
@@ -266,32 +266,32 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (oldItem.LimitationDefinition.LimitationCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationOn:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationOn;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Nolimitation:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationAllowsAll:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationAllowsAll;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Totalnumberquantityperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationHasHighest:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationHasHighest;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Totalvolumem3perproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationHasLowest:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationHasLowest;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationIsCutOn:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationIsCutOn;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationHasWeakest:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationHasWeakest;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Numberperlengthclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationHasStrongest:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationHasStrongest;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationDefectTypeIsCenter:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationDefectTypeIsCenter;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.LimitationDefectTypeIsSmallestDefectMargins:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.LimitationDefectTypeIsSmallestDefectMargins;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         // Only the nine categories listed have a 3.0 counterpart here. Any other
                         // value stops the conversion.
@@ -300,14 +300,14 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.LimitationDefinition.LimitationResult)
                     {
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationResultType.LimitProductionToDemand:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.LimitProductionToDemand;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationResultType.Noaction:
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationResultType.PreferVolume:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.PreferVolume;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.LimitationResultType.PreferValue:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.PreferValue;
+                        case Schema.StanForD.StanForD2010.V3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default: throw new ArgumentOutOfRangeException();
 
@@ -354,11 +354,11 @@ namespace EvdaNix.StanForD.Converters
                     // it sits outside that block.
                     switch (oldItem.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterAdjustmentType.CropVolumeToDiameterClassLimit:
-                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.CropVolumeToDiameterClassLimit;
+                        case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterAdjustmentType.DoNotUse:
-                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.DoNotUse;
+                        case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default: throw new ArgumentOutOfRangeException();
                     }
@@ -382,17 +382,17 @@ namespace EvdaNix.StanForD.Converters
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
                                     VolumeDiameterCategoryType.Top;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.ButtDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.Alldiameterssolidvolume:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.ButtDiameter;
+                                    VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.ScalingDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.CalculatedNorwegianmid:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.ScalingDiameter;
+                                    VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.ProductDiameter:
+                            case Schema.StanForD.StanForD2010.V3p1.VolumeDiameterCategoryType.CalculatedEstonianmid:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.ProductDiameter;
+                                    VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default: throw new ArgumentOutOfRangeException();
                         }
@@ -400,17 +400,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.PriceDefinition.VolumeLengthCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.MiddleLength:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.MiddleLength;
+                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.Physicallengthcm:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.ProductLength:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.ProductLength;
+                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.LengthClassLimit:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthClassLimit;
+                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.ScalingLength:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.ScalingLength;
+                        case Schema.StanForD.StanForD2010.V3p1.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default: throw new ArgumentOutOfRangeException();
                     }
@@ -425,14 +425,14 @@ namespace EvdaNix.StanForD.Converters
                 // message.
                 switch (oldItem.ProductCondition)
                 {
-                    case Schema.StanForD.StanForD2010.V3p1.ProductConditionType.New:
-                        newItem.ProductCondition = ProductConditionType.New;
+                    case Schema.StanForD.StanForD2010.V3p1.ProductConditionType.Buckalways:
+                        newItem.ProductCondition = ProductConditionType.Buckalways;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p1.ProductConditionType.ToBeModified:
-                        newItem.ProductCondition = ProductConditionType.ToBeModified;
+                    case Schema.StanForD.StanForD2010.V3p1.ProductConditionType.Buckbuttlogonly:
+                        newItem.ProductCondition = ProductConditionType.Buckbuttlogonly;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p1.ProductConditionType.Unchanged:
-                        newItem.ProductCondition = ProductConditionType.Unchanged;
+                    case Schema.StanForD.StanForD2010.V3p1.ProductConditionType.Donotbuckbuttlog:
+                        newItem.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                         break;
                     default: throw new ArgumentOutOfRangeException();
                 }
@@ -488,17 +488,17 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (oldMatrixItem.BuckingCriteria)
                         {
-                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.ShortestProductFirst:
-                                newMatrix.BuckingCriteria = BuckingCriteriaType.ShortestProductFirst;
+                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.Nolimit:
+                                newMatrix.BuckingCriteria = BuckingCriteriaType.Nolimit;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.LongestProductFirst:
-                                newMatrix.BuckingCriteria = BuckingCriteriaType.LongestProductFirst;
+                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                newMatrix.BuckingCriteria = BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.LowestValueFirst:
-                                newMatrix.BuckingCriteria = BuckingCriteriaType.LowestValueFirst;
+                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                newMatrix.BuckingCriteria = BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.HighestValueFirst:
-                                newMatrix.BuckingCriteria = BuckingCriteriaType.HighestValueFirst;
+                            case Schema.StanForD.StanForD2010.V3p1.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                newMatrix.BuckingCriteria = BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default: throw new ArgumentOutOfRangeException();
                         }

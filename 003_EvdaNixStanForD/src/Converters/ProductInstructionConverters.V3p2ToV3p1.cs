@@ -175,27 +175,27 @@ namespace EvdaNix.StanForD.Converters
                         // known members stops the conversion with an exception.
                         switch (oldClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly:
+                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment1:
                                 newClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = 
-                                    V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment_InformationOnly;
+                                    V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations:
+                            case V3p2.DiameterClassAdjustmentType.DiameterClassAdjustment2:
                                 newClassified.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
-                                    V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment_ValueForPriceCalculations;
+                                    V3p1.DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
                         }
 
-                        // The class category follows the same rule as the adjustment: only top
-                        // diameter and sorting diameter are accepted.
+                        // The class category follows the same rule as the adjustment: only Top
+                        // and Midpoint are accepted.
                         switch (oldClassified.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
                             case V3p2.DiameterClassCategoryType.Top:
                                 newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p1.DiameterClassCategoryType.Top;
                                 break;
-                            case V3p2.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter:
-                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p1.DiameterClassCategoryType.DiameterClassCategory_SortingDiameter;
+                            case V3p2.DiameterClassCategoryType.Midpoint:
+                                newClassified.DiameterDefinition.DiameterClasses.diameterClassCategory = V3p1.DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -245,13 +245,13 @@ namespace EvdaNix.StanForD.Converters
                     // it belongs to LengthDefinition itself.
                     switch (oldClassified.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly:
+                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment1:
                             newClassified.LengthDefinition.LengthClassAdjustment = 
-                                V3p1.LengthClassAdjustmentType.LengthClassAdjustment_InformationOnly;
+                                V3p1.LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations:
+                        case V3p2.LengthClassAdjustmentType.LengthClassAdjustment2:
                             newClassified.LengthDefinition.LengthClassAdjustment =
-                                V3p1.LengthClassAdjustmentType.LengthClassAdjustment_ValueForPriceCalculations;
+                                V3p1.LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -268,17 +268,17 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = oldClassified.LengthDistributionDefinition.modificationRestricted
                     };
 
-                    // Distribution category accepts only the information-only and
-                    // price-calculation members; anything else throws.
+                    // Distribution category accepts only the number-of-logs and
+                    // volume-of-logs members; anything else throws.
                     switch (oldClassified.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case V3p2.DistributionCategoryType.DistributionCategory_InformationOnly:
+                        case V3p2.DistributionCategoryType.Numberoflogs:
                             newClassified.LengthDistributionDefinition.DistributionCategory =
-                                V3p1.DistributionCategoryType.DistributionCategory_InformationOnly;
+                                V3p1.DistributionCategoryType.Numberoflogs;
                             break;
-                        case V3p2.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations:
+                        case V3p2.DistributionCategoryType.Volumeoflogs:
                             newClassified.LengthDistributionDefinition.DistributionCategory =
-                                V3p1.DistributionCategoryType.DistributionCategory_ValueForPriceCalculations;
+                                V3p1.DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -293,66 +293,65 @@ namespace EvdaNix.StanForD.Converters
                             modificationRestricted = oldClassified.LimitationDefinition.modificationRestricted
                         };
 
-                    // Each limitation category maps one-to-one by name, including ReducionPerMetre
-                    // spelled as the generated schema spells it. An unlisted value aborts the
-                    // whole conversion.
+                    // Each of the nine limitation categories maps one-to-one by name. An unlisted
+                    // value aborts the whole conversion.
                     switch (oldClassified.LimitationDefinition.LimitationCategory)
                     {
-                        case V3p2.LimitationCategoryType.LimitationCategory_Crook:
+                        case V3p2.LimitationCategoryType.Nolimitation:
                             newClassified.LimitationDefinition.LimitationCategory = 
-                                V3p1.LimitationCategoryType.LimitationCategory_Crook;
+                                V3p1.LimitationCategoryType.Nolimitation;
                             break;
-                        case V3p2.LimitationCategoryType.damage:
+                        case V3p2.LimitationCategoryType.Totalnumberquantityperproduct:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.damage;
+                                V3p1.LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.LimitationCategory_Defect:
+                        case V3p2.LimitationCategoryType.Totalvolumem3perproduct:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.LimitationCategory_Defect;
+                                V3p1.LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case V3p2.LimitationCategoryType.LimitationCategory_FreeZone:
+                        case V3p2.LimitationCategoryType.Numberperdiameterclassperproduct:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.LimitationCategory_FreeZone;
+                                V3p1.LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.LimitationCategory_Ovality:
+                        case V3p2.LimitationCategoryType.Volumeperdiameterclassperproduct:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.LimitationCategory_Ovality;
+                                V3p1.LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.LimitationCategory_Rot:
+                        case V3p2.LimitationCategoryType.Numberperlengthclassperproduct:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.LimitationCategory_Rot;
+                                V3p1.LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.sweep:
+                        case V3p2.LimitationCategoryType.Volumeperlengthclassperproduct:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.sweep;
+                                V3p1.LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case V3p2.LimitationCategoryType.LimitationCategory_Taper:
+                        case V3p2.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.LimitationCategory_Taper;
+                                V3p1.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case V3p2.LimitationCategoryType.ReducionPerMetre:
+                        case V3p2.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                             newClassified.LimitationDefinition.LimitationCategory =
-                                V3p1.LimitationCategoryType.ReducionPerMetre;
+                                V3p1.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
 
                     // The limitation result is mapped separately from the category, and it accepts
-                    // only diameter, information-only and reduction.
+                    // only no action and the two production stops.
                     switch (oldClassified.LimitationDefinition.LimitationResult)
                     {
-                        case V3p2.LimitationResultType.Diameter:
+                        case V3p2.LimitationResultType.Noaction:
                             newClassified.LimitationDefinition.LimitationResult =
-                                V3p1.LimitationResultType.Diameter;
+                                V3p1.LimitationResultType.Noaction;
                             break;
-                        case V3p2.LimitationResultType.InformationOnly:
+                        case V3p2.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                             newClassified.LimitationDefinition.LimitationResult =
-                                V3p1.LimitationResultType.InformationOnly;
+                                V3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case V3p2.LimitationResultType.Reduction:
+                        case V3p2.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                             newClassified.LimitationDefinition.LimitationResult =
-                                V3p1.LimitationResultType.Reduction;
+                                V3p1.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -401,13 +400,13 @@ namespace EvdaNix.StanForD.Converters
                     // present.
                     switch (oldClassified.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly:
+                        case V3p2.VolumeDiameterAdjustmentType.Measureddiameterinmm:
                             newClassified.PriceDefinition.VolumeDiameterAdjustment =
-                                V3p1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_InformationOnly;
+                                V3p1.VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case V3p2.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations:
+                        case V3p2.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                             newClassified.PriceDefinition.VolumeDiameterAdjustment =
-                                V3p1.VolumeDiameterAdjustmentType.VolumeDiameterAdjustment_ValueForPriceCalculations;
+                                V3p1.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -424,25 +423,25 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (oldClassified.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea:
+                            case V3p2.VolumeDiameterCategoryType.Alldiameterssolidvolume:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_BasalArea;
+                                    V3p1.VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter:
+                            case V3p2.VolumeDiameterCategoryType.Top:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_Diameter;
+                                    V3p1.VolumeDiameterCategoryType.Top;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter:
+                            case V3p2.VolumeDiameterCategoryType.Mid:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_Perimeter;
+                                    V3p1.VolumeDiameterCategoryType.Mid;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles:
+                            case V3p2.VolumeDiameterCategoryType.CalculatedNorwegianmid:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_SquaredCircles;
+                                    V3p1.VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case V3p2.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume:
+                            case V3p2.VolumeDiameterCategoryType.CalculatedEstonianmid:
                                 newClassified.PriceDefinition.VolumeDiameterCategory.Value =
-                                    V3p1.VolumeDiameterCategoryType.VolumeDiameterCategory_Volume;
+                                    V3p1.VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -453,21 +452,21 @@ namespace EvdaNix.StanForD.Converters
                     // accepts four members, and any other value throws.
                     switch (oldClassified.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3p2.VolumeLengthCategoryType.VolumeLengthCategory_LogLength:
+                        case V3p2.VolumeLengthCategoryType.Physicallengthcm:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_LogLength;
+                                V3p1.VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case V3p2.VolumeLengthCategoryType.meter:
+                        case V3p2.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_Meter;
+                                V3p1.VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case V3p2.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount:
+                        case V3p2.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_PieceAmount;
+                                V3p1.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case V3p2.VolumeLengthCategoryType.VolumeLengthCategory_Metering:
+                        case V3p2.VolumeLengthCategoryType.Roundedtonearestmiddm:
                             newClassified.PriceDefinition.VolumeLengthCategory =
-                                V3p1.VolumeLengthCategoryType.VolumeLengthCategory_Metering;
+                                V3p1.VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -484,14 +483,14 @@ namespace EvdaNix.StanForD.Converters
                 // section is present, so an unlisted condition always stops the conversion.
                 switch (oldClassified.ProductCondition)
                 {
-                    case V3p2.ProductConditionType.ProductCondition_InformationOnly:
-                        newClassified.ProductCondition = V3p1.ProductConditionType.ProductCondition_InformationOnly;
+                    case V3p2.ProductConditionType.Buckalways:
+                        newClassified.ProductCondition = V3p1.ProductConditionType.Buckalways;
                         break;
-                    case V3p2.ProductConditionType.ProductCondition_ManualMarkingRequired:
-                        newClassified.ProductCondition = V3p1.ProductConditionType.ProductCondition_ManualMarkingRequired;
+                    case V3p2.ProductConditionType.Buckbuttlogonly:
+                        newClassified.ProductCondition = V3p1.ProductConditionType.Buckbuttlogonly;
                         break;
-                    case V3p2.ProductConditionType.ProductCondition_MarkingRequired:
-                        newClassified.ProductCondition = V3p1.ProductConditionType.ProductCondition_MarkingRequired;
+                    case V3p2.ProductConditionType.Donotbuckbuttlog:
+                        newClassified.ProductCondition = V3p1.ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -555,21 +554,21 @@ namespace EvdaNix.StanForD.Converters
                         // false, so its default value must also be one of the four listed members.
                         switch (matrixItem.BuckingCriteria)
                         {
-                            case V3p2.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd:
+                            case V3p2.BuckingCriteriaType.Nolimit:
                                 item.BuckingCriteria =
-                                    V3p1.BuckingCriteriaType.FromTopOfUnreservedTopmostLogRelativeToSmallEnd;
+                                    V3p1.BuckingCriteriaType.Nolimit;
                                 break;
-                            case V3p2.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd:
+                            case V3p2.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
                                 item.BuckingCriteria =
-                                    V3p1.BuckingCriteriaType.DistanceFromButtEndRelativeToGreatEnd;
+                                    V3p1.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case V3p2.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd:
+                            case V3p2.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
                                 item.BuckingCriteria =
-                                    V3p1.BuckingCriteriaType.FromButTPositionOfFirstLogRelativeToGreatEnd;
+                                    V3p1.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case V3p2.BuckingCriteriaType.ShortLogAtButt:
+                            case V3p2.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
                                 item.BuckingCriteria =
-                                    V3p1.BuckingCriteriaType.ShortLogAtButt;
+                                    V3p1.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

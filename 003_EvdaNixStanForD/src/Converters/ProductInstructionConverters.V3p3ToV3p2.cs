@@ -148,24 +148,24 @@ namespace EvdaNix.StanForD.Converters
                     // version throws instead of being dropped.
                     switch (oldItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassAdjustmentType.DOWN:
+                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassAdjustmentType.DiameterClassAdjustment1:
                             newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
-                                DiameterClassAdjustmentType.DOWN;
+                                DiameterClassAdjustmentType.DiameterClassAdjustment1;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassAdjustmentType.UP:
+                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassAdjustmentType.DiameterClassAdjustment2:
                             newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment =
-                                DiameterClassAdjustmentType.UP;
+                                DiameterClassAdjustmentType.DiameterClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
                     switch (oldItem.DiameterDefinition.DiameterClasses.diameterClassCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassCategoryType.List:
-                            newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.List;
+                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassCategoryType.Top:
+                            newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassCategoryType.Max:
-                            newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Max;
+                        case Schema.StanForD.StanForD2010.V3p3.DiameterClassCategoryType.Midpoint:
+                            newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -213,13 +213,13 @@ namespace EvdaNix.StanForD.Converters
                     // counterpart, aborting the whole conversion.
                     switch (oldItem.LengthDefinition.LengthClassAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.LengthClassAdjustmentType.DOWN:
+                        case Schema.StanForD.StanForD2010.V3p3.LengthClassAdjustmentType.LengthClassAdjustment1:
                             newItem.LengthDefinition.LengthClassAdjustment =
-                                LengthClassAdjustmentType.DOWN;
+                                LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LengthClassAdjustmentType.UP:
+                        case Schema.StanForD.StanForD2010.V3p3.LengthClassAdjustmentType.LengthClassAdjustment2:
                             newItem.LengthDefinition.LengthClassAdjustment =
-                                LengthClassAdjustmentType.UP;
+                                LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -237,13 +237,13 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (oldItem.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.DistributionCategoryType.List:
+                        case Schema.StanForD.StanForD2010.V3p3.DistributionCategoryType.Numberoflogs:
                             newItem.LengthDistributionDefinition.DistributionCategory =
-                                DistributionCategoryType.List;
+                                DistributionCategoryType.Numberoflogs;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.DistributionCategoryType.Max:
+                        case Schema.StanForD.StanForD2010.V3p3.DistributionCategoryType.Volumeoflogs:
                             newItem.LengthDistributionDefinition.DistributionCategory =
-                                DistributionCategoryType.Max;
+                                DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -259,41 +259,41 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (oldItem.LimitationDefinition.LimitationCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Between:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Nolimitation:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.Between;
+                                LimitationCategoryType.Nolimitation;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.BuckBeyondStumpUpper:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Totalnumberquantityperproduct:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.BuckBeyondStumpUpper;
+                                LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Diameter:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Totalvolumem3perproduct:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.Diameter;
+                                LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.DiameterCoarse:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Numberperdiameterclassperproduct:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.DiameterCoarse;
+                                LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.MissingLog:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Volumeperdiameterclassperproduct:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.MissingLog;
+                                LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.MultiTarget:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Numberperlengthclassperproduct:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.MultiTarget;
+                                LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.NotToButt:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Volumeperlengthclassperproduct:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.NotToButt;
+                                LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.NotToTop:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.NotToTop;
+                                LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Wane:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
                             newItem.LimitationDefinition.LimitationCategory =
-                                LimitationCategoryType.Wane;
+                                LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -301,17 +301,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.LimitationDefinition.LimitationResult)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationResultType.Down:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationResultType.Noaction:
                             newItem.LimitationDefinition.LimitationResult =
-                                LimitationResultType.Down;
+                                LimitationResultType.Noaction;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationResultType.DownOrUp:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
                             newItem.LimitationDefinition.LimitationResult =
-                                LimitationResultType.DownOrUp;
+                                LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.LimitationResultType.Up:
+                        case Schema.StanForD.StanForD2010.V3p3.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
                             newItem.LimitationDefinition.LimitationResult =
-                                LimitationResultType.Up;
+                                LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -360,9 +360,9 @@ namespace EvdaNix.StanForD.Converters
                             newItem.PriceDefinition.VolumeDiameterAdjustment =
                                 VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterAdjustmentType.UP:
+                        case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterAdjustmentType.Measureddiameterinmm:
                             newItem.PriceDefinition.VolumeDiameterAdjustment =
-                                VolumeDiameterAdjustmentType.UP;
+                                VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -372,25 +372,25 @@ namespace EvdaNix.StanForD.Converters
                         newItem.PriceDefinition.VolumeDiameterCategory = new VolumeDiameterCategoryBaseType {volumeDiameterTopPosition = oldItem.PriceDefinition.VolumeDiameterCategory.volumeDiameterTopPosition};
                         switch (oldItem.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.List:
+                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.Alldiameterssolidvolume:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.List;
+                                    VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.Max:
+                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.Top:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.Max;
+                                    VolumeDiameterCategoryType.Top;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.Med:
+                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.Mid:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.Med;
+                                    VolumeDiameterCategoryType.Mid;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.Min:
+                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.CalculatedNorwegianmid:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.Min;
+                                    VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.None:
+                            case Schema.StanForD.StanForD2010.V3p3.VolumeDiameterCategoryType.CalculatedEstonianmid:
                                 newItem.PriceDefinition.VolumeDiameterCategory.Value =
-                                    VolumeDiameterCategoryType.None;
+                                    VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -398,21 +398,21 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (oldItem.PriceDefinition.VolumeLengthCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.Alternative:
+                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.Physicallengthcm:
                             newItem.PriceDefinition.VolumeLengthCategory =
-                                VolumeLengthCategoryType.Alternative;
+                                VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.List:
+                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
                             newItem.PriceDefinition.VolumeLengthCategory =
-                                VolumeLengthCategoryType.List;
+                                VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.Min:
+                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
                             newItem.PriceDefinition.VolumeLengthCategory =
-                                VolumeLengthCategoryType.Min;
+                                VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.None:
+                        case Schema.StanForD.StanForD2010.V3p3.VolumeLengthCategoryType.Roundedtonearestmiddm:
                             newItem.PriceDefinition.VolumeLengthCategory =
-                                VolumeLengthCategoryType.None;
+                                VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -425,14 +425,14 @@ namespace EvdaNix.StanForD.Converters
                 }
                 switch (oldItem.ProductCondition)
                 {
-                    case Schema.StanForD.StanForD2010.V3p3.ProductConditionType.Felled:
-                        newItem.ProductCondition=ProductConditionType.Felled;
+                    case Schema.StanForD.StanForD2010.V3p3.ProductConditionType.Buckalways:
+                        newItem.ProductCondition=ProductConditionType.Buckalways;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p3.ProductConditionType.OnTheStump:
-                        newItem.ProductCondition = ProductConditionType.OnTheStump;
+                    case Schema.StanForD.StanForD2010.V3p3.ProductConditionType.Buckbuttlogonly:
+                        newItem.ProductCondition = ProductConditionType.Buckbuttlogonly;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p3.ProductConditionType.ParkedLog:
-                        newItem.ProductCondition = ProductConditionType.ParkedLog;
+                    case Schema.StanForD.StanForD2010.V3p3.ProductConditionType.Donotbuckbuttlog:
+                        newItem.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -487,17 +487,17 @@ namespace EvdaNix.StanForD.Converters
                         };
                         switch (item.BuckingCriteria)
                         {
-                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Max:
-                                pi.BuckingCriteria = BuckingCriteriaType.Max;
+                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Nolimit:
+                                pi.BuckingCriteria = BuckingCriteriaType.Nolimit;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.MaxRip:
-                                pi.BuckingCriteria = BuckingCriteriaType.MaxRip;
+                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                pi.BuckingCriteria = BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Mid:
-                                pi.BuckingCriteria = BuckingCriteriaType.Mid;
+                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                pi.BuckingCriteria = BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.MidRip:
-                                pi.BuckingCriteria = BuckingCriteriaType.MidRip;
+                            case Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                pi.BuckingCriteria = BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

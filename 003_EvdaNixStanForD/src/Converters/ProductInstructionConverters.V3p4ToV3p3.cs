@@ -171,25 +171,25 @@ namespace EvdaNix.StanForD.Converters
                         // than dropping the field.
                         switch (oldItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case V3p4.DiameterClassAdjustmentType.none:
-                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.none;
+                            case V3p4.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case V3p4.DiameterClassAdjustmentType.Down:
-                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DOWN;
+                            case V3p4.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                newItem.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
                         }
 
-                        // Only none and Undefined are accepted, so any other category in the
+                        // Only Top and Midpoint are accepted, so any other category in the
                         // source fails the conversion.
                         switch (oldItem.DiameterDefinition.DiameterClasses.diameterClassCategory)
                         {
-                            case V3p4.DiameterClassCategoryType.none:
-                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.none;
+                            case V3p4.DiameterClassCategoryType.Top:
+                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
                                 break;
-                            case V3p4.DiameterClassCategoryType.Undefined:
-                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Undefined;
+                            case V3p4.DiameterClassCategoryType.Midpoint:
+                                newItem.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -236,11 +236,11 @@ namespace EvdaNix.StanForD.Converters
                     // The length adjustment is mapped even when the class list is null.
                     switch (oldItem.LengthDefinition.LengthClassAdjustment)
                     {
-                        case V3p4.LengthClassAdjustmentType.none:
-                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.none;
+                        case V3p4.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case V3p4.LengthClassAdjustmentType.Down:
-                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.DOWN;
+                        case V3p4.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            newItem.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -261,11 +261,11 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case V3p4.DistributionCategoryType.none:
-                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.none;
+                        case V3p4.DistributionCategoryType.Numberoflogs:
+                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Numberoflogs;
                             break;
-                        case V3p4.DistributionCategoryType.Undefined:
-                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Undefined;
+                        case V3p4.DistributionCategoryType.Volumeoflogs:
+                            newItem.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -273,8 +273,8 @@ namespace EvdaNix.StanForD.Converters
 
                 }
 
-                // The category and result are mapped separately. A result other than none,
-                // notLimited or Undefined throws.
+                // The category and result are mapped separately. A result other than no action
+                // or one of the two production stops throws.
                 if (oldItem.LimitationDefinition != null)
                 {
                     newItem.LimitationDefinition = new LimitationDefinitionType
@@ -287,29 +287,29 @@ namespace EvdaNix.StanForD.Converters
                         case V3p4.LimitationCategoryType.Nolimitation:
                             newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
                             break;
-                        case V3p4.LimitationCategoryType.DefectType:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.DefectType;
+                        case V3p4.LimitationCategoryType.Totalnumberquantityperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case V3p4.LimitationCategoryType.DistorsionErosion:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.DistorsionErosion;
+                        case V3p4.LimitationCategoryType.Totalvolumem3perproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case V3p4.LimitationCategoryType.FreeBuck:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.FreeBuck;
+                        case V3p4.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case V3p4.LimitationCategoryType.HeartRotDefect:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.HeartRotDefect;
+                        case V3p4.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case V3p4.LimitationCategoryType.KnotQuality:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.KnotQuality;
+                        case V3p4.LimitationCategoryType.Numberperlengthclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case V3p4.LimitationCategoryType.SpruceDefect:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.SpruceDefect;
+                        case V3p4.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case V3p4.LimitationCategoryType.StemBend:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.StemBend;
+                        case V3p4.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case V3p4.LimitationCategoryType.Undefined:
-                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Undefined;
+                        case V3p4.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            newItem.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -320,11 +320,11 @@ namespace EvdaNix.StanForD.Converters
                         case V3p4.LimitationResultType.Noaction:
                             newItem.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                             break;
-                        case V3p4.LimitationResultType.notLimited:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.notLimited;
+                        case V3p4.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case V3p4.LimitationResultType.Undefined:
-                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Undefined;
+                        case V3p4.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            newItem.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -372,8 +372,8 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case V3p4.VolumeDiameterAdjustmentType.None:
-                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.none;
+                        case V3p4.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
                         case V3p4.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
                             newItem.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
@@ -393,20 +393,20 @@ namespace EvdaNix.StanForD.Converters
 
                         switch (oldItem.PriceDefinition.VolumeDiameterCategory.Value)
                         {
-                            case V3p4.VolumeDiameterCategoryType.none:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.None;
+                            case V3p4.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
-                            case V3p4.VolumeDiameterCategoryType.theSame:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.theSame;
+                            case V3p4.VolumeDiameterCategoryType.Top:
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                                 break;
-                            case V3p4.VolumeDiameterCategoryType.tobs:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.tobs;
+                            case V3p4.VolumeDiameterCategoryType.Mid:
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
-                            case V3p4.VolumeDiameterCategoryType.tubs:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.tubs;
+                            case V3p4.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case V3p4.VolumeDiameterCategoryType.Undefined:
-                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Undefined;
+                            case V3p4.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                newItem.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -415,17 +415,17 @@ namespace EvdaNix.StanForD.Converters
 
                     switch (oldItem.PriceDefinition.VolumeLengthCategory)
                     {
-                        case V3p4.VolumeLengthCategoryType.None:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.None;
+                        case V3p4.VolumeLengthCategoryType.Physicallengthcm:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case V3p4.VolumeLengthCategoryType.over:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.over;
+                        case V3p4.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case V3p4.VolumeLengthCategoryType.theSame:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.theSame;
+                        case V3p4.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case V3p4.VolumeLengthCategoryType.Undefined:
-                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Undefined;
+                        case V3p4.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            newItem.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -443,14 +443,14 @@ namespace EvdaNix.StanForD.Converters
                 // unexpected value throws.
                 switch (oldItem.ProductCondition)
                 {
-                    case V3p4.ProductConditionType.green:
-                        newItem.ProductCondition = ProductConditionType.green;
+                    case V3p4.ProductConditionType.Buckalways:
+                        newItem.ProductCondition = ProductConditionType.Buckalways;
                         break;
-                    case V3p4.ProductConditionType.under:
-                        newItem.ProductCondition = ProductConditionType.under;
+                    case V3p4.ProductConditionType.Buckbuttlogonly:
+                        newItem.ProductCondition = ProductConditionType.Buckbuttlogonly;
                         break;
-                    case V3p4.ProductConditionType.Undefined:
-                        newItem.ProductCondition = ProductConditionType.Undefined;
+                    case V3p4.ProductConditionType.Donotbuckbuttlog:
+                        newItem.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -505,17 +505,17 @@ namespace EvdaNix.StanForD.Converters
                         // mapped. An unmapped value throws even when Specified is false.
                         switch (oldProductMatrix.BuckingCriteria)
                         {
-                            case V3p4.BuckingCriteriaType.butt:
-                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.butt;
+                            case V3p4.BuckingCriteriaType.Nolimit:
+                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Nolimit;
                                 break;
-                            case V3p4.BuckingCriteriaType.none:
-                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.none;
+                            case V3p4.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case V3p4.BuckingCriteriaType.tobs:
-                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.tobs;
+                            case V3p4.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case V3p4.BuckingCriteriaType.tubs:
-                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.tubs;
+                            case V3p4.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                pmi.BuckingCriteria = EvdaNix.Schema.StanForD.StanForD2010.V3p3.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();

@@ -169,11 +169,11 @@ namespace EvdaNix.StanForD.Converters
 						// absent.
 						switch (itemOld.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
 						{
-							case Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DOWNWARDS:
-								itemNew.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DOWNWARDS;
+							case Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+								itemNew.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.UPWARDS:
-								itemNew.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.UPWARDS;
+							case Schema.StanForD.StanForD2010.V3p5.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+								itemNew.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment2;
 								break;
 							// Every enum switch in this method ends in a throw. Any source value
 							// without a listed 3.4 counterpart aborts the whole conversion rather
@@ -184,8 +184,8 @@ namespace EvdaNix.StanForD.Converters
 
 						switch (itemOld.DiameterDefinition.DiameterClasses.diameterClassCategory)
 						{
-							case Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.BUTT:
-								itemNew.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.BUTT;
+							case Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Midpoint:
+								itemNew.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Midpoint;
 								break;
 							case Schema.StanForD.StanForD2010.V3p5.DiameterClassCategoryType.Top:
 								itemNew.DiameterDefinition.DiameterClasses.diameterClassCategory = DiameterClassCategoryType.Top;
@@ -235,11 +235,11 @@ namespace EvdaNix.StanForD.Converters
 					// independent of whether any length classes are present.
 					switch (itemOld.LengthDefinition.LengthClassAdjustment)
 					{
-						case Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.DOWNWARDS:
-							itemNew.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.DOWNWARDS;
+						case Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.LengthClassAdjustment1:
+							itemNew.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.UPWARDS:
-							itemNew.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.UPWARDS;
+						case Schema.StanForD.StanForD2010.V3p5.LengthClassAdjustmentType.LengthClassAdjustment2:
+							itemNew.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment2;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -258,11 +258,11 @@ namespace EvdaNix.StanForD.Converters
 
 					switch (itemOld.LengthDistributionDefinition.DistributionCategory)
 					{
-						case Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.ABSOLUTE:
-							itemNew.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.ABSOLUTE;
+						case Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Numberoflogs:
+							itemNew.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Numberoflogs;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.PERCENTAGE:
-							itemNew.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.PERCENTAGE;
+						case Schema.StanForD.StanForD2010.V3p5.DistributionCategoryType.Volumeoflogs:
+							itemNew.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Volumeoflogs;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -278,32 +278,32 @@ namespace EvdaNix.StanForD.Converters
 
 					switch (itemOld.LimitationDefinition.LimitationCategory)
 					{
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.ALL:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.ALL;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Nolimitation:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.DATE:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.DATE;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalnumberquantityperproduct:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.DESTINATION:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.DESTINATION;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Totalvolumem3perproduct:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.MATRIX_DIA:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.MATRIX_DIA;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperdiameterclassperproduct:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.MATRIX_LEN:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.MATRIX_LEN;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperdiameterclassperproduct:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.MATRIX_MANU:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.MATRIX_MANU;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberperlengthclassperproduct:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.MATRIX_STEM:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.MATRIX_STEM;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumeperlengthclassperproduct:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.MATRIX_TREE:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.MATRIX_TREE;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.MATRIX_USER:
-							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.MATRIX_USER;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+							itemNew.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -311,14 +311,14 @@ namespace EvdaNix.StanForD.Converters
 
 					switch (itemOld.LimitationDefinition.LimitationResult)
 					{
-						case Schema.StanForD.StanForD2010.V3p5.LimitationResultType.PERMITTED:
-							itemNew.LimitationDefinition.LimitationResult = LimitationResultType.PERMITTED;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Noaction:
+							itemNew.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationResultType.RESTRICTED:
-							itemNew.LimitationDefinition.LimitationResult = LimitationResultType.RESTRICTED;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+							itemNew.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.LimitationResultType.USERDEFINED:
-							itemNew.LimitationDefinition.LimitationResult = LimitationResultType.USERDEFINED;
+						case Schema.StanForD.StanForD2010.V3p5.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+							itemNew.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -365,8 +365,8 @@ namespace EvdaNix.StanForD.Converters
 						case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
 							itemNew.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.UPWARDS:
-							itemNew.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.UPWARDS;
+						case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+							itemNew.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -386,17 +386,17 @@ namespace EvdaNix.StanForD.Converters
 							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Mid:
 								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.OB20:
-								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.OB20;
+							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.OB25:
-								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.OB25;
+							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.Top:
+								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.OB50:
-								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.OB50;
+							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedNorwegianmid;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.OUB:
-								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.OUB;
+							case Schema.StanForD.StanForD2010.V3p5.VolumeDiameterCategoryType.CalculatedEstonianmid:
+								itemNew.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedEstonianmid;
 								break;
 							default:
 								throw new ArgumentOutOfRangeException();
@@ -407,17 +407,17 @@ namespace EvdaNix.StanForD.Converters
 					// value throws.
 					switch (itemOld.PriceDefinition.VolumeLengthCategory)
 					{
-						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.ARRIMAGE:
-							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.ARRIMAGE;
+						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Physicallengthcm:
+							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.MID:
-							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.MID;
+						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.OB:
-							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.OB;
+						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
 							break;
-						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.OUB:
-							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.OUB;
+						case Schema.StanForD.StanForD2010.V3p5.VolumeLengthCategoryType.Roundedtonearestmiddm:
+							itemNew.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundedtonearestmiddm;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -433,14 +433,14 @@ namespace EvdaNix.StanForD.Converters
 				// equivalent stops the conversion.
 				switch (itemOld.ProductCondition)
 				{
-					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.BARK:
-						itemNew.ProductCondition = ProductConditionType.BARK;
+					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckalways:
+						itemNew.ProductCondition = ProductConditionType.Buckalways;
 						break;
-					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.DEBARKED:
-						itemNew.ProductCondition = ProductConditionType.BARK;
+					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Buckbuttlogonly:
+						itemNew.ProductCondition = ProductConditionType.Buckbuttlogonly;
 						break;
-					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.UNSPECIFIED:
-						itemNew.ProductCondition = ProductConditionType.UNSPECIFIED;
+					case Schema.StanForD.StanForD2010.V3p5.ProductConditionType.Donotbuckbuttlog:
+						itemNew.ProductCondition = ProductConditionType.Donotbuckbuttlog;
 						break;
 					default:
 						throw new ArgumentOutOfRangeException();
@@ -495,17 +495,17 @@ namespace EvdaNix.StanForD.Converters
 
 						switch (oldpmi.BuckingCriteria)
 						{
-							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.BOTTOM:
-								newPmi.BuckingCriteria = BuckingCriteriaType.BOTTOM;
+							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Nolimit:
+								newPmi.BuckingCriteria = BuckingCriteriaType.Nolimit;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.BOTTOM_UP:
-								newPmi.BuckingCriteria = BuckingCriteriaType.BOTTOM;
+							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+								newPmi.BuckingCriteria = BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.TOP:
-								newPmi.BuckingCriteria = BuckingCriteriaType.TOP;
+							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+								newPmi.BuckingCriteria = BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
 								break;
-							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.TOP_DOWN:
-								newPmi.BuckingCriteria = BuckingCriteriaType.TOP;
+							case Schema.StanForD.StanForD2010.V3p5.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+								newPmi.BuckingCriteria = BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
 								break;
 							default:
 								throw new ArgumentOutOfRangeException();

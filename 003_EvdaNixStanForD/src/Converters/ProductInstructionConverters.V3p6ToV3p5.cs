@@ -150,11 +150,11 @@ namespace EvdaNix.StanForD.Converters
                         // still required.
                         switch (item.DiameterDefinition.DiameterClasses.DiameterClassAdjustment)
                         {
-                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.None:
-                                singleProductDefinition.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.None;
+                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment1:
+                                singleProductDefinition.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment1;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.Length:
-                                singleProductDefinition.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.Length;
+                            case Schema.StanForD.StanForD2010.V3p6.DiameterClassAdjustmentType.DiameterClassAdjustment2:
+                                singleProductDefinition.DiameterDefinition.DiameterClasses.DiameterClassAdjustment = DiameterClassAdjustmentType.DiameterClassAdjustment2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -206,11 +206,11 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (item.LengthDefinition.LengthClassAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.LengthUnitOfMeasure:
-                            singleProductDefinition.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthUnitOfMeasure;
+                        case Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.LengthClassAdjustment1:
+                            singleProductDefinition.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment1;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.Volume:
-                            singleProductDefinition.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.Volume;
+                        case Schema.StanForD.StanForD2010.V3p6.LengthClassAdjustmentType.LengthClassAdjustment2:
+                            singleProductDefinition.LengthDefinition.LengthClassAdjustment = LengthClassAdjustmentType.LengthClassAdjustment2;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -227,11 +227,11 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (item.LengthDistributionDefinition.DistributionCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.DistributeEvenly:
-                            singleProductDefinition.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.DistributeEvenly;
+                        case Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.Numberoflogs:
+                            singleProductDefinition.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Numberoflogs;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.DistributeFreely:
-                            singleProductDefinition.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.DistributeFreely;
+                        case Schema.StanForD.StanForD2010.V3p6.DistributionCategoryType.Volumeoflogs:
+                            singleProductDefinition.LengthDistributionDefinition.DistributionCategory = DistributionCategoryType.Volumeoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -245,29 +245,29 @@ namespace EvdaNix.StanForD.Converters
                     };
                     switch (item.LimitationDefinition.LimitationCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.CrecentText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.CrecentText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Totalnumberquantityperproduct:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalnumberquantityperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.DeadText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.DeadText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Totalvolumem3perproduct:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Totalvolumem3perproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.FissureText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.FissureText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Numberperdiameterclassperproduct:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperdiameterclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.RotText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.RotText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Volumeperdiameterclassperproduct:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperdiameterclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.SpikeText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.SpikeText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Numberperlengthclassperproduct:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberperlengthclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.SunCrackText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.SunCrackText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Volumeperlengthclassperproduct:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumeperlengthclassperproduct;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.TorsionText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.TorsionText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Numberpercelllogsizeclassperproductandtreespecies;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.WindShakeText:
-                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.WindShakeText;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies:
+                            singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Volumepercelllogsizeclassperproductandtreespecies;
                             break;
                         case Schema.StanForD.StanForD2010.V3p6.LimitationCategoryType.Nolimitation:
                             singleProductDefinition.LimitationDefinition.LimitationCategory = LimitationCategoryType.Nolimitation;
@@ -277,14 +277,14 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (item.LimitationDefinition.LimitationResult)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Exclusive:
-                            singleProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.Exclusive;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Noaction:
+                            singleProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.Noaction;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationResultType.LowerGrade:
-                            singleProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.LowerGrade;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed:
+                            singleProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsonlymanuallybuckedlogsallowed;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Reject:
-                            singleProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.Reject;
+                        case Schema.StanForD.StanForD2010.V3p6.LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs:
+                            singleProductDefinition.LimitationDefinition.LimitationResult = LimitationResultType.Productionisstoppedforbiddentobucklogsincludingmanualbuckingoflogs;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -329,11 +329,11 @@ namespace EvdaNix.StanForD.Converters
                     // when present.
                     switch (item.PriceDefinition.VolumeDiameterAdjustment)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.None:
-                            singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.NONE;
+                        case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.Measureddiameterinmm:
+                            singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterinmm;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.Length:
-                            singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Length;
+                        case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm:
+                            singleProductDefinition.PriceDefinition.VolumeDiameterAdjustment = VolumeDiameterAdjustmentType.Measureddiameterroundeddownwardstocm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -349,17 +349,17 @@ namespace EvdaNix.StanForD.Converters
                             case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Top:
                                 singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Top;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.LargeEnd:
-                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.LargeEnd;
+                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Alldiameterssolidvolume:
+                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Alldiameterssolidvolume;
                                 break;
                             case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Mid:
                                 singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Mid;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.Index:
-                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.Index;
+                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.CalculatedNorwegianmid:
+                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedNorwegianmid;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.ButtVol:
-                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.ButtVol;
+                            case Schema.StanForD.StanForD2010.V3p6.VolumeDiameterCategoryType.CalculatedEstonianmid:
+                                singleProductDefinition.PriceDefinition.VolumeDiameterCategory.Value = VolumeDiameterCategoryType.CalculatedEstonianmid;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -367,17 +367,17 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (item.PriceDefinition.VolumeLengthCategory)
                     {
-                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.LengthTally:
-                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthTally;
+                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Physicallengthcm:
+                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Physicallengthcm;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.LengthCuttingWindow:
-                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthCuttingWindow;
+                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.LengthasdefinedinLengthClasses:
+                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthasdefinedinLengthClasses;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Length:
-                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Length;
+                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule:
+                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundeddownwardstonearestdmmodule;
                             break;
-                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.LengthLongLog:
-                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.LengthLongLog;
+                        case Schema.StanForD.StanForD2010.V3p6.VolumeLengthCategoryType.Roundedtonearestmiddm:
+                            singleProductDefinition.PriceDefinition.VolumeLengthCategory = VolumeLengthCategoryType.Roundedtonearestmiddm;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -391,14 +391,14 @@ namespace EvdaNix.StanForD.Converters
                 // value throws.
                 switch (item.ProductCondition)
                 {
-                    case Schema.StanForD.StanForD2010.V3p6.ProductConditionType.AsBark:
-                        singleProductDefinition.ProductCondition = ProductConditionType.AsBark;
+                    case Schema.StanForD.StanForD2010.V3p6.ProductConditionType.Buckalways:
+                        singleProductDefinition.ProductCondition = ProductConditionType.Buckalways;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p6.ProductConditionType.ReducedBark:
-                        singleProductDefinition.ProductCondition = ProductConditionType.ReducedBark;
+                    case Schema.StanForD.StanForD2010.V3p6.ProductConditionType.Buckbuttlogonly:
+                        singleProductDefinition.ProductCondition = ProductConditionType.Buckbuttlogonly;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p6.ProductConditionType.UnderBark:
-                        singleProductDefinition.ProductCondition = ProductConditionType.UnderBark;
+                    case Schema.StanForD.StanForD2010.V3p6.ProductConditionType.Donotbuckbuttlog:
+                        singleProductDefinition.ProductCondition = ProductConditionType.Donotbuckbuttlog;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -449,17 +449,17 @@ namespace EvdaNix.StanForD.Converters
                         // so an unspecified default must still be one of the four known values.
                         switch (productMatrixsItem.BuckingCriteria)
                         {
-                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.AppearanceGrade:
-                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.AppearanceGrade;
+                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Nolimit:
+                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.Nolimit;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.SpecifiedQuality:
-                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.SpecifiedQuality;
+                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Forbiddentobuckthelogevenmanually:
+                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.Forbiddentobuckthelogevenmanually;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Tally:
-                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.Tally;
+                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed:
+                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.Thelogisexcludedfromapportionmentbuckingonlybuckingaccordingtovalueallowed;
                                 break;
-                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.OtherOrigProperty:
-                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.OtherOrigProperty;
+                            case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Onlylogsbuckedmanuallyallowed:
+                                productMatrixItem.BuckingCriteria = BuckingCriteriaType.Onlylogsbuckedmanuallyallowed;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
