@@ -126,7 +126,7 @@ namespace EvdaNix.StanForD
                 if (m_ProductInstruction.ProductDefinition == null)
                 {
                     // When there are no definitions yet, each of the value new definitions is
-                    // filled with empty sub-objects, the BUCKALLOCATION condition and EXACT length
+                    // filled with empty sub-objects, the Buckalways condition and EXACT length
                     // class adjustment. This way later reads such as GetAssortments find no null
                     // parts.
                     m_ProductInstruction.ProductDefinition = new ProductDefinitionProductInstructionType[value];
@@ -139,7 +139,7 @@ namespace EvdaNix.StanForD
                             {
                                 DiameterDefinition = new DiameterDefinitionType(),
                                 LengthDefinition = new LengthDefinitionType(),
-                                ProductCondition = ProductConditionType.BUCKALLOCATION,
+                                ProductCondition = ProductConditionType.Buckalways,
                                 PermittedGradesDefinition = new PermittedGradesDefinitionType(),
                                 PriceDefinition = new PriceDefinitionType(),
                                 LengthDistributionDefinition = new LengthDistributionDefinitionType(),
@@ -174,7 +174,7 @@ namespace EvdaNix.StanForD
                                     {
                                         DiameterDefinition = new DiameterDefinitionType(),
                                         LengthDefinition = new LengthDefinitionType(),
-                                        ProductCondition = ProductConditionType.BUCKALLOCATION,
+                                        ProductCondition = ProductConditionType.Buckalways,
                                         PermittedGradesDefinition = new PermittedGradesDefinitionType(),
                                         PriceDefinition = new PriceDefinitionType(),
                                         LengthDistributionDefinition = new LengthDistributionDefinitionType(),
@@ -504,13 +504,13 @@ namespace EvdaNix.StanForD
                 // to Never.
                 switch (p.ProductCondition)
                 {
-                    case ProductConditionType.BUCKALLOCATION:
+                    case ProductConditionType.Buckalways:
                         a.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case ProductConditionType.RB:
+                    case ProductConditionType.Buckbuttlogonly:
                         a.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case ProductConditionType.NOTRB:
+                    case ProductConditionType.Donotbuckbuttlog:
                         a.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     default:

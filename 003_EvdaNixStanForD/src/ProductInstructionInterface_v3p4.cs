@@ -480,13 +480,13 @@ namespace EvdaNix.StanForD
 
                 switch (productDefinitionProductInstructionType.ProductCondition)
                 {
-                    case ProductConditionType.CUT_ALWAYS:
+                    case ProductConditionType.Buckalways:
                         tmp.BuckingCondition = BuckingConditions.Always;
                         break;
-                    case ProductConditionType.CUT_ONLY_ON_TOP_LOG:
+                    case ProductConditionType.Buckbuttlogonly:
                         tmp.BuckingCondition = BuckingConditions.Only_on_butt_log;
                         break;
-                    case ProductConditionType.CUT_NEVER_ON_TOP_LOG:
+                    case ProductConditionType.Donotbuckbuttlog:
                         tmp.BuckingCondition = BuckingConditions.Never_on_butt_log;
                         break;
                     default:
