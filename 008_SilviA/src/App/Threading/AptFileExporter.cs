@@ -420,16 +420,16 @@ namespace App.Threading
                         val135_4.Add(0);
                     }
 
-                    // Product condition code for 136.1: green 0, rot 2, frozen 3.
+                    // Product condition code for 136.1: Buckalways 0, Buckbuttlogonly 2, Donotbuckbuttlog 3.
                     switch (pdt.ProductCondition)
                     {
-                        case ProductConditionType.green:
+                        case ProductConditionType.Buckalways:
                             val136_1.Add(0);
                             break;
-                        case ProductConditionType.rot:
+                        case ProductConditionType.Buckbuttlogonly:
                             val136_1.Add(2);
                             break;
-                        case ProductConditionType.productConditionFrozen:
+                        case ProductConditionType.Donotbuckbuttlog:
                             val136_1.Add(3);
                             break;
                     }
