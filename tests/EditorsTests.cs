@@ -186,7 +186,7 @@ namespace Tests
         /// <summary>
         /// The 2.1 product instruction, opened as 3.6, converts down through every version to 2.1
         /// again, each step mapping the schema's members of the product's enumerations, so its
-        /// products keep their conditions and class adjustments. A product of a 2.1 harvested
+        /// products keep their conditions and class adjustments, and 3.5 declares pin. A product of a 2.1 harvested
         /// production converts to 3.6 with its condition, a calculated mid class as Midpoint.
         /// </summary>
         [Fact]
@@ -201,6 +201,7 @@ namespace Tests
 
             Assert.Equal(new[] { V2p1.ProductConditionType.Buckalways, V2p1.ProductConditionType.Donotbuckbuttlog }, pin21.ProductDefinition.Select(p => p.Item.ProductCondition));
             Assert.Equal(V2p1.LengthClassAdjustmentType.LengthClassAdjustment2, pin21.ProductDefinition[1].Item.LengthDefinition.LengthClassAdjustment);
+            Assert.Equal("pin", ProductInstructionConverters.ConvertPinFromV3P6toV3P5(pin).messageType.ToString());
             var machineProduct = new V2p1.ClassifiedProductDefinitionMachineHarvestedProductionType { ProductCondition = V2p1.ProductConditionType.Buckbuttlogonly, DiameterDefinition = new V2p1.DiameterDefinitionType { DiameterClasses = new V2p1.DiameterClassesType { diameterClassCategory = V2p1.DiameterClassCategoryType.CalculatedNorwegianmid } } };
             var product36 = (V3p6.ClassifiedProductDefinitionProductInstructionType)ProductInstructionConverters.ConvertMachinePinFromV2P1ToV3P6(new V2p1.ProductDefinitionMachineMachineHarvestedProductionType { Item = machineProduct }).Item;
             Assert.Equal((V3p6.ProductConditionType.Buckbuttlogonly, V3p6.DiameterClassCategoryType.Midpoint), (product36.ProductCondition, product36.DiameterDefinition.DiameterClasses.diameterClassCategory));

@@ -99,7 +99,7 @@ namespace Tests
         /// <summary>
         /// A 2.1 object instruction opened by ObjectInstructionInterface_v2p1 becomes a 3.6 one
         /// that declares the schema's message type and units, keeps the object's values, each of
-        /// its certifications included, and saves.
+        /// its certifications included, and saves; stepped down to 3.5 it still declares oin.
         /// </summary>
         [Fact]
         public void ObjectInstructionConvertsFrom21To36()
@@ -124,6 +124,7 @@ namespace Tests
             Assert.Equal("Spara högstubbar", obj.TextToMachine);
             Assert.Equal(new[] { "Tall 43", "Gran 52" }, obj.ProductUserID.Select(p => p.Value));
             Assert.True(StanForD2010Helpers.SaveStanForD2010File(Path.Combine(m_TempDir, "object36.oin"), oin36));
+            Assert.Equal("oin", ObjectInstructionConverters.ConvertOinFromV3P6ToV3P5(oin36).messageType.ToString());
         }
 
         /// <summary>

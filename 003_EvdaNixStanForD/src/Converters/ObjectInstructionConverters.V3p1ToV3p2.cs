@@ -30,7 +30,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.AreaUnitType.m2,
                 diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.DiameterUnitType.mm,
                 lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.LengthUnitType.m,
-                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.OBJECT_INSTRUCTION,
+                messageType = EvdaNix.Schema.StanForD.StanForD2010.V3p2.MessageCategoryType.oin,
                 weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

@@ -30,7 +30,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = Schema.StanForD.StanForD2010.V3p3.AreaUnitType.ha,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
-                messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.OBJECTINSTRUCTION,
+                messageType = Schema.StanForD.StanForD2010.V3p3.MessageCategoryType.oin,
                 weightUnit = Schema.StanForD.StanForD2010.V3p3.WeightUnitType.Tonne,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),

@@ -25,7 +25,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p2.AreaUnitType.ha,
                 diameterUnit = V3p2.DiameterUnitType.mm,
                 lengthUnit = V3p2.LengthUnitType.m,
-                messageType = V3p2.MessageCategoryType.MESSAGE_OBJECT_INSTRUCTION,
+                messageType = V3p2.MessageCategoryType.oin,
                 weightUnit = V3p2.WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

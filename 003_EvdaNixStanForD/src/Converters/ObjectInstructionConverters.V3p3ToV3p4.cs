@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p4.AreaUnitType.Item1,
                 diameterUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p4.DiameterUnitType.Item1,
                 lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p4.LengthUnitType.Item1,
-                messageType = MessageCategoryType.ObjectInstruction,
+                messageType = MessageCategoryType.oin,
                 weightUnit = WeightUnitType.Item1,
                 version = "3.4",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),

@@ -31,7 +31,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.QaMetre,
                 diameterUnit = DiameterUnitType.cm,
                 lengthUnit = LengthUnitType.Metre,
-                messageType = MessageCategoryType.Item9,
+                messageType = MessageCategoryType.oin,
                 weightUnit = WeightUnitType.kg,
                 volumeUnit = VolumeUnitType.Decimetre
             };

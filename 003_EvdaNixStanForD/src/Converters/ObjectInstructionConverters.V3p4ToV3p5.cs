@@ -32,7 +32,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.Item6400SquareMetres,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.m,
-                messageType = MessageCategoryType.OBJECT_INSTRUCTION,
+                messageType = MessageCategoryType.oin,
                 weightUnit = WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),

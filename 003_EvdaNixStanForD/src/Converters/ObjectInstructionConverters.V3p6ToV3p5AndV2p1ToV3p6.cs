@@ -23,7 +23,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = Schema.StanForD.StanForD2010.V3p5.AreaUnitType.m2,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.mm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.m,
-                messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.OBJECT_INSTRUCTION,
+                messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.oin,
                 weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),

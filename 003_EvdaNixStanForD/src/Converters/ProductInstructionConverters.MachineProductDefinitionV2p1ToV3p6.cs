@@ -24,7 +24,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p6.AreaUnitType.ha,
                 diameterUnit = V3p6.DiameterUnitType.cm,
                 lengthUnit = V3p6.LengthUnitType.dm,
-                messageType = V3p6.MessageCategoryType.Instruction,
+                messageType = V3p6.MessageCategoryType.pin,
                 weightUnit = V3p6.WeightUnitType.kg,
                 version = "3.6",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6"),

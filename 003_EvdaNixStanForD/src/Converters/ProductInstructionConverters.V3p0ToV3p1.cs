@@ -24,7 +24,7 @@ namespace EvdaNix.StanForD.Converters
             returnPin.areaUnit = v3p1.AreaUnitType.CM2;
             returnPin.diameterUnit = v3p1.DiameterUnitType.mm;
             returnPin.lengthUnit = v3p1.LengthUnitType.cm;
-            returnPin.messageType = v3p1.MessageCategoryType.ProductInstruction;
+            returnPin.messageType = v3p1.MessageCategoryType.pin;
             returnPin.weightUnit = v3p1.WeightUnitType.kg;
             returnPin.version = "3.1";
             // The version date is looked up by the same string written to version, so the two stay

@@ -21,7 +21,7 @@ namespace EvdaNix.StanForD.Converters
             {
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),
-                messageType = StanForD2010.V3p2.MessageCategoryType.ProductInstruction,
+                messageType = StanForD2010.V3p2.MessageCategoryType.pin,
                 volumeUnit = VolumeUnitType.Item1,
                 areaUnit = AreaUnitType.Item1,
                 diameterUnit = DiameterUnitType.Item1,

@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p1.AreaUnitType.ha,
                 diameterUnit = V3p1.DiameterUnitType.mm,
                 lengthUnit = V3p1.LengthUnitType.m,
-                messageType = MessageCategoryType.ProductInstruction_PIN,
+                messageType = MessageCategoryType.pin,
                 weightUnit = V3p1.WeightUnitType.WeightUnit_t,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),

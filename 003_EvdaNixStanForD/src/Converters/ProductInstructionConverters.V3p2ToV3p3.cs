@@ -28,7 +28,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p3.AreaUnitType.Ar,
                 diameterUnit = V3p3.DiameterUnitType.diameterCM,
                 lengthUnit = V3p3.LengthUnitType.lengthM,
-                messageType = V3p3.MessageCategoryType.ProductInstruction,
+                messageType = V3p3.MessageCategoryType.pin,
                 weightUnit = V3p3.WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),

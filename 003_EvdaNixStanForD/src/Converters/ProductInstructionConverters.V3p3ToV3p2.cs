@@ -25,7 +25,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.ha,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.m,
-                messageType = MessageCategoryType.ProductInstructions,
+                messageType = MessageCategoryType.pin,
                 weightUnit = WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

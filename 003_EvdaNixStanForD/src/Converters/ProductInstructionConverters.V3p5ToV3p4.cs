@@ -21,7 +21,7 @@ namespace EvdaNix.StanForD.Converters
 				areaUnit = AreaUnitType.M2,
 				diameterUnit = DiameterUnitType.mm,
 				lengthUnit = LengthUnitType.M,
-				messageType = MessageCategoryType.ALL,
+				messageType = MessageCategoryType.pin,
 				weightUnit = WeightUnitType.TONNE,
 				version = "3.4",
 				versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),

@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.centimetersquared,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.cm,
-                messageType = MessageCategoryType.ProductInstruction,
+                messageType = MessageCategoryType.pin,
                 weightUnit = WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),

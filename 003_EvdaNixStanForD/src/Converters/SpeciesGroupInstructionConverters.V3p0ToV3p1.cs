@@ -27,7 +27,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = V3p1.AreaUnitType.m2,
                 diameterUnit = V3p1.DiameterUnitType.mm,
                 lengthUnit = V3p1.LengthUnitType.cm,
-                messageType = V3p1.MessageCategoryType.StanForD2010SpeciesGroupInstruction,
+                messageType = V3p1.MessageCategoryType.spi,
                 weightUnit = V3p1.WeightUnitType.kg,
                 version = "3.1",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.1"),

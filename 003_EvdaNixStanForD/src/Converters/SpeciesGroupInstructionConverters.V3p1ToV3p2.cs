@@ -29,7 +29,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.m2,
                 diameterUnit = DiameterUnitType.cm,
                 lengthUnit = LengthUnitType.m,
-                messageType = MessageCategoryType.SpeciesGroupInstruction,
+                messageType = MessageCategoryType.spi,
                 weightUnit = WeightUnitType.kg,
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

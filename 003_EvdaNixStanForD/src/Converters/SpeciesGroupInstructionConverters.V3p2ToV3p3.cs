@@ -30,7 +30,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = AreaUnitType.SquareMetre,
                 diameterUnit = DiameterUnitType.mm,
                 lengthUnit = LengthUnitType.Metre,
-                messageType = MessageCategoryType.SpeciesGroupInstruction,
+                messageType = MessageCategoryType.spi,
                 weightUnit = WeightUnitType.kg,
                 version = "3.3",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.3"),

@@ -24,7 +24,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = default(AreaUnitType),
                 diameterUnit = default(DiameterUnitType),
                 lengthUnit = default(LengthUnitType),
-                messageType = MessageCategoryType.SpeciesGroupInstruction,
+                messageType = MessageCategoryType.spi,
                 weightUnit = default(WeightUnitType),
                 version = "3.2",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.2"),

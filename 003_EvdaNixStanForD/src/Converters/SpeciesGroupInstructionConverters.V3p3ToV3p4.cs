@@ -22,7 +22,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = (Schema.StanForD.StanForD2010.V3p4.AreaUnitType)Schema.StanForD.StanForD2010.V3p3.AreaUnitType.sqm1,
                 diameterUnit = (Schema.StanForD.StanForD2010.V3p4.DiameterUnitType)Schema.StanForD.StanForD2010.V3p3.DiameterUnitType.mm,
                 lengthUnit = (Schema.StanForD.StanForD2010.V3p4.LengthUnitType)Schema.StanForD.StanForD2010.V3p3.LengthUnitType.Metre,
-                messageType = Schema.StanForD.StanForD2010.V3p4.MessageCategoryType.SpeciesGroupInstruction,
+                messageType = Schema.StanForD.StanForD2010.V3p4.MessageCategoryType.spi,
                 weightUnit = (Schema.StanForD.StanForD2010.V3p4.WeightUnitType)Schema.StanForD.StanForD2010.V3p3.WeightUnitType.g,
                 version = "3.4",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.4"),

@@ -26,7 +26,7 @@ namespace EvdaNix.StanForD.Converters
                 areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p5.AreaUnitType.m2,
                 diameterUnit = Schema.StanForD.StanForD2010.V3p5.DiameterUnitType.cm,
                 lengthUnit = Schema.StanForD.StanForD2010.V3p5.LengthUnitType.m,
-                messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.SpeciesGroupInstruction,
+                messageType = Schema.StanForD.StanForD2010.V3p5.MessageCategoryType.spi,
                 weightUnit = Schema.StanForD.StanForD2010.V3p5.WeightUnitType.kg,
                 version = "3.5",
                 versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.5"),

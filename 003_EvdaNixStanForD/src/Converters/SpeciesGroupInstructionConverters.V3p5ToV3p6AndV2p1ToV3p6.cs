@@ -46,7 +46,7 @@ namespace EvdaNix.StanForD.Converters
             ret.areaUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p6.AreaUnitType.m2;
             ret.diameterUnit = Schema.StanForD.StanForD2010.V3p6.DiameterUnitType.mm;
             ret.lengthUnit = Schema.StanForD.StanForD2010.V3p6.LengthUnitType.m;
-            ret.messageType = Schema.StanForD.StanForD2010.V3p6.MessageCategoryType.Item175_COMM_SPGI;
+            ret.messageType = Schema.StanForD.StanForD2010.V3p6.MessageCategoryType.spi;
             ret.weightUnit = Schema.StanForD.StanForD2010.V3p6.WeightUnitType.kg;
             ret.version = "3.6";
             ret.versionDate = StanForD2010Helpers.GetDateTimeForVersion("3.6");
