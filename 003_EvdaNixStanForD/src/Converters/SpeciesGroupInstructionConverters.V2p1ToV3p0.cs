@@ -122,11 +122,11 @@ namespace EvdaNix.StanForD.Converters
         // BarkFunctionCategoryType instead of being mapped.
         switch (sgDef.BarkFunction.barkFunctionCategory)
         {
-          case V2p1.BarkFunctionCategoryType.BokalderType:
-            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.BokalderType;
+          case V2p1.BarkFunctionCategoryType.None:
+            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
             break;
-          case V2p1.BarkFunctionCategoryType.DanishType:
-            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.DanishType;
+          case V2p1.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+            newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
             break;
           case V2p1.BarkFunctionCategoryType.EstonianType:
             newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.EstonianType;

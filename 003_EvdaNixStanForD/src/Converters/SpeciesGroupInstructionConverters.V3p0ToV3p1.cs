@@ -188,11 +188,11 @@ namespace EvdaNix.StanForD.Converters
                     case V3p0.BarkFunctionCategoryType.None:
                         newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.None;
                         break;
-                    case V3p0.BarkFunctionCategoryType.Norwegian:
-                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Norwegian;
+                    case V3p0.BarkFunctionCategoryType.SwedishZacco:
+                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.SwedishZacco;
                         break;
-                    case V3p0.BarkFunctionCategoryType.Swedish:
-                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Swedish;
+                    case V3p0.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                     case V3p0.BarkFunctionCategoryType.German:
                         newDef.BarkFunction.barkFunctionCategory = V3p1.BarkFunctionCategoryType.German;

@@ -169,12 +169,12 @@ namespace EvdaNix.StanForD.Converters
                         newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.SwedishZacco;
                         break;
 
-                    case StanForD2010.V3p1.BarkFunctionCategoryType.GermanNBHub:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.GermanNBHub;
+                    case StanForD2010.V3p1.BarkFunctionCategoryType.None:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.None;
                         break;
 
-                    case StanForD2010.V3p1.BarkFunctionCategoryType.FinnishBorkenFSC:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.FinnishBorkenFSC;
+                    case StanForD2010.V3p1.BarkFunctionCategoryType.German:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p0.BarkFunctionCategoryType.German;
                         break;
 
                     case StanForD2010.V3p1.BarkFunctionCategoryType.Skogforsk2004Scotspine:

@@ -165,11 +165,11 @@ namespace EvdaNix.StanForD.Converters
                 // barkFunctionCategory at the new enum's default rather than failing.
                 switch (speciesGroupDefinition.BarkFunction.barkFunctionCategory)
                 {
-                    case oldBarkFunctionCategoryType.bark_deduction_percent: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.bark_deduction_percent; break;
-                    case oldBarkFunctionCategoryType.bark_deduction_cm: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.bark_deduction_cm; break;
-                    case oldBarkFunctionCategoryType.bark_proportion: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.bark_proportion; break;
-                    case oldBarkFunctionCategoryType.proportion_of_the_diameter_under_bark: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.proportion_of_the_diameter_under_bark; break;
-                    case oldBarkFunctionCategoryType.timber_measurement_regulation: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.timber_measurement_regulation; break;
+                    case oldBarkFunctionCategoryType.None: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None; break;
+                    case oldBarkFunctionCategoryType.SwedishZacco: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco; break;
+                    case oldBarkFunctionCategoryType.German: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German; break;
+                    case oldBarkFunctionCategoryType.Skogforsk2004Scotspine: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine; break;
+                    case oldBarkFunctionCategoryType.Skogforsk2004Norwayspruce: newDefinition.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce; break;
                 }
                 newDefinition.BarkFunction.modificationRestricted = speciesGroupDefinition.BarkFunction.modificationRestricted;
 

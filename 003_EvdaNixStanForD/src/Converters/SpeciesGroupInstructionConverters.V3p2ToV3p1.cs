@@ -169,8 +169,8 @@ public static partial class SpeciesGroupInstructionConverters
             // first member of the V3p1 BarkFunctionCategoryType.
             switch (oldSpeciesGroupDefinition.BarkFunction.barkFunctionCategory)
             {
-                case StanForD2010.V3p2.BarkFunctionCategoryType.constant:
-                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.constant;
+                case StanForD2010.V3p2.BarkFunctionCategoryType.None:
+                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.None;
                     break;
                 case StanForD2010.V3p2.BarkFunctionCategoryType.SwedishZacco:
                     newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.SwedishZacco;
@@ -178,8 +178,8 @@ public static partial class SpeciesGroupInstructionConverters
                 case StanForD2010.V3p2.BarkFunctionCategoryType.German:
                     newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.German;
                     break;
-                case StanForD2010.V3p2.BarkFunctionCategoryType.barkTableOrFunctionReference:
-                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.barkTableOrFunctionReference;
+                case StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                    newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                     break;
                 case StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004Scotspine:
                     newDef.BarkFunction.barkFunctionCategory = BarkFunctionCategoryType.Skogforsk2004Scotspine;

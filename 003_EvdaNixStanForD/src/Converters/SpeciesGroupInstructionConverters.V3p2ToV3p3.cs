@@ -193,17 +193,17 @@ namespace EvdaNix.StanForD.Converters
                     // Each V3.2 category maps to the V3.3 value of the same name. An unlisted
                     // value falls to the default branch and the output keeps the V3.3 enum's
                     // default value.
-                    case V3p2.BarkFunctionCategoryType.Skogforsk_1995_Norway_Spruce:
+                    case V3p2.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
                         newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
-                    case V3p2.BarkFunctionCategoryType.Swedish_Stenberg_Pine_Birch:
-                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Swedish_Stenberg_Pine_Birch;
+                    case V3p2.BarkFunctionCategoryType.SwedishZacco:
+                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.SwedishZacco;
                         break;
-                    case V3p2.BarkFunctionCategoryType.Mathematical_Zacco_function:
-                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Mathematical_Zacco_function;
+                    case V3p2.BarkFunctionCategoryType.German:
+                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.German;
                         break;
-                    case V3p2.BarkFunctionCategoryType.Isacsson:
-                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Isacsson;
+                    case V3p2.BarkFunctionCategoryType.None:
+                        newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.None;
                         break;
                     case V3p2.BarkFunctionCategoryType.Skogforsk2004Scotspine:
                         newDef.BarkFunction.barkFunctionCategory = V3p3.BarkFunctionCategoryType.Skogforsk2004Scotspine;

@@ -165,14 +165,14 @@ namespace EvdaNix.StanForD.Converters
                 // 3.2 category at its enum default. BarkFunction itself must be non-null.
                 switch (groupDefinitionSpeciesGroup.BarkFunction.barkFunctionCategory)
                 {
-                    case V3p3.BarkFunctionCategoryType.ExponentialFunction:
-                        speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.ExponentialFunction;
+                    case V3p3.BarkFunctionCategoryType.None:
+                        speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.None;
                         break;
                     case V3p3.BarkFunctionCategoryType.SwedishZacco:
                         speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.SwedishZacco;
                         break;
-                    case V3p3.BarkFunctionCategoryType.NorwegianWeightedAverage:
-                        speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.NorwegianWeightedAverage;
+                    case V3p3.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                     case V3p3.BarkFunctionCategoryType.Skogforsk2004Scotspine:
                         speciesGroupDefSGIType.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p2.BarkFunctionCategoryType.Skogforsk2004Scotspine;

@@ -190,8 +190,8 @@ namespace EvdaNix.StanForD.Converters
                     case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.SwedishZacco:
                         newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.SwedishZacco;
                         break;
-                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Finnish_Laasasenaho:
-                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Finnish_Laasasenaho;
+                    case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.German:
+                        newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.German;
                         break;
                     case Schema.StanForD.StanForD2010.V3p3.BarkFunctionCategoryType.Skogforsk2004Scotspine:
                         newSpegDef.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p4.BarkFunctionCategoryType.Skogforsk2004Scotspine;

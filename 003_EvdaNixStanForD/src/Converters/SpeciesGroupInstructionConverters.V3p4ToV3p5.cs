@@ -175,8 +175,8 @@ namespace EvdaNix.StanForD.Converters
                     case BarkFunctionCategoryType.None:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.None;
                         break;
-                    case BarkFunctionCategoryType.Bark:
-                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.swedishBarkFunction;
+                    case BarkFunctionCategoryType.SwedishZacco:
+                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.SwedishZacco;
                         break;
                     case BarkFunctionCategoryType.German:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.German;
@@ -184,8 +184,8 @@ namespace EvdaNix.StanForD.Converters
                     case BarkFunctionCategoryType.Skogforsk2004Scotspine:
                         speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
-                    case BarkFunctionCategoryType.bitterlichBarkFunctionEE:
-                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.bitterlichBarkFunctionEE;
+                    case BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        speciesGroupDefinitionNew.BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                 }
 

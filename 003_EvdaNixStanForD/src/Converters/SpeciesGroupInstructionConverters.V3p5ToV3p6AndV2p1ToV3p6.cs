@@ -112,20 +112,20 @@ namespace EvdaNix.StanForD.Converters
                     temp3.Add(new GradeType() { GradeName = Grade1.GradeName, GradeNumber = Grade1.GradeNumber });
                 (item as SpeciesGroupDefinitionWithDetailsType).Grades.Grade = temp3.ToArray();
                 (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction = new BarkFunctionType();
-                // The category is mapped case by case. Thirdgeneration and any value not listed
-                // leave the 3.6 category at its enum default, and no exception is raised.
+                // The category is mapped case by case. Any value not listed leaves the 3.6
+                // category at its enum default, and no exception is raised.
                 switch (SpeciesGroupDefinition2.BarkFunction.barkFunctionCategory)
                 {
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.zero:
-                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.zero; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.firstgeneration:
-                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.firstgeneration; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.secondgeneration:
-                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.secondgeneration; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.fourthgeneration:
-                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.fourthgeneration; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.fifthgeneration:
-                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.fifthgeneration; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.None:
+                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.None; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.SwedishZacco:
+                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SwedishZacco; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.German:
+                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.German; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Scotspine; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.barkFunctionCategory = Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Norwayspruce; break;
                 }
                 (item as SpeciesGroupDefinitionWithDetailsType).BarkFunction.modificationRestricted = SpeciesGroupDefinition2.BarkFunction.modificationRestricted;
                 // Item holds one concrete bark function type. Each of the three casts below yields

@@ -164,14 +164,14 @@ namespace EvdaNix.StanForD.Converters
                 {
                     case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.None:
                         newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.None; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.NzpbkTableDkIev2ForSpecies:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.NzpbkTableDkIev2ForSpecies; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.NzpbkTableHrForSpecies:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.NzpbkTableHrForSpecies; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.FiFunctionForPineSpruceBirchTreeSpecies:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.FiFunctionForPineSpruceBirchTreeSpecies; break;
-                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SpeciesUnspecificTableNo1:
-                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.SpeciesUnspecificTableNo1; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.SwedishZacco:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.SwedishZacco; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.German:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.German; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Scotspine; break;
+                    case EvdaNix.Schema.StanForD.StanForD2010.V3p6.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        newDef.BarkFunction.barkFunctionCategory = EvdaNix.Schema.StanForD.StanForD2010.V3p5.BarkFunctionCategoryType.Skogforsk2004Norwayspruce; break;
                 }
                 newDef.BarkFunction.modificationRestricted = oldDef.BarkFunction.modificationRestricted;
                 // Item holds at most one bark variant. The three type checks are mutually

@@ -158,24 +158,20 @@ namespace EvdaNix.StanForD.Converters
                     // The target property is declared as BarkFunctionSpeciesGroupInstructionType,
                     // so it is cast to V2p1.BarkFunctionType to reach the category and the detail
                     // Item.
-                    case V3p0.BarkFunctionCategoryType.Item0:
-                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item0;
+                    case V3p0.BarkFunctionCategoryType.None:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.None;
                         break;
-                    case V3p0.BarkFunctionCategoryType.Item1:
-                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item1;
+                    case V3p0.BarkFunctionCategoryType.SwedishZacco:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.SwedishZacco;
                         break;
-                    case V3p0.BarkFunctionCategoryType.Item2:
-                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item2;
+                    case V3p0.BarkFunctionCategoryType.German:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.German;
                         break;
-                    // The numbering shifts here: source category Item4 becomes target Item3 and
-                    // Item5 becomes Item4, while Item0 to Item2 keep their numbers. Keep this
-                    // offset if either enum changes, because matching by name would write the
-                    // wrong category.
-                    case V3p0.BarkFunctionCategoryType.Item4:
-                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item3;
+                    case V3p0.BarkFunctionCategoryType.Skogforsk2004Scotspine:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Skogforsk2004Scotspine;
                         break;
-                    case V3p0.BarkFunctionCategoryType.Item5:
-                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Item4;
+                    case V3p0.BarkFunctionCategoryType.Skogforsk2004Norwayspruce:
+                        ((V2p1.BarkFunctionType)newSPIGroup.BarkFunction).barkFunctionCategory = V2p1.BarkFunctionCategoryType.Skogforsk2004Norwayspruce;
                         break;
                 }
                 newSPIGroup.BarkFunction.modificationRestricted =
