@@ -476,5 +476,32 @@ namespace Tests
                 return spi;
             }
         }
+
+        /// <summary>
+        /// A Swedish Zacco species group keeps its bark category up from 2.1 to 3.6 and back down.
+        /// </summary>
+        [Fact]
+        public void SpeciesGroupStepsKeepTheSwedishZaccoBarkCategory()
+        {
+            var v21 = new V2p1.SpeciesGroupInstructionType
+            {
+                SpeciesGroupDefinition = new[]
+                {
+                    new V2p1.SpeciesGroupDefinitionSpeciesGroupInstructionType
+                    {
+                        SpeciesGroupModificationDate = new V2p1.ModificationDateType(),
+                        SpeciesGroupUserID = new V2p1.UserIDType { Value = "1" },
+                        DBHHeight = new V2p1.DBHHeightType(),
+                        Grades = new V2p1.GradesType { Grade = new V2p1.GradeType[0] },
+                        BarkFunction = new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.SwedishZacco, Item = new V2p1.SwedishZaccoType { ConstantA = 1, FactorB = 2 } }
+                    }
+                }
+            };
+
+            var v36 = SpeciesGroupInstructionConverters.ConvertSpiFromV2P1ToV3P6(v21);
+            Assert.Equal(V3p6.BarkFunctionCategoryType.SwedishZacco, v36.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
+            var back = SpeciesGroupInstructionConverters.ConvertSpiFromV3P6ToV2P1(v36);
+            Assert.Equal(V2p1.BarkFunctionCategoryType.SwedishZacco, back.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
+        }
     }
 }
