@@ -426,7 +426,8 @@ namespace Tests
 
         /// <summary>
         /// Stepped up from 2.1, a species group keeps its Scots pine bark category, and each step
-        /// keeps the method of a butt-end extrapolation that has a function but no table.
+        /// keeps the method of a butt-end extrapolation that has a function but no table, and
+        /// declares the spi message type.
         /// </summary>
         [Fact]
         public void SpeciesGroupStepsKeepTheExtrapolationMethodWithoutATable()
@@ -464,7 +465,9 @@ namespace Tests
             Assert.Equal("ConstantDifference", Method(v34));
             var v35 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P4ToV3P5(SetMethod(v34, "taper"));
             Assert.Equal("taper", Method(v35));
-            Assert.Equal("function", Method(SpeciesGroupInstructionConverters.ConvertSpiFromV3P5ToV3P6(SetMethod(v35, "Function"))));
+            var v36 = SpeciesGroupInstructionConverters.ConvertSpiFromV3P5ToV3P6(SetMethod(v35, "Function"));
+            Assert.Equal("function", Method(v36));
+            Assert.All(new object[] { v31.messageType, v32.messageType, v33.messageType, v34.messageType, v35.messageType, v36.messageType }, type => Assert.Equal("spi", type.ToString()));
 
             // The method enums differ between versions, so the method is read and set by name.
             static dynamic Extrapolation(object spi) => ((dynamic)spi).SpeciesGroupDefinition[0].ButtEndProfileExtrapolation;
