@@ -186,8 +186,9 @@ namespace Tests
         /// <summary>
         /// The 2.1 product instruction, opened as 3.6, converts down through every version to 2.1
         /// again, each step mapping the schema's members of the product's enumerations, so its
-        /// products keep their conditions and class adjustments, and 3.5 declares pin. A product of a 2.1 harvested
-        /// production converts to 3.6 with its condition, a calculated mid class as Midpoint.
+        /// products keep their conditions and class adjustments, and 3.5 declares pin. A product
+        /// of a 2.1 harvested production converts to 3.6 with its condition, a calculated mid
+        /// class as Midpoint.
         /// </summary>
         [Fact]
         public void ProductInstruction36ConvertsDownTo21AndAMachineProductTo36WithTheirConditions()

@@ -432,24 +432,11 @@ namespace Tests
         [Fact]
         public void SpeciesGroupStepsKeepTheExtrapolationMethodWithoutATable()
         {
-            var v21 = new V2p1.SpeciesGroupInstructionType
+            var v21 = SpeciesGroup21(new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.Skogforsk2004Scotspine, Item = new V2p1.Skogforsk2004ScotsPineType() });
+            v21.SpeciesGroupDefinition[0].ButtEndProfileExtrapolation = new V2p1.ButtEndProfileExtrapolationSpeciesGroupInstructionType
             {
-                SpeciesGroupDefinition = new[]
-                {
-                    new V2p1.SpeciesGroupDefinitionSpeciesGroupInstructionType
-                    {
-                        SpeciesGroupModificationDate = new V2p1.ModificationDateType(),
-                        SpeciesGroupUserID = new V2p1.UserIDType { Value = "1" },
-                        DBHHeight = new V2p1.DBHHeightType(),
-                        Grades = new V2p1.GradesType { Grade = new V2p1.GradeType[0] },
-                        BarkFunction = new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.Skogforsk2004Scotspine, Item = new V2p1.Skogforsk2004ScotsPineType() },
-                        ButtEndProfileExtrapolation = new V2p1.ButtEndProfileExtrapolationSpeciesGroupInstructionType
-                        {
-                            buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Both,
-                            ButtEndProfileExtrapolationFunction = new V2p1.ButtEndProfileExtrapolationFunctionType { Parameter = new V2p1.ButtEndProfileExtrapolationFunctionParameterType[0] }
-                        }
-                    }
-                }
+                buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Both,
+                ButtEndProfileExtrapolationFunction = new V2p1.ButtEndProfileExtrapolationFunctionType { Parameter = new V2p1.ButtEndProfileExtrapolationFunctionParameterType[0] }
             };
 
             var v30 = SpeciesGroupInstructionConverters.ConvertSpiFromV2P1ToV3P0(v21);
@@ -486,25 +473,31 @@ namespace Tests
         [Fact]
         public void SpeciesGroupStepsKeepTheSwedishZaccoBarkCategory()
         {
-            var v21 = new V2p1.SpeciesGroupInstructionType
-            {
-                SpeciesGroupDefinition = new[]
-                {
-                    new V2p1.SpeciesGroupDefinitionSpeciesGroupInstructionType
-                    {
-                        SpeciesGroupModificationDate = new V2p1.ModificationDateType(),
-                        SpeciesGroupUserID = new V2p1.UserIDType { Value = "1" },
-                        DBHHeight = new V2p1.DBHHeightType(),
-                        Grades = new V2p1.GradesType { Grade = new V2p1.GradeType[0] },
-                        BarkFunction = new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.SwedishZacco, Item = new V2p1.SwedishZaccoType { ConstantA = 1, FactorB = 2 } }
-                    }
-                }
-            };
+            var v21 = SpeciesGroup21(new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.SwedishZacco, Item = new V2p1.SwedishZaccoType { ConstantA = 1, FactorB = 2 } });
 
             var v36 = SpeciesGroupInstructionConverters.ConvertSpiFromV2P1ToV3P6(v21);
             Assert.Equal(V3p6.BarkFunctionCategoryType.SwedishZacco, v36.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
             var back = SpeciesGroupInstructionConverters.ConvertSpiFromV3P6ToV2P1(v36);
             Assert.Equal(V2p1.BarkFunctionCategoryType.SwedishZacco, back.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
         }
+
+        /// <summary>
+        /// A 2.1 species group instruction with one group that holds the given bark function and
+        /// the parts every conversion step reads.
+        /// </summary>
+        private static V2p1.SpeciesGroupInstructionType SpeciesGroup21(V2p1.BarkFunctionSpeciesGroupInstructionType barkFunction) => new V2p1.SpeciesGroupInstructionType
+        {
+            SpeciesGroupDefinition = new[]
+            {
+                new V2p1.SpeciesGroupDefinitionSpeciesGroupInstructionType
+                {
+                    SpeciesGroupModificationDate = new V2p1.ModificationDateType(),
+                    SpeciesGroupUserID = new V2p1.UserIDType { Value = "1" },
+                    DBHHeight = new V2p1.DBHHeightType(),
+                    Grades = new V2p1.GradesType { Grade = new V2p1.GradeType[0] },
+                    BarkFunction = barkFunction
+                }
+            }
+        };
     }
 }
