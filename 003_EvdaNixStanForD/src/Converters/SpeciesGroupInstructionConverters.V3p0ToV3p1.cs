@@ -323,10 +323,16 @@ namespace EvdaNix.StanForD.Converters
                             }
                         }
 
-                        // Any method outside these three cases leaves the V3p1 method at its enum
-                        // default.
+                        // Any method outside these cases leaves the V3p1 method at its enum
+                        // default, ExtrapolationFunction.
                         switch (d.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                         {
+                            case V3p0.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                                nbpe.buttEndProfileExtrapolationMethod = V3p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                                break;
+                            case V3p0.ButtEndProfileExtrapolationMethodType.Both:
+                                nbpe.buttEndProfileExtrapolationMethod = V3p1.ButtEndProfileExtrapolationMethodType.Both;
+                                break;
                             case V3p0.ButtEndProfileExtrapolationMethodType.ButtEndReductionTable:
                                 nbpe.buttEndProfileExtrapolationMethod = V3p1.ButtEndProfileExtrapolationMethodType.ButtEndReductionTable;
                                 break;

@@ -292,9 +292,19 @@ namespace EvdaNix.StanForD.Converters
                         newBep.ReferenceHeight = oldBep.ReferenceHeight;
                     }
                     // The extrapolation method is set with or without a table. Methods other
-                    // than the three listed keep the default.
+                    // than those listed keep the default, ExtrapolationFunction.
                     switch (oldBep.buttEndProfileExtrapolationMethod)
                     {
+                        case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            {
+                                newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            }
+                            break;
+                        case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.Both:
+                            {
+                                newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.Both;
+                            }
+                            break;
                         case StanForD2010.V3p1.ButtEndProfileExtrapolationMethodType.EstonianEMI:
                             {
                                 newBep.buttEndProfileExtrapolationMethod = StanForD2010.V3p0.ButtEndProfileExtrapolationMethodType.EstonianEMI;

@@ -263,6 +263,8 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (speciesGroupDefinition.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case oldButtEndProfileExtrapolationMethodType.ExtrapolationTable: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationTable; break;
+                        case oldButtEndProfileExtrapolationMethodType.Both: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Both; break;
                         case oldButtEndProfileExtrapolationMethodType.AbsoluteDiff: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.AbsoluteDiff; break;
                         case oldButtEndProfileExtrapolationMethodType.RelativeRatio: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.RelativeRatio; break;
                         case oldButtEndProfileExtrapolationMethodType.HeightFunction: extrapol.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.HeightFunction; break;

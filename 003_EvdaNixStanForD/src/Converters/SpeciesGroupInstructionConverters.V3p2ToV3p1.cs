@@ -250,6 +250,12 @@ public static partial class SpeciesGroupInstructionConverters
                 // method.
                 switch (oldSpeciesGroupDefinition.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                 {
+                    case StanForD2010.V3p2.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                        bep.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                        break;
+                    case StanForD2010.V3p2.ButtEndProfileExtrapolationMethodType.Both:
+                        bep.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Both;
+                        break;
                     case StanForD2010.V3p2.ButtEndProfileExtrapolationMethodType.straight:
                         bep.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.straight;
                         break;

@@ -329,8 +329,14 @@ namespace EvdaNix.StanForD.Converters
                     // Set the extrapolation method
                     switch (input.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
-                        // Only the three listed methods are mapped; an unlisted method keeps
-                        // the default.
+                        // Only the listed methods are mapped; an unlisted method keeps the
+                        // default, ExtrapolationFunction.
+                        case V3p2.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            break;
+                        case V3p2.ButtEndProfileExtrapolationMethodType.Both:
+                            nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.Both;
+                            break;
                         case V3p2.ButtEndProfileExtrapolationMethodType.StanForD_2005_EfdCoefDLL:
                             nbp.buttEndProfileExtrapolationMethod = V3p3.ButtEndProfileExtrapolationMethodType.StanForD_2005_EfdCoefDLL;
                             break;

@@ -258,10 +258,16 @@ namespace EvdaNix.StanForD.Converters
                         ReferenceHeight = groupDefinitionSpeciesGroup.ButtEndProfileExtrapolation.ReferenceHeight
                     };
 
-                    // The three methods map one to one. Any other value leaves the 3.2 method at
+                    // The listed methods map one to one. Any other value leaves the 3.2 method at
                     // its enum default.
                     switch (groupDefinitionSpeciesGroup.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case V3p3.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            newProfile.buttEndProfileExtrapolationMethod = V3p2.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            break;
+                        case V3p3.ButtEndProfileExtrapolationMethodType.Both:
+                            newProfile.buttEndProfileExtrapolationMethod = V3p2.ButtEndProfileExtrapolationMethodType.Both;
+                            break;
                         case V3p3.ButtEndProfileExtrapolationMethodType.None:
                             newProfile.buttEndProfileExtrapolationMethod = V3p2.ButtEndProfileExtrapolationMethodType.None;
                             break;

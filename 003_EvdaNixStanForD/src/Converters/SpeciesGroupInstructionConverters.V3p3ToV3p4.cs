@@ -315,10 +315,16 @@ namespace EvdaNix.StanForD.Converters
                         }
                         newExtrap.ButtEndProfileExtrapolationTable = coeffTable.ToArray();
                     }
-                    // The method is mapped with or without a table. A value outside the three
-                    // listed cases leaves the default of the 3.4 enum.
+                    // The method is mapped with or without a table. A value outside the listed
+                    // cases leaves the default of the 3.4 enum.
                     switch (spegDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            break;
+                        case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.Both:
+                            newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.Both;
+                            break;
                         case Schema.StanForD.StanForD2010.V3p3.ButtEndProfileExtrapolationMethodType.ConstantDifference:
                             newExtrap.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p4.ButtEndProfileExtrapolationMethodType.ConstantDifference;
                             break;

@@ -256,6 +256,12 @@ public static partial class SpeciesGroupInstructionConverters
                 // Mapped by name like the bark category; any other method keeps the 3.3 default.
                 switch (oldSpeciesGroupDefinition.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                 {
+                    case V3p4.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                        newButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                        break;
+                    case V3p4.ButtEndProfileExtrapolationMethodType.Both:
+                        newButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Both;
+                        break;
                     case V3p4.ButtEndProfileExtrapolationMethodType.Table:
                         newButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod = ButtEndProfileExtrapolationMethodType.Table;
                         break;

@@ -291,10 +291,16 @@ namespace EvdaNix.StanForD.Converters
                         BEPE.modificationRestricted = speciesGroupDef.ButtEndProfileExtrapolation.modificationRestricted;
                         BEPE.ReferenceHeight = speciesGroupDef.ButtEndProfileExtrapolation.ReferenceHeight;
                     }
-                    // Taper, stemWallGrowth and stemWallGrowthUpToMax200 map by name, with or
-                    // without a table. Any other value leaves the default.
+                    // ExtrapolationTable, Both, taper, stemWallGrowth and stemWallGrowthUpToMax200
+                    // map by name, with or without a table. Any other value leaves the default.
                     switch (speciesGroupDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            break;
+                        case ButtEndProfileExtrapolationMethodType.Both:
+                            BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Both;
+                            break;
                         case ButtEndProfileExtrapolationMethodType.taper:
                             BEPE.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.taper;
                             break;

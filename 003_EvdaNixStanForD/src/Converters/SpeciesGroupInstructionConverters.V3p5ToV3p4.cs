@@ -185,9 +185,16 @@ namespace EvdaNix.StanForD.Converters
                         ReferenceHeight = oldSpg.ButtEndProfileExtrapolation.ReferenceHeight
 
                     };
-                    // Methods outside Empty, Function and Table keep the target enum default.
+                    // Methods outside ExtrapolationTable, Both, Empty, Function and Table keep the
+                    // target enum default.
                     switch (oldSpg.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case V3p5.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            newButt.buttEndProfileExtrapolationMethod = V3p4.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            break;
+                        case V3p5.ButtEndProfileExtrapolationMethodType.Both:
+                            newButt.buttEndProfileExtrapolationMethod = V3p4.ButtEndProfileExtrapolationMethodType.Both;
+                            break;
                         case V3p5.ButtEndProfileExtrapolationMethodType.Empty:
                             newButt.buttEndProfileExtrapolationMethod = V3p4.ButtEndProfileExtrapolationMethodType.Empty;
                             break;

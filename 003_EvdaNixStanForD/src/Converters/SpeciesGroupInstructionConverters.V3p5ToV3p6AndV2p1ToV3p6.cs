@@ -197,6 +197,8 @@ namespace EvdaNix.StanForD.Converters
                     }
                     switch (SpeciesGroupDefinition2.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.ExtrapolationTable: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.ExtrapolationTable; break;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Both: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.Both; break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Function: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.function; break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.Table: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.table; break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V3p5.ButtEndProfileExtrapolationMethodType.functiontable: b.buttEndProfileExtrapolationMethod = Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.functiontable; break;

@@ -235,10 +235,17 @@ namespace EvdaNix.StanForD.Converters
                         modificationRestricted = oldDef.ButtEndProfileExtrapolation.modificationRestricted,
                         ReferenceHeight = oldDef.ButtEndProfileExtrapolation.ReferenceHeight,
                     };
-                    // Only Local, ReferenceHeightIf and ReferenceHeightS3 are mapped. Any other
-                    // value keeps the default of a new ButtEndProfileExtrapolationType.
+                    // Only ExtrapolationTable, Both, Local, ReferenceHeightIf and ReferenceHeightS3
+                    // are mapped. Any other value keeps the default of a new
+                    // ButtEndProfileExtrapolationType.
                     switch (oldDef.ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod)
                     {
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                            bep.buttEndProfileExtrapolationMethod = V3p5.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                            break;
+                        case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.Both:
+                            bep.buttEndProfileExtrapolationMethod = V3p5.ButtEndProfileExtrapolationMethodType.Both;
+                            break;
                         case EvdaNix.Schema.StanForD.StanForD2010.V3p6.ButtEndProfileExtrapolationMethodType.Local:
                             bep.buttEndProfileExtrapolationMethod = V3p5.ButtEndProfileExtrapolationMethodType.Local;
                             break;

@@ -252,6 +252,12 @@ namespace EvdaNix.StanForD.Converters
                             buttEndProfileExtrapolationMethod;
                     switch (m)
                     {
+                            case V3p0.ButtEndProfileExtrapolationMethodType.ExtrapolationTable:
+                                bePEType.buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable;
+                                break;
+                            case V3p0.ButtEndProfileExtrapolationMethodType.Both:
+                                bePEType.buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Both;
+                                break;
                             case V3p0.ButtEndProfileExtrapolationMethodType.Item0:
                                 bePEType.buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.Item0;
                                 break;
