@@ -1760,14 +1760,14 @@ namespace EvdaNix.StanForD.Converters
         }
 
         /// <summary>
-        /// Same rules as the V3p5-to-V3p4 direction. A null source becomes an ISO code for the
-        /// current system region, and only the ISO category is mapped.
+        /// Same rules as the V3p5-to-V3p4 direction. A null source becomes an ISO 3166 code for the
+        /// current system region, and only the ISO 3166 category is mapped.
         /// </summary>
         public static V3p5.CountryCodeType ConvertCountryCodeFromV3p4ToV3p5(V3p4.CountryCodeType oldType)
         {
             // The fallback is built whenever the input is null, so this method never returns null.
             if (oldType == null) return new V3p5.CountryCodeType()
-                { countryCodeCategory = V3p5.CountryCodeCategoryType.ISO, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
+                { countryCodeCategory = V3p5.CountryCodeCategoryType.ISO3166, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
 
             var newType = new V3p5.CountryCodeType
             {
@@ -1780,7 +1780,7 @@ namespace EvdaNix.StanForD.Converters
             {
                 if (oldType.countryCodeCategory == V3p4.CountryCodeCategoryType.ISO3166)
                 {
-                    newType.countryCodeCategory = V3p5.CountryCodeCategoryType.ISO;
+                    newType.countryCodeCategory = V3p5.CountryCodeCategoryType.ISO3166;
                 }
             }
 
@@ -1788,15 +1788,15 @@ namespace EvdaNix.StanForD.Converters
         }
         /// <summary>
         /// Same rules as the other country code converters. A null source yields the system region
-        /// code tagged ISO, and any other source keeps its Value and specified flag.
+        /// code tagged ISO 3166, and any other source keeps its Value and specified flag.
         /// </summary>
         public static V3p5.CountryCodeType ConvertCountryCodeFromV3p6ToV3p5(V3p6.CountryCodeType oldType)
         {
 
             // The fallback code always has the category set and marked specified, so the output
-            // carries an explicit ISO tag.
+            // carries an explicit ISO 3166 tag.
             if (oldType == null) return new V3p5.CountryCodeType()
-                { countryCodeCategory = V3p5.CountryCodeCategoryType.ISO, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
+                { countryCodeCategory = V3p5.CountryCodeCategoryType.ISO3166, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
 
             var newType = new V3p5.CountryCodeType
             {
@@ -1824,7 +1824,7 @@ namespace EvdaNix.StanForD.Converters
             // The region lookup runs on every null input and is not cached, so a change to the
             // current region affects later calls.
             if (oldType == null) return new V3p6.CountryCodeType()
-                { countryCodeCategory = V3p6.CountryCodeCategoryType.ISO, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
+                { countryCodeCategory = V3p6.CountryCodeCategoryType.ISO3166, countryCodeCategorySpecified = true, Value = GetSystemRegionCode() };
 
             var newType = new V3p6.CountryCodeType
             {

@@ -50,7 +50,7 @@ namespace EvdaNix.StanForD.Converters
                 // code.
                 header.CountryCode = new CountryCodeType
                 {
-                    countryCodeCategory = CountryCodeCategoryType.Item,
+                    countryCodeCategory = CountryCodeCategoryType.ISO3166,
                     countryCodeCategorySpecified = true,
                     Value = oinV3P3.ObjectInstructionHeader.CountryCode
                 };

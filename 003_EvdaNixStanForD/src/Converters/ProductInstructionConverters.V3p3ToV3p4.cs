@@ -40,7 +40,7 @@ namespace EvdaNix.StanForD.Converters
                     ApplicationVersionModified = CommonConverters.GetNameAndVersion(),
                     CountryCode = new CountryCodeType
                     {
-                        countryCodeCategory = CountryCodeCategoryType.ISO6523,
+                        countryCodeCategory = CountryCodeCategoryType.ISO3166,
                         countryCodeCategorySpecified = true,
                         Value = convertFromPin.ProductInstructionHeader.CountryCode
                     },
