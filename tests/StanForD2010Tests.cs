@@ -10,6 +10,9 @@ using EvdaNix.StanForD.HprYield;
 using Xunit;
 using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using V3p3 = EvdaNix.Schema.StanForD.StanForD2010.V3p3;
+using V3p4 = EvdaNix.Schema.StanForD.StanForD2010.V3p4;
+using V3p5 = EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
 
@@ -145,6 +148,21 @@ namespace Tests
             Assert.Equal(new[] { "Avd 1", null }, subObjects.Select(s => s.SubObjectUserID?.Value));
             Assert.All(subObjects, s => Assert.Null(s.LoggingForm));
             Assert.All(subObjects, s => Assert.Null(s.RealEstateIDSubObject));
+        }
+
+        /// <summary>
+        /// The bare country code of a 3.3 product or object instruction is labelled with the
+        /// schema's ISO 3166 scheme in 3.4 and keeps that label in 3.5.
+        /// </summary>
+        [Fact]
+        public void CountryCodeIsLabelledIso3166From33On()
+        {
+            var header = new V3p3.MessageHeaderType { CountryCode = "SWE" };
+            var pin34 = ProductInstructionConverters.ConvertPinFromV3P3ToV3P4(new V3p3.ProductInstructionType { ProductInstructionHeader = header, ProductDefinition = new V3p3.ProductDefinitionProductInstructionType[0] });
+            var oin34 = ObjectInstructionConverters.ConvertOinFromV3P3ToV3P4(new V3p3.ObjectInstructionType { ObjectInstructionHeader = header, ObjectDefinition = new V3p3.ObjectDefinitionObjectInstructionType() });
+
+            Assert.All(new[] { pin34.ProductInstructionHeader.CountryCode, oin34.ObjectInstructionHeader.CountryCode }, code => Assert.Equal((V3p4.CountryCodeCategoryType.ISO3166, "SWE"), (code.countryCodeCategory, code.Value)));
+            Assert.Equal(V3p5.CountryCodeCategoryType.ISO3166, ObjectInstructionConverters.ConvertOinFromV3P4ToV3P5(oin34).ObjectInstructionHeader.CountryCode.countryCodeCategory);
         }
 
         /// <summary>
@@ -468,17 +486,27 @@ namespace Tests
         }
 
         /// <summary>
-        /// A Swedish Zacco species group keeps its bark category up from 2.1 to 3.6 and back down.
+        /// A Swedish Zacco species group keeps its bark category, and the method and coefficients
+        /// of its butt-end extrapolation table, up from 2.1 to 3.6 and back down.
         /// </summary>
         [Fact]
-        public void SpeciesGroupStepsKeepTheSwedishZaccoBarkCategory()
+        public void SpeciesGroupStepsKeepTheSwedishZaccoBarkCategoryAndTheExtrapolationTable()
         {
             var v21 = SpeciesGroup21(new V2p1.BarkFunctionSpeciesGroupInstructionType { barkFunctionCategory = V2p1.BarkFunctionCategoryType.SwedishZacco, Item = new V2p1.SwedishZaccoType { ConstantA = 1, FactorB = 2 } });
+            v21.SpeciesGroupDefinition[0].ButtEndProfileExtrapolation = new V2p1.ButtEndProfileExtrapolationSpeciesGroupInstructionType
+            {
+                buttEndProfileExtrapolationMethod = V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable,
+                ButtEndProfileExtrapolationTable = new[] { new V2p1.ExtrapolationCoefficientType { diameterClass = "2", distanceClass = "3", Value = 4 } }
+            };
 
             var v36 = SpeciesGroupInstructionConverters.ConvertSpiFromV2P1ToV3P6(v21);
             Assert.Equal(V3p6.BarkFunctionCategoryType.SwedishZacco, v36.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
+            Assert.Equal(V3p6.ButtEndProfileExtrapolationMethodType.ExtrapolationTable, v36.SpeciesGroupDefinition[0].ButtEndProfileExtrapolation.buttEndProfileExtrapolationMethod);
             var back = SpeciesGroupInstructionConverters.ConvertSpiFromV3P6ToV2P1(v36);
             Assert.Equal(V2p1.BarkFunctionCategoryType.SwedishZacco, back.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
+            var extrapolation = back.SpeciesGroupDefinition[0].ButtEndProfileExtrapolation;
+            Assert.Equal(V2p1.ButtEndProfileExtrapolationMethodType.ExtrapolationTable, extrapolation.buttEndProfileExtrapolationMethod);
+            Assert.Equal(4m, Assert.Single(extrapolation.ButtEndProfileExtrapolationTable).Value);
         }
 
         /// <summary>
