@@ -173,23 +173,24 @@ namespace EvdaNix.StanForD
 
 
         /// <summary>
-        /// All three source variables must hold values, otherwise "N/A" is returned. The flat index
-        /// adds the count at position trsl once per loop pass and then adds sortiment. Example:
-        /// trsl = 3, with 4 at that position and sortiment = 1, gives 4 + 4 + 1 = 9.
+        /// All three source variables must hold values, otherwise "N/A" is returned, as it is for a
+        /// species or assortment past its count. The flat index adds the counts of the species
+        /// before trsl and then adds sortiment. Example: counts 3, 4 and 2, trsl = 2 and
+        /// sortiment = 1 give 3 + 4 + 1 = 8.
         /// </summary>
         public string HamtaSortimentnamn(int trsl, int sortiment)
         {
             if (VariabelKontroll(NumTreeSpec_111t1) && VariabelKontroll(NumAsst_116t1)
                && VariabelKontroll(AsstDescr_121t1))
             {
-                if (trsl >= NumTreeSpec_111t1.AntalVarden() || NumAsst_116t1.AntalVarden() >= sortiment)
+                if (trsl >= NumTreeSpec_111t1[0] || sortiment >= NumAsst_116t1[trsl])
                 {
                     return "N/A";
                 }
                 int index = 0;
-                for (int i = 0; i < trsl - 1; i++)
+                for (int i = 0; i < trsl; i++)
                 {
-                    index += NumAsst_116t1[trsl];
+                    index += NumAsst_116t1[i];
                 }
                 index += sortiment; return AsstDescr_121t1[index];
             }
@@ -203,14 +204,14 @@ namespace EvdaNix.StanForD
             if (VariabelKontroll(NumTreeSpec_111t1) && VariabelKontroll(NumAsst_116t1)
                && VariabelKontroll(AsstDescr_121t2))
             {
-                if (trsl >= NumTreeSpec_111t1.AntalVarden() || NumAsst_116t1.AntalVarden() >= sortiment)
+                if (trsl >= NumTreeSpec_111t1[0] || sortiment >= NumAsst_116t1[trsl])
                 {
                     return "N/A";
                 }
                 int index = 0;
-                for (int i = 0; i < trsl - 1; i++)
+                for (int i = 0; i < trsl; i++)
                 {
-                    index += NumAsst_116t1[trsl];
+                    index += NumAsst_116t1[i];
                 }
                 index += sortiment; return AsstDescr_121t2[index];
 
@@ -218,8 +219,8 @@ namespace EvdaNix.StanForD
             return "N/A";
         }
         /// <summary>
-        /// Here the loop runs trsl times. Example: trsl = 2, with 3 at that position and sortiment
-        /// = 1, gives 3 + 3 + 1 = 7. Missing variables give an empty string instead of "N/A".
+        /// Uses the same index calculation as HamtaSortimentnamn. Missing variables give an empty
+        /// string instead of "N/A".
         /// </summary>
         public string HamtaSortimentbeskrivning(int trsl, int sortiment)
         {
@@ -233,7 +234,7 @@ namespace EvdaNix.StanForD
                 int index = 0;
                 for (int i = 0; i < trsl; i++)
                 {
-                    index += NumAsst_116t1[trsl];
+                    index += NumAsst_116t1[i];
                 }
                 index += sortiment; return AsstDescr_121t3[index];
 
