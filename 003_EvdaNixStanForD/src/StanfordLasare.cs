@@ -73,6 +73,7 @@ namespace EvdaNix.StanForD
 		// Returnerar antalet inlästa variabler
 		private int LasInVariabler(string dataString)
 		{
+            VardeLista = null;
             if (dataString.Length > 0)
             {
                 dataString = RemoveNonPrintableCharacters(dataString);
@@ -177,7 +178,7 @@ namespace EvdaNix.StanForD
                     }
                 }
             }
-			return VardeLista.Count;
+			return VardeLista?.Count ?? 0;
 		}
 	}
 }
