@@ -80,6 +80,42 @@ namespace Tests
         }
 
         /// <summary>
+        /// The assortment names, codes and texts of production.prd (Tall 1, Björk 2) are found per
+        /// species from the counts in 116; one past a species' count is N/A.
+        /// </summary>
+        [Fact]
+        public void PrdAssortmentsPerSpecies()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "classic-" + Guid.NewGuid().ToString("N") + ".prd");
+            File.WriteAllText(path, File.ReadAllText(Data("production.prd"), Encoding.Latin1) + "121 2 \nTT\nBM\nBV~121 3 \nT\nM\nV~", Encoding.Latin1);
+            try
+            {
+                var prd = new PrdFil(path);
+
+                Assert.Equal(new[] { "Talltimmer", "N/A", "Björkved" }, new[] { prd.HamtaSortimentnamn(0, 0), prd.HamtaSortimentnamn(0, 1), prd.HamtaSortimentnamn(1, 1) });
+                Assert.Equal(new[] { "TT", "N/A", "BV" }, new[] { prd.HamtaSortimentkod(0, 0), prd.HamtaSortimentkod(0, 1), prd.HamtaSortimentkod(1, 1) });
+                Assert.Equal("M", prd.HamtaSortimentbeskrivning(1, 0));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// Empty input gives no variables, also from a reader that has read a file before.
+        /// </summary>
+        [Fact]
+        public void EmptyInputReadsNothing()
+        {
+            var lasare = Activator.CreateInstance(typeof(PrdFil).Assembly.GetType("EvdaNix.StanForD.StanfordLasare"), true);
+            var read = lasare.GetType().GetMethod("ReadStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            Assert.NotNull(read.Invoke(lasare, new object[] { File.OpenRead(Data("production.prd")) }));
+            Assert.Null(read.Invoke(lasare, new object[] { new MemoryStream() }));
+        }
+
+        /// <summary>
         /// The operating report is approved; its span runs over the login times, the run times and
         /// down times are summed per type, and the operator gets the shift and its registrations.
         /// </summary>
