@@ -33,11 +33,6 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// is plotted.
         /// </summary>
         private readonly Dictionary<string, int> _xDeltaValueIndexLookup = new Dictionary<string, int>();
-        /// <summary>
-        /// The first product's GetRotateMatrixes result. It decides which value list each limit
-        /// type receives.
-        /// </summary>
-        private bool _speciePriceListStartWithBiggestDiameterOrSmallestLength;
         private MatrixHeaders _matrixHeaders;
         private ProductCollection _allAssortmentList;
         private ProductCollection _specieAssortmentList;
@@ -395,11 +390,6 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// <param name="species">The species.</param>
         private void productListHandler(ProductCollection products, SpeciesInfoCollection species)
         {
-            // Requires at least one product. The orientation flag is taken from the first product
-            // only, yet it decides the limit value lists for every species. It must be set before
-            // SelectedSpecie, because calculateLimitValues reads it.
-            _speciePriceListStartWithBiggestDiameterOrSmallestLength =
-                products[0].GetRotateMatrixes();
             // Set before any selection exists. The setter's analysis therefore yields an empty
             // result, and the plot finds no limit value and leaves the chart empty with axis
             // titles set.
@@ -1515,22 +1505,17 @@ namespace SilviA.ViewModel.StanForD_v2p1
             // Sortera LimitValueCollection i LimitType
             foreach (LimitTypeInfo type in LimitTypeList)
             {
-                // With the flag false, the Length type gets the diameter values, which matches the
-                // Length chart case comparing them against GetDiameter. The Diameter type gets the
-                // length values. With the flag true, the two are swapped. The LimitTypeInfo
-                // instances are kept and only their lists are replaced, so SelectedLimitType sees
-                // the new values.
+                // The Length type gets the diameter values, which matches the Length chart case
+                // comparing them against GetDiameter, and the Diameter type gets the length values,
+                // whatever the matrix layout. The LimitTypeInfo instances are kept and only their
+                // lists are replaced, so SelectedLimitType sees the new values.
                 switch (type.LimitType)
                 {
                     case LimitTypeEnum.Length:
-                        type.LimitValueList = _speciePriceListStartWithBiggestDiameterOrSmallestLength
-                            ? lengthCollection
-                            : diameterCollection;
+                        type.LimitValueList = diameterCollection;
                         break;
                     case LimitTypeEnum.Diameter:
-                        type.LimitValueList = _speciePriceListStartWithBiggestDiameterOrSmallestLength
-                            ? diameterCollection
-                            : lengthCollection;
+                        type.LimitValueList = lengthCollection;
                         break;
                 }
             }

@@ -13,12 +13,6 @@ namespace SilviA.ViewModel.StanForD_v3p6
     public class AnalyzePriceListHandler : EventHandlingHelperClass
     {
         #region Variables
-        /// <summary>
-        /// Taken from the first product in Init. It only decides which class list each limit type
-        /// offers.
-        /// </summary>
-        private bool withRotation;
-
         private MatrixHeaders _matrixHeaders;
         private ProductCollection _allAssortmentList;
 
@@ -355,17 +349,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
         #region Init
         /// <summary>
-        /// Order matters here. withRotation is set before SelectedSpecie, because selecting a
-        /// species builds the limit lists from it. SelectedLimitType comes last, so the unit label
-        /// is set and the first limit value is picked from the lists just built. With no products
-        /// withRotation stays false; with no species the lists stay empty and the chart is blank.
+        /// Order matters here. Selecting a species builds the limit lists from it. SelectedLimitType
+        /// comes last, so the unit label is set and the first limit value is picked from the lists
+        /// just built. With no species the lists stay empty and the chart is blank.
         /// </summary>
         private void Init(ProductCollection products, SpeciesInfoCollection species)
         {
-            if (products.Count > 0)
-            {
-                this.withRotation = products[0].GetRotateMatrixes();
-            }
             // Set while no assortments are selected, so the rebuild it triggers clears the matrix
             // and draws an empty chart.
             SlopeValue = 10;
@@ -1286,29 +1275,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
                 switch (limitType.LimitType)
                 {
                     case LimitTypeEnum.Length:
-                        // Which class list each limit type offers depends on withRotation. When
-                        // rotated, Length gets the length classes and Diameter gets the diameter
-                        // classes; otherwise the two lists are swapped. withRotation comes from
-                        // the first product given to Init, while the matrix layout follows the
-                        // left assortment's own GetRotateMatrixes.
-                        if (this.withRotation)
-                        {
-                            limitType.LimitValueList = lengthValues;
-                        }
-                        else
-                        {
-                            limitType.LimitValueList = diameterValues;
-                        }
+                        // Each limit type offers the classes its chart holds fixed, whatever the
+                        // matrix layout: Length fixes a diameter class, Diameter a length class.
+                        limitType.LimitValueList = diameterValues;
                         break;
                     case LimitTypeEnum.Diameter:
-                        if (this.withRotation)
-                        {
-                            limitType.LimitValueList = diameterValues;
-                        }
-                        else
-                        {
-                            limitType.LimitValueList = lengthValues;
-                        }
+                        limitType.LimitValueList = lengthValues;
                         break;
                 }
             }
