@@ -344,18 +344,18 @@ namespace SilviA.UserControls.StanForD_v3p6
         {
             DateTime saveFileTime = DateTime.Now;
 
-            ForwardingObjectInstructionType foi = this.viewModel.ForwardingObjectInstruction_v3p6.ForwardingObjectInstruction;
-
-            // Update the modified date of the ForwardingObjectInstruction.
-            foi.ForwardingObjectInstructionHeader.ModificationDate = new ModificationDateType() { Value = saveFileTime };
-
-            // For an older target, unsaved UI edits are first copied into the v3.6 instruction so
-            // that the down-conversion sees them. V3_6 is excluded here because its own case calls
-            // Save() without checking HasChanges.
+            // For an older target, unsaved UI edits are first copied into a new v3.6 instruction,
+            // taken below, so that the down-conversion sees them. V3_6 is excluded here because its
+            // own case calls Save() without checking HasChanges.
             if (version != StanForD2010VersionEnum.V3P6 && this.viewModel.HasChanges)
             {
                 Save();
             }
+
+            ForwardingObjectInstructionType foi = this.viewModel.ForwardingObjectInstruction_v3p6.ForwardingObjectInstruction;
+
+            // Update the modified date of the ForwardingObjectInstruction.
+            foi.ForwardingObjectInstructionHeader.ModificationDate = new ModificationDateType() { Value = saveFileTime };
 
             // Each older version is reached by chaining the one-step converters down from 3.6, one
             // minor version at a time. For example, 3.3 is 3.6 → 3.5 → 3.4 → 3.3. An enum value
