@@ -33,6 +33,11 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// is plotted.
         /// </summary>
         private readonly Dictionary<string, int> _xDeltaValueIndexLookup = new Dictionary<string, int>();
+        /// <summary>
+        /// The first product's GetRotateMatrixes result. The limit value lists do not depend on
+        /// it: each limit type offers the classes its chart holds fixed.
+        /// </summary>
+        private bool _speciePriceListStartWithBiggestDiameterOrSmallestLength;
         private MatrixHeaders _matrixHeaders;
         private ProductCollection _allAssortmentList;
         private ProductCollection _specieAssortmentList;
@@ -390,6 +395,10 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// <param name="species">The species.</param>
         private void productListHandler(ProductCollection products, SpeciesInfoCollection species)
         {
+            // Requires at least one product. The orientation flag is taken from the first product
+            // only; it does not decide the limit value lists.
+            _speciePriceListStartWithBiggestDiameterOrSmallestLength =
+                products[0].GetRotateMatrixes();
             // Set before any selection exists. The setter's analysis therefore yields an empty
             // result, and the plot finds no limit value and leaves the chart empty with axis
             // titles set.

@@ -13,6 +13,12 @@ namespace SilviA.ViewModel.StanForD_v3p6
     public class AnalyzePriceListHandler : EventHandlingHelperClass
     {
         #region Variables
+        /// <summary>
+        /// Taken from the first product in Init. The class lists do not depend on it: each limit
+        /// type offers the classes its chart holds fixed.
+        /// </summary>
+        private bool withRotation;
+
         private MatrixHeaders _matrixHeaders;
         private ProductCollection _allAssortmentList;
 
@@ -355,6 +361,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
         /// </summary>
         private void Init(ProductCollection products, SpeciesInfoCollection species)
         {
+            if (products.Count > 0)
+            {
+                this.withRotation = products[0].GetRotateMatrixes();
+            }
             // Set while no assortments are selected, so the rebuild it triggers clears the matrix
             // and draws an empty chart.
             SlopeValue = 10;
