@@ -34,8 +34,8 @@ namespace SilviA.ViewModel.StanForD_v2p1
         /// </summary>
         private readonly Dictionary<string, int> _xDeltaValueIndexLookup = new Dictionary<string, int>();
         /// <summary>
-        /// The first product's GetRotateMatrixes result. It decides which value list each limit
-        /// type receives.
+        /// The first product's GetRotateMatrixes result. The limit value lists do not depend on
+        /// it: each limit type offers the classes its chart holds fixed.
         /// </summary>
         private bool _speciePriceListStartWithBiggestDiameterOrSmallestLength;
         private MatrixHeaders _matrixHeaders;
@@ -396,8 +396,7 @@ namespace SilviA.ViewModel.StanForD_v2p1
         private void productListHandler(ProductCollection products, SpeciesInfoCollection species)
         {
             // Requires at least one product. The orientation flag is taken from the first product
-            // only, yet it decides the limit value lists for every species. It must be set before
-            // SelectedSpecie, because calculateLimitValues reads it.
+            // only; it does not decide the limit value lists.
             _speciePriceListStartWithBiggestDiameterOrSmallestLength =
                 products[0].GetRotateMatrixes();
             // Set before any selection exists. The setter's analysis therefore yields an empty
@@ -1515,22 +1514,17 @@ namespace SilviA.ViewModel.StanForD_v2p1
             // Sortera LimitValueCollection i LimitType
             foreach (LimitTypeInfo type in LimitTypeList)
             {
-                // With the flag false, the Length type gets the diameter values, which matches the
-                // Length chart case comparing them against GetDiameter. The Diameter type gets the
-                // length values. With the flag true, the two are swapped. The LimitTypeInfo
-                // instances are kept and only their lists are replaced, so SelectedLimitType sees
-                // the new values.
+                // The Length type gets the diameter values, which matches the Length chart case
+                // comparing them against GetDiameter, and the Diameter type gets the length values,
+                // whatever the matrix layout. The LimitTypeInfo instances are kept and only their
+                // lists are replaced, so SelectedLimitType sees the new values.
                 switch (type.LimitType)
                 {
                     case LimitTypeEnum.Length:
-                        type.LimitValueList = _speciePriceListStartWithBiggestDiameterOrSmallestLength
-                            ? lengthCollection
-                            : diameterCollection;
+                        type.LimitValueList = diameterCollection;
                         break;
                     case LimitTypeEnum.Diameter:
-                        type.LimitValueList = _speciePriceListStartWithBiggestDiameterOrSmallestLength
-                            ? diameterCollection
-                            : lengthCollection;
+                        type.LimitValueList = lengthCollection;
                         break;
                 }
             }
