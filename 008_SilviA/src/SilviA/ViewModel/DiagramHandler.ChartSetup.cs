@@ -80,9 +80,9 @@ namespace SilviA.ViewModel
                                 {
                                     // This takes the assortment list of the first species with a
                                     // matching group name. It is keyed by product UID, with the
-                                    // log count as the value. Every assortment of that species is
+                                    // log count as the value. Only the selected assortment is
                                     // included.
-                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Select(y => y.AssortmentList).FirstOrDefault().Select(b => new { b.ProductUID, b.LogCount }).ToDictionary(x => x.ProductUID, x => x.LogCount);
+                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Select(y => y.AssortmentList).FirstOrDefault().Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.LogCount }).ToDictionary(x => x.ProductUID, x => x.LogCount);
 
                                 }
                             }
