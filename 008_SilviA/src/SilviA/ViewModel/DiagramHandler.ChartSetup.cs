@@ -181,16 +181,16 @@ namespace SilviA.ViewModel
                             {
                                 // Only the first machine is read, and the selected species must be
                                 // present in its totals, because TotalLogs is read from the
-                                // FirstOrDefault result directly. Every product of the species is
+                                // FirstOrDefault result directly. Only the selected product is
                                 // included, keyed by product number, with on-bark volume as the
                                 // value.
-                                totalValues = totalHarvestedProductionV2p1.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpeciesGroupKey == SelectedSpecie.SpeciesGroupKey).TotalLogs.Select(x => new { ProductNumber = x.ProductKey, QuantityOnBark = (double)x.TotalProductVolume.Where(v => v.totalProductVolumeCategory == EvdaNix.Schema.StanForD.StanForD2010.V2p1.LogVolumeCategoryType.m3sob).Sum(v => v.Value) }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
+                                totalValues = totalHarvestedProductionV2p1.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpeciesGroupKey == SelectedSpecie.SpeciesGroupKey).TotalLogs.Where(x => x.ProductKey == productText).Select(x => new { ProductNumber = x.ProductKey, QuantityOnBark = (double)x.TotalProductVolume.Where(v => v.totalProductVolumeCategory == EvdaNix.Schema.StanForD.StanForD2010.V2p1.LogVolumeCategoryType.m3sob).Sum(v => v.Value) }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
                             }
                             else if (totalHarvestedProductionV3p6 != null)
                             {
                                 // The same rule applies for the 3.6 format: the first machine
                                 // only, and the species must be present.
-                                totalValues = totalHarvestedProductionV3p6.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpeciesGroupKey.ToString() == SelectedSpecie.SpeciesGroupKey).TotalLogs.Select(x => new { ProductNumber = x.ProductKey.ToString(), QuantityOnBark = (double)x.TotalProductVolume.Where(v => v.totalProductVolumeCategory == EvdaNix.Schema.StanForD.StanForD2010.V4p1.LogVolumeCategoryType.m3sob).Sum(v => v.Value) }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
+                                totalValues = totalHarvestedProductionV3p6.TotalHarvestedProductionType.Machine[0].Total.FirstOrDefault(x => x.SpeciesGroupKey.ToString() == SelectedSpecie.SpeciesGroupKey).TotalLogs.Where(x => x.ProductKey.ToString() == productText).Select(x => new { ProductNumber = x.ProductKey.ToString(), QuantityOnBark = (double)x.TotalProductVolume.Where(v => v.totalProductVolumeCategory == EvdaNix.Schema.StanForD.StanForD2010.V4p1.LogVolumeCategoryType.m3sob).Sum(v => v.Value) }).ToDictionary(y => y.ProductNumber, y => y.QuantityOnBark);
                             }
 
                             break;
