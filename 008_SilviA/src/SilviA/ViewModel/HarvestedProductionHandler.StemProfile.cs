@@ -51,7 +51,7 @@ namespace SilviA.ViewModel
             }
             else
             {
-                HarvestedProduction.Machine[0].Stem.ToList().ForEach(stem => StemKeys.Add(stem.SpeciesGroupKey.ToString()));
+                HarvestedProduction.Machine[0].Stem.Where(stem => stem != null).ToList().ForEach(stem => StemKeys.Add(stem.StemKey.ToString()));
             }
 
             // Localized texts are fetched once and then reused for every log of every stem.
