@@ -30,6 +30,9 @@ namespace SilviA.ViewModel
                         decimal totVol = 0;
                         var a = curRow.Item as MultiTreeProcessedStemType;
                         if (a.Log == null) { return 0; }
+                        // Only the overbark volumes of the logs are summed, as for the stem
+                        // volume of the stem filter (HarvestedProductionListViewRow); a log
+                        // also carries its underbark volume, which would count it twice.
                         foreach (var lg in a.Log)
                         {
                             foreach (var c in lg.LogVolume)
@@ -37,9 +40,6 @@ namespace SilviA.ViewModel
                                 switch (c.logVolumeCategory)
                                 {
                                     case LogVolumeCategoryType.m3sob:
-                                        totVol += c.Value;
-                                        break;
-                                    case LogVolumeCategoryType.m3sub:
                                         totVol += c.Value;
                                         break;
                                 }
@@ -60,9 +60,6 @@ namespace SilviA.ViewModel
                                 switch (c.logVolumeCategory)
                                 {
                                     case LogVolumeCategoryType.m3sob:
-                                        totVol += c.Value;
-                                        break;
-                                    case LogVolumeCategoryType.m3sub:
                                         totVol += c.Value;
                                         break;
                                 }
