@@ -438,13 +438,13 @@ namespace SilviA.ViewModel
 
                     if (curRow.Item is MultiTreeProcessedStemType)
                     {
-                        // Distinct grade strings in order of first appearance. StemGrade and each
-                        // GradeValue are read without a null check here.
+                        // Distinct grade strings in order of first appearance. A stem without
+                        // grades gives an empty list; each GradeValue is read without a null check.
                         List<string> addedGrade = new List<string>();
                         List<IComparable> addedSubGrade = new List<IComparable>();
                         var a = curRow.Item as MultiTreeProcessedStemType;
 
-                        foreach (StemGradeType grd in a.StemGrade)
+                        foreach (StemGradeType grd in a.StemGrade ?? new StemGradeType[0])
                         {
                             if (!addedGrade.Contains(grd.GradeValue.Value))
                             {
@@ -466,7 +466,7 @@ namespace SilviA.ViewModel
 
                         var x = curRow.Item as SingleTreeProcessedStemType;
 
-                        foreach (StemGradeType grd in x.StemGrade)
+                        foreach (StemGradeType grd in x.StemGrade ?? new StemGradeType[0])
                         {
                             if (!addedGrade.Contains(grd.GradeValue.Value))
                             {
