@@ -30,6 +30,9 @@ namespace SilviA.ViewModel
                         decimal totVol = 0;
                         var a = curRow.Item as MultiTreeProcessedStemType;
                         if (a.Log == null) { return 0; }
+                        // Only the overbark volumes of the logs are summed, as for the stem
+                        // volume of the stem filter (HarvestedProductionListViewRow); a log
+                        // also carries its underbark volume, which would count it twice.
                         foreach (var lg in a.Log)
                         {
                             foreach (var c in lg.LogVolume)
@@ -37,9 +40,6 @@ namespace SilviA.ViewModel
                                 switch (c.logVolumeCategory)
                                 {
                                     case LogVolumeCategoryType.m3sob:
-                                        totVol += c.Value;
-                                        break;
-                                    case LogVolumeCategoryType.m3sub:
                                         totVol += c.Value;
                                         break;
                                 }
@@ -60,9 +60,6 @@ namespace SilviA.ViewModel
                                 switch (c.logVolumeCategory)
                                 {
                                     case LogVolumeCategoryType.m3sob:
-                                        totVol += c.Value;
-                                        break;
-                                    case LogVolumeCategoryType.m3sub:
                                         totVol += c.Value;
                                         break;
                                 }
@@ -441,13 +438,13 @@ namespace SilviA.ViewModel
 
                     if (curRow.Item is MultiTreeProcessedStemType)
                     {
-                        // Distinct grade strings in order of first appearance. StemGrade and each
-                        // GradeValue are read without a null check here.
+                        // Distinct grade strings in order of first appearance. A stem without
+                        // grades gives an empty list; each GradeValue is read without a null check.
                         List<string> addedGrade = new List<string>();
                         List<IComparable> addedSubGrade = new List<IComparable>();
                         var a = curRow.Item as MultiTreeProcessedStemType;
 
-                        foreach (StemGradeType grd in a.StemGrade)
+                        foreach (StemGradeType grd in a.StemGrade ?? new StemGradeType[0])
                         {
                             if (!addedGrade.Contains(grd.GradeValue.Value))
                             {
@@ -469,7 +466,7 @@ namespace SilviA.ViewModel
 
                         var x = curRow.Item as SingleTreeProcessedStemType;
 
-                        foreach (StemGradeType grd in x.StemGrade)
+                        foreach (StemGradeType grd in x.StemGrade ?? new StemGradeType[0])
                         {
                             if (!addedGrade.Contains(grd.GradeValue.Value))
                             {
