@@ -2174,9 +2174,8 @@ namespace EvdaNix.StanForD
 
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
-            // Quality is a bitmask. Grade 1 is always permitted, and bit k (counting from 1 above
-            // the lowest bit) adds grade k. For example, 13 = 1101₂ gives grades 1, 2 and 3. The
-            // lowest bit is never read.
+            // Quality is a bitmask. Grade 1 is always permitted, and bit k (counting from 0 at the
+            // lowest bit) adds grade k + 1. For example, 13 = 1101₂ gives grades 1, 1, 3 and 4.
             char[] charArray = Convert.ToString(assortment.Quality, 2).ToCharArray();
 
             var returnList = new List<string>();
@@ -2184,9 +2183,8 @@ namespace EvdaNix.StanForD
             int arrayLength = charArray.Length;
             int gradeCount = 0;
 
-            // Bits are read from least to most significant, and the leading 1 is skipped. Because
-            // of this, any value below 2 yields only grade 1.
-            for (int i = arrayLength - 1; i >= 1; i--)
+            // Bits are read from least to most significant, the leading 1 included.
+            for (int i = arrayLength - 1; i >= 0; i--)
             {
                 gradeCount++;
                 if (charArray[i] == '1')

@@ -1076,8 +1076,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Grade "1" is always first. The binary digits of Quality are then read from the least
-        /// significant bit, skipping the most significant one. For example, Quality 6 ("110") gives
-        /// {"1","2"}, and 13 ("1101") gives {"1","1","3"}.
+        /// significant bit up to the most significant one. For example, Quality 6 ("110") gives
+        /// {"1","2","3"}, and 13 ("1101") gives {"1","1","3","4"}.
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1089,7 +1089,7 @@ namespace EvdaNix.StanForD
 
             int cnt = tmpList.Length;
             int checkBit = 0;
-            for (int i = cnt - 1; i >= 1; i--)
+            for (int i = cnt - 1; i >= 0; i--)
             {
                 checkBit++;
                 if (tmpList[i] == '1')

@@ -1234,8 +1234,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Reads Quality as a bit mask. Grade "1" is always permitted, then grades are numbered
-        /// from the least significant bit upward. The most significant bit is never examined. For
-        /// example, Quality 6 ("110") gives grades "1" and "2".
+        /// from the least significant bit upward, the most significant bit included. For example,
+        /// Quality 6 ("110") gives grades "1", "2" and "3".
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1246,7 +1246,7 @@ namespace EvdaNix.StanForD
             int len = gradeInHex.Length - 1;
             int index = 0;
 
-            for (int i = len; i >= 1; i--)
+            for (int i = len; i >= 0; i--)
             {
                 index++;
                 if (gradeInHex[i] == '1')

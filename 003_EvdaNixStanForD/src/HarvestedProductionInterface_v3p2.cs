@@ -1185,8 +1185,8 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// Reads Quality as a bit mask, from the lowest bit up. Grade "1" is always allowed, and
-        /// the highest set bit is skipped by the loop. For example, 10 ("1010") gives "1" and "2".
+        /// Reads Quality as a bit mask, from the lowest bit up to the highest set bit. Grade "1" is
+        /// always allowed. For example, 10 ("1010") gives "1", "2" and "4".
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1196,7 +1196,7 @@ namespace EvdaNix.StanForD
 
             int q = 0;
 
-            for (int i = bitPattern.Length - 1; i >= 1; i--)
+            for (int i = bitPattern.Length - 1; i >= 0; i--)
             {
                 q++;
 

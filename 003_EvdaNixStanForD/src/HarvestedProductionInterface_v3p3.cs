@@ -1198,10 +1198,9 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// The first permitted grade is always "1". Then, reading the binary form of Quality from
-        /// the lowest bit upward but skipping the highest bit, each set bit adds its 1-based
-        /// distance from the low end. Example: Quality 13 is binary 1101; bits 1 and 3 from the
-        /// right are set (bit 2 is 0), giving {"1","1","3"}. The top bit is never read as a grade,
-        /// and grade "1" can appear twice.
+        /// the lowest bit upward to the highest bit, each set bit adds its 1-based distance from
+        /// the low end. Example: Quality 13 is binary 1101; bits 1, 3 and 4 from the right are set
+        /// (bit 2 is 0), giving {"1","1","3","4"}. Grade "1" can appear twice.
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1212,10 +1211,9 @@ namespace EvdaNix.StanForD
             int dtbLength = tb.Length;
 
             int j = 0;
-            // The loop stops at index 1, so tb[0], the most significant '1' of a positive value,
-            // is never treated as a grade. For Quality 0 or 1 the loop does not run and only "1"
-            // is returned.
-            for (int i = (dtbLength - 1); i >= 1; i--)
+            // The loop runs down to index 0, so tb[0], the most significant '1' of a positive
+            // value, is read as a grade too. For Quality 0 only "1" is returned.
+            for (int i = (dtbLength - 1); i >= 0; i--)
             {
                 j++;
                 if (tb[i] == '1')

@@ -1247,18 +1247,17 @@ namespace EvdaNix.StanForD
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
             // Assortment.Quality is read as a bit mask written in binary. Grade "1" is always
-            // permitted. Bits from the lowest upward, excluding the highest set bit, add grades 1,
-            // 2 and so on. Example: Quality 13 is "1101", so bits 0 and 2 add grades 1 and 3,
-            // giving {"1","1","3"}. With Quality 0 or 1 the loop does not run and only "1" is
-            // returned.
+            // permitted. Bits from the lowest upward, the highest set bit included, add grades 1,
+            // 2 and so on. Example: Quality 13 is "1101", so bits 0, 2 and 3 add grades 1, 3 and
+            // 4, giving {"1","1","3","4"}. With Quality 0 only "1" is returned.
             char[] chArr = Convert.ToString(assortment.Quality, 2).ToCharArray();
             List<string> permitted = new List<string> { "1" };
             int len = chArr.Length;
             int val = 0;
 
-            // The loop stops at n >= 1, so chArr[0], the leading '1' of any positive value, is
-            // never turned into a grade.
-            for (int n = len - 1; n >= 1; n--)
+            // The loop runs down to n = 0, so chArr[0], the leading '1' of any positive value, is
+            // turned into a grade too.
+            for (int n = len - 1; n >= 0; n--)
             {
                 val++;
                 if (chArr[n] == '1')

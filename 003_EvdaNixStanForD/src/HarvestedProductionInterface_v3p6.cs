@@ -2150,13 +2150,13 @@ namespace EvdaNix.StanForD
         {
             // Permitted grades come from the binary digits of Quality. Grade "1" is always added
             // first. The digits are then read from the least significant upward, and position n is
-            // added when that bit is set. The most significant digit is never read, because the
-            // loop stops at index 1. Example: Quality 10 is "1010", which gives {"1", "2"}.
+            // added when that bit is set. The most significant digit is read too, as the loop
+            // runs down to index 0. Example: Quality 10 is "1010", which gives {"1", "2", "4"}.
             char[] gradeString = Convert.ToString(assortment.Quality, 2).ToCharArray();
             var grades = new List<string> { "1" };           
             int len = gradeString.Length;
             int position = 0;
-            for (int i = len - 1; i >= 1; i--)
+            for (int i = len - 1; i >= 0; i--)
             {
                 position = position + 1;
                 if (gradeString[i] == '1')

@@ -913,8 +913,8 @@ namespace EvdaNix.SilviCalc
         /// <summary>
         /// Turns the bit mask in Quality into permitted grade numbers. Grade "1" is always listed
         /// first. The binary digits are then read from the least significant bit upward, and bit n
-        /// adds grade n+1. The most significant digit is never read. Example: Quality 10 is "1010";
-        /// bit 1 is set, so the result is {"1", "2"}. A Quality of 0 or 1 yields just {"1"}.
+        /// adds grade n+1, the most significant digit included. Example: Quality 10 is "1010";
+        /// bits 1 and 3 are set, so the result is {"1", "2", "4"}. A Quality of 0 yields just {"1"}.
         /// </summary>
         private static string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -922,7 +922,7 @@ namespace EvdaNix.SilviCalc
             var chars = binary.ToCharArray();
             var l = new List<string> { "1" };
             var f = 0;
-            for (var i = chars.Length - 1; i >= 1; i--)
+            for (var i = chars.Length - 1; i >= 0; i--)
             {
                 f++;
                 if (chars[i] == '1') l.Add(f.ToString());
