@@ -56,7 +56,7 @@ namespace EvdaNix.StanForD
         }
 
         /// <summary>
-        /// Replaces any loaded report with an empty v3.0 type. The version text written is "2.1",
+        /// Replaces any loaded report with an empty v3.0 type. The version text written is "3.0",
         /// and no version date is set.
         /// </summary>
         public void InitHarvestingQualityControlHeader()
@@ -68,7 +68,7 @@ namespace EvdaNix.StanForD
             this.m_HarvestingQualityControlType.lengthUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.LengthUnitType.cm;
             this.m_HarvestingQualityControlType.weightUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.WeightUnitType.kg;
             this.m_HarvestingQualityControlType.volumeUnit = EvdaNix.Schema.StanForD.StanForD2010.V3p0.VolumeUnitType.m3;
-            this.m_HarvestingQualityControlType.version = "2.1";
+            this.m_HarvestingQualityControlType.version = "3.0";
 
             EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageHeaderType header = new EvdaNix.Schema.StanForD.StanForD2010.V3p0.MessageHeaderType();
             header.CreationDate = DateTime.Now;
