@@ -1648,9 +1648,9 @@ namespace EvdaNix.StanForD
                                 dto.M3SubVolume += volumeUnbark;
                                 driverDto.M3SobVolume += volumeBark;
                                 driverDto.M3SubVolume += volumeUnbark;
-                                // A null cutting category here throws, although the reader treats
-                                // it as optional.
-                                if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
+                                // A log without a cutting category, which is optional, is not
+                                // counted as a manual cut.
+                                if (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                                 {
                                     dto.NumberOfManualCuts++;
                                     driverDto.NumberOfManualCuts++;
@@ -1684,7 +1684,7 @@ namespace EvdaNix.StanForD
                                         // Bestämm om det är virke eller massaved
                                         bool isWoodFaultProduct = false;
                                         bool isTimberProduct = false;
-                                        bool isForcedCut = (log.CuttingCategory.CuttingReason !=
+                                        bool isForcedCut = (log.CuttingCategory != null && log.CuttingCategory.CuttingReason !=
                                                             CuttingReasonType.Automatic);
 
                                         if (!string.IsNullOrEmpty(cpdmhPdItem?.ProductInfo))

@@ -1661,8 +1661,8 @@ namespace EvdaNix.StanForD
                                     driverStdDto.M3SubVolume += under;
 
                                     // Any cutting reason other than Undefined counts as a manual
-                                    // cut; a log without a cutting category throws here.
-                                    if (log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined)
+                                    // cut; a log without a cutting category does not.
+                                    if (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined)
                                     {
                                         stdDto.NumberOfManualCuts++;
                                         driverStdDto.NumberOfManualCuts++;
@@ -1688,7 +1688,7 @@ namespace EvdaNix.StanForD
                                             bool isTimberLog = false;
                                             bool isWoodFaultLog = false;
 
-                                            bool isManualCutInTimber = log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined;
+                                            bool isManualCutInTimber = log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined;
 
                                             if (!string.IsNullOrEmpty(productDefinitionItem?.ProductInfo?.Value))
                                             {

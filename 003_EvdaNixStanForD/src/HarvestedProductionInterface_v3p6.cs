@@ -1689,8 +1689,9 @@ namespace EvdaNix.StanForD
                             drvkff.M3SobVolume += M3SobVolume;
                             drvkff.M3SubVolume += M3SubVolume;
 
-                            // Any cutting reason other than end of class counts as a manual cut.
-                            if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
+                            // Any cutting reason other than end of class counts as a manual cut;
+                            // a log without a cutting category does not.
+                            if (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                             {
                                 kff.NumberOfManualCuts += 1;
                                 drvkff.NumberOfManualCuts += 1;
@@ -1715,7 +1716,7 @@ namespace EvdaNix.StanForD
                                 {
                                     bool isTimber = false;
                                     bool isWoodFault = false;
-                                    bool isManual = (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic);
+                                    bool isManual = (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic);
 
                                     if (!string.IsNullOrEmpty(productDefinitionItem?.ProductInfo?.Value))
                                     {
