@@ -21,13 +21,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p2 {
         ILogDiameterHarvestingQualityControlType[] ILogMeasurementHarvestingQualityControlType.LogDiameter
         {
             get => LogDiameter;
-            set => LogDiameter = value as LogDiameterHarvestingQualityControlType[];
+            set => LogDiameter = value as LogDiameterHarvestingQualityControlType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as LogDiameterHarvestingQualityControlType));
         }
 
         IControlLogDiameterType[] ILogMeasurementHarvestingQualityControlType.ControlLogDiameter
         {
             get => ControlLogDiameter;
-            set => ControlLogDiameter = value as ControlLogDiameterType[];
+            set => ControlLogDiameter = value as ControlLogDiameterType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as ControlLogDiameterType));
         }
 
         ILogMeasurementCategoryType ILogMeasurementHarvestingQualityControlType.logMeasurementCategory

@@ -22,13 +22,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V3p6 {
         ILogDiameterHarvestingQualityControlType[] StanForD2010.ILogMeasurementHarvestingQualityControlType.LogDiameter
         {
             get => LogDiameter;
-            set => LogDiameter = value as LogDiameterHarvestingQualityControlType[];
+            set => LogDiameter = value as LogDiameterHarvestingQualityControlType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as LogDiameterHarvestingQualityControlType));
         }
 
         IControlLogDiameterType[] StanForD2010.ILogMeasurementHarvestingQualityControlType.ControlLogDiameter
         {
             get => ControlLogDiameter;
-            set => ControlLogDiameter = value as ControlLogDiameterType[];
+            set => ControlLogDiameter = value as ControlLogDiameterType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as ControlLogDiameterType));
         }
 
         ILogMeasurementCategoryType StanForD2010.ILogMeasurementHarvestingQualityControlType.logMeasurementCategory

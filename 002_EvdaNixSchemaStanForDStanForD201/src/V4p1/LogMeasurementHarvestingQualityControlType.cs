@@ -22,13 +22,13 @@ namespace EvdaNix.Schema.StanForD.StanForD2010.V4p1
         ILogDiameterHarvestingQualityControlType[] StanForD2010.ILogMeasurementHarvestingQualityControlType.LogDiameter
         {
             get => this.LogDiameter;
-            set => this.LogDiameter = value as LogDiameterHarvestingQualityControlType[];
+            set => this.LogDiameter = value as LogDiameterHarvestingQualityControlType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as LogDiameterHarvestingQualityControlType));
         }
 
         IControlLogDiameterType[] StanForD2010.ILogMeasurementHarvestingQualityControlType.ControlLogDiameter
         {
             get => this.ControlLogDiameter;
-            set => this.ControlLogDiameter = value as ControlLogDiameterType[];
+            set => this.ControlLogDiameter = value as ControlLogDiameterType[] ?? (value == null ? null : System.Array.ConvertAll(value, d => d as ControlLogDiameterType));
         }
 
         ILogMeasurementCategoryType StanForD2010.ILogMeasurementHarvestingQualityControlType.logMeasurementCategory
