@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using EvdaNix.StanForD;
 using EvdaNix.StanForD.Anonymisering;
@@ -10,8 +11,11 @@ using EvdaNix.StanForD.HprYield;
 using Xunit;
 using V2p1 = EvdaNix.Schema.StanForD.StanForD2010.V2p1;
 using V3p0 = EvdaNix.Schema.StanForD.StanForD2010.V3p0;
+using V3p5 = EvdaNix.Schema.StanForD.StanForD2010.V3p5;
 using V3p6 = EvdaNix.Schema.StanForD.StanForD2010.V3p6;
 using V4p0 = EvdaNix.Schema.StanForD.StanForD2010.V4p0;
+using V4p1 = EvdaNix.Schema.StanForD.StanForD2010.V4p1;
+using Transform = EvdaNix.Schema.StanForD.StanForD2010.Transform;
 
 namespace Tests
 {
@@ -479,6 +483,57 @@ namespace Tests
             Assert.Equal(V3p6.BarkFunctionCategoryType.SwedishZacco, v36.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
             var back = SpeciesGroupInstructionConverters.ConvertSpiFromV3P6ToV2P1(v36);
             Assert.Equal(V2p1.BarkFunctionCategoryType.SwedishZacco, back.SpeciesGroupDefinition[0].BarkFunction.barkFunctionCategory);
+        }
+
+        /// <summary>
+        /// The products of a classic price list go into an HPR with every grade their quality bits
+        /// (141 type 1) permit, the highest included: quality 3 permits grades 1 and 2.
+        /// </summary>
+        [Fact]
+        public void HprProductsKeepTheirHighestPermittedGrade()
+        {
+            var hpr = new HarvestedProductionInterface_v3p5();
+            hpr.AddMachine();
+            hpr.AddAssortments(0, new Aptfil(Path.Combine(AppContext.BaseDirectory, "data", "006", "prices.apt")).GetAssortments());
+
+            var grades = hpr.HarvestedProduction.Machine[0].ProductDefinition.Select(p => string.Join(",", ((V3p5.ClassifiedProductDefinitionMachineHarvestedProductionType)p.Item).PermittedGradesDefinition.PermittedGradeNumber.Distinct()));
+            Assert.Equal(new[] { "1", "1,2", "1", "1,2" }, grades);
+        }
+
+        /// <summary>
+        /// An HPR whose logs leave out the optional cutting category gives its key figures, with
+        /// no manual cuts, read as 3.6 and as 2.1 (its stems marked as the 2.1 writer marks them).
+        /// </summary>
+        [Fact]
+        public async Task HprWithoutCuttingCategoriesGivesItsKeyFigures()
+        {
+            string path36 = Path.Combine(m_TempDir, "production36.hpr"), path21 = Path.Combine(m_TempDir, "production21.hpr");
+            var production21 = Transform.ToV2p1(V4p1.HarvestedProductionType.Deserialize(Data("production.hpr"), true, null));
+            Array.ForEach(production21.Machine[0].Stem, s => s.ProcessingCategory = V2p1.ProcessingCategoryType.UPROCESSED);
+            production21.Serialize(path21);
+            foreach (var (from, to) in new[] { (Data("production.hpr"), path36), (path21, path21) })
+                File.WriteAllText(to, Regex.Replace(File.ReadAllText(from), "<CuttingCategory>.*?</CuttingCategory>", "", RegexOptions.Singleline));
+            var hpr36 = new HarvestedProductionInterface_v3p6(path36);
+            var hpr21 = new HarvestedProductionInterface_v2p1(path21);
+            hpr36.LoadKeyFigureDefinition(File.ReadAllText(Data("keyfigures.xml")));
+            hpr21.LoadKeyFigureDefinition(File.ReadAllText(Data("keyfigures.xml")));
+
+            Assert.Equal("0 %", (await hpr36.GetKeyFigureDtos()).Single().PartManualCuts);
+            Assert.Equal("0 %", (await hpr21.GetKeyFigureDtos()).Single().PartManualCuts);
+        }
+
+        /// <summary>
+        /// A new 3.0 quality control report is saved as version 3.0.
+        /// </summary>
+        [Fact]
+        public void NewHqc30IsSavedAs30()
+        {
+            var hqc = new HarvestingQualityControlInterface_v3p0();
+            hqc.InitHarvestingQualityControlHeader();
+            string path = Path.Combine(m_TempDir, "control.hqc");
+
+            Assert.True(StanForD2010Helpers.SaveStanForD2010File(path, hqc.HarvestingQualityControl));
+            Assert.Equal(StanForD2010VersionEnum.V3P0, StanForD2010Helpers.GetStanForD2010FileVersionEnum(path));
         }
 
         /// <summary>
