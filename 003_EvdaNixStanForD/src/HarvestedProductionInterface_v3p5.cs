@@ -1661,8 +1661,8 @@ namespace EvdaNix.StanForD
                                     driverStdDto.M3SubVolume += under;
 
                                     // Any cutting reason other than Undefined counts as a manual
-                                    // cut; a log without a cutting category throws here.
-                                    if (log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined)
+                                    // cut; a log without a cutting category does not.
+                                    if (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined)
                                     {
                                         stdDto.NumberOfManualCuts++;
                                         driverStdDto.NumberOfManualCuts++;
@@ -1688,7 +1688,7 @@ namespace EvdaNix.StanForD
                                             bool isTimberLog = false;
                                             bool isWoodFaultLog = false;
 
-                                            bool isManualCutInTimber = log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined;
+                                            bool isManualCutInTimber = log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Undefined;
 
                                             if (!string.IsNullOrEmpty(productDefinitionItem?.ProductInfo?.Value))
                                             {
@@ -2165,8 +2165,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Permitted grades come from the bits of assortment.Quality. Grade 1 is always included,
-        /// and bit k for k from 1 up adds grade k. Bit 0 is ignored. Example: Quality 6 (binary
-        /// 110) gives grades 1, 1, 2, so grade 1 can appear twice.
+        /// and bit k for k from 0 up adds grade k + 1. Example: Quality 5 (binary 101) gives
+        /// grades 1, 1, 3, so grade 1 can appear twice.
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -2181,7 +2181,7 @@ namespace EvdaNix.StanForD
 
             int grade = 0;
 
-            for (int i = tmpGrades.Length - 1; i >= 1; i--)
+            for (int i = tmpGrades.Length - 1; i >= 0; i--)
             {
                 grade++;
                 if (tmpGrades[i] == '1')
