@@ -492,7 +492,7 @@ namespace SilviA.ViewModel
                     var curRow = currentRow as StemHarvestedProductionType;
 
                     // Distinct cutting reasons across all logs in order of first appearance.
-                    // Felled stems and a null Log give an empty list.
+                    // Felled stems, a null Log and logs without a cutting category give an empty list.
                     List<CuttingReasonType> cuttingNames = new List<CuttingReasonType>();
                     List<IComparable> firstAddedMainGroups = new List<IComparable>();
 
@@ -503,7 +503,7 @@ namespace SilviA.ViewModel
                         {
                             foreach (var lg in a.Log)
                             {
-                                if (!cuttingNames.Contains(lg.CuttingCategory.CuttingReason))
+                                if (lg.CuttingCategory != null && !cuttingNames.Contains(lg.CuttingCategory.CuttingReason))
                                 {
                                     cuttingNames.Add(lg.CuttingCategory.CuttingReason);
                                 }
@@ -519,7 +519,7 @@ namespace SilviA.ViewModel
                         {
                             foreach (var lg in a.Log)
                             {
-                                if (!cuttingNames.Contains(lg.CuttingCategory.CuttingReason))
+                                if (lg.CuttingCategory != null && !cuttingNames.Contains(lg.CuttingCategory.CuttingReason))
                                 {
                                     cuttingNames.Add(lg.CuttingCategory.CuttingReason);
                                 }

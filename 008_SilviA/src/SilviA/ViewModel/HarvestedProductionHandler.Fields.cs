@@ -122,7 +122,7 @@ namespace SilviA.ViewModel
                     var p = retreiveProductGivenProductKey(log.ProductKey) as ClassifiedProductDefinitionMachineHarvestedProductionType;
 
 
-                    if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
+                    if (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                     {
                         r.NumberOfManualCuts++;
                     }
@@ -247,7 +247,7 @@ namespace SilviA.ViewModel
                         }
 
 
-                        if (log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
+                        if (log.CuttingCategory != null && log.CuttingCategory.CuttingReason != CuttingReasonType.Automatic)
                         {
                             r.NumberOfManualCutsOnTimber++;
 
