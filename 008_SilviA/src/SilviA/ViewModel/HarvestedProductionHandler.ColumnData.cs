@@ -131,20 +131,27 @@ namespace SilviA.ViewModel
                         decimal totVol = 0;
                         var a = curRow.Item as MultiTreeProcessedStemType;
                         if (a.Log == null) { return 0; }
+                        // Each log adds one volume, chosen as for the felled stems: its first
+                        // logVolumeCalculatedFromSourceData, or else its last totalTradeValue.
                         foreach (var lg in a.Log)
                         {
+                            decimal lgVol = 0;
+                            bool cont = false;
                             foreach (var c in lg.LogVolume)
                             {
                                 switch (c.logVolumeCategory)
                                 {
                                     case LogVolumeCategoryType.logVolumeCalculatedFromSourceData:
-                                        totVol += c.Value;
+                                        lgVol = c.Value;
+                                        cont = true;
                                         break;
                                     case LogVolumeCategoryType.totalTradeValue:
-                                        totVol += c.Value;
+                                        lgVol = c.Value;
                                         break;
                                 }
+                                if (cont) { break; }
                             }
+                            totVol += lgVol;
                         }
 
                         return totVol;
@@ -156,18 +163,23 @@ namespace SilviA.ViewModel
                         if (a.Log == null) { return 0; }
                         foreach (var lg in a.Log)
                         {
+                            decimal lgVol = 0;
+                            bool cont = false;
                             foreach (var c in lg.LogVolume)
                             {
                                 switch (c.logVolumeCategory)
                                 {
                                     case LogVolumeCategoryType.logVolumeCalculatedFromSourceData:
-                                        totVol += c.Value;
+                                        lgVol = c.Value;
+                                        cont = true;
                                         break;
                                     case LogVolumeCategoryType.totalTradeValue:
-                                        totVol += c.Value;
+                                        lgVol = c.Value;
                                         break;
                                 }
+                                if (cont) { break; }
                             }
+                            totVol += lgVol;
                         }
 
                         return totVol;
@@ -209,16 +221,17 @@ namespace SilviA.ViewModel
                             foreach (StemVolumeType stVol in ((SingleTreeFelledStemType)curRow.Item).StemVolume)
                             {
                                 // cont is reset for each entry, so only the entry that set it ends
-                                // the loop. The first overbark wins; an underbark before it is
-                                // replaced, and with no overbark the last underbark stays.
+                                // the loop. The first logVolumeCalculatedFromSourceData wins; a
+                                // totalTradeValue before it is replaced, and with no such entry the
+                                // last totalTradeValue stays.
                                 bool cont = false;
                                 switch (stVol.stemVolumeCategory)
                                 {
-                                    case StemVolumeCategoryType.m3sob:
+                                    case StemVolumeCategoryType.logVolumeCalculatedFromSourceData:
                                         totVol = (stVol.Value / 1000);
                                         cont = true;
                                         break;
-                                    case StemVolumeCategoryType.m3sub:
+                                    case StemVolumeCategoryType.totalTradeValue:
                                         totVol = stVol.Value / 1000;
                                         break;
                                 }

@@ -254,10 +254,10 @@ namespace SilviA.ViewModel
                                 {
                                     if (logs == null)
                                     {
-                                        // This leaves the whole method, not just this stem.
-                                        // Remaining keys are not processed, and no profile is
-                                        // stored for this key.
-                                        return;
+                                        // A missing log list ends this stem's curve in the catch
+                                        // block. The stem is still added to the stand summary and
+                                        // to StemProfiles, and the remaining keys are handled.
+                                        throw new InvalidOperationException();
                                     }
 
                                     // Beräkna stamprofil
@@ -351,24 +351,26 @@ namespace SilviA.ViewModel
                                             if (volume.logVolumeCategory == LogVolumeCategoryType.m3sob)
                                             {
                                                 // Each log shows the last matching volume entry,
-                                                // while the stem totals add up every matching entry.
-                                                // A log carrying both m3sob and m3sobEstimated is
-                                                // therefore counted twice in the total.
-                                                stemVolumeSob += overbarkVolume = volume.Value;
+                                                // and the stem totals add up that shown value, so a
+                                                // log carrying both m3sob and m3sobEstimated is
+                                                // counted once.
+                                                overbarkVolume = volume.Value;
                                             }
                                             else if (volume.logVolumeCategory == LogVolumeCategoryType.m3sub)
                                             {
-                                                stemVolumeSub += underbarkVolume = volume.Value;
+                                                underbarkVolume = volume.Value;
                                             }
                                             else if (volume.logVolumeCategory == LogVolumeCategoryType.m3sobEstimated)
                                             {
-                                                stemVolumeSob += overbarkVolume = volume.Value;
+                                                overbarkVolume = volume.Value;
                                             }
                                             else if (volume.logVolumeCategory == LogVolumeCategoryType.m3subEstimated)
                                             {
-                                                stemVolumeSub += underbarkVolume = volume.Value;
+                                                underbarkVolume = volume.Value;
                                             }
                                         }
+                                        stemVolumeSob += overbarkVolume;
+                                        stemVolumeSub += underbarkVolume;
 
                                         #endregion
 

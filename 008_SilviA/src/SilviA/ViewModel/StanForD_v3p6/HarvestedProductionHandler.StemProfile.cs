@@ -234,32 +234,31 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                         cumDiameter[i] = newLogLength + cumDiameter[i - 1];
 
                                     decimal logVolumeSob = 0, logVolumeSub = 0;
-                                    // Overbark and barkonbutend entries both add to volume1, and
-                                    // both underbark kinds add to volume2. The per-log value keeps
-                                    // whichever entry came last.
+                                    // Overbark and barkonbutend entries both give the per-log
+                                    // overbark value, and both underbark kinds the underbark value;
+                                    // whichever entry came last is kept. volume1 and volume2 add
+                                    // that one value per log, so a log with both kinds counts once.
                                     foreach (var logVolume in log.LogVolume)
                                     {
                                         if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3sob)
                                         {
                                             logVolumeSob = logVolume.Value;
-                                            volume1 += logVolumeSob;
                                         }
                                         else if (logVolume.logVolumeCategory == LogVolumeCategoryType.m3sub)
                                         {
                                             logVolumeSub = logVolume.Value;
-                                            volume2 += logVolumeSub;
                                         }
                                         else if (logVolume.logVolumeCategory == LogVolumeCategoryType.barkonbutend)
                                         {
                                             logVolumeSob = logVolume.Value;
-                                            volume1 += logVolumeSob;
                                         }
                                         else if (logVolume.logVolumeCategory == LogVolumeCategoryType.barkonbutendbarkless)
                                         {
                                             logVolumeSub = logVolume.Value;
-                                            volume2 += logVolumeSub;
                                         }
                                     }
+                                    volume1 += logVolumeSob;
+                                    volume2 += logVolumeSub;
 
                                     var cuttingReason = "";
                                     if (log.CuttingCategory != null)
