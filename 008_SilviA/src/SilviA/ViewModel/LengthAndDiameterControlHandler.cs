@@ -65,9 +65,9 @@ namespace SilviA.ViewModel
 
             set
             {
-                if (value <= LengthClassesList[LengthClassesList.Count - 1] + LengthMarginList[LengthMarginList.Count - 1])
+                if (value <= DiameterClassesList[DiameterClassesList.Count - 1] + DiameterMarginList[DiameterMarginList.Count - 1])
                 {
-                    value = LengthClassesList[LengthClassesList.Count - 1] + LengthMarginList[LengthMarginList.Count - 1];
+                    value = DiameterClassesList[DiameterClassesList.Count - 1] + DiameterMarginList[DiameterMarginList.Count - 1];
                 }
                 bool result = SetProperty(ref _MaxDiameter, value);
             }

@@ -1297,13 +1297,16 @@ namespace SilviA.ViewModel
 
                     if (SelectedSpecieGroupObj.BarkFunction?[0]?.Item is not ConsolidatedFunctionType)
                     {
+                        if (SelectedSpecieGroupObj.BarkFunction == null) { SelectedSpecieGroupObj.BarkFunction = new BarkFunctionType[1]; }
                         SelectedSpecieGroupObj.BarkFunction[0] = new BarkFunctionType() { Item = new ConsolidatedFunctionType() };
                     }
                     // Reverses the save scaling, so a0 1.5 shows as 150 and b0 0.05 shows as 500.
                     // EnableZacco was set true first, which is why these values are not zeroed
-                    // again.
+                    // again. b0 is read first, since the ConstantA setter writes both display
+                    // values back into the function.
+                    var b0 = (SelectedSpecieGroupObj.BarkFunction[0].Item as ConsolidatedFunctionType).b0;
                     this.ConstantA = (SelectedSpecieGroupObj.BarkFunction[0].Item as ConsolidatedFunctionType).a0 * 100;
-                    this.FactorB = (SelectedSpecieGroupObj.BarkFunction[0].Item as ConsolidatedFunctionType).b0 * 10000;
+                    this.FactorB = b0 * 10000;
                     break;
                 case IBarkFunctionCategoryType.MatrixDiameter:
                     
@@ -1375,6 +1378,7 @@ namespace SilviA.ViewModel
 
                     if (SelectedSpecieGroupObj.BarkFunction?[0]?.Item is not ConsolidatedFunctionType)
                     {
+                        if (SelectedSpecieGroupObj.BarkFunction == null) { SelectedSpecieGroupObj.BarkFunction = new BarkFunctionType[1]; }
                         SelectedSpecieGroupObj.BarkFunction[0] = new BarkFunctionType() { Item = new ConsolidatedFunctionType() };
                     }
                     this.ConstantA = (SelectedSpecieGroupObj.BarkFunction[0].Item as ConsolidatedFunctionType).a0 * 100;
@@ -1398,12 +1402,12 @@ namespace SilviA.ViewModel
             double tempDub;
             if (BarkFunctionCategory == IBarkFunctionCategoryType.ConsolidatedFunction)
             {
-                //Update the function
+                //Update the function, scaled back as the save scales it
                 var tempConsolidatedFunction = SelectedSpecieGroupObj.BarkFunction[0].Item as ConsolidatedFunctionType;
                 if (tempConsolidatedFunction is not null)
                 {
-                    tempConsolidatedFunction.a0 = ConstantA;
-                    tempConsolidatedFunction.b0 = FactorB;
+                    tempConsolidatedFunction.a0 = ConstantA * 0.01m;
+                    tempConsolidatedFunction.b0 = FactorB * 0.0001m;
                 }
 
                 // Preview for an input diameter of 200: 200 minus (ConstantA / 100 + 200 × FactorB
@@ -1489,6 +1493,15 @@ namespace SilviA.ViewModel
             {
                 if (SetProperty(ref _SelectedSpecieGroupDefinition, value))
                 {
+                    // The edited fields are loaded from the new group, as
+                    // InitializeSelectedSpecieGroup loads them, so a save writes none of the
+                    // previous group's fields into it. Passing through None reloads the bark
+                    // parameters and deduction rows also when both groups have the same category,
+                    // and leaves None for a group without a bark function.
+                    LoadSoundKnotFunction();
+                    ButtLogMAXStartHeightValue = SelectedSpecieGroupObj.ButtLogMAXStartHeight;
+                    RvrData.Clear();
+                    BarkFunctionCategory = IBarkFunctionCategoryType.None;
                     if (SelectedSpecieGroupObj.BarkFunction != null)
                     {
                         if(SelectedSpecieGroupObj.BarkFunction.Length > 0)
