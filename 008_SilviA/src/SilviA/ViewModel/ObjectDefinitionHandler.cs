@@ -239,10 +239,10 @@ namespace SilviA.ViewModel
         {
             if(!string.IsNullOrWhiteSpace(Filename))
             {
-                // An empty product list makes Save return without writing and without any message
-                // or exception.
+                // An empty product list is refused with the same localized message the user
+                // control gives, so the caller does not believe the file was saved.
                 if (CurrentProducts.Count == 0)
-                    return;
+                    throw new Exception(LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "EmptyProductsMessage"));
 
                 // SetSaveInformation copies the UI state (user ID, products, logging form, dates)
                 // into ObjectInstruction, so it must run before serializing.

@@ -282,14 +282,14 @@ namespace SilviA.ViewModel.StanForD_v3p6
         public void Save()
         {
             // Saving requires a file name; without one an exception with a localised message is
-            // thrown. An instruction with no products is not written at all, and the method
-            // returns silently.
+            // thrown. An instruction with no products is not written at all; that too throws
+            // with a localised message.
             if (!string.IsNullOrWhiteSpace(Filename))
             {
                 // Se till att det finns produkter, annars kommer inte denna att kunna importeras...
                 if (CurrentProducts.Count == 0)
                 {
-                    return;
+                    throw new Exception(LanguageHandler.GetLanguageText("ObjectDefinitionUserControl", "EmptyProductsMessage"));
                 }
 
                 // PrepareForSave copies the edited fields back into ObjectInstruction, so it must
