@@ -81,8 +81,9 @@ namespace SilviA.ViewModel
                                     // This takes the assortment list of the first species with a
                                     // matching group name. It is keyed by product UID, with the
                                     // log count as the value. Only the selected assortment is
-                                    // included.
-                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Select(y => y.AssortmentList).FirstOrDefault().Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.LogCount }).ToDictionary(x => x.ProductUID, x => x.LogCount);
+                                    // included. With no such species it stays empty, which shows
+                                    // the notice.
+                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Take(1).SelectMany(y => y.AssortmentList).Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.LogCount }).ToDictionary(x => x.ProductUID, x => x.LogCount);
 
                                 }
                             }
@@ -114,7 +115,7 @@ namespace SilviA.ViewModel
                             {
                                 if (prdFileHandler.SpecieList != null)
                                 {
-                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Select(y => y.AssortmentList).FirstOrDefault().Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.TotalPrice }).ToDictionary(k => k.ProductUID, x => x.TotalPrice);
+                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Take(1).SelectMany(y => y.AssortmentList).Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.TotalPrice }).ToDictionary(k => k.ProductUID, x => x.TotalPrice);
                                 }
                             }
                             else if (totalHarvestedProductionV2p1 != null)
@@ -141,7 +142,7 @@ namespace SilviA.ViewModel
                             {
                                 if (prdFileHandler.SpecieList != null)
                                 {
-                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Select(y => y.AssortmentList).FirstOrDefault().Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.MSub }).ToDictionary(k => k.ProductUID, x => x.MSub);
+                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Take(1).SelectMany(y => y.AssortmentList).Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.MSub }).ToDictionary(k => k.ProductUID, x => x.MSub);
 
                                 }
 
@@ -172,7 +173,7 @@ namespace SilviA.ViewModel
                             {
                                 if (prdFileHandler.SpecieList != null)
                                 {
-                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Select(y => y.AssortmentList).FirstOrDefault().Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.MOverbark }).ToDictionary(k => k.ProductUID, x => x.MOverbark);
+                                    totalValues = prdFileHandler.SpecieList.Where(x => x.SpeciesGroupName == SelectedSpecie.SpeciesGroupName).Take(1).SelectMany(y => y.AssortmentList).Where(x => x.ProductUID == productText).Select(b => new { b.ProductUID, b.MOverbark }).ToDictionary(k => k.ProductUID, x => x.MOverbark);
 
                                 }
 
