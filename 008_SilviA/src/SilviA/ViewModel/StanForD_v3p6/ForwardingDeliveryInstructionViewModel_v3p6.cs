@@ -253,7 +253,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
             // category.
             if (DensityOnBarkChecked)
             {
-                if (DensityOnBark.Trim().Any())
+                if (!string.IsNullOrWhiteSpace(DensityOnBark))
                 {
                     decimal parsedDecimal;
                     // TryParse and the later decimal.Parse both use the current culture, so any
@@ -267,7 +267,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
 
             if (DensityBelowBarkChecked)
             {
-                if (DensityBelowBark.Trim().Any())
+                if (!string.IsNullOrWhiteSpace(DensityBelowBark))
                 {
                     decimal parsedDecimal;
                     if (!decimal.TryParse(DensityBelowBark, out parsedDecimal))
@@ -295,14 +295,14 @@ namespace SilviA.ViewModel.StanForD_v3p6
             var currentDensities = new List<DensityType>();
             if (DensityOnBarkChecked)
             {
-                if (DensityOnBark.Trim().Any())
+                if (!string.IsNullOrWhiteSpace(DensityOnBark))
                 {
                     currentDensities.Add(new DensityType() { densityCategory = DensityCategoryType.Onbark, Value = decimal.Parse(DensityOnBark) });
                 }
             }
             if (DensityBelowBarkChecked)
             {
-                if (DensityBelowBark.Trim().Any())
+                if (!string.IsNullOrWhiteSpace(DensityBelowBark))
                 {
                     currentDensities.Add(new DensityType() { densityCategory = DensityCategoryType.Underbark, Value = decimal.Parse(DensityBelowBark) });
                 }
