@@ -125,6 +125,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// A new 3.6 object instruction whose products are all removed is not saved, and the 3.6
+        /// OIN editor's Save says so instead of returning as if it had written the file.
+        /// </summary>
+        [Fact]
+        public void ObjectInstruction36WithoutProductsIsRefused()
+        {
+            var handler = new SilviA.ViewModel.StanForD_v3p6.ObjectDefinitionHandler();
+            handler.New();
+            handler.Filename = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".oin");
+
+            Assert.Throws<Exception>(() => handler.Save());
+            Assert.False(File.Exists(handler.Filename));
+        }
+
+        /// <summary>
+        /// A new 3.6 forwarding delivery instruction with the on-bark density ticked but no
+        /// density typed is saved without a density, as blank density text is read.
+        /// </summary>
+        [Fact]
+        public void ForwardingDelivery36WithTickedEmptyDensitySavesWithoutDensity()
+        {
+            var viewModel = new SilviA.ViewModel.StanForD_v3p6.ForwardingDeliveryInstructionViewModel_v3p6(null);
+            viewModel.CreateNewInstruction();
+            viewModel.DensityOnBarkChecked = true;
+            viewModel.Filename = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".fdi");
+
+            viewModel.SaveInstruction();
+
+            string saved = File.ReadAllText(viewModel.Filename);
+            File.Delete(viewModel.Filename);
+            Assert.DoesNotContain("Density", saved);
+        }
+
+        /// <summary>
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
         /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), declares the schema's message
         /// type and units and keeps its products, their species, their length and diameter classes
