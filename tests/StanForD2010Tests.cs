@@ -550,6 +550,38 @@ namespace Tests
         }
 
         /// <summary>
+        /// A report from another machine, added twice, adds its stems once, keyed with its machine
+        /// key in front, as 2.1, 3.5 and 3.6.
+        /// </summary>
+        [Fact]
+        public void HprFromAnotherMachineAddsItsStemsOnce()
+        {
+            var production = V4p1.HarvestedProductionType.Deserialize(Data("production.hpr"), true, null);
+            string[] Write(string name, Action<string> save)
+            {
+                string own = Path.Combine(m_TempDir, name + ".hpr"), other = Path.Combine(m_TempDir, name + "other.hpr");
+                save(own);
+                File.WriteAllText(other, File.ReadAllText(own).Replace("<MachineKey>M-4711<", "<MachineKey>M-9<"));
+                return new[] { own, other };
+            }
+            string[] p21 = Write("21", p => Transform.ToV2p1(production).Serialize(p)), p35 = Write("35", p => Transform.ToV3p5(production).Serialize(p)), p36 = Write("36", p => File.Copy(Data("production.hpr"), p));
+            var hpr21 = new HarvestedProductionInterface_v2p1(p21[0]);
+            var hpr35 = new HarvestedProductionInterface_v3p5(p35[0]);
+            var hpr36 = new HarvestedProductionInterface_v3p6(p36[0]);
+            for (int i = 0; i < 2; i++)
+            {
+                hpr21.AddHpr(p21[1]);
+                hpr35.AddHpr(p35[1]);
+                hpr36.AddHpr(p36[1]);
+            }
+
+            string[] expected = { "1", "2", "M-9_1", "M-9_2" };
+            Assert.Equal(expected, hpr21.HarvestedProduction.Machine[0].Stem.Select(s => s.StemKey));
+            Assert.Equal(expected, hpr35.HarvestedProduction.Machine[0].Stem.Select(s => s.StemKey));
+            Assert.Equal(expected, hpr36.HarvestedProduction.Machine[0].Stem.Select(s => s.StemKey));
+        }
+
+        /// <summary>
         /// A new 3.0 quality control report is saved as version 3.0.
         /// </summary>
         [Fact]

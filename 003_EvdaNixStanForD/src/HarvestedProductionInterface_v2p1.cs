@@ -2533,8 +2533,8 @@ namespace EvdaNix.StanForD
                 // references.
                 if (!currentStemDefinitionList.Any(x => x.StemKey == stemKey))
                 {
-                    // The stem key itself is not prefixed, so the duplicate check above only
-                    // matches stems that were stored with the prefix.
+                    // The stem key gets the prefix too, so merging the same file again finds it.
+                    stem.StemKey = stemKey;
                     stem.SpeciesGroupKey = machineKey + "_" + stem.SpeciesGroupKey;
                     stem.OperatorKey = machineKey + "_" + stem.OperatorKey;
                     

@@ -2524,6 +2524,7 @@ namespace EvdaNix.StanForD
                 {
                     // Species, operator and product keys of a stem are only prefixed when the stem
                     // itself is new, which keeps them in line with the prefixed definitions above.
+                    item.StemKey = stemKey;
                     item.SpeciesGroupKey = machineKey + "_" + item.SpeciesGroupKey;
                     item.OperatorKey = machineKey + "_" + item.OperatorKey;
                     if (item.Item is SingleTreeProcessedStemType)

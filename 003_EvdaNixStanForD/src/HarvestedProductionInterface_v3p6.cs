@@ -2495,6 +2495,7 @@ namespace EvdaNix.StanForD
                     {
                         // Each stem's species, operator and log product keys get the same prefix,
                         // so they still point to the renamed definitions.
+                        stem.StemKey = stemKey;
                         stem.SpeciesGroupKey = $"{machineKey}_{stem.SpeciesGroupKey}";
                         stem.OperatorKey = $"{machineKey}_{stem.OperatorKey}";
                         if (stem.Item is SingleTreeProcessedStemType)

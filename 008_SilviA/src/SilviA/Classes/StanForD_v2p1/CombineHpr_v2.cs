@@ -129,10 +129,11 @@ namespace SilviA.Classes.StanForD_v2p1
             foreach (var stemhr in hpr2.Machine[0].Stem)
             {
                 string newstemkey = hprx + Strings.GetString(111025) + (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).StemKey;
-                // Only the stem's references to species group, operator and product are prefixed
-                // here. The prefixed stem key is used just for the duplicate check.
+                // The stem key and the stem's references to species group, operator and product
+                // are prefixed here.
                 if (!stemHarvestedProduction.Any(x => (x as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).StemKey == newstemkey))
                 {
+                    (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).StemKey = newstemkey;
                     (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).SpeciesGroupKey = hprx + Strings.GetString(111025) + (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).SpeciesGroupKey;
                     (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).OperatorKey = hprx + Strings.GetString(111025) + (stemhr as EvdaNix.Schema.StanForD.StanForD2010.V2p1.StemType).OperatorKey;
 

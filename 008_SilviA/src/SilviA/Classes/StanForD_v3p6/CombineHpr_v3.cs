@@ -151,6 +151,7 @@ namespace SilviA.Classes.StanForD_v3p6
                     // Species group, operator and log product references get the same prefix as
                     // the definitions, so each stem still points at its own machine's renamed
                     // entries.
+                    item.StemKey = modifiedKey;
                     item.SpeciesGroupKey = $"{machineKey}:{item.SpeciesGroupKey}";
                     item.OperatorKey = $"{machineKey}:{item.OperatorKey}";
 
