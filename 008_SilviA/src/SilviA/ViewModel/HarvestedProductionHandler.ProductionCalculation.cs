@@ -81,11 +81,14 @@ namespace SilviA.ViewModel
             }
 
             List<string> badStems = new List<string>();
-            if (HarvestedProduction.Machine[0].Stem != null)
+            // Dropped stems are joined in a copy of the report, so the loaded report keeps its
+            // stems and every run (another operator, say) joins them from the file as read.
+            var production = HarvestedProductionType.DeserializeFromString(HarvestedProduction.SerializeToString(), false, false);
+            if (production.Machine[0].Stem != null)
             {
-                for (int i = 0; i < HarvestedProduction.Machine[0].Stem.Length; i++)
+                for (int i = 0; i < production.Machine[0].Stem.Length; i++)
                 {
-                    var stem = HarvestedProduction.Machine[0].Stem[i];
+                    var stem = production.Machine[0].Stem[i];
                     // Each stem gets its own try/catch, so one unreadable stem only adds its
                     // StemNumber to badStems and the loop goes on. Totals already added for that
                     // stem before the exception stay in the tables.
@@ -151,7 +154,7 @@ namespace SilviA.ViewModel
                                 {
                                     // The last stem in the file never has a follower, so it is
                                     // never merged.
-                                    if (i + 1 < HarvestedProduction.Machine[0].Stem.Length)
+                                    if (i + 1 < production.Machine[0].Stem.Length)
                                     {
                                         if (stemLog.Log.Any())
                                         {
@@ -179,7 +182,7 @@ namespace SilviA.ViewModel
 
                                             if (smallestDiameter > 150)
                                             {
-                                                var nextStem = HarvestedProduction.Machine[0].Stem.ElementAt(i + 1);
+                                                var nextStem = production.Machine[0].Stem.ElementAt(i + 1);
                                                 var newSingleTreeProdcutStem = nextStem?.Item as SingleTreeProcessedStemType;
 
                                                 if (newSingleTreeProdcutStem?.Log != null)
@@ -196,13 +199,11 @@ namespace SilviA.ViewModel
                                                             // 1900 = 3900 does not.
                                                             if (currentStemSpecies + smallStemSpecies < 3800)
                                                             {
-                                                                // Merging changes HarvestedProduction in place. This
-                                                                // stem's log array grows, and the next slot in the
-                                                                // stem array is set to null, so the outer loop skips
-                                                                // it through the null check. Running this method
-                                                                // again on the same data cannot see that stem, and
-                                                                // AddProductInformation further down gets the merged
-                                                                // stems.
+                                                                // Merging changes the copy in place. This stem's log
+                                                                // array grows, and the next slot in the stem array is
+                                                                // set to null, so the outer loop skips it through the
+                                                                // null check, and AddProductInformation further down
+                                                                // gets the merged stems.
                                                                 isDroppedStemCombined = true;
 
                                                                 //Combine logs arrays
@@ -228,7 +229,7 @@ namespace SilviA.ViewModel
                                                                 }
 
                                                                 //Don´t count no information
-                                                                HarvestedProduction.Machine[0].Stem[i + 1] = null;
+                                                                production.Machine[0].Stem[i + 1] = null;
                                                             }
                                                         }
                                                     }
@@ -754,7 +755,7 @@ namespace SilviA.ViewModel
 
                         catch
                         {
-                            badStems.Add((HarvestedProduction.Machine[0].Stem[i] as StemType).StemNumber);
+                            badStems.Add((production.Machine[0].Stem[i] as StemType).StemNumber);
                         }
                 }
             }
@@ -800,7 +801,7 @@ namespace SilviA.ViewModel
             List<string> messages = new List<string>();
             // Messages from AddProductInformation join badStems without duplicates, so a stem
             // number is reported once even when both steps fail on it.
-            productionSummaryProduct = DataTableBuilderHandler.AddProductInformation(HarvestedProduction, CombineKeys, out messages);
+            productionSummaryProduct = DataTableBuilderHandler.AddProductInformation(production, CombineKeys, out messages);
             foreach (var message in messages)
             {
                 if (!badStems.Contains(message))
