@@ -1201,14 +1201,14 @@ namespace EvdaNix.StanForD
                         {
                             switch (diameter.logDiameterCategory)
                             {
-                                case LogDiameterCategoryType.Topub:
+                                case LogDiameterCategoryType.Topob:
                                     // These category-to-field assignments mirror GetLogTypeList,
                                     // so a stem written and then read back gets the same
                                     // TopDiaOb/TopDiaUb values.
                                     utfall.TopDiaOb = int.Parse(diameter.Value);
                                     break;
 
-                                case LogDiameterCategoryType.Topob:
+                                case LogDiameterCategoryType.Topub:
                                     utfall.TopDiaUb = int.Parse(diameter.Value);
                                     break;
                             }
@@ -1804,7 +1804,7 @@ namespace EvdaNix.StanForD
                                             break;
                                         }
                                         else
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && (logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob || logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob))
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
@@ -1822,7 +1822,7 @@ namespace EvdaNix.StanForD
                                             break;
                                         }
                                         else
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob)
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
@@ -1842,7 +1842,7 @@ namespace EvdaNix.StanForD
                                             break;
                                         }
                                         else
-                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topub)
+                                        if (productDefinitionItem.DiameterDefinition.DiameterClasses.diameterClassCategory == DiameterClassCategoryType.Top && logDiameter.logDiameterCategory == LogDiameterCategoryType.Topob)
                                         {
                                             sortimentDiameterType = logDiameter.Value;
                                             break;
@@ -2150,8 +2150,8 @@ namespace EvdaNix.StanForD
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
             // Permitted grades come from the binary digits of Quality. Grade "1" is always added
-            // first. The digits are then read from the least significant upward, and position n is
-            // added when that bit is set. The most significant digit is read too, as the loop
+            // first. The digits are then read from the least significant upward, and position n > 1
+            // is added when that bit is set. The most significant digit is read too, as the loop
             // runs down to index 0. Example: Quality 10 is "1010", which gives {"1", "2", "4"}.
             char[] gradeString = Convert.ToString(assortment.Quality, 2).ToCharArray();
             var grades = new List<string> { "1" };           
@@ -2160,7 +2160,7 @@ namespace EvdaNix.StanForD
             for (int i = len - 1; i >= 0; i--)
             {
                 position = position + 1;
-                if (gradeString[i] == '1')
+                if (gradeString[i] == '1' && position > 1)
                 {
                     grades.Add(position.ToString());
                 }
@@ -2221,13 +2221,13 @@ namespace EvdaNix.StanForD
                 var diameterType = new List<LogDiameterType>();
                 var diameterTypeItem = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.Topub,
+                    logDiameterCategory = LogDiameterCategoryType.Topob,
                     Value = l.TopDiaOb.ToString()
                 };
                 diameterType.Add(diameterTypeItem);
                 var diameterTypeItem2 = new LogDiameterType
                 {
-                    logDiameterCategory = LogDiameterCategoryType.Topob,
+                    logDiameterCategory = LogDiameterCategoryType.Topub,
                     Value = l.TopDiaUb.ToString()
                 };
                 diameterType.Add(diameterTypeItem2);
