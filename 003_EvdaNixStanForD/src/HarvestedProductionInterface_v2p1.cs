@@ -2175,7 +2175,8 @@ namespace EvdaNix.StanForD
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
             // Quality is a bitmask. Grade 1 is always permitted, and bit k (counting from 0 at the
-            // lowest bit) adds grade k + 1. For example, 13 = 1101₂ gives grades 1, 1, 3 and 4.
+            // lowest bit) adds grade k + 1, bit 0 adding no second 1. For example, 13 = 1101₂ gives
+            // grades 1, 3 and 4.
             char[] charArray = Convert.ToString(assortment.Quality, 2).ToCharArray();
 
             var returnList = new List<string>();
@@ -2187,7 +2188,7 @@ namespace EvdaNix.StanForD
             for (int i = arrayLength - 1; i >= 0; i--)
             {
                 gradeCount++;
-                if (charArray[i] == '1')
+                if (charArray[i] == '1' && gradeCount > 1)
                 {
                     returnList.Add(gradeCount.ToString());
                 }

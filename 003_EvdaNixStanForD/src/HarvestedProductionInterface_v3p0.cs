@@ -1076,8 +1076,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Grade "1" is always first. The binary digits of Quality are then read from the least
-        /// significant bit up to the most significant one. For example, Quality 6 ("110") gives
-        /// {"1","2","3"}, and 13 ("1101") gives {"1","1","3","4"}.
+        /// significant bit up to the most significant one, the lowest bit adding no second "1".
+        /// For example, Quality 6 ("110") gives {"1","2","3"}, and 13 ("1101") gives {"1","3","4"}.
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1092,7 +1092,7 @@ namespace EvdaNix.StanForD
             for (int i = cnt - 1; i >= 0; i--)
             {
                 checkBit++;
-                if (tmpList[i] == '1')
+                if (tmpList[i] == '1' && checkBit > 1)
                     permittedGrades.Add(checkBit.ToString());
             }
 

@@ -1234,8 +1234,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Reads Quality as a bit mask. Grade "1" is always permitted, then grades are numbered
-        /// from the least significant bit upward, the most significant bit included. For example,
-        /// Quality 6 ("110") gives grades "1", "2" and "3".
+        /// from the least significant bit upward, the most significant bit included; the lowest
+        /// bit adds no second "1". For example, Quality 6 ("110") gives grades "1", "2" and "3".
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1249,7 +1249,7 @@ namespace EvdaNix.StanForD
             for (int i = len; i >= 0; i--)
             {
                 index++;
-                if (gradeInHex[i] == '1')
+                if (gradeInHex[i] == '1' && index > 1)
                     permittedGrades.Add(index.ToString());
             }
             return permittedGrades.ToArray();

@@ -1186,7 +1186,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Reads Quality as a bit mask, from the lowest bit up to the highest set bit. Grade "1" is
-        /// always allowed. For example, 10 ("1010") gives "1", "2" and "4".
+        /// always allowed, and the lowest bit adds no second "1". For example, 10 ("1010") gives
+        /// "1", "2" and "4".
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1200,7 +1201,7 @@ namespace EvdaNix.StanForD
             {
                 q++;
 
-                if (bitPattern[i] == '1')
+                if (bitPattern[i] == '1' && q > 1)
                 {
                     permittedGradeList.Add(q.ToString());
                 }

@@ -1199,8 +1199,8 @@ namespace EvdaNix.StanForD
         /// <summary>
         /// The first permitted grade is always "1". Then, reading the binary form of Quality from
         /// the lowest bit upward to the highest bit, each set bit adds its 1-based distance from
-        /// the low end. Example: Quality 13 is binary 1101; bits 1, 3 and 4 from the right are set
-        /// (bit 2 is 0), giving {"1","1","3","4"}. Grade "1" can appear twice.
+        /// the low end, except the lowest bit, whose "1" is already listed. Example: Quality 13 is
+        /// binary 1101; bits 1, 3 and 4 from the right are set (bit 2 is 0), giving {"1","3","4"}.
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -1216,7 +1216,7 @@ namespace EvdaNix.StanForD
             for (int i = (dtbLength - 1); i >= 0; i--)
             {
                 j++;
-                if (tb[i] == '1')
+                if (tb[i] == '1' && j > 1)
                     qualityList.Add(j.ToString());
             }
 

@@ -1248,8 +1248,8 @@ namespace EvdaNix.StanForD
         {
             // Assortment.Quality is read as a bit mask written in binary. Grade "1" is always
             // permitted. Bits from the lowest upward, the highest set bit included, add grades 1,
-            // 2 and so on. Example: Quality 13 is "1101", so bits 0, 2 and 3 add grades 1, 3 and
-            // 4, giving {"1","1","3","4"}. With Quality 0 only "1" is returned.
+            // 2 and so on, bit 0 adding no second "1". Example: Quality 13 is "1101", so bits 2
+            // and 3 add grades 3 and 4, giving {"1","3","4"}. With Quality 0 only "1" is returned.
             char[] chArr = Convert.ToString(assortment.Quality, 2).ToCharArray();
             List<string> permitted = new List<string> { "1" };
             int len = chArr.Length;
@@ -1260,7 +1260,7 @@ namespace EvdaNix.StanForD
             for (int n = len - 1; n >= 0; n--)
             {
                 val++;
-                if (chArr[n] == '1')
+                if (chArr[n] == '1' && val > 1)
                 {
                     permitted.Add(val.ToString());
                 }

@@ -2165,8 +2165,8 @@ namespace EvdaNix.StanForD
 
         /// <summary>
         /// Permitted grades come from the bits of assortment.Quality. Grade 1 is always included,
-        /// and bit k for k from 0 up adds grade k + 1. Example: Quality 5 (binary 101) gives
-        /// grades 1, 1, 3, so grade 1 can appear twice.
+        /// and bit k for k from 1 up adds grade k + 1. Example: Quality 5 (binary 101) gives
+        /// grades 1, 3.
         /// </summary>
         private string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -2184,7 +2184,7 @@ namespace EvdaNix.StanForD
             for (int i = tmpGrades.Length - 1; i >= 0; i--)
             {
                 grade++;
-                if (tmpGrades[i] == '1')
+                if (tmpGrades[i] == '1' && grade > 1)
                 {
                     grades.Add(grade.ToString());
                 }

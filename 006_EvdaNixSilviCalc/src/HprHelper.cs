@@ -913,8 +913,9 @@ namespace EvdaNix.SilviCalc
         /// <summary>
         /// Turns the bit mask in Quality into permitted grade numbers. Grade "1" is always listed
         /// first. The binary digits are then read from the least significant bit upward, and bit n
-        /// adds grade n+1, the most significant digit included. Example: Quality 10 is "1010";
-        /// bits 1 and 3 are set, so the result is {"1", "2", "4"}. A Quality of 0 yields just {"1"}.
+        /// above 0 adds grade n+1, the most significant digit included. Example: Quality 11 is
+        /// "1011"; bits 0, 1 and 3 are set, so the result is {"1", "2", "4"}. A Quality of 0 yields
+        /// just {"1"}.
         /// </summary>
         private static string[] GetPermittedGradesDefinitions(Assortment assortment)
         {
@@ -925,7 +926,7 @@ namespace EvdaNix.SilviCalc
             for (var i = chars.Length - 1; i >= 0; i--)
             {
                 f++;
-                if (chars[i] == '1') l.Add(f.ToString());
+                if (chars[i] == '1' && f > 1) l.Add(f.ToString());
             }
 
             return l.ToArray();
