@@ -144,6 +144,8 @@ namespace EvdaNix.SilviCalc
             {
                 var productDetails = (FSTypes.ProductDefinitionWithDetailsType)pin.ProductDefinition[0].Item;
                 var commonDetails = (FSTypes.ProductDefinitionWithCommonDetailsType)pin.ProductDefinition[0].Item;
+                assortments.AddRange(PinHelper.GetAssortments(new List<FSTypes.ProductInstructionType> { pin }));
+                specieIdList.AddRange(pin.ProductDefinition.Select(x => x.Item.SpeciesGroupUserID));
                 // Only products with at least one matrix cell carrying a bucking criterion are
                 // walked cell by cell.
                 if (productDetails.ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit))
