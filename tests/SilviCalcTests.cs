@@ -35,7 +35,7 @@ namespace Tests
         /// <summary>
         /// Every stem has logs, and each log belongs to a product of the stem's species, with its
         /// length and under-bark top diameter (the smaller of the two given) within the product's
-        /// classes.
+        /// classes, and its over-bark top diameter written as Top ob above its Top ub.
         /// </summary>
         private static void AssertLogsWithinClasses(V3p6.MachineHarvestedProductionType machine)
         {
@@ -50,6 +50,8 @@ namespace Tests
                     Assert.Equal(stem.SpeciesGroupKey, product.SpeciesGroupKey);
                     Assert.InRange(int.Parse(log.LogMeasurement.LogLength), int.Parse(product.LengthDefinition.LengthClass[0].LengthClassLowerLimit), int.Parse(product.LengthDefinition.LengthClassMAX));
                     Assert.InRange(log.LogMeasurement.LogDiameter.Min(d => int.Parse(d.Value)), int.Parse(product.DiameterDefinition.DiameterClasses.DiameterClass[0].DiameterClassLowerLimit), int.Parse(product.DiameterDefinition.DiameterClasses.DiameterClassMAX) - 1);
+                    var tops = log.LogMeasurement.LogDiameter.ToDictionary(d => d.logDiameterCategory, d => int.Parse(d.Value));
+                    Assert.True(tops[V3p6.LogDiameterCategoryType.Topob] > tops[V3p6.LogDiameterCategoryType.Topub]);
                 }
             }
         }

@@ -523,8 +523,36 @@ namespace Tests
             hpr.AddMachine();
             hpr.AddAssortments(0, new Aptfil(Path.Combine(AppContext.BaseDirectory, "data", "006", "prices.apt")).GetAssortments());
 
-            var grades = hpr.HarvestedProduction.Machine[0].ProductDefinition.Select(p => string.Join(",", ((V3p5.ClassifiedProductDefinitionMachineHarvestedProductionType)p.Item).PermittedGradesDefinition.PermittedGradeNumber.Distinct()));
+            var grades = hpr.HarvestedProduction.Machine[0].ProductDefinition.Select(p => string.Join(",", ((V3p5.ClassifiedProductDefinitionMachineHarvestedProductionType)p.Item).PermittedGradesDefinition.PermittedGradeNumber));
             Assert.Equal(new[] { "1", "1,2", "1", "1,2" }, grades);
+        }
+
+        /// <summary>
+        /// A 3.6 production's products priced by top diameter are classed and valued by that
+        /// diameter on their own side of the bark: Top ob over bark, Top ub under bark.
+        /// </summary>
+        [Fact]
+        public async Task HprProductsAreClassedByTheirOwnTopDiameter()
+        {
+            string path = Path.Combine(m_TempDir, "underbark.hpr");
+            File.WriteAllText(path, File.ReadAllText(Data("production.hpr")).Replace("<DiameterUnderBark>false", "<DiameterUnderBark>true").Replace(">260</LogDiameter>", ">260</LogDiameter><LogDiameter logDiameterCategory=\"Top ub\">190</LogDiameter>"));
+
+            Assert.Equal(new[] { 125m, 20m }, (await new HarvestedProductionInterface_v3p6(Data("production.hpr")).GetProductionPerProductDtos()).Select(p => p.Value));
+            Assert.Equal(new[] { "100", "100" }, (await new HarvestedProductionInterface_v3p6(path).GetProductionPerProductDtos())[0].MatrixData.Where(m => m.NumberOfLogs > 0).Select(m => m.Diameter));
+        }
+
+        /// <summary>
+        /// A log of an HPR read for a simulation takes its over-bark top diameter from Top ob and
+        /// its under-bark one from Top ub.
+        /// </summary>
+        [Fact]
+        public void HprLogsKeepTheirTopDiametersOverAndUnderBark()
+        {
+            string path = Path.Combine(m_TempDir, "logs.hpr");
+            File.WriteAllText(path, File.ReadAllText(Data("stems.hpr")).Replace("</StemDiameters>", "</StemDiameters><Log><LogKey>1</LogKey><ProductKey>1</ProductKey><LogVolume logVolumeCategory=\"m3sob\">0.3</LogVolume><LogMeasurement><LogDiameter logDiameterCategory=\"Top ob\">200</LogDiameter><LogDiameter logDiameterCategory=\"Top ub\">180</LogDiameter><LogLength>400</LogLength></LogMeasurement></Log>"));
+
+            var log = new HarvestedProductionInterface_v3p6(path).GetStemList(0)[0].UtfallMaskin1.GetLog(0);
+            Assert.Equal((200, 180), (log.TopDiaOb, log.TopDiaUb));
         }
 
         /// <summary>
