@@ -450,6 +450,10 @@ namespace SilviA.ViewModel
             // the parts that are needed.
             _SelectedSpecieGroupDefinition = speciesGroupInstructionClass.SpeciesGroupDefinition[0];
             LoadSoundKnotFunction();
+            // Passing through None reloads the bark parameters and deduction rows also when the
+            // new group has the category of the group shown before.
+            RvrData.Clear();
+            BarkFunctionCategory = IBarkFunctionCategoryType.None;
 
             if (SelectedSpecieGroupObj.BarkFunction?[0]?.barkFunctionCategory ==
                 V4p1.BarkFunctionCategoryType.ConstantValue)
