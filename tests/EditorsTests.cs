@@ -159,6 +159,26 @@ namespace Tests
         }
 
         /// <summary>
+        /// A 3.6 forwarding delivery instruction whose product definition in the file has no
+        /// classified definition, as opening it allows, saves with that product kept.
+        /// </summary>
+        [Fact]
+        public void ForwardingDelivery36WithProductDefinitionWithoutItemSaves()
+        {
+            var viewModel = new SilviA.ViewModel.StanForD_v3p6.ForwardingDeliveryInstructionViewModel_v3p6(null);
+            viewModel.CreateNewInstruction();
+            viewModel.GetForwardingDeliveryInstruction().ProductDefinition = new[] { new V3p6.ProductDefinitionForwardingDeliveryInstructionType { ProductUserID = new V3p6.UserIDType { Value = "X1" } } };
+            viewModel.CurrentProducts.Add(new SilviA.Classes.ProductInstructionInfo { ProductID = "X1" });
+            viewModel.Filename = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".fdi");
+
+            viewModel.SaveInstruction();
+
+            string saved = File.ReadAllText(viewModel.Filename);
+            File.Delete(viewModel.Filename);
+            Assert.Contains("X1", saved);
+        }
+
+        /// <summary>
         /// A 2.1 product instruction, as the 3.6 PIN editor opens it (ProductDefinitionHandler:
         /// read with the 2.1 schema, then ConvertPinFromV2P1ToV3P6), declares the schema's message
         /// type and units and keeps its products, their species, their length and diameter classes

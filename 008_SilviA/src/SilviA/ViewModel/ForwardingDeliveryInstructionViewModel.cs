@@ -501,7 +501,7 @@ namespace SilviA.ViewModel
 					// Load SpeciesInstructions
 					var speciesGroupDefinitions = new System.Collections.Generic.List<CommonSpeciesGroupDefinitionType>();
 
-					IEnumerable<string> productSpecieNameList = products.Select(d => d.Item.SpeciesGroupUserID).Distinct();
+					IEnumerable<string> productSpecieNameList = products.Select(d => d.Item?.SpeciesGroupUserID).Distinct();
 
 					foreach (var speciesGroupName in productSpecieNameList)
 					{

@@ -683,10 +683,9 @@ namespace SilviA.ViewModel
                                                     // The top estimate is counted in sample steps. For
                                                     // example, a topLength of 152.6 with a length of 129
                                                     // rounds to 24 steps, which is 240 length units. An
-                                                    // estimate shorter than the cut length makes the
-                                                    // array size below negative; that throws and sends
-                                                    // the stem to the catch block.
-                                                    topPrecentDecrease = (int)Math.Round(topLength - length);
+                                                    // estimate no longer than the cut length gives 0
+                                                    // steps, so no top is drawn or added.
+                                                    topPrecentDecrease = Math.Max(0, (int)Math.Round(topLength - length));
                                                     calculatedTopLength = topPrecentDecrease * 10;
 
                                                     int afterTopLength = topPrecentDecrease;
@@ -748,7 +747,7 @@ namespace SilviA.ViewModel
                                     #region After Top yDataSeries Calculation
                                     // The estimated top gets the same half-diameter mirroring as
                                     // the measured curve.
-                                    if (afterTopCutYDataSeriesTop != null)
+                                    if (afterTopCutYDataSeriesTop?.Length > 0)
                                     {
                                         var afterTopYDataSeriesTop = new int[afterTopYDataSeriesBottom.Length];
 

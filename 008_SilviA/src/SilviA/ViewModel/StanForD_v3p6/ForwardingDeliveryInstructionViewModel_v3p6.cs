@@ -350,8 +350,9 @@ namespace SilviA.ViewModel.StanForD_v3p6
                     // The new array drops definitions of products that are no longer listed.
                     ForwardingDeliveryInstruction.ForwardingDeliveryInstruction.ProductDefinition = tempProductDefinitions.ToArray();
                     // Species groups are collected only from the definitions kept above, so groups
-                    // used by removed products are not written.
-                    var neededSpeciesGroups = tempProductDefinitions.Select(t => t.Item.SpeciesGroupUserID.Value).Distinct();
+                    // used by removed products are not written. A definition from the file without
+                    // an item or species group ID needs none.
+                    var neededSpeciesGroups = tempProductDefinitions.Where(t => t.Item?.SpeciesGroupUserID != null).Select(t => t.Item.SpeciesGroupUserID.Value).Distinct();
                     var neededSpeciesGroupInfo = new List<CommonSpeciesGroupDefinitionType>();
                     foreach (var neededSpeciesUserID in neededSpeciesGroups)
                     {

@@ -497,11 +497,10 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                                 else if (speciesID == 1) topHeight = 69.244 - 20.755 * Math.Log(diameter2m) + 0.686 * StemGrade + 1.086 * stemLength + 21.651 * (StemGrade / diameter);
                                                 else topHeight = 160.388 - 37.517 * Math.Log(diameter2m) + 1.151 * stemLength + 0.832 * StemGrade + 10.533 * (StemGrade / diameter);
                                                 // growthNo is the number of 10-unit steps added
-                                                // above the last log. A negative value makes the
-                                                // array allocation throw. Zero leaves an empty array
-                                                // whose first entry is read further down. Both cases
-                                                // end in the catch block.
-                                                var growthNo = (int)Math.Round(topHeight - stemLength);
+                                                // above the last log. A height no greater than
+                                                // stemLength gives 0 steps, so no top is drawn or
+                                                // added.
+                                                var growthNo = Math.Max(0, (int)Math.Round(topHeight - stemLength));
                                                 topLength = growthNo * 10;
                                                 // xSeriestempTop holds the top diameters and
                                                 // ySeriestempTop holds their x positions.
@@ -548,7 +547,7 @@ namespace SilviA.ViewModel.StanForD_v3p6
                                 }
 
 
-                                if (xSeriestempTop != null)
+                                if (xSeriestempTop?.Length > 0)
                                 {
                                     var ySeriestempBottomTop = new int[xSeriestempTop.Length];
                                     var ySeriestempTopTop = new int[xSeriestempTop.Length];
