@@ -451,5 +451,16 @@ namespace Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>
+        /// A StanForD date of twelve characters, ååååmmddtttt, is read with its four-digit year,
+        /// and a file without a save date (12/4) gives no date rather than an exception.
+        /// </summary>
+        [Fact]
+        public void StanForDDatesWithFourDigitYearOrMissing()
+        {
+            Assert.Equal(new DateTime(2007, 12, 6, 13, 30, 0), StanForDFil.KonverteraStanfordDatumTillDateTime("200712061330"));
+            Assert.Equal(DateTime.MinValue, new EvdaNix.StanForD.StanForDUtilities.StanfordProcessing("1 2 \napt~", EvdaNix.StanForD.StanForDUtilities.FileType.APT).GetFileSaveDate());
+        }
     }
 }

@@ -610,6 +610,22 @@ namespace Tests
         }
 
         /// <summary>
+        /// A stem without logs is passed over in the production per product, and a report from
+        /// another machine with such a stem is added, as 3.6.
+        /// </summary>
+        [Fact]
+        public async Task HprStemWithoutLogsIsPassedOver()
+        {
+            string path = Path.Combine(m_TempDir, "nologs.hpr");
+            File.WriteAllText(path, Regex.Replace(File.ReadAllText(Data("production.hpr")), "(<DBH>240</DBH>).*?(</SingleTreeProcessedStem>)", "$1$2", RegexOptions.Singleline).Replace("<MachineKey>M-4711<", "<MachineKey>M-9<"));
+            var hpr = new HarvestedProductionInterface_v3p6(Data("production.hpr"));
+            hpr.AddHpr(path);
+
+            Assert.Equal(new[] { 125m }, (await new HarvestedProductionInterface_v3p6(path).GetProductionPerProductDtos()).Select(p => p.Value));
+            Assert.Equal(new[] { "1", "2", "M-9_1", "M-9_2" }, hpr.HarvestedProduction.Machine[0].Stem.Select(s => s.StemKey));
+        }
+
+        /// <summary>
         /// A new 3.0 quality control report is saved as version 3.0.
         /// </summary>
         [Fact]

@@ -1487,14 +1487,14 @@ namespace EvdaNix.StanForD
                     var multitree = stem.Item as MultiTreeProcessedStemType;
                     if (multitree != null)
                     {
-                        logs = multitree.Log.ToList();
+                        logs = multitree.Log?.ToList();
                     }
                     else
                     {
                         var singletree = stem.Item as SingleTreeProcessedStemType;
                         if (singletree != null)
                         {
-                            logs = singletree.Log.ToList();
+                            logs = singletree.Log?.ToList();
                             producedRootBucked = true;
                         }
                     }
@@ -2543,14 +2543,14 @@ namespace EvdaNix.StanForD
                     if (stem.Item is SingleTreeProcessedStemType)
                     {
 
-                        foreach (var lo in (stem.Item as SingleTreeProcessedStemType).Log)
+                        foreach (var lo in (stem.Item as SingleTreeProcessedStemType).Log ?? new LogHarvestedProductionType[0])
                         {
                             lo.ProductKey = machineKey + "_" + lo.ProductKey;
                         }
                     }
                     else if (stem.Item is MultiTreeProcessedStemType)
                     {
-                        foreach (var lo in (stem.Item as MultiTreeProcessedStemType).Log)
+                        foreach (var lo in (stem.Item as MultiTreeProcessedStemType).Log ?? new LogHarvestedProductionType[0])
                         {
                             lo.ProductKey = machineKey + "_" + lo.ProductKey;
                         }

@@ -1517,11 +1517,11 @@ namespace EvdaNix.StanForD
 
                         if (stem.Item is MultiTreeProcessedStemType)
                         {
-                            logList = ((MultiTreeProcessedStemType)stem.Item).Log.ToList();
+                            logList = ((MultiTreeProcessedStemType)stem.Item).Log?.ToList();
                         }
                         else if (stem.Item is SingleTreeProcessedStemType)
                         {
-                            logList = ((SingleTreeProcessedStemType)stem.Item).Log.ToList();
+                            logList = ((SingleTreeProcessedStemType)stem.Item).Log?.ToList();
                             isSingleTree = true;
                         }
 
@@ -2529,14 +2529,14 @@ namespace EvdaNix.StanForD
                     item.OperatorKey = machineKey + "_" + item.OperatorKey;
                     if (item.Item is SingleTreeProcessedStemType)
                     {
-                        foreach (var log in (item.Item as SingleTreeProcessedStemType).Log)
+                        foreach (var log in (item.Item as SingleTreeProcessedStemType).Log ?? new LogHarvestedProductionType[0])
                         {
                             log.ProductKey = machineKey + "_" + log.ProductKey;
                         }
                     }
                     else if (item.Item is MultiTreeProcessedStemType)
                     {
-                        foreach (var log in (item.Item as MultiTreeProcessedStemType).Log)
+                        foreach (var log in (item.Item as MultiTreeProcessedStemType).Log ?? new LogHarvestedProductionType[0])
                         {
                             log.ProductKey = machineKey + "_" + log.ProductKey;
                         }

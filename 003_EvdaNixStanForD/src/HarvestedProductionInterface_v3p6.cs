@@ -1560,11 +1560,11 @@ namespace EvdaNix.StanForD
                     // breakdowns. Multi-tree stems add volume only.
                     if (stem.Item is MultiTreeProcessedStemType multiTreeProcessedStemType)
                     {
-                        LoggStem = multiTreeProcessedStemType.Log.ToList();
+                        LoggStem = multiTreeProcessedStemType.Log?.ToList();
                     }
                     else if (stem.Item is SingleTreeProcessedStemType singleTreeProcessedStemType)
                     {
-                        LoggStem = singleTreeProcessedStemType.Log.ToList();
+                        LoggStem = singleTreeProcessedStemType.Log?.ToList();
                         isJohansenTolvanenStem = true;
                     }
 
@@ -2500,14 +2500,14 @@ namespace EvdaNix.StanForD
                         stem.OperatorKey = $"{machineKey}_{stem.OperatorKey}";
                         if (stem.Item is SingleTreeProcessedStemType)
                         {
-                            foreach (var log in (stem.Item as SingleTreeProcessedStemType).Log)
+                            foreach (var log in (stem.Item as SingleTreeProcessedStemType).Log ?? new LogHarvestedProductionType[0])
                             {
                                 log.ProductKey = $"{machineKey}_{log.ProductKey}";
                             }
                         }
                         else if (stem.Item is MultiTreeProcessedStemType)
                         {
-                            foreach (var log in (stem.Item as MultiTreeProcessedStemType).Log)
+                            foreach (var log in (stem.Item as MultiTreeProcessedStemType).Log ?? new LogHarvestedProductionType[0])
                             {
                                 log.ProductKey = $"{machineKey}_{log.ProductKey}";
                             }

@@ -1519,10 +1519,10 @@ namespace EvdaNix.StanForD
                     return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 }
 
-                // A 12-character value gets "20" prepended, which makes it 14 characters long. It
-                // is then read by the branch below as yyyyMMddHHmmss. Example: "240315083045"
-                // becomes "20240315083045", which gives "2024-03-15 08:30:45".
-                if (stanfordSparDatum.Length == 12)
+                // A 10-character value (yymmddtttt) gets "20" prepended, which makes it 12
+                // characters long. It is then read by the else branch below as yyyyMMddHHmm.
+                // Example: "0712061330" becomes "200712061330", which gives "2007-12-06 13:30".
+                if (stanfordSparDatum.Length == 10)
                     stanfordSparDatum = stanfordSparDatum.Insert(0, "20");
 
                 // Lengths of 13 or more are read as 4-digit year, month, day, hour, minute and
@@ -1546,8 +1546,8 @@ namespace EvdaNix.StanForD
 
                     nyttDatum = $"{ar}-{manad}-{dag}";
 
-                    // Exactly 12 characters cannot reach this branch, because the prefix step
-                    // above turns them into 14. This branch therefore never adds seconds.
+                    // 12 characters (ååååmmddtttt) add hour and minute here; this branch never
+                    // adds seconds.
                     if (stanfordSparDatum.Length > 8)
                     {
                         timmar = stanfordSparDatum.Substring(8, 2);

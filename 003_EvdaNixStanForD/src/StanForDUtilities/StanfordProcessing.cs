@@ -274,8 +274,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
                     break;
                 }
             }
-            // With no record found, every part stays 0 and new DateTime(0, 0, 0, ...) throws
-            // ArgumentOutOfRangeException, because year, month and day must be at least 1.
+            // With no record found, DateTime.MinValue is returned.
             if (dateText.Length>1)
             {
                 switch (numOfDigits)
@@ -327,7 +326,7 @@ namespace EvdaNix.StanForD.StanForDUtilities
             }
             else
             {
-                tmp_FileDate = new DateTime(year, month, day, hour, min, second);
+                tmp_FileDate = DateTime.MinValue;
             }
             
             return tmp_FileDate;
