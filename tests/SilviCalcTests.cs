@@ -115,6 +115,27 @@ namespace Tests
             Assert.All(machine.SpeciesGroupDefinition, g => Assert.Equal((2m, 0.05m), (((V3p6.SwedishZaccoType)g.BarkFunction.Item).ConstantA, ((V3p6.SwedishZaccoType)g.BarkFunction.Item).FactorB)));
         }
 
+        /// <summary>
+        /// Bucking criteria in the first two products' matrices (First on Talltimmer's first cell,
+        /// Last on Tallmassa's) stay with those products, and the other products keep none.
+        /// </summary>
+        [Fact]
+        public void KeepsBuckingCriteriaOnTheirOwnProducts()
+        {
+            var productInstruction = new ProductInstructionInterface_v3p6();
+            productInstruction.LoadProductDefinitionFile(Path.Combine(Data, "products.pin"));
+            foreach (var (index, criterion) in new[] { (0, V3p6.BuckingCriteriaType.First), (1, V3p6.BuckingCriteriaType.Last) })
+            {
+                var cell = productInstruction.ProductInstruction.ProductDefinition[index].Item.ProductMatrixes.ProductMatrixItem[0];
+                (cell.BuckingCriteria, cell.BuckingCriteriaSpecified) = (criterion, true);
+            }
+
+            var machine = new SilviCom().SilviCalcStart(ApteringsmetodEnum.Stegvis, new List<V3p6.ProductInstructionType> { productInstruction.ProductInstruction }, Stems("stems.stm"), Data, CancellationToken.None, new Progress<string>()).HarvestedProduction.Machine.Single();
+
+            Assert.Equal(new[] { V3p6.BuckingCriteriaType.bcDefinedByOversizeTwoDecimals, V3p6.BuckingCriteriaType.bcDefinedByNetto, V3p6.BuckingCriteriaType.bcDefinedByCell, V3p6.BuckingCriteriaType.bcDefinedByCell },
+                machine.ProductDefinition.Select(p => ((V3p6.ClassifiedProductDefinitionMachineHarvestedProductionType)p.Item).ProductMatrixes.ProductMatrixItem[0].BuckingCriteria));
+        }
+
         private static List<Stem> CreateStems()
         {
             var stemFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".stm");

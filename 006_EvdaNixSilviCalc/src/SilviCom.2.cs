@@ -122,31 +122,37 @@ namespace EvdaNix.SilviCalc
                 pinData.GetSpecieList().ForEach(x => specieList.Add(x));
 
             //Sätter Stycknings prioritet på PM-matrisen
-                if (((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[0].Item).ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != 0))
+                // GetAssortments gave one assortment per product definition, in the same order, at the
+                // end of the list, so each definition's criteria go to its own assortment.
+                for (int pd = 0; pd < pinNode.ProductDefinition.Length; pd++)
                 {
-                    for (int cell_l = 0; cell_l < ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[0].Item).LengthDefinition.LengthClass.Length; cell_l++)
+                    var assortment = assortments[assortments.Count - pinNode.ProductDefinition.Length + pd];
+                    if (((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[pd].Item).ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != 0))
                     {
-                        for (int cell_d = 0; cell_d < ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[0].Item).DiameterDefinition.DiameterClasses.DiameterClass.Length; cell_d++)
+                        for (int cell_l = 0; cell_l < ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[pd].Item).LengthDefinition.LengthClass.Length; cell_l++)
                         {
-                            // A cell is located by the lower limits of its length class and
-                            // diameter class. Classes with no matrix entry are skipped.
-                            var matrixCell = ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[0].Item).ProductMatrixes.ProductMatrixItem.FirstOrDefault(
-                                x => x.lengthClassLowerLimit == ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[0].Item).LengthDefinition.LengthClass[cell_l].LengthClassLowerLimit &&
-                                x.diameterClassLowerLimit == ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[0].Item).DiameterDefinition.DiameterClasses.DiameterClass[cell_d].DiameterClassLowerLimit);
-                            if (matrixCell != null && matrixCell.BuckingCriteriaSpecified && matrixCell.BuckingCriteria != 0)
+                            for (int cell_d = 0; cell_d < ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[pd].Item).DiameterDefinition.DiameterClasses.DiameterClass.Length; cell_d++)
                             {
-                                switch (matrixCell.BuckingCriteria)
+                                // A cell is located by the lower limits of its length class and
+                                // diameter class. Classes with no matrix entry are skipped.
+                                var matrixCell = ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[pd].Item).ProductMatrixes.ProductMatrixItem.FirstOrDefault(
+                                    x => x.lengthClassLowerLimit == ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[pd].Item).LengthDefinition.LengthClass[cell_l].LengthClassLowerLimit &&
+                                    x.diameterClassLowerLimit == ((Schema.StanForD.StanForD2010.V3p6.ProductDefinitionWithDetailsType)pinNode.ProductDefinition[pd].Item).DiameterDefinition.DiameterClasses.DiameterClass[cell_d].DiameterClassLowerLimit);
+                                if (matrixCell != null && matrixCell.BuckingCriteriaSpecified && matrixCell.BuckingCriteria != 0)
                                 {
-                                    case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.First:
-                                        assortments.Last().PriceMatrix.SetLimitationValue(cell_l, cell_d, -1);
-                                        break;
-                                    case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Middle:
-                                        assortments.Last().PriceMatrix.SetLimitationValue(cell_l, cell_d, -2);
-                                        break;
-                                    case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Last:
-                                        assortments.Last().PriceMatrix.SetLimitationValue(cell_l, cell_d, -3);
-                                        break;
+                                    switch (matrixCell.BuckingCriteria)
+                                    {
+                                        case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.First:
+                                            assortment.PriceMatrix.SetLimitationValue(cell_l, cell_d, -1);
+                                            break;
+                                        case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Middle:
+                                            assortment.PriceMatrix.SetLimitationValue(cell_l, cell_d, -2);
+                                            break;
+                                        case Schema.StanForD.StanForD2010.V3p6.BuckingCriteriaType.Last:
+                                            assortment.PriceMatrix.SetLimitationValue(cell_l, cell_d, -3);
+                                            break;
 
+                                    }
                                 }
                             }
                         }

@@ -142,47 +142,53 @@ namespace EvdaNix.SilviCalc
             }
             foreach (var pin in pinLista)
             {
-                var productDetails = (FSTypes.ProductDefinitionWithDetailsType)pin.ProductDefinition[0].Item;
-                var commonDetails = (FSTypes.ProductDefinitionWithCommonDetailsType)pin.ProductDefinition[0].Item;
                 assortments.AddRange(PinHelper.GetAssortments(new List<FSTypes.ProductInstructionType> { pin }));
                 specieIdList.AddRange(pin.ProductDefinition.Select(x => x.Item.SpeciesGroupUserID));
-                // Only products with at least one matrix cell carrying a bucking criterion are
-                // walked cell by cell.
-                if (productDetails.ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit))
+                // PinHelper gave one assortment per product definition, in the same order, at the end
+                // of the list, so each definition's criteria go to its own assortment.
+                for (int pd = 0; pd < pin.ProductDefinition.Length; pd++)
                 {
-                    for (int lengthIndex = 0; lengthIndex < commonDetails.LengthDefinition.LengthClass.Length; lengthIndex++)
+                    var productDetails = (FSTypes.ProductDefinitionWithDetailsType)pin.ProductDefinition[pd].Item;
+                    var commonDetails = (FSTypes.ProductDefinitionWithCommonDetailsType)pin.ProductDefinition[pd].Item;
+                    var assortment = assortments[assortments.Count - pin.ProductDefinition.Length + pd];
+                    // Only products with at least one matrix cell carrying a bucking criterion are
+                    // walked cell by cell.
+                    if (productDetails.ProductMatrixes.ProductMatrixItem.Any(x => x.BuckingCriteriaSpecified && x.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit))
                     {
-                        for (int diameterIndex = 0; diameterIndex < commonDetails.DiameterDefinition.DiameterClasses.DiameterClass.Length; diameterIndex++)
+                        for (int lengthIndex = 0; lengthIndex < commonDetails.LengthDefinition.LengthClass.Length; lengthIndex++)
                         {
-                            // A cell is matched on the lower limits of its length and diameter
-                            // classes. Class pairs without a matrix item are skipped.
-                            var matrixItem = productDetails.ProductMatrixes.ProductMatrixItem.FirstOrDefault(x => x.lengthClassLowerLimit == commonDetails.LengthDefinition.LengthClass[lengthIndex].LengthClassLowerLimit && x.diameterClassLowerLimit == commonDetails.DiameterDefinition.DiameterClasses.DiameterClass[diameterIndex].DiameterClassLowerLimit);
-                            if (matrixItem != null && matrixItem.BuckingCriteriaSpecified && matrixItem.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit)
+                            for (int diameterIndex = 0; diameterIndex < commonDetails.DiameterDefinition.DiameterClasses.DiameterClass.Length; diameterIndex++)
                             {
-                                switch (matrixItem.BuckingCriteria)
+                                // A cell is matched on the lower limits of its length and diameter
+                                // classes. Class pairs without a matrix item are skipped.
+                                var matrixItem = productDetails.ProductMatrixes.ProductMatrixItem.FirstOrDefault(x => x.lengthClassLowerLimit == commonDetails.LengthDefinition.LengthClass[lengthIndex].LengthClassLowerLimit && x.diameterClassLowerLimit == commonDetails.DiameterDefinition.DiameterClasses.DiameterClass[diameterIndex].DiameterClassLowerLimit);
+                                if (matrixItem != null && matrixItem.BuckingCriteriaSpecified && matrixItem.BuckingCriteria != FSTypes.BuckingCriteriaType.Nolimit)
                                 {
-                                    case FSTypes.BuckingCriteriaType.Nolimit:
-                                        {
-                                            break;
-                                        }
-                                    // The criterion is stored in the price matrix as a negative
-                                    // code: -1 TopDiameterUR, -2 MiddleDiameterUR, -3
-                                    // ButtDiameterUR.
-                                    case FSTypes.BuckingCriteriaType.TopDiameterUR:
-                                        {
-                                            assortments.Last().PriceMatrix.SetLimitationValue(lengthIndex, diameterIndex, -1);
-                                            break;
-                                        }
-                                    case FSTypes.BuckingCriteriaType.MiddleDiameterUR:
-                                        {
-                                            assortments.Last().PriceMatrix.SetLimitationValue(lengthIndex, diameterIndex, -2);
-                                            break;
-                                        }
-                                    case FSTypes.BuckingCriteriaType.ButtDiameterUR:
-                                        {
-                                            assortments.Last().PriceMatrix.SetLimitationValue(lengthIndex, diameterIndex, -3);
-                                            break;
-                                        }
+                                    switch (matrixItem.BuckingCriteria)
+                                    {
+                                        case FSTypes.BuckingCriteriaType.Nolimit:
+                                            {
+                                                break;
+                                            }
+                                        // The criterion is stored in the price matrix as a negative
+                                        // code: -1 TopDiameterUR, -2 MiddleDiameterUR, -3
+                                        // ButtDiameterUR.
+                                        case FSTypes.BuckingCriteriaType.TopDiameterUR:
+                                            {
+                                                assortment.PriceMatrix.SetLimitationValue(lengthIndex, diameterIndex, -1);
+                                                break;
+                                            }
+                                        case FSTypes.BuckingCriteriaType.MiddleDiameterUR:
+                                            {
+                                                assortment.PriceMatrix.SetLimitationValue(lengthIndex, diameterIndex, -2);
+                                                break;
+                                            }
+                                        case FSTypes.BuckingCriteriaType.ButtDiameterUR:
+                                            {
+                                                assortment.PriceMatrix.SetLimitationValue(lengthIndex, diameterIndex, -3);
+                                                break;
+                                            }
+                                    }
                                 }
                             }
                         }
